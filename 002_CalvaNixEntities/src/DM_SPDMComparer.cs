@@ -1,0 +1,53 @@
+/*
+ * Orders SpdmEntity records when sorting collections. It keeps the chosen DM_SPDMColumn in
+ * WhichComparison, which callers set either through the constructor or later through the property.
+ */
+namespace CalvaNix.Entities
+{
+	using System;
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// This object represents a comparer of a single SpdmEntity.
+	///	This allows for custom ordering of a collection.
+	///	By implementing IComparer, you can define a custom comparison
+	///	of two SpdmEntity objects.
+	/// </summary>
+	public class DM_SPDMComparer : IComparer<SpdmEntity>
+	{
+		private DM_SPDMColumn _WhichComparison;
+
+		/// <summary>
+		/// Leaves WhichComparison at the enum's default value until the property is set.
+		/// </summary>
+		public DM_SPDMComparer()
+		{
+		}
+
+		public DM_SPDMComparer(DM_SPDMColumn column)
+		{
+			_WhichComparison = column;
+		}
+
+		public Boolean Equals(SpdmEntity a, SpdmEntity b)
+		{
+			return true;
+		}
+
+		public Int32 GetHashCode(SpdmEntity entity)
+		{
+			return 0;
+		}
+
+		public Int32 Compare(SpdmEntity a, SpdmEntity b)
+		{
+			return 0;
+		}
+
+		public DM_SPDMColumn WhichComparison
+		{
+			get { return _WhichComparison; }
+			set { _WhichComparison = value; }
+		}
+	}
+}

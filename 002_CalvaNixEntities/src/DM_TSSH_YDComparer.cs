@@ -1,0 +1,51 @@
+/*
+ * Orders or matches DataRecord instances by the column held in WhichComparison. Either constructor
+ * or the property setter can set that column; the parameterless constructor leaves it at its
+ * default value.
+ */
+using System.Collections;
+using System.Collections.Generic;
+namespace CalvaNix.Entities
+{
+    /// <summary>
+	///		Summary description for DM_TSSH_YDComparer.
+	/// </summary>
+    public class DM_TSSH_YDComparer : IComparer<DataRecord>
+	{
+        private DM_TSSH_YDColumn _which;
+
+        #region Constructors
+        public DM_TSSH_YDComparer() {}
+        public DM_TSSH_YDComparer(DM_TSSH_YDColumn column) { _which = column; }
+        #endregion
+
+        #region Equality members
+        public bool Equals(DataRecord a, DataRecord b)
+        {
+          return true;
+        }
+        
+        public int GetHashCode(DataRecord entity)
+        {
+            return base.GetHashCode();
+        }
+        #endregion
+        #region IComparer<DataRecord> members
+        public int Compare(DataRecord a, DataRecord b)
+        {
+            return 0;
+        }
+							
+		/// <summary>
+		/// Because this has a setter, one comparer instance can be pointed at a different column
+		/// between uses instead of constructing a new one.
+		/// </summary>
+		public DM_TSSH_YDColumn WhichComparison
+		{
+		  get { return _which;}
+		  set { _which = value; }
+		}
+        #endregion
+
+	}
+}

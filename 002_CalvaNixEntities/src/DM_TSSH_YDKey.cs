@@ -1,0 +1,50 @@
+/*
+ * Identifies a record either by holding the record itself or by its id string. Each constructor
+ * fills at most one of the two fields and leaves the other null.
+ */
+using System;
+using System.Collections;
+using System.Xml.Serialization;
+using CalvaNix.Core.Entities;
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	///		Summary description for DM_TSSH_YDKey.
+	/// </summary>
+	[Serializable(), CLSCompliant(true)]
+	public class DM_TSSH_YDKey : EntityKeyBase
+	{
+		private DM_TSSH_YDBase _entity;
+		private string _id;
+
+		#region Constructors
+		public DM_TSSH_YDKey() : base() {}
+		public DM_TSSH_YDKey(DM_TSSH_YDBase entity) : base() { _entity = entity; }
+		/// <summary>
+		/// The parameter shares the field's name, so this. is needed to assign the field rather
+		/// than assigning the parameter to itself.
+		/// </summary>
+		public DM_TSSH_YDKey(string _id) : base() { this._id = _id; }
+		#endregion
+
+		#region Properties
+		public DM_TSSH_YDBase Entity
+		{
+			get { return _entity; }
+			set { _entity = value; }
+		}
+
+		public string id
+		{
+			get { return _id; }
+			set { _id = value; }
+		}
+		#endregion
+
+		#region Methods
+		public override void Load(IDictionary values) {}
+		public override IDictionary ToDictionary() { return null; }
+		public override string ToString() { return null; }
+		#endregion
+	}
+}

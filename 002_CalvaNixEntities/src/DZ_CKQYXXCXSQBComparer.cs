@@ -1,0 +1,85 @@
+/*
+ * Orders CheckedEntity instances by a selectable ExportEnterpriseQueryColumn, but Compare has no
+ * column-specific cases, so every pair compares as equal. Equals and GetHashCode build on that
+ * result, and the column can be set through the constructor or WhichComparison.
+ */
+using System.Collections.Generic;
+using CalvaNix.Entities;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// Class used for sorting and OrderBy logic in DZ_CKQYXXCXSQBCollection.
+	/// </summary>
+	public class DZ_CKQYXXCXSQBComparer : System.Collections.Generic.IComparer<CheckedEntity>
+	{
+		#region Members
+
+		/// <summary>
+		/// Holds the enum's zero value when the parameterless constructor is used.
+		/// </summary>
+		private ExportEnterpriseQueryColumn _column;
+
+		#endregion
+		
+		/// <summary>
+		/// CTor
+		/// </summary>
+		public DZ_CKQYXXCXSQBComparer() : base()
+		{}
+		/// <summary>
+		/// CTor, specifying the column to activate the comparison on
+		/// </summary>
+		/// <param name="column">column for comparison</param>
+		public DZ_CKQYXXCXSQBComparer(ExportEnterpriseQueryColumn column) : base()
+		{
+			this._column = column;
+		}
+		
+		/// <summary>
+		/// Equals implementation.
+		/// </summary>
+		/// <param name="a">left param</param>
+		/// <param name="b">right param</param>
+		/// <returns>true on equals, false otherwise</returns>
+		public bool Equals(CheckedEntity a, CheckedEntity b)
+		{
+			return Compare(a, b) == 0;
+		}
+
+		/// <summary>
+		/// Dummy GetHashCode implementation
+		/// </summary>
+		/// <param name="entity">entity to get a hash code for.</param>
+		/// <returns>0</returns>
+		public int GetHashCode(CheckedEntity entity)
+		{
+			// A constant hash puts every entity in one bucket, consistent with Equals treating all
+			// pairs as equal.
+			return 0;
+		}
+		
+		/// <summary>
+		/// Actual comparer. Will compare on the field _column.
+		/// </summary>
+		public int Compare(CheckedEntity a, CheckedEntity b)
+		{
+			// Only the default branch exists, so any _column value, including the enum default,
+			// yields 0.
+			switch(_column)
+			{ 
+				default:
+					return 0;
+			}
+		}
+
+		/// <summary>
+		/// Property to set / get which field to compare on.
+		/// </summary>
+		public ExportEnterpriseQueryColumn WhichComparison
+		{
+			get { return _column; }
+			set { _column = value; }
+		}
+	}
+}

@@ -1,0 +1,102 @@
+/*
+ * Orders CheckableEntity objects for sorting by an ImportGoodsColumn. The column is held in
+ * whichComparison and set through the constructor or the WhichComparison property before Compare
+ * runs. Compare handles only the Id column, using an ordinal string comparison, and throws for any
+ * other column. GetHashCode derives a value from Id alone.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	public class DZ_HWTYYBJZMComparer : IComparer<CheckableEntity>
+	{
+		#region Variables Locales
+		/// <summary>
+		/// The parameterless constructor leaves this at default(ImportGoodsColumn), so Compare
+		/// works only if that default is Id or the property is set afterwards.
+		/// </summary>
+		private ImportGoodsColumn whichComparison;
+		#endregion Variables Locales
+		
+		#region Constructores / Destructores
+		/// <summary>
+		/// Creates a new instance of the <see cref="DZ_HWTYYBJZMComparer"/> class.
+		/// </summary>
+		public DZ_HWTYYBJZMComparer() 
+		{
+		}
+		
+		/// <summary>
+		/// Creates a new instance of the <see cref="DZ_HWTYYBJZMComparer"/> class.
+		/// </summary>
+		/// <param name="column">The column.</param>
+		public DZ_HWTYYBJZMComparer(ImportGoodsColumn column) 
+		{
+			this.whichComparison = column;
+		}
+		#endregion Constructores / Destructores
+		
+		#region Public Methods
+		/// <summary>
+		/// Treats any two <see cref="CheckableEntity"/> objects as equal.
+		/// </summary>
+		/// <param name="a">First entity.</param>
+		/// <param name="b">Second entity.</param>
+		public bool Equals(CheckableEntity a, CheckableEntity b)
+        {
+		    return true;
+        }
+        
+        /// <summary>
+		/// Gets a hash code for the <paramref name="entity"/>.
+		/// </summary>
+		/// <param name="entity">The <see cref="CheckableEntity"/>.</param>
+		/// <returns>Hash code for the <paramref name="entity"/>.</returns>
+        public int GetHashCode(CheckableEntity entity) 
+        {
+		    int hashCode = 0;
+		    unchecked {
+		        // The multiplication runs unchecked so overflow wraps instead of throwing. A null
+		        // Id leaves the hash at 0.
+		        if (!object.ReferenceEquals(entity.Id, null)) hashCode += 1000000007 * entity.Id.GetHashCode();	    
+		    }
+		    return hashCode;
+        }
+		
+		/// <summary>
+		/// Performs a case-sensitive comparison of two <see cref="CheckableEntity"/> objects.
+		/// </summary>
+		/// <param name="a">First <see cref="CheckableEntity"/> to compare.</param>
+		/// <param name="b">Second <see cref="CheckableEntity"/> to compare.</param>
+		public int Compare(CheckableEntity a, CheckableEntity b)
+		{
+			switch ( WhichComparison ) {
+				case ImportGoodsColumn.Id:
+					// Ordinal comparison orders by UTF-16 code units, so "B" sorts before "a".
+					// string.Compare places a null Id before any non-null Id and treats two null
+					// Ids as equal.
+					return string.Compare(a.Id, b.Id, StringComparison.Ordinal);
+			}
+
+			// Reached for every column other than Id, including the default value when Id isn't
+			// that default.
+			throw new NotSupportedException("Cannot perform comparison with unknown ImportGoodsColumn.");
+		}
+		#endregion Public Methods
+		
+		#region Public Properties
+		
+		/// <summary>
+		/// Gets or sets the column for comparison.
+		/// </summary>
+		public ImportGoodsColumn WhichComparison
+		{
+			get { return whichComparison; }
+			set { whichComparison = value; }
+		}
+		
+		#endregion Public Properties
+	}
+}

@@ -1,0 +1,104 @@
+/*
+ * Orders CheckableItem2 objects by the column set through the constructor or WhichComparison, as
+ * an IComparer<CheckableItem2>. Only AI3 is actually compared; any other column makes every pair
+ * compare equal. Equals is built on Compare, and GetHashCode gives the same value for every item.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// This class is used to compare <see cref="CheckableItem2"/> objects.
+	/// </summary>
+	public class DZ_LLJG_MSHXComparer : IComparer<CheckableItem2>
+	{
+		//=============== ** Private Members ** ================\\
+		#region Private Members
+
+		private DZ_LLJG_MSHXColumn _whichComparison;
+
+		#endregion
+		
+		//=============== ** Constructor ** ===================\\
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DZ_LLJG_MSHXComparer"/> class.
+		/// </summary>
+		public DZ_LLJG_MSHXComparer()
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DZ_LLJG_MSHXComparer"/> class.
+		/// </summary>
+		/// <param name="column"><see cref="DZ_LLJG_MSHXColumn"/></param>
+		public DZ_LLJG_MSHXComparer(DZ_LLJG_MSHXColumn column)
+		{
+			_whichComparison = column;
+		}
+
+		#endregion
+		
+		#region IComparer<CheckableItem2> Members
+		
+		/// <summary>
+		/// Equalses the specified a.
+		/// </summary>
+		/// <param name="a">The a.</param>
+		/// <param name="b">The b.</param>
+		public bool Equals(CheckableItem2 a, CheckableItem2 b)
+		{
+    		return ( Compare(a, b) == 0 ? true:false );
+		}
+		
+		/// <summary>
+		/// Gets the hash code.
+		/// </summary>
+		/// <param name="entity">The entity.</param>
+		public int GetHashCode(CheckableItem2 entity)
+		{
+			// A constant result means any two items that Equals treats as equal also hash alike,
+			// whatever column is selected.
+			return 0;
+		}
+
+		/// <summary>
+		/// Compares the specified a.
+		/// </summary>
+		/// <param name="a">The a.</param>
+		/// <param name="b">The b.</param>
+		public int Compare(CheckableItem2 a, CheckableItem2 b)
+		{
+			switch (_whichComparison)
+			{
+            	case DZ_LLJG_MSHXColumn.AI3:
+            		// Calls CompareTo on a's AI3, so a null a throws; when a's AI3 sorts before
+            		// b's, the result is negative and a comes first.
+            		return ( a.AI3.CompareTo(b.AI3) );
+			}
+			
+			// Reached for every column other than AI3, including whatever column the parameterless
+			// constructor leaves in place; returning 0 imposes no order.
+			return 0;
+		}
+		#endregion
+		
+		
+		//=============== ** Public Properties ** ================\\
+        #region Public Properties
+
+		/// <summary>
+		/// Which <see cref="DZ_LLJG_MSHXColumn"/> to compare.
+		/// </summary>
+		public DZ_LLJG_MSHXColumn WhichComparison
+		{
+			get { return _whichComparison; }
+			set { _whichComparison = value; }
+		}
+		
+		#endregion
+
+	}
+}

@@ -1,0 +1,332 @@
+/*
+ * Declares one row of application settings as read-write properties. It covers report, feedback,
+ * backup and network paths, port and address strings, month counts, calculation modes, threshold
+ * and ratio values, many on/off switches, login and VPDN settings, and an update stamp. No member
+ * is a DateTime: members named as dates or times, such as UpdateTime and bgdtz_date, are strings.
+ * Nearly every value type is nullable, so null stands apart from false or zero. The key is
+ * syscfg_ID with Originalsyscfg_ID, rather than the id pair used by the record interfaces.
+ */
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// Because switches like have_tooltip are bool?, each has three states. The test
+	/// cfg.have_tooltip == true is false both for null and for false, while cfg.have_tooltip.Value
+	/// throws InvalidOperationException when it is null. Lifted arithmetic also carries null
+	/// through, so cfg.sb_month + 1 is null, not 1, when sb_month is unset. cbjc_Min and cbjc_Max
+	/// are independent decimal? values, and the contract does not require Min to be at most Max.
+	/// Paths such as sb_path, fk_path and the jz and qs path pairs are plain strings, and nothing
+	/// here checks that they exist or differ.
+	/// </summary>
+	public interface ISYS_CONFIG
+	{
+		#region 属性接口
+
+		/// <summary>
+		/// syscfg_ID
+		/// </summary>
+		string syscfg_ID{get;set;}
+		/// <summary>
+		/// OriginalID
+		/// </summary>
+		string Originalsyscfg_ID{get;set;}
+		/// <summary>
+		/// bell_set
+		/// </summary>
+		bool? bell_set{get;set;}
+		/// <summary>
+		/// current_ym
+		/// </summary>
+		string current_ym{get;set;}
+		/// <summary>
+		/// fk_path
+		/// </summary>
+		string fk_path{get;set;}
+		/// <summary>
+		/// have_tooltip
+		/// </summary>
+		bool? have_tooltip{get;set;}
+		/// <summary>
+		/// net_data_path
+		/// </summary>
+		string net_data_path{get;set;}
+		/// <summary>
+		/// sb_path
+		/// </summary>
+		string sb_path{get;set;}
+		/// <summary>
+		/// sys_backup_path
+		/// </summary>
+		string sys_backup_path{get;set;}
+		/// <summary>
+		/// dzsq_month
+		/// </summary>
+		int? dzsq_month{get;set;}
+		/// <summary>
+		/// jl_have
+		/// </summary>
+		bool? jl_have{get;set;}
+		/// <summary>
+		/// jl_kj_mode
+		/// </summary>
+		int? jl_kj_mode{get;set;}
+		/// <summary>
+		/// mdt_js_mode
+		/// </summary>
+		int? mdt_js_mode{get;set;}
+		/// <summary>
+		/// mdt_js_mode_a
+		/// </summary>
+		int? mdt_js_mode_a{get;set;}
+		/// <summary>
+		/// chk_cmcode
+		/// </summary>
+		bool? chk_cmcode{get;set;}
+		/// <summary>
+		/// telenet_address
+		/// </summary>
+		string telenet_address{get;set;}
+		/// <summary>
+		/// jzsb_path
+		/// </summary>
+		string jzsb_path{get;set;}
+		/// <summary>
+		/// jzfk_path
+		/// </summary>
+		string jzfk_path{get;set;}
+		/// <summary>
+		/// jz_sb_ym
+		/// </summary>
+		string jz_sb_ym{get;set;}
+		/// <summary>
+		/// qs_mode
+		/// </summary>
+		int? qs_mode{get;set;}
+		/// <summary>
+		/// qsfk_path
+		/// </summary>
+		string qsfk_path{get;set;}
+		/// <summary>
+		/// qssb_path
+		/// </summary>
+		string qssb_path{get;set;}
+		/// <summary>
+		/// cbjc_Max
+		/// </summary>
+		decimal? cbjc_Max{get;set;}
+		/// <summary>
+		/// cbjc_Min
+		/// </summary>
+		decimal? cbjc_Min{get;set;}
+		/// <summary>
+		/// sb_month
+		/// </summary>
+		int? sb_month{get;set;}
+		/// <summary>
+		/// hxd_month
+		/// </summary>
+		int? hxd_month{get;set;}
+		/// <summary>
+		/// ycsb_set
+		/// </summary>
+		bool? ycsb_set{get;set;}
+		/// <summary>
+		/// set_zsl
+		/// </summary>
+		int? set_zsl{get;set;}
+		/// <summary>
+		/// baqnt_fdbl
+		/// </summary>
+		decimal? baqnt_fdbl{get;set;}
+		/// <summary>
+		/// baamt_fdbl
+		/// </summary>
+		decimal? baamt_fdbl{get;set;}
+		/// <summary>
+		/// chk_notice
+		/// </summary>
+		bool? chk_notice{get;set;}
+		/// <summary>
+		/// notice_port
+		/// </summary>
+		string notice_port{get;set;}
+		/// <summary>
+		/// ycsb_pass
+		/// </summary>
+		string ycsb_pass{get;set;}
+		/// <summary>
+		/// login_port
+		/// </summary>
+		string login_port{get;set;}
+		/// <summary>
+		/// up_set
+		/// </summary>
+		bool? up_set{get;set;}
+		/// <summary>
+		/// is_firstlogin
+		/// </summary>
+		bool? is_firstlogin{get;set;}
+		/// <summary>
+		/// sz_path
+		/// </summary>
+		string sz_path{get;set;}
+		/// <summary>
+		/// cq_month
+		/// </summary>
+		int? cq_month{get;set;}
+		/// <summary>
+		/// bgdtz_date
+		/// </summary>
+		string bgdtz_date{get;set;}
+		/// <summary>
+		/// carry_bgd_no
+		/// </summary>
+		int? carry_bgd_no{get;set;}
+		/// <summary>
+		/// tssb_date
+		/// </summary>
+		int? tssb_date{get;set;}
+		/// <summary>
+		/// background
+		/// </summary>
+		bool? background{get;set;}
+		/// <summary>
+		/// chk_news
+		/// </summary>
+		bool? chk_news{get;set;}
+		/// <summary>
+		/// chk_ciftofob
+		/// </summary>
+		bool? chk_ciftofob{get;set;}
+		/// <summary>
+		/// chk_bl
+		/// </summary>
+		bool? chk_bl{get;set;}
+		/// <summary>
+		/// txt_bl
+		/// </summary>
+		string txt_bl{get;set;}
+		/// <summary>
+		/// chk_zsbl
+		/// </summary>
+		bool? chk_zsbl{get;set;}
+		/// <summary>
+		/// txt_yf_bl
+		/// </summary>
+		string txt_yf_bl{get;set;}
+		/// <summary>
+		/// txt_bf_bl
+		/// </summary>
+		string txt_bf_bl{get;set;}
+		/// <summary>
+		/// txt_zf_bl
+		/// </summary>
+		string txt_zf_bl{get;set;}
+		/// <summary>
+		/// txt_bgd_cardnum
+		/// </summary>
+		string txt_bgd_cardnum{get;set;}
+		/// <summary>
+		/// txt_bgd_pwd
+		/// </summary>
+		string txt_bgd_pwd{get;set;}
+		/// <summary>
+		/// opt_yf_bl
+		/// </summary>
+		int? opt_yf_bl{get;set;}
+		/// <summary>
+		/// opt_bf_bl
+		/// </summary>
+		int? opt_bf_bl{get;set;}
+		/// <summary>
+		/// opt_zf_bl
+		/// </summary>
+		int? opt_zf_bl{get;set;}
+		/// <summary>
+		/// read_dialog
+		/// </summary>
+		bool? read_dialog{get;set;}
+		/// <summary>
+		/// opt_ldlp_no
+		/// </summary>
+		bool? opt_ldlp_no{get;set;}
+		/// <summary>
+		/// websb_address
+		/// </summary>
+		string websb_address{get;set;}
+		/// <summary>
+		/// 修改人ID
+		/// </summary>
+		string UpdateUserID{get;set;}
+		/// <summary>
+		/// 修改时间
+		/// </summary>
+		string UpdateTime{get;set;}
+		/// <summary>
+		/// 是否首次运行
+		/// </summary>
+		bool? firstRun{get;set;}
+		/// <summary>
+		/// 当前版本
+		/// </summary>
+		string patchVersion{get;set;}
+		/// <summary>
+		/// 远程防伪
+		/// </summary>
+		bool? ycfw_flag{get;set;}
+		/// <summary>
+		/// cp类型
+		/// </summary>
+		string cptype{get;set;}
+		/// <summary>
+		/// 是否启用VPDN
+		/// </summary>
+		bool? vpdn_flag{get;set;}
+		/// <summary>
+		/// vpdn路径
+		/// </summary>
+		string vpdnPath{get;set;}
+		/// <summary>
+		/// vpdn账号
+		/// </summary>
+		string vpdnUser{get;set;}
+		/// <summary>
+		/// vpdn密码
+		/// </summary>
+		string vpdnPwd{get;set;}
+		/// <summary>
+		/// sbcmcode_flag
+		/// </summary>
+		bool? sbcmcode_flag{get;set;}
+		/// <summary>
+		/// fklx
+		/// </summary>
+		string fklx{get;set;}
+		/// <summary>
+		/// fkym
+		/// </summary>
+		string fkym{get;set;}
+		/// <summary>
+		/// ca_pwd
+		/// </summary>
+		string ca_pwd{get;set;}
+		/// <summary>
+		/// productid
+		/// </summary>
+		int? productid{get;set;}
+
+		#endregion
+
+		/// <summary>
+		/// Returns object, so callers cast it to ISYS_CONFIG. Because this is the only method, a
+		/// copy taken before editing settings goes through this call or through setting each
+		/// property by hand. How deep the copy goes depends on the implementing class. Every member
+		/// here is either a string, which is immutable, or a nullable value type, which copies by
+		/// value, so a memberwise copy already yields an object whose edits do not reach the
+		/// source.
+		/// </summary>
+		object Clone();
+	}
+}

@@ -1,0 +1,87 @@
+/*
+ * Provides an IComparer<CheckedEntity2> for ordering declaration records, and adds Equals and
+ * GetHashCode methods with the signatures of IEqualityComparer<CheckedEntity2>, although only
+ * IComparer is declared. WhichComparison exposes a column of type EnterpriseTradeTaxRefundColumn.
+ */
+using System.Collections;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// Provides rich comparison options for instances of the <see cref="CheckedEntity2"/> class.
+	/// </summary>
+	public class QYJYQK_SDCKTSKComparer : IComparer<CheckedEntity2>
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKComparer"/> class.
+		/// </summary>
+		public QYJYQK_SDCKTSKComparer()
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKComparer"/> class.
+		/// </summary>
+		public QYJYQK_SDCKTSKComparer(EnterpriseTradeTaxRefundColumn column)
+		{
+		}
+
+        /// <summary>
+		/// Determines whether the specified entities are equal.
+		/// </summary>
+		/// <param name="a">A.</param>
+		/// <param name="b">The b.</param>
+		/// <returns>
+		/// 	<c>true</c> if the specified objects are equal; otherwise, <c>false</c>.
+		/// </returns>
+		public bool Equals(CheckedEntity2 a, CheckedEntity2 b)
+		{
+			return true;
+		}
+
+		/// <summary>
+		/// Gets the hash code.
+		/// </summary>
+		/// <param name="entity">The entity.</param>
+		/// <returns></returns>
+		public int GetHashCode(CheckedEntity2 entity)
+		{
+			return 0;
+		}
+
+		#region IComparer<CheckedEntity2> Members
+
+		/// <summary>
+		/// Compares the specified entities.
+		/// </summary>
+		/// <param name="a">A.</param>
+		/// <param name="b">The b.</param>
+		/// <returns></returns>
+		public int Compare(CheckedEntity2 a, CheckedEntity2 b)
+		{
+			return 0;
+		}
+
+		/// <summary>
+		/// Backs WhichComparison and starts as NoColumn.
+		/// </summary>
+		private EnterpriseTradeTaxRefundColumn column = EnterpriseTradeTaxRefundColumn.NoColumn;
+
+        /// <summary>
+		/// Gets or sets the comparison.
+		/// </summary>
+		/// <value>The comparison.</value>
+		public EnterpriseTradeTaxRefundColumn WhichComparison
+		{
+			get
+			{
+				return column;
+			}
+			set
+			{
+			}
+		}
+		#endregion
+	}
+}

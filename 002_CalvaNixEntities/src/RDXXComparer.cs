@@ -1,0 +1,54 @@
+/*
+ * Sorting comparer for DataRecord3 records that implements the generic IComparer, so it can be
+ * passed to List.Sort and similar calls. It also declares Equals and GetHashCode with
+ * equality-comparer signatures and keeps a chosen column in WhichComparison.
+ */
+using System.Collections;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// Compares rows of the 'RDXX' table.
+	/// </summary>
+	public class RDXXComparer:System.Collections.Generic.IComparer<DataRecord3>	{
+		/// <summary>
+		/// The chosen column, returned by WhichComparison.
+		/// </summary>
+		private RDXXColumn _whichComparison;
+
+		#region Constructors
+
+		public RDXXComparer() {
+		}
+		public RDXXComparer(RDXXColumn column){
+		}
+		#endregion //Constructors
+
+		#region Methods
+
+		public bool Equals(DataRecord3 a, DataRecord3 b) {
+			return true;
+		}
+		public int GetHashCode(DataRecord3 entity) {
+			return 0;
+		}
+		public int Compare(DataRecord3 a, DataRecord3 b) {
+			return 0;
+		}
+		#endregion //Methods
+		
+		#region Public Properties
+
+		/// <summary>
+		/// The column to use for the comparison
+		/// </summary>
+		public RDXXColumn WhichComparison {
+			get {return _whichComparison;} 
+			set {} 
+		}
+		#endregion //Public Properties
+
+	} //End of RDXXComparer
+
+} //End of namespace

@@ -1,0 +1,71 @@
+/*
+ * Orders and equates CheckableRecord instances for sorting and lookups; the column in
+ * WhichComparison selects the rule, but Compare has only a default branch, so every ordering goes
+ * by Rowguid.
+ */
+using System;
+using System.Collections.Generic;
+using System.Data.Common;
+using System.ComponentModel.DataAnnotations;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// IComparer for CheckableRecord
+	/// </summary>
+    public class TS12_SPDMTZ_SBBComparer : IComparer<CheckableRecord>
+    {
+        TS12_SPDMTZ_SBBColumn whichComparison;
+
+        // Default constructor makes WhichComparison = IdColumn
+        /// <summary>
+        /// Default constructor makes WhichComparison = IdColumn    
+        /// </summary>
+        public TS12_SPDMTZ_SBBComparer()
+        {
+            WhichComparison = TS12_SPDMTZ_SBBColumn.Rowguid;
+        }
+
+        /// <summary>
+        /// This constructor is used when we need to do sorting
+        /// </summary>
+        public TS12_SPDMTZ_SBBComparer(TS12_SPDMTZ_SBBColumn column)
+        {
+            WhichComparison = column;
+        }
+
+        public bool Equals(CheckableRecord a, CheckableRecord b)
+        {
+            // Two records count as equal exactly when Compare ranks them the same, so equality
+            // also follows Rowguid.
+            return (Compare(a, b) == 0) ? true : false;
+        }
+
+        public int GetHashCode(CheckableRecord entity)
+        {
+            // Hashes the entity's string form rather than a single column.
+            return (entity.ToString()).GetHashCode();
+        }
+
+        public int Compare(CheckableRecord a, CheckableRecord b)
+        {
+            int retval;
+
+            switch (WhichComparison)
+            {
+                // Whatever column WhichComparison names falls here; neither a nor b may be null,
+                // since Rowguid is read from both.
+                default:
+                    retval = a.Rowguid.CompareTo(b.Rowguid);
+                   break;
+            }
+
+            return retval;
+        }
+
+        /// <summary>
+        /// Gets or sets the column which will be used for comparison.
+        /// </summary>
+        public TS12_SPDMTZ_SBBColumn WhichComparison { get { return whichComparison; } set { whichComparison = value; } }
+    }
+}

@@ -1,0 +1,119 @@
+/*
+ * Compares two ToggleEntity records for sorting and matching. Equality rests on the Gh field
+ * alone, checked after reference and null shortcuts; every record hashes to the same value, and
+ * Compare reports any two records as equal. The column chosen through the constructor or
+ * WhichComparison is stored for callers to read back.
+ */
+namespace CalvaNix.Entities
+{
+	#region Using Directives
+	using System;
+	using System.Collections.Generic;
+	#endregion
+
+	/// <summary>
+	/// Entity comparer class used for
+	/// comparing two ToggleEntity objects.
+	/// Supports IComparer of Generic.
+	/// </summary>
+	public class WM_DZ_DLCKHWZMComparer : System.Collections.Generic.IComparer<ToggleEntity>
+	{
+		#region Constructors
+
+		public WM_DZ_DLCKHWZMComparer()
+		{
+		}
+
+		/// <summary>
+		/// Comparer class used for comparing two ToggleEntity objects
+		/// </summary>
+		/// <param name="column">The DeclarationRecordColumn value used for comparision</param>
+		public WM_DZ_DLCKHWZMComparer(DeclarationRecordColumn column)
+		{
+			// The parameterless constructor leaves this at the default of DeclarationRecordColumn.
+			whichComparison = column;
+		}
+
+		#endregion
+
+		#region Equality Members
+
+		/// <summary>
+		/// Determines whether the specified objects are equal.
+		/// </summary>
+		/// <param name="a">The first object of type <see cref="ToggleEntity"/> to compare.</param>
+		/// <param name="b">The second object of type <see cref="ToggleEntity"/> to compare.</param>
+		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
+		public bool Equals(ToggleEntity a, ToggleEntity b)
+		{
+            // The same reference, including both arguments being null, counts as equal before any
+            // field is read.
+            if (object.ReferenceEquals(a, b))
+            {
+                return true;
+            }
+
+            // Reached with at most one null argument, so a null record never equals a non-null
+            // one.
+            if (a == null || b == null)
+            {
+                return false;
+            }
+
+            // Starts true and is ANDed with each field test; Gh is the only field tested.
+            bool result = true;
+
+            result = result && (a.Gh == b.Gh);
+
+            return result;
+		}
+
+		/// <summary>
+		/// Returns a hash code for the specified object.
+		/// </summary>
+		/// <param name="entity">The <see cref="System.Object"/> for which a hash code is to be returned.</param>
+		/// <returns>A hash code for the specified object.</returns>
+		public int GetHashCode(ToggleEntity entity)
+		{
+            // Every record gets 0, so any two records that are equal by Gh also share a hash code.
+            return 0;
+		}
+
+		#endregion
+
+		#region IComparer Members
+
+		/// <summary>
+		/// Compares two objects and returns a value indicating whether one is less than, equal to, or greater than the other.
+		/// </summary>
+		/// <param name="a">The first object of type <see cref="ToggleEntity"/> to compare.</param>
+		/// <param name="b">The second object of type <see cref="ToggleEntity"/> to compare.</param>
+		/// <returns>A signed integer that indicates the relative values of a and b.</returns>
+		public int Compare(ToggleEntity a, ToggleEntity b)
+		{
+            return 0;
+		}
+		#endregion
+		#region Data Members
+
+		private DeclarationRecordColumn whichComparison;
+		#endregion
+		#region Public Properties
+
+		/// <summary>
+		/// Gets or sets a value which identifies which colomn is to be used for comparision.
+		/// </summary>
+		public DeclarationRecordColumn WhichComparison
+		{
+			get
+			{
+				return whichComparison;
+			}
+			set
+			{
+				whichComparison = value; 
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,57 @@
+/*
+ * Compares two CheckableEntity10 rows by the column held in WhichComparison. The switch has only a
+ * default branch, so Compare returns 0 for any pair and any column. As a result Equals is always
+ * true, and GetHashCode returns 0 for every entity.
+ */
+using System.Collections;
+using System.Collections.Generic;
+
+
+namespace CalvaNix.Entities
+{
+	#region Comparer Class
+
+	/// <summary>
+	/// Provides the ability to compare WM_TSSB_CKs.
+	///	Your app must enumerate WM_TSSB_CKs and compare. This
+	///	class provides logic to compare the specified column.
+	///	</summary>
+	public class WM_TSSB_CKComparer : IComparer<CheckableEntity10>
+	{
+		private WM_TSSB_CKColumn whichComparison;
+
+		/// <summary>
+		/// Leaves whichComparison at the enum's default value.
+		/// </summary>
+		public WM_TSSB_CKComparer() { }
+		public WM_TSSB_CKComparer(WM_TSSB_CKColumn column)
+		{
+			this.whichComparison = column;
+		}
+
+		public bool Equals(CheckableEntity10 a, CheckableEntity10 b)
+		{
+			return (Compare(a, b) == 0);
+		}
+		public int GetHashCode(CheckableEntity10 entity)
+		{
+			return 0;
+		}
+
+		public int Compare(CheckableEntity10 a, CheckableEntity10 b)
+		{
+			switch (this.whichComparison)
+			{
+				default:
+					return 0;
+			}
+		}
+
+		public WM_TSSB_CKColumn WhichComparison
+		{
+			get{ return this.whichComparison; }
+			set{ this.whichComparison = value; }
+		}
+	}
+	#endregion
+}

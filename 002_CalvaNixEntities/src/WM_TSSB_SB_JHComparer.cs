@@ -1,0 +1,28 @@
+/*
+ * Declares a comparer over SelectableEntity records, keyed on a WM_TSSB_SB_JHColumn given to the
+ * constructor or set later through WhichComparison. Besides Compare it offers Equals and
+ * GetHashCode, though the class implements only IComparer.
+ */
+using System.Collections;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	public class WM_TSSB_SB_JHComparer : IComparer<SelectableEntity>
+	{
+		private WM_TSSB_SB_JHColumn _whichComparison;
+		
+		public WM_TSSB_SB_JHComparer() { }		
+		public WM_TSSB_SB_JHComparer(WM_TSSB_SB_JHColumn column) { }
+
+		public bool Equals(SelectableEntity a, SelectableEntity b) => true;
+		public int  GetHashCode(SelectableEntity entity) => 0;
+		/// <summary>
+		/// Under the IComparer&lt;T&gt; contract, a negative, zero or positive result puts a
+		/// before, level with, or after b.
+		/// </summary>
+		public int  Compare(SelectableEntity a, SelectableEntity b) => 0;
+
+		public WM_TSSB_SB_JHColumn WhichComparison { get => null; set {} }
+	}
+}

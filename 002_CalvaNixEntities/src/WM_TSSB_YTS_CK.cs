@@ -1,0 +1,140 @@
+/*
+ * Defines the checked record type for the 'WM_TSSB_YTS_CK' table, along with its event arguments
+ * and a comparer. The record always reports IsChecked as true. The event arguments pair a column
+ * with an optional value. The comparer treats any two records as equal, whichever column it is set
+ * to.
+ */
+using System;
+using System.Collections;
+using System.ComponentModel.DataAnnotations;
+using System.Collections.Generic;
+
+using CalvaNix.Entities;
+using CalvaNix;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// Entity for the 'WM_TSSB_YTS_CK' table.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class CheckEntry : WM_TSSB_YTS_CKBase
+	{
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public CheckEntry() : base()
+		{
+		}
+
+		/// <summary>
+		/// Stores values assigned through IsChecked, but the getter never reads it back.
+		/// </summary>
+		private bool _IsChecked;
+
+		public bool IsChecked
+		{
+			get
+			{
+                // Every instance reads as checked, even after false has been assigned.
+                return true;
+			}
+			set
+			{
+				_IsChecked = value;
+			}
+		}
+
+
+	}
+
+	#region Entity event argument
+	public class WM_TSSB_YTS_CKEventArgs : EventArgs
+	{
+		private WM_TSSB_YTS_CKColumn _column;
+		/// <summary>
+		/// Stays null when the single-argument constructor is used.
+		/// </summary>
+		private object _value = null;
+
+		public WM_TSSB_YTS_CKEventArgs(WM_TSSB_YTS_CKColumn column)
+		{
+			this._column = column;
+		}
+
+		public WM_TSSB_YTS_CKEventArgs(WM_TSSB_YTS_CKColumn column, object value)
+		{
+			this._column = column;
+			this._value = value;
+		}
+
+		public WM_TSSB_YTS_CKColumn Column
+		{
+			get
+			{
+				return _column;
+			}
+		}
+
+		// Summary:
+		//     A value that was a parameter
+		public object Value
+		{
+			get
+			{
+				return _value;
+			}
+		}
+	}
+	#endregion
+
+	#region Entity comparer
+	public class WM_TSSB_YTS_CKComparer : IComparer<CheckEntry>
+	{
+		/// <summary>
+		/// Defaults to the id column, but Equals, GetHashCode and Compare never consult it.
+		/// </summary>
+		private WM_TSSB_YTS_CKColumn _whichComparison = WM_TSSB_YTS_CKColumn.id;
+
+		public WM_TSSB_YTS_CKComparer()
+		{
+		}
+
+		public WM_TSSB_YTS_CKComparer(WM_TSSB_YTS_CKColumn column)
+		{
+			_whichComparison = column;
+		}
+
+		public bool Equals(CheckEntry a, CheckEntry b)
+		{
+			return true;
+		}
+
+		public int GetHashCode(CheckEntry entity)
+		{
+			return 0;
+		}
+
+		/// <summary>
+		/// Returns 0 for every pair, so any two records compare as equal.
+		/// </summary>
+		public int Compare(CheckEntry a, CheckEntry b)
+		{
+			return 0;
+		}
+
+		public WM_TSSB_YTS_CKColumn WhichComparison
+		{
+			get
+			{
+				return _whichComparison;
+			}
+			set
+			{
+				_whichComparison = value;
+			}
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,61 @@
+/*
+ * Compares GridRow items by switching on the WM_TSSH_YDColumn held in WhichComparison, which the
+ * second constructor or the setter can choose.
+ */
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	public class WM_TSSH_YDComparer : IComparer<GridRow>
+	{
+		/// <summary>
+		/// Leaves WhichComparison at its type's default value.
+		/// </summary>
+		public WM_TSSH_YDComparer() 
+		{
+		}
+
+		public WM_TSSH_YDComparer(WM_TSSH_YDColumn column)
+		{
+			this.whichComparison = column;
+		} 
+
+		/// <summary>
+		/// Two rows are equal exactly when Compare returns 0, so the result depends on
+		/// WhichComparison.
+		/// </summary>
+		public bool Equals(GridRow a, GridRow b)
+		{
+			return (this.Compare(a, b) == 0);
+		}
+
+		public int GetHashCode(GridRow entity)
+		{
+			return this.GetHashCode();
+		}
+
+		public int Compare(GridRow a, GridRow b)
+		{
+			switch (WhichComparison)
+			{
+				 default:
+					return 0;
+			}
+		}
+		
+		public WM_TSSH_YDColumn WhichComparison
+		{
+			get
+			{
+				return whichComparison;
+			}
+			set
+			{
+				whichComparison = value;
+			}
+		}
+
+		private WM_TSSH_YDColumn whichComparison;
+
+	}
+}

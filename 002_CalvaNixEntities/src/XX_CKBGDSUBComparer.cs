@@ -1,0 +1,103 @@
+/*
+ * Orders and matches SubEntity records for sorting. Compare switches on the column held in
+ * WhichComparison, which is set by the constructor or the property, and for ID uses the default
+ * string comparer. Any other column asserts in debug builds and reports the two records as equal.
+ * Equals treats two nulls as equal and one null as unequal, and otherwise defers to the records'
+ * own CompareTo.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.SqlTypes;
+using System.Diagnostics;
+
+namespace CalvaNix.Entities
+{
+    #region Comparer
+
+    /// <summary>
+    /// Summary description for SubEntity.
+    /// </summary>
+    public class XX_CKBGDSUBComparer : IComparer<CalvaNix.Entities.SubEntity>
+    {
+        #region Private Instance Fields
+
+        /// <summary>
+        /// Holds the enum's zero value when the parameterless constructor is used.
+        /// </summary>
+        private XX_CKBGDSUBColumn whichComparison = default(XX_CKBGDSUBColumn);
+
+        #endregion Private Instance Fields
+
+        #region Public Constructor
+
+        public XX_CKBGDSUBComparer()
+        {
+        }
+
+        public XX_CKBGDSUBComparer(XX_CKBGDSUBColumn column)
+        {
+            this.whichComparison = column;
+        }
+
+        #endregion Public Constructor
+
+        #region Public Methods
+
+        public bool Equals(SubEntity a, SubEntity b)
+        {
+            if (a == null && b == null)
+            {
+                return true;
+            }
+
+            if (a == null || b == null)
+            {
+                return false;
+            }
+
+            return a.CompareTo(b) == 0;
+        }
+
+        public int GetHashCode(SubEntity entity)
+        {
+#pragma warning disable 0612, 0618
+            return ToString().GetHashCode();
+#pragma warning restore 0612, 0618
+        }
+
+        public int Compare(CalvaNix.Entities.SubEntity a, CalvaNix.Entities.SubEntity b)
+        {
+            switch (WhichComparison)
+            {
+                case Entities.XX_CKBGDSUBColumn.ID:
+                    // Ordering is culture-sensitive, e.g. "a" sorts before "B", and a null ID
+                    // sorts before any non-null ID.
+                    return Comparer<string>.Default.Compare(a.ID, b.ID);
+                default:
+                    Debug.Assert(false);
+                    return 0;
+            }
+        }
+
+        #endregion Public Methods
+
+        #region Public Instance Methods
+
+        public XX_CKBGDSUBColumn WhichComparison
+        {
+            get
+            {
+                return this.whichComparison;
+            }
+            set
+            {
+                this.whichComparison = value;
+            }
+        }
+
+        #endregion Public Instance Methods
+    } // end class XX_CKBGDSUBComparer
+
+    #endregion Comparer
+}

@@ -1,0 +1,70 @@
+/*
+ * Compares two invoice code records by a chosen column, with Equals built on Compare. Whatever
+ * column is selected, Compare returns 0, so every pair counts as equal and sorting leaves the
+ * order to the sort algorithm.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// A custom IComparer for the XX_FPCODE object
+	/// </summary>
+	public class XX_FPCODEComparer : System.Collections.Generic.IComparer<XX_FPCODE>
+	{
+		/// <summary>
+		/// Compares by ID unless another column is given or set later.
+		/// </summary>
+		XX_FPCODEColumn wc = XX_FPCODEColumn.ID;
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public XX_FPCODEComparer()
+		{
+		}
+		/// <summary>
+		/// Specific Comparison
+		/// </summary>
+		public XX_FPCODEComparer(XX_FPCODEColumn column)
+		{
+			this.wc = column;
+		}
+		/// <summary>
+		/// Equality check based on the comparison
+		/// </summary>
+		public bool Equals(XX_FPCODE a, XX_FPCODE b)
+		{
+			return this.Compare(a, b) == 0;
+		}
+		public int GetHashCode(XX_FPCODE entity)
+		{
+            // A constant hash keeps equal items hashing alike, since Equals is true for every
+            // pair.
+            return 0;
+		}
+		public int Compare(XX_FPCODE a, XX_FPCODE b)
+		{
+			// The initial -1 is overwritten by the default branch before being returned.
+			int returnValue = -1;
+			switch (this.WhichComparison)
+			{
+				default:
+					//source pk's are equal
+					returnValue = 0;
+					break;		
+			}
+			return returnValue;
+		}
+		/// <summary>
+		/// Gets or sets which comparison technique will be used
+		/// </summary>
+		public XX_FPCODEColumn WhichComparison
+		{
+			get{ return this.wc; }
+			set{ this.wc = value; }
+		}
+	}
+}

@@ -1,0 +1,94 @@
+/*
+ * Holds the key of one invoice code record: either the record itself or its ID string. Load fills
+ * the ID from a dictionary, ToDictionary turns the ID into a stored procedure parameter list, and
+ * ToString prints it.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Text;
+using System.Data.Common;
+
+namespace CalvaNix.Entities
+{	
+	/// <summary>
+	/// Object representation of database table [XX_FPCODE]
+	/// </summary>	
+	[Serializable]
+	[System.CLSCompliant(true)]
+	public class XX_FPCODEKey:EntityKeyBase
+	{
+		/// <summary>
+		/// Only the entity constructor or the Entity setter fills this, and neither touches the ID.
+		/// </summary>
+		private XX_FPCODEBase _entity =null;		
+		private string _fpcode_ID;
+		#region Constructors
+		public XX_FPCODEKey()
+		{
+		}
+		/// <summary>
+		/// CounstructorXX_FPCODEKey using a entity
+		/// </summary>
+		public XX_FPCODEKey(XX_FPCODEBase entity)
+		{
+			this._entity = entity;
+		}
+		public XX_FPCODEKey(string _fpcode_ID)
+		{
+			this._fpcode_ID = _fpcode_ID;			
+		}
+		#endregion //Constructors
+
+		#region Public Properties		
+		/// <summary>
+		/// GetXX_FPCODE Entity
+		/// </summary>
+		public XX_FPCODEBase Entity
+		{
+			get { return _entity; }
+			set	{ _entity = value;	}
+		}	
+		public string fpcode_ID
+		{
+			get { return _fpcode_ID; }
+			set { _fpcode_ID = value; }
+		}
+		#endregion // public properties
+		#region Public Methods
+		/// <summary>
+		/// Loads a database record into this object based on PK
+		/// </summary>
+		public override void Load( System.Collections.IDictionary values )
+		{			
+			// Reads the "Fpcode_Id" entry, while ToDictionary writes "@Fpcode_id", so one method's
+			// dictionary can't be passed to the other. A non-string value makes the cast throw.
+			fpcode_ID = (System.String)values["Fpcode_Id"];			
+		}
+		/// <summary>
+		/// This is used to create a Dynamic Parameter List of the PK values
+		/// to be used with Stored Procedures
+		/// </summary>
+		public override System.Collections.IDictionary ToDictionary()
+		{
+			// A new table each call, so Add never meets a duplicate key.
+			Hashtable values = new Hashtable();
+			// A null ID is still added, as a null value.
+			values.Add("@Fpcode_id", this._fpcode_ID);		
+			return values;
+		}
+		#endregion //Public Methods
+		#region Overriden Methods
+		/// <summary>
+		/// Returns a string text of XX_FPCODE
+		/// </summary>
+		public override string ToString()
+		{
+			StringBuilder sb = new StringBuilder();
+			// A null ID prints as "fpcode_ID: " with nothing after it.
+			sb.AppendFormat("fpcode_ID: {0}" , _fpcode_ID);			
+			return sb.ToString();
+		}
+		#endregion // Overriden Methods
+	}
+}

@@ -1,0 +1,73 @@
+/*
+ * Implements IComparer for CheckableEntity13 so lists of records can be sorted, keeping the
+ * TaxReportColumn to compare by in WhichComparison, set by the constructor or later through the
+ * property.
+ */
+#region Using directives
+
+using System.Xml.Serialization;
+using System.Collections;
+using System.Collections.Generic;
+
+using CalvaNix.Entities;
+
+#endregion
+
+namespace CalvaNix.Entities
+{
+	#region dz_tmswxxsbbComparer Class
+	
+	/// <summary>
+	/// Compares two CheckableEntity13 objects
+	/// </summary>
+	public class dz_tmswxxsbbComparer : IComparer<CheckableEntity13>
+	{	
+		private TaxReportColumn whichComparison;
+		
+		#region Constructors		
+		/// <summary>
+		/// Leaves WhichComparison at the enum's default value.
+		/// </summary>
+		public dz_tmswxxsbbComparer() : base()
+		{
+		}
+		
+		public dz_tmswxxsbbComparer(TaxReportColumn column) : base()
+		{
+			this.WhichComparison = column;
+		}
+		#endregion
+		
+		/// <summary>
+		/// Returns true for any pair, and GetHashCode returns 0 for any entity, so the two agree.
+		/// </summary>
+		public bool Equals(CheckableEntity13 a, CheckableEntity13 b)
+		{
+			return true;
+		}
+		
+		public int GetHashCode(CheckableEntity13 entity)
+		{
+			return 0;
+		}
+
+		///<summary>
+		///Compares entities
+		///</summary>
+		public int Compare(CheckableEntity13 a, CheckableEntity13 b)
+		{
+			// Returns 0 for every pair, whatever WhichComparison holds, so a sort using this
+			// comparer sees all records as equal.
+			return 0;
+		}
+		
+		#region Comparision Properties
+		public TaxReportColumn WhichComparison
+		{
+		get{return this.whichComparison;}
+		set{this.whichComparison = value;}
+		}
+		#endregion
+	}
+	#endregion
+}

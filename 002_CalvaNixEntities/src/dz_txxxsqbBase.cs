@@ -1,0 +1,921 @@
+/*
+ * Declares an abstract, serializable entity base whose members satisfy data-object, editing,
+ * cloning, comparison, component and change-notification interfaces. Its properties carry binding,
+ * key, length, nullability and required-value metadata that designers, XmlSerializer and
+ * DataAnnotations validators read by reflection. At run time every getter returns null, zero or
+ * default(DateTime), and every setter discards its value. Events accept and drop handlers, and
+ * factory, copy, comparison and change-tracking members return fixed results without reading any
+ * field. The nested dz_txxxsqbEntityData class declares one public field per data column, named as
+ * in the constructor parameters and the Required error messages.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Data;
+using System.Xml;
+using System.Xml.Serialization;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// This class is the Base class for <see cref="CheckableEntity14"/> class.
+	/// </summary>
+	[DataObject, Serializable]
+	[CLSCompliant(true)]
+	public abstract class dz_txxxsqbBase
+		: EntityBase
+		, ITaxNoticeApplication
+		, IEntityId<EntityKey8>
+		, IEntity
+		, System.IComparable
+		, ICloneable
+		, ICloneableEx
+		, IEditableObject
+		, IComponent
+		, IDisposable
+		, INotifyPropertyChanged
+	{
+		#region Variable Declaration
+		/// <summary>
+		/// Three references to the nested data holder; nothing in this class assigns them, so each
+		/// stays null after construction.
+		/// </summary>
+		private dz_txxxsqbEntityData _original_data;
+		private dz_txxxsqbEntityData _backup_data;
+		private dz_txxxsqbEntityData _entityData;
+
+        private string _entityTrackingKey;
+		/// <summary>
+		/// NonSerialized keeps this list out of binary serialization, so it is null in a
+		/// deserialized copy.
+		/// </summary>
+		[NonSerialized]
+		private TList<CheckableEntity14> _dz_txxxsqbRecords;
+
+        /// <summary>
+        /// Explicitly set to false, which is also the default for a bool field.
+        /// </summary>
+        private bool _acceptChangesEventHooked = false;
+
+		/// <summary>
+		/// Handler fields marked NonSerialized are left out of binary serialization, so a
+		/// deserialized copy starts with no handlers attached.
+		/// </summary>
+		[NonSerialized]
+		private dz_txxxsqbEventHandler _columnChanging;
+		[NonSerialized]
+		private dz_txxxsqbEventHandler _columnChanged;
+		[NonSerialized]
+		private EntityBase.CancelAddNewEventHandler _onCancelAddNew;
+
+		private ISite _site = null;
+		/// <summary>
+		/// NonSerialized, like the handler fields above, so Disposed subscribers do not travel with
+		/// a serialized copy.
+		/// </summary>
+		[NonSerialized]
+		private EventHandler _onDisposed;
+
+		private EntityKey8 _entityId;
+		#endregion
+		
+		#region Events
+		/// <summary>
+		/// The empty add and remove accessors store nothing, so subscribing has no effect and no
+		/// handler is ever invoked.
+		/// </summary>
+		public event dz_txxxsqbEventHandler ColumnChanging
+		{
+			add {}
+			remove {}
+		}
+
+		public event dz_txxxsqbEventHandler ColumnChanged
+		{
+			add {}
+			remove {}
+		}
+		#endregion
+
+		#region Constructors
+		/// <summary>
+		/// Initializes a new instance of the <see cref="dz_txxxsqbBase"/> class.
+		/// </summary>
+		public dz_txxxsqbBase()
+		{ } 
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="dz_txxxsqbBase"/> class.
+		/// </summary>
+		public dz_txxxsqbBase(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _dJR1, string _dJR1_ZW, string _dJR1_SJHM, string _dJR1_DZYX, string _dJR2, string _dJR2_ZW, string _dJR2_SJHM, string _dJR2_DZYX, string _sFTX, string _sFTXMC, string _tXNR, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
+		{
+		}
+
+		/// <summary>
+		/// Returns null for every argument set, so a caller must check the result before using it.
+		/// </summary>
+		public static CheckableEntity14 Createdz_txxxsqb(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _dJR1, string _dJR1_ZW, string _dJR1_SJHM, string _dJR1_DZYX, string _dJR2, string _dJR2_ZW, string _dJR2_SJHM, string _dJR2_DZYX, string _sFTX, string _sFTXMC, string _tXNR, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
+		{
+			return null;
+		}
+
+        #endregion 
+
+		#region Public Properties
+
+		/// <summary>
+		/// DataObjectField(true, false, false, 40) marks Id as the primary key, not an identity,
+		/// not nullable, with length 40; Required makes DataAnnotations validation fail on a null
+		/// or blank string.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(true, false, false, 40)]
+		[Bindable(true)]
+		[Required(ErrorMessage="id is required")]	
+		public virtual string Id
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// Browsable(false) hides this property from property grids and designers.
+		/// </summary>
+		[Browsable(false)]
+		public virtual string Originalid
+		{
+			get { return null; }
+			set { }
+		}
+
+		/// <summary>
+		/// Required on a long cannot fail, because a non-nullable value type is never null; the
+		/// attribute only documents that the column is mandatory.
+		/// </summary>
+		[Bindable(true)]
+		[DataObjectField(false, false, false)]
+		[Required(ErrorMessage="adder is required")]	
+		[System.ComponentModel.Description("")]
+		public virtual long adder
+		{
+            get{ return 0L; }
+			set { }
+		}
+	
+		/// <summary>
+		/// The two-argument-plus-flag DataObjectField form gives no length, since DateTime has a
+		/// fixed size.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false)]
+		[Bindable(true)]
+		[Required(ErrorMessage="addtime is required")]	
+		public virtual DateTime addtime
+		{
+            get{ return default(DateTime); }
+			set { }
+		}
+	
+		[Bindable(true)]
+		[DataObjectField(false, false, false)]
+		[Required(ErrorMessage="moder is required")]	
+		[System.ComponentModel.Description("")]
+		public virtual long moder
+		{
+            get{ return 0L; }
+			set { }
+		}
+	
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false)]
+		[Bindable(true)]
+		[Required(ErrorMessage="modtime is required")]	
+		public virtual DateTime modtime
+		{
+            get{ return default(DateTime); }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 20)]
+		[Bindable(true)]
+		[Required(ErrorMessage="datastatus is required")]	
+		public virtual string datastatus
+		{
+            get{ return null; }
+			set { }
+		}
+	
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false)]
+		[Bindable(true)]
+		[Required(ErrorMessage="delstatus is required")]	
+		public virtual long delstatus
+		{
+            get{ return 0L; }
+			set { }
+		}
+	
+		/// <summary>
+		/// The third DataObjectField argument, true, marks the column nullable;
+		/// XmlElement(IsNullable=true) makes XmlSerializer write a nil element for null instead of
+		/// omitting it.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual Nullable<DateTime> DueDate
+		{
+            get{ return null; }
+			set { }
+		}
+	
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual Nullable<DateTime> FiledDate
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// The Required message names the data field NSRSBH rather than the property, matching the
+		/// nested field and the _nSRSBH constructor parameter.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 20)]
+		[Bindable(true)]
+		[Required(ErrorMessage="NSRSBH is required")]	
+		public virtual string TaxpayerId
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 10)]
+		[Bindable(true)]
+		[Required(ErrorMessage="HGQYDM is required")]	
+		public virtual string RegistrationCode
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 50)]
+		[Bindable(true)]
+		[Required(ErrorMessage="NSRMC is required")]	
+		public virtual string TaxpayerName
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// Length 6 and Required; the format of the value is not checked here.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 6)]
+		[Bindable(true)]
+		[Required(ErrorMessage="SBNY is required")]	
+		public virtual string DeclarationMonth
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// The shortest column in the record, declared with length 2.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 2)]
+		[Bindable(true)]
+		[Required(ErrorMessage="PC is required")]	
+		public virtual string BatchCode
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 6)]
+		[Bindable(true)]
+		[Required(ErrorMessage="SBXH is required")]	
+		public virtual string DeclarationSerial
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 6)]
+		[Bindable(true)]
+		[Required(ErrorMessage="TSJGDM is required")]	
+		public virtual string TaxOfficeCode
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// The first contact's name, title, phone and e-mail are all Required and non-nullable,
+		/// each with length 50.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 50)]
+		[Bindable(true)]
+		[Required(ErrorMessage="DJR1 is required")]	
+		public virtual string Registrant1
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 50)]
+		[Bindable(true)]
+		[Required(ErrorMessage="DJR1_ZW is required")]	
+		public virtual string Registrant1Title
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 50)]
+		[Bindable(true)]
+		[Required(ErrorMessage="DJR1_SJHM is required")]	
+		public virtual string Registrant1Phone
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 50)]
+		[Bindable(true)]
+		[Required(ErrorMessage="DJR1_DZYX is required")]	
+		public virtual string Registrant1Email
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// Unlike the first contact, the second contact's four properties are nullable and carry no
+		/// Required attribute, so leaving them empty passes validation.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 50)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]
+		[Bindable(true)]	
+		public virtual string Registrant2
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 50)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual string Registrant2Title
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 50)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual string Registrant2Phone
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 50)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual string Registrant2Email
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// ReminderFlag is required with length 6, while ReminderFlagName below is optional with
+		/// length 10.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 6)]
+		[Bindable(true)]
+		[Required(ErrorMessage="SFTX is required")]	
+		public virtual string ReminderFlag
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 10)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]
+		[Bindable(true)]	
+		public virtual string ReminderFlagName
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 100)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]
+		[Bindable(true)]	
+		public virtual string ReminderContent
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// Remark is Required, so a blank remark fails validation even though the neighbouring text
+		/// fields are optional.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false, 100)]
+		[Bindable(true)]
+		[Required(ErrorMessage="BZ is required")]	
+		public virtual string Remark
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 100)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual string CustomText1
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, true, 100)]
+		[Bindable(true)]
+		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
+		public virtual string CustomText2
+		{
+            get{ return null; }
+			set { }
+		}
+		
+		/// <summary>
+		/// As with adder, Required on a decimal always passes; an unset value reads as 0m.
+		/// </summary>
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false)]
+		[Bindable(true)]
+		[Required(ErrorMessage="BLZD3 is required")]	
+		public virtual decimal CustomAmount3
+		{
+            get{ return default(decimal); }
+			set { }
+		}
+		
+		[System.ComponentModel.Description("")]
+		[DataObjectField(false, false, false)]
+		[Bindable(true)]
+		[Required(ErrorMessage="BLZD4 is required")]	
+		public virtual decimal CustomAmount4
+		{
+            get{ return default(decimal); }
+			set { }
+		}
+		
+		#endregion // end of Public Properties
+		
+		#region Validation
+		
+        /// <summary>
+        /// Adds no rules, so this class contributes nothing to the base class's rule-based
+        /// validation.
+        /// </summary>
+        protected override void AddValidationRules()
+        {
+        }
+
+		#endregion
+		
+		#region HelperMethods
+		
+		/// <summary>
+		/// XmlIgnore keeps the table name out of XML serialization; the getter returns null.
+		/// </summary>
+		[System.ComponentModel.Browsable(false), XmlIgnore]
+		public override string TableName
+		{
+			get { return null; }
+		}
+		
+        /// <summary>
+        /// Returns null rather than an empty array, so a caller enumerating the columns must check
+        /// for null first.
+        /// </summary>
+        [System.ComponentModel.Browsable(false), XmlIgnore]
+        public override string[] TableColumns
+        {
+            get
+            {
+                return null;
+            }
+        }
+		#endregion
+				
+		#region IEditableObject Members
+
+		/// <summary>
+		/// Handlers added here are dropped, and OnCancelAddNew raises nothing.
+		/// </summary>
+		public event EntityBase.CancelAddNewEventHandler CancelAddNew
+		{
+			add {}
+			remove {}
+		}
+
+		public void OnCancelAddNew()
+		{
+		}
+
+		/// <summary>
+		/// Explicit interface implementations are reachable only through an IEditableObject
+		/// reference, as binding sources use them; none of the three keeps or restores any value.
+		/// </summary>
+		void IEditableObject.BeginEdit()
+		{
+		}
+
+		void IEditableObject.CancelEdit()
+		{
+		}
+
+		void IEditableObject.EndEdit()
+		{
+		}
+
+		/// <summary>
+		/// Hidden from designers and XML; reads return null and writes are discarded.
+		/// </summary>
+		[XmlIgnore]
+		[Browsable(false)]
+		public override object ParentCollection
+		{
+			get { return null; }
+			set { }
+		}
+	
+		#endregion
+	
+        #region ICloneable Members
+
+        /// <summary>
+        /// Returns null rather than a copy, so code that casts or dereferences the result must
+        /// handle null.
+        /// </summary>
+        public object Clone()
+        {
+             return null;
+        }
+		
+        /// <summary>
+        /// The existingCopies dictionary is ignored; no copy is recorded in it.
+        /// </summary>
+        public object Clone(IDictionary existingCopies)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// Both static MakeCopyOf overloads return null whatever object is passed, including null.
+        /// </summary>
+        public static object MakeCopyOf(object x)
+        {
+            return null;
+        }
+
+        public static object MakeCopyOf(object x, IDictionary existingCopies)
+        {
+            return null;
+        }
+        
+        /// <summary>
+        /// DeepCopy and both Copy overloads return null instead of a CheckableEntity14 instance.
+        /// </summary>
+        public virtual CheckableEntity14 DeepCopy()
+        {
+            return null;
+        }
+
+        protected virtual CheckableEntity14 Copy(IDictionary existingCopies)
+        {
+			return null;
+		}
+		
+		public virtual CheckableEntity14 Copy()
+        {
+			return null;
+		}
+		#endregion
+        
+        #region Comparision Code
+        
+		/// <summary>
+		/// Neither CancelChanges nor AcceptChanges changes any state.
+		/// </summary>
+		public override void CancelChanges()
+		{
+		}
+
+		public override void AcceptChanges()
+		{
+		}
+		
+		/// <summary>
+		/// Reports every column as changed, whatever column is passed.
+		/// </summary>
+		public bool IsPropertyChanged(ReminderApplicationColumn column)
+		{
+			return true;
+		}
+		
+		public override bool IsPropertyChanged(string columnName)
+		{
+			return true;
+		}
+		
+		/// <summary>
+		/// Always true, so callers that save only changed records will treat this one as changed.
+		/// </summary>
+		public bool HasDataChanged()
+		{
+			return true;
+		}
+
+        /// <summary>
+        /// Returns null, so no original snapshot is available through this call.
+        /// </summary>
+        public CheckableEntity14 GetOriginalEntity()
+		{
+			return null;
+		}
+		
+		/// <summary>
+		/// Returns true for any argument, including null and objects of other types.
+		/// </summary>
+		public override bool Equals(object Object1)
+		{
+			return true;
+		}
+				
+		/// <summary>
+		/// A constant 0 keeps the rule that equal objects share a hash code, since Equals reports
+		/// every pair as equal.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return 0;
+        }
+        
+        /// <summary>
+        /// This overload is chosen at compile time when the argument's static type is
+        /// dz_txxxsqbBase; it also returns true.
+        /// </summary>
+        public virtual bool Equals(dz_txxxsqbBase toObject)
+        {
+		   return true;
+        }
+        
+		/// <summary>
+		/// Returns true for any pair, including two nulls or one null.
+		/// </summary>
+		public static bool ValueEquals(dz_txxxsqbBase Object1, dz_txxxsqbBase Object2)
+		{
+			return true;
+		}
+		#endregion
+		
+		#region IComparable Members
+
+		/// <summary>
+		/// Every comparison yields 0, so a sort sees all instances as equal and gives them no
+		/// defined order.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			return 0;
+		}
+		#endregion IComparable Members
+
+        #region Nested type: dz_txxxsqbEntityData
+		/// <summary>
+        /// This type is used internally to store the properties for this entity.
+        /// </summary>
+        [Serializable, EditorBrowsable(EditorBrowsableState.Never)]
+		protected internal class dz_txxxsqbEntityData : ICloneable, ICloneableEx
+		{
+            /// <summary>
+            /// Both Clone overloads of the holder return null.
+            /// </summary>
+            public object Clone()
+            {
+				return null;
+			}
+			
+            public object Clone(IDictionary existingCopies)
+            {
+				return null;
+			}
+			
+			/// <summary>
+			/// Backing field for EntityState below; the property ignores it, returning the enum's
+			/// zero value and discarding writes.
+			/// </summary>
+			private EntityState _entityState;
+			
+			[Browsable(false)]
+			public EntityState EntityState {
+				get {
+					return default(EntityState);
+				}
+				set {
+				}
+			}
+
+       		/// <summary>
+       		/// One public field per data column; id and Originalid are both strings, and the field
+       		/// names match the constructor parameters without their leading underscore and
+       		/// lowercase first letter.
+       		/// </summary>
+       		public string id;
+       		public string Originalid;
+       		public long adder;
+       		public DateTime addtime;
+       		public long moder;
+       		public DateTime modtime;
+       		public string datastatus;
+       		public long delstatus;
+       		/// <summary>
+       		/// The only nullable DateTime fields; they default to null, while addtime and modtime
+       		/// default to DateTime.MinValue.
+       		/// </summary>
+       		public Nullable<DateTime> ysbrq;
+       		public Nullable<DateTime> zssbrq;
+       		public string NSRSBH;
+       		public string HGQYDM;
+       		public string NSRMC;
+       		public string SBNY;
+       		public string PC;
+       		public string SBXH;
+       		public string TSJGDM;
+       		public string DJR1;
+       		public string DJR1_ZW;
+       		public string DJR1_SJHM;
+       		public string DJR1_DZYX;
+       		public string DJR2;
+       		public string DJR2_ZW;
+       		public string DJR2_SJHM;
+       		public string DJR2_DZYX;
+       		public string SFTX;
+       		public string SFTXMC;
+       		public string TXNR;
+       		public string BZ;
+       		public string BLZD1;
+       		public string BLZD2;
+       		/// <summary>
+       		/// The two decimal fields default to 0m.
+       		/// </summary>
+       		public decimal BLZD3;
+       		public decimal BLZD4;
+		}
+		#endregion
+
+		#region Events/Callbacks
+
+		/// <summary>
+		/// SoapIgnore and XmlIgnore keep the component site out of SOAP and XML serialization.
+		/// </summary>
+		[SoapIgnore]
+		[XmlIgnore]
+		[Browsable(false)]
+		public ISite Site
+		{
+			get { return null; }
+			set { }
+		}
+
+		/// <summary>
+		/// Disposed handlers are dropped, so no subscriber is told of disposal.
+		/// </summary>
+		public event EventHandler Disposed
+		{
+			add { }
+			remove { }
+		}
+
+		/// <summary>
+		/// Neither Dispose overload calls the other or raises Disposed, so disposing has no visible
+		/// effect.
+		/// </summary>
+		public virtual void Dispose()
+		{
+		}
+
+		protected virtual void Dispose(bool disposing)
+		{
+		}
+		
+		#endregion Events/Callbacks
+
+		#region IEntityId Implementation Methods
+
+		/// <summary>
+		/// XmlIgnore keeps the key out of XML; the getter returns null and the setter is ignored.
+		/// </summary>
+		[XmlIgnore]
+		public virtual EntityKey8 EntityId
+		{
+			get 
+			{ 
+				return null;
+			}
+			
+			set
+			{
+			}
+		}
+
+		/// <summary>
+		/// Returns the zero value of EntityState and discards writes.
+		/// </summary>
+		[Browsable(false)]
+		public override EntityState EntityState
+		{
+			get { return default(EntityState); }
+			set { }
+		}
+
+        /// <summary>
+        /// Returns null; assignments are not kept.
+        /// </summary>
+        [XmlIgnore]
+		public override string EntityTrackingKey 
+		{ 
+		    get { return null; }
+		    set { } 
+		}
+		
+		#endregion IEntityId Implementation Methods
+
+		/// <summary>
+		/// Returns null; string.Concat and string.Format treat null as empty, so the entity prints
+		/// as an empty string there.
+		/// </summary>
+		public override string ToString()
+		{
+			return null;
+		}
+
+		#region Entity State and Property Change Methods
+
+		/// <summary>
+		/// All four column hooks, with and without a value, do nothing and raise no event.
+		/// </summary>
+		public virtual void OnColumnChanging(ReminderApplicationColumn column)
+		{
+		}
+        
+		public virtual void OnColumnChanged(ReminderApplicationColumn column)
+		{
+		}
+		
+		public virtual void OnColumnChanging(ReminderApplicationColumn column, object value)
+		{
+		}
+    
+		public virtual void OnColumnChanged(ReminderApplicationColumn column, object value)
+		{
+		}
+
+		#endregion
+	}
+}

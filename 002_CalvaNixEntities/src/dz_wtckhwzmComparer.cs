@@ -1,0 +1,67 @@
+/*
+ * Supplies an IComparer for CheckableEntity15 records that picks its comparison from a
+ * GoodsDeclarationColumn, set through the constructor or the WhichComparison property before
+ * sorting.
+ */
+using System.Data.Common;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+    #region dz_wtckhwzmComparer
+	public class dz_wtckhwzmComparer : IComparer<CheckableEntity15>
+	{
+		// class variables
+		private GoodsDeclarationColumn whichComparison;
+		
+		/// <summary>
+		/// Leaves whichComparison at the enum's default value.
+		/// </summary>
+		public dz_wtckhwzmComparer()
+		{
+		}
+
+		public dz_wtckhwzmComparer(GoodsDeclarationColumn column)
+		{
+			whichComparison = column;
+		}	
+		
+		// Test for equality.
+		public bool Equals(CheckableEntity15 a, CheckableEntity15 b)
+		{
+			// Null on either side yields false, even when both are null.
+			if (a == null || b == null)
+			{
+				return false;
+			}
+			return true;
+		}
+		
+		public int GetHashCode(CheckableEntity15 entity)
+		{
+			return 0;
+		}
+		
+		#region IComparer<CheckableEntity15> Members
+		
+		public int Compare(CheckableEntity15 a, CheckableEntity15 b)
+		{
+			// No column has its own case, so every pair falls to the default branch and compares
+			// as 0.
+			switch(this.whichComparison)
+			{
+				default:
+					return 0;
+			}
+		}
+		#endregion
+		
+		public GoodsDeclarationColumn WhichComparison
+		{
+			get {return whichComparison;}
+			set {whichComparison = value;}
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,135 @@
+/*
+ * Supplies two helpers for Row: an event argument that pairs the TaxNoticeColumn that changed with
+ * its value, and a comparer. The comparer's selected column drives Equals and GetHashCode through
+ * EntityComparer. Compare ignores that column and always orders rows by the text of their primary
+ * key values.
+ */
+#region auto-generated code
+
+using System;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Xml.Serialization;
+using PersistenceFactoryAttribute = T4MSN.ADOTemplateEngine.PersistenceFactoryAttribute;
+using CloneAttribute = T4MSN.ADOTemplateEngine.CloneAttribute;
+using CloneByReferenceAttribute = T4MSN.ADOTemplateEngine.CloneByReferenceAttribute;
+using GenericEntityException = T4MSN.ADOTemplateEngine.EntityException;
+using GenericPersistenceException = T4MSN.ADOTemplateEngine.PersistenceException;
+using T4MSN.ADOTemplateEngine;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// Class is used for sending TaxReturnRecordBase fields into events. The field
+	/// property is the column that raised the event and the value property is the
+	/// value.
+	/// </summary>
+	public class dz_zbtzsEventArgs : EventArgs
+	{
+		/// <summary>
+		/// Column that raised the event; it is fixed at construction because the Column property
+		/// has no setter.
+		/// </summary>
+		TaxNoticeColumn field;
+		/// <summary>
+		/// Stays null when the one-argument constructor is used, so a null Value can mean either
+		/// that no value was given or that null was passed.
+		/// </summary>
+		object value;
+
+		public dz_zbtzsEventArgs( TaxNoticeColumn column )
+		{
+			field = column;
+		}
+
+		public dz_zbtzsEventArgs( TaxNoticeColumn column, object value )
+		{
+			field = column;
+			this.value = value;
+		}
+
+		public TaxNoticeColumn Column { get { return field; } }
+		public object Value { get { return value; } }
+	}
+	#region Row Comparer
+	/// <summary>
+	/// This is the IComparer base class for Row.  This
+	/// comparer defaults to comparing based
+	/// on TaxNoticeColumn.id
+	///
+	/// You can change the column that is compared by setting the
+	/// WhichComparison property after creating the comparer.
+	/// </summary>
+	public class dz_zbtzsComparer : System.Collections.Generic.IComparer<Row>
+	{
+		/// <summary>
+		/// This defaults to comparing on TaxNoticeColumn.id
+		/// </summary>
+		TaxNoticeColumn field = TaxNoticeColumn.id;
+
+		/// <summary>
+		/// Construct the class using the default comparison
+		/// on TaxNoticeColumn.id
+		/// </summary>
+		public dz_zbtzsComparer()
+		{
+		}
+
+		/// <summary>
+		/// Construct the class specifying which TaxNoticeColumn to compare
+		/// </summary>
+		public dz_zbtzsComparer( TaxNoticeColumn column )
+		{
+			field = column;
+		}
+
+		/// <summary>
+		/// Tells the caller if the two objects are equal
+		/// using the current comparison.
+		/// </summary>
+		public bool Equals( Row a, Row b )
+		{
+			// The result depends on the column held in field at the moment of the call, so
+			// changing WhichComparison between calls changes which rows count as equal.
+			return EntityComparer.Equals(field, a, b);
+		}
+
+		/// <summary>
+		/// Tells the caller what the hash code is for the current value
+		/// of TaxNoticeColumn to compare on.
+		/// </summary>
+		public int GetHashCode( Row entity )
+		{
+			// Uses the same column as Equals so the two stay consistent when the comparer backs a
+			// hash-based collection; changing WhichComparison while such a collection holds rows
+			// breaks that pairing.
+			return EntityComparer.GetHashCode(field, entity);
+		}
+
+		/// <summary>
+		/// Comparison method used when sorting lists or collections.
+		/// </summary>
+		public int Compare( Row a, Row b )
+		{
+			// Always compares the string forms of PrimaryKeyValue, ordinal and case-insensitive,
+			// whatever field holds. For example "ab" and "AB" give 0, and "a10" sorts before "a9"
+			// because characters are compared one by one. A null row throws
+			// NullReferenceException.
+			return string.Compare(a.PrimaryKeyValue.ToString(), b.PrimaryKeyValue.ToString(), System.StringComparison.OrdinalIgnoreCase);
+		}
+
+		/// <summary>
+		/// Allows you to change the field to compare on after the comparer
+		/// has been instantiated.
+		/// </summary>
+		public TaxNoticeColumn WhichComparison
+		{
+			set { field = value; }
+			get { return field; }
+		}
+	}
+	#endregion
+}
+#endregion auto-generated code

@@ -1,0 +1,680 @@
+/*
+ * Defines the base service for CATEGORY entities, derived from ServiceBase with CATEGORYKey as the
+ * key type and marked as a DataObject, so designer data sources can list the methods tagged with
+ * DataObjectMethodAttribute as select, insert, update and delete operations. No method reaches a
+ * data layer, and apart from forwarding calls no method reads its arguments. Entity and list
+ * results are null, boolean results are true, and every out count is set to 1. The only calls
+ * between members are the shorter Find overloads over IFilterParameterCollection, which forward to
+ * the full paged overloads with start 0 and pageLength int.MaxValue. Apart from one static
+ * SecurityContext field no state is kept, so calls may come in any order, and CATEGORYService
+ * derives from this class without adding members.
+ */
+#region Using directives
+
+using System;
+using System.Data;
+using System.ComponentModel;
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
+using Microsoft.Practices.EnterpriseLibrary.Security;
+#endregion
+
+namespace CalvaNix.Services
+{	
+	/// <summary>
+	///	The base service implementation of the <see cref="CATEGORY"/> service.
+	/// </summary>	
+	[CLSCompliant(true)]
+	[DataObject]
+	public class CATEGORYServiceBase : ServiceBase<CATEGORY, CATEGORYKey>
+	{
+		#region SecurityContext
+
+		/// <summary>
+		/// Static, so one SecurityContext&lt;CATEGORY&gt; is built when the type is first
+		/// initialized and is shared by every service instance of both service classes.
+		/// </summary>
+		private static SecurityContext<CATEGORY> _securityContext = new SecurityContext<CATEGORY>();
+
+		/// <summary>
+		///	Gets the security context for <see cref="CATEGORY"/> objects.
+		/// </summary>
+		public static SecurityContext<CATEGORY> SecurityContext
+		{
+			get
+			{
+				// Returns null on every call, so code that reads SecurityContext must test for
+				// null before calling anything on it.
+				return null;
+			}
+		}
+
+		#endregion
+		#region Instance Management Functions
+
+		/// <summary>
+		///	Creates and returns a new <see cref="CATEGORY"/> object.
+		/// </summary>
+		public static CATEGORY CreateCATEGORY(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _constname, string _displayname, long _visible, long _writable, long _indexid, string _remark)
+		{		
+			// Ignores all twelve arguments and returns null, so no CATEGORY is built here; callers
+			// must construct the entity themselves or handle the null result.
+			return null;
+		}		
+		#endregion
+
+		#region Public Select Methods
+		
+		#region Get
+		/// <summary>
+		///		Returns an instance of <see cref="CalvaNix.Entities.CATEGORY"/> class for the supplied key.
+		/// </summary>
+		/// <param name="key">The key of the entity.</param>
+		/// <returns>An instance of CATEGORY class.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public override CATEGORY Get(CATEGORYKey key)
+		{
+			// Returns null for any key, including one naming an existing row, so callers cannot
+			// tell a missing category from any other; a null key raises nothing here.
+			return null;
+		}
+		#endregion
+		
+		#region GetBy _id
+		/// <summary>
+		///		Returns an instance of <see cref="CalvaNix.Entities.CATEGORY"/> class having _id = the supplied
+		///		identification column value.
+		/// </summary>
+		/// <param name="_id">The supplied _id column value.</param>
+		/// <returns>An instance of CATEGORY class.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]			
+		public virtual CATEGORY GetByid(string _id)
+		{		
+			// Returns null for every _id, even null or empty, without consulting the paged GetByid
+			// overload.
+			return null;
+		}
+		
+		/// <summary>
+		///		Returns an instance of <see cref="CalvaNix.Entities.CATEGORY"/> class having _id = the supplied
+		///		identification column value.
+		/// </summary>
+		/// <param name="_id">The supplied _id column value.</param>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">total number of rows.</param>
+		/// <returns>An instance of CATEGORY class.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]			
+		public virtual CATEGORY GetByid(string _id, int start, int pageLength, out int totalCount)
+		{		
+			// C# requires an out parameter to be assigned on every path; it is set to 1 whatever
+			// start and pageLength are, so start 20 and pageLength 10 still give totalCount 1 next
+			// to a null result.
+			totalCount = 1;
+			// start and pageLength are not validated, so negative values raise no exception.
+			return null;
+		}
+		#endregion
+		
+		#region GetAll
+		
+		/// <summary>
+		/// 	Returns all rows from the <c>CATEGORY</c> table.
+		/// </summary>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public override TList<CATEGORY> GetAll()
+		{
+			// Returns null rather than an empty TList, so iterating the result with foreach throws
+			// a NullReferenceException.
+			return null;
+		}
+
+		/// <summary>
+		/// 	Returns all rows from the <c>CATEGORY</c> table.
+		/// </summary>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">total number of rows.</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> GetAll(int start, int pageLength, out int totalCount)
+		{
+			// Same fixed count as the other paged overloads; the paging arguments are neither
+			// checked nor used.
+			totalCount = 1;
+			return null;
+		}
+
+			
+		#endregion
+	
+		#region GetPaged
+		
+		/// <summary>
+		/// 	Gets a page of rows from the <see cref="CalvaNix.Entities.CATEGORY"/> class that is _filtered
+		/// 	by the parameters you supply. Each parameter can be <c>null</c>.
+		/// </summary>
+		/// <param name="totalCount">Total count for the paged data.</param>
+		/// <returns>A <see cref="CalvaNix.Entities.CATEGORY"/> class.</returns>
+		public virtual TList<CATEGORY> GetPaged(out int totalCount)
+		{		
+			// The parameterless paged overload takes no filter or range, yet still reports a total
+			// of 1 alongside a null list.
+			totalCount = 1;
+			return null;
+		}
+
+		/// <summary>
+		/// 	Gets a page of rows from the <see cref="CalvaNix.Entities.CATEGORY"/> class that is _filtered
+		/// 	by the parameters you supply. Each parameter can be <c>null</c>.
+		/// </summary>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">total number of rows.</param>
+		/// <returns>A <see cref="CalvaNix.Entities.CATEGORY"/> class.</returns>
+		public virtual TList<CATEGORY> GetPaged(int start, int pageLength, out int totalCount)
+		{		
+			// start and pageLength are ignored, so every page requested returns the same null list
+			// and count 1.
+			totalCount = 1;
+			return null;
+		}
+
+		
+
+		
+		/// <summary>
+		/// 	Gets a page of <see cref="CalvaNix.Entities.CATEGORY"/> objects that is _filtered
+		/// 	by the _specified parameters.
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the WHERE clause (not including the WHERE keyword).</param>
+		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set (not including the ORDER BY keyword). Pass <c>null</c> or <c>String.Empty</c> for default ordering. </param>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">total number of rows.</param>
+		/// <returns>A <see cref="CalvaNix.Entities.CATEGORY"/> class.</returns>
+		public override TList<CATEGORY> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{		
+			// whereClause and orderBy are never placed into any query, so their text, including
+			// null or String.Empty, cannot change the result or the count.
+			totalCount = 1;
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Gets the list of objects matching the parameters in the._iDal layer.
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the WHERE clause (not including the WHERE keyword).</param>
+		/// <param name="totalCount">total number of rows.</param>
+		public int GetTotalItems(string whereClause, out int totalCount)
+		{		
+			// The out totalCount is set to 1 and the method returns 0; whereClause is not read, so
+			// both values are the same for every filter.
+			totalCount = 1;
+			return 0;
+		}
+		
+		#endregion
+
+		#region Find
+
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the WHERE clause (not including the WHERE keyword).</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> Find(string whereClause)
+		{
+			// Returns null for any whereClause, with no fallback to an unfiltered list when the
+			// clause is null or empty.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the WHERE clause (not including the WHERE keyword). Pass <c>null</c> to ignore the parameter.</param>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">total number of rows.</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public override TList<CATEGORY> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			// A count of 1 is reported even when pageLength is 0.
+			totalCount = 1;
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the WHERE clause (not including the WHERE keyword).</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public override TList<CATEGORY> FindSome(string whereClause, string orderBy)
+		{
+			// Neither whereClause nor orderBy is read; the result is null for every combination.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="whereParameters">A collection that contains the parameters to filter the results set.</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters)
+		{
+			// This variable exists only because an out argument needs a variable; the count it
+			// receives is discarded.
+			int _totalCount = 0;
+			// The cast selects the ISortColumnCollection overload, because a bare null would match
+			// both the ISortColumnCollection and string five-argument overloads and fail to
+			// compile as ambiguous. Start 0 with pageLength int.MaxValue asks for every matching
+			// row in one page.
+			return Find(parameters, (ISortColumnCollection)null, 0, int.MaxValue, out _totalCount);
+		}
+		
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="whereParameters">A collection that contains the parameters to filter the results set.</param>
+		/// <param name="sortColumns">A collection that defines the order of the results set.</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
+		{
+			// Forwards sortColumns unchanged; its static type is ISortColumnCollection, so
+			// overload resolution needs no cast, and the result is whatever the paged overload
+			// returns, which is null.
+			int _totalCount = 0;
+			return Find(parameters, sortColumns, 0, int.MaxValue, out _totalCount);
+		}
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="whereParameters">A collection that contains the parameters to filter the results set.</param>
+		/// <param name="orderByClause">Specifies sort criteria for the rows in the result set. Pass null or <c>String.Empty</c> for default ordering. </param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters, string orderBy)
+		{
+			// Here orderBy is typed string, so the call binds to the string paged overload, and a
+			// null orderBy passes through as null.
+			int _totalCount = 0;
+			return Find(parameters, orderBy, 0, int.MaxValue, out _totalCount);
+		}
+		
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="parameters">A collection that contains the parameters to filter the results set.</param>
+		/// <param name="sortColumns">A collection that defines the order of the results set.</param>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">total number of rows.</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
+		{
+			// count is set to 1 and null is returned for any filter, sort or range, which is also
+			// what the three shorter overloads above return.
+			count = 1;
+			return null;
+		}
+
+		/// <summary>
+		/// 	Finds rows in the database that match the parameters specified below.
+		/// </summary>
+		/// <param name="parameters">A collection that contains the parameters to filter the results set.</param>
+		/// <param name="orderByClause">Specifies sort criteria for the rows in the result set. Pass null or <c>String.Empty</c> for default ordering. </param>
+		/// <param name="start">Skip the first n values.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">total number of rows.</param>
+		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
+		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			// Same fixed outcome as the ISortColumnCollection paged overload, so choosing string
+			// or column ordering makes no difference to callers.
+			count = 1;
+			return null;
+		}
+	
+				
+		#endregion
+																						
+		#endregion
+		
+		#region Public Insert Methods
+			
+		/// <summary>
+		///	Inserts a <see cref="CalvaNix.Entities.CATEGORY"/> object.
+		/// </summary>
+		/// <param name="entity">Entity to Inserts.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Insert, false)]
+		public override bool Insert(CATEGORY entity)
+		{
+			// Reports success without reading entity, so nothing is stored and no key is filled
+			// in; a null entity also yields true.
+			return true;
+		}
+		
+		/// <summary>
+		/// Insert the list of rows in the Db
+		/// </summary>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Insert, false)]
+		public virtual TList<CATEGORY> Insert(TList<CATEGORY> entityCollection)
+		{
+			// Returns null instead of the collection passed in, so callers must not chain on the
+			// result; the entities in entityCollection are left as they were.
+			return null;
+		}
+
+		#endregion
+		
+		#region Public Update Methods
+		
+		/// <summary>
+		///	Updates an existing <see cref="CalvaNix.Entities.CATEGORY"/> object.
+		/// </summary>
+		/// <param name="entity">Entity to update.</param>
+		/// <returns>True if operation suceeded.</returns>
+		[System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public override bool Update(CATEGORY entity)
+		{
+			// Returns true for any entity, including null or one never inserted, without checking
+			// or changing it.
+			return true;
+		}
+		/// <summary>
+		/// Update the list of rows in the Db
+		/// </summary>
+		[System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public virtual TList<CATEGORY> Update(TList<CATEGORY> entityCollection)
+		{
+			// The collection is not walked, so no entity is updated, and null comes back even for
+			// a non-empty list.
+			return null;
+		}
+
+					
+		#endregion
+
+		#region Public Save Methods
+		/// <summary>
+		/// Save should be invoked when the method was not sure the entity is new or not.
+		/// </summary>
+		/// <param name="entity">Entity to Save.</param>
+		/// <returns>Returns the saved entity; null if the operation failed.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public override CATEGORY Save(CATEGORY entity)
+		{
+			// Returns null for every entity, so callers that replace their reference with the
+			// returned value end up holding null; keep the original reference when calling Save.
+			return null;
+		}
+
+		/// <summary>
+		/// Save the list of row in the Db
+		/// </summary>
+		/// <returns>Returns the entities that were saved.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public virtual TList<CATEGORY> Save(TList<CATEGORY> entityCollection)
+		{
+			// Returns null rather than the saved entities, whatever the collection holds.
+			return null;
+		}
+		#endregion
+
+		#region Public Delete Methods
+		
+		/// <summary>
+		///	Deletes a <see cref="CalvaNix.Entities.CATEGORY"/> object from the database using the specified instance of <see cref="CalvaNix.Entities.CATEGORY"/> class.
+		/// </summary>
+		/// <param name="entity">the instance of <see cref="CalvaNix.Entities.CATEGORY"/> class to be deleted.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, false)]
+		public override bool Delete(CATEGORY entity)
+		{
+			// Returns true for any entity, including null, and nothing is removed.
+			return true;
+		}
+		
+		/// <summary>
+		/// Deletes a list of <see cref="CalvaNix.Entities.CATEGORY"/> object from the database using the specified <see cref="CalvaNix.Entities.TList&lt;CATEGORY&gt;"/> class.
+		/// </summary>
+		/// <param name="entity">the collection of <see cref="CalvaNix.Entities.CATEGORY"/> class to be deleted.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, false)]
+		public virtual TList<CATEGORY> Delete(TList<CATEGORY> entityCollection)
+		{			
+			// Returns null, so the result cannot be used to see which entities were deleted.
+			return null;
+		}
+		
+		/// <summary>
+		///	Deletes a <see cref="CalvaNix.Entities.CATEGORY"/> object from the database using the specified instance of <see cref="CalvaNix.Entities.CATEGORY"/> class.
+		/// </summary>
+		/// <param name="key">The unique identifier to of the <see cref="CalvaNix.Entities.CATEGORY"/> object to be deleted.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public bool Delete(CATEGORYKey key)
+		{
+			// Declared without virtual, unlike the string overload, so subclasses cannot override
+			// deletion by key; it returns true without reading key.
+			return true;
+		}
+		
+		/// <summary>
+		///	Deletes a <see cref="CalvaNix.Entities.CATEGORY"/> object from the database using the specified identification.
+		/// </summary>
+		/// <param name="_id">the identification of the CATEGORY to deleted.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, false)]
+		public virtual bool Delete(string _id)
+		{
+			// Returns true for any _id, including null or empty, and does not forward to
+			// Delete(CATEGORYKey).
+			return true;
+		}
+		
+		#endregion
+		
+		#region Helper Functions
+	
+		#region DeepLoad Methods
+					
+		#region DeepLoad By Id
+
+		/// <summary>
+		/// 	Deep Loads the <see cref="CATEGORY"/> object with criteria based of the child
+		///		property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <param name="_id">. Primary Key.</param>
+		/// <param name="deep">A boolean value that indicate whether it deep load or not.</param>
+		/// <param name="deepLoadType">Type of deep load.</param>
+		/// <param name="childTypes"><see cref="System.Type"/> of entity class that is a child of <see cref="CalvaNix.Entities.CATEGORY"/> 
+		/// 	that is to be loaded.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public virtual CATEGORY DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			// Returns null regardless of _id, deep, deepLoadType or childTypes; an empty
+			// childTypes array is accepted without error.
+			return null;
+		}
+
+		#endregion
+
+		#region DeepLoad
+
+		/// <summary>
+		/// Deep Loads the <see cref="CATEGORY"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// <para>
+		/// This method should be overriden in partial class to specify deep load object graph.
+		/// Deep Loading with N Levels is provided by the other overload.
+		/// </para></remarks>
+		/// <param name="entity">The CATEGORY object to load.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(CATEGORY entity)
+		{
+		}
+
+		/// <summary>
+		/// Deep Loads the <see cref="CATEGORY"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// <para>
+		/// This method should be overriden in partial class to specify deep load object graph.
+		/// Deep Loading with N Levels is provided by the other overload.
+		/// </para></remarks>
+		/// <param name="entity">The CATEGORY object to load.</param>
+		/// <param name="deep">A boolean value that indicate whether it deep load or not.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(CATEGORY entity, bool deep)
+		{
+		}
+
+		#endregion
+
+		#region DeepLoad Property Collection
+
+		/// <summary>
+		/// Deep Loads the <see cref="CATEGORY"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// <para>
+		/// This method should be overriden in partial class to specify deep load object graph.
+		/// Deep Loading with N Levels is provided by the other overload.
+		/// </para></remarks>
+		/// <param name="entity">The CATEGORY object to load.</param>
+		/// <param name="deep">A boolean value that indicate whether it deep load or not.</param>
+		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method to use.</param>
+		/// <param name="childTypes">Array of <see cref="System.Type"/> objects.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(CATEGORY entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+		}
+		#endregion
+
+		#region DeepLoad Overloads
+
+		/// <summary>
+		/// Deep Loads the list of <see cref="CATEGORY"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// This method should be overriden in partial class to specify deep load object graph.
+		/// Deep Loading with N Levels is provided by the other overload.
+		/// </remarks>
+		/// <param name="entity">The CATEGORY object to load.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(TList<CATEGORY> entityCollection)
+		{
+		}
+
+		/// <summary>
+		/// Deep Loads the list of <see cref="CATEGORY"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// This method should be overriden in partial class to specify deep load object graph.
+		/// Deep Loading with N Levels is provided by the other overload.
+		/// </remarks>
+		/// <param name="entity">The CATEGORY object to load.</param>
+		/// <param name="deep">A boolean value that indicate whether it deep load or not.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(TList<CATEGORY> entityCollection, bool deep)
+		{
+		}
+
+		/// <summary>
+		/// Deep Loads the <see cref="CATEGORY"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// This method should be overriden in partial class to specify deep load object graph.
+		/// Deep Loading with N Levels is provided by the other overload.
+		/// </remarks>
+		/// <param name="entity">The CATEGORY object to load.</param>
+		/// <param name="deep">A boolean value that indicate whether it deep load or not.</param>
+		/// <param name="deepLoadType">The <see cref="DeepLoadType"/> method to use.</param>
+		/// <param name="childTypes">Array of <see cref="System.Type"/> objects.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
+		public override void DeepLoad(TList<CATEGORY> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+		}
+		#endregion
+		
+		#endregion
+		
+		
+		#region DeepSave Methods
+
+		/// <summary>
+		/// Deep Save the entire object graph of the CATEGORY object with criteria based of the child 
+		/// property collections only N Levels Deep
+		/// </summary>
+		/// <remarks>
+		/// This method should be overriden in partial class to specify deep save object graph.
+		/// </remarks>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.CATEGORY"/> instance.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public override bool DeepSave(CATEGORY entity)
+		{
+			// Returns true without traversing the object graph or saving entity itself.
+			return true;
+		}
+		
+		/// <summary>
+		/// Deep Save the <see cref="CalvaNix.Entities.CATEGORY"/> instance.
+		///	based on the specified <see cref="DeepSaveType"/>.
+		///	</summary>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.CATEGORY"/> instance to deep save.</param>
+		/// <param name="deepSaveType">Type of deep save.</param>
+		/// <param name="childTypes"><see cref="System.Type"/> of entity class that is a child of <see cref="CalvaNix.Entities.CATEGORY"/> 
+		/// 	that is to be saved.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public override bool DeepSave(CATEGORY entity, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			// deepSaveType and childTypes are ignored, so passing no child types still yields
+			// true.
+			return true;
+		}
+		
+		/// <summary>
+		/// Deep saves the specified list of records amd its child objects to the database.
+		/// </summary>
+		/// <remarks>
+		/// This method is overridden in concrete partial class to specify deep save object graph.
+		/// </remarks>
+		/// <param name="entityCollection">TList&lt;CATEGORY&gt; instance.</param>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public virtual bool DeepSave(TList<CATEGORY> entityCollection)
+		{
+			// Returns true for any collection, whether empty, null or populated.
+			return true;
+		}
+		
+				
+		/// <summary>
+		///	Saves this <see cref="CalvaNix.Entities.CATEGORY"/> instance and all related child entities.
+		///	ased on the specified <see cref="DeepSaveType"/>.
+		///	</summary>
+		/// <param name="entityCollection">The <see cref="CATEGORY"/> instance.</param>
+		/// <param name="deepSaveType">Type of deep save.</param>
+		/// <param name="childTypes"><see cref="System.Type"/> of entity class that is a child of <see cref="CalvaNix.Entities.CATEGORY"/> 
+		/// 	that is to be saved.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
+		public override bool DeepSave(TList<CATEGORY> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			// Same fixed true as the single-entity overloads; no entity in the collection is saved
+			// and no per-item result is kept.
+			return true;
+		}
+		#endregion
+		#endregion
+
+	} // end class
+} // end namespace

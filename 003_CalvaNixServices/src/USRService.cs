@@ -1,0 +1,694 @@
+/*
+ * Defines a data-object service for USR records: lookup by key or id, where-clause and filter
+ * search, paging, row counts, insert, update, save, delete, deep load and deep save. Every member
+ * returns a fixed result and never reads its arguments, so no database is touched and no call
+ * order or setup is needed. Queries and factories yield null, counts and out parameters yield
+ * zero, and write operations report true. The DataObject and DataObjectMethod attributes let
+ * ASP.NET data-source designers list these members as Select, Insert, Update or Delete operations.
+ * USRService adds nothing, so it behaves exactly like its base.
+ */
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+using CalvaNix.Entities;
+using CalvaNix.Data;
+
+namespace CalvaNix.Services
+{
+	/// <summary>
+	/// The base class for USRService.
+	/// </summary>
+	[DataObject, CLSCompliant(true)]
+	public class USRServiceBase : ServiceBase<USR, USRKey>
+	{
+	
+		#region SecurityContext
+		
+		/// <summary>
+		/// Gets the security context.
+		/// </summary>
+		/// <value>The security context.</value>
+		public new static SecurityContext<USR> SecurityContext
+		{
+			// NoInlining keeps the JIT from inlining this getter, so each call keeps its own stack
+			// frame. The same attribute is on every method below. Because of the new modifier,
+			// code that reaches SecurityContext through this type gets this getter and not the
+			// inherited member, and this getter always yields null.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{	
+				// Callers must expect null here, since nothing is built or looked up.
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// Static, so one instance is shared by every USRServiceBase and USRService object. It is
+		/// created when the type is first initialized.
+		/// </summary>
+		private static SecurityContext<USR> _securityContext = new SecurityContext<USR>();
+		#endregion
+		
+		#region Delegate Methods Signature
+		
+		/// <summary>
+		/// This is the ADO.NET invariant name for the SQL Server client provider, the form that
+		/// DbProviderFactories.GetFactory accepts. Being static readonly, it is fixed once the type
+		/// is initialized.
+		/// </summary>
+		static readonly string _providerInvariantName = "System.Data.SqlClient";
+		/// <summary>
+		/// Set to false at type initialization and, being readonly, can never change afterwards.
+		/// </summary>
+		static readonly bool _useEntLib = false;
+		/// <summary>
+		/// CreateUSR creates a new instance of the <see cref="Entities.USR"/> class and populates it with the specified values.
+		/// </summary>
+		/// <param name="_adder"></param>
+		/// <param name="_addtime"></param>
+		/// <param name="_moder"></param>
+		/// <param name="_modtime"></param>
+		/// <param name="_delstatus"></param>
+		/// <param name="_deptid"></param>
+		/// <param name="_chinaname"></param>
+		/// <param name="_loginname"></param>
+		/// <param name="_pwd"></param>
+		/// <param name="_permstring"></param>
+		/// <param name="_remark"></param>
+		/// <returns>A new <see cref="CalvaNix.Entities.USR"/> instance.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static USR CreateUSR
+		(
+				System.Int64 _adder,
+				System.DateTime _addtime,
+				System.Int64 _moder,
+				System.DateTime _modtime,
+				System.Int64 _delstatus,
+				System.String _deptid,
+				System.String _chinaname,
+				System.String _loginname,
+				System.String _pwd,
+				System.String _permstring,
+				System.String _remark
+		)
+		{	
+			// No USR is constructed and none of the eleven arguments is read. Every call yields
+			// null, so a caller that dereferences the result without checking will throw
+			// NullReferenceException.
+			return null;
+		}
+		#endregion
+		#region Get By Index Functions
+		
+		/// <summary>
+		///	Gets a row from the USR table using the specified key.
+		/// </summary>
+		/// <param name="key">An instance of the <see cref="CalvaNix.Entities.USRKey"/> class that references a unique row.</param>
+		/// <returns>An instance of the <see cref="CalvaNix.Entities.USR"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Select, false)]
+		public override USR Get(USRKey key)
+		{	
+			// Yields null for every key, including a null key, because the key is never
+			// dereferenced.
+			return null;
+		}
+		
+		/// <summary>
+		///	Gets rows from the datasource based on the _idIX index.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <returns>An instance of the <see cref="CalvaNix.Entities.USR"/> class that references a unique row.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual USR GetByid(System.Int64 _id)
+		{	
+			// The id is ignored, so even an id that exists in the table gives null.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets rows from the datasource based on the _idIX index.
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="_id"></param>
+		/// <param name="totalCount">Number of rows in the DataSource.</param>
+		/// <returns>An instance of the <see cref="CalvaNix.Entities.USR"/> class that references a unique row.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual USR GetByid(System.Int64 _id, int start, int pageLength, out int totalCount)
+		{
+			// An out parameter must be assigned before the method returns, so the count is
+			// reported as 0 whatever start, pageLength or _id are.
+			totalCount = 0;			
+			// With totalCount at 0 and a null result, a pager built on this overload sees no rows
+			// and no pages.
+			return null;
+		}
+				
+		
+		#endregion
+
+		#region GetAll Methods
+
+		/// <summary>
+		///	Gets All rows from the datasource.
+		/// </summary>
+		/// <remarks>Operations that return the entire datasource should be used with caution on 
+		/// large datasets.</remarks>
+		/// <returns>TList of USR objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<USR> GetAll()
+		{	
+			// Yields null rather than an empty TList, so iterating the result directly throws.
+			return null;
+		}
+		
+		/// <summary>
+		///	Gets All rows from the datasource using paging semantics.
+		/// </summary>
+		/// <remarks>Operations that return all the rows from a datasource should be used with caution on 
+		/// large datasets.</remarks>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">Number of rows in the DataSource.</param>
+		/// <returns>TList of USR objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> GetAll(int start, int pageLength, out int totalCount)
+		{
+			// The total is always 0, so start and pageLength have no effect. For example, start 20
+			// with pageLength 10 still reports 0 rows.
+			totalCount = 0;
+			// No page is produced for any start or length, including negative or zero values.
+			return null;
+		}
+		
+		#endregion
+		
+		#region Paged Methods
+		/// <summary>
+		///	Gets page of rows from the datasource.
+		/// </summary>
+		/// <param name="totalCount">Number of rows in the DataSource.</param>
+		/// <returns>TList of USR objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> GetPaged(out int totalCount)
+		{
+			// This overload takes no paging arguments, and it still reports zero rows in total.
+			totalCount = 0;	
+			// Callers receive null, not an empty list.
+			return null;
+		}
+		
+		/// <summary>
+		///	Gets a page of rows from the datasource.
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">Out parameter to get total count of records in query</param>
+		/// <returns>TList of USR objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> GetPaged(int start, int pageLength, out int totalCount)
+		{
+			// start and pageLength are not checked or used, so out-of-range values raise no error.
+			totalCount = 0;
+			// Like the other paged reads, the result is null.
+			return null;
+		}
+		
+		/// <summary>
+		/// Gets a page of data from the datasource.
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the rows returned by a query.</param>
+		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">Total number of rows</param>
+		/// <returns>TList of USR objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<USR> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{
+			// whereClause and orderBy are never parsed or passed on, so any text, including null
+			// or malformed SQL, gives a count of 0 and no exception.
+			totalCount = 0;
+			// Null for every filter and sort order.
+			return null;
+		}
+
+		/// <summary>
+		/// Gets the row count from the with the where clause
+		/// </summary>
+		/// <param name="whereClause">Specifies the condition for the rows returned by a query.</param>
+		/// <param name="totalCount">Total number of rows</param>
+		/// <returns>The total row counts.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetTotalItems(string whereClause, out int totalCount)
+		{
+			// The where clause is ignored, so the count is 0 for any condition.
+			totalCount = 0;
+			
+			// The returned value is the same variable just written to the out parameter, so both
+			// always hold 0 and agree.
+			return totalCount;
+		}
+		
+
+		#endregion
+
+		#region Custom Find Functions
+		
+		
+		#endregion
+		
+		#region Find By Delegate
+
+		
+		/// <summary>
+		/// Returns rows meeting the whereclause condition from the provider.
+		/// </summary>
+		/// <returns>TList&lt; USR &gt;</returns> 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> Find(string whereClause)
+		{
+			// The whereClause string is never inspected, so every condition, even one matching all
+			// rows, yields null.
+			return null;
+		}
+		
+		/// <summary>
+		/// Returns rows meeting the whereclause condition from the provider.
+		/// </summary>
+		/// <returns>TList&lt; USR &gt;</returns> 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<USR> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			// The paged search reports a total of 0, no matter the clause or page bounds.
+			totalCount = 0;
+			// Null result; callers paging through search results will stop at once.
+			return null;
+		}
+		
+		/// <summary>
+		/// Filters and orders by the given strings in name only: both are ignored, and the result
+		/// is null for every input.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<USR> FindSome(string whereClause, string orderBy)
+		{
+			// Null, not an empty TList.
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// Returns rows meeting the whereclause condition from the provider.
+		/// </summary>
+		/// <returns>TList&lt; USR &gt;</returns> 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> Find(IFilterParameterCollection parameters)
+		{
+			// The filter collection is not enumerated, so a null or empty collection behaves the
+			// same as a populated one.
+			return null;
+		}
+		
+
+		/// <summary>
+		/// Returns rows meeting the whereclause condition from the provider.
+		/// </summary>
+		/// <returns>TList&lt; USR &gt;</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
+		{
+			// Neither the filters nor the sort columns are read; the result is null.
+			return null;
+		}
+		
+		/// <summary>
+		/// Takes the sort order as a raw string instead of a sort-column collection. Both arguments
+		/// are ignored, and the result is null.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> Find(IFilterParameterCollection parameters, string orderBy)
+		{
+			// Null for every combination of filters and order text.
+			return null;
+		}
+
+		/// <summary>
+		/// Returns a page of rows meeting the whereclause condition from the provider.
+		/// </summary>
+		/// <returns>TList&lt; USR &gt;</returns> 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
+		{
+			// count is the out total for this paged filter search and is always 0.
+			count = 0;
+			// The page bounds are unused, and the page returned is null.
+			return null;
+		}
+		
+		/// <summary>
+		/// Paged filter search with a string sort order. Nothing is queried.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<USR> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			count = 0;
+			// Null, matching the zero count set above.
+			return null;
+		}
+		#endregion
+		
+		#region Insert Methods
+
+		/// <summary>
+		///	Inserts a row into the USR table.
+		/// </summary>
+		/// <param name="entity">USR object to insert. Must not be null.</param>
+		/// <returns>true if insert operation was successful, otherwise false.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Insert, false)] 
+		public override bool Insert(USR entity)
+		{
+			// Reports success without reading the entity. A null entity therefore raises no error,
+			// and no identity or row values are written back to it.
+			return true;
+		}
+		
+
+		/// <summary>
+		/// Insert a collection of USR objects to the underlying datasource.
+		/// </summary>
+		/// <param name="entityCollection">Collection of USR objects to insert. 
+		/// All object must satisfy the DB constraints.</param>
+		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Insert, false)]
+		public virtual TList<USR> Insert(TList<USR> entityCollection)
+		{
+			// Returns null rather than handing back the input collection, so callers cannot rely
+			// on getting their inserted entities back.
+			return null;
+		}
+		#endregion
+		
+		#region Update Methods
+				
+		/// <summary>
+		///	Updates a row in the USR table.
+		/// </summary>
+		/// <param name="entity">USR object to update. Must not be null.</param>
+		/// <returns>true if Update operation was successful, otherwise false.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)] 
+		public override bool Update(USR entity)
+		{
+			// Always true, even for a null entity or one with no matching row, because nothing is
+			// compared or written.
+			return true;
+		}
+		
+
+		/// <summary>
+		/// Update method that takes a collection of USR object.
+		/// All object must satisfy the DB constraints.
+		/// </summary>
+		/// <param name="entityCollection">Collection of objects to update. objects must not be null.</param>
+		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Update, false)]
+		public virtual TList<USR> Update(TList<USR> entityCollection)
+		{
+			// The collection is not walked, so no entity in it is checked for null. The result is
+			// null.
+			return null;
+		}
+		#endregion
+		
+		#region Save Methods
+		
+		/// <summary>
+		///	A method to support GridView Inline Edit and saving a new record.
+		/// </summary>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.USR"/> instance to save.</param>
+		/// <returns>An instance of the <see cref="CalvaNix.Entities.USR"/> class that references a unique row.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)] 
+		public override USR Save(USR entity)
+		{	
+			// No insert-or-update decision is made. The result is null and not the entity passed
+			// in, so a grid that rebinds to the saved entity gets nothing.
+			return null;
+		}
+
+		/// <summary>
+		///	A collection version of the save method to support GridView Inline Edit and saving a new record.
+		/// </summary>
+		/// <param name="entityCollection">The <see cref="TList{USR}"/> instance to save.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)] 
+		public virtual TList<USR> Save(TList<USR> entityCollection)
+		{	
+			// Null for any collection, including an empty one.
+			return null;
+		}
+		
+		#endregion
+
+		#region Delete Methods
+
+		/// <summary>
+		///	Deletes a row in the USR table.
+		/// </summary>
+		/// <param name="entity">USR object to Delete. Must not be null.</param>
+		/// <returns>true if Delete operation was successful, otherwise false.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Delete, false)] 
+		public override bool Delete(USR entity)
+		{
+			
+			// True regardless of the entity, so a success result does not show that any row
+			// existed or was removed.
+			return true;
+		}
+		
+
+		/// <summary>
+		/// Delete a collection of USR objects from the underlying datasource.
+		/// </summary>
+		/// <param name="entityCollection">Collection of USR objects to delete. 
+		/// All object must satisfy the DB constraints and must not be null.</param>
+		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Delete, false)]
+		public virtual TList<USR> Delete(TList<USR> entityCollection)
+		{
+			// The collection is never enumerated, so null elements cause no exception. The result
+			// is null.
+			return null;
+		}
+		
+		/// <summary>
+		///	Deletes a row in the USR table.
+		/// </summary>
+		/// <param name="key">A key of type <see cref="CalvaNix.Entities.USRKey">USRKey</see> used to select items to delete.</param>
+		/// <returns>true if Delete operation was successful, otherwise false.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Delete(USRKey key)
+		{	
+			// The key is not inspected, so a null key or one that matches nothing still gives
+			// true.
+			return true;			
+		}
+		
+		/// <summary>
+		///	Deletes a row in the USR table.
+		/// </summary>
+		/// <remarks>Needed to support Web service methods.</remarks>
+		/// <returns>true if delete operation was successful, otherwise false.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Delete, false)]
+		public virtual bool Delete(System.Int64 _id)
+		{
+			// True for any id, including 0 or a negative value.
+			return true;		
+		}
+
+		#endregion Delete Methods
+		
+		#region DeepLoad Methods
+
+
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
+		///	 property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		///	 Use this method to load the entity and all it's relationships for a specific entity.
+		/// </summary>
+		/// <param name="_id">The id of the <c>USR</c> row to deep load.</param>
+		/// <param name="deep">A flag that indicates whether to perform a "deep-loading" of child objects, or <c>null</c>/<c>Nothing</c> to use the default lazy-loading behavior.</param>
+		/// <param name="deepLoadType">Includes child objects or exludes them or only include the type specified.</param>
+		/// <param name="childTypes">A collection of objects.</param>
+		/// <returns>An instance of the <see cref="CalvaNix.Entities.USR"/> that was loaded.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual USR DeepLoadByid(System.Int64 _id, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			// deep, deepLoadType and childTypes are ignored, so no child relations are loaded. The
+			// result is null, and no entity exists to attach them to.
+			return null;
+		}
+
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> object.
+		/// </summary>
+		/// <param name="entity"><see cref="CalvaNix.Entities.USR"/> instance.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(USR entity)
+		{
+		}	
+
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> object.
+		/// </summary>
+		/// <param name="entity"><see cref="CalvaNix.Entities.USR"/> instance.</param>
+		/// <param name="deep">Boolean. true to deep load, false to lazyload.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(USR entity, bool deep)
+		{
+		}	
+		
+		#region DeepLoad By TList
+				
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> objects of the collection.
+		/// </summary>
+		/// <param name="entityCollection">TList&lt;USR&gt; instance.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(TList<USR> entityCollection)
+		{
+		}	
+
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> object with the option to lazy load only N Levels Deep based on the <see cref="DeepLoadType"/> specified.
+		///	 Use this method to load the entity and all it's relationships for a specific entity.
+		/// </summary>
+		/// <param name="entity"><see cref="CalvaNix.Entities.USR"/> instance.</param>
+		/// <param name="deep">Boolean. true to deep load, false to lazyload.</param>
+		/// <param name="deepLoadType">Refers to the <see cref="CalvaNix.Data.DeepLoadType"/> Enumeration</param>
+		/// <param name="childTypes">Type array of Child Entities.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(USR entity, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		{	
+		}
+
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> objects of the collection.
+		/// </summary>
+		/// <param name="entityCollection">TList&lt;USR&gt; instance.</param>		
+		/// <param name="deep">Boolean. true to deep load, false to lazyload.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public virtual void DeepLoad(TList<USR> entityCollection, bool deep)
+		{
+		}
+		
+		/// <summary>
+		///  Deep Loads the <see cref="IEntity"/> objects of the collection with the option to lazy load only N Levels Deep based on the <see cref="DeepLoadType"/> specified.
+		/// </summary>
+		/// <param name="entityCollection">TList&lt;USR&gt; instance</param>
+		/// <param name="deep">Boolean. true to deep load, false to lazyload.</param>
+		/// <param name="deepLoadType">Refers to the <see cref="CalvaNix.Data.DeepLoadType"/> Enumeration</param>
+		/// <param name="childTypes">An array of type names of the child properties to lazy load.</param>
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void DeepLoad(TList<USR> entityCollection, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+		}	
+		#endregion
+
+	
+		#endregion	
+		
+		#region DeepSave Methods
+
+
+		/// <summary>
+		///	Save an instance of USR entity.
+		///	Recursively saves the entire object's graph.
+		///	</summary>
+		/// <param name="entity"><see cref="CalvaNix.Entities.USR"/> instance</param> 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)]
+		public override bool DeepSave(USR entity)
+		{
+			// Always reports success, and no part of the object graph is traversed or saved.
+			return true;
+		}
+
+		/// <summary>
+		///	Save an instance of USR entity with a given type <see cref="DeepSaveType"/>.
+		///	Recursively saves the entire object's graph.
+		///	</summary>
+		/// <param name="entity"><see cref="CalvaNix.Entities.USR"/> instance</param>
+		/// <param name="deepSaveType">Includes child objects or exludes them or only include the type specified.</param>
+		/// <param name="childTypes">Type array of Child Entities.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)]
+		public override bool DeepSave(USR entity, CalvaNix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			// The save type and child types have no effect; the result is true.
+			return true;
+		}
+
+		#region DeepSave By TList
+		
+		/// <summary>
+		///	Save an collection of USR objects.
+		///	Recursively saves the entire object's graph.
+		///	</summary>
+		/// <param name="entityCollection">TList&lt;USR&gt; instance</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)]
+		public virtual bool DeepSave(TList<USR> entityCollection)
+		{
+			// True even for a null or empty collection, since the collection is never
+			// dereferenced.
+			return true;
+		}
+
+		/// <summary>
+		///	Save an collection of USR objects with a given type <see cref="DeepSaveType"/>.
+		///	Recursively saves the entire object's graph.
+		///	</summary>
+		/// <param name="entityCollection">TList&lt;USR&gt; instance</param>
+		/// <param name="deepSaveType">Includes child objects or exludes them or only include the type specified.</param>
+		/// <param name="childTypes">Type array of Child Entities.</param>
+		/// <returns>A Boolean indicates if the operation succeeded or not.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update, false)]
+		public override bool DeepSave(TList<USR> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			// Always true whatever deepSaveType or childTypes are given, so the flag cannot be
+			// used to detect a failed save.
+			return true;
+		}
+		#endregion
+		
+		#endregion
+	}
+	
+
+	
+	#region USRService
+	/// <summary>
+	/// Represents the DataRepository.USRProvider.
+	/// </summary>	
+	[CLSCompliant(true)]
+	public class USRService : USRServiceBase
+	{
+	}
+	#endregion
+	
+} // end namespace

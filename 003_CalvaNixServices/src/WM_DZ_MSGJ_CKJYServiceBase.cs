@@ -1,0 +1,732 @@
+/*
+ * Serves WM_DZ_MSGJ_CKJY detail records to data-bound pages through a ServiceBase<WM_DZ_MSGJ_CKJY,
+ * WM_DZ_MSGJ_CKJYKey> subclass whose methods are tagged so a data source control can choose its
+ * select, insert, update and delete operations. Lookups come in three shapes: by the composite key
+ * object, by the string id, and by the four values hgqydm, sbny, pc and sbxh. Each has a paged
+ * twin that reports a total through an out parameter. Each body returns a fixed value and calls no
+ * data provider, so calls share no state and need no order: reads give null, counts give 0,
+ * boolean writes give true and collection writes give null. WM_DZ_MSGJ_CKJYService inherits all of
+ * this unchanged.
+ */
+#region Using Directives
+using System;
+using System.Data;
+using System.ComponentModel;
+using System.Linq;
+using System.Runtime.CompilerServices;
+
+using CalvaNix.Data;
+using System.Data.SqlTypes;
+
+using CalvaNix.Entities;
+#endregion
+
+namespace CalvaNix.Services
+{
+	#region WM_DZ_MSGJ_CKJYServiceBase
+	/// <summary>
+	/// DataObject marks the class for the System.ComponentModel data-source designers, which then
+	/// offer only the methods carrying DataObjectMethod with the matching Select, Insert, Update or
+	/// Delete kind. Removing either attribute hides the class or the method from those wizards but
+	/// leaves direct calls from code unchanged.
+	/// </summary>
+	[DataObject, CLSCompliant(true)]
+	public class WM_DZ_MSGJ_CKJYServiceBase : ServiceBase<WM_DZ_MSGJ_CKJY, WM_DZ_MSGJ_CKJYKey>
+	{
+		private static readonly string __connectionString;
+
+				
+		static private SecurityContext<WM_DZ_MSGJ_CKJY> _securityContext = new SecurityContext<WM_DZ_MSGJ_CKJY>();
+		static private readonly bool isTransactionLoggingEnabled = false;
+		/// <summary>
+		///  	Initializes a new instance of the <see cref="WM_DZ_MSGJ_CKJYServiceBase"/> class.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public WM_DZ_MSGJ_CKJYServiceBase() : base(){}
+		
+		/// <summary>
+		/// Create the WM_DZ_MSGJ_CKJY and return an instance of it.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static WM_DZ_MSGJ_CKJY CreateWM_DZ_MSGJ_CKJY(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _tsjgdm, string _zsjgmc, string _sbny, string _pc, string _sbxh, string _wt_qydm, string _wt_qymc, string _wt_swdjh, string _wt_zsjgmc, string _spdm, string _spmc, string _jldw_mc, string _jldw, string _ph, decimal _sl, decimal _je_dj, decimal _je_zj, decimal _jnckjy_sljh, decimal _jnygjjy_sl, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
+		{
+			// The factory returns null for every combination of its 38 arguments, so a caller that
+			// uses the result gets a NullReferenceException. Only _shrq and _fkrq are
+			// Nullable<DateTime>, so those two dates are the only values a caller may pass as
+			// null; the other DateTime and decimal arguments always need a value.
+			return null;
+		}
+
+
+		#region SecurityContext
+		/// <summary>
+		/// Gets the Security context for entity
+		/// </summary>
+		public static SecurityContext<WM_DZ_MSGJ_CKJY> SecurityContext
+		{
+			// NoInlining on this getter, as on every method in the class, stops the JIT from
+			// inlining the call, so each call keeps its own stack frame in traces and profiles.
+			// The getter returns null, so code that reads SecurityContext must check for null
+			// before use.
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{ return null; }
+		}
+		#endregion
+		
+		#region Get By Index Functions
+
+		/// <summary>
+		///		Gets a record from the WM_DZ_MSGJ_CKJY table through the underlying provider 
+		///		by primary key.
+		/// </summary>
+		/// <param name="key"><see cref="WM_DZ_MSGJ_CKJYKey"/> - the primary key of the entity.</param>
+		/// <remarks>
+		/// The <see cref="WM_DZ_MSGJ_CKJY"/> object maps to a single record on the <c>WM_DZ_MSGJ_CKJY</c> table.  
+		/// Primary keys that are made up of multiple columns will result in multiple parameters.
+		/// </remarks>
+		/// <returns>Returns an instance of the <see cref="WM_DZ_MSGJ_CKJY"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public override WM_DZ_MSGJ_CKJY Get(WM_DZ_MSGJ_CKJYKey key)
+		{
+			// Get overrides the base lookup by composite key and returns null for any key, null
+			// included, so a select bound to it shows no row.
+			return null;			
+		}
+
+		/// <summary> 
+		/// 	Gets rows from the datasource based on the IX_WM_DZ_MSGJ_CKJY_1 index.
+		/// </summary>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
+		{
+			// The four-part index lookup returns null rather than an empty TList, so binding code
+			// and foreach loops over the result must guard against null first.
+			return null;
+		}
+		
+		/// <summary> 
+		/// 	Gets rows from the datasource based on the IX_WM_DZ_MSGJ_CKJY_1 index.
+		/// 	'start' and 'pageLength' parameters provide the delegate procedure 
+		/// 	to only return the rows required to satify the request.
+		/// </summary>
+		/// <param name="totalCount">out. Returns the total number of records in this query</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int totalCount)
+		{
+			// C# requires every out parameter to be assigned on all paths, so totalCount is set
+			// before the return. A total of 0 with a null list means a pager renders no pages for
+			// any start and pageLength.
+			totalCount = 0; return null;
+		}
+		
+		/// <summary>
+		///		Gets rows from the datasource based on the PK_WM_DZ_MSGJ_CKJY index.
+		/// </summary>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual WM_DZ_MSGJ_CKJY GetByid(string _id)
+		{
+			// Lookup by the string id of PK_WM_DZ_MSGJ_CKJY yields a single entity, not a list,
+			// and callers get null for every id, including null or an empty string.
+			return null;
+		}
+
+		/// <summary>
+		///		Gets rows from the datasource based on the PK_WM_DZ_MSGJ_CKJY index.
+		/// 	'start' and 'pageLength' parameters provide the delegate procedure 
+		/// 	to only return the rows required to satify the request.
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">out. The total number of rows in this query.</param>
+		/// <returns>A <see cref="WM_DZ_MSGJ_CKJY"/> entity. </returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual WM_DZ_MSGJ_CKJY GetByid(string _id, int start, int pageLength, out int totalCount)
+		{
+			// Unlike the list lookups, this paged form still returns a single entity. For any
+			// window, for example start 0 and pageLength 10, totalCount comes back 0 and the
+			// entity null.
+			totalCount = 0; return null;
+		}
+	
+		#endregion
+		
+		#region Custom Methods
+
+		/// <summary>
+		///		Gets All rows from the WM_DZ_MSGJ_CKJY table.
+		/// </summary>
+		/// <returns>A <see cref="TList&lt;WM_DZ_MSGJ_CKJY&gt;"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<WM_DZ_MSGJ_CKJY> GetAll()
+		{
+			// GetAll overrides the base and returns null instead of a list, so reading Count on
+			// the result throws.
+			return null; 
+		}
+		
+		/// <summary> 
+		/// 	Gets All rows from the WM_DZ_MSGJ_CKJY table. Internally the 'start' and 'pageLength'
+		/// 	values determine the Limit and page size for the SQL statement. The actual
+		/// 	totalCount of available records is returned as an out parameter, so that paging
+		/// 	elements can be rendered. 
+		/// </summary>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">out. The total number of records in this query</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> GetAll(int start, int pageLength, out int totalCount)
+		{
+			// Example: start 20 and pageLength 10 give totalCount 0 and a null list. A zero or
+			// negative pageLength gives the same result and raises no argument error.
+			totalCount = 0; return null;
+		}
+		
+		/// <summary> 
+		/// 	<para>Gets a page of rows from the WM_DZ_MSGJ_CKJY table. The actual
+		/// 	totalCount of available records is returned as an out parameter, so that paging
+		/// 	elements can be rendered. </para>
+		/// </summary>
+		/// <param name="totalCount">out. The total number of records in this query</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> GetPaged(out int totalCount)
+		{
+			// This overload takes no window arguments. It sets the out count to 0 and returns
+			// null, the same as the windowed overloads.
+			totalCount = 0; return null;
+		}
+
+		/// <summary>
+		///		Gets a page of rows from the WM_DZ_MSGJ_CKJY table. 
+		/// 	Internally the 'start' and 'pageLength' values determine the LIMIT and page size for the 
+		/// 	SQL statement. The actual totalCount of available records is returned as an out parameter, so 
+		/// 	that paging elements can be rendered. 
+		/// </summary>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> GetPaged(int start, int pageLength, out int totalCount)
+		{
+			// Gives the same outcome as the overload above, no rows and a total of 0, for every
+			// start and pageLength.
+			totalCount = 0; return null;
+		}
+		
+		/// <summary>
+		///		Gets a page of rows from the WM_DZ_MSGJ_CKJY table using the supplied where clause and sort order.
+		/// 	Internally the 'start' and 'pageLength' values determine the LIMIT and page size for the 
+		/// 	SQL statement. The actual totalCount of available records is returned as an out parameter, so 
+		/// 	that paging elements can be rendered. 
+		/// </summary>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<WM_DZ_MSGJ_CKJY> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{
+			// The base override that takes a where clause and an order. Empty, null or malformed
+			// text in either string raises no error here, and the result is always null with
+			// totalCount 0.
+			totalCount = 0; return null;
+		}
+		
+		/// <summary>
+		///		Gets the total number of rows in the 'WM_DZ_MSGJ_CKJY' table
+		/// </summary>
+		/// <returns>the number of rows in the WM_DZ_MSGJ_CKJY, based on the specified query</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int GetTotalItems(string whereClause, out int totalCount)
+		{
+			// Both the return value and the out count are 0, so a caller that reads either one
+			// sees an empty result for any whereClause.
+			totalCount = 0; return 0;
+		}
+
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class using an SQL WHERE clause and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// </summary>
+		/// <param name="whereClause">Specifies the SQL WHERE clause, without the actual "WHERE". Appears directly after the "WHERE".</param>
+		/// <remarks>
+		/// Since this method is not strongly typed, you can specify raw SQL here. Example: "Category = 'MyCategory' AND Description LIKE 'SQL%'",
+		/// to search for all products with a certain category and a description that starts with 'SQL'.<br/><br/>
+		/// 
+		/// You also use brackets to group parts of the expression:, i.e. "(Category = 'MyCategory' OR Category = 'MyOtherCategory') AND Price > 20".
+		/// </remarks>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Find(string whereClause)
+		{
+			// Raw SQL such as the example in the remarks causes no database call or error here.
+			// Null is returned for any whereClause, including null.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class using an SQL statement and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// </summary>
+		/// <param name="whereClause">Specifies the SQL WHERE clause, without the actual "WHERE". Appears directly after the "WHERE".</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<WM_DZ_MSGJ_CKJY> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			// The paged Find override sets totalCount to 0 and returns null for every start and
+			// pageLength.
+			totalCount = 0; return null;
+		}
+
+	
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class using an SQL statement and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// </summary>
+		/// <remarks>
+		/// <para>Since this method is not strongly typed, you can specify raw SQL here. Example: "Category = 'MyCategory' AND Description LIKE 'SQL%'",
+		/// to search for all products with a certain category and a description that starts with 'SQL'.</para>
+		/// 
+		/// <para>You also use brackets to group parts of the expression:, i.e. "(Category = 'MyCategory' OR Category = 'MyOtherCategory') AND Price > 20".</para>
+		/// </remarks>
+		/// <param name="whereClause">Specifies the SQL WHERE clause, without the actual "WHERE". Appears directly after the "WHERE".</param>
+		/// <param name="orderBy">Specifies the sorting order.</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override TList<WM_DZ_MSGJ_CKJY> FindSome(string whereClause, string orderBy)
+		{
+			// FindSome overrides the base and gives a null result for any whereClause and orderBy,
+			// null strings included.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class by building a filter parameter collection,
+		///		pass in the paramater values and operators and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// </summary>
+		/// <param name="parameters"></param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters)
+		{			
+			// A null IFilterParameterCollection does not throw here, and the result is null for
+			// any set of filter parameters.
+			return null;
+		}
+
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class by building a filter parameter collection,
+		///		pass in the paramater values and operators and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// </summary>
+		/// <param name="parameters"></param>
+		/// <param name="sortColumns"></param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
+		{			
+			// Returns null whatever filters and sort columns are supplied, including empty
+			// collections.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class by building a filter parameter collection,
+		/// 	pass in the paramater values and operators and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// </summary>
+		/// <param name="parameters"></param>
+		/// <param name="orderBy"></param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, string orderBy)
+		{			
+			// Returns null for any filter collection and any orderBy text.
+			return null;
+		}
+
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class by building a filter parameter collection,
+		///		pass in the paramater values and operators and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// 'start' and 'pageLength' parameters provide the delegate procedure 
+		/// 	to only return the rows required to satify the request.
+		/// </summary>
+		/// <param name="parameters"></param>
+		/// <param name="sortColumns"></param>
+		/// <param name="start">Row number at which to start reading</param>
+		/// <param name="pageLength">Number of rows to return</param>
+		/// <param name="count">out. The total number of rows in this query.</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
+		{			
+			// This overload names its out parameter count rather than totalCount. It is set to 0
+			// because the language requires an out value on every path.
+			count = 0;
+			// The list is null for every page window, so a pager bound here shows no rows.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Searches the <see cref="WM_DZ_MSGJ_CKJY"/> class by building a filter parameter collection,
+		///		pass in the paramater values and operators and returns a typed collection of WM_DZ_MSGJ_CKJY objects.
+		/// 'start' and 'pageLength' parameters provide the delegate procedure 
+		/// 	to only return the rows required to satify the request.
+		/// </summary>
+		/// <remarks>Operators must be strings. Valid values include: '&lt;', '&gt;', '&lt;&gt;', '=', 'LIKE', 'NOT LIKE',
+		/// 'BETWEEN', 'IN', 'NOT IN', 'IS NULL' or 'IS NOT NULL'.<br/><br/>
+		/// 
+		/// 
+		/// Note: the IN and NOT IN operators require string parameters to be delimited with ' </remarks>
+		/// <param name="parameters"></param>
+		/// <param name="orderBy"></param>
+		/// <param name="start">Row number at which to start reading</param>
+		/// <param name="pageLength">Number of rows to return</param>
+		/// <param name="count">out. The total number of rows in this query.</param>
+		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{			
+			// The operators listed in the remarks are not checked here, so an operator outside
+			// that list produces no error and the count is 0.
+			count = 0;
+			// Null is returned whatever the filter, order or window.
+			return null;
+		}
+		
+		#endregion
+
+		#region Insert Methods
+
+		/// <summary>
+		///	Inserts a WM_DZ_MSGJ_CKJY object.
+		/// </summary>
+		/// <returns>True if operation is successful.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+		public override bool Insert(WM_DZ_MSGJ_CKJY entity)
+		{
+			
+			// Insert returns true for any entity, null included, and leaves the entity's property
+			// values as they were passed in.
+			return true;
+		}
+
+		/// <summary>
+		///		Insert records by passing a TList object.
+		/// </summary>
+		/// <param name="entityCollection">A TList of <see cref="WM_DZ_MSGJ_CKJY"/> object to insert.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Insert(TList<WM_DZ_MSGJ_CKJY> entityCollection)
+		{
+			// The collection insert returns null, not the list it was given. Code that chains
+			// calls on the result or assigns the result back to its list loses the reference.
+			return null;
+		}
+		
+		
+		#endregion
+		
+		#region Update Methods
+
+		/// <summary>
+		///	Updates an existing WM_DZ_MSGJ_CKJY object.
+		/// </summary>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to update.</param>
+		/// <returns>True if operation is successful.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool Update(WM_DZ_MSGJ_CKJY entity)
+		{
+						
+			// Update returns true for every entity, null included, so a data-bound edit reports
+			// success in all cases.
+			return true;		
+		}
+				
+		/// <summary>
+		///		Update method. The records are updated by this method. 
+		/// </summary>
+		/// <param name="entityCollection">A TList to save changes.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Update(TList<WM_DZ_MSGJ_CKJY> entityCollection)
+		{
+			// Returns null rather than the collection passed in, so reassigning a list to the
+			// result sets the list to null.
+			return null;
+		}
+		
+		#endregion
+
+		#region Save Methods
+
+		/// <summary>
+		/// Save an instance of the <c>WM_DZ_MSGJ_CKJY</c> object.
+		/// </summary>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to save.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override WM_DZ_MSGJ_CKJY Save(WM_DZ_MSGJ_CKJY entity)
+		{
+			// Save returns null instead of the entity it received, so a line such as e =
+			// service.Save(e) leaves e null.
+			return null;			
+		}
+		
+		/// <summary>
+		/// Save a TList of <c>WM_DZ_MSGJ_CKJY</c> objects.
+		/// </summary>
+		/// <param name="entityCollection">A TList of WM_DZ_MSGJ_CKJY objects to save.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Save(TList<WM_DZ_MSGJ_CKJY> entityCollection)
+		{
+			// The collection Save behaves the same way: the result is null for any input list.
+			return null;
+		}
+					
+		#endregion
+
+		#region Delete Methods
+		
+		/// <summary>
+		///	Deletes a WM_DZ_MSGJ_CKJY object.
+		/// </summary>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to delete.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public override bool Delete(WM_DZ_MSGJ_CKJY entity)
+		{
+			// Delete by entity returns true for any argument, null included.
+			return true;
+		}
+
+
+		///<summary>
+		///	Deletes a list of <c>WM_DZ_MSGJ_CKJY</c> objects.
+		/// </summary>
+		/// <param name="entityCollection">The TList of WM_DZ_MSGJ_CKJY objects to delete.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> Delete(TList<WM_DZ_MSGJ_CKJY> entityCollection)
+		{
+			// Returns null, not the list of entities it received.
+			return null;
+		}
+		
+
+		/// <summary>
+		///	Deletes a <c>WM_DZ_MSGJ_CKJY</c> object 
+		///	using the primary key.
+		/// </summary>
+		/// <param name="key">The <c cref="WM_DZ_MSGJ_CKJYKey">WM_DZ_MSGJ_CKJYKey</c> object to delete.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Delete(WM_DZ_MSGJ_CKJYKey key)
+		{
+			// This overload is neither virtual nor tagged with DataObjectMethod, so the designers
+			// offer only the string-id overload for deletes. It returns true for any key.
+			return true;
+		}
+
+		/// <summary>
+		///	Deletes a <c>WM_DZ_MSGJ_CKJY</c> object 
+		///	using the primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual bool Delete(string _id)
+		{
+			// Returns true for every id, including null or empty, so a data-bound delete always
+			// reports success.
+			return true;
+		}
+		
+		#endregion		
+				
+		#region DeepLoad Methods
+		
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> objects found by the IX_WM_DZ_MSGJ_CKJY_1 index.
+		/// </summary>
+		/// <param name="deep">Boolean. True to deep load the object. False will immediately return without deep loading.</param>
+		/// <param name="deepLoadType">Type of <see cref="DeepLoadType"/></param>
+		/// <param name="childTypes"><see cref="Type"/> array of Types to filter DeepLoad</param>
+		/// <returns><see cref="TList&lt;WM_DZ_MSGJ_CKJY&gt;"/></returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual TList<WM_DZ_MSGJ_CKJY> DeepLoadByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			// Because childTypes is params, callers may omit the child types entirely and receive
+			// an empty array. The result is null for every combination of index values, deep flag
+			// and load type.
+			return null;	
+		}
+		
+		#endregion DeepLoad Methods
+
+		#region DeepLoadByPrimaryKey Methods
+
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object found by its primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <param name="deep">Boolean. True to deep load the object. False will immediately return without deep loading.</param>
+		/// <param name="deepLoadType">Type of <see cref="DeepLoadType"/></param>
+		/// <param name="childTypes"><see cref="Type"/> array of Types to filter DeepLoad</param>
+		/// <returns>WM_DZ_MSGJ_CKJY</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual WM_DZ_MSGJ_CKJY DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			// Returns null for any id, whether deep is true or false.
+			return null;	
+		}
+		
+		#endregion DeepLoadByPrimaryKey Methods
+
+		#region Deep Load By Collection
+
+		#region DeepLoad Single Entity
+		/// <summary>
+		/// Deep Loads the <see cref="WM_DZ_MSGJ_CKJY"/> object.
+		/// </summary>
+		/// <param name="entity"><see cref="WM_DZ_MSGJ_CKJY"/> instance</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(WM_DZ_MSGJ_CKJY entity)
+		{
+		}
+
+		#region DeepLoad level 1
+
+		/// <summary>
+		/// Deep Loads the <see cref="WM_DZ_MSGJ_CKJY"/> object.
+		/// 
+		/// Use this method to load at a level deeper than the first level.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(WM_DZ_MSGJ_CKJY entity, bool deep)
+		{
+		}
+		#endregion
+
+		/// <summary>
+		/// Deep Loads the <see cref="WM_DZ_MSGJ_CKJY"/> object using the given load type and child types.
+		/// </summary>
+		/// <param name="entity"><see cref="WM_DZ_MSGJ_CKJY"/> instance</param>
+		/// <param name="deep"></param>
+		/// <param name="deepLoadType">Type of <see cref="DeepLoadType"/></param>
+		/// <param name="childTypes"><see cref="Type"/> array of Types to filter DeepLoad</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(WM_DZ_MSGJ_CKJY entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+		}
+		#endregion 
+
+		#region DeepLoad TList<WM_DZ_MSGJ_CKJY>
+		/// <summary>
+		/// Deep Loads the <see cref="TList&lt;WM_DZ_MSGJ_CKJY&gt;"/> collection.
+		/// </summary>
+		/// <param name="entityCollection"><see cref="TList&lt;WM_DZ_MSGJ_CKJY&gt;"/> instance</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<WM_DZ_MSGJ_CKJY> entityCollection)
+		{
+		}
+
+		#region DeepLoad level 1
+
+		/// <summary>
+		/// Deep Loads the <see cref="TList&lt;WM_DZ_MSGJ_CKJY&gt;"/> object.
+		/// 
+		/// Use this method to load at a level deeper than the first level.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<WM_DZ_MSGJ_CKJY> entityCollection, bool deep)
+		{
+		}
+		#endregion
+
+		/// <summary>
+		/// Deep Loads the <see cref="TList&lt;WM_DZ_MSGJ_CKJY&gt;"/> object.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public override void DeepLoad(TList<WM_DZ_MSGJ_CKJY> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+		}
+		
+		#endregion 
+		#endregion
+
+		#region DeepSave Methods
+
+		/// <summary>
+		///		Deep Saves (inserts or updates) the WM_DZ_MSGJ_CKJY object and zero or more levels of child objects.
+		/// </summary>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY instance to save.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(WM_DZ_MSGJ_CKJY entity)
+		{
+			// DeepSave returns true for any entity, null included.
+			return true;
+		}
+		
+		/// <summary>
+		///		Deep Saves (inserts or updates) the WM_DZ_MSGJ_CKJY object using the specified <see cref="DeepSaveType"/> and and zero or more levels of child objects.
+		/// </summary>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY instance to save.</param>
+		/// <param name="deepSaveType">Type of the deep save.</param>
+		/// <param name="childTypes">The child types.</param>
+		/// <returns>
+		///		<c>true</c> if save operation was successful; otherwise <c>false</c>.
+		/// </returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(WM_DZ_MSGJ_CKJY entity, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			// Returns true for every deepSaveType and for any list of child types, including none.
+			return true;
+		}
+
+		/// <summary>
+		///		Deep Saves (inserts or updates) the <see cref="TList&lt;T&gt;"/> collection of type <see cref="WM_DZ_MSGJ_CKJY"/> objects and zero or more levels of child objects.
+		/// </summary>
+		/// <param name="entityCollection">A TList of  type <see cref="WM_DZ_MSGJ_CKJY"/> instances to save.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual bool DeepSave(TList<WM_DZ_MSGJ_CKJY> entityCollection)
+		{
+			// Returns true for any collection, whether it is null, empty or full.
+			return true;
+		}
+
+		/// <summary>
+		/// Deep Save the <c>TList&lt;WM_DZ_MSGJ_CKJY&gt;</c> object using the specified <see cref="DeepSaveType"/> and and zero or more levels of child objects.
+		/// </summary>
+		/// <param name="entityCollection">A TList of  type <see cref="WM_DZ_MSGJ_CKJY"/> instances to save.</param>
+		/// <param name="deepSaveType">Type of the deep save.</param>
+		/// <param name="childTypes">The child types.</param>
+		/// <returns>
+		///		<c>true</c> if save operation was successfull; otherwise <c>false</c>.
+		/// </returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(TList<WM_DZ_MSGJ_CKJY> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			// Returns true, and the entities in the collection keep the values they were passed in
+			// with.
+			return true;
+		}
+
+		#endregion
+	}
+	#endregion
+} // end namespace

@@ -1,0 +1,925 @@
+/*
+ * Exposes create, read, page, search, write, delete and deep load or save operations for
+ * WM_TSSB_HZB_FK records, and hands every one of them to the static DataRepository.Provider. Reads
+ * all funnel into a provider Find or Get call that takes a start row and a page length; "all rows"
+ * is always start 0 with int.MaxValue as the length. The convenience overloads chain into one
+ * another, for example GetByid into Get(key), or Find with an order string into a parsed
+ * SortColumnCollection and then into the sorted Find. Save decides between insert and update by
+ * IsNew alone. The only shared state held here is one static security context; transactions come
+ * from DataRepository.Transaction. FindSome is the only method that logs a failure, and it
+ * rethrows afterwards.
+ */
+#region Using Directives
+
+using System;
+using System.Data;
+using System.Configuration;
+using System.Collections.Generic;
+using System.ComponentModel;
+using CalvaNix.Data;
+using CalvaNix.Entities;
+using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+using Microsoft.Practices.EnterpriseLibrary.Security;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
+using CalvaNix.Common;
+
+#endregion
+
+
+namespace CalvaNix.Services
+{
+	/// <summary>
+	///  The base class for WM_TSSB_HZB_FKService
+	/// </summary>	
+	[CLSCompliant(true)]
+	[DataObject]
+	public class WM_TSSB_HZB_FKServiceBase : ServiceBase<WM_TSSB_HZB_FK, WM_TSSB_HZB_FKKey>
+	{
+		/// <summary>
+		/// Created once, when the type is initialized, and kept in a static field. Every service
+		/// instance and every caller in the app domain therefore shares this single security
+		/// context object. The SecurityContext property returns this same instance each time.
+		/// </summary>
+		private static SecurityContext<WM_TSSB_HZB_FK> _securityContext = new SecurityContext<WM_TSSB_HZB_FK>();
+		
+		
+		///<summary>
+		/// Creates a new <see cref="WM_TSSB_HZB_FKServiceBase"/> instance.
+		///</summary>
+		public WM_TSSB_HZB_FKServiceBase()
+		{
+
+		}
+		
+		/// <summary>
+		///  A static factory to instantiate a entity
+		/// </summary>
+		public static WM_TSSB_HZB_FK CreateWM_TSSB_HZB_FK(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, string _hgqydm, string _bmdm, string _sbny, string _pc, string _tsjgdm, string _tSLX, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _pzrq, System.Nullable<System.DateTime> _fkrq, string _cKGS, decimal _jHJE, decimal _cKJE, decimal _zZSYTSE, decimal _jLJGDK, decimal _tZDKZZS, decimal _sTZZS, decimal _jZXQDKZZS, decimal _xFSYTSE, decimal _tZDKXFS, decimal _sTXFS, decimal _cKJE_BN, decimal _cKJE_YQ, decimal _zZSYTSE_BN, decimal _zZSYTSE_YQ, decimal _sTZZS_BN, decimal _sTZZS_YQ, decimal _xFSYTSE_BN, decimal _xFSYTSE_YQ, decimal _sTXFS_BN, decimal _sTXFS_YQ, decimal _jLJGDK_YQ, decimal _jLJGDK_BN, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id)
+		{
+			// Builds the entity in memory only and never touches the data provider, so the record
+			// is stored only after a later Insert, Save or DeepSave. Arguments are copied exactly
+			// as given, with no validation: null strings stay null, and decimal amounts keep the
+			// scale the caller passed.
+			WM_TSSB_HZB_FK entity = new WM_TSSB_HZB_FK();
+			// The assignments write straight to the entity's underscore members and follow the
+			// order of the parameter list. If a column is added to the entity, it needs both a new
+			// parameter and a new assignment here; otherwise the new member is left as the
+			// entity's own constructor sets it.
+			entity._id = _id;
+			entity._adder = _adder;
+			entity._addtime = _addtime;
+			entity._moder = _moder;
+			entity._modtime = _modtime;
+			entity._delstatus = _delstatus;
+			entity._datastatus = _datastatus;
+			entity._hgqydm = _hgqydm;
+			entity._bmdm = _bmdm;
+			entity._sbny = _sbny;
+			entity._pc = _pc;
+			entity._tsjgdm = _tsjgdm;
+			entity._tSLX = _tSLX;
+			// These three dates are nullable, unlike the add and modify times above, so callers
+			// may pass null for them and null is stored as is.
+			entity._shrq = _shrq;
+			entity._pzrq = _pzrq;
+			entity._fkrq = _fkrq;
+			entity._cKGS = _cKGS;
+			entity._jHJE = _jHJE;
+			entity._cKJE = _cKJE;
+			entity._zZSYTSE = _zZSYTSE;
+			entity._jLJGDK = _jLJGDK;
+			entity._tZDKZZS = _tZDKZZS;
+			entity._sTZZS = _sTZZS;
+			entity._jZXQDKZZS = _jZXQDKZZS;
+			entity._xFSYTSE = _xFSYTSE;
+			entity._tZDKXFS = _tZDKXFS;
+			entity._sTXFS = _sTXFS;
+			// Each _BN and _YQ amount is set on its own from its argument. No sum or consistency
+			// between these split amounts and their base amount is computed or checked here.
+			entity._cKJE_BN = _cKJE_BN;
+			entity._cKJE_YQ = _cKJE_YQ;
+			entity._zZSYTSE_BN = _zZSYTSE_BN;
+			entity._zZSYTSE_YQ = _zZSYTSE_YQ;
+			entity._sTZZS_BN = _sTZZS_BN;
+			entity._sTZZS_YQ = _sTZZS_YQ;
+			entity._xFSYTSE_BN = _xFSYTSE_BN;
+			entity._xFSYTSE_YQ = _xFSYTSE_YQ;
+			entity._sTXFS_BN = _sTXFS_BN;
+			entity._sTXFS_YQ = _sTXFS_YQ;
+			entity._jLJGDK_YQ = _jLJGDK_YQ;
+			entity._jLJGDK_BN = _jLJGDK_BN;
+			entity._bz = _bz;
+			entity._blzd1 = _blzd1;
+			entity._blzd2 = _blzd2;
+			entity._blzd3 = _blzd3;
+			entity._blzd4 = _blzd4;
+			// The two id strings are copied as plain values. Nothing here checks that they refer
+			// to existing records.
+			entity._fk_hzb_id = _fk_hzb_id;
+			entity._sb_hzb_id = _sb_hzb_id;
+			// Returns the fresh instance to the caller. This method keeps no reference to it.
+			return entity;
+		}
+		
+		#region SecurityContext
+		/// <summary>
+		/// Gets the security context for WM_TSSB_HZB_FK objects.
+		/// </summary>
+		public static SecurityContext<WM_TSSB_HZB_FK> SecurityContext
+		{
+			get
+			{
+				// Returns the static instance, so repeated reads of this property give the same
+				// object and never a new context.
+				return _securityContext;
+			}
+		}
+		#endregion
+	
+				
+		#region Get By Index Functions
+		/// <summary>
+		///  This Method gets a WM_TSSB_HZB_FK object from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="key">WM_TSSB_HZB_FK key.</param>
+		/// <returns>WM_TSSB_HZB_FK Entity</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public override WM_TSSB_HZB_FK Get(WM_TSSB_HZB_FKKey key)
+		{
+			// Start 0 with int.MaxValue as the page length asks the paged overload for one
+			// unbounded page. The total it reports through the out argument is thrown away. The -1
+			// is only a starting value, because an out argument is always assigned by the call
+			// before it returns.
+			int count = -1;
+			return Get(key, 0, int.MaxValue, out count);
+		}
+
+
+		/// <summary>
+		///  This Method gets a WM_TSSB_HZB_FK object from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <returns>A WM_TSSB_HZB_FK object.</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual  WM_TSSB_HZB_FK GetByid(string _id)
+		{
+			// Wraps the raw id in a key and goes through Get(key) instead of calling the provider
+			// directly, so any override of Get also governs lookups by id.
+			return Get(new WM_TSSB_HZB_FKKey(_id));
+		}
+		
+		/// <summary>
+		///  This Method gets a WM_TSSB_HZB_FK object from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <param name="start">Record number, from which to start the Reading (zero based).</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">The total number of rows in the database.</param>
+		/// <returns>A WM_TSSB_HZB_FK object.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual  WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength, out int totalCount)
+		{
+			// Forwards start, pageLength and totalCount unchanged, so the paging rules are
+			// whatever the paged Get(key, ...) applies.
+			return Get(new WM_TSSB_HZB_FKKey(_id), start, pageLength, out totalCount);
+		}
+		
+		#endregion
+		
+		#region Get By Foreign Key Functions
+		#endregion	
+		
+		#region Get By Index Functions
+	
+        #endregion
+		
+		#region GetAll
+
+		/// <summary>
+		///  This method is interface between the .NET framework and the SPs layer.
+		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
+		/// </summary>	
+		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
+		public override TList<WM_TSSB_HZB_FK> GetAll()
+		{
+			int count = -1;
+			// Passing a null where clause together with the unbounded range makes this the
+			// provider's whole result for this entity in one list. The total row count is
+			// discarded.
+			return DataRepository.Provider.Find(null, 0, int.MaxValue, out count);
+		}
+
+		/// <summary>
+		///  This method is interface between the .NET framework and the SPs layer.
+		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
+		/// </summary>	
+		/// <param name="start">The index of the first Record to retrieve.</param>
+		/// <param name="pageLength">The number of rows to return.</param>
+		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+		public virtual TList<WM_TSSB_HZB_FK> GetAll(int start, int pageLength, out int totalCount)
+		{
+			// Same null where clause as GetAll(), but the window is chosen by the caller. For
+			// example, start 20 with pageLength 10 asks for up to 10 rows after the first 20,
+			// while totalCount still reports the size of the full resultset.
+			return DataRepository.Provider.Find(null, start, pageLength, out totalCount);
+		}
+	
+		#endregion
+		
+		#region GetPaged
+
+		/// <summary>
+		///  This method is interface between the .NET framework and the SPs layer.
+		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
+		/// </summary>	
+		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+		public virtual TList<WM_TSSB_HZB_FK> GetPaged(out int totalCount)
+		{
+			// Returns the same unbounded list as GetAll(), and additionally passes the total row
+			// count out to the caller.
+			return DataRepository.Provider.Find(null, 0, int.MaxValue, out totalCount);
+		}
+
+		/// <summary>
+		///  This method is interface between the .NET framework and the SPs layer.
+		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
+		/// </summary>	
+		/// <param name="start">The index of the first Record to retrieve.</param>
+		/// <param name="pageLength">The number of rows to return.</param>
+		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+		public virtual TList<WM_TSSB_HZB_FK> GetPaged(int start, int pageLength, out int totalCount)
+		{
+			// Identical in effect to GetAll(start, pageLength, out totalCount), since both forward
+			// to the same provider call with a null where clause.
+			return DataRepository.Provider.Find(null, start, pageLength, out totalCount);		
+		}
+		
+		/// <summary>
+		///  This method is interface between the .NET framework and the SPs layer.
+		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
+		/// </summary>	
+		/// <param name="whereClause">Specifies a SQL WHERE clause without the 'WHERE' keyword.</param>
+		/// <param name="orderBy">Specifies the ORDER BY Clause without the 'ORDER BY' text.</param>
+		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
+		/// <param name="start">The index of the first Record to retrieve.</param>
+		/// <param name="pageLength">The number of rows to return.</param>
+		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+		public override TList<WM_TSSB_HZB_FK> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{		
+			// Forwards the where clause and the start and pageLength window to the provider's
+			// Find, which also fills totalCount.
+			return DataRepository.Provider.Find(whereClause, start, pageLength, out totalCount);
+		}
+
+		/// <summary>
+		/// Gets the total number of WM_TSSB_HZB_FK rows matching the where clause.
+		/// </summary>
+		/// <param name="whereClause">Specifies a SQL WHERE clause without the 'WHERE' keyword.</param>
+		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>The total number of rows.</returns>
+		public int GetTotalItems(string whereClause,out int totalCount)
+		{
+			// Only the out count is wanted here, so the list GetPaged returns is dropped. Because
+			// the range is unbounded, every matching row is loaded just to read the total. The
+			// same number is then returned and also passed out: if 37 rows match, both the return
+			// value and totalCount are 37.
+			this.GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
+		}
+		
+	
+    	#endregion
+
+		#region Find
+
+        /// <summary>
+		/// Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="whereClause">The SQL select statement to pass to the DataSource.</param>
+        /// <returns>A <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
+        public virtual TList<WM_TSSB_HZB_FK> Find(string whereClause)
+        {
+			int count = -1;
+			// Runs the where clause over the unbounded range and drops the count, so the caller
+			// gets every matching row in a single list.
+			return DataRepository.Provider.Find(whereClause, 0, int.MaxValue, out count);
+		}
+
+		/// <summary>
+		///  Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="whereClause">The SQL select statement to pass to the DataSource.</param>
+		/// <param name="start">The index of the first Record to retrieve.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>A <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+		public override TList<WM_TSSB_HZB_FK> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			// Passes the where clause and the window straight through; totalCount comes from the
+			// provider.
+			return DataRepository.Provider.Find(whereClause, start, pageLength, out totalCount);
+		}
+		
+		/// <summary>
+		///  Retrieves a subset of selected columns, the select conditions are sent to the DataSource through an SQL WHERE clause,
+		///  the result is sorted through an SQL ORDER BY clause. 
+		/// </summary>
+		/// <param name="whereClause">The SQL select statement to pass to the DataSource.</param>
+		/// <param name="orderBy">The SQL ORDER BY statement to pass to the DataSource.</param>
+		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
+		public override TList<WM_TSSB_HZB_FK> FindSome(string whereClause, string orderBy)
+		{
+			// Declared outside the try block so that it is still in scope for the return after the
+			// block.
+			TList<WM_TSSB_HZB_FK> entityList;
+			try
+			{
+					// Uses the provider overload that takes an ORDER BY clause and reports no
+					// count, over the unbounded range of start 0 and length int.MaxValue.
+					entityList = DataRepository.Provider.Find(whereClause, orderBy, 0, int.MaxValue);			
+			}
+			catch(Exception ex)
+			{
+				// Writes the failure through EventLog, naming this service instance as the source,
+				// before the exception leaves the method.
+				EventLog.Log(this, ex);
+				// A bare throw rethrows the same exception object with its original stack trace.
+				// Callers still have to handle the failure; the logging step does not replace
+				// that.
+				throw;
+			}
+			return entityList; 
+		}
+		
+        /// <summary>
+		/// Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="parameters">Dynamic WHERE Clause.</param>
+        /// <returns>A <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
+        public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters)
+        {
+			int count = -1;
+			// Applies the filter parameters over the unbounded range and drops the count,
+			// returning every matching row unsorted.
+			return DataRepository.Provider.Find(parameters, 0, int.MaxValue, out count);
+		}
+		
+		/// <summary>
+		///  Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="parameters">Dynamic WHERE Clause.</param>
+		/// <param name="sortColumns">Dynamic Sort Columns.</param>
+		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
+        public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
+        {
+			// A null sort collection falls back to the unsorted Find(parameters), so callers can
+			// pass null to mean "no ordering" without reaching the sorted provider call.
+			if (sortColumns == null) return Find(parameters);
+			int count = -1;
+			// Sorted and filtered over the unbounded range; the total count from the provider is
+			// discarded.
+			return DataRepository.Provider.Find(parameters, sortColumns, 0, int.MaxValue, out count);
+		}
+		
+		/// <summary>
+		///  Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="parameters">Dynamic WHERE Clause.</param>
+		/// <param name="orderBy">Dynamic ORDER BY Clause.</param>
+		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
+        public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, string orderBy)
+        {
+			SortColumnCollection sortColumns;
+            // A null orderBy skips parsing entirely and takes the unsorted path. A non-null string
+            // is parsed into a new SortColumnCollection first.
+            if(orderBy != null)
+			{
+				sortColumns = new SortColumnCollection();
+				// Parse fills the new collection from the string. The collection is never null
+				// when passed on, so the null fallback in Find(parameters, sortColumns) is not
+				// taken from here.
+				sortColumns.Parse(orderBy);
+				return Find(parameters, sortColumns);
+			}
+			else
+				return Find(parameters);
+		}
+    	
+		/// <summary>
+		///  Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="parameters">Dynamic WHERE Clause.</param>
+		/// <param name="sortColumns">Dynamic Sort Columns.</param>
+		/// <param name="start">The index of the first Record to retrieve.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+        public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
+		{
+			// A direct pass-through. Unlike the unpaged sorted overload, this one has no null
+			// check of its own on sortColumns.
+			return DataRepository.Provider.Find(parameters, sortColumns, start, pageLength, out count);
+		}
+		
+		/// <summary>
+		///  Find all WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="parameters">Dynamic WHERE Clause.</param>
+		/// <param name="orderBy">Dynamic ORDER BY Clause.</param>
+		/// <param name="start">The index of the first Record to retrieve.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">Output parameter to track the total number of rows in DataSource</param>
+		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
+		///<remarks>
+		///  The TotalCount output parameter is very important for paging. This method will return the 
+		///  number of records in the total resultset (out param) which can be used to calculate the number
+		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
+		///  to know the total number of records/rows in the entire resultset as well as the records you need
+		///  for the "paged" resultset.
+		///</remarks>
+        public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SortColumnCollection sortColumns;
+            // In this paged form, a null orderBy goes straight to the provider's unsorted paged
+            // Find instead of through the sortColumns overload.
+            if(orderBy != null)
+			{
+				sortColumns = new SortColumnCollection();
+				sortColumns.Parse(orderBy);
+				// A non-null order string is parsed, then routed through the paged sortColumns
+				// overload together with the same window and count.
+				return Find(parameters, sortColumns, start, pageLength, out count);
+			}
+			else
+				return DataRepository.Provider.Find(parameters, start, pageLength, out count);
+		}
+		
+    	#endregion
+		
+		#region Insert
+		
+		/// <summary>
+		///  Inserts a WM_TSSB_HZB_FK object.
+		/// </summary>
+		/// <param name="entity">WM_TSSB_HZB_FK object to insert.</param>
+		/// <returns>A boolean value representing whether the insert of the entity was successful.</returns>
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+		public override bool Insert(WM_TSSB_HZB_FK entity)
+		{
+			// Returns the provider's boolean result unchanged.
+			return DataRepository.Provider.Insert(entity);
+		}
+		
+		/// <summary>
+        /// Inserts multiple WM_TSSB_HZB_FK objects.
+        /// </summary>
+        /// <param name="entityCollection">List of <c>WM_TSSB_HZB_FK</c> objects.</param>
+        /// <returns>The inserted list, or null if the insert failed.</returns>
+        [DataObjectMethod(DataObjectMethodType.Insert)]
+		public virtual TList<WM_TSSB_HZB_FK> Insert(TList<WM_TSSB_HZB_FK> entityCollection)
+		{
+			// The whole list goes to the provider in a single InsertDataSet call. When that call
+			// reports success, the same list instance is returned; when it returns false, the
+			// method returns null.
+			if(DataRepository.Provider.InsertDataSet(entityCollection))
+				return entityCollection;
+			return null;
+		}
+		#endregion
+		
+		#region Update
+			   
+		/// <summary>
+		///  Updates an existing WM_TSSB_HZB_FK object.
+		/// </summary>
+		/// <param name="entity">The WM_TSSB_HZB_FK object to update.</param>
+		/// <returns>A boolean value representing whether the update of the entity was successful.</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool Update(WM_TSSB_HZB_FK entity)
+		{	
+			// Returns the provider's boolean result unchanged.
+			return DataRepository.Provider.Update(entity);		
+		}
+		
+		/// <summary>
+        /// Updates multiple WM_TSSB_HZB_FK objects.
+        /// </summary>
+        /// <param name="entityCollection">List of <c>WM_TSSB_HZB_FK</c> objects.</param>
+        /// <returns>The updated list, or null if the update failed.</returns>
+        [DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<WM_TSSB_HZB_FK> Update(TList<WM_TSSB_HZB_FK> entityCollection)
+		{
+			// Same pattern as the bulk insert: one UpdateDataSet call for the whole list,
+			// returning the same list on success and null when the provider returns false.
+			if(DataRepository.Provider.UpdateDataSet(entityCollection))
+				return entityCollection;
+			return null;
+		}
+		
+		/// <summary>
+        /// Saves a WM_TSSB_HZB_FK object.
+        /// </summary>
+        /// <param name="entity">WM_TSSB_HZB_FK object to insert.</param>
+        /// <returns>The saved entity.</returns>
+        [DataObjectMethod(DataObjectMethodType.Update)]
+		public override WM_TSSB_HZB_FK Save(WM_TSSB_HZB_FK entity)
+		{
+			// IsNew alone chooses the path: new entities are inserted, and every other entity is
+			// updated.
+			if(entity.IsNew)
+			{
+				this.Insert(entity);
+			}
+			else
+			{
+				this.Update(entity);
+			}
+			// The same instance that came in is returned whichever branch ran. The boolean from
+			// Insert or Update does not reach the caller.
+			return entity; 
+		}
+
+		/// <summary>
+        /// Saves multiple WM_TSSB_HZB_FK objects.
+        /// </summary>
+        /// <param name="entityCollection">List of <c>WM_TSSB_HZB_FK</c> objects.</param>
+        /// <returns>The saved list.</returns>
+        [DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<WM_TSSB_HZB_FK> Save(TList<WM_TSSB_HZB_FK> entityCollection)
+		{
+            // Splits the incoming list into two batches by IsNew, keeping each batch in the list's
+            // original order. For example, [A new, B existing, C new] gives insertList [A, C] and
+            // updateList [B].
+            TList<WM_TSSB_HZB_FK> insertList = new TList<WM_TSSB_HZB_FK>();
+            TList<WM_TSSB_HZB_FK> updateList = new TList<WM_TSSB_HZB_FK>();
+
+            // A null entityCollection makes foreach throw a NullReferenceException before either
+            // batch is written.
+            foreach (WM_TSSB_HZB_FK entity in entityCollection)
+            {
+                if (entity.IsNew)
+                {
+                    insertList.Add(entity);
+                }
+                else
+                {
+                    updateList.Add(entity);
+                }
+            }
+            
+            // All inserts go out as one bulk call before any updates, which follow as a second
+            // bulk call. Both calls run even when a batch is empty. The lists they return are not
+            // used, and the method returns the original collection.
+            this.Insert(insertList);
+			this.Update(updateList);
+			
+			return entityCollection; 
+		}
+
+		#endregion		
+		
+		#region Delete Methods
+			
+		/// <summary>
+        /// Deletes a WM_TSSB_HZB_FK object.
+        /// </summary>
+        /// <param name="entity">WM_TSSB_HZB_FK key.</param>
+        /// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public override bool Delete(WM_TSSB_HZB_FK entity)
+		{
+			// Deletes by key rather than by entity. EntityId is cast with as, which yields null
+			// instead of throwing when EntityId is not a WM_TSSB_HZB_FKKey, and that result is
+			// passed on to Delete(key).
+			return this.Delete(entity.EntityId as WM_TSSB_HZB_FKKey);
+		}
+		
+		/// <summary>
+		/// Deletes a list of WM_TSSB_HZB_FK objects.
+		/// </summary>
+		/// <param name="entityCollection">List of WM_TSSB_HZB_FK objects.</param>		
+        /// <returns>The deleted list, or null if the delete failed.</returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual TList<WM_TSSB_HZB_FK> Delete(TList<WM_TSSB_HZB_FK> entityCollection)
+		{
+			// One DeleteDataSet call for the whole list. It returns the same list on success and
+			// null when the provider returns false.
+			if(DataRepository.Provider.DeleteDataSet(entityCollection))
+				return entityCollection;
+			return null;
+		}
+        
+        /// <summary>
+		/// Deletes a WM_TSSB_HZB_FK object.
+		/// </summary>
+		/// <param name="key">WM_TSSB_HZB_FK key.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public bool Delete(WM_TSSB_HZB_FKKey key)
+		{
+            // Every single-record delete here ends in this provider call, and its boolean is
+            // returned unchanged.
+            return DataRepository.Provider.Delete(key);		
+		}
+		
+				
+		/// <summary>
+		/// Deletes a WM_TSSB_HZB_FK object.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual bool Delete(string _id)
+		{
+			// Wraps the raw id in a key so that deleting by id follows the same path as deleting
+			// by key.
+			return Delete(new WM_TSSB_HZB_FKKey(_id));
+		}
+		#endregion
+		
+		#region Custom Methods
+			
+		#region DeepLoad By Primary Key
+
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of its first-level children.
+		/// Although several overloads are available, this is the recommend DeepLoad method to use.
+		/// </summary>
+		/// <param name="deep">when true, all first-level child properties are loaded.  When false, only the properties local to the Read table are loaded.</param>
+		/// <param name="deepLoadType">DeepLoad Type for dealing with property collections. 
+		///	<para>Setting the <paramref name="deepLoadType"/> to "Exclude" will exclude object types specified by the <paramref name="childTypes"/> array. </para>
+		///	<para>Setting the <paramref name="deepLoadType"/> to "Include" will include object types specified by the <paramref name="childTypes"/> array. </para>
+		///	</param>
+		/// <param name="childTypes"><see cref="Type"/> Array.</param>
+		/// <returns>WM_TSSB_HZB_FK object.</returns>
+		/// <remarks>
+		/// This function recommended over the other versions becuase it does not use reflection but provides the same functionality.
+		/// <underline>Warning!</underline> This will result in unexpected results if a stackoverflow type error occurs.
+		/// The use of a stored procedure or OnDeepLoad methods may cause this type behavior.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual WM_TSSB_HZB_FK DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			int count = -1;
+			// A single provider Get both fetches the record by key and deep-loads it, using the
+			// unbounded range. The deep flag, load type and child types are passed through
+			// unchanged, and the count is dropped.
+			return DataRepository.Provider.Get(new WM_TSSB_HZB_FKKey(_id), 0, int.MaxValue, out count, deep, deepLoadType, childTypes);				
+		}
+
+		#endregion	
+		
+		#region DeepLoad
+
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// as defined in the 'Load' routines of the generated interfaces.
+		/// </summary>
+		/// <param name="entity"><see cref="WM_TSSB_HZB_FK"/> object to load.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(WM_TSSB_HZB_FK entity)
+		{
+			// Supplies the defaults: deep true, DeepLoadType.IncludeChildren, and typeof(Object)
+			// as the only entry in the child-type list.
+			DeepLoad(entity, true, DeepLoadType.IncludeChildren, typeof(Object));
+		}
+		
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// as defined in the 'Load' routines of the generated interfaces.
+		/// </summary>
+		/// <param name="entity"><see cref="WM_TSSB_HZB_FK"/> object to load.</param>
+		/// <param name="deep">when true, all first-level child properties are loaded.  When false, only the properties local to the Read table are loaded.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(WM_TSSB_HZB_FK entity, bool deep)
+		{
+			// Same defaults as the one-argument form, except that the caller chooses deep.
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren, typeof(Object));
+		}
+
+		
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// of the types passed in the array.
+		/// </summary>
+		/// <param name="entity"><see cref="WM_TSSB_HZB_FK"/> object to load.</param>
+		/// <param name="deep">when true, all first-level child properties are loaded.  When false, only the properties local to the Read table are loaded.</param>
+		/// <param name="deepLoadType">Type of deepload method to use. DeepLoadType.Include will cause all child types defined in the
+		/// types array to be included in the deepload.  DeepLoadType.Exclude will cause all child types defined in the types array to
+		/// be excluded in the deepload.</param>
+		/// <param name="childTypes"><see cref="WM_TSSB_HZB_FK"/> Array of child types (<see cref="Type"/> objects) to either include or exclude in the DeepLoad method.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(WM_TSSB_HZB_FK entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			// Create clone to guarantee operation is on a single instance and thread.  This
+			// will protect sub-methods that also do a Clone() method.
+			entity = DataRepository.Provider.DeepCloneWithActiveTransaction(entity, DataRepository.Transaction) as WM_TSSB_HZB_FK;
+			
+			// Call the provider to perform the load.
+			DataRepository.Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+		}
+		
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// as defined in the 'Load' routines of the generated interfaces.
+		/// </summary>
+		/// <param name="entityCollection"><see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> list of <see cref="WM_TSSB_HZB_FK"/> to load.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<WM_TSSB_HZB_FK> entityCollection)
+		{
+			// Collection version of the defaults: deep true, IncludeChildren, and typeof(Object)
+			// as the child-type list, routed to the full collection overload.
+			DeepLoad(entityCollection, true, DeepLoadType.IncludeChildren, typeof(Object));
+		}
+		
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// as defined in the 'Load' routines of the generated interfaces.
+		/// </summary>
+		/// <param name="entityCollection"><see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> list of <see cref="WM_TSSB_HZB_FK"/> to load.</param>
+		/// <param name="deep">when true, all first-level child properties are loaded.  When false, only the properties local to the Read table are loaded.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<WM_TSSB_HZB_FK> entityCollection, bool deep)
+		{
+			// Collection version where the caller picks deep; the other two defaults stay as in
+			// the one-argument form.
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren, typeof(Object));
+		}
+		
+		/// <summary>
+		/// Deep Loads the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// of the types passed in the array.
+		/// </summary>
+		/// <param name="entityCollection"><see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> list of <see cref="WM_TSSB_HZB_FK"/> to load.</param>
+		/// <param name="deep">when true, all first-level child properties are loaded.  When false, only the properties local to the Read table are loaded.</param>
+		/// <param name="deepLoadType">Type of deepload method to use. DeepLoadType.Include will cause all child types defined in the
+		/// types array to be included in the deepload.  DeepLoadType.Exclude will cause all child types defined in the types array to
+		/// be excluded in the deepload.</param>
+		/// <param name="childTypes"><see cref="WM_TSSB_HZB_FK"/> Array of child types (<see cref="Type"/> objects) to either include or exclude in the DeepLoad method.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public override void DeepLoad(TList<WM_TSSB_HZB_FK> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			// Create clone to guarantee operation is on a single instance and thread.
+			entityCollection = DataRepository.Provider.DeepCloneWithActiveTransaction(entityCollection, DataRepository.Transaction) as TList<WM_TSSB_HZB_FK>;
+			
+			// Call the provider to perform the load.
+			DataRepository.Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+		}
+		
+		#endregion
+		
+		#endregion
+		#region DeepSave By Composite Key
+
+		/// <summary>
+		/// Save a <see cref="WM_TSSB_HZB_FK"/> and it's underlying collections from the datasource.
+		/// Not all collections are applicable for this method.  
+		///	See this class's base class's documentation for more information.
+		/// </summary>
+		/// <param name="entity">Entity instance to save.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.  
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(WM_TSSB_HZB_FK entity)
+		{
+			// Calls the provider with false as its second argument, DeepSaveType.Exclude and
+			// typeof(Object). The overload that takes a deepSaveType passes true instead, along
+			// with the caller's type and list. What each combination saves is decided by the
+			// provider.
+			return DataRepository.Provider.DeepSave(entity, false, DeepSaveType.Exclude, typeof(Object));
+		}
+
+		/// <summary>
+		/// Deep Saves the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// as defined in the 'Save' routines of the generated interfaces.
+		/// </summary>
+		/// <param name="entity">Entity instance to save.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(WM_TSSB_HZB_FK entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		{
+			// Passes true as the provider's second argument, along with the caller's save type and
+			// child types, whereas the one-argument DeepSave passes false.
+			return DataRepository.Provider.DeepSave(entity, true, deepSaveType, childTypes);
+		}
+
+		/// <summary>
+		/// Saves the <see cref="WM_TSSB_HZB_FK"/> collection and it's underlying collections from the datasource.
+		/// Not all collections are applicable for this method.  
+		///	See this class's base class's documentation for more information.
+		/// </summary>
+		/// <param name="entityCollection"><see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> collection instance to save.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// This DeepSave method will do the inserts and updates in the order the entities exist in the entityCollection.  
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual bool DeepSave(TList<WM_TSSB_HZB_FK> entityCollection)
+		{
+			// The generic argument is named explicitly for the collection call. The values match
+			// the single-entity default: false, DeepSaveType.Exclude and typeof(Object).
+			return DataRepository.Provider.DeepSave<WM_TSSB_HZB_FK>(entityCollection, false, DeepSaveType.Exclude, typeof(Object));
+		}
+		
+		/// <summary>
+		/// Deep Saves the <see cref="WM_TSSB_HZB_FK"/> object and all of the children
+		/// as defined in the 'Save' routines of the generated interfaces.
+		/// </summary>
+		/// <param name="entityCollection"><see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> collection instance to save.</param>
+		/// <remarks>
+		/// This function does not rely on magic strings and is recommended when programming the code.
+		/// A clone is created of the method parameters to guarantee the method is performed in a threadsafe manner.
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(TList<WM_TSSB_HZB_FK> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		{
+			// Collection counterpart of the typed single-entity DeepSave: it passes true, with the
+			// caller's save type and child types, to the provider.
+			return DataRepository.Provider.DeepSave(entityCollection, true, deepSaveType, childTypes);
+		}
+		#endregion
+		#region Helper Functions
+		#endregion
+	}
+}

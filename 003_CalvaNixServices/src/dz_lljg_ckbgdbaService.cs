@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+using System.Diagnostics.CodeAnalysis;
+using System.Data.SqlClient;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
+using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
+using CalvaNix.Entities;
+using CalvaNix.Data.SqlClient;
+using System.Runtime.CompilerServices;
+
+namespace CalvaNix.Services
+{
+ 	/// <summary>
+	/// Represents the dz_lljg_ckbgdbaService class with Service-Oriented methodologies.
+	/// </summary>
+	/// <remarks>
+	/// This class provides Service-Oriented methods for the database insfrastructure. You can inherit 
+	/// from this class to build your business rules.
+	/// </remarks>
+	
+	[CLSCompliant(true)]
+    public class dz_lljg_ckbgdbaService : dz_lljg_ckbgdbaServiceBase
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="dz_lljg_ckbgdbaService"/> class.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public dz_lljg_ckbgdbaService() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,779 @@
+/*
+ * Serves as the service layer for wm_dz_ckjy_yms records, deriving from ServiceBase with
+ * wm_dz_ckjy_ymsKey as the key type and overriding its read, paging, find, write, delete,
+ * deep-load and deep-save members. As written, every method that returns an entity or list returns
+ * null. Every method with a count out parameter sets it to 0. Every bool write or delete method
+ * returns true without inspecting its argument, and every DeepLoad overload has an empty body.
+ * Methods share no instance state and the only state is three static fields, so no call order is
+ * required and overloads can be called in any sequence.
+ */
+using System.ComponentModel;
+using CalvaNix.Entities;
+using CalvaNix.Data;
+
+		namespace CalvaNix.Services
+	{
+		#region wm_dz_ckjy_ymsServiceBase
+	
+	 /// <summary>
+	 /// CLSCompliant(true) makes the compiler check that public members expose only CLS-compliant
+	 /// types, and DataObject lets design-time data source tools list this class and choose its
+	 /// methods by their DataObjectMethod attributes.
+	 /// </summary>
+	 [System.CLSCompliant(true)]
+	[System.ComponentModel.DataObject]
+	public class wm_dz_ckjy_ymsServiceBase : ServiceBase<wm_dz_ckjy_yms, wm_dz_ckjy_ymsKey>
+	{
+		/// <summary>
+		/// Because the field is static, one SecurityContext instance is built when the type is
+		/// first initialized and is shared by every instance and every subclass, such as
+		/// wm_dz_ckjy_ymsService.
+		/// </summary>
+		private static CalvaNix.Entities.SecurityContext<wm_dz_ckjy_yms> _SecurityContext = new CalvaNix.Entities.SecurityContext<wm_dz_ckjy_yms>();
+		/// <summary>
+		/// typeof(...).Name yields the simple class name without its namespace, computed once at
+		/// type initialization.
+		/// </summary>
+		private static readonly string _TAG = typeof(wm_dz_ckjy_yms).Name;
+		/// <summary>
+		/// Being readonly and initialized to false, it stays false for the life of the process and
+		/// cannot be switched at run time.
+		/// </summary>
+		private static readonly bool _IsDebugEnabled = false; 
+
+		#region Factory Methods
+		
+		/// <summary>
+		/// 创建实例对象,并向对象中添加个与主键不关联的参数。
+		/// </summary>
+		/// <remarks></remarks>
+		/// <returns>wm_dz_ckjy_yms 实例</returns>
+		public static wm_dz_ckjy_yms Createwm_dz_ckjy_yms
+		(
+			string _id, 
+			System.Nullable< long> _adder, 
+			System.Nullable< System.DateTime> _addtime, 
+			System.Nullable< long> _moder, 
+			System.Nullable< System.DateTime> _modtime, 
+			System.DateTime _ysbrq, 
+			System.DateTime _zssbrq, 
+			string _datastatus, 
+			long _delstatus, 
+			string _nsrsbh, 
+			string _nsrmc, 
+			string _hgqydm, 
+			string _sbny, 
+			string _pc, 
+			string _sbxh, 
+			string _tsjgdm, 
+			string _jsjgdm, 
+			string _jsjgmc, 
+			string _xfnsrsbh, 
+			string _xfnsrmc, 
+			string _spmc, 
+			string _ph, 
+			string _jldw, 
+			decimal _sl, 
+			decimal _dj, 
+			decimal _je, 
+			decimal _zzsedj, 
+			decimal _zzse, 
+			decimal _xfsedj, 
+			decimal _xfse, 
+			string _fphm, 
+			string _zygjzmh, 
+			string _bz, 
+			string _blzd1, 
+			string _blzd2, 
+			decimal _blzd3, 
+			decimal _blzd4		)
+		{
+			// Returns null for any combination of the 37 arguments, so none of the values is
+			// stored and callers must check the result for null; the DateTime and decimal
+			// parameters must still be supplied, while only the adder, addtime, moder and modtime
+			// values accept null.
+			return null;
+		}
+		#endregion Factory Methods
+
+
+		#region SecurityContext
+
+		/// <summary>
+		/// SecurityContext请参见:http://msdn.microsoft.com/library/default.asp?url=/library/en-us/dnbda/html/SecNETHT04.asp 
+		/// SecurityActions定义为[Flags],默认选择SecurityActions.All。
+		/// </summary>
+		/// <remarks>
+		/// <br></br>
+	/// SecurityActions.All&nbsp;表示所有操作。	
+		/// <br></br>
+	/// SecurityActions.Read&nbsp;表示只有访问、列表的操作。
+		/// <br></br>
+		/// SecurityActions.Modify&nbsp;表示只有是属主才能进行编辑、删除的操作
+		/// </remarks>
+		public static SecurityContext<wm_dz_ckjy_yms> SecurityContext
+		{
+			get
+			{
+				// The getter returns null on every call, so code reading SecurityContext must
+				// handle a null result.
+				return null;
+			}
+		}
+	
+		#endregion SecurityContext
+
+	 
+		#region Get By Index Functions
+ 	
+		/// <summary>
+		///		获取实例,根据索引 - PK_wm_dz_ckjy_yms			
+		/// </summary>
+		/// <remarks>
+		///   此方法可被propertygridEx等控件所调用，切勿随意删除。
+		/// </remarks>
+		/// <returns>wm_dz_ckjy_yms object.</returns>	
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public override wm_dz_ckjy_yms Get(wm_dz_ckjy_ymsKey key)
+		{
+			// Returns null for any key, including a null key, so a caller treating null as not
+			// found takes that path every time.
+			return null;
+		}
+
+		/// <summary>
+		///		获取实例,根据索引 - PK_wm_dz_ckjy_yms			
+		/// </summary>
+		/// <remarks>
+		/// 主键达到查询效率高。尽量尝试。
+		/// </remarks>
+		/// <returns></returns>	
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual wm_dz_ckjy_yms GetByid(string _id)
+		{
+			// Looks up by the _id string alone and returns null for any value, null included.
+			return null;
+		}
+
+		/// <summary>
+		///		获取实例,根据索引 - PK_wm_dz_ckjy_yms			
+		/// </summary>
+		/// <remarks>
+		/// 主键达到查询效率高。尽量尝试。
+		/// </remarks>
+		/// <returns></returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual wm_dz_ckjy_yms GetByid(string _id, int start, int pageLength, out int totalCount)
+		{
+			// totalCount must be assigned before returning because it is an out parameter; it is
+			// set to 0 and start and pageLength are not read, so start 20 with pageLength 10 still
+			// gives a count of 0 and a null result.
+			totalCount = 0;
+			return null;
+		}
+		
+		#endregion
+		
+		#region Get List
+		
+		/// <summary>
+		///获取表中的所有数据
+		/// </summary>
+		/// <returns></returns>
+		public override TList<wm_dz_ckjy_yms> GetAll()
+		{
+			// Returns null rather than an empty TList, so iterating the result without a null
+			// check throws NullReferenceException.
+			return null;
+		}
+				
+		/// <summary>
+		///获取表中的所有数据
+		/// </summary>
+		/// <remarks>此方法可用于查询效率比SqlService基类的get high的查询</remarks>	
+		/// <param name="totalCount">记录总数</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> GetAll(int start, int pageLength, out int totalCount)
+		{
+			// In this paging overload, totalCount is 0 and the list is null for any start and
+			// pageLength, including negative values.
+			totalCount = 0;
+			return null;
+		}
+
+			
+		#region Paging GetPaged Methods
+		/// <summary>
+		/// 获取全部数据
+		/// </summary>
+		/// <remarks>分页后,得到记录总数,有多少页,当前页的数据</remarks>
+		/// <param name="totalCount">记录总数,将被赋值</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> GetPaged(out int totalCount)
+		{
+			// There are no paging arguments here, but totalCount is still assigned 0 as the out
+			// rule requires.
+			totalCount = 0;
+			return null;
+		}
+		
+		/// <summary>
+		/// 获取全部数据
+		/// </summary>
+		/// <remarks>分页后,得到记录总数,有多少页,当前页的数据</remarks>
+		/// <param name="totalCount">记录总数,将被赋值</param>
+		/// <param name="start">起始记录数</param>
+		/// <param name="pageLength">指定返回记录的多少</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> GetPaged(int start, int pageLength, out int totalCount)
+		{
+			// start and pageLength are not read, so a pager that computes its page count from
+			// totalCount 0 gets zero pages.
+			totalCount = 0;
+			return null;
+		}
+		
+		/// <summary>
+		/// 获取应用层的数据
+		/// </summary>
+		/// <remarks><br />
+		/// 一般系统的该方法用于提供给页面查询记录，可以提高效率。<br />
+		/// 返回的数据中要存在表的主键、存在修改有关的列。<br />
+		/// 让页面可以记录用户编辑过程中原始值。<br />
+		/// 数据库通过被修改列的原始值作为更新条件，来实现并发操作的管理。</remarks>
+		/// <remarks>分页后,得到记录总数,有多少页,当前页的数据</remarks>
+		/// <param name="start">起始记录数</param>
+		/// <param name="pageLength">指定返回记录的多少</param>
+		/// <param name="totalCount">记录总数,将被赋值</param>
+		/// <returns></returns>
+		public override TList<wm_dz_ckjy_yms> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{
+			// whereClause and orderBy are neither parsed nor passed on, so a null filter behaves
+			// like any other: totalCount is 0 and the result is null.
+			totalCount = 0;
+			return null;
+		} 
+		
+		/// <summary>
+		/// 根据条件得到记录的总数
+		/// </summary>
+		/// <param name="whereClause">查询表达式</param>
+		/// <param name="totalCount">总记录数</param>
+		/// <returns>总页数</returns>
+		public int GetTotalItems(string whereClause, out int totalCount)
+		{
+			// Both the return value and totalCount are 0 for any whereClause; the summary calls
+			// the return a page count and totalCount a record count, and both come out as zero.
+			totalCount = 0;
+			return 0;
+		}
+		
+		#endregion
+		
+		#region Find Methods
+		/// <summary>
+		/// 按某个条件查询
+		/// </summary>
+		/// <param name="whereClause"></param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> Find(string whereClause)
+		{
+			// This unpaged filter search returns null for any whereClause.
+			return null;
+		}
+
+		
+		/// <summary>
+		/// 按某个条件查询
+		/// </summary>
+		/// <param name="whereClause"></param>
+		/// <returns></returns>
+		public override TList<wm_dz_ckjy_yms> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			// This paged filter search overrides the base method; count is 0 and the list is null
+			// regardless of start or pageLength.
+			totalCount = 0;
+			return null;
+		}
+
+		/// <summary>
+		/// 查询记录方法,此方法拥有目前查询记录的最高的效率
+		/// </summary>
+		/// <param name="whereClause">where语句</param>
+		/// <param name="orderBy">排序语句</param>
+		/// <returns></returns>
+		public override TList<wm_dz_ckjy_yms> FindSome(string whereClause, string orderBy)
+		{
+			// Returns null for any whereClause and orderBy, including null ones.
+			return null;
+		}
+
+		
+		#region FilterHelper
+		/// <summary>
+		/// 查找 多 实例
+		/// </summary>
+		/// <param name="parameters">过滤参数集合</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters)
+		{
+			// The parameters collection is not read, so a null collection does not throw here and
+			// the result is null.
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// 查找 多 实例
+		/// </summary>
+		/// <param name="parameters">过滤参数集合</param>
+		/// <param name="sortColumns">排序集合</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
+		{
+			// Adds ordering through an ISortColumnCollection, but neither argument is read and the
+			// result is null.
+			return null;
+		}
+	
+	
+		/// <summary>
+		/// 查找 多 实例
+		/// </summary>
+		/// <param name="parameters">过滤参数集合</param>
+		/// <param name="orderBy">排序语句</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, string orderBy)
+		{
+			// Takes orderBy as a string instead of a sort collection, and returns null for any
+			// input.
+			return null;
+		}
+		
+		/// <summary>
+		/// 查找 多 实例 支持根据外键查找
+		/// </summary>
+		/// <param name="parameters">过滤参数集合</param>
+		/// <param name="sortColumns">排序集合</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
+		{
+			// The out parameter is named count rather than totalCount; it is set to 0 before null
+			// is returned.
+			count = 0;
+			return null;
+		}
+	
+	
+		/// <summary>
+		/// 查找 多 实例
+		/// </summary>
+		/// <param name="parameters">过滤参数集合</param>
+		/// <param name="orderBy">排序语句</param>
+		/// <returns></returns>
+		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			// Matches the paged sort-collection overload but orders by a string; count is 0 and
+			// the result is null.
+			count = 0;
+			return null;
+		}
+		#endregion
+		
+		#endregion
+		
+
+		#endregion
+		
+		#region Insert Methods
+  
+  		/// <summary>
+		///		向数据库中添加一条新记录
+		/// </summary>
+		/// <param name="Entity">要添加的实例</param>
+		/// <returns></returns>
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+		public override bool Insert(wm_dz_ckjy_yms entity)
+		{
+			// Returns true without touching entity, so even a null entity reports success and a
+			// caller branching on false never takes that branch.
+			return true;
+		}
+		#endregion
+
+		#region InsertCollection
+		
+		/// <summary>
+		/// 批量添加数据
+		/// </summary>
+		/// <param name="entityCollection">following the wm_dz_ckjy_yms</param>
+		[DataObjectMethod(DataObjectMethodType.Insert)]
+		public virtual TList<wm_dz_ckjy_yms> Insert(TList<wm_dz_ckjy_yms> entityCollection)
+		{
+			// This batch insert returns null for any collection, empty or null included, so code
+			// chaining on the returned TList needs a null check.
+			return null;
+		}
+		
+		#endregion
+
+		#region Update Methods
+
+		/// <summary>
+		///   
+		///   更新数据库中的一条记录
+		///   
+		/// </summary>
+		/// <param name="entity">wm_dz_ckjy_yms object to update</param>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool Update(CalvaNix.Entities.wm_dz_ckjy_yms entity)
+		{
+			// Reports true for every entity, null included, and no record is compared or changed
+			// by this body.
+			return true;
+		}		
+		
+		#region UpdateCollection
+
+		/// <summary>
+		/// 更新数据库，该实体对象必须是处于删除状态或相反的状态。
+		/// </summary>
+		/// <param name="entityCollection">TlistO wm_dz_ckjy_yms object to delete.</param>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<wm_dz_ckjy_yms> Update(TList<wm_dz_ckjy_yms> entityCollection)
+		{
+			// Returns null for any collection; neither the input list nor its items are modified
+			// here.
+			return null;
+		}
+
+		#endregion
+
+		#region SaveSaveCollection
+  
+   
+		/// <summary>
+		/// 本方法中将会判断实体对象的状态，并对数据库进行对应的Add，Update和Delete操作 
+		/// </summary>
+		/// <param name="entity">实体对象</param>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override wm_dz_ckjy_yms Save(wm_dz_ckjy_yms entity)
+		{
+			// The entity's state is not examined and null is returned, so code that reassigns its
+			// reference from the result, as in entity = Save(entity), ends up holding null.
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// 批量操作数据库
+		/// </summary>
+		/// <param name="entityCollection">TlistO wm_dz_ckjy_yms object to Save.</param>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual TList<wm_dz_ckjy_yms> Save(TList<wm_dz_ckjy_yms> entityCollection)
+		{
+			// This collection save returns null for any list, so the same reassignment pattern
+			// also yields null.
+			return null;
+		}
+		
+		#endregion
+		
+		#endregion
+		
+
+
+		#region Delete Methods
+
+
+		/// <summary>
+		/// 删除数据库中的对应记录
+		/// </summary>
+		/// <param name="entity">wm_dz_ckjy_yms object to delete.</param>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public override bool Delete(wm_dz_ckjy_yms entity)
+		{
+			// Returns true for any entity, including null.
+			return true;
+		}
+
+	
+		#region DeleteCollection
+		
+		/// <summary>
+		/// 删除数据库中的对应的多条记录
+		/// </summary>
+		/// <param name="entityCollection">following the wm_dz_ckjy_yms</param>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual TList<wm_dz_ckjy_yms> Delete(TList<wm_dz_ckjy_yms> entityCollection)
+		{
+			// Returns null for any collection, and no items are removed from it here.
+			return null;
+		}
+		
+		#endregion DeleteCollection
+		
+		/// <summary>
+		/// 删除数据库中的对应记录
+		/// </summary>
+		/// <param name="key">wm_dz_ckjy_ymsKey Key</param>
+		/// <returns>Returns true if operation is successful.</returns>
+		public bool Delete(wm_dz_ckjy_ymsKey key)
+		{ 
+			// This key-based delete returns true for every key, null included; it carries no
+			// DataObjectMethod attribute, so design-time tools list only the entity and _id
+			// overloads for Delete.
+			return true;
+		}
+
+		/// <summary>
+		/// 根据主键删除记录			
+		/// </summary>
+		/// <returns>
+		/// <c>true</c> if this  instance was successfully deleted; 
+		///  otherwise, <c>false</c>.
+		/// </returns>
+		[DataObjectMethod(DataObjectMethodType.Delete)]
+		public virtual bool Delete(string _id)
+		{ 
+			// Deletes by the _id string and returns true for any value, null included.
+			return true;
+		}
+
+		#endregion
+
+		#region Custom Methods
+		
+			
+		#region DeepLoad
+				
+		#region DeepLoadByid
+		
+        /// <summary>
+		/// 获取实例,根据索引 - PK_wm_dz_ckjy_yms，并加载指定的相关的实例到此实例中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <returns> <see cref="wm_dz_ckjy_yms"/> Entity</returns>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual wm_dz_ckjy_yms DeepLoadByid(string _id, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		{
+			// deep, deepLoadType and childTypes are not read; since childTypes is a params array,
+			// a call with no types passes an empty array, and the result is null in every case.
+			return null;
+		}
+		#endregion
+
+		#region DeepLoad
+		
+		/// <summary>
+		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <param name="entity">wm_dz_ckjy_yms object.</param>
+		/// <remarks>
+		///	<code>
+		///	// 加载主实体对象，相关联的所有实例将被加载
+		///	DeepLoad(wm_dz_ckjy_ymsEntity);
+		///	</code>
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(CalvaNix.Entities.wm_dz_ckjy_yms entity)
+		{
+		}
+		/// <summary>
+		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <param name="entity">wm_dz_ckjy_yms object.</param>
+		/// <param name="deep">是否深层次加载关联实体 </param>
+		/// <remarks>
+		///	<code>
+		///	// 加载主实体对象，相关联的所有实例将被加载
+		///	DeepLoad(wm_dz_ckjy_ymsEntity);
+		///	</code>
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(CalvaNix.Entities.wm_dz_ckjy_yms entity, bool deep)
+		{
+		}
+				
+		/// <summary>
+		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <param name="entity">wm_dz_ckjy_yms object.</param>
+		/// <param name="deep">是否深层次加载关联实体 </param>
+		/// <remarks>
+		///	<code>
+		///	// 加载主实体对象，相关联的所有实例将被加载
+		///	DeepLoad(wm_dz_ckjy_ymsEntity);
+		///	</code>
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(CalvaNix.Entities.wm_dz_ckjy_yms entity, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
+		{
+		}
+		
+		/// <summary>
+		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <param name="entity">wm_dz_ckjy_yms object.</param>
+		/// <remarks>
+		///	<code>
+		///	// 加载主实体对象，相关联的所有实例将被加载
+		///	DeepLoad(wm_dz_ckjy_ymsEntity);
+		///	</code>
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<wm_dz_ckjy_yms> entityCollection)
+		{
+		}
+		/// <summary>
+		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <param name="entity">wm_dz_ckjy_yms object.</param>
+		/// <param name="deep">是否深层次加载关联实体 </param>
+		/// <remarks>
+		///	<code>
+		///	// 加载主实体对象，相关联的所有实例将被加载
+		///	DeepLoad(wm_dz_ckjy_ymsEntity);
+		///	</code>
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select)]
+		public virtual void DeepLoad(TList<wm_dz_ckjy_yms> entityCollection, bool deep)
+		{
+		}
+				
+		/// <summary>
+		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
+		/// </summary>
+		/// <param name="childTypes">指定要加载的类型</param>
+		/// <param name="entity">wm_dz_ckjy_yms object.</param>
+		/// <param name="deep">是否深层次加载关联实体 </param>
+		/// <remarks>
+		///	<code>
+		///	// 加载主实体对象，相关联的所有实例将被加载
+		///	DeepLoad(wm_dz_ckjy_ymsEntity);
+		///	</code>
+		/// </remarks>
+		[DataObjectMethod(DataObjectMethodType.Select, false)]
+		public override void DeepLoad(TList<wm_dz_ckjy_yms> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
+		{
+		}
+		#endregion
+		
+		#endregion 
+
+		#region DeepSave
+		
+		/// <summary>
+		/// 保存事务处理期间由 CalvaNix.Entities.wm_dz_ckjy_yms 实体类型下包含的
+		/// 所有子对象的一个列表而构成的wm_dz_ckjy_yms对象
+		/// 对象层次的集合。<br></br><br></br><br></br>请注意，如果DeepSave在事务期间失败
+		/// 状态将未回滚并将保持不变。
+		///	</summary>
+		/// <param name="entity">An wm_dz_ckjy_yms object.</param>
+		/// <returns>
+		///	Returns true if changes has been successfully submitted to database; otherwise, false.
+		///	</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(CalvaNix.Entities.wm_dz_ckjy_yms entity)
+		{
+			// Returns true for any entity, and no child objects are visited.
+			return true;
+		}
+		/// <summary>
+		/// 保存事务处理期间由 CalvaNix.Entities.wm_dz_ckjy_yms 实体类型下包含的
+		/// 所有子对象的一个列表而构成的wm_dz_ckjy_yms对象
+		/// 对象层次的集合。<br></br><br></br><br></br>请注意，如果DeepSave在事务期间失败
+		/// 状态将未回滚并将保持不变。
+		///	</summary>
+		/// <param name="entity">An wm_dz_ckjy_yms object.</param>
+		///	<param name="deepSaveType">枚举DeepSaveType.IncludeChildren(默认)或 DeepSaveType.ExcludeChildren。</param>
+		///	<param name="childTypes">
+		///	指定自身和子孙表示参与此次保存的实体. 如果不指定，则自身和子孙的实体都参与保存
+		///	<br></br>
+		///	Code Example:
+		///	<br></br>
+		///	<code>
+		///	保存实体wm_dz_ckjy_yms及其可类型为
+		///	<see cref="CalvaNix.Entities.wm_dz_ckjy_yms">wm_dz_ckjy_yms</see>的子对象,
+		///	<br></br>
+		///	如果要保存多种子类型对象,则将类型名以数组对象传递给childTypes参数即可
+		///	<br></br>
+		///	DeepSave(wm_dz_ckjy_ymsEntity, DeepSaveType.IncludeChildren, typeof(<see cref="wm_dz_ckjy_yms">wm_dz_ckjy_yms</see>));
+        ///	</code>
+		///	</param>
+		/// <returns>
+		///	Returns true if changes has been successfully submitted to database; otherwise, false.
+		///	</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(CalvaNix.Entities.wm_dz_ckjy_yms entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		{
+			// deepSaveType and childTypes are not read, so true comes back whether childTypes is
+			// empty or lists several types.
+			return true;
+		}
+		
+		
+		/// <summary>
+		/// 保存事务处理期间由 CalvaNix.Entities.wm_dz_ckjy_yms 实体集合中包含的
+		/// 所有子对象的一个列表而构成的wm_dz_ckjy_yms对象
+		/// 对象层次的集合。<br></br><br></br><br></br>请注意，如果DeepSave在事务期间失败
+		/// 状态将未回滚并将保持不变。
+		///	</summary>
+		/// <param name="entityCollection">An wm_dz_ckjy_yms object.</param>
+		/// <returns>
+		///	Returns true if changes has been successfully submitted to database; otherwise, false.
+		///	</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public virtual bool DeepSave(TList<wm_dz_ckjy_yms> entityCollection)
+		{
+			// This collection overload takes no options and returns true for any list, null
+			// included.
+			return true;
+		}
+		
+		/// <summary>
+		/// 保存事务处理期间由 CalvaNix.Entities.wm_dz_ckjy_yms 实体集合中包含的
+		/// 所有子对象的一个列表而构成的wm_dz_ckjy_yms对象
+		/// 对象层次的集合。<br></br><br></br><br></br>请注意，如果DeepSave在事务期间失败
+		/// 状态将未回滚并将保持不变。
+		///	</summary>
+		/// <param name="entityCollection">An wm_dz_ckjy_yms object.</param>
+		///	<param name="deepSaveType">枚举DeepSaveType.IncludeChildren(默认)或 DeepSaveType.ExcludeChildren。</param>
+		///	<param name="childTypes">
+		///	指定自身和子孙表示参与此次保存的实体. 如果不指定，则自身和子孙的实体都参与保存
+		///	<br></br>
+		///	Code Example:
+		///	<br></br>
+		///	<code>
+		///	保存实体wm_dz_ckjy_yms及其可类型为
+		///	<see cref="CalvaNix.Entities.wm_dz_ckjy_yms">wm_dz_ckjy_yms</see>的子对象,
+		///	<br></br>
+		///	如果要保存多种子类型对象,则将类型名以数组对象传递给childTypes参数即可
+		///	<br></br>
+		///	DeepSave(wm_dz_ckjy_ymsEntity, DeepSaveType.IncludeChildren, typeof(<see cref="wm_dz_ckjy_yms">wm_dz_ckjy_yms</see>));
+        ///	</code>
+		///	</param>
+		/// <returns>
+		///	Returns true if changes has been successfully submitted to database; otherwise, false.
+		///	</returns>
+		[DataObjectMethod(DataObjectMethodType.Update)]
+		public override bool DeepSave(TList<wm_dz_ckjy_yms> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
+		{
+			// Overrides the base collection DeepSave and reports true for any collection, save
+			// type and list of child types.
+			return true;
+		}
+
+		#endregion
+
+		#endregion
+
+	}
+	#endregion
+
+}

@@ -1,0 +1,149 @@
+/*
+ * Shows a generic form whose service, project, display type, table info and left-row values are
+ * supplied through public properties by whoever opens it. The constructor builds the controls
+ * first and only then subscribes the Load handler. The two buttons are wired to their click
+ * handlers when the controls are built. On disposal, the shared container releases the validation
+ * provider registered with it.
+ */
+using System;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Data;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraLayout;
+
+using CalvaNix.Data;
+using CalvaNix.Services;
+using CalvaNix.Entities;
+using CalvaNix.Common;
+
+namespace CalvaNix
+{
+    /// <summary>
+    /// The constraints require T to derive from ServiceBase over the same id and key types, and all
+    /// three type arguments to have parameterless constructors.
+    /// </summary>
+    public class frmt_dz_info<T, EntityId, EntityKey> : frmWinBase where T : ServiceBase<EntityId, EntityKey>, new()
+     where EntityId : IEntityId<EntityKey>, new()
+      where EntityKey : IEntityKey, new()
+    {
+        #region < Defined >
+        /// <summary>
+        /// This field initializer runs before the constructor body, so the operator exists before
+        /// InitializeComponent is called.
+        /// </summary>
+        private DzOperate<T, EntityId, EntityKey> dzPageCommOperateSer = new DzOperate<T, EntityId, EntityKey>();
+
+        /// <summary>
+        /// The validation provider is constructed with this container, so disposing the container
+        /// also disposes the provider.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private LayoutControl layoutControl1;
+        private LayoutControlGroup layoutControlGroup1;
+        private PanelControl panelControl1;
+        private SimpleButton btnForceSync;
+        private SimpleButton btn_adaptColumns;
+        public DXValidationProvider dxValidationProvider;
+
+        /// <summary>
+        /// 默认构造函数
+        /// </summary>
+        public frmt_dz_info()
+        {
+            InitializeComponent();
+
+            // Load is raised when the form is first shown, after the constructor returns, so the
+            // handler always sees the controls already created.
+            this.Load += new EventHandler(frmt_dz_info_Load);
+        }
+        #endregion < Defined End >
+
+        #region < Property >
+
+        /// <summary>
+        /// NameService服务提供者
+        /// </summary>
+        public T Service { get; set; }
+
+        /// <summary>
+        ///  当前TabPage 对应的项目
+        /// </summary>
+        public EntityId CurrentEntityId { get; set; }
+
+        /// <summary>
+        /// DZ界面 展示类型
+        /// </summary>
+        public DzType Dztype { get; set; }
+
+        /// <summary>
+        /// DZ界面 对应的表信息
+        /// </summary>
+        public DZTableInfoJs TableInfo { get; set; }
+
+        /// <summary>
+        /// DZ界面 对应的左侧表格当前选中行的值
+        /// </summary>
+        public Dictionary<string, string> CurrentLeftValue { get; set; }
+        #endregion < Property End >
+
+        protected void frmt_dz_info_Load(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// 强制同步
+        /// </summary>
+        /// <param name="c"></param>
+        /// <param name="e"></param>
+        void btnForceSync_Click(object c, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// 适配GridColumn
+        /// </summary>
+        /// <param name="c"></param>
+        /// <param name="e"></param>
+        void btn_adaptColumns_Click(object c, EventArgs e)
+        {
+
+        }
+        #region < Some Events >
+        protected override void Dispose(bool disposing)
+        {
+            // When disposing is false, the call comes from the finalizer, and managed components
+            // are left alone.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion < Some Events End >
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.layoutControl1 = new LayoutControl();
+            this.layoutControlGroup1 = new LayoutControlGroup();
+            this.panelControl1 = new PanelControl();
+            this.btnForceSync = new SimpleButton();
+            this.btn_adaptColumns = new SimpleButton();
+            this.dxValidationProvider = new DXValidationProvider(this.components);
+
+            this.btnForceSync.Click += new EventHandler(this.btnForceSync_Click);
+            this.btn_adaptColumns.Click += new EventHandler(this.btn_adaptColumns_Click);
+        }
+
+        private void SetValidationRule(object c, Control e, ValidationRule f)
+        {
+        }
+    }
+}

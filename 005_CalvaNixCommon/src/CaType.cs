@@ -1,0 +1,23 @@
+namespace CalvaNix.Common
+{
+    /// <summary>
+    /// 证书类型
+    /// </summary>
+    public enum CaType
+    {
+        /// <summary>
+        /// 中金
+        /// </summary>
+        ZJCA,
+
+        /// <summary>
+        /// 江苏电建
+        /// </summary>
+        JSCA,
+
+        /// <summary>
+        /// 没有CA
+        /// </summary>
+        NONE
+    }
+}

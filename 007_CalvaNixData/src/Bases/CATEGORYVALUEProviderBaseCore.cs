@@ -1,0 +1,254 @@
+/*
+ * Declares the abstract provider for category value records, built on a generic entity provider
+ * keyed by a separate key type. Subclasses must supply the two abstract members: Delete by string
+ * identifier, and the full GetByid that takes a transaction manager, paging bounds and an out
+ * count. Every other overload and override here returns a fixed value without calling those
+ * abstract members. Deletes and deep save give true, lookups and Fill give null, and the count
+ * gives zero. No reader, data set or transaction manager passed in is ever read. DeepLoad and both
+ * RefreshEntity methods have empty bodies, so the entity a caller passes in comes back exactly as
+ * it was sent.
+ */
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+    
+namespace CalvaNix.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="CATEGORYVALUEProviderBaseCore"/> implementation.
+	///	
+	///	This class is intended to be used in a base/inherits pattern </br>
+	///	by other classes which inherits (extends or overwrite) this one.
+	/// </summary>
+	public abstract class CATEGORYVALUEProviderBaseCore : EntityProviderBase<CalvaNix.Entities.CATEGORYVALUE, CalvaNix.Entities.CATEGORYVALUEKey>
+	{	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="CATEGORYVALUEProviderBaseCore"/> class.
+		/// </summary>
+		protected CATEGORYVALUEProviderBaseCore()
+		{
+		}
+
+		#region Delete Methods
+
+		/// <summary>
+		/// Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <returns>Returns true.</returns>
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key)
+		{
+			// Ignores both arguments and reports success, so a null key or a key with no matching
+			// row also yields true. Callers cannot use this result to learn whether a row existed.
+			return true;
+		}
+		
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">The <see cref="transactionManager"/> object</param>
+		/// <param name="_id">. Primary Key.</param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		public abstract bool Delete(TransactionManager transactionManager, string _id);
+		
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="_id">. Primary Key.</param>
+		/// <returns>Returns true.</returns>
+		public bool Delete(string _id)
+		{
+			// Returns true without forwarding _id to the abstract Delete overload, so a subclass's
+			// implementation is never reached through this shorter call. This holds for any _id,
+			// including null.
+			return true;
+		}
+		#endregion Delete Methods
+		
+		#region Get By Index Functions
+		
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager"></param>
+		/// <param name="key">The unique identifier of the row to select.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return for this reader.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public override CalvaNix.Entities.CATEGORYVALUE Get(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key, int start, int pageLength)
+		{
+			// Returns null for every key. The start and pageLength values are not checked, so
+			// negative or zero paging bounds behave exactly like valid ones.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id">. Primary Key.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id)
+		{
+			// Does not delegate to the five-argument abstract GetByid, so a subclass's lookup is
+			// not reached from here. Every _id, including null, gives null.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return for this reader.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id, int start, int pageLength)
+		{
+			// Paging bounds are accepted but unused. For example, start 10 with pageLength 5
+			// returns the same null as start 0 with pageLength 1.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager">The <see cref="transactionManager"/> object</param>
+		/// <param name="_id">. Primary Key.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id)
+		{
+			// The transaction manager is neither read nor checked for null, and the result is null
+			// whatever _id is passed.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager">The <see cref="transactionManager"/> object</param>
+		/// <param name="_id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return for this reader.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
+		{
+			// Takes the same arguments as the abstract overload except for the out count, yet
+			// returns null itself rather than calling that overload.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return for this reader.</param>
+		/// <param name="count">The total row count of items available.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id, int start, int pageLength, out int count)
+		{
+			// C# requires an out parameter to be assigned before the method returns, so count is
+			// set to zero, reporting no rows available for any _id.
+			count = 0;
+			// The two outputs agree: a count of zero alongside a null entity. A caller testing
+			// either one reaches the same conclusion.
+			return null;
+		}
+
+		/// <summary>
+		///	Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager">The <see cref="transactionManager"/> object</param>
+		/// <param name="_id">. Primary Key.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return for this reader.</param>
+		/// <param name="count">The total row count of items available.</param>
+		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
+		public abstract CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
+		
+		#endregion Get By Index Functions
+		
+		#region Fill Reader
+		
+		/// <summary>
+		/// Fill the entitylist
+		/// </summary>
+		/// <param name="reader">The <see cref="System.Data.IDataReader"/> object.</param>
+		/// <param name="rows">The <see cref="CalvaNix.Entities.TList<CATEGORYVALUE>"/> to fill data into.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return for this reader.</param>
+		public static CalvaNix.Entities.TList<CATEGORYVALUE> Fill(IDataReader reader, CalvaNix.Entities.TList<CATEGORYVALUE> rows, int start, int pageLength)
+		{
+			// Reads nothing from reader and returns null instead of the rows list it was given. A
+			// caller that replaces its own list reference with the return value ends up holding
+			// null, while the list it passed in stays unchanged.
+			return null;
+		}
+		#endregion
+		
+		#region Deep Load
+
+		/// <summary>
+		/// Deep Loads the <see cref="CATEGORYVALUE"/> object.
+		/// </summary>
+		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
+		/// <param name="entity">The <see cref="CATEGORYVALUE"/> object to load.</param>
+		/// <param name="deep">Recursively load all the nested types when set to true, otherwise, only loads the top level entities.</param>
+		/// <param name="deepLoadType">Type the type of DeepLoad <see cref="DeepLoadType"/></param>
+		/// <param name="childTypes">Child <see cref="System.Type"/> Types which will be deeply loaded.</param>
+		/// <param name="innerList">A collection of all child entities.</param>
+		public override void DeepLoad(TransactionManager transactionManager, 
+		CalvaNix.Entities.CATEGORYVALUE entity, 
+		bool deep, 
+		DeepLoadType deepLoadType, 
+		System.Type[] childTypes,
+		DeepSession innerList)
+		{
+			
+		}
+		#endregion
+		
+		#region RelinkEntity
+		/// <summary>
+		/// Relink the entity to its parents, if any.
+		/// </summary>
+		/// <param name="entity"></param>
+		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.CATEGORYVALUE entity)
+		{
+		}
+		
+		/// <summary>
+		/// Relink the entity to its <see cref="DataSet"/>, if any.
+		/// </summary>
+		/// <param name="entity"></param>
+		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.CATEGORYVALUE entity)
+		{
+		}
+		#endregion
+		
+		#region Deep Save
+		
+		/// <summary>
+		/// Deep Save <see cref="CATEGORYVALUE"/> object.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object for working with the database</param>
+		/// <param name="entity">The <see cref="CATEGORYVALUE"/> object to save.</param>
+		/// <param name="innerList">A collection of all child entities.</param>
+		/// <param name="deepSaveType">Type the type of DeepSave <see cref="DeepSaveType"/></param>
+		/// <param name="childTypes">Child <see cref="System.Type"/> Types which will be deeply saved.</param>		
+		/// <returns>Returns true.</returns>
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUE entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		{
+			// Reports success for any entity, save type and child type array. Nothing is written,
+			// and innerList is neither read nor updated, so callers tracking child entities
+			// through it see no change.
+			return true;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,290 @@
+/*
+ * Declares the abstract provider base for DZ_LLJG_SCDJ records, built on EntityProviderBase and
+ * keyed by DZ_LLJG_SCDJKey. The concrete overloads of Delete, Get, GetByid and
+ * GetByhgqydmsbnypcsbxh return fixed results (true, null, or null with count 0) and never reach a
+ * data source. The fullest overloads, which take a TransactionManager, paging values and an out
+ * count, are abstract and are left to derived providers. The static Fill and RefreshEntity helpers
+ * and the DeepLoad and DeepSave overrides return at once. No member keeps or shares state, and no
+ * call order is required.
+ */
+using System;
+using System.Data;
+using System.Xml.Serialization;
+using System.Xml.Xsl;
+using System.Xml.XPath;
+using System.Data.SqlClient;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using CalvaNix.Data;
+using CalvaNix.Entities;
+using CalvaNix.Data.Bases;
+
+namespace CalvaNix.Data.Bases
+{ 
+	///<summary>
+	/// The data access class for the <see cref="DZ_LLJG_SCDJ"/> object.
+	///</summary>
+	public abstract class DZ_LLJG_SCDJProviderBaseCore : EntityProviderBase<CalvaNix.Entities.DZ_LLJG_SCDJ, CalvaNix.Entities.DZ_LLJG_SCDJKey>
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the DZ_LLJG_SCDJProviderBaseCore class.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		protected DZ_LLJG_SCDJProviderBaseCore()
+		{
+		}
+
+		#endregion Constructors
+
+		#region Delete Functions
+
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key)
+		{
+				// Returns true for every key, null included, and touches no data, so a true result
+				// does not show that any row was removed.
+				return true;
+		}
+				
+		
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="_id">. Primary Key.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		/// <remarks>
+		/// Deletes based on primary key(s).
+		/// </remarks>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public bool Delete(string _id)
+		{
+			// Gives true for any _id, null or empty included, and leaves the row as it was.
+			// Derived providers implement the transactional overload declared below.
+			return true;
+		}
+
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">The transaction to use.</param>
+		/// <param name="_id">. Primary Key.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, string _id);
+		#endregion Delete Functions
+
+		#region Get Functions
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="transactionManager">The transaction to use.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public override CalvaNix.Entities.DZ_LLJG_SCDJ Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key, int start, int pageLength)
+		{
+			// Always returns null whatever key, start and pageLength are passed, so callers must
+			// check for null before using the entity.
+			return null;
+		}
+
+		#endregion Get Functions
+
+		#region Get By Index Functions
+		#region GetByhgqydmsbnypcsbxh
+
+		/// <summary>
+		/// NoInlining keeps the method out of JIT inlining, so it keeps its own stack frame. This
+		/// overload returns null for any _hgqydm, _sbny, _pc and _sbxh, null values included.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// start and pageLength do not affect the result. A call with start 0 and pageLength 10 and
+		/// a call with pageLength 0 both give null.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
+		{
+			return null;
+		}
+		
+		/// <summary>
+		/// Passing a TransactionManager does not change the outcome: null comes back whether or not
+		/// a transaction is open.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh)
+		{
+			return null;
+		}
+		
+		/// <summary>
+		/// Combines a transaction and paging, yet returns null for every argument set, like the
+		/// shorter overloads above.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
+		{
+			return null;
+		}
+
+		
+		
+		/// <summary>
+		/// Unlike the abstract overload below, this one takes no TransactionManager. Its result
+		/// does not depend on the arguments.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			// C# requires an out parameter to be assigned before the method returns, so count is
+			// set first. Callers therefore read 0 alongside the null list.
+			count = 0;
+			return null;
+		}
+
+		/// <summary>
+		/// Gets rows from the datasource based on the hgqydm, sbny, pc and sbxh index.
+		/// </summary>
+		public abstract CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count);
+		
+		#endregion
+		
+		#region GetByid
+
+		/// <summary>
+		/// Looks up by _id alone and returns null for any value, empty string included.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id)
+		{
+			return null;
+		}
+
+		
+		/// <summary>
+		/// A paged single-row lookup whose start and pageLength leave the null result unchanged.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength)
+		{
+			return null;
+		}
+		
+		/// <summary>
+		/// The transaction argument is accepted but does not alter the null result.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id)
+		{
+			return null;
+		}
+
+		/// <summary>
+		/// Returns null for every combination of transaction, _id, start and pageLength.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
+		{
+			return null;
+		}
+		
+		/// <summary>
+		/// The only non-abstract GetByid that reports a count.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength, out int count)
+		{
+			// Assigning count satisfies C#'s out rule, so callers always get 0 together with the
+			// null entity.
+			count = 0;
+			return null;
+		}
+
+		/// <summary>
+		/// Gets a row from the datasource based on the primary key id.
+		/// </summary>
+		public abstract CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
+		
+		#endregion
+		
+		#endregion
+		#region Fill Methods By group1
+		/// <summary>
+		/// Returns null instead of the rows list passed in, so code that uses the return value gets
+		/// null. The rows list is not changed and reader is not read.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public static TList<DZ_LLJG_SCDJ> Fill(IDataReader reader, TList<DZ_LLJG_SCDJ> rows, int start, int pageLength)
+		{
+		    return null;
+		}
+		#endregion Fill Methods
+		#region Refresh Methods
+		/// <summary>
+		/// Returns without reading from reader, so entity keeps its current values and the reader
+		/// stays at the same position.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public static void RefreshEntity(IDataReader reader, DZ_LLJG_SCDJ entity)		
+		{
+		    return;
+		}
+
+		/// <summary>
+		/// The DataSet overload also leaves entity unchanged, whatever tables dataSet holds.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public static void RefreshEntity(DataSet dataSet, DZ_LLJG_SCDJ entity)		
+		{
+		    return;
+		}
+		#endregion
+		
+		#region DeepLoad
+
+		/// <summary>
+		/// Returns at once, so no related objects are loaded, whatever the deep, deepLoadType and
+		/// childTypes values. innerList is left untouched.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJ entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)			
+		{
+			return;
+		}
+
+		#endregion
+		
+		#region DeepSave
+
+		/// <summary>
+		/// Reports true without saving entity or any children. A true result says nothing about
+		/// what reached the data source.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJ entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)			
+		{
+			return true;
+		}
+		
+		#endregion
+		#region Helper Functions
+		#endregion Helper Functions
+	}
+	
+	#region DZ_LLJG_SCDJProviderBaseCore Extension
+	#endregion
+}

@@ -1,0 +1,254 @@
+/*
+ * Declares the delete, lookup, fill, refresh, deep-load and deep-save operations for the
+ * QYJYQK_CKHWBADZ record on top of the generic entity provider base, with lookups keyed by a
+ * string _id. The concrete members here answer with fixed values and read no data. Deletes and
+ * deep saves report true, lookups and fills return null, and the counting lookup sets its count to
+ * 0. Both refresh methods and the deep load leave the entity as it was. The two abstract
+ * overloads, the transactional Delete and the counting transactional GetByid, are what a derived
+ * provider must supply; none of the concrete methods here call them.
+ */
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+
+namespace CalvaNix.Data.Bases
+{	
+	///<summary>
+	/// The base class for abstracting SqlProvider access to the <c>QYJYQK_CKHWBADZ</c> entity.
+	///</summary>
+	public abstract class QYJYQK_CKHWBADZProviderBaseCore : EntityProviderBase<CalvaNix.Entities.QYJYQK_CKHWBADZ, CalvaNix.Entities.QYJYQK_CKHWBADZKey>
+	{
+		#region Delete Methods
+
+		///<summary>
+		/// Deletes a row from the DataSource.
+		///</summary>
+		///<remarks>Deletes based on the primary key(s) of the provided Entity.</remarks>
+		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		///<param name="key">The unique identifier of the row to delete.</param>
+		///<returns>Returns true if operation suceeded.</returns>
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZKey key)
+		{
+			
+		    // Neither the key nor the transaction manager is read, so the result is true for every
+		    // key, a null key included.
+		    return true;
+		}
+		
+		/// <summary>
+		/// Deletes a row from the DataSource.
+		/// </summary>
+		/// <remarks>
+		/// Deletes based on the primary key(s) of the provided Entity.
+		/// </remarks>
+		/// <param name="_id"></param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public bool Delete(string _id)
+		{
+			// This overload does not forward to the abstract transactional Delete below; it
+			// reports true for any _id, null or empty included.
+			return true;
+		}
+
+        /// <summary>
+        /// Deletes a row from the DataSource.
+        /// </summary>
+        /// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+        /// <param name="_id"></param>
+		public abstract bool Delete(TransactionManager transactionManager, string _id);
+		#endregion
+
+		#region Get By Index Functions
+		
+
+		///<summary>
+		/// Gets rows from the datasource based on the primary key values.
+		///</summary>
+		///<param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pagelen">Number of rows to return.</param>
+		///<returns>Returns an instance of the Entity class that corresponds to the specified primary key values.</returns>
+		public override CalvaNix.Entities.QYJYQK_CKHWBADZ Get(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZKey key, int start, int pageLength)
+		{
+			// Null comes back for every key, start and pageLength; the paging values are not
+			// checked, so zero or negative values give the same result.
+			return null;
+		}
+
+
+						
+		/// <summary>
+		/// 取得 DataSource by _id index.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
+		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id)
+		{
+			// This overload does not forward to the transactional or paged overloads. It yields
+			// null for every _id, so a caller that uses the result must check it for null first.
+			return null;
+		}
+		
+		
+		/// <summary>
+		/// 取得 DataSource by _id index.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
+		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id)
+		{
+			// The transactionManager is not read; the result is null whatever _id is.
+			return null;
+		}
+		
+		/// <summary>
+		/// Gets rows from the datasource based on the index key values provided.
+		/// </summary>
+		/// <remarks>
+		/// </remarks>
+		/// <param name="_id"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pagelen">.</param>
+		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
+		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id, int start, int pageLength)
+		{
+			// start and pageLength are ignored; for example, GetByid("x", 0, 1) and GetByid("x",
+			// 5, 100) both give null.
+			return null;
+		}
+		
+		/// <summary>
+		/// Gets rows from the datasource based on the index key values provided.
+		/// </summary>
+		/// <remarks>
+		/// </remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pagelen">.</param>
+		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
+		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
+		{
+			// The result matches the overload without a transaction: null for any _id, start or
+			// pageLength.
+			return null;
+		}
+		
+		/// <summary>
+		/// Gets rows from the datasource based on the index key values provided.
+		/// </summary>
+		/// <remarks>
+		/// </remarks>
+		/// <param name="_id"></param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pagelen">.</param>
+		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
+		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id, int start, int pageLength, out int count)
+		{
+			// C# requires an out parameter to be assigned before the method returns, so count is
+			// set to 0 here; with the null result below, a caller sees zero matching records.
+			count = 0;
+			// Null is returned for any input, matching the zero count set just above.
+			return null;
+		}
+		
+		/// <summary>
+		/// Gets rows from the datasource based on the index key values provided.
+		/// </summary>
+		/// <remarks>
+		/// </remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pagelen">.</param>
+		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
+		public abstract CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
+        
+		#endregion Get By Index Functions
+
+        #region Fill Collection
+        /// <summary>
+        /// Fill a TList&lt;QYJYQK_CKHWBADZ&gt; From a DataReader.
+        /// </summary>
+        /// <returns>TList&lt;QYJYQK_CKHWBADZ&gt;.</returns>
+        public static TList<QYJYQK_CKHWBADZ> Fill(IDataReader reader, TList<QYJYQK_CKHWBADZ> rows, int start, int pageLength)
+        {
+            // The reader is not advanced and rows is not filled. Null is returned rather than the
+            // rows list passed in, so a caller that keeps working with the returned value must
+            // handle null, while its own rows instance is left untouched.
+            return null;
+        }
+        #endregion
+
+		#region Refresh
+		
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.QYJYQK_CKHWBADZ"/> object by re-selecting it from the database.
+		/// </summary>
+		/// <param name="reader">a valid <see cref="IDataReader"/> object.</param>
+		/// <param name="entity">The <c>QYJYQK_CKHWBADZ</c> object to refresh.</param>
+		/// <returns></returns>
+		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.QYJYQK_CKHWBADZ entity)
+		{
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.QYJYQK_CKHWBADZ"/> object by re-selecting it from the database.
+		/// </summary>
+		/// <param name="dataSet">a valid <see cref="DataSet"/> object.</param>
+		/// <param name="entity">The <c>QYJYQK_CKHWBADZ</c> object to refresh.</param>
+		/// <returns></returns>
+		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.QYJYQK_CKHWBADZ entity)
+		{
+		}
+		#endregion
+		
+		#region DeepLoad Methods
+
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based on the child
+		/// properties available on this entity.
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
+		/// <param name="entity"><see cref="CalvaNix.Entities.QYJYQK_CKHWBADZ"/> object.</param>
+		/// <param name="deep">Whether to recurse deep.</param>
+		/// <param name="deepLoadType">Deep load method to use.</param>
+		/// <param name="childTypes">System.Type collection specifying the child types to load.</param>
+        /// <param name="innerList">Stores the entities that have been loaded so far in the object graph. Loaded only on create of inner session. Use Null to load all.</param>
+        public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZ entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		{
+		}
+	
+		#endregion
+		
+		
+		#region DeepSave Methods
+
+		/// <summary>
+		/// Deep Save the entire object graph of the CalvaNix.Entities.QYJYQK_CKHWBADZ object with criteria based on the child
+		/// types provided.
+		/// </summary>
+		/// <param name="transaction"><see cref="TransactionManager"/> object.</param>
+		/// <param name="entity"><see cref="CalvaNix.Entities.QYJYQK_CKHWBADZ"/> instance.</param>
+		/// <param name="deepSaveType">Type of the deep save.</param>
+		/// <param name="childTypes">The child type.</param>
+		/// <param name="innerList">Stores the entities that have been saved so far in the object graph. Loaded only on create of inner session. Use Null to load all.</param>
+		/// <returns></returns>
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZ entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		{
+			// Nothing is written for the entity or any child type, and true is returned for every
+			// deepSaveType, childTypes and innerList, null ones included.
+			return true;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,427 @@
+/*
+ * Declares the base provider for the QYJYQK_SDCKTSK table on the generic EntityProviderBase keyed
+ * by QYJYQK_SDCKTSKKey, plus filter, parameter and sort builders typed on QYJYQK_SDCKTSKColumn.
+ * Concrete providers must implement two abstract members: Delete by transaction and id, and the
+ * paged GetByid that reports a total count. Every other member here has a fixed body and never
+ * reads the reader, dataset, key or id it receives. The delete and deep save methods return true,
+ * the get and fill methods return null, and the refresh and deep load methods do nothing.
+ * QYJYQK_SDCKTSKProviderBase only derives from this class, so calls made through it behave as
+ * declared here.
+ */
+#region Using Directives
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+#endregion
+
+namespace CalvaNix.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="QYJYQK_SDCKTSKProviderBase"/> implementation.
+	/// It exposes predefined CRUD methods (insert, update, delete and select by primary key) to access data in the datasorce.
+	///</summary>
+	public abstract class QYJYQK_SDCKTSKProviderBaseCore : EntityProviderBase<CalvaNix.Entities.QYJYQK_SDCKTSK, CalvaNix.Entities.QYJYQK_SDCKTSKKey>
+	{		
+		#region Delete Methods
+
+        /// <summary>
+	    /// Deletes a row from the DataSource.
+	    /// </summary>
+		/// <remarks>This method is generated from a stored procedure.</remarks>
+		/// <remarks>This method is based on the <see cref="DeleteQYJYQK_SDCKTSKByid"/> method.</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, System.String _id);
+		#endregion Delete Methods
+
+		#region Base Delete Methods
+
+		/// <summary>
+		///	Deletes a row from the DataSource.
+		/// </summary>		
+		/// <remarks>
+		///		Use the <see cref="ITransactionManager"/> implementation from <see cref="CalvaNixSystem.GetTransactionManager"/>
+		/// 	This method is based on the <see cref="Delete(TransactionManager, QYJYQK_SDCKTSKKey)"/> method.
+		/// </remarks>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool Delete(TransactionManager transactionManager, QYJYQK_SDCKTSKKey key)
+		{
+			// Returns true for any key, null included, without calling the abstract
+			// Delete(TransactionManager, string) and without using the transaction manager. A
+			// caller that checks the result cannot tell from it whether a row existed or was
+			// removed. A concrete provider that implements only the abstract overload is not
+			// reached through this key-based path unless it also overrides this method. Because of
+			// NoInlining, the JIT keeps this method as its own frame.
+			return true;
+        }
+
+		/// <summary>
+		/// Deletes a row from the DataSource.
+		/// </summary>
+		/// <remarks>This method is based on the <see cref="DeleteQYJYQK_SDCKTSKByid"/> method.</remarks>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Delete(System.String _id)
+		{
+			// The id is not passed to either Delete overload, and no transaction manager is
+			// obtained or created here, so the call reports success for every id, null included. A
+			// caller that expects this overload to reach the concrete provider's delete gets only
+			// the constant true. It is therefore not a signal that the data source changed.
+			return true;
+		}
+
+		#endregion Base Delete Methods
+
+		#region Base Custom Get By Methods
+
+		
+		///<summary>
+		/// Gets rows from the datasource.
+		///</summary>
+		///<remarks>
+		/// This method is generated from a stored procedure.
+		///</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		public abstract QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count);
+			
+		#endregion
+		
+		#region Base Get By Clustered Index Methods
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <remarks>
+		/// 	This method is generated from a stored procedure.
+		/// 	This method is based on the <see cref="Get"/> method.
+		/// </remarks>
+		/// <param name="key">The unique identifier of the row to get.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override QYJYQK_SDCKTSK Get(TransactionManager transactionManager, QYJYQK_SDCKTSKKey key, int start, int pageLength)
+		{
+			// Overrides the base Get that takes a key and paging arguments. Start and pageLength
+			// are ignored and null is returned for every key, so callers of this overload must
+			// treat null as the ordinary result, not only as "not found". For example, Get(tm,
+			// key, 0, 1) returns null whatever the data source holds.
+			return null;
+		}
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <remarks>
+		/// 	This method is generated from a stored procedure.
+		/// 	This method is based on the <see cref="GetByid(TransactionManager, System.String)"/> method.
+		/// </remarks>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id)
+		{
+			// A convenience overload with no transaction or paging. It does not forward to the
+			// fuller GetByid overloads or to the abstract one, so a concrete provider's
+			// implementation of the abstract paged GetByid is not used from here, and the result
+			// is null for every id.
+			return null;
+		}
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <remarks>
+		/// 	This method is generated from a stored procedure.
+		/// 	This method is based on the <see cref="GetByid(TransactionManager, System.String)"/> method.
+		/// </remarks>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id, int start, int pageLength)
+		{
+			// The paging arguments are accepted but unused. A call such as GetByid(id, 10, 5),
+			// which names five rows from row ten, still returns null, and so does any negative or
+			// zero page length, because nothing here checks the range.
+			return null;
+		}
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <remarks>
+		/// 	This method is generated from a stored procedure.
+		/// 	This method is based on the <see cref="GetByid(TransactionManager, System.String)"/> method.
+		/// </remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id)
+		{
+			// Takes a transaction manager but never reads it, so no command is enlisted in that
+			// transaction. The result is null for every id, so code that loads inside a
+			// transaction before an update gets no entity to change.
+			return null;
+		}
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <remarks>
+		/// 	This method is generated from a stored procedure.
+		/// 	This method is based on the <see cref="GetByid(TransactionManager, System.String)"/> method.
+		/// </remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
+		{
+			// The fullest overload without a count. It does not call the abstract
+			// GetByid(transactionManager, _id, start, pageLength, out count), so nothing here
+			// supplies an entity and null is returned whatever the id or paging values.
+			return null;
+		}
+
+		/// <summary>
+		/// Gets a row from the DataSource based on its primary key.
+		/// </summary>
+		/// <remarks>
+		/// 	This method is generated from a stored procedure.
+		/// 	This method is based on the <see cref="GetByid(TransactionManager, System.String, int, int, out int)"/> method.
+		/// </remarks>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id, int start, int pageLength, out int count)
+		{
+			// C# requires an out parameter to be assigned on every path before the method returns,
+			// so count is set to 0 first. Callers therefore see a total of zero records whatever
+			// the id, start or pageLength. The abstract counted overload is not called to supply a
+			// real figure.
+			count = 0;
+			// The null result pairs with the zero count. A caller that pages with start 0 and
+			// pageLength 20 gets count 0 and no entity, so a loop driven by count runs no pages at
+			// all.
+			return null;
+		}
+
+		#endregion
+
+		#region Find Methods
+
+		/// <summary>
+		/// Fill a TList with rows from a DataReader.
+		/// </summary>
+		/// <param name="reader">
+		/// The <see cref="IDataReader"/> to read the rows from.</param>
+		/// <param name="rows">The collection to fill.</param>
+		/// <param name="start">Row number to start from.</param>
+		/// <param name="pageLength">Number of rows to fill into the collection.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static TList<QYJYQK_SDCKTSK> Fill(IDataReader reader, TList<CalvaNix.Entities.QYJYQK_SDCKTSK> rows, int start, int pageLength)
+		{
+		    // Neither reads from the reader nor adds to rows. The collection passed in is left as
+		    // it was, and null is returned instead of that collection, so callers that use the
+		    // return value rather than their own rows reference get null. The reader is not
+		    // advanced or closed here, so whoever opened it still has to dispose of it. The start
+		    // and pageLength values have no effect.
+		    return null;
+		}			
+		
+		#endregion
+
+		#region Refresh Methods
+
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> object from DataSource.
+		/// </summary>
+		/// <param name="reader"><see cref="IDataReader"/> object</param>
+		/// <param name="entity">The entity object to refresh.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.QYJYQK_SDCKTSK entity)
+		{
+		}
+
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> object from DataSource.
+		/// </summary>
+		/// <param name="dataSet">The typed dataset.</param>
+		/// <param name="entity">The entity object to refresh.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.QYJYQK_SDCKTSK entity)
+		{
+		}
+		#endregion
+
+		#region DeepLoad Methods
+
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// Use this method to load the entity and the internal child collections
+		/// based of the <paramref name="deepLoadType"/>.  If you simply want to load
+		/// the entity alone use the Get method instead.
+		/// <br/><br/>
+		/// This method should not be confused with nested or cascading updates/deletes.
+		/// <br/><br/>
+		/// The N Levels deep load all child collections (not external collections). It does not
+		/// walk the child branches of the the entity. If you need that kind of functionality
+		/// you will need to either perform the deep load in your code by walking the object model
+		/// yourself or extend from this provider and replace the DeepLoad method with the depth
+		/// you need. You will then need to get the provider you want to extend using the
+		/// the ProviderFactory class (e.g. <see cref="SupplierProvider"/>) and use your new provider in your code.  
+		/// </remarks>
+		/// <param name="transactionManager">The <see cref="TransactionManager"/> object.</param>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> object to load.</param>
+		/// <param name="deep">Boolean. If set to true full load deep load the entity.</param>
+		/// <param name="deepLoadType">The type of deep load to use.</param>
+		/// <param name="childTypes">CalvaNix.Entities.QYJYQK_SDCKTSK Property Collection Type Array To Include or Exclude from Load</param>
+		/// <param name="innerList">A collection of child types for easy access.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_SDCKTSK entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		{
+		}
+		#endregion
+
+		#region DeepSave Methods
+
+		/// <summary>
+		/// Deep Save the entire object graph of the CalvaNix.Entities.QYJYQK_SDCKTSK object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
+		/// </summary>
+		/// <remarks>
+		/// Use this method to Save the entity and the internal child collections
+		/// to the database.
+		/// <br/><br/>
+		/// This method should not be confused with nested or cascading updates/deletes.				
+		/// <br/><br/>
+		/// The N Levels deep save all child collections (not external collections). It does not
+		/// walk the child branches of the the entity. If you need that kind of functionality
+		/// you will need to either perform the deep save in your code by walking the object model
+		/// yourself or extend from this provider and replace the DeepSave method with the depth
+		/// you need. You will then need to get the provider you want to extend using the
+		/// the ProviderFactory class (e.g. <see cref="QYJYQK_SDCKTSKProvider"/>) and use your new provider in your code.  
+		/// </remarks>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.QYJYQK_SDCKTSK"/> object to save.</param>
+		/// <param name="deepSaveType">The <see cref="DeepSaveType"/> method used to save.</param>
+		/// <param name="childTypes">CalvaNix.Entities.QYJYQK_SDCKTSK Property Collection Type Array To Include or Exclude from Save</param>
+		/// <param name="innerList">A collection of child types for easy access.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_SDCKTSK entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		{
+			// Reports success for every entity and deep save type without writing the entity, any
+			// child collection named in childTypes, or anything in the DeepSession. The DeepLoad
+			// above also has an empty body. As a result, a deep load followed by a deep save
+			// through this class leaves both the entity object and the data source unchanged,
+			// while still returning true to the caller.
+			return true;
+		}
+		#endregion
+	} // end class
+	
+	#region QYJYQK_SDCKTSKFilterBuilder
+	
+	///<summary>
+	/// Represents a filter to be applied to QYJYQK_SDCKTSKProvider.
+	///</summary>
+	[CLSCompliant(true)]
+	public class QYJYQK_SDCKTSKFilterBuilder : SqlFilterBuilder<CalvaNix.Entities.QYJYQK_SDCKTSKColumn>
+	{		
+		#region Constructors	
+		///<summary>
+		///Initializes a new instance of the <see cref="QYJYQK_SDCKTSKFilterBuilder"/> class.
+		///</summary>
+		public QYJYQK_SDCKTSKFilterBuilder() : base() { }
+		
+		///<summary>
+		///Initializes a new instance of the <see cref="QYJYQK_SDCKTSKFilterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">If true the filter is case insensitive.</param>
+		public QYJYQK_SDCKTSKFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		
+		///<summary>
+		///Initializes a new instance of the <see cref="QYJYQK_SDCKTSKFilterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">If true the filter is case insensitive.</param>
+		///<param name="useAnd">If true the filter use AND operator.</param>
+		public QYJYQK_SDCKTSKFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+
+		
+		#endregion
+	} // end class
+	#endregion	
+	
+	#region QYJYQK_SDCKTSKParameterBuilder
+	
+	///<summary>
+	/// Represents a filter to be applied to QYJYQK_SDCKTSKProvider.<br/>
+	/// The only diff is that you can use the Parameters the way you like in Subqueries.
+	///</summary>
+	[CLSCompliant(true)]	
+	public class QYJYQK_SDCKTSKParameterBuilder : ParameterizedSqlFilterBuilder<CalvaNix.Entities.QYJYQK_SDCKTSKColumn>
+	{		
+		#region Constructors	
+		///<summary>
+		///Initializes a new instance of the <see cref="QYJYQK_SDCKTSKParameterBuilder"/> class.
+		///</summary>
+		public QYJYQK_SDCKTSKParameterBuilder() : base() { }
+		
+		///<summary>
+		///Initializes a new instance of the <see cref="QYJYQK_SDCKTSKParameterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">If true the filter is case insensitive.</param>
+		public QYJYQK_SDCKTSKParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		
+		///<summary>
+		///Initializes a new instance of the <see cref="QYJYQK_SDCKTSKParameterBuilder"/> class.
+		///</summary>
+		///<param name="ignoreCase">If true the filter is case insensitive.</param>
+		///<param name="useAnd">If true the filter use AND operator.</param>
+		public QYJYQK_SDCKTSKParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+
+		
+		#endregion
+	} // end class
+	#endregion	
+	
+	#region QYJYQK_SDCKTSKSortBuilder
+	
+	///<summary>
+	/// Represents a collection of <see cref="SortBuilder"/> objects.
+	///</summary>	
+	[CLSCompliant(true)]	
+	public class QYJYQK_SDCKTSKSortBuilder : SqlSortBuilder<QYJYQK_SDCKTSKColumn>
+	{		
+	#region Constructors
+		///<summary>
+		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKSortBuilder"/> class.
+		///</summary>
+		public QYJYQK_SDCKTSKSortBuilder() : base() {}
+	#endregion
+	
+	} // end class
+	#endregion
+	
+} // end namespace

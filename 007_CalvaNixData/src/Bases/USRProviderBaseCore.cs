@@ -1,0 +1,277 @@
+/*
+ * Declares the abstract provider base for USR entities keyed by USRKey, built on
+ * EntityProviderBase. Subclasses must supply the two abstract members: a transactional delete by
+ * Int64 id, and a paged lookup by id that also reports a total count. The concrete overloads here
+ * do not call those abstract members or one another, and they share no state. Each one returns a
+ * fixed result: true for the deletes and the deep save, and null for every lookup and for Fill.
+ * The refresh and deep load methods leave their arguments untouched, so callers get the same
+ * answer whatever key, range or transaction they pass.
+ */
+#region Using Directives
+using System;
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+using System.Data;
+using System.Data.SqlClient;
+
+#endregion
+
+namespace CalvaNix.Data.Bases
+{
+	///<summary>
+	/// This class is the base class for any <see cref="USRProviderBase"/> implementation.
+	/// It exposes predefined SQL methods.
+	///</summary>
+	public abstract class USRProviderBaseCore : EntityProviderBase<CalvaNix.Entities.USR, CalvaNix.Entities.USRKey>
+	{
+		#region Get By Index Functions
+		
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, System.Int64 _id);
+		
+		
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the _ID index key.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <remarks></remarks>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		public abstract CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id, int start, int pageLength, out int count);
+		#endregion Get By Index Functions
+
+		#region Delete Methods
+		
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.USRKey key)
+		{
+		    // Overrides the base delete by composite key and returns true for any key and any
+		    // transaction manager, null included, without reading either. No row is removed, and a
+		    // record that does not exist raises no exception.
+		    return true;
+		}
+		
+		/// <summary>
+		/// 	Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <returns>Returns true if operation suceeded.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public bool Delete(System.Int64 _id)
+		{
+		    // This overload takes no transaction manager and does not forward to the abstract
+		    // Delete(TransactionManager, Int64). It returns true for every id, including zero and
+		    // negative values, so a subclass override of the abstract delete is never reached
+		    // through this entry point.
+		    return true;
+		}
+		#endregion Delete Methods
+		
+		#region Get Methods
+		
+		/// <summary>
+		/// 	Returns an <see cref="IEntity"/> object with the requested primary key(s)
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override CalvaNix.Entities.USR Get(TransactionManager transactionManager, CalvaNix.Entities.USRKey key, int start, int pageLength)
+		{
+		    // Returns null for every key and paging window, and start and pageLength are never
+		    // checked. A caller that uses the result without a null test will throw
+		    // NullReferenceException.
+		    return null;
+		}
+		
+		#endregion
+		
+		#region Find By Functions
+		#region Filtered methods
+		
+		/// <summary>
+		///		Gets a rows from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.USR GetByid(System.Int64 _id)
+		{
+		    // Lookup by the Int64 id alone. It returns null whatever id is passed, so this result
+		    // cannot tell a caller that a particular id is absent.
+		    return null;
+		}
+		
+		/// <summary>
+		///		Gets a rows from the DataSource based on its primary key.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.USR GetByid(System.Int64 _id, int start, int pageLength)
+		{
+		    // The paged variant ignores start and pageLength, so start 0 with pageLength 10
+		    // returns null just as start 5 with pageLength 0 does.
+		    return null;
+		}
+		
+		/// <summary>
+		///		Gets rows from the datasource based on the _ID index key.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id)
+		{
+		    // Accepts a transaction manager but neither uses it nor passes it on, so the result is
+		    // null for any id inside or outside a transaction.
+		    return null;
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the _ID index key.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id, int start, int pageLength)
+		{
+		    // Gives the same null result as the other GetByid overloads. It does not delegate to
+		    // the abstract paged GetByid that takes a count, so subclass logic written there is
+		    // bypassed when callers use this signature.
+		    return null;
+		}
+		
+		/// <summary>
+		/// 	Gets rows from the datasource based on the _ID index key.
+		/// </summary>
+		/// <param name="_id">The login id</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query</param>
+		/// <returns>Returns an instance of the <see cref="USR"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public CalvaNix.Entities.USR GetByid(System.Int64 _id, int start, int pageLength, out int count)
+		{
+		    // C# requires an out parameter to be assigned on every return path, so count is set
+		    // before returning. Callers therefore always see a total of zero records, which agrees
+		    // with the null entity.
+		    count = 0;
+		    // These GetByid overloads are not virtual, so a subclass cannot override this null
+		    // result; it can only hide it with new, and calls made through a USRProviderBaseCore
+		    // reference still reach this version.
+		    return null;
+		}
+		
+		#endregion
+		
+		#endregion
+		
+		#region Fill Methods
+		
+		/// <summary>
+		///	Fill a <see cref="TList&lt;Entity&gt;"/> object with the values from the IDataReader.
+		/// </summary>
+		/// <param name="reader">An open <see cref="IDataReader"/>.</param>
+		/// <param name="rows">The collection to fill with records or null to return a new collection.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of the <see cref="TList&lt;Entity&gt;"/> class.</returns>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static TList<CalvaNix.Entities.USR> Fill(IDataReader reader, TList<CalvaNix.Entities.USR> rows, int start, int pageLength)
+		{
+		    // Static, so it can run without a provider instance. It neither reads from nor
+		    // advances the reader, and it returns null rather than the rows collection passed in,
+		    // even when rows is not null, so a caller must not expect its own list back.
+		    return null;
+		}
+		#endregion 
+		
+		#region Refresh Methods
+		
+		/// <summary>
+		/// Refreshes the <see cref="USR"/> object from the <see cref="IDataReader"/>.
+		/// </summary>
+		/// <param name="entity">The <see cref="USR"/> object to refresh.</param>
+		/// <param name="reader">The <see cref="IDataReader"/> to use to refresh the <see cref="USR"/> object.</param>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.USR entity)
+		{
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="USR"/> object from the <see cref="DataSet"/>.
+		/// </summary>
+		/// <param name="entity">The <see cref="USR"/> object to refresh.</param>
+		/// <param name="dataSet">The <see cref="DataSet"/> to use to refresh the <see cref="USR"/> object.</param>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.USR entity)
+		{
+		}
+		#endregion
+			
+		#region DeepLoad Methods
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on <see cref="DeepLoadType"/>.<br/>
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
+		/// <param name="entity"><see cref="IEntity"/> object.</param>
+		/// <param name="deep">Navigate deep into subclasses.</param>
+		/// <param name="deepLoadType">Type of deep load being done.</param>
+		/// <param name="childTypes">Types of child objects to include or exclude.</param>
+		/// <param name="innerList">A collection of child objects that have already been loaded (to prevent loading of recursive objects, for N-Level Deep loading).</param>
+		/// <remarks>Useful when navigating to different types of child objects.</remarks>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.USR entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		{
+		}
+
+		#endregion
+		
+		#region DeepSave Methods
+
+		/// <summary>
+		/// Deep Save the <see cref="IEntity"/> object and all of its child object which have 'N' levels
+		/// </summary>
+
+		/// <param name="entity"><see cref="IEntity"/> object which needs to be saved.</param>
+		/// <remarks>This method will automatically Inserts all new sub IEntity objects and Updates all modified sub IEntity objects and delete all marked sub IEntity objects which exists and call their respective Deep Save.</remarks>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.USR entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		{
+		    // Reports success for any entity, deepSaveType and childTypes without inserting,
+		    // updating or deleting the entity or its children, and without adding anything to
+		    // innerList, so repeated calls on the same entity return true each time.
+		    return true;
+		}
+
+		#endregion
+	} // end class
+	
+} // end namespace

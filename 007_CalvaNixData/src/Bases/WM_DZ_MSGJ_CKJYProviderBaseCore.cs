@@ -1,0 +1,497 @@
+/*
+ * Declares the abstract provider base for WM_DZ_MSGJ_CKJY entities, keyed by WM_DZ_MSGJ_CKJYKey,
+ * on top of EntityProviderBase. Only two members are left abstract: the paged GetByid with a total
+ * count, and Delete by a string id. A concrete subclass must supply those two. Every concrete
+ * member here returns a fixed result (null, true, zero or nothing), including the static Fill and
+ * RefreshEntity helpers. None of them reads its arguments or calls the abstract members, another
+ * overload or a database, so the overloads do not route through one shared implementation. The
+ * class declares no fields, so calls share no state and need no particular order.
+ */
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+
+namespace CalvaNix.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="WM_DZ_MSGJ_CKJYProviderBase"/> implementation.
+	/// It exposes methods to retrieve and manipulate items from the WM_DZ_MSGJ_CKJY table.
+	///</summary>
+	public abstract class WM_DZ_MSGJ_CKJYProviderBaseCore : EntityProviderBase<CalvaNix.Entities.WM_DZ_MSGJ_CKJY, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey>
+	{		
+		#region Get By Index Functions
+		
+		/// <summary>
+		/// 	Gets a row from the WM_DZ_MSGJ_CKJY table using the UNIQUE INDEX.
+		/// </summary> 
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_id"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <param name="count">[out] The total number of records in the table.</param>
+		/// <remarks>
+		/// </remarks>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public abstract CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
+		
+		/// <summary>
+		/// 	Deletes a row from the WM_DZ_MSGJ_CKJY table.
+		/// </summary> 
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_id"></param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, string _id);
+		
+		#endregion
+		
+		#region Find By Functions
+		#region Find By hgqydm, sbny, pc, sbxh
+		
+		/// <summary>
+		///	Fill the DataSet with the records from the WM_DZ_MSGJ_CKJY table that match the specified 'hgqydm', 'sbny', 'pc' and 'sbxh'.
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_hgqydm"></param>
+		/// <param name="_sbny"></param>
+		/// <param name="_pc"></param>
+		/// <param name="_sbxh"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <param name="count">[out] The total number of records in the table.</param>
+		/// <remarks>
+		/// </remarks>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
+		public abstract TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count);
+		
+		#endregion
+		
+		#endregion
+		
+		#region Delete Methods
+
+		#region Delete DeepLoad
+
+		/// <summary>
+		/// exposed only for generated code.
+		/// Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to delete.</param> 
+		/// <returns>Returns true if operation suceeded.</returns>
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey key)
+		{
+			// Overrides the key-based Delete from EntityProviderBase and reports success for any
+			// key, null included. It does not read the key or use the TransactionManager, and it
+			// does not call the abstract Delete(TransactionManager, string). A subclass that
+			// implements that abstract member therefore does not change the result of this
+			// override.
+			return true;
+		}
+		
+		/// <summary>
+		/// Deletes a row from the DataSource.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <remarks>Deletes based on primary key(s).</remarks>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public bool Delete(System.String _id)
+		{
+			// This overload takes no TransactionManager and returns true for every id, including
+			// null or empty. It does not forward to either of the other Delete members, so code
+			// that branches on its result always takes the success path.
+			return true;
+		}
+		
+		#endregion Delete DeepLoad
+
+		#endregion
+		
+		#region Custom Methods
+
+		#region GetByPrimaryKey
+
+		/// <summary>
+		/// 	Gets a row from the DataSource based on its primary key.
+		/// </summary> 
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param> 
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public override CalvaNix.Entities.WM_DZ_MSGJ_CKJY Get(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey key, int start, int pageLength)
+		{
+			// Overrides the key-based Get and returns null for every key and every start and
+			// pageLength value. It does not call GetByid, so a caller that tests the result for
+			// null sees the same outcome as for a key with no matching row.
+			return null;
+		}
+				
+		#endregion
+
+		#region GetByhgqydmsbnypcsbxh
+
+		/// <summary>
+		///	Fill the DataSet with the records from the WM_DZ_MSGJ_CKJY table that match the specified 'hgqydm', 'sbny', 'pc' and 'sbxh'.
+		/// </summary>
+		/// <param name="_hgqydm"></param>
+		/// <param name="_sbny"></param>
+		/// <param name="_pc"></param>
+		/// <param name="_sbxh"></param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
+		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
+		{
+			// Returns null for any combination of the four strings, not an empty TList. A caller
+			// that enumerates the result or reads its Count without a null check throws
+			// NullReferenceException.
+			return null;
+		}
+		
+		/// <summary>
+		///	Fill the DataSet with the records from the WM_DZ_MSGJ_CKJY table that match the specified 'hgqydm', 'sbny', 'pc' and 'sbxh'.
+		/// </summary>
+		/// <param name="_hgqydm"></param>
+		/// <param name="_sbny"></param>
+		/// <param name="_pc"></param>
+		/// <param name="_sbxh"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
+		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength)
+		{
+			// The start and pageLength arguments are not read. With start 41 and pageLength 10,
+			// the fifth page in the paging scheme described above, the result is still null, the
+			// same as for the unpaged overload.
+			return null;
+		}
+		
+		/// <summary>
+		///	Fill the DataSet with the records from the WM_DZ_MSGJ_CKJY table that match the specified 'hgqydm', 'sbny', 'pc' and 'sbxh'.
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_hgqydm"></param>
+		/// <param name="_sbny"></param>
+		/// <param name="_pc"></param>
+		/// <param name="_sbxh"></param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
+		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
+		{
+			// The TransactionManager argument is not read. Passing null or an open transaction
+			// gives the same null result, and no command is run within that transaction.
+			return null;
+		}
+		
+		/// <summary>
+		///	Fill the DataSet with the records from the WM_DZ_MSGJ_CKJY table that match the specified 'hgqydm', 'sbny', 'pc' and 'sbxh'.
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_hgqydm"></param>
+		/// <param name="_sbny"></param>
+		/// <param name="_pc"></param>
+		/// <param name="_sbxh"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
+		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength)
+		{
+			// This overload takes the same inputs as the abstract GetByhgqydmsbnypcsbxh except for
+			// the out count. It returns null directly and does not call that abstract member, so
+			// its result never depends on how a subclass implements it.
+			return null;
+		}
+		
+		/// <summary>
+		///	Fill the DataSet with the records from the WM_DZ_MSGJ_CKJY table that match the specified 'hgqydm', 'sbny', 'pc' and 'sbxh'.
+		/// </summary>
+		/// <param name="_hgqydm"></param>
+		/// <param name="_sbny"></param>
+		/// <param name="_pc"></param>
+		/// <param name="_sbxh"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <param name="count">[out] The total number of records in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
+		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength, out int count)
+		{
+			// C# requires an out parameter to be assigned on every return path, so count is set
+			// before returning. Callers therefore get a count of 0 whatever filter values, start
+			// or pageLength they pass.
+			count = 0;
+			// Returns a count of 0 with a null list. A caller that works out the number of pages
+			// as count divided by pageLength (for example 0 / 10 = 0) visits no pages. Code that
+			// touches the list before checking count still needs a null check.
+			return null;
+		}
+		
+				
+		#endregion
+
+		#region GetByid
+
+		/// <summary>
+		/// 	Gets a row from the WM_DZ_MSGJ_CKJY table using the 'WM_DZ_MSGJ_CKJY_PK' primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id)
+		{
+			// Returns null for any id, so this unpaged lookup gives the same answer for an
+			// existing id as for a missing one. It does not delegate to the abstract
+			// GetByid(TransactionManager, string, int, int, out int).
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Gets a row from the WM_DZ_MSGJ_CKJY table using the 'WM_DZ_MSGJ_CKJY_PK' primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id, int start, int pageLength)
+		{
+			// The start and pageLength arguments are ignored here. A call such as GetByid(id, 1,
+			// 0), which under the paging rules above asks for all rows from the first, returns
+			// null like every other call.
+			return null;
+		}
+				
+		/// <summary>
+		/// 	Gets a row from the WM_DZ_MSGJ_CKJY table using the 'WM_DZ_MSGJ_CKJY_PK' primary key.
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_id"></param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, System.String _id)
+		{
+			// The TransactionManager is neither read nor disposed, so the caller keeps full
+			// ownership of any connection or transaction it holds. Passing null has no effect on
+			// the null result.
+			return null;
+		}
+		
+		/// <summary>
+		/// 	Gets a row from the WM_DZ_MSGJ_CKJY table using the 'WM_DZ_MSGJ_CKJY_PK' primary key.
+		/// </summary>
+		/// <param name="transactionManager"><see cref="TransactionManager"/> to use. Can be null.</param>
+		/// <param name="_id"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
+		{
+			// This overload matches the abstract GetByid except for the out count. Its body
+			// returns null instead of forwarding to that member with a discarded count, so a
+			// subclass's implementation of the abstract GetByid is not reached through this
+			// method.
+			return null;
+		}
+				
+		/// <summary>
+		/// 	Gets a row from the WM_DZ_MSGJ_CKJY table using the 'WM_DZ_MSGJ_CKJY_PK' primary key.
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <param name="count">[out] The total number of records in the table.</param>
+		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
+		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id, int start, int pageLength, out int count)
+		{
+			// The out count must be assigned before the method returns, which is why it is set to
+			// 0 here. The value does not reflect the number of rows in any table.
+			count = 0;
+			// Returns a null entity with count 0 for every id, start and pageLength. This includes
+			// start values of 0 or 1 and a pageLength of 0, which the paging notes describe as
+			// "from the first row" and "all rows".
+			return null;
+		}
+				
+		#endregion
+		
+		#region Fill Methods
+			
+		/// <summary>
+		/// Fill a TList&lt;WM_DZ_MSGJ_CKJY&gt; From a SqlDataReader given an ADO.NET Command
+		/// </summary>
+		/// <param name="reader">A SqlDataReader object.</param>
+		/// <param name="rows">TList to fill.</param>
+		/// <param name="start">
+		///		The row at which to begin retrieving rows. One-based.
+		///		An integer value that represents the 1-based positional offset in a paged 
+		///		listing where the first row to fetch is located. When using paged data, this 
+		///		parameter indicates the 1-based index of the first row in the current page. 
+		///		For example, with a page size of 10, to fetch the fifth page pass a value of 41.
+		///		Specify 0 or 1 to begin retrieving rows from the first row in the table.
+		///		In either of these cases, the parameter will be ignored and no ordinal offset will be applied.
+		/// </param>
+		/// <param name="pageLength">Number of rows to fetch in a paged data request. Specifying a value of zero will retrieve all rows in the table.</param>
+		/// <returns>All Rows as a TList of WM_DZ_MSGJ_CKJY objects.</returns>
+		public static TList<WM_DZ_MSGJ_CKJY> Fill(IDataReader reader, TList<WM_DZ_MSGJ_CKJY> rows, int start, int pageLength)
+		{
+			// This helper is static, so it can be used without a provider instance. It does not
+			// read from the reader, add anything to rows, or advance or close the reader, so the
+			// reader's position and lifetime stay with the caller. It returns null instead of the
+			// rows list it was given. A caller that reassigns its own list variable from the
+			// result ends up with null rather than the list it passed in.
+			return null;
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> object.
+		/// </summary>
+		/// <param name="reader">The SqlDataReader to load the data from.</param>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to refresh.</param>
+		public static void RefreshEntity(IDataReader reader, WM_DZ_MSGJ_CKJY entity)
+		{
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> object.
+		/// </summary>
+		/// <param name="dataSet">The DataSet to load the data from.</param>
+		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to refresh.</param>
+		public static void RefreshEntity(DataSet dataSet, WM_DZ_MSGJ_CKJY entity)
+		{
+		}
+			
+		#endregion
+		
+		#region DeepLoad Methods
+
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepLoadType"/>.
+		/// </summary>
+		/// <remarks>
+		/// Use this method to load the child collections contained in <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> object.
+		/// It will not re-load any property collections that are already initialized in the current object.
+		/// </remarks>
+		/// <param name="transactionManager">The connection and transaction to be used when loading the <see cref="IEntity"/> object.</param>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> object to load.</param>
+		/// <param name="deep">Boolean. True will load all child objects. False will only load top level data.</param>
+		/// <param name="deepLoadType">DeepLoadType Enumeration to Include or Exclude object types.</param>
+		/// <param name="childTypes">CalvaNix.Entities.WM_DZ_MSGJ_CKJY Array of Types that are child types of <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/>.</param>
+		/// <param name="innerList">A collection of objects that have been already visited in the object graph.
+		/// This prevents infinite recursion in the object graph. For example, Order has a property OrderDetailCollection 
+		/// and OrderDetail contains a property for Order. This prevents the object model from continuously loading related objects.</param>
+		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJY entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		{
+			
+		}
+		
+		#endregion
+
+		#region DeepSave Methods
+
+		/// <summary>
+		/// Deep Save the entire object graph of the CalvaNix.Entities.WM_DZ_MSGJ_CKJY object with criteria based of the child 
+		/// property collections only N Levels Deep based on the <see cref="DeepSaveType"/>.
+		/// </summary>
+		/// <remarks>
+		/// Use this method to Save all the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> object and its Child objects.
+		/// </remarks>
+		/// <param name="transactionManager">The connection and transaction to be used when saving the <see cref="IEntity"/> object.</param>
+		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> object to Save.</param>
+		/// <param name="deepSaveType">Type of the deep save.</param>
+		/// <param name="childTypes">CalvaNix.Entities.WM_DZ_MSGJ_CKJY Array of Types that are child types of <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/>.</param>
+		/// <param name="innerList">A collection of objects that have been already visited in the graph.
+		/// This prevents infinite recursion in the object graph. For example, Order has a property OrderDetailCollection 
+		/// and OrderDetail contains a property for Order. This prevents the object model from continuously loading related objects.</param>
+		/// <returns>Returns true if success.</returns>
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJY entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		{
+			// Reports success for every entity, deepSaveType and childTypes array without writing
+			// anything or recording the entity in innerList. The empty DeepLoad above likewise
+			// leaves the entity and its child collections as they were, so neither method walks
+			// the object graph or uses the TransactionManager it receives.
+			return true;
+		}
+		
+		#endregion
+		#endregion
+
+		#region Constructor
+		/// <summary>
+		///	Initializes a new instance of the WM_DZ_MSGJ_CKJYProviderBaseCore class.
+		///</summary>
+		protected WM_DZ_MSGJ_CKJYProviderBaseCore()
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+#region Using Directives
+using System;
+using System.Data.SqlClient;
+
+using CalvaNix.Entities;
+using CalvaNix.Data;
+using CalvaNix.Data.SqlClient;
+#endregion
+
+namespace CalvaNix.Data.Bases
+{
+	///<summary>
+	/// This class is a type safe SqlClient filter builder to be used with SqlDataProvider
+	///</summary>
+	[CLSCompliant(true)]
+	public class WM_TSSB_CK_FKParameterBuilder : ParameterizedSqlFilterBuilder<WM_TSSB_CK_FKColumn>
+	{
+		#region Constructors
+	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="T:WM_TSSB_CK_FKParameterBuilder"/> class.
+		/// </summary>
+		public WM_TSSB_CK_FKParameterBuilder() : base() {}
+		
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="T:WM_TSSB_CK_FKParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
+		public WM_TSSB_CK_FKParameterBuilder(bool ignoreCase) : base(ignoreCase) {}
+		
+		/// <summary>
+		/// 	Initializes a new instance of the <see cref="T:WM_TSSB_CK_FKParameterBuilder"/> class.
+		/// </summary>
+		/// <param name="ignoreCase">if set to <c>true</c> [ignore case].</param>
+		/// <param name="useAnd">if set to <c>true</c> [use and].</param>
+		public WM_TSSB_CK_FKParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,60 @@
+#region Using Directives
+using System;
+using CalvaNix.Entities;
+using CalvaNix.Entities.Tools;
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+#endregion
+
+namespace CalvaNix.Data.Bases
+{
+	#region WM_TSSB_HZBFilterBuilder
+	
+	/// <summary>
+	/// Provides a strongly-typed Filter implementation based on the <see cref="WM_TSSB_HZB"/> class.
+	/// </summary>
+	/// <remarks>
+	/// This class is a container for the <see cref="FilterParameter"/> object, and wraps the
+	/// parameter inside the appropriate filter type for use in the SQL WHERE clause.
+	/// Example C# Usage:
+	/// <code>
+	///  // Create a new instance of the WM_TSSB_HZBQuery class.
+	///  WM_TSSB_HZBQuery query = new WM_TSSB_HZBQuery();
+	///  
+	///	 query.AppendEquals(WM_TSSB_HZBColumn.IsDeleted, "false");
+	///  query.AppendEquals(WM_TSSB_HZBColumn.Name, "John Doe");
+	///  DataSet ds = DataRepository.WM_TSSB_HZBProvider.Find(query.GetParameters());
+	/// </code>
+	/// </remarks>
+	[CLSCompliant(true)]
+	public class WM_TSSB_HZBFilterBuilder : SqlFilterBuilder<WM_TSSB_HZBColumn>
+	{
+		
+		#region Constructors
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="WM_TSSB_HZBFilterBuilder"/> class.
+		/// </summary>
+		public WM_TSSB_HZBFilterBuilder() : base()
+		{
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="WM_TSSB_HZBFilterBuilder"/> class.
+		/// </summary>
+		public WM_TSSB_HZBFilterBuilder(bool ignoreCase) : base(ignoreCase)
+		{
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="WM_TSSB_HZBFilterBuilder"/> object.
+		/// </summary>
+		public WM_TSSB_HZBFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd)
+		{
+		}
+		
+		#endregion
+	}
+	
+	#endregion
+}

@@ -1,0 +1,391 @@
+/*
+ * Sets out the data-access contract for WM_TSSB_HZB_FK records on top of EntityProviderBase.
+ * Subclasses must supply two abstract members: a delete by _id within a transaction, and a paged
+ * GetByid that also reports a total count. The concrete overloads here return fixed results and
+ * never call those abstract members. The delete and deep-save members report true, the lookup and
+ * fill members return null, and the refresh and deep-load members leave the entity unchanged. The
+ * three builder classes pass their case and AND/OR options straight to generic bases keyed by
+ * WM_TSSB_HZB_FKColumn, and they share no state.
+ */
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using CalvaNix.Data;
+using CalvaNix.Entities;
+
+
+namespace CalvaNix.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="WM_TSSB_HZB_FKProviderBase"/> implementation.
+	/// </summary>
+	public abstract class WM_TSSB_HZB_FKProviderBaseCore : EntityProviderBase<CalvaNix.Entities.WM_TSSB_HZB_FK, CalvaNix.Entities.WM_TSSB_HZB_FKKey>
+	{		
+		#region Delete Methods
+
+		///<summary>
+		///	Deletes a row from the DataSource.
+		///</summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object representing the transaction in which this operation should run.</param>
+		/// <param name="_id">The identifier of the row to delete.</param>
+		/// <returns>A bool that is true if successful.</returns>
+		public abstract bool Delete(TransactionManager transactionManager, string _id);
+		#endregion "Delete Methods"
+
+		#region Get Methods
+
+		///<summary>
+		///  Provide a search parameter and a page size to search through a dataset.
+		///</summary>
+        ///<remarks>
+        ///  This method utilizes a stored procedure in the database with minimal impact on the system
+        ///  When searching through large datasets.
+        ///</remarks>
+        ///	<param name='transactionManager'>The <see cref="TransactionManager"/> object.</param>
+		///	<param name='_id'>Search Parameter.</param>
+		///	<param name='start'>Indicates skip the first 'n' rows in the query.</param>
+		///	<param name='pageLength'>The number of rows.</param>
+		///	<param name='count'>Number of total rows</param>
+		///<returns>.</returns> 
+		public abstract CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
+		#endregion "Get Methods"
+
+    #region Custom Methods
+
+		///<summary>
+		///	Deletes a row from the DataSource 
+		///</summary>
+		///	<remarks>
+		///	Use the <see cref="TransactionManager"/> parameter if the operation is part of a transaction.
+		///	</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object representing the transaction in which this operation should run.</param>
+		/// <param name="key">The unique identifier of the row to delete</param>
+		/// <returns>A bool that is true if successful.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FKKey key)
+		{
+			// The result is true for every key, null included, whether or not a transactionManager
+			// is given, and no command is sent to any data source. The key is never read, so
+			// neither a missing row nor a duplicate key changes the answer.
+			return true;
+		}
+		
+		///<summary>
+		///	Deletes rows from the DataSource 
+		///</summary>
+		/// <param name="_id">The identifier of the row to delete.</param>
+		/// <returns>A bool that is true if successful.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool Delete(string _id)
+		{
+			// This overload does not forward to the abstract Delete(TransactionManager, string). A
+			// subclass override of that member is therefore reached only when callers use the
+			// transactional signature directly. Here true is returned for any _id, including null
+			// or an empty string.
+			return true;
+		}
+		
+		
+		///<summary>
+		///	Gets rows from the datasource based on the input key.
+		///</summary>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <param name="start">Skip the first n rows of the query.</param>
+		/// <param name="pageLength">The number of records from the query to get.</param>
+		/// <returns>Returns an instance of the Entity class.</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override CalvaNix.Entities.WM_TSSB_HZB_FK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FKKey key, int start, int pageLength)
+		{
+			// Null comes back whatever key, start and pageLength are passed, even with a zero or
+			// negative page length. Callers must therefore treat null as "no entity" on every
+			// call. The transactionManager is not consulted, so running inside a transaction
+			// changes nothing.
+			return null;
+		}
+		
+		/// <summary>
+		///	Gets rows from the datasource based on the input key.
+		/// </summary>
+		/// <param name="_id">Search Parameter.</param>
+		/// <returns>Returns an instance of the Entity class.</returns>
+		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id)
+		{
+			// This overload takes no transaction or paging arguments and does not delegate to the
+			// other GetByid overloads. Its result is null for any _id, so code that dereferences
+			// the returned entity without a null check will throw.
+			return null;
+		}
+		
+		/// <summary>
+		///	Gets rows from the datasource based on the input key.
+		/// </summary>
+		/// <param name="_id">Search Parameter.</param>
+		/// <param name="start">Skip the first 'n' rows in the query.</param>
+		/// <param name="pageLength">The number of rows.</param>
+		/// <returns>Returns an instance of the Entity class.</returns>
+		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength)
+		{
+			// The start and pageLength values are not passed on to anything. For example, start 10
+			// with pageLength 20 gives the same null as start 0 with pageLength 0. The abstract
+			// paged overload that also reports a count is not called from here.
+			return null;
+		}
+		
+		///	<summary>
+		///	Get rows from the DataSource.
+		///	</summary>
+		///<remarks>
+		///	Use the <see cref="TransactionManager"/> parameter if the operation is part of a transaction.
+		///	</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object representing the transaction in which this operation should run.</param>
+		/// <param name="_id">Search Parameter.</param>
+		/// <returns>Returns an instance of the Entity class.</returns>
+		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id)
+		{
+			// Even with a live transactionManager the result is null, and no work is enlisted in
+			// that transaction. Committing or rolling it back therefore has no effect on anything
+			// this call did.
+			return null;
+		}
+		
+		///	<summary>
+		///	Get rows from the DataSource.
+		///	</summary>
+		///<remarks>
+		///	Use the <see cref="TransactionManager"/> parameter if the operation is part of a transaction.
+		///	</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object representing the transaction in which this operation should run.</param>
+		/// <param name="_id">Search Parameter.</param>
+		/// <param name="start">Skip the first 'n' rows of the query.</param>
+		/// <param name="pageLength">The number of rows to return.</param>
+		/// <returns>An instance of the Entity class.</returns>
+		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
+		{
+			// This overload has the same signature as the abstract member except for the out
+			// count. It does not call that member, so a subclass implementation of the counted
+			// version is not reached through here. The result is null for any input.
+			return null;
+		}
+		
+		///<summary>
+		///  Provide a search parameter and a page size to search through a dataset.
+		///</summary>
+		///<remarks>
+		///  This method utilizes a stored procedure in the database with minimal impact on the system
+		///  When searching through large datasets.
+		///</remarks>
+		///	<param name='_id'>Search Parameter.</param>
+		///	<param name='start'>Indicates skip the first 'n' rows in the query.</param>
+		///	<param name='pageLength'>The number of rows.</param>
+		///	<param name='count'>Number of total rows</param>
+		///<returns>.</returns> 
+		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength, out int count)
+		{
+			// C# requires an out parameter to be assigned on every return path, which is why this
+			// line is needed before returning. The reported total is 0 for every input. For
+			// example, _id "A", start 10 and pageLength 20 yield count 0 and a null entity, so a
+			// pager built on this count shows zero pages.
+			count = 0;
+			// Null is returned alongside the zero count, so callers see a consistent "nothing
+			// found" pair rather than a count that disagrees with the entity.
+			return null;
+		}
+
+		#endregion
+		
+		#region Fill Methods
+		
+		///<summary>
+		/// Fill a TList&lt;WM_TSSB_HZB_FK&gt; From a IDataReader.
+		///</summary>
+		///<remarks>
+		/// After fill, the IDataReader will be closed.
+		///</remarks>
+		///<param name="reader">The datasource to fill from.</param>
+		///<param name="rows">The collection to fill.</param>
+		///<param name="start">Row number to start from.</param>
+		///<param name="pageLength">The maximum rows to return in the fill.</param>
+		///<returns>An <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
+		///<remarks>If both the start and the pageLength are <c>0</c> (zero), all records are filled into the collection</remarks>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static TList<CalvaNix.Entities.WM_TSSB_HZB_FK> Fill(IDataReader reader, TList<CalvaNix.Entities.WM_TSSB_HZB_FK> rows, int start, int pageLength)
+		{
+			// The reader is neither read nor closed here, so it stays open and remains the
+			// caller's to dispose. The rows collection passed in is left exactly as given. The
+			// return value is null rather than that collection, so callers should keep their own
+			// reference to rows instead of using the result. The start and pageLength values have
+			// no effect, including the zero/zero case.
+			return null;
+		}
+		
+			
+		///<summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.WM_TSSB_HZB_FK"/> object from the <see cref="IDataReader"/>.
+		///</summary>
+		///<param name="reader">The <see cref="IDataReader"/> object to Refresh from.</param>
+		///<param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_HZB_FK"/> object to refresh.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_HZB_FK entity)
+		{
+		}
+		
+			
+		///<summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.WM_TSSB_HZB_FK"/> object from the <see cref="DataSet"/>.
+		///</summary>
+		///<param name="dataSet">The <see cref="DataSet"/> to Refresh from.</param>
+		///<param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_HZB_FK"/> object to refresh.</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_HZB_FK entity)
+		{
+		}
+		
+		#endregion
+		
+		#region DeepLoad Methods
+		
+		/// <summary>
+		/// Deep Loads the <see cref="IEntity"/> object with criteria based of the child 
+		/// property collection only N-Level down.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="entity">WM_TSSB_HZB_FK object.</param>
+		/// <param name="deep">Boolean. True to load recursively; otherwise, false.</param>
+		/// <param name="deepLoadType">Type of Deep Load</param>
+		/// <param name="childTypes">CalvaNix.Entities.WM_TSSB_HZB_FK Property Collection Type Array To Include or Exclude from Load</param>
+		/// <param name="innerList">A Hashtable of child types
+		/// that do not need to be loaded</param>	
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FK entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
+		{
+		}
+		
+		#endregion
+		
+		#region DeepSave Methods
+		
+		/// <summary>
+		/// Deep Save the entire object graph of the CalvaNix.Entities.WM_TSSB_HZB_FK object with criteria based of the child 
+		/// type property array and DeepSaveType.
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="entity">CalvaNix.Entities.WM_TSSB_HZB_FK instance</param>
+		/// <param name="deepSaveType">CalvaNix.Entities.WM_TSSB_HZB_FK Property Collection Type Array To Include or Exclude from Save</param>
+		/// <param name="childTypes">CalvaNix.Entities.WM_TSSB_HZB_FK Property Collection Type Array To Include or Exclude from Save</param>
+		/// <param name="innerList">A hashtable of child types that do not need to be saved</param> 
+		/// <returns>Success Flag</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FK entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
+		{
+			// True is reported for any entity, deepSaveType and childTypes, null included. Neither
+			// the entity nor any child collection is written, and the innerList session is not
+			// updated. A caller that relies on child types being recorded in innerList to avoid
+			// saving them twice will therefore see none recorded after this call.
+			return true;
+		}
+		
+		#endregion
+	}
+	
+	#region WM_TSSB_HZB_FKFilterBuilder
+
+	/// <summary>
+	/// This class is used to build SqlFilter for DataSource.
+	/// Supports AND and OR clause.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSB_HZB_FKFilterBuilder : SqlFilterBuilder<WM_TSSB_HZB_FKColumn>
+	{
+		#region Constructors
+
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKFilterBuilder"/> class.
+		///</summary>
+		public WM_TSSB_HZB_FKFilterBuilder() : base() { }
+		
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKFilterBuilder"/> class.
+		///</summary>
+		///<remarks>
+		///  Specify if case should be ignored. 
+		///</remarks>
+		///<param name="ignoreCase">Specify if case should be ignored.</param>
+		/// <param name="useAnd">Option to use AND in the clause, OR will be used if set to false</param>
+		public WM_TSSB_HZB_FKFilterBuilder(bool ignoreCase, bool useAnd) : base (ignoreCase, useAnd) { }
+		
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKFilterBuilder"/> class.
+		///</summary>
+		///<remarks>
+		///  Specify if case should be ignored.
+		///</remarks>
+		///<param name="ignoreCase">Specify if case should be ignored.</param>
+		public WM_TSSB_HZB_FKFilterBuilder(bool ignoreCase) : base(ignoreCase) {	}
+
+		#endregion Constructors
+	}
+	
+	#endregion WM_TSSB_HZB_FKFilterBuilder
+	
+	#region WM_TSSB_HZB_FKParameterBuilder
+	
+	/// <summary>
+	/// This class is used to build SqlParameterFilter for DataSource.
+	/// Supports AND and OR clause.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSB_HZB_FKParameterBuilder : ParameterizedSqlFilterBuilder<WM_TSSB_HZB_FKColumn>
+	{
+		#region Constructors
+
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKParameterBuilder"/> class.
+		///</summary>
+		public WM_TSSB_HZB_FKParameterBuilder() : base() { }
+		
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKParameterBuilder"/> class.
+		///</summary>
+		///<remarks>
+		///  Specify if case should be ignored.
+		///</remarks>
+		///<param name="ignoreCase">Specify if case should be ignored.</param>
+		/// <param name="useAnd">Option to use AND in the clause, OR will be used if set to false</param>
+		public WM_TSSB_HZB_FKParameterBuilder(bool ignoreCase, bool useAnd) : base (ignoreCase, useAnd) { }
+		
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKParameterBuilder"/> class.
+		///</summary>
+		///<remarks>
+		///  Specify if case should be ignored. 
+		///</remarks>
+		///<param name="ignoreCase">Specify if case should be ignored.</param>
+		public WM_TSSB_HZB_FKParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		#endregion Constructors
+	}
+	
+	#endregion WM_TSSB_HZB_FKParameterBuilder
+	
+	#region WM_TSSB_HZB_FKSortBuilder
+
+	/// <summary>
+	/// This class is used to build the 'Order By' clause of the DataSource.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSB_HZB_FKSortBuilder : SqlSortBuilder<WM_TSSB_HZB_FKColumn>
+	{
+		#region Constructors
+
+		///<summary>
+		///  Create a new instance of the <see cref="WM_TSSB_HZB_FKSortBuilder"/> class.
+		///</summary>
+		public WM_TSSB_HZB_FKSortBuilder() : base() {}
+
+	#endregion Constructors
+	}
+
+	#endregion WM_TSSB_HZB_FKSortBuilder
+}

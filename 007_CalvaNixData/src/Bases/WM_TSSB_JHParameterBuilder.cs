@@ -1,0 +1,48 @@
+using System;
+using CalvaNix.Entities;
+
+namespace CalvaNix.Data.Bases
+{
+	#region WM_TSSB_JHParameterBuilder
+
+	/// <summary>
+	///	The ParameterizedFilter class is intended to create a WHERE clause 
+	///	in an effort to reduce hardcoded sql strings in the application. 
+	///	<remarks>
+	///	
+	///	Note: Only one instance of the FilterBuilder
+	/// can be used in an Expression. If more than one is added, 
+	///	the Expression will be not valid.
+	///	
+	///	For example:
+	/// FilterBuilder lcb = new FilterBuilder();
+	/// lcb.Append(WM_TSSB_JHColumn.Id, "IN(" + myMenuCollection.GetIDList() + ")";
+	///	</remarks>
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSB_JHParameterBuilder : ParameterizedSqlFilterBuilder<WM_TSSB_JHColumn>
+	{
+		#region Constructors
+	
+		/// <summary>
+		///	Initializes a new instance of the FilterBuilder class.
+		/// </summary>
+		public WM_TSSB_JHParameterBuilder() : base() { }
+
+
+		/// <summary>
+		///	Initializes a new instance of the FilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Query is case sensitive?</param>
+		public WM_TSSB_JHParameterBuilder(bool ignoreCase) : base(ignoreCase) {}
+
+		/// <summary>
+		///	Initializes a new instance of the FilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Query is case sensitive?</param>
+		/// <param name="useAnd">Use the AND operator when concatenating.</param>
+		public WM_TSSB_JHParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+		#endregion
+	} // end class
+	#endregion
+} // end namespace

@@ -1,0 +1,336 @@
+/*
+ * Defines the abstract data provider for WM_TSSH_YD records, keyed by WM_TSSH_YDKey through
+ * EntityProviderBase, plus filter, parameter and sort builders over WM_TSSH_YDColumn. The concrete
+ * delete, lookup, fill and deep save members here return fixed results. They neither read their
+ * arguments nor touch any data source, and none of them forwards to another member. Only
+ * Delete(TransactionManager, string) and the five-argument GetByid with its count output are
+ * abstract, so a derived provider must supply those two, and only they can reach real data. The
+ * builders hold no state of their own; each constructor passes its case and And/Or options
+ * straight to the generic base.
+ */
+#region Using Directives
+
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+using CalvaNix.Entities;
+using CalvaNix.Data;
+
+#endregion
+
+namespace CalvaNix.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="WM_TSSH_YDProviderBase"/> implementation.
+	/// It exposes methods for manipulating entities and resolving foreign keys.
+	///</summary>
+	///<remarks>
+	///	The methods and their functionality is derived from the table definition.
+	///</remarks>
+	public abstract class WM_TSSH_YDProviderBaseCore : EntityProviderBase<CalvaNix.Entities.WM_TSSH_YD, CalvaNix.Entities.WM_TSSH_YDKey>
+	{						
+		#region Delete Methods
+
+		#region By Composite Primary Key(s)
+		
+		/// <summary>
+		/// <p>Deletes a row in the DataSource.</p>
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to delete.</param>
+		/// <returns>Returns true if operation suceeded.</returns>
+		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YDKey key)
+		{		
+			// Returns true for any key, null included, without deleting anything, so a true result
+			// here doesn't show that a row existed or was removed. It doesn't call the abstract
+			// Delete(TransactionManager, string), so overriding that member leaves this result
+			// unchanged.
+			return true;
+		}
+		
+		/// <summary>
+		/// <p>Deletes a row in the DataSource.</p>
+		/// </summary>
+		/// <remarks>
+		/// Use the <see cref="T:TransactionManager"/> class for transactional access.
+		/// </remarks>
+		/// <param name="_id"></param>
+		public bool Delete(string _id)
+		{
+			// Also yields true for every _id, null or empty included. It doesn't pass _id on to
+			// the abstract transactional overload, so a subclass's real delete logic is never
+			// reached through this method and callers can't use its result as proof of deletion.
+			return true;
+		}
+
+		/// <summary>
+		/// <p>Deletes a row in the DataSource.</p>
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		public abstract bool Delete(TransactionManager transactionManager, string _id);
+
+		#endregion
+		 
+		#endregion
+		
+		#region Deep load by key Methods
+
+		/// <summary>
+		/// <p>Gets a row from the DataSource based on its primary key.</p>
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="key">The unique identifier of the row to retrieve.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <returns>Returns an instance of Entity class.</returns>
+		public override CalvaNix.Entities.WM_TSSH_YD Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YDKey key, int start, int pageLength)
+		{
+		
+			// Yields null for every key and paging window. start and pageLength aren't checked, so
+			// negative or zero values raise no error. Callers of this override must handle null as
+			// its only result, for example with start 0 and pageLength 1 just as with start 100
+			// and pageLength 50.
+			return null;
+		}
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary>  
+		/// <param name="_id"></param>
+		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
+		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id)
+		{
+		
+			// Returns null for any _id and doesn't hand the value to the abstract GetByid with a
+			// default window. A subclass that fills that abstract overload still gets null from
+			// this single-argument form, so code needing a real lookup has to call the abstract
+			// one directly.
+			return null;
+		}
+		
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary>  
+		/// <param name="_id"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
+		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id, int start, int pageLength)
+		{
+		
+			// start and pageLength are ignored here: start 0 with pageLength 10 returns the same
+			// null as start 5 with pageLength 0, and no range check or exception occurs for
+			// out-of-range values.
+			return null;
+		}
+
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary> 
+		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		public CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id)
+		{
+		
+			// The transactionManager argument isn't used, so no transaction is opened, joined or
+			// committed by this call, and the lookup result is always null whatever _id is passed.
+			return null;
+		}
+		
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary>
+		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		public CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
+		{
+		
+			// Has the same parameters as the abstract five-argument GetByid except for the count
+			// output, but it doesn't call it. The result therefore stays null even when a derived
+			// provider implements that overload.
+			return null;
+		}
+
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary>
+		/// <param name="_id"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query.</param>
+		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id, int start, int pageLength, out int count)
+		{
+			// count is an out parameter, so it must be assigned on every path before returning.
+			// Zero agrees with the null entity below, so a caller sizing pages from count sees no
+			// rows at all.
+			count = 0;
+			// Pairs with the zero count above: no entity and a total of zero. Callers that test
+			// only count and then use the entity would still see null here, so both values should
+			// be checked together.
+			return null;
+		}
+
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="_id"></param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">out parameter to get total records for query.</param>
+		public abstract CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
+		
+		#endregion
+		
+		#region DeepLoad Methods
+		
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// <p>Fills the rows but does not add to any collections.</p>
+		/// </summary>
+		/// <param name="reader">An open <see cref="IDataReader"/> instance.</param>
+		/// <param name="rows">A collection of <c>WM_TSSH_YD</c> objects.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		public static TList<CalvaNix.Entities.WM_TSSH_YD> Fill(IDataReader reader, TList<CalvaNix.Entities.WM_TSSH_YD> rows, int start, int pageLength)
+		{			
+			// The reader is neither read nor advanced, and rows isn't filled or handed back. The
+			// caller gets null in place of the passed list, so code that assigns the return value
+			// over its own rows variable loses that list and must handle null.
+			return null;
+		}
+				
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.WM_TSSH_YD"/> object from the <see cref="IDataReader"/>.
+		/// </summary>
+		/// <param name="reader">An open <see cref="IDataReader"/> instance.</param>
+		/// <param name="entity">A <c>WM_TSSH_YD</c> object.</param>
+		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSH_YD entity)
+		{
+		}
+		
+		/// <summary>
+		/// Refreshes the <see cref="CalvaNix.Entities.WM_TSSH_YD"/> object from the <see cref="DataSet"/>.
+		/// </summary>
+		/// <param name="dataSet">The <see cref="DataSet"/> instance.</param>
+		/// <param name="entity">A <c>WM_TSSH_YD</c> object.</param>
+		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSH_YD entity)
+		{
+		}
+		
+		/// <summary>
+		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param> 
+		/// <param name="entity">The <see cref="WM_TSSH_YD"/> object to load.</param>			
+		/// <param name="deep">Boolean value specifying whether this is a Deep or a Shallow loading type (True = <see cref="DeepLoad(TransactionManager, IEntity, bool)"/> is invoked).</param>
+		/// <param name="deepLoadType">Sets the method to use for deep loading.</param>
+		/// <param name="childTypes">The types of the child collections to deep load.</param>
+		/// <param name="innerList">A collection of already loaded nodes in the object graph.</param>
+		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YD entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
+		{
+		}
+			
+		#endregion
+		
+		#region DeepSave Method
+
+		/// <summary>
+		/// <p>Deep Saves the <see cref="WM_TSSH_YD"/> object and all of its child collections to the datasource.</p>
+		/// </summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> instance.</param>	
+		/// <param name="entity">The <see cref="WM_TSSH_YD"/> object to save.</param>		
+		/// <param name="deepSaveType">Sets the method to use for deep saving (<see cref="DeepSaveType"/>).</param>
+		/// <param name="childTypes">The types of the child collections to deep save.</param>
+		/// <param name="innerList">A collection of already loaded nodes in the object graph.</param>
+		/// <returns>Returns true if operation succeeded.</returns>
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YD entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		{
+			// Reports success for any entity and any deepSaveType without writing the entity or
+			// its child collections. childTypes and innerList aren't consulted, so repeated calls
+			// on the same object graph, or with null arguments, always yield true.
+			return true;
+		}
+		
+		#endregion
+	}
+	
+	#region WM_TSSH_YDFilterBuilder
+	
+	/// <summary>
+	/// Represents a type-safe filter builder for Entities.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSH_YDFilterBuilder : SqlFilterBuilder<WM_TSSH_YDColumn>
+	{
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDFilterBuilder class.
+		/// </summary>
+		public WM_TSSH_YDFilterBuilder() : base() { }
+		
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDFilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Specifies a Boolean value indicating if case-sensitivity should be ignored when the filter expressions are evaluated.</param>
+		public WM_TSSH_YDFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDFilterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Specifies a Boolean value indicating if case-sensitivity should be ignored when the filter expressions are evaluated.</param>
+		/// <param name="useAnd">Specifies whether a Boolean And or Or should be used to concatenate filter expressions.</param>
+		public WM_TSSH_YDFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+
+	}
+	#endregion
+
+	#region WM_TSSH_YDParameterBuilder
+	
+	/// <summary>
+	/// Represents a type-safe filter builder for Entities.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSH_YDParameterBuilder : ParameterizedSqlFilterBuilder<WM_TSSH_YDColumn>
+	{
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDParameterBuilder class.
+		/// </summary>
+		public WM_TSSH_YDParameterBuilder() : base() { }
+		
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDParameterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Specifies a Boolean value indicating if case-sensitivity should be ignored when the filter expressions are evaluated.</param>
+		public WM_TSSH_YDParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+		
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDParameterBuilder class.
+		/// </summary>
+		/// <param name="ignoreCase">Specifies a Boolean value indicating if case-sensitivity should be ignored when the filter expressions are evaluated.</param>
+		/// <param name="useAnd">Specifies whether a Boolean And or Or should be used to concatenate filter expressions.</param>
+		public WM_TSSH_YDParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+
+	}
+	#endregion
+	
+	#region WM_TSSH_YDSortBuilder
+	
+	/// <summary>
+	/// Represents a type-safe sort builder for Entities.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class WM_TSSH_YDSortBuilder : SqlSortBuilder<WM_TSSH_YDColumn>
+	{
+		/// <summary>
+		/// Initializes a new instance of the WM_TSSH_YDSortBuilder class.
+		/// </summary>
+		public WM_TSSH_YDSortBuilder() : base() { }
+
+	}
+	#endregion
+}

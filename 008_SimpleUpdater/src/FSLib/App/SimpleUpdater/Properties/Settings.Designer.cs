@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+
+
+
+
+namespace FSLib.App.SimpleUpdater.Properties
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
+	internal sealed class Settings : ApplicationSettingsBase
+	{
+		private static Settings defaultInstance = (Settings)Synchronized(new Settings());
+
+		public static Settings Default
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return defaultInstance;
+			}
+		}
+	}
+}
