@@ -1,9 +1,10 @@
-/*
+﻿/*
  * Provides a base XtraForm whose public helpers for messages, grid export, wait dialogs, data
- * table checks, control listing and field hints are inherited by the tool's other windows. Callers
- * get fixed results from it: YesNoBox answers true, OKCancelBox answers DialogResult.None, and
- * Table_Check, GetAllControls and SetControlDoubleClickEvent give null. The void helpers return at
- * once and change no state, so the order in which a window calls them does not matter.
+ * table checks, control listing and field hints are inherited by the tool's other windows. The
+ * message helpers show XtraMessageBox dialogs (YesNoBox answers whether Yes was chosen,
+ * OKCancelBox gives the button chosen); GridExport writes the grid's visible columns and rows to a
+ * file; the wait dialog is a small window kept until CloseWaitDialog; Table_Check never gives null;
+ * GetAllControls lists every control under a control; entering an editor shows its field hint.
  */
 using System;
 using System.Collections.Generic;
@@ -23,7 +24,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace CalvaNix
 {
-    public class frmWinBase : XtraForm
+    public partial class frmWinBase : XtraForm
     {
         private string captionText;
         private string descriptionText;
@@ -34,6 +35,8 @@ namespace CalvaNix
 
         public frmWinBase()
         {
+            InitializeComponent();
+            this.Load += delegate(object o, EventArgs e) { SetButtonsEvent(); };
         }
         #region 信息提示窗口
         /// <summary>
@@ -42,7 +45,7 @@ namespace CalvaNix
         /// <param name="content">提示内容</param>
         public void ErrorBox(string content ,string title)
         {
-
+            XtraMessageBox.Show(content, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         /// <summary>
         /// 错误提示窗口
@@ -50,7 +53,7 @@ namespace CalvaNix
         /// <param name="content">提示内容</param>
         public void ErrorBox(string content)
         {
-
+            ErrorBox(content, Tips.Title_Tip);
         }
         /// <summary>
         /// 注册提示窗口
@@ -58,7 +61,7 @@ namespace CalvaNix
         /// <param name="content">提示内容</param>
         public void Box(string content ,string title)
         {
-
+            XtraMessageBox.Show(content, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         /// <summary>
         /// 注册提示窗口
@@ -66,7 +69,7 @@ namespace CalvaNix
         /// <param name="content">提示内容</param>
         public void Box(string content)
         {
-
+            Box(content, Tips.Title_Tip);
         }
         /// <summary>
         /// 注册提示窗口
@@ -74,9 +77,7 @@ namespace CalvaNix
         /// <param name="content">提示内容</param>
         public bool YesNoBox(string content, string title)
         {
-            // Every content and title gives true, so a caller that branches on this answer always
-            // takes the confirmed path.
-            return true;
+            return XtraMessageBox.Show(content, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
         /// <summary>
         /// 注册提示窗口
@@ -84,9 +85,7 @@ namespace CalvaNix
         /// <param name="content">提示内容</param>
         public DialogResult OKCancelBox(string content, string title)
         {
-            // new DialogResult() is the enum's zero value, DialogResult.None, so a caller
-            // comparing the result with DialogResult.OK or DialogResult.Cancel matches neither.
-            return new DialogResult();
+            return XtraMessageBox.Show(content, title, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
         }
         #endregion
 
@@ -94,8 +93,7 @@ namespace CalvaNix
         /// 导出成功提示
         /// </summary>
         public void ExportSucceed() { 
-        
-        
+            Box("导出成功！");
         }
 
         #region 表格导出
@@ -104,7 +102,15 @@ namespace CalvaNix
         /// </summary>
         /// <param name="gridview">表格控件对象</param>
         public void GridExport(DevExpress.XtraGrid.Views.Grid.GridView gridview) { 
-        
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Excel(*.xls)|*.xls";
+                dialog.FileName = this.Text;
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    GridExport(gridview, dialog.FileName);
+                }
+            }
         }
         /// <summary>
         /// 导出表格到Excel
@@ -113,7 +119,24 @@ namespace CalvaNix
         /// <param name="fileName">指定导出后文件名(包含完整路径)</param>
         public void GridExport(DevExpress.XtraGrid.Views.Grid.GridView gridview ,string fileName)
         {
-        
+            // One tab-separated line per row under a line of captions, which Excel opens as a sheet.
+            List<DevExpress.XtraGrid.Columns.GridColumn> columns = new List<DevExpress.XtraGrid.Columns.GridColumn>();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in gridview.Columns)
+            {
+                if (column.Visible)
+                {
+                    columns.Add(column);
+                }
+            }
+            using (System.IO.StreamWriter writer = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Unicode))
+            {
+                writer.WriteLine(string.Join("\t", columns.ConvertAll(c => c.Caption)));
+                for (int i = 0; i < gridview.RowCount; i++)
+                {
+                    writer.WriteLine(string.Join("\t", columns.ConvertAll(c => gridview.GetRowCellDisplayText(i, c))));
+                }
+            }
+            ExportSucceed();
         }
         #endregion
 
@@ -122,7 +145,7 @@ namespace CalvaNix
         /// 生成提示窗口
         /// </summary>
         public void CreateWaitDialog() { 
-        
+            CreateWaitDialog("", "正在处理，请稍候...");
         }
         /// <summary>
         /// 生成提示窗口
@@ -130,16 +153,29 @@ namespace CalvaNix
         /// <param name="caption">标题文本（可设为""）</param>
         /// <param name="description">提示内容文本</param>
         public void CreateWaitDialog(string caption ,string description) { 
-        
-        
+            CloseWaitDialog();
+            captionText = caption;
+            descriptionText = description;
+            waitLabel = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter, Text = description };
+            waitDialog = new Form
+            {
+                Text = caption,
+                FormBorderStyle = FormBorderStyle.FixedDialog,
+                ControlBox = false,
+                ShowInTaskbar = false,
+                StartPosition = FormStartPosition.CenterScreen,
+                ClientSize = new System.Drawing.Size(260, 60)
+            };
+            waitDialog.Controls.Add(waitLabel);
+            waitDialog.Show(this);
+            waitDialog.Refresh();
         }
         /// <summary>
         /// 生成提示窗口
         /// </summary>
         /// <param name="description">提示内容文本</param>
         public void CreateWaitDialog(string description) { 
-        
-        
+            CreateWaitDialog("", description);
         }
 
         /// <summary>
@@ -147,8 +183,12 @@ namespace CalvaNix
         /// </summary>
         /// <param name="caption">标题文本（可设为""）</param>
         public void SetWaitDialogCaption(string caption) { 
-        
-        
+            captionText = caption;
+            if (waitDialog != null)
+            {
+                waitDialog.Text = caption;
+                waitDialog.Refresh();
+            }
         }
 
         /// <summary>
@@ -156,33 +196,49 @@ namespace CalvaNix
         /// </summary>
         /// <param name="description">描述文本</param>
         public void SetWaitDialogDescription(string description) { 
-        
-        
+            descriptionText = description;
+            if (waitDialog != null)
+            {
+                waitLabel.Text = description;
+                waitDialog.Refresh();
+            }
         }
 
         /// <summary>
         /// 关闭提示窗口(需保证调用 CreateWaitDialog方法已开启提示窗口)
         /// </summary>
         public void CloseWaitDialog() { 
-        
-        
+            if (waitDialog != null)
+            {
+                waitDialog.Close();
+                waitDialog.Dispose();
+                waitDialog = null;
+            }
         }
         #endregion
 
         /// <summary>
-        /// Any input, including a null table, gives null, so callers must test the result before
-        /// reading rows or columns from it.
+        /// A null table gives an empty one, so callers can read rows and columns without a test.
         /// </summary>
         public DataTable Table_Check(DataTable _table) {
-            return null;
+            return _table ?? new DataTable();
         }
         /// <summary>
         /// Overload resolution uses the argument's static type, so passing a DataTable reaches the
-        /// overload above and a DataSet reaches this one, which also gives null.
+        /// overload above and a DataSet reaches this one: a null set gives an empty set holding one
+        /// empty table.
         /// </summary>
         public DataSet Table_Check(DataSet _ds)
         { 
-            return null;
+            if (_ds == null)
+            {
+                _ds = new DataSet();
+            }
+            if (_ds.Tables.Count == 0)
+            {
+                _ds.Tables.Add(new DataTable());
+            }
+            return _ds;
         }
 
 
@@ -191,28 +247,51 @@ namespace CalvaNix
         /// Click event directly.
         /// </summary>
         private void ButtonControls_Click(object c, EventArgs e) { 
-        
-        
+            // A click ends the field hint shown.
+            toolTip.Hide(this);
         }
         private void SetButtonsEvent(){
-        
-        
+            foreach (Control c in GetAllControls(this))
+            {
+                if (c is Button || c is SimpleButton)
+                {
+                    c.Click += ButtonControls_Click;
+                }
+                else if (c is BaseEdit)
+                {
+                    c.Enter += EditControls_Enter;
+                    c.Leave += EditControls_Leave;
+                    c.KeyDown += EditControls_KeyDown;
+                    c.DoubleClick += SetControlDoubleClickEvent(c, c.Name);
+                }
+            }
         }
         /// <summary>
-        /// Adding this null result to an event with += leaves that event's handler list unchanged,
-        /// so no double-click handler gets attached.
+        /// Gives the handler that shows the hint of the field named <paramref name="e"/> when
+        /// <paramref name="c"/> is double-clicked.
         /// </summary>
         private EventHandler SetControlDoubleClickEvent(Control c, string e)
         { 
-            return null;
+            return delegate(object o, EventArgs args) { SetFormColToolTip(e); };
         }
 
         /// <summary>
-        /// The result is null rather than an empty list, so a foreach over it throws
-        /// NullReferenceException.
+        /// Every control under <paramref name="control"/>, children before grandchildren of the next
+        /// child (depth first).
         /// </summary>
         public List<Control> GetAllControls(Control control) {
-            return null;
+            controls = new List<Control>();
+            AddControls(control, controls);
+            return controls;
+        }
+
+        private static void AddControls(Control control, List<Control> list)
+        {
+            foreach (Control child in control.Controls)
+            {
+                list.Add(child);
+                AddControls(child, list);
+            }
         }
 
         /// <summary>
@@ -221,13 +300,16 @@ namespace CalvaNix
         /// </summary>
         private void EditControls_Enter(object c, EventArgs e)
         { 
-        
-        
+            Control control = (Control)c;
+            controlNameText = control.Name;
+            editValueText = control.Text;
+            SetFormColToolTip(control.Name);
         }
         private void EditControls_Leave(object c, EventArgs e)
         { 
-        
-        
+            controlNameText = null;
+            editValueText = null;
+            toolTip.Hide(this);
         }
         /// <summary>
         /// Delegate parameter contravariance lets this EventArgs signature bind to KeyDown's
@@ -235,8 +317,11 @@ namespace CalvaNix
         /// </summary>
         private void EditControls_KeyDown(object c, EventArgs e)
         { 
-        
-        
+            // F1 shows the field's hint again.
+            if (((KeyEventArgs)e).KeyCode == Keys.F1)
+            {
+                SetFormColToolTip(((Control)c).Name);
+            }
         }
 
         /// <summary>
@@ -244,8 +329,10 @@ namespace CalvaNix
         /// </summary>
         private void InitColExplainCollcition()
         { 
-        
-        
+            if (columnExplainCollcition == null && Global.ColumnExplainList != null)
+            {
+                columnExplainCollcition = Global.ColumnExplainList.Find(x => x.FormName == this.Name);
+            }
         }
         /// <summary>
         /// This private auto-property starts as null and stays null until something assigns it.
@@ -257,20 +344,53 @@ namespace CalvaNix
         /// <param name="colExplainName">控件名称</param>
         public void SetFormColToolTip(string colExplainName)
         { 
-        
-        
+            InitColExplainCollcition();
+            string explain = columnExplainCollcition == null ? null : columnExplainCollcition.GetExplain(colExplainName);
+            Control[] found = this.Controls.Find(colExplainName, true);
+            if (string.IsNullOrEmpty(explain) || found.Length == 0)
+            {
+                return;
+            }
+            toolTip.Show(explain, this, this.PointToClient(found[0].PointToScreen(new System.Drawing.Point(0, found[0].Height))), 5000);
         }
 
 
         protected override void Dispose(bool disposing)
         {
-        
+            if (disposing)
+            {
+                CloseWaitDialog();
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
         }
         #region Windows 窗体设计器生成的代码
 
         private void InitializeComponent()
         {
-
+            this.components = new Container();
+            this.toolTip = new ToolTip(this.components);
+            this.pvgox1BDHp = new Panel();
+            this.titlePicture = new PictureBox();
+            this.SuspendLayout();
+            // 
+            // pvgox1BDHp: the title header with the window's title image
+            // 
+            this.titlePicture.Dock = DockStyle.Left;
+            this.titlePicture.SizeMode = PictureBoxSizeMode.CenterImage;
+            this.titlePicture.Width = 52;
+            this.pvgox1BDHp.BackColor = System.Drawing.Color.White;
+            this.pvgox1BDHp.Controls.Add(this.titlePicture);
+            this.pvgox1BDHp.Dock = DockStyle.Top;
+            this.pvgox1BDHp.Name = "pvgox1BDHp";
+            this.pvgox1BDHp.Size = new System.Drawing.Size(300, 52);
+            this.Controls.Add(this.pvgox1BDHp);
+            this.Name = "frmWinBase";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ResumeLayout(false);
         }
        
         #endregion
