@@ -11,6 +11,11 @@ namespace CalvaNix {
 
         public frmMain() {
             this.InitializeComponent();
+            // LoginRegister references this program, so its register window is loaded by name.
+            this.AddWindow("企业注册", delegate {
+                Type type = Type.GetType("LoginRegister.frmRegister, LoginRegister", true);
+                return (Form)Activator.CreateInstance(type, string.Empty);
+            });
         }
 
         private void InitializeComponent() {
