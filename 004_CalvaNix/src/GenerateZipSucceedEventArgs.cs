@@ -21,6 +21,15 @@ namespace CalvaNix
 			private set { _Sbny = value; }
 		}
 
+		/// <summary>
+		/// The first constructor argument (the package's filing text) under the name the
+		/// GenerateZipFileSucceed handlers read.
+		/// </summary>
+		public string Sbnr
+		{
+			get { return _Sbny; }
+		}
+
 		public string ProjectCode
 		{
 			get { return _Pc; }

@@ -1,5 +1,6 @@
 /*
- * Wraps one text message for Output handlers in a public readonly field.
+ * Wraps one text message for Output handlers: given to the constructor (str) or set afterwards
+ * (outputMsg); Output reads whichever was given.
  */
 using System;
 
@@ -11,6 +12,17 @@ namespace CalvaNix
         public OutputEventArgs(string _str)
         {
             this.str = _str;
+        }
+
+        public OutputEventArgs()
+        {
+        }
+
+        public string outputMsg { get; set; }
+
+        public string Output
+        {
+            get { return outputMsg ?? str; }
         }
     }
 }

@@ -84,7 +84,7 @@ namespace CalvaNix
                 output.outputMsg = _fkInfo.sourceName + "复制导入";
                 // Output is invoked directly here, so callers attach a handler before using this
                 // overload.
-                Output(output);
+                Output(this, output);
             }
             // setTsshPdsj runs on the full list before the success handler sees it.
             CheckData.setTsshPdsj(fklist);
@@ -97,7 +97,7 @@ namespace CalvaNix
                 XDirectory.Delete(System.IO.Path.GetDirectoryName(_zipInfo.Extpath), false);
                 OutputEventArgs output = new OutputEventArgs();
                 output.outputMsg = System.IO.Path.GetFileName(_zipInfo.Extpath) + "数据导入成功！";
-                Output(output);
+                Output(this, output);
             }
         }
 
@@ -380,7 +380,7 @@ namespace CalvaNix
             {
                 OutputEventArgs output = new OutputEventArgs();
                 output.outputMsg = message;
-                Output(output);
+                Output(this, output);
             }
         }
     }
