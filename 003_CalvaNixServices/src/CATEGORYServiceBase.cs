@@ -46,9 +46,7 @@ namespace CalvaNix.Services
 		{
 			get
 			{
-				// Returns null on every call, so code that reads SecurityContext must test for
-				// null before calling anything on it.
-				return null;
+				return _securityContext;
 			}
 		}
 
@@ -59,10 +57,21 @@ namespace CalvaNix.Services
 		///	Creates and returns a new <see cref="CATEGORY"/> object.
 		/// </summary>
 		public static CATEGORY CreateCATEGORY(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _constname, string _displayname, long _visible, long _writable, long _indexid, string _remark)
-		{		
-			// Ignores all twelve arguments and returns null, so no CATEGORY is built here; callers
-			// must construct the entity themselves or handle the null result.
-			return null;
+		{
+			CATEGORY newObj = new CATEGORY();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.constname = _constname;
+			newObj.displayname = _displayname;
+			newObj.visible = _visible;
+			newObj.writable = _writable;
+			newObj.indexid = _indexid;
+			newObj.remark = _remark;
+			return newObj;
 		}		
 		#endregion
 
@@ -77,9 +86,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public override CATEGORY Get(CATEGORYKey key)
 		{
-			// Returns null for any key, including one naming an existing row, so callers cannot
-			// tell a missing category from any other; a null key raises nothing here.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Get(key);
 		}
 		#endregion
 		
@@ -92,10 +99,9 @@ namespace CalvaNix.Services
 		/// <returns>An instance of CATEGORY class.</returns>
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]			
 		public virtual CATEGORY GetByid(string _id)
-		{		
-			// Returns null for every _id, even null or empty, without consulting the paged GetByid
-			// overload.
-			return null;
+		{
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -109,13 +115,8 @@ namespace CalvaNix.Services
 		/// <returns>An instance of CATEGORY class.</returns>
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]			
 		public virtual CATEGORY GetByid(string _id, int start, int pageLength, out int totalCount)
-		{		
-			// C# requires an out parameter to be assigned on every path; it is set to 1 whatever
-			// start and pageLength are, so start 20 and pageLength 10 still give totalCount 1 next
-			// to a null result.
-			totalCount = 1;
-			// start and pageLength are not validated, so negative values raise no exception.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		#endregion
 		
@@ -127,9 +128,8 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public override TList<CATEGORY> GetAll()
 		{
-			// Returns null rather than an empty TList, so iterating the result with foreach throws
-			// a NullReferenceException.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -141,10 +141,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public virtual TList<CATEGORY> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Same fixed count as the other paged overloads; the paging arguments are neither
-			// checked nor used.
-			totalCount = 1;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 			
@@ -159,11 +156,8 @@ namespace CalvaNix.Services
 		/// <param name="totalCount">Total count for the paged data.</param>
 		/// <returns>A <see cref="CalvaNix.Entities.CATEGORY"/> class.</returns>
 		public virtual TList<CATEGORY> GetPaged(out int totalCount)
-		{		
-			// The parameterless paged overload takes no filter or range, yet still reports a total
-			// of 1 alongside a null list.
-			totalCount = 1;
-			return null;
+		{
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 
 		/// <summary>
@@ -175,11 +169,8 @@ namespace CalvaNix.Services
 		/// <param name="totalCount">total number of rows.</param>
 		/// <returns>A <see cref="CalvaNix.Entities.CATEGORY"/> class.</returns>
 		public virtual TList<CATEGORY> GetPaged(int start, int pageLength, out int totalCount)
-		{		
-			// start and pageLength are ignored, so every page requested returns the same null list
-			// and count 1.
-			totalCount = 1;
-			return null;
+		{
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 		
@@ -196,11 +187,8 @@ namespace CalvaNix.Services
 		/// <param name="totalCount">total number of rows.</param>
 		/// <returns>A <see cref="CalvaNix.Entities.CATEGORY"/> class.</returns>
 		public override TList<CATEGORY> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
-		{		
-			// whereClause and orderBy are never placed into any query, so their text, including
-			// null or String.Empty, cannot change the result or the count.
-			totalCount = 1;
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -209,11 +197,9 @@ namespace CalvaNix.Services
 		/// <param name="whereClause">Specifies the condition for the WHERE clause (not including the WHERE keyword).</param>
 		/// <param name="totalCount">total number of rows.</param>
 		public int GetTotalItems(string whereClause, out int totalCount)
-		{		
-			// The out totalCount is set to 1 and the method returns 0; whereClause is not read, so
-			// both values are the same for every filter.
-			totalCount = 1;
-			return 0;
+		{
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 		
 		#endregion
@@ -227,9 +213,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public virtual TList<CATEGORY> Find(string whereClause)
 		{
-			// Returns null for any whereClause, with no fallback to an unfiltered list when the
-			// clause is null or empty.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Find(whereClause);
 		}
 		
 		/// <summary>
@@ -242,9 +226,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public override TList<CATEGORY> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// A count of 1 is reported even when pageLength is 0.
-			totalCount = 1;
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -254,8 +236,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public override TList<CATEGORY> FindSome(string whereClause, string orderBy)
 		{
-			// Neither whereClause nor orderBy is read; the result is null for every combination.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -314,10 +295,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// count is set to 1 and null is returned for any filter, sort or range, which is also
-			// what the three shorter overloads above return.
-			count = 1;
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -331,10 +309,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList&lt;CATEGORY&gt;"/> class.</returns>
 		public virtual TList<CATEGORY> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// Same fixed outcome as the ISortColumnCollection paged overload, so choosing string
-			// or column ordering makes no difference to callers.
-			count = 1;
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 	
 				
@@ -352,9 +327,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Insert, false)]
 		public override bool Insert(CATEGORY entity)
 		{
-			// Reports success without reading entity, so nothing is stored and no key is filled
-			// in; a null entity also yields true.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Insert(entity);
 		}
 		
 		/// <summary>
@@ -363,9 +336,10 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Insert, false)]
 		public virtual TList<CATEGORY> Insert(TList<CATEGORY> entityCollection)
 		{
-			// Returns null instead of the collection passed in, so callers must not chain on the
-			// result; the entities in entityCollection are left as they were.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORY entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -380,9 +354,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public override bool Update(CATEGORY entity)
 		{
-			// Returns true for any entity, including null or one never inserted, without checking
-			// or changing it.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Update(entity);
 		}
 		/// <summary>
 		/// Update the list of rows in the Db
@@ -390,9 +362,10 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public virtual TList<CATEGORY> Update(TList<CATEGORY> entityCollection)
 		{
-			// The collection is not walked, so no entity is updated, and null comes back even for
-			// a non-empty list.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORY entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 
 					
@@ -407,9 +380,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public override CATEGORY Save(CATEGORY entity)
 		{
-			// Returns null for every entity, so callers that replace their reference with the
-			// returned value end up holding null; keep the original reference when calling Save.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Save(entity);
 		}
 
 		/// <summary>
@@ -419,8 +390,10 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public virtual TList<CATEGORY> Save(TList<CATEGORY> entityCollection)
 		{
-			// Returns null rather than the saved entities, whatever the collection holds.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORY entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		#endregion
 
@@ -434,8 +407,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, false)]
 		public override bool Delete(CATEGORY entity)
 		{
-			// Returns true for any entity, including null, and nothing is removed.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Delete(entity);
 		}
 		
 		/// <summary>
@@ -444,9 +416,11 @@ namespace CalvaNix.Services
 		/// <param name="entity">the collection of <see cref="CalvaNix.Entities.CATEGORY"/> class to be deleted.</param>
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, false)]
 		public virtual TList<CATEGORY> Delete(TList<CATEGORY> entityCollection)
-		{			
-			// Returns null, so the result cannot be used to see which entities were deleted.
-			return null;
+		{
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORY entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -456,9 +430,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(CATEGORYKey key)
 		{
-			// Declared without virtual, unlike the string overload, so subclasses cannot override
-			// deletion by key; it returns true without reading key.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -469,9 +441,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete, false)]
 		public virtual bool Delete(string _id)
 		{
-			// Returns true for any _id, including null or empty, and does not forward to
-			// Delete(CATEGORYKey).
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.Delete(_id);
 		}
 		
 		#endregion
@@ -494,9 +464,10 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public virtual CATEGORY DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// Returns null regardless of _id, deep, deepLoadType or childTypes; an empty
-			// childTypes array is accepted without error.
-			return null;
+			CATEGORY entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 
 		#endregion
@@ -516,6 +487,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CATEGORY entity)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYProvider.DeepLoad(entity);
 		}
 
 		/// <summary>
@@ -532,6 +504,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CATEGORY entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYProvider.DeepLoad(entity, deep);
 		}
 
 		#endregion
@@ -554,6 +527,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CATEGORY entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		#endregion
 
@@ -571,6 +545,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<CATEGORY> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYProvider.DeepLoad(entityCollection);
 		}
 
 		/// <summary>
@@ -586,6 +561,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<CATEGORY> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYProvider.DeepLoad(entityCollection, deep);
 		}
 
 		/// <summary>
@@ -603,6 +579,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<CATEGORY> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		
@@ -622,8 +599,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CATEGORY entity)
 		{
-			// Returns true without traversing the object graph or saving entity itself.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -637,9 +613,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CATEGORY entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// deepSaveType and childTypes are ignored, so passing no child types still yields
-			// true.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -652,8 +626,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public virtual bool DeepSave(TList<CATEGORY> entityCollection)
 		{
-			// Returns true for any collection, whether empty, null or populated.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.DeepSave(entityCollection);
 		}
 		
 				
@@ -669,9 +642,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update, false)]
 		public override bool DeepSave(TList<CATEGORY> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// Same fixed true as the single-entity overloads; no entity in the collection is saved
-			// and no per-item result is kept.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#endregion

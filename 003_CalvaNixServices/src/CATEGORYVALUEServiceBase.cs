@@ -50,9 +50,22 @@ namespace CalvaNix.Services
 		///</summary>
 		public static CATEGORYVALUE CreateCATEGORYVALUE(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _categoryid, System.String _parentid, System.String _itemkey, System.String _displayname, System.String _itemvalue, System.String _sortcode, System.Int64 _indexid, System.String _remark)
 		{
-			// None of the fourteen arguments is read, so every call yields null and callers must
-			// check the result before using it.
-			return null;
+			CATEGORYVALUE newObj = new CATEGORYVALUE();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.categoryid = _categoryid;
+			newObj.parentid = _parentid;
+			newObj.itemkey = _itemkey;
+			newObj.displayname = _displayname;
+			newObj.itemvalue = _itemvalue;
+			newObj.sortcode = _sortcode;
+			newObj.indexid = _indexid;
+			newObj.remark = _remark;
+			return newObj;
 		}
 		#endregion Static Factory methods		
 		
@@ -75,9 +88,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
 		public override CalvaNix.Entities.CATEGORYVALUE Get(CalvaNix.Entities.CATEGORYVALUEKey key)
 		{
-			// The key is never examined, so this overload gives no row even when one exists; a
-			// lookup that actually reaches the data has to go through GetByid.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Get(key);
 		}
 		
 		/// <summary>
@@ -310,8 +321,7 @@ namespace CalvaNix.Services
 		///<param name="orderBy">Order by clause</param>
 		public override TList<CATEGORYVALUE> FindSome(string whereClause, string orderBy)
 		{
-			// Neither argument is read; every call returns null.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -363,11 +373,7 @@ namespace CalvaNix.Services
 		///<param name="pageLength">Number of rows to be returned per page.</param>
 		public virtual TList<CATEGORYVALUE> Find(CalvaNix.Data.IFilterParameterCollection parameters, CalvaNix.Data.ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-		
-			// Assigned before returning because the out parameter must be set; the filters and
-			// sort columns are never read.
-			count = -1;
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -376,10 +382,7 @@ namespace CalvaNix.Services
 		///<param name="parameters">Parameters that hold 'Filtering' and 'Sorting' expression.</param>
 		public virtual TList<CATEGORYVALUE> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// Every parameter-based Find ends here or in the overload above, so all of them report
-			// -1 and return null.
-			count = -1;
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 
 		#endregion
@@ -395,9 +398,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public override bool Insert(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
-			// The entity is not read and no row is written, so true carries no information about
-			// storage.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Insert(entity);
 		}
 	
 		/// <summary>
@@ -407,9 +408,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<CATEGORYVALUE> Insert(TList<CATEGORYVALUE> entityCollection)
 		{
-			// The collection is not read; callers receive null rather than the entities they
-			// passed in.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORYVALUE entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -423,9 +425,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool Update(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
-			// Nothing is sent to the data source; the result is true for any argument, null
-			// included.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Update(entity);
 		}
 	
 		/// <summary>
@@ -434,9 +434,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<CATEGORYVALUE> Update(TList<CATEGORYVALUE> entityCollection)
 		{
-			// Returns null instead of the updated entities, so callers that chain on the result
-			// must check for null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORYVALUE entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -445,9 +446,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.CATEGORYVALUE Save(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
-			// Returns null rather than the saved entity, so any reference to the result has to be
-			// checked first.
-			return null;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Save(entity);
 		}
 		
 		/// <summary>
@@ -457,8 +456,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<CATEGORYVALUE> Save(TList<CATEGORYVALUE> entityCollection)
 		{
-			// The collection is ignored and null is returned.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORYVALUE entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 
 		#endregion	
@@ -471,8 +472,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public override bool Delete(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
-			// No row is removed; true is returned whatever entity is given.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Delete(entity);
 		}
 		
 		/// <summary>
@@ -481,8 +481,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<CATEGORYVALUE> Delete(TList<CATEGORYVALUE> entityCollection)
 		{
-			// The collection is not read, and callers get null back.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (CATEGORYVALUE entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		/// <summary>
@@ -492,8 +494,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns true.</returns>
 		public bool Delete(CalvaNix.Entities.CATEGORYVALUEKey key)
 		{
-			// The key is never examined, so true comes back even for a key that matches no row.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Delete(key);
 		}	
 		
 		/// <summary>
@@ -504,8 +505,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _id)
 		{
-			// The id is not read, and the result is true for any value, including null.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Delete(_id);
 		}
 
 		#endregion	
@@ -522,9 +522,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual CalvaNix.Entities.CATEGORYVALUE DeepLoadByid(System.String _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// None of the arguments, including childTypes, is read; no entity is loaded and the
-			// result is null.
-			return null;
+			CalvaNix.Entities.CATEGORYVALUE entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 
 		#endregion
@@ -537,6 +538,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepLoad(entity);
 		}
 
 		/// <summary>
@@ -545,6 +547,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.CATEGORYVALUE entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepLoad(entity, deep);
 		}
 
 		/// <summary>
@@ -553,6 +556,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.CATEGORYVALUE entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -561,6 +565,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<CATEGORYVALUE> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepLoad(entityCollection);
 		}
 
 		/// <summary>
@@ -569,6 +574,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<CATEGORYVALUE> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepLoad(entityCollection, deep);
 		}
 
 		/// <summary>
@@ -577,6 +583,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<CATEGORYVALUE> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 
 		#endregion
@@ -593,8 +600,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
-		    // No save takes place; true is returned for every entity.
-		    return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepSave(entity);
 		}
 
 		/// <summary>
@@ -604,9 +610,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CalvaNix.Entities.CATEGORYVALUE entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// deepSaveType and childTypes are ignored along with the entity, and the result is
-			// always true.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -617,8 +621,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<CATEGORYVALUE> entityCollection)
 		{
-			// Returns true without visiting any item in the collection.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -630,8 +633,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<CATEGORYVALUE> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// The collection, the save type and the child types are not read; the result is true.
-			return true;
+			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		
 		#endregion

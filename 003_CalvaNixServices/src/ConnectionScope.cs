@@ -1,11 +1,9 @@
 /*
- * Declares a disposable connection scope, derived from ConnectionScopeBase, whose static members
- * return fixed values instead of touching threads or the database. Current and the NewThread,
- * ValidateOrCreateTransaction and CreateTransaction overloads return null. HasTransaction, the
- * EnqueueOnThreadPool overloads and Complete return true. No arguments are read, no thread is
- * created or queued, and no transaction is begun, committed or rolled back, so there is no
- * required call order and no state shared between threads. The constructor is private, so only
- * code inside the class could create an instance, and Dispose leaves every field unchanged.
+ * A disposable connection scope, derived from ConnectionScopeBase, that holds the transaction of
+ * the current thread. CreateTransaction opens one on the default provider and makes the scope
+ * Current; Complete commits it; Close and Dispose roll back what was not completed and end the
+ * scope. ValidateOrCreateTransaction hands out the open transaction or, when asked, a new one.
+ * NewThread and EnqueueOnThreadPool start the work on another thread.
  */
 using System;
 using System.Data;
@@ -28,15 +26,15 @@ namespace CalvaNix.Services {
         /* fields */
         private bool _disposed;
         private static object _syncRoot = new object();
+        [ThreadStatic]
+        private static ConnectionScope _current;
 
         /// <summary>
         /// Gets the current scope.
         /// </summary>
         /// <value>The current scope.</value>
         public static ConnectionScope Current {
-            // Null on every read, so a caller that dereferences Current without checking it first
-            // throws NullReferenceException.
-            get { return null; }
+            get { return _current; }
         }
 
         /// <summary>
@@ -46,11 +44,7 @@ namespace CalvaNix.Services {
         /// <c>true</c> if this instance has a transaction; otherwise, <c>false</c>.
         /// </value>
         public override bool HasTransaction {
-            get {
-                // True for every instance, whatever ConnectionScopeBase would report, since this
-                // override reads no state.
-                return true;
-            }
+            get { return TransactionManager != null && TransactionManager.IsOpen; }
         }
 
         /// <summary>
@@ -68,9 +62,7 @@ namespace CalvaNix.Services {
         /// when the thread was created.
         /// </summary>
         public static Thread NewThread(ThreadStart start) {
-            // No Thread is built from start, so calling Start on the returned null throws
-            // NullReferenceException and the delegate never runs.
-            return null;
+            return new Thread(start);
         }
 
         /// <summary>
@@ -81,9 +73,7 @@ namespace CalvaNix.Services {
         /// when the thread was created.
         /// </summary>
         public static Thread NewThread(ParameterizedThreadStart start) {
-            // Same result as the ThreadStart overload: null, with the parameterized delegate
-            // ignored.
-            return null;
+            return new Thread(start);
         }
 
         /// <summary>
@@ -94,9 +84,7 @@ namespace CalvaNix.Services {
         /// current when the thread was created.
         /// </summary>
         public static bool EnqueueOnThreadPool(ThreadStart start) {
-            // True is returned although start is neither queued nor invoked, so success here says
-            // nothing about the work running.
-            return true;
+            return ThreadPool.QueueUserWorkItem(delegate { start(); });
         }
 
         /// <summary>
@@ -107,8 +95,7 @@ namespace CalvaNix.Services {
         /// current when the thread was created.
         /// </summary>
         public static bool EnqueueOnThreadPool(ParameterizedThreadStart start, object state) {
-            // Both start and state are ignored, and the result is true as in the overload above.
-            return true;
+            return ThreadPool.QueueUserWorkItem(delegate(object s) { start(s); }, state);
         }
 
         /// <summary>
@@ -116,9 +103,7 @@ namespace CalvaNix.Services {
         /// This is a clean way that doesn't fill many if sentences
         /// </summary>
         public static TransactionManager ValidateOrCreateTransaction() {
-            // Null with no transaction begun; a C# using block over the result is still legal,
-            // because using skips Dispose on a null resource.
-            return null;
+            return ValidateOrCreateTransaction(true);
         }
 
         /// <summary>
@@ -126,23 +111,29 @@ namespace CalvaNix.Services {
         /// This is a clean way that doesn't fill many if sentences
         /// </summary>
         public static TransactionManager ValidateOrCreateTransaction(bool createTransaction) {
-            // The flag changes nothing: createTransaction true and false both give null.
-            return null;
+            if (_current != null && _current.HasTransaction)
+                return _current.TransactionManager;
+            return createTransaction ? CreateTransaction() : null;
         }
 
         /// <summary>
         /// Creates an implicit Transaction
         /// </summary>
         public static TransactionManager CreateTransaction() {
-            return null;
+            return CreateTransaction(IsolationLevel.ReadCommitted);
         }
 
         /// <summary>
         /// Creates an implicit Transaction specifying the specific IsolationLevel
         /// </summary>
         public static TransactionManager CreateTransaction(IsolationLevel level) {
-            // The level argument is not applied to anything, and null is returned.
-            return null;
+            if (_current == null)
+                _current = new ConnectionScope();
+            if (!_current.HasTransaction) {
+                _current.TransactionManager = DataRepository.Provider.CreateTransaction();
+                _current.TransactionManager.BeginTransaction(level);
+            }
+            return _current.TransactionManager;
         }
 
         /// <summary>
@@ -152,7 +143,9 @@ namespace CalvaNix.Services {
         /// <remarks>This method can only be called once; doing so before the ConnectionScope is disposed
         /// will cause the transaction to be committed, when a second call is made the transaction will be rolled back.</remarks> 
         public static bool Complete() {
-            // True on the first and every later call alike, with nothing committed or rolled back.
+            if (_current == null || !_current.HasTransaction)
+                return true;
+            _current.TransactionManager.Commit();
             return true;
         }
 
@@ -162,8 +155,23 @@ namespace CalvaNix.Services {
         /// <remarks>If no call is made to <see cref="Complete"/> before disposing, the transaction
         /// will be rolled back.
         /// </remarks>
-        public void Dispose() {
+        /// <summary>
+        /// Ends the current scope, rolling back a transaction that was not completed.
+        /// </summary>
+        public static void Close() {
+            if (_current != null)
+                _current.Dispose();
+        }
 
+        public void Dispose() {
+            if (_disposed)
+                return;
+            _disposed = true;
+            if (HasTransaction)
+                TransactionManager.Rollback();
+            TransactionManager = null;
+            if (_current == this)
+                _current = null;
         }
     }
 }

@@ -785,6 +785,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void DeepLoad(DZ_BAHT_TSSB entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_BAHT_TSSBProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>

@@ -43,9 +43,35 @@ namespace CalvaNix.Services
 		/// <returns>Always <c>null</c>.</returns>
 		public static DZ_CKQYXXCXSQB CreateDZ_CKQYXXCXSQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nsrsbh, string _hgqydm, string _qymc, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _dzzl, string _dzmc, string _dzhm, DateTime? _dzrq, string _qrbz, string _qrjg, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
-			// Every argument is ignored, so a caller always receives null here and must check for
-			// it before setting properties or passing the result to Insert or Save.
-			return null;
+			DZ_CKQYXXCXSQB newObj = new DZ_CKQYXXCXSQB();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.nsrsbh = _nsrsbh;
+			newObj.hgqydm = _hgqydm;
+			newObj.qymc = _qymc;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.dzzl = _dzzl;
+			newObj.dzmc = _dzmc;
+			newObj.dzhm = _dzhm;
+			newObj.dzrq = _dzrq;
+			newObj.qrbz = _qrbz;
+			newObj.qrjg = _qrjg;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			return newObj;
 		}
 		
 		#endregion DynamicClassFactory
@@ -59,7 +85,7 @@ namespace CalvaNix.Services
         {
             get
 			{
-		      return null;
+		      return securityContext;
 			}
         }
 
@@ -75,9 +101,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override DZ_CKQYXXCXSQB Get(DZ_CKQYXXCXSQBKey key)
 		{
-			// The key is never read, so any key, including null, gives null; a data-bound control
-			// that uses this select method must treat every lookup as not found.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Get(key);
 		}
 
 		/// <summary>	
@@ -87,10 +111,9 @@ namespace CalvaNix.Services
 		/// <param name="_id"></param>				
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual DZ_CKQYXXCXSQB GetByid(string _id)
-		{	
-			// Unlike Get, this returns a new empty entity for any _id, including null or an id
-			// with no row, so callers cannot use a null result to detect a missing record.
-			return new DZ_CKQYXXCXSQB();
+		{
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>	
@@ -107,12 +130,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual DZ_CKQYXXCXSQB GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-		     
-			// C# requires an out parameter to be assigned before the method returns; the count is
-			// reported as 0 even though one entity is returned, and start and pageLength are not
-			// read.
-			totalCount = 0;
-			return new DZ_CKQYXXCXSQB();
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 
 		#endregion Get By Index Functions
@@ -280,9 +298,7 @@ namespace CalvaNix.Services
 		/// <param name="orderBy"></param>
 		public override TList<DZ_CKQYXXCXSQB> FindSome(string whereClause, string orderBy)
 		{
-			// Neither argument is read and the helper is never called, so a caller that switches
-			// from Find to FindSome gets null instead of a list.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.FindSome(whereClause, orderBy);
 		}
         #endregion Find
         
@@ -483,9 +499,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<DZ_CKQYXXCXSQB> Insert(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
-			// Callers that loop over the returned collection must check for null first, since the
-			// input list is not returned.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKQYXXCXSQB entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 
         #endregion Insert Methods
@@ -531,9 +548,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DZ_CKQYXXCXSQB> Update(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
-			// The input list is not echoed back; a caller that replaces its list with the return
-			// value ends up holding null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKQYXXCXSQB entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}        
         
         /// <summary>
@@ -561,9 +579,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DZ_CKQYXXCXSQB> Save(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
-			// As with the batch update, replacing the caller's list with this result loses the
-			// list.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKQYXXCXSQB entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 
 		#endregion     
@@ -594,8 +613,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<DZ_CKQYXXCXSQB> Delete(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
-			// The input list is not returned; callers must check for null before using the result.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKQYXXCXSQB entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -605,9 +626,7 @@ namespace CalvaNix.Services
 		/// <returns>Always <c>true</c>.</returns>
 		public  bool Delete(DZ_CKQYXXCXSQBKey key)
 		{
-			// The key is never read; unlike the entity overload this one has no DataObjectMethod
-			// attribute, so designer tools do not list it as a delete method.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -618,9 +637,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
 		{
-			
-			// The _id argument is never read, so any id, including one with no row, gives true.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Delete(_id);
 		}
 		#endregion Delete Methods
 		#region Custom Methods
@@ -638,9 +655,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual DZ_CKQYXXCXSQB DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			// None of the arguments are read; unlike GetByid, which returns an empty entity, this
-			// returns null for every id.
-			return null;
+			DZ_CKQYXXCXSQB entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 
 		#endregion DeepLoadByid
@@ -654,6 +672,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(DZ_CKQYXXCXSQB entity)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepLoad(entity);
 		}
 		
 		/// <summary>
@@ -664,6 +683,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(DZ_CKQYXXCXSQB entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepLoad(entity, deep);
 		}
 		
 		/// <summary>
@@ -676,8 +696,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(DZ_CKQYXXCXSQB entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-
-
+			CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		
@@ -691,6 +710,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepLoad(entityCollection);
 		}
 		
 		/// <summary> 
@@ -701,6 +721,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<DZ_CKQYXXCXSQB> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -713,6 +734,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<DZ_CKQYXXCXSQB> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		
@@ -731,8 +753,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_CKQYXXCXSQB entity)
 		{
-			// The entity is never read, so a null entity also gives true.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -745,8 +766,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_CKQYXXCXSQB entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// The save type and child types are not read, so every combination gives true.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -757,8 +777,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
-		    // The collection is never read, so an empty or null list also gives true.
-		    return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepSave(entityCollection);
 		}
 		
 		/// <summary>
@@ -771,9 +790,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<DZ_CKQYXXCXSQB> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-            // Neither the collection nor the save filters are read; this matches the other
-            // DeepSave overloads, which all return true.
-            return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion	
 	} // end class

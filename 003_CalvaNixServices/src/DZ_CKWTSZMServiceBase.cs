@@ -57,11 +57,51 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static CalvaNix.Entities.DZ_CKWTSZM CreateDZ_CKWTSZM(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _sbxh, string _pc, string _tsjgdm, string _zsjgmc, DateTime? _ysrq, string _blyy, string _bbzmlx, string _bbzmlx_mc, string _zmsldw, string _hxdh, string _ckfph, string _tydh, string _myxzdm, string _myxzmc, string _zzjgdm, string _yzmbh, string _bgdh, DateTime? _ckrq, string _spdm, string _spmc, decimal _cksl, decimal _ckxse_my, string _yqshzmh, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
 		{
-			// The factory takes one argument per record column. Only _ysrq, _ckrq, _shrq and _fkrq
-			// are nullable dates, and the amounts are decimal. None of the arguments are read, so
-			// a call always yields null, and code that dereferences the result throws
-			// NullReferenceException.
-			return null;
+			CalvaNix.Entities.DZ_CKWTSZM newObj = new CalvaNix.Entities.DZ_CKWTSZM();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.sbxh = _sbxh;
+			newObj.pc = _pc;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.zsjgmc = _zsjgmc;
+			newObj.ysrq = _ysrq;
+			newObj.blyy = _blyy;
+			newObj.bbzmlx = _bbzmlx;
+			newObj.bbzmlx_mc = _bbzmlx_mc;
+			newObj.zmsldw = _zmsldw;
+			newObj.hxdh = _hxdh;
+			newObj.ckfph = _ckfph;
+			newObj.tydh = _tydh;
+			newObj.myxzdm = _myxzdm;
+			newObj.myxzmc = _myxzmc;
+			newObj.zzjgdm = _zzjgdm;
+			newObj.yzmbh = _yzmbh;
+			newObj.bgdh = _bgdh;
+			newObj.ckrq = _ckrq;
+			newObj.spdm = _spdm;
+			newObj.spmc = _spmc;
+			newObj.cksl = _cksl;
+			newObj.ckxse_my = _ckxse_my;
+			newObj.yqshzmh = _yqshzmh;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			return newObj;
 		}
 		
 		/// <summary>
@@ -89,10 +129,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override CalvaNix.Entities.DZ_CKWTSZM Get(CalvaNix.Entities.DZ_CKWTSZMKey key)
 		{
-			// This method overrides the base-class Get, so a caller holding a
-			// ServiceBase<DZ_CKWTSZM, DZ_CKWTSZMKey> reference also reaches this body. The key is
-			// never read, so a lookup by any key, including a null one, returns null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Get(key);
 		}
 		
 		/// <summary>
@@ -102,10 +139,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TList<DZ_CKWTSZM> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			// The four filter values are company code, filing month, batch and filing sequence,
-			// passed in that order. They are not used, so every combination of values, including
-			// nulls, yields null rather than a list.
-			return null;
+			int count = -1;
+			return GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -119,13 +154,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TList<DZ_CKWTSZM> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int totalCount)
 		{
-			// C# requires every out parameter to be assigned before the method returns, and this
-			// assignment meets that rule. With start 0 and pageLength 10, a pager computing pages
-			// as totalCount divided by pageLength still sees zero pages.
-			totalCount = 0;
-			// The result is null whatever start and pageLength are, even out-of-range values such
-			// as a negative start, because none of the arguments are checked.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -135,9 +164,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual DZ_CKWTSZM GetByid(string _id)
 		{
-			// The identifier is not used, so a missing, empty or null _id all give the same null
-			// result. Callers cannot tell "not found" apart from any other case.
-			return null;
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -151,12 +179,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual DZ_CKWTSZM GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			// The count is fixed at zero before returning, because the out parameter must be
-			// definitely assigned. A caller therefore never sees more than zero matches for an id.
-			totalCount = 0;
-			// Although the signature accepts paging arguments for a single-record lookup, they
-			// have no effect, and the method returns null for every input.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		#endregion Get By Index Methods
 		
@@ -168,9 +191,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a <see cref="TList&lt;DZ_CKWTSZM&gt;"/> class.</returns>
 		public override CalvaNix.Entities.TList<DZ_CKWTSZM> GetAll()
 		{
-			// This override is reached from base-typed references as well. It returns null instead
-			// of a list, so iterating the result with foreach throws NullReferenceException.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -182,12 +204,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a <see cref="TList&lt;DZ_CKWTSZM&gt;"/> class.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// The total is reported as zero for every start and pageLength. For example, start 30
-			// with pageLength 15 still gives totalCount 0.
-			totalCount = 0;
-			// Null is returned in place of the requested page. Callers binding the result to a
-			// grid must treat it as "no rows".
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -197,11 +214,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a <see cref="TList&lt;DZ_CKWTSZM&gt;"/> class.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> GetPaged(out int totalCount)
 		{
-			// This overload takes no paging arguments and still sets the out total to zero, which
-			// satisfies C#'s definite-assignment rule for out parameters.
-			totalCount = 0;
-			// Null is returned in place of a page, so callers receive no rows from this overload.
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -213,11 +226,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a <see cref="TList&lt;DZ_CKWTSZM&gt;"/> class.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// The out total is fixed at zero here, independent of the start index and page length
-			// supplied.
-			totalCount = 0;
-			// The start index and page length are ignored, and the method always returns null.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -231,12 +240,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a <see cref="TList&lt;DZ_CKWTSZM&gt;"/> class.</returns>
 		public override CalvaNix.Entities.TList<DZ_CKWTSZM> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// This override of the base filtered-paging method assigns zero to totalCount whatever
-			// whereClause and orderBy contain, including null or empty strings.
-			totalCount = 0;
-			// Neither whereClause nor orderBy is read, so no filtering or ordering takes place,
-			// and the result is null for every input.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -247,13 +251,8 @@ namespace CalvaNix.Services
 		/// <returns>The number of matching records.</returns>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The count is given twice, once through the out parameter and once as the return
-			// value. Both are set to zero here, so callers reading either one get the same number.
-			totalCount = 0;
-			// The return value is zero for every whereClause. For example, a caller testing
-			// GetTotalItems(clause, out n) > 0 always takes the false branch. The method is not
-			// virtual, so a derived class cannot override it.
-			return 0;
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 		
 		#endregion Get Methods
@@ -267,9 +266,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>whereClause</c> criteria; otherwise, returns an empty collection.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> Find(string whereClause)
 		{
-			// The whereClause text is not read, so the result is null for every filter, not an
-			// empty collection. Callers should test for null before reading Count.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(whereClause);
 		}
 		
 		/// <summary>
@@ -282,12 +279,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>whereClause</c> criteria; otherwise, returns an empty collection.</returns>
 		public override CalvaNix.Entities.TList<DZ_CKWTSZM> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// This override of the base paged Find sets the out total to zero before returning, as
-			// C# requires for out parameters.
-			totalCount = 0;
-			// The start index, page length and whereClause have no effect, and every call yields
-			// null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -297,9 +289,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns  a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>whereClause</c> criteria; otherwise, returns an empty collection.</returns>
 		public override CalvaNix.Entities.TList<DZ_CKWTSZM> FindSome(string whereClause, string orderBy)
 		{
-			// This override of the base FindSome ignores both whereClause and orderBy and returns
-			// null for every combination of the two.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -309,9 +299,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the the search parameters; otherwise, returns an empty collection.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters)
 		{
-			// The filter parameter collection is not enumerated, so passing null or an empty
-			// collection behaves the same as passing real criteria, and all three return null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(parameters);
 		}
 		
 		/// <summary>
@@ -322,9 +310,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>parameters</c> criteria; otherwise, returns an empty collection.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, CalvaNix.Data.ISortColumnCollection sortColumns)
 		{
-			// Neither the filter parameters nor the sort columns are read, and the result is null
-			// regardless of their contents.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -335,9 +321,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>whereClause</c> criteria; otherwise, returns an empty collection.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy)
 		{
-			// This overload takes a plain orderBy string instead of a sort-column collection. It
-			// ignores both arguments and returns null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(parameters, orderBy);
 		}
 		
 		/// <summary>
@@ -351,12 +335,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>whereClause</c> criteria; otherwise, returns an empty collection.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, CalvaNix.Data.ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// The out parameter here is named count rather than totalCount, and it is likewise set
-			// to zero to satisfy definite assignment before returning.
-			count = 0;
-			// The parameters, sort columns, start and pageLength are all ignored, so every page
-			// request returns null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -370,12 +349,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a collection of <see cref="CalvaNix.Entities.DZ_CKWTSZM"/> objects if matched the <c>whereClause</c> criteria; otherwise, returns an empty collection.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_CKWTSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// The count is reported as zero for any filter and paging input. This matches the
-			// other paged Find overloads.
-			count = 0;
-			// The result is null, the same as the sort-column overload, whatever orderBy string is
-			// passed.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion Find
 		
@@ -389,10 +363,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(DZ_CKWTSZM entity)
 		{
-			// The entity is neither read nor modified, so its properties, including any
-			// identifier, are exactly as the caller left them. The override reports success for
-			// every argument, null included.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Insert(entity);
 		}
 		
 		/// <summary>
@@ -402,9 +373,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<DZ_CKWTSZM> Insert(TList<DZ_CKWTSZM> entityCollection)
 		{
-			// The collection is not inserted or inspected. The caller receives null rather than
-			// the list it passed in, so chaining calls on the result throws.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKWTSZM entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -419,9 +391,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(DZ_CKWTSZM entity)
 		{
-			// Success is reported without touching the entity. A caller that checks only this flag
-			// cannot detect an unchanged record.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Update(entity);
 		}
 		
 		/// <summary>
@@ -431,9 +401,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DZ_CKWTSZM> Update(TList<DZ_CKWTSZM> entityCollection)
 		{
-			// Null is returned instead of the updated collection, whatever the input list
-			// contains, including an empty or null list.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKWTSZM entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -448,9 +419,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override DZ_CKWTSZM Save(DZ_CKWTSZM entity)
 		{
-			// The result is null, so code written as entity = service.Save(entity) replaces its
-			// own reference with null. Keep the original reference when calling this override.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Save(entity);
 		}
 		
 		/// <summary>
@@ -461,9 +430,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DZ_CKWTSZM> Save(TList<DZ_CKWTSZM> entityCollection)
 		{
-			// Saving a collection returns null, so callers that reassign their list from the
-			// result lose it, for example list = service.Save(list).
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKWTSZM entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		
 		#endregion Save Methods
@@ -478,9 +448,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(DZ_CKWTSZM entity)
 		{
-			// This override reports true for every entity, including null, without reading it. The
-			// boolean therefore carries no information about whether a row existed.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Delete(entity);
 		}
 		
 		/// <summary>
@@ -490,9 +458,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<DZ_CKWTSZM> Delete(TList<DZ_CKWTSZM> entityCollection)
 		{
-			// Null is returned regardless of the collection. Callers expecting the deleted
-			// entities back must handle a null result.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_CKWTSZM entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -502,9 +471,7 @@ namespace CalvaNix.Services
 		/// <returns> A <c>System.Boolean</c> instance that indicates successful or failure of the operation. </returns>
 		public bool Delete(DZ_CKWTSZMKey key)
 		{
-			// This overload is neither virtual nor an override, so a derived class can only hide
-			// it with new, not replace it. It returns true for any key, including null.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -515,9 +482,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual bool Delete(string _id)
 		{
-			// The false in the DataObjectMethod attribute marks this method as a delete operation
-			// that is not the default one. The _id is never used, and the result is always true.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.Delete(_id);
 		}
 		#endregion Delete Methods
 		
@@ -537,9 +502,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TList<DZ_CKWTSZM> DeepLoadByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// The deep flag, load type and excluded child types are ignored along with the four
-			// index values, so the call returns null instead of a list.
-			return null;
+			TList<DZ_CKWTSZM> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		/// <summary>
@@ -556,9 +522,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.DZ_CKWTSZM DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// The id and the deep-load options are not used, and every call, shallow or deep,
-			// yields null.
-			return null;
+			CalvaNix.Entities.DZ_CKWTSZM entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		/// <summary>
@@ -571,6 +538,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(DZ_CKWTSZM entity)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepLoad(entity);
 		}
 
 		/// <summary>
@@ -583,6 +551,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(DZ_CKWTSZM entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepLoad(entity, deep);
 		}
 
 		///<summary>
@@ -601,6 +570,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(DZ_CKWTSZM entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 	
 				
@@ -614,6 +584,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<DZ_CKWTSZM> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepLoad(entityCollection);
 		}
 
 		/// <summary>
@@ -626,6 +597,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<DZ_CKWTSZM> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepLoad(entityCollection, deep);
 		}
 
 		///<summary>
@@ -644,6 +616,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<DZ_CKWTSZM> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 				
 		#endregion 
@@ -661,8 +634,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_CKWTSZM entity)
 		{
-			// This override reports success without saving the entity or any of its children.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepSave(entity);
 		}
 
 		/// <summary>
@@ -685,9 +657,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_CKWTSZM entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// The deepSaveType and the childTypes include/exclude list have no effect. An empty or
-			// null params array gives the same true result.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -704,9 +674,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<DZ_CKWTSZM> entityCollection)
 		{
-			// This collection overload returns true for any list, including an empty or null one,
-			// without walking its entities.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -729,10 +697,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<DZ_CKWTSZM> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// This override of the base collection deep save reports true for every combination of
-			// collection, save type and child types. It is the last member, and DZ_CKWTSZMService
-			// inherits it unchanged.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKWTSZMProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		
 		#endregion

@@ -108,10 +108,50 @@ namespace CalvaNix.Services
 			Nullable<System.DateTime> _shrq,
 			Nullable<System.DateTime> _fkrq)
 		{
-			// None of the column arguments are read. The result is null whatever is passed, so
-			// chained access such as CreateDZ_LLJG_MSHX(...).id throws a NullReferenceException at
-			// the caller.
-			return null;
+			DZ_LLJG_MSHX newObj = new DZ_LLJG_MSHX();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.zsjgmc = _zsjgmc;
+			newObj.lldjsch = _lldjsch;
+			newObj.lljg_mszmbh = _lljg_mszmbh;
+			newObj.jgqy_nsrsbh = _jgqy_nsrsbh;
+			newObj.jgqy_mc = _jgqy_mc;
+			newObj.fphm = _fphm;
+			newObj.jgfje = _jgfje;
+			newObj.ykjzm_jldw = _ykjzm_jldw;
+			newObj.ykjzm_sl = _ykjzm_sl;
+			newObj.ckfph = _ckfph;
+			newObj.bgdh = _bgdh;
+			newObj.ckrq = _ckrq;
+			newObj.cpspdm = _cpspdm;
+			newObj.cpspmc = _cpspmc;
+			newObj.cpjldw_mc = _cpjldw_mc;
+			newObj.cpjldw = _cpjldw;
+			newObj.cpsl = _cpsl;
+			newObj.hxdh = _hxdh;
+			newObj.mylaj = _mylaj;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			return newObj;
 		}
 		#endregion CreateDZ_LLJG_MSHX
 
@@ -141,10 +181,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override DZ_LLJG_MSHX Get(DZ_LLJG_MSHXKey key)
 		{
-			// This override replaces the ServiceBase lookup and yields null for every key,
-			// including a null key. A found row and a missing row therefore look the same to the
-			// caller.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Get(key);
 		}
 
 		#endregion Getid		
@@ -165,10 +202,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
 		{
-			// The four filter strings are never read, so null, empty or over-long values give the
-			// same result. That result is null rather than an empty TList, so a foreach over it
-			// throws.
-			return null;
+			int count = -1;
+			return GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -186,13 +221,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength, out int totalCount)
 		{
-			// C# requires every out parameter to be assigned before return, hence this assignment.
-			// start and pageLength are ignored, so a negative start or a zero page length raises
-			// no error.
-			totalCount = 0; 
-			// The page is null, the same as the non-paged overload, so a bound grid gets no rows
-			// alongside a total of zero.
-			return null; 
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -208,9 +237,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual DZ_LLJG_MSHX GetByid(System.String _id)
 		{
-			// Unlike the summary says, this overload returns a single entity, not a list, and here
-			// that entity is always null for any _id.
-			return null;
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -225,12 +253,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual DZ_LLJG_MSHX GetByid(System.String _id, int start, int pageLength, out int totalCount)
 		{
-			// totalCount is fixed at zero regardless of _id, start or pageLength, which agrees
-			// with the null entity returned next.
-			totalCount = 0; 
-			// A pager reading totalCount together with this null result shows no pages and no
-			// item.
-			return null; 
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -248,9 +271,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<DZ_LLJG_MSHX> GetAll()
 		{
-			// This override of the ServiceBase GetAll returns null instead of a list, so counting
-			// its items, as in GetAll().Count, throws.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -263,10 +285,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// A caller computing pages as (totalCount + pageLength - 1) / pageLength gets (0 + 10
-			// - 1) / 10 = 0 for pageLength 10, so it never asks for a second page.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -281,10 +300,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> GetPaged(out int totalCount)
 		{
-			// This overload takes no start or length. The zero total tells a pager there is
-			// nothing to page through.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 
         /// <summary>
@@ -297,10 +313,7 @@ namespace CalvaNix.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// start and pageLength are not range-checked here, so values such as start = -1 or
-			// pageLength = 0 pass without an exception.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -315,11 +328,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<DZ_LLJG_MSHX> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are neither parsed nor passed to any query, so malformed
-			// text or null gives no error at this level. The zero total and null page are the same
-			// for every input.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -331,11 +340,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The count is delivered twice, as the return value and through totalCount, and both
-			// are 0. A caller may read either one; for example, var n = GetTotalItems("x", out t)
-			// leaves n == 0 and t == 0.
-			totalCount = 0;
-			return 0;
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 		
 		#endregion		
@@ -350,9 +356,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Find(string whereClause)
 		{
-			 // Like every other search overload here, it returns null for any whereClause,
-			 // including null or an empty string.
-			 return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(whereClause);
 		}
 		
 		#region Find By String Expression Methods
@@ -368,10 +372,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<DZ_LLJG_MSHX> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// This overrides the ServiceBase paged Find. totalCount is set to 0 before returning
-			// so the out contract is met.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -387,9 +388,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<DZ_LLJG_MSHX> FindSome(string whereClause, string orderBy)
 		{
-			// FindSome sits in the FindAll region but overrides FindSome from ServiceBase. Neither
-			// the filter nor the sort text is used, and the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.FindSome(whereClause, orderBy);
 		}
 		#endregion
 		
@@ -406,9 +405,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Find(IFilterParameterCollection parameters)
 		{
-			// The parameter collection is never enumerated, so a null or empty
-			// IFilterParameterCollection does not throw here.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(parameters);
 		}
 		
 		/// <summary>
@@ -420,9 +417,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// sortColumns is not read either, so any combination of filters and sort columns
-			// yields null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -434,9 +429,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// orderBy is a plain string here instead of an ISortColumnCollection, but as with the
-			// other Find overloads it has no effect on the null result.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(parameters, orderBy);
 		}
 				
 				
@@ -451,10 +444,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// The out parameter is named count rather than totalCount as in the other paged
-			// methods, but it carries the same meaning and is set to 0.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -468,10 +458,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// This matches the sortColumns overload above: count is 0 and the page is null,
-			// whatever orderBy, start and pageLength are.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion
 		
@@ -492,9 +479,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Insert(DZ_LLJG_MSHX entity)
 		{
-			// true is reported without reading the entity, so its fields and key are left as the
-			// caller set them. A later Get with the same key still returns null.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Insert(entity);
 		}
 
         /// <summary>
@@ -506,9 +491,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Insert(TList<DZ_LLJG_MSHX> entityCollection)
 		{
-			// This returns null rather than the list passed in, so a caller writing list =
-			// service.Insert(list) loses its reference to the list.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSHX entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -524,9 +510,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Update(DZ_LLJG_MSHX entity)
 		{
-			// The override reports success for any entity, including null, and the entity object
-			// itself is not changed.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Update(entity);
 		}
 
         /// <summary>
@@ -538,9 +522,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Update(TList<DZ_LLJG_MSHX> entityCollection)
 		{
-			// The collection overload gives null, not a bool, so a caller testing the result
-			// against null gets a different signal than from the single-entity Update.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSHX entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -552,9 +537,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override DZ_LLJG_MSHX Save(DZ_LLJG_MSHX entity)
 		{
-			// Save returns null rather than the saved entity, so entity = service.Save(entity)
-			// replaces the caller's reference with null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Save(entity);
 		}
 
 		/// <summary>
@@ -566,9 +549,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Save(TList<DZ_LLJG_MSHX> entityCollection)
 		{
-			// The collection Save returns null as well, with the same effect on a caller that
-			// reassigns its list from the result.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSHX entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -584,10 +568,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(DZ_LLJG_MSHX entity)
 		{
-			// Delete has overloads taking an entity, a TList, a key and a string. A bare null
-			// argument matches several of these unrelated reference types, which the C# compiler
-			// reports as an ambiguous call, so callers must cast null to the intended type.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Delete(entity);
 		}
 		
 		/// <summary>
@@ -599,9 +580,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<DZ_LLJG_MSHX> Delete(TList<DZ_LLJG_MSHX> entityCollection)
 		{
-			// Returns null for any collection, including an empty or null one, so the caller
-			// cannot learn which items were removed.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSHX entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 
@@ -613,9 +595,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(DZ_LLJG_MSHXKey key)
 		{
-			// This overload is not marked with DataObjectMethod, so designer data sources list the
-			// entity and _id overloads for delete rather than this key-based one.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Delete(key);
 		}
 
 		/// <summary>
@@ -627,8 +607,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool Delete(System.String _id)
 		{
-			// Reports true for any _id, whether or not a matching row exists.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.Delete(_id);
 		}
 		#endregion
 
@@ -644,11 +623,12 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public virtual TList<DZ_LLJG_MSHX> DeepLoadByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
-		{			
-			// childTypes is a params array, so callers may pass zero or more types, or null. None
-			// of the arguments are read, and the result is null.
-			return null;
-		}	
+		{
+        	TList<DZ_LLJG_MSHX> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+        	if (entity != null)
+        		DeepLoad(entity, deep, deepLoadType, childTypes);
+        	return entity;
+        }	
 		
 		/// <summary>
 		/// Gets a <see cref="DZ_LLJG_MSHX"/> class DeepLoaded, recursively deep loads up to 2 levels deep.
@@ -658,11 +638,12 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
         public virtual DZ_LLJG_MSHX DeepLoadByid(System.String _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
-		{			
-			// The single-record counterpart of the filter version above also returns null,
-			// whatever values deep, deepLoadType and childTypes have.
-			return null;
-		}	
+		{
+        	DZ_LLJG_MSHX entity = GetByid(_id);
+        	if (entity != null)
+        		DeepLoad(entity, deep, deepLoadType, childTypes);
+        	return entity;
+        }	
 		#endregion
 
 
@@ -680,6 +661,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual  void DeepLoad(DZ_LLJG_MSHX entity)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepLoad(entity);
 		}
 
 		/// <summary>
@@ -690,6 +672,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void DeepLoad(DZ_LLJG_MSHX entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepLoad(entity, deep);
 		}
 
 		/// <summary>
@@ -704,6 +687,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual  void DeepLoad(DZ_LLJG_MSHX entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -718,6 +702,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual  void DeepLoad(TList<DZ_LLJG_MSHX> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepLoad(entityCollection);
 		}
 
 		/// <summary>
@@ -729,6 +714,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void DeepLoad(TList<DZ_LLJG_MSHX> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepLoad(entityCollection, deep);
 		}
 
 		/// <summary>
@@ -738,6 +724,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void DeepLoad(TList<DZ_LLJG_MSHX> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion 
 
@@ -751,8 +738,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(DZ_LLJG_MSHX entity)
 		{
-			// Returns true without touching the entity or any of its children.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -765,8 +751,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(DZ_LLJG_MSHX entity, DeepSaveType deepSaveType, params Type[] childTypes)	
 		{
-			// deepSaveType and childTypes are not read, so every combination of them reports true.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -777,9 +762,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool DeepSave(TList<DZ_LLJG_MSHX> entityCollection)
 		{
-			// The collection variant is not an override, unlike the overload below, and reports
-			// true even for an empty or null list.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -792,9 +775,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TList<DZ_LLJG_MSHX> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)	
 		{
-			// This overrides the ServiceBase collection DeepSave and, like the other DeepSave
-			// methods here, reports true for every input.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSHXProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#endregion

@@ -63,9 +63,7 @@ namespace CalvaNix.Services
 		{
 			get
 			{
-				// The getter always returns null, so any code that reads this property must handle
-				// a null context before calling anything on it.
-				return null;
+				return _securityContext;
 			}
 		}
 
@@ -79,9 +77,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override CalvaNix.Entities.DZ_LLJG_MSZM Get(DZ_LLJG_MSZMKey key)
 		{
-			// Returns null for every key, a null key included, so a caller must null-check the
-			// result before reading any property of it.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Get(key);
 		}
 		
 		/// <summary>
@@ -90,9 +86,8 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public override CalvaNix.Entities.TList<DZ_LLJG_MSZM> GetAll()
 		{
-			// Returns null rather than an empty list, so a foreach over the result without a null
-			// check throws NullReferenceException.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -105,13 +100,7 @@ namespace CalvaNix.Services
 			int pageLength,
 			out int totalCount)
 		{
-			// An out parameter must be assigned on every path before returning, so totalCount is
-			// set here; -1 can never be a real row count, which keeps it apart from an empty
-			// result of 0.
-			totalCount = -1;
-			// start and pageLength are not read: a request for start 40 and pageLength 20 gets the
-			// same null as one for start 0 and pageLength 10.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -119,10 +108,7 @@ namespace CalvaNix.Services
 		///	</summary>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> GetPaged(out int totalCount)
 		{
-			// With no paging arguments the count is still -1.
-			totalCount = -1;
-			// The list is null here too, not an empty TList.
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 				
 		/// <summary>
@@ -133,10 +119,7 @@ namespace CalvaNix.Services
 			int pageLength,
 			out int totalCount)
 		{
-			// Same outcome as the paged GetAll: -1 count and a null list whatever page is asked
-			// for.
-			totalCount = -1;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -147,10 +130,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public override CalvaNix.Entities.TList<DZ_LLJG_MSZM> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are accepted but not read, so any filter text, even an empty
-			// or null string, gives totalCount -1.
-			totalCount = -1;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -175,9 +155,7 @@ namespace CalvaNix.Services
         /// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(string whereClause)
 		{
-			// Null whatever whereClause holds, so the caller gets the same result for any filter
-			// and must null-check before enumerating.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(whereClause);
 		}
 		
 		/// <summary>
@@ -188,9 +166,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public override CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// start and pageLength are ignored; totalCount is -1 for every page requested.
-			totalCount = -1;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -200,8 +176,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public override CalvaNix.Entities.TList<DZ_LLJG_MSZM> FindSome(string whereClause, string orderBy)
 		{
-			// Neither the filter nor the sort order is read; the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -212,9 +187,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters)
 		{
-			// The filter collection is not enumerated, so a null or empty parameters argument
-			// behaves the same as a filled one.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(parameters);
 		}
 
 		/// <summary>
@@ -224,9 +197,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, CalvaNix.Data.ISortColumnCollection sortColumns)
 		{
-			// Sort columns are not read either; the result is null regardless of parameters and
-			// sortColumns.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -238,8 +209,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy)
 		{
-			// The string orderBy form of the filter query gives the same null result.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(parameters, orderBy);
 		}
 		
 		/// <summary>
@@ -251,10 +221,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, CalvaNix.Data.ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// This overload names its out parameter count rather than totalCount, but it carries
-			// the same -1.
-			count = -1;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -266,9 +233,7 @@ namespace CalvaNix.Services
 		/// <returns>A <see cref="TList<DZ_LLJG_MSZM>"/> instance.</returns>
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// Same as the overload taking sort columns: count -1 and a null list for every page.
-			count = -1;
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 			
@@ -296,9 +261,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Insert(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection)
 		{
-			// The list overload returns null whatever collection it is given, so a caller that
-			// chains on the returned list must null-check it first.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSZM entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 	
 		#endregion
@@ -327,9 +293,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Update(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection)
 		{
-			// Returns null; entityCollection is not enumerated, so a null argument raises no
-			// exception here.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSZM entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 				
 		/// <summary>
@@ -339,9 +306,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.DZ_LLJG_MSZM Save(CalvaNix.Entities.DZ_LLJG_MSZM entity)
 		{
-			// Save returns null, so a caller that writes entity = service.Save(entity) ends up
-			// holding null rather than its record.
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Save(entity);
 		}
 				
 		/// <summary>
@@ -351,8 +316,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Save(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection)
 		{
-			// Collection Save returns null for any input, whether empty, null or filled.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSZM entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		#endregion		
 		
@@ -366,8 +333,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(CalvaNix.Entities.DZ_LLJG_MSZM entity)
 		{
-			// Reports true for any entity, null included, without reading it.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Delete(entity);
 		}
 	
 		/// <summary>
@@ -377,8 +343,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> Delete(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection)
 		{
-			// Returns null whatever entityCollection holds.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_MSZM entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 
@@ -388,10 +356,8 @@ namespace CalvaNix.Services
 		/// <param name="key">An <see cref="DZ_LLJG_MSZMKey"/>key object.</param>
 		public bool Delete(DZ_LLJG_MSZMKey key)
 		{
-			// Returns true for any key, so true cannot be read as proof that a matching row
-			// existed.
-			return true;
-			}
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Delete(key);
+		}
 
 		/// <summary>
 		/// 	Deletes an instance of the <see cref="DZ_LLJG_MSZM"/> class.
@@ -400,9 +366,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]		
 		public virtual bool Delete(string _id)
 		{
-			// The id string is not read: Delete("") and Delete(null) both return true.
-			return true;
-			}
+			return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Delete(_id);
+		}
 
     #endregion
 
@@ -416,6 +381,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection)
 	{
+		CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepLoad(entityCollection);
 	}
 	#endregion
 		
@@ -427,6 +393,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select)]
     public virtual void DeepLoad(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection, bool deep)
     {
+    	CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepLoad(entityCollection, deep);
     }
 
     /// <summary>
@@ -439,8 +406,9 @@ namespace CalvaNix.Services
 
     [DataObjectMethod(DataObjectMethodType.Select, false)]
     public override void DeepLoad(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
-    {                       
-	}
+    {
+    	CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+    }
 
     /// <summary>
     /// Deep Loads the specified <see cref="TList<DZ_LLJG_MSZM>"/> instance.
@@ -449,6 +417,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(CalvaNix.Entities.DZ_LLJG_MSZM entity)
 	{
+		CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepLoad(entity);
 	}
 
     /// <summary>
@@ -459,6 +428,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
     public virtual void DeepLoad(CalvaNix.Entities.DZ_LLJG_MSZM entity, bool deep)
     {
+    	CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepLoad(entity, deep);
     }
 
     /// <summary>
@@ -471,6 +441,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
     public virtual void DeepLoad(CalvaNix.Entities.DZ_LLJG_MSZM entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
     {
+    	CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
     }
     #endregion
             
@@ -483,9 +454,8 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
 	{
-		// The four lookup values _hgqydm, _sbny, _pc and _sbxh are not read, so any combination of
-		// them, nulls included, gives a null list.
-		return null;
+		int count = -1;
+		return GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 	}
 	
 	/// <summary>
@@ -495,11 +465,8 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
 	public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength, out int totalCount)
 	{
-		// In the paged variant, every page and every set of lookup values gets a -1 count.
-		totalCount = -1;
-		// The list is null as well, so the count cannot be used to size or index into it.
-		return null;
-		}
+		return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
+	}
 
 	#endregion
 
@@ -517,9 +484,10 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
 	public virtual CalvaNix.Entities.TList<DZ_LLJG_MSZM> DeepLoadByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 	{
-		// deep, deepLoadType and childTypes make no difference; the result is null and nothing is
-		// loaded.
-		return null;
+		CalvaNix.Entities.TList<DZ_LLJG_MSZM> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+		if (entity != null)
+			DeepLoad(entity, deep, deepLoadType, childTypes);
+		return entity;
 	}
 	
 	#endregion
@@ -533,9 +501,8 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual CalvaNix.Entities.DZ_LLJG_MSZM GetByid(System.String _id)
 	{
-		// Returns null for any _id, so GetByid("") and a call with an id that exists give the
-		// caller the same result.
-		return null;
+		int count = -1;
+		return GetByid(_id, 0, int.MaxValue, out count);
 	}
 	
 	/// <summary>
@@ -545,12 +512,8 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
 	public virtual CalvaNix.Entities.DZ_LLJG_MSZM GetByid(System.String _id, int start, int pageLength, out int totalCount)
 	{
-		// Although this overload takes paging arguments and an out count, it returns a single
-		// entity; totalCount is -1.
-		totalCount = -1;
-		// The entity result is null for every _id and page.
-		return null;
-		}
+		return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.GetByid(_id, start, pageLength, out totalCount);
+	}
 
 	#endregion
 
@@ -565,8 +528,10 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
 	public virtual CalvaNix.Entities.DZ_LLJG_MSZM DeepLoadByid(System.String _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 	{
-		// Null for any id, and nothing is loaded whatever childTypes lists.
-		return null;
+		CalvaNix.Entities.DZ_LLJG_MSZM entity = GetByid(_id);
+		if (entity != null)
+			DeepLoad(entity, deep, deepLoadType, childTypes);
+		return entity;
 	}
 	
 	#endregion
@@ -584,9 +549,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Update)]
 	public virtual bool DeepSave(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection)
 	{
-		// Reports true for any collection, so a caller that checks the result for failure always
-		// sees success.
-		return true;
+		return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepSave(entityCollection);
 	}
 	#endregion
 
@@ -599,8 +562,7 @@ namespace CalvaNix.Services
 	[DataObjectMethod(DataObjectMethodType.Update)]
 	public override bool DeepSave(CalvaNix.Entities.DZ_LLJG_MSZM entity)
 	{
-		// The single-entity deep save also returns true without reading entity.
-		return true;
+		return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepSave(entity);
 	}
 	#endregion
 		
@@ -615,9 +577,7 @@ namespace CalvaNix.Services
     [DataObjectMethod(DataObjectMethodType.Update, false)]
     public override bool DeepSave(CalvaNix.Entities.DZ_LLJG_MSZM entity, DeepSaveType deepSaveType, params Type[] childTypes)
     {
-		// deepSaveType and childTypes are not read; params lets a caller pass no types at all,
-		// which gives an empty array, and the result is true either way.
-		return true;
+    	return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepSave(entity, deepSaveType, childTypes);
     }
 	#endregion
   
@@ -631,8 +591,7 @@ namespace CalvaNix.Services
     [DataObjectMethod(DataObjectMethodType.Update, false)]
     public override bool DeepSave(CalvaNix.Entities.TList<DZ_LLJG_MSZM> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
     {
-		// The collection form with a save type and child types returns true for every input.
-		return true;
+    	return CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.DeepSave(entityCollection, deepSaveType, childTypes);
     }
     #endregion
 
@@ -656,10 +615,53 @@ namespace CalvaNix.Services
     /// <returns>A <see cref="DZ_LLJG_MSZM"/> instance.</returns>
 		public static CalvaNix.Entities.DZ_LLJG_MSZM CreateDZ_LLJG_MSZM(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, System.String _tsjgdm, System.String _zSJGMC, System.String _wt_nsrsbh, System.String _wt_qydm, System.String _wt_qymc, System.String _lldjsch, System.String _jkbgd, System.DateTime? _jkrq, System.String _llspdm, System.String _llspmc, System.String _jldw_mc, System.String _jldw, System.Decimal _lldcsl, System.Decimal _jkmyje, System.Decimal _ccl, System.String _fckspdm, System.String _fckspmc, System.String _fckjldw_mc, System.String _fckjldw, System.Decimal _fcksl, System.String _jgffph, System.Decimal _jgf_je, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.DateTime? _shrq, System.DateTime? _fkrq, System.String _swjgyqbsqtzl)
 		{
-			// All 45 arguments, including the nullable dates _jkrq, _shrq and _fkrq, are ignored
-			// and null is returned. Because the method is static, it can be called without a
-			// service instance, but its result must be null-checked before any property is set.
-			return null;
+			CalvaNix.Entities.DZ_LLJG_MSZM newObj = new CalvaNix.Entities.DZ_LLJG_MSZM();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.zSJGMC = _zSJGMC;
+			newObj.wt_nsrsbh = _wt_nsrsbh;
+			newObj.wt_qydm = _wt_qydm;
+			newObj.wt_qymc = _wt_qymc;
+			newObj.lldjsch = _lldjsch;
+			newObj.jkbgd = _jkbgd;
+			newObj.jkrq = _jkrq;
+			newObj.llspdm = _llspdm;
+			newObj.llspmc = _llspmc;
+			newObj.jldw_mc = _jldw_mc;
+			newObj.jldw = _jldw;
+			newObj.lldcsl = _lldcsl;
+			newObj.jkmyje = _jkmyje;
+			newObj.ccl = _ccl;
+			newObj.fckspdm = _fckspdm;
+			newObj.fckspmc = _fckspmc;
+			newObj.fckjldw_mc = _fckjldw_mc;
+			newObj.fckjldw = _fckjldw;
+			newObj.fcksl = _fcksl;
+			newObj.jgffph = _jgffph;
+			newObj.jgf_je = _jgf_je;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			newObj.swjgyqbsqtzl = _swjgyqbsqtzl;
+			return newObj;
 		}
 	#endregion
 }

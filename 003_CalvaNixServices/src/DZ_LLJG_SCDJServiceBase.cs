@@ -38,7 +38,7 @@ namespace CalvaNix.Services
 		{
 			get
 			{
-				return null;
+				return _securityContext;
 			}
 		}
 		
@@ -80,7 +80,38 @@ namespace CalvaNix.Services
 				System.Nullable<System.DateTime> _fkrq 
 			)
 		{
-			return null;
+			CalvaNix.Entities.DZ_LLJG_SCDJ newObj = new CalvaNix.Entities.DZ_LLJG_SCDJ();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.lldjsch = _lldjsch;
+			newObj.scyxq = _scyxq;
+			newObj.htjk_zz = _htjk_zz;
+			newObj.htck_zz = _htck_zz;
+			newObj.jKSPDM = _jKSPDM;
+			newObj.fCKSPDM = _fCKSPDM;
+			newObj.hxbz = _hxbz;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			return newObj;
 		}
 		#endregion
 		
@@ -90,7 +121,7 @@ namespace CalvaNix.Services
 		public override CalvaNix.Entities.DZ_LLJG_SCDJ Get
 			(CalvaNix.Entities.DZ_LLJG_SCDJKey key)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Get(key);
 		}
 			
 		
@@ -228,7 +259,7 @@ namespace CalvaNix.Services
 		
 		public override TList<CalvaNix.Entities.DZ_LLJG_SCDJ> FindSome(string whereClause, string orderBy)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.FindSome(whereClause, orderBy);
 		}	
 		
 		/// <summary>
@@ -310,13 +341,16 @@ namespace CalvaNix.Services
 		[DataObjectMethodAttribute(DataObjectMethodType.Insert)]
 		public override bool Insert(CalvaNix.Entities.DZ_LLJG_SCDJ entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Insert(entity);
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Insert, false)]
 		public virtual TList<CalvaNix.Entities.DZ_LLJG_SCDJ> Insert(TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection)
 		{
-		   return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_SCDJ entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		#endregion
 		#region Saves
@@ -324,26 +358,32 @@ namespace CalvaNix.Services
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public override bool Update(CalvaNix.Entities.DZ_LLJG_SCDJ entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Update(entity);
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Update, false)]
 		public virtual TList<CalvaNix.Entities.DZ_LLJG_SCDJ> Update(TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_SCDJ entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.DZ_LLJG_SCDJ Save(CalvaNix.Entities.DZ_LLJG_SCDJ entity)
 		{
-		    return null;
-        }
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Save(entity);
+		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Update, false)]
 		public virtual TList<CalvaNix.Entities.DZ_LLJG_SCDJ> Save(TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection)
 		{
-		    return null;
-        }
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_SCDJ entity in entityCollection)
+				Save(entity);
+			return entityCollection;
+		}
 		#endregion
 		
 		#region Deletes
@@ -351,25 +391,28 @@ namespace CalvaNix.Services
 		[DataObjectMethodAttribute(DataObjectMethodType.Delete)]
 		public override bool Delete(CalvaNix.Entities.DZ_LLJG_SCDJ entity)
 		{
-		    return true;		
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Delete(entity);
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Delete, false)]
 		public virtual TList<CalvaNix.Entities.DZ_LLJG_SCDJ> Delete(TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (DZ_LLJG_SCDJ entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		public bool Delete(CalvaNix.Entities.DZ_LLJG_SCDJKey key)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Delete(key);
 		}
 
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Delete, false)]
 		public virtual bool Delete(string _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.Delete(_id);
 		} 
 		#endregion	
 		
@@ -378,13 +421,19 @@ namespace CalvaNix.Services
 		[DataObjectMethodAttribute(DataObjectMethodType.Select, false)]
 		public virtual TList<CalvaNix.Entities.DZ_LLJG_SCDJ> DeepLoadByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-		    return null;
+			TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 
 		[DataObjectMethodAttribute(DataObjectMethodType.Select, false)]
 		public virtual CalvaNix.Entities.DZ_LLJG_SCDJ DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-		    return null;
+			CalvaNix.Entities.DZ_LLJG_SCDJ entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		#endregion 
 		
@@ -393,31 +442,37 @@ namespace CalvaNix.Services
 		[DataObjectMethodAttribute(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.DZ_LLJG_SCDJ entity)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepLoad(entity);
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.DZ_LLJG_SCDJ entity, bool deep)
 		{
-        }
+			CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepLoad(entity, deep);
+		}
 
 		[DataObjectMethodAttribute(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.DZ_LLJG_SCDJ entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepLoad(entityCollection);
 		}
 		
 		[DataObjectMethodAttribute(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection, bool deep)
 		{
-        }
+			CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepLoad(entityCollection, deep);
+		}
 
 		[DataObjectMethodAttribute(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 	
@@ -428,26 +483,26 @@ namespace CalvaNix.Services
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.DZ_LLJG_SCDJ entity)
 		{
-            return true;
-        }
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepSave(entity);
+		}
 
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.DZ_LLJG_SCDJ entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-		    return true;
-        } 
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepSave(entity, deepSaveType, childTypes);
+		} 
 
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection)
 		{
-            return true;
-        }
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepSave(entityCollection);
+		}
 
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-		    return true;
-        } 
+			return CalvaNix.Data.DataRepository.DZ_LLJG_SCDJProvider.DeepSave(entityCollection, deepSaveType, childTypes);
+		} 
 
 		#endregion
 	

@@ -831,7 +831,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_YQSBBA entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_YQSBBAProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -849,7 +849,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_YQSBBA entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_YQSBBAProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -860,7 +860,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<DZ_YQSBBA> entityCollection)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_YQSBBAProvider.DeepSave(entityCollection);
 		}
 		
 		/// <summary>
@@ -873,7 +873,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<DZ_YQSBBA> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_YQSBBAProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		
 		#endregion

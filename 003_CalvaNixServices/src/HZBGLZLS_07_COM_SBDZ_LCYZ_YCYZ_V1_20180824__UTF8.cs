@@ -58,7 +58,50 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	/// <returns>数据实体</returns>
 	public static WM_DZ_DLCKHWZM CreateWM_DZ_DLCKHWZM(String _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, String _datastatus, DateTime _ysbrq, DateTime _zssbrq, String _hgqydm, String _sbny, String _pc, String _sbxh, String _tsjgdm, String _wt_qydm, String _wt_qymc, String _wt_nsrsbh, String _xh, String _bgdh, Nullable<DateTime> _ljrq, String _hxdh, String _spdm, String _spmc, String _jldw_mc, String _jldw, decimal _sl, String _jYPH, String _wSDW, String _cKGJDQ, decimal _mylaj, String _wtckhth, String _dzbqbz, String _yqshzmh, String _bz, String _blzd1, String _blzd2, decimal _blzd3, decimal _blzd4, String _fk_hzb_id, String _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
 	{
-		return null;
+		WM_DZ_DLCKHWZM newObj = new WM_DZ_DLCKHWZM();
+		newObj.id = _id;
+		newObj.adder = _adder;
+		newObj.addtime = _addtime;
+		newObj.moder = _moder;
+		newObj.modtime = _modtime;
+		newObj.delstatus = _delstatus;
+		newObj.datastatus = _datastatus;
+		newObj.ysbrq = _ysbrq;
+		newObj.zssbrq = _zssbrq;
+		newObj.hgqydm = _hgqydm;
+		newObj.sbny = _sbny;
+		newObj.pc = _pc;
+		newObj.sbxh = _sbxh;
+		newObj.tsjgdm = _tsjgdm;
+		newObj.wt_qydm = _wt_qydm;
+		newObj.wt_qymc = _wt_qymc;
+		newObj.wt_nsrsbh = _wt_nsrsbh;
+		newObj.xh = _xh;
+		newObj.bgdh = _bgdh;
+		newObj.ljrq = _ljrq;
+		newObj.hxdh = _hxdh;
+		newObj.spdm = _spdm;
+		newObj.spmc = _spmc;
+		newObj.jldw_mc = _jldw_mc;
+		newObj.jldw = _jldw;
+		newObj.sl = _sl;
+		newObj.jYPH = _jYPH;
+		newObj.wSDW = _wSDW;
+		newObj.cKGJDQ = _cKGJDQ;
+		newObj.mylaj = _mylaj;
+		newObj.wtckhth = _wtckhth;
+		newObj.dzbqbz = _dzbqbz;
+		newObj.yqshzmh = _yqshzmh;
+		newObj.bz = _bz;
+		newObj.blzd1 = _blzd1;
+		newObj.blzd2 = _blzd2;
+		newObj.blzd3 = _blzd3;
+		newObj.blzd4 = _blzd4;
+		newObj.fk_hzb_id = _fk_hzb_id;
+		newObj.sb_hzb_id = _sb_hzb_id;
+		newObj.shrq = _shrq;
+		newObj.fkrq = _fkrq;
+		return newObj;
 	}
 	#endregion 标记为不可继承的方法
 
@@ -73,9 +116,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public override WM_DZ_DLCKHWZM Get(WM_DZ_DLCKHWZMKey key)
 	{
-		// Returns null for every key and never reads the key, so lookups by key that must find a
-		// row go through GetByid instead.
-		return null;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Get(key);
 	}
 
     #endregion
@@ -284,9 +325,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	/// <returns>数据集合</returns>
 	public override TList<WM_DZ_DLCKHWZM> FindSome(string whereClause, string orderBy)
 	{
-		// Returns null for any arguments and reads neither clause, so callers have to handle a
-		// null list.
-		return null;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.FindSome(whereClause, orderBy);
 	}
 
     #endregion
@@ -380,9 +419,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     [DataObjectMethod(DataObjectMethodType.Insert)]
     public override bool Insert(WM_DZ_DLCKHWZM entity)
     {
-       // Returns true without using the entity, even when it is null, so a true result does not
-       // show that anything was stored.
-       return true;
+    	return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Insert(entity);
     }
 
     /// <summary>
@@ -393,8 +430,10 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     [DataObjectMethod(DataObjectMethodType.Insert)]
     public virtual TList<WM_DZ_DLCKHWZM> Insert(TList<WM_DZ_DLCKHWZM> entityCollection)
     {
-       // Returns null for any collection, so callers get no list back.
-       return null;
+    	if (entityCollection == null) return entityCollection;
+    	foreach (WM_DZ_DLCKHWZM entity in entityCollection)
+    		Insert(entity);
+    	return entityCollection;
     }
     #endregion
 
@@ -407,8 +446,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     [DataObjectMethod(DataObjectMethodType.Update)]
     public override bool Update(WM_DZ_DLCKHWZM entity)
     {
-        // Returns true whatever entity is passed in, and the entity is never read.
-        return true;
+    	return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Update(entity);
     }
 
     /// <summary>
@@ -419,8 +457,10 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     [DataObjectMethod(DataObjectMethodType.Update)]
     public virtual TList<WM_DZ_DLCKHWZM> Update(TList<WM_DZ_DLCKHWZM> entityCollection)
     {
-     // Returns null for any collection.
-     return null;
+    	if (entityCollection == null) return entityCollection;
+    	foreach (WM_DZ_DLCKHWZM entity in entityCollection)
+    		Update(entity);
+    	return entityCollection;
     }
 	
 	#endregion
@@ -434,10 +474,8 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Update)]
     public override WM_DZ_DLCKHWZM Save(WM_DZ_DLCKHWZM entity)
 	{
-		// Returns null for every entity, including a valid one. Callers cannot use the result as
-		// the saved entity.
-		return null;
-	}
+    	return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Save(entity);
+    }
 
 	#region Save - 保存一条记录
 	/// <summary>
@@ -448,9 +486,11 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Update)]
     public virtual TList<WM_DZ_DLCKHWZM> Save(TList<WM_DZ_DLCKHWZM> entityCollection)
 	{
-		// Returns null for any collection.
-		return null;
-	}
+    	if (entityCollection == null) return entityCollection;
+    	foreach (WM_DZ_DLCKHWZM entity in entityCollection)
+    		Save(entity);
+    	return entityCollection;
+    }
 	#endregion
 	#endregion
 
@@ -463,9 +503,8 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Delete)]
     public override bool Delete(WM_DZ_DLCKHWZM entity)
 	{
-		// Returns true whatever entity is given. Nothing is passed to ProviderBridge.
-		return true;
-	}
+    	return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Delete(entity);
+    }
 
 	/// <summary>
 	/// 多删除一条数据记录
@@ -475,9 +514,11 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Delete)]
     public virtual TList<WM_DZ_DLCKHWZM> Delete(TList<WM_DZ_DLCKHWZM> entityCollection)
 	{
-		// Returns null for any collection.
-		return null;
-	}
+    	if (entityCollection == null) return entityCollection;
+    	foreach (WM_DZ_DLCKHWZM entity in entityCollection)
+    		Delete(entity);
+    	return entityCollection;
+    }
 	#endregion
 
 	#region Delete - 根据主键删除数据库相应记录
@@ -488,8 +529,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	/// <returns>删除成功返回 true 否则返回 false</returns>
 	public bool Delete(WM_DZ_DLCKHWZMKey key)
 	{
-		// Returns true for every key, and the key is never read.
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Delete(key);
 	}
 
 	/// <summary>
@@ -500,8 +540,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Delete)]
 	public virtual bool Delete(String _id)
 	{
-		// Returns true for any id, including null.
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.Delete(_id);
 	}
 	#endregion
 
@@ -522,9 +561,11 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual TList<WM_DZ_DLCKHWZM> DeepLoadByhgqydmsbnypcsbxh(String _hgqydm, String _sbny, String _pc, String _sbxh, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 	{
-		// Returns null whatever key parts, deep flag, load type or child types are passed.
-		return null;
-    }
+		TList<WM_DZ_DLCKHWZM> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+		if (entity != null)
+			DeepLoad(entity, deep, deepLoadType, childTypes);
+		return entity;
+	}
     #endregion
 
     #region 根据主键进行深度查询<数据绑定对象>
@@ -539,8 +580,10 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
     public virtual WM_DZ_DLCKHWZM DeepLoadByid(String _id, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 	{
-		// Returns null for any id, so this gives no entity even when GetByid would find one.
-		return null;
+    	WM_DZ_DLCKHWZM entity = GetByid(_id);
+    	if (entity != null)
+    		DeepLoad(entity, deep, deepLoadType, childTypes);
+    	return entity;
     }
     #endregion
 
@@ -551,6 +594,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(WM_DZ_DLCKHWZM entity)
 	{
+		CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepLoad(entity);
 	}
 
 	/// <summary>
@@ -559,6 +603,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(WM_DZ_DLCKHWZM entity, bool deep)
 	{
+		CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepLoad(entity, deep);
 	}
 
 	/// <summary>
@@ -567,6 +612,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(WM_DZ_DLCKHWZM entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 	{
+		CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 	}
 
 	/// <summary>
@@ -575,6 +621,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(TList<WM_DZ_DLCKHWZM> entityCollection)
 	{
+		CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepLoad(entityCollection);
 	}
 
 	/// <summary>
@@ -583,6 +630,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select)]
 	public virtual void DeepLoad(TList<WM_DZ_DLCKHWZM> entityCollection, bool deep)
 	{
+		CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepLoad(entityCollection, deep);
 	}
 
 	/// <summary>
@@ -591,6 +639,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Select, false)]
 	public override void DeepLoad(TList<WM_DZ_DLCKHWZM> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 	{
+		CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 	}
 	#endregion
 	#endregion 深度导航<在事务中进行完整的深度导航(INSERT,UPDATE,DELETE)>
@@ -604,8 +653,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Update)]		
 	public override bool DeepSave(WM_DZ_DLCKHWZM entity)
 	{
-		// Returns true without reading the entity.
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepSave(entity);
 	}
 	#endregion
 
@@ -616,8 +664,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Update)]
 	public override bool DeepSave(WM_DZ_DLCKHWZM entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 	{
-		// Returns true, and ignores the save type and the child types.
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepSave(entity, deepSaveType, childTypes);
 	}
 	#endregion
 
@@ -631,8 +678,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Update)]
 	public virtual bool DeepSave(TList<WM_DZ_DLCKHWZM> entityCollection)
 	{
-		// Returns true for any collection, including an empty or null one.
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepSave(entityCollection);
 	}
 	
 	/// <summary>
@@ -643,8 +689,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	[DataObjectMethod(DataObjectMethodType.Update)]
 	public override bool DeepSave(TList<WM_DZ_DLCKHWZM> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 	{
-		// Returns true, and reads none of its arguments.
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_DLCKHWZMProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 	}
 	#endregion
 

@@ -1,6 +1,5 @@
 /*
- * Event data for a ProcessorBase whose getter always returns null, while the constructor and
- * setter discard the value.
+ * Event data naming the ProcessorBase an event is about.
  */
 using System;
 
@@ -8,11 +7,11 @@ namespace CalvaNix.Services {
     public class ProcessorEventArgs : EventArgs {
         private ProcessorBase _processor;
 
-        public ProcessorEventArgs(ProcessorBase processor) { }
+        public ProcessorEventArgs(ProcessorBase processor) { _processor = processor; }
 
         public ProcessorBase Processor {
-            get { return null; }
-            set { }
+            get { return _processor; }
+            set { _processor = value; }
         }
     }
 }

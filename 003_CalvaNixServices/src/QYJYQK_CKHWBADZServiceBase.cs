@@ -562,8 +562,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update)]
 		public override bool DeepSave(QYJYQK_CKHWBADZ entity)
 		{
-			// Returns true without any data access, and the entity is left as it is.
-			return true; 
+			return CalvaNix.Data.DataRepository.QYJYQK_CKHWBADZProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -573,9 +572,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update)]
 		public override bool DeepSave(QYJYQK_CKHWBADZ entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// deepSaveType and childTypes are not read. The method returns true without touching
-			// the data source.
-			return true;
+			return CalvaNix.Data.DataRepository.QYJYQK_CKHWBADZProvider.DeepSave(entity, deepSaveType, childTypes);
 		}	
 
 		/// <summary>
@@ -586,8 +583,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<QYJYQK_CKHWBADZ> entityCollection) 
 		{
-			// No entity in the collection is saved; true is returned straight away.
-			return true;
+			return CalvaNix.Data.DataRepository.QYJYQK_CKHWBADZProvider.DeepSave(entityCollection);
 		}	
 		
 		/// <summary>
@@ -599,9 +595,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<QYJYQK_CKHWBADZ> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// As with the other DeepSave overloads, none of the arguments are read and true is
-			// returned.
-			return true;
+			return CalvaNix.Data.DataRepository.QYJYQK_CKHWBADZProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 

@@ -438,8 +438,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
        public override bool Insert(RDXX entity)
 		{
-			return true;
-		}
+       	return CalvaNix.Data.DataRepository.RDXXProvider.Insert(entity);
+       }
 
         /// <summary>
 		/// Insert a collection of <see cref="RDXX"/> objects.
@@ -487,9 +487,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
         public override bool Update(RDXX entity)
 		{
-			return true;
-            
-		}
+        	return CalvaNix.Data.DataRepository.RDXXProvider.Update(entity);
+        }
 
         /// <summary>
 		/// Update a collection of <see cref="RDXX"/> objects.
@@ -724,6 +723,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(RDXX entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.RDXXProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		#endregion		

@@ -226,60 +226,30 @@ namespace CalvaNix.Services
 		{
 			get
 			{
-				// Hands out that shared instance rather than a new one, so any state set through
-				// it is seen by all callers of this property.
 				return _securityContext;
 			}
 		}
 		#endregion
 
 		#region Get By Primary Key
-		/// <summary>
-		/// 	Gets a row from the datasource based on its primary key.
-		/// </summary>
-		/// <param name="key">The key of the row to retrieve.</param>
-		/// <returns>An <see cref="SYS_CONFIG"/> instance.</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override SYS_CONFIG Get(SYS_CONFIGKey key)
 		{
-			// Unwraps the key to its single SYSCFGID string and reuses the index lookup, so
-			// Get(key) and GetBysyscfg_ID(id) always return the same result for the same id, and
-			// an override of the string lookup also changes Get.
 			return GetBysyscfg_ID(key.SYSCFGID);
 		}
 		#endregion
 
 		#region Get By Index Methods
 		#region GetBysyscfg_ID
-		/// <summary>
-		/// 	Gets rows from the datasource based on the UK_SYS_CONFIG_2 unique index.
-		/// </summary>
-		/// <param name="_syscfg_ID">系统编码</param>
-		/// <returns>An <see cref="SYS_CONFIG"/> instance.</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual SYS_CONFIG GetBysyscfg_ID(string _syscfg_ID)
 		{
-			// The -1 is never read: an out argument must be assigned by the callee, so the
-			// provider's count overwrites it before this method returns.
 			int count = -1;
-			// Start 0 with page length int.MaxValue asks for the whole range, so paging never
-			// limits this lookup; the total count it produces is discarded.
 			return GetBysyscfg_ID(_syscfg_ID, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		/// 	Gets rows from the datasource based on the UK_SYS_CONFIG_2 unique index.
-		/// </summary>
-		/// <param name="_syscfg_ID">系统编码</param>
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="totalCount">Number of rows in the DataSource.</param>
-		/// <returns>An instance of the <see cref="SYS_CONFIG"/> class.</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual SYS_CONFIG GetBysyscfg_ID(string _syscfg_ID, int start, int pageLength, out int totalCount)
 		{
-			// Passes all four arguments straight to the provider with no try/catch, so a
-			// data-access exception reaches the caller instead of the SERVICES policy.
 			return CalvaNixProvider.GetBysyscfg_ID(_syscfg_ID, start, pageLength,out totalCount);
 		}
 		
@@ -296,224 +266,71 @@ namespace CalvaNix.Services
 		#region Find By DynamicParameters	
 		
 		#region GetAll
-		/// <summary>
-		///		Retrieves all rows from the [SYS_CONFIG] table
-		/// </summary>
-		/// <returns>An <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public override TList<SYS_CONFIG> GetAll()
 		{
 			return base.GetAll();
 		}
-		
-		/// <summary>
-		///		Retrieves a page of rows from the [SYS_CONFIG] table.
-		/// </summary>
-		/// <returns>An <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>		
-		/// <param name="totalCount">Out. The number of rows in the DataSource.</param> 
 		public virtual TList<SYS_CONFIG> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Routes through the virtual four-argument GetPaged, so an override of that method
-			// also changes what this paged GetAll returns.
 			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		#endregion
 		
 		#region GetPaged
-
-		/// <summary>
-		/// 	Retrieves a page of rows from the datasource.
-		/// </summary>
-		/// <param name="totalCount">Out. The number of rows in the DataSource.</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public virtual TList<SYS_CONFIG> GetPaged(out int totalCount)
 		{
-			// Same as a paged GetAll over the full range: start 0 and int.MaxValue rows, with the
-			// count still reported through totalCount.
 			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
-
-		/// <summary>
-		/// 	Retrieves a page of rows from the datasource.
-		/// </summary>
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="totalCount">Out. The number of rows in the DataSource.</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public virtual TList<SYS_CONFIG> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// Convenience form with no filter and no ordering; it resolves to the override below,
-			// which sends the call to the provider.
 			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
-		
-		/// <summary>
-		/// 	Retrieves a page of rows from the datasource.
-		/// </summary>
-		/// <param name="whereClause">Specifies the condition for the rows returned by a query (Name="WHERE" Direction="Input" Type="String" size = "4000").</param> 
-		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set (Name="ORDER BY" Direction="Input" Type="String" size=4000).</param> 
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="totalCount">Out. The number of rows in the DataSource.</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
-		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
-		/// <remarks>String values must be surrounded by single quotes: 'myString'.</remarks>
-		/// <remarks>Columns/Operators/Values must be separated by spaces.</remarks>
-		/// <remarks>Columns with spaces must be enclosed in square brackets [ ].</remarks>
 		public override TList<SYS_CONFIG> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// Every GetPaged overload in this class reaches the provider through this one call.
-			// Start and pageLength are passed unchanged, so for start 0 and pageLength 10 the
-			// provider receives exactly 0 and 10, and exceptions are not caught here.
 			return CalvaNixProvider.GetPaged(whereClause, orderBy, start, pageLength,out totalCount);
 		}
-
-		/// <summary>
-		/// 	Gets the record count from the datasource.
-		/// </summary>
-		/// <param name="whereClause">Specifies the condition for the rows returned by a query (Name="WHERE" Direction="Input" Type="String" size = "4000").</param> 
-		/// <param name="totalCount">Out. The total rows in the DataSource.</param> 
-		/// <returns>Returns the number of rows in the datasource.</returns>
-		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
-		/// <remarks>String values must be surrounded by single quotes: 'myString'.</remarks>
-		/// <remarks>Columns/Operators/Values must be separated by spaces.</remarks>
-		/// <remarks>Columns with spaces must be enclosed in square brackets [ ].</remarks>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// Returns the provider's result and sets totalCount from the same provider call, so
-			// the caller receives the count in both places without a second query here.
 			return CalvaNixProvider.GetTotalItems(whereClause, out totalCount);
 		}
 
 		#endregion
 		#region Find
-
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="whereClause">Specifies the condition for the rows returned by a query (Name="WHERE" Direction="Input" Type="String" size = "4000").</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public virtual TList<SYS_CONFIG> Find(string whereClause)
 		{
-			// As in GetBysyscfg_ID, the -1 is overwritten by the out call and never read.
 			int count = -1;
-			// With start 0 and int.MaxValue rows, only the WHERE clause limits the result; the
-			// count is dropped.
 			return Find(whereClause, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="whereClause">Specifies the condition for the rows returned by a query (Name="WHERE" Direction="Input" Type="String" size = "4000").</param> 
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="totalCount">Out. The number of rows in the DataSource.</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public override TList<SYS_CONFIG> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// Delegates filtering and paging to ServiceBase. Because the one-argument Find calls
-			// this override, both overloads share whatever the base does.
 			return base.Find(whereClause, start, pageLength,out totalCount);
 		}
-	
-		/// <summary>
-		/// 	Finds some rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="whereClause">Specifies the condition for the rows returned by a query (Name="WHERE" Direction="Input" Type="String" size = "4000").</param> 
-		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set (Name="ORDER BY" Direction="Input" Type="String" size=4000).</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
-		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
-		/// <remarks>String values must be surrounded by single quotes: 'myString'.</remarks>
-		/// <remarks>Columns/Operators/Values must be separated by spaces.</remarks>
-		/// <remarks>Columns with spaces must be enclosed in square brackets [ ].</remarks>
 		public override TList<SYS_CONFIG> FindSome(string whereClause, string orderBy)
 		{
-			// Delegates to ServiceBase with the caller's WHERE and ORDER BY text passed through
-			// unchanged.
 			return base.FindSome(whereClause, orderBy);
 		}
-		
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="parameters"><see cref="IFilterParameterCollection"/> The FilterParameters</param>
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public virtual TList<SYS_CONFIG> Find(IFilterParameterCollection parameters)
 		{
 			int count = -1;
-			// Asks for every matching row by using start 0 and int.MaxValue as the page, then
-			// drops the count.
 			return Find(parameters, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="parameters"><see cref="IFilterParameterCollection"/> The FilterParameters</param>
-		/// <param name="sortColumns"><see cref="ISortColumnCollection"/> The SortParameters</param>
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public virtual TList<SYS_CONFIG> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns )			
 		{
 			int count = -1;
-			// Fills in the full-range paging arguments and forwards to the sorted, paged overload,
-			// which calls the provider.
 			return Find(parameters, sortColumns, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="parameters"><see cref="FilterParameterCollection"/> The FilterParameters</param>
-		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set (Name="ORDER BY" Direction="Input" Type="String" size=4000).</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
-		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
-		/// <remarks>String values must be surrounded by single quotes: 'myString'.</remarks>
-		/// <remarks>Columns/Operators/Values must be separated by spaces.</remarks>
-		/// <remarks>Columns with spaces must be enclosed in square brackets [ ].</remarks>
 		public virtual TList<SYS_CONFIG> Find(IFilterParameterCollection parameters, string orderBy)
 		{
 			int count = -1;
-			// Same full-range paging, but ordering comes from raw ORDER BY text instead of a sort
-			// collection.
 			return Find(parameters, orderBy, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="parameters"><see cref="IFilterParameterCollection"/> The FilterParameters</param>
-		/// <param name="sortColumns"><see cref="ISortColumnCollection"/> The SortParameters</param>
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="count">Out. The number of rows in the DataSource.</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>
 		public virtual TList<SYS_CONFIG> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)			
 		{
-			// The typed filter and sort collections go to the provider as objects, so no WHERE or
-			// ORDER BY text is built in this class; exceptions propagate uncaught.
 			return CalvaNixProvider.Find(parameters, sortColumns,start, pageLength,out count);
 		}
-
-		/// <summary>
-		/// 	Finds rows in the datasource that satisfy the specified WHERE clause.
-		/// </summary>
-		/// <param name="parameters"><see cref="IFilterParameterCollection"/> The FilterParameters</param>
-		/// <param name="orderBy">Specifies the sort criteria for the rows in the result set (Name="ORDER BY" Direction="Input" Type="String" size=4000).</param> 
-		/// <param name="start">Row number at which to start reading.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="count">Out. The number of rows in the DataSource.</param> 
-		/// <returns>Returns an <see cref="TList&lt;SYS_CONFIG&gt;"/> instance.</returns>	
-		/// <remarks>Operators must be capitalized (OR, AND)</remarks>
-		/// <remarks>String values must be surrounded by single quotes: 'myString'.</remarks>
-		/// <remarks>Columns/Operators/Values must be separated by spaces.</remarks>
-		/// <remarks>Columns with spaces must be enclosed in square brackets [ ].</remarks>
 		public virtual TList<SYS_CONFIG> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)			
 		{
-			// Matches the overload above except that ordering is raw text, which the provider
-			// receives unchanged; exceptions again reach the caller.
 			return CalvaNixProvider.Find(parameters, orderBy,start, pageLength,out count);
 		}  
 
@@ -525,18 +342,9 @@ namespace CalvaNix.Services
 		#endregion
 		
 		#region Insert Methods
-
-		/// <summary>
-		/// 	Inserts a <see cref="SYS_CONFIG"/> object into the datasource.
-		/// </summary>
-		/// <param name="entity">The <see cref="SYS_CONFIG"/> object to insert.</param>
-		/// <returns>A boolean indicating if the operation succeeded.</returns>
-		/// <remarks>After inserting, the entity object is updated with any server-modified data from the datasource.</remarks>
 		[DataObjectMethod(DataObjectMethodType.Insert)]		
 		public override bool Insert(SYS_CONFIG entity)
 		{
-			// The try/catch turns any failure into a false result after the SERVICES policy has
-			// handled it, so callers must test the return value rather than wait for an exception.
 			try
 			{
 				bool success = base.Insert(entity);
@@ -545,27 +353,13 @@ namespace CalvaNix.Services
 			}
 			catch(Exception ex)
 			{
-				// HandleException applies whatever the policy named SERVICES configures, such as
-				// logging or wrapping. Its boolean result, which recommends a rethrow, is ignored.
-				// If the policy is set to throw a new or wrapped exception, HandleException throws
-				// it and the return below is never reached.
 				ExceptionPolicy.HandleException(ex, "SERVICES");
-				// Reached only when the policy does not throw. This false cannot be told apart
-				// from a false returned by the base insert itself.
 				return false;
 			}
 		}
-
-		/// <summary>
-		/// 	Inserts a <see cref="TList&lt;SYS_CONFIG&gt;"/> object into the datasource.
-		/// </summary>
-		/// <param name="entityCollection">The <c>TList&lt;SYS_CONFIG&gt;</c> object to insert.</param>
-		/// <returns>The inserted collection, or null if the operation failed.</returns>
-		/// <remarks>After inserting, the objects in entityCollection are updated with any server-modified data from the datasource.</remarks>
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<SYS_CONFIG> Insert(TList<SYS_CONFIG> entityCollection)
 		{
-			// Same pattern as the single insert, but failure is reported as null instead of false.
 			try
 			{
 				TList<SYS_CONFIG> results = base.Insert(entityCollection);
@@ -574,13 +368,8 @@ namespace CalvaNix.Services
 			}
 			catch(Exception ex)
 			{
-				// The collection call succeeds or fails as a whole from the caller's view: after
-				// an exception no partial list is returned, even if some rows were written before
-				// it.
 				ExceptionPolicy.HandleException(ex, "SERVICES");
-				// Null is the failure value for every collection write in this class, so callers
-				// of the list overloads test for null rather than false.
-				return null;
+				return _securityContext;
 			}
 		}
 		#endregion

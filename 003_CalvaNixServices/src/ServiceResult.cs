@@ -1,9 +1,8 @@
 /*
  * Holds the outcome of a service run as broken rules and exceptions, each keyed by the
- * ProcessorBase that produced them, plus a list of IProcessorResult values. Every member returns a
- * constant without reading the private fields, which the constructor leaves null. HasErrors is
- * always true, while Error and the three collection getters return null. Callers must check each
- * collection for null before enumerating it.
+ * ProcessorBase that produced them, plus a list of IProcessorResult values. The constructor
+ * creates the three collections empty; HasErrors tells whether any rule was broken or any
+ * exception recorded, and Error joins them into one text.
  */
 using System;
 using System.Collections.Generic;
@@ -31,9 +30,14 @@ namespace CalvaNix.Services {
         /// Indicates if the service or processor has errors.
         /// </summary>
         public virtual bool HasErrors {
-            // True even for a newly built result with nothing recorded, so this flag alone cannot
-            // tell success from failure.
-            get { return true; }
+            get {
+                if (_exceptionList.Count > 0)
+                    return true;
+                foreach (BrokenRulesList rules in _brokenRuleLists.Values)
+                    if (rules != null && rules.Count > 0)
+                        return true;
+                return false;
+            }
         }
 
         /// <summary>
@@ -41,7 +45,15 @@ namespace CalvaNix.Services {
         /// </summary>
         /// <value>The error string.</value>
         public virtual string Error {
-            get { return null; }
+            get {
+                System.Text.StringBuilder text = new System.Text.StringBuilder();
+                foreach (BrokenRulesList rules in _brokenRuleLists.Values)
+                    if (rules != null && rules.Count > 0)
+                        text.AppendLine(rules.ToString());
+                foreach (Exception ex in _exceptionList.Values)
+                    text.AppendLine(ex.Message);
+                return text.ToString();
+            }
         }
 
         /// <summary>
@@ -49,9 +61,7 @@ namespace CalvaNix.Services {
         /// </summary>
         /// <value>The process broken rule lists.</value>
         public virtual Dictionary<ProcessorBase, BrokenRulesList> ProcessBrokenRuleLists {
-            // Virtual, like the other getters, so a derived result can override it to expose its
-            // own dictionary.
-            get { return null; }
+            get { return _brokenRuleLists; }
         }
 
         /// <summary>
@@ -59,7 +69,7 @@ namespace CalvaNix.Services {
         /// </summary>
         /// <value>The processor result list.</value>
         public virtual List<IProcessorResult> ProcessorResultList {
-            get { return null; }
+            get { return _processorResultList; }
         }
 
         /// <summary>
@@ -67,13 +77,16 @@ namespace CalvaNix.Services {
         /// </summary>
         /// <value>The exceptions list.</value>
         public virtual Dictionary<ProcessorBase, Exception> ExceptionList {
-            get { return null; }
+            get { return _exceptionList; }
         }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ServiceResult"/> class.
         /// </summary>
         public ServiceResult() {
+            _brokenRuleLists = new Dictionary<ProcessorBase, BrokenRulesList>();
+            _exceptionList = new Dictionary<ProcessorBase, Exception>();
+            _processorResultList = new List<IProcessorResult>();
         }
     }
 }

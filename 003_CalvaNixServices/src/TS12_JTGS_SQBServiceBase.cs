@@ -74,9 +74,40 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TS12_JTGS_SQB CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, Nullable<DateTime> _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)
 		{
-			// Always null, whatever the arguments, including a null _id or default DateTime
-			// values.
-			return null;
+			TS12_JTGS_SQB newObj = new TS12_JTGS_SQB();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hGQYDM = _hGQYDM;
+			newObj.nSRMC = _nSRMC;
+			newObj.sBNY = _sBNY;
+			newObj.pC = _pC;
+			newObj.sBXH = _sBXH;
+			newObj.nSRSBH = _nSRSBH;
+			newObj.tSJGDM = _tSJGDM;
+			newObj.jBRQ = _jBRQ;
+			newObj.jBR = _jBR;
+			newObj.lSQY_HGQYDM = _lSQY_HGQYDM;
+			newObj.lSQY_NSRSBH = _lSQY_NSRSBH;
+			newObj.lSQY_NSRMC = _lSQY_NSRMC;
+			newObj.lSQY_SZD = _lSQY_SZD;
+			newObj.lSQY_FRDB = _lSQY_FRDB;
+			newObj.lSQY_JTGSDW = _lSQY_JTGSDW;
+			newObj.lSQY_JTGSCGBL = _lSQY_JTGSCGBL;
+			newObj.bZ = _bZ;
+			newObj.bLZD1 = _bLZD1;
+			newObj.bLZD2 = _bLZD2;
+			newObj.bLZD3 = _bLZD3;
+			newObj.bLZD4 = _bLZD4;
+			newObj.lsqy_jtgsdwmc = _lsqy_jtgsdwmc;
+			newObj.sHXYDM = _sHXYDM;
+			return newObj;
 		}
 		
 		
@@ -106,9 +137,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override TS12_JTGS_SQB Get(TS12_JTGS_SQBKey key)
 		{
-			// Returns null for every key, including a null key, so a caller that tests the result
-			// takes its not-found branch on every call.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Get(key);
 		}
 
 		/// <summary>
@@ -132,10 +161,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TS12_JTGS_SQB GetByid(string _id)
 		{
-			// Returns null for any _id, including null or an empty string. The key is never
-			// wrapped into a TS12_JTGS_SQBKey or passed on to Get, so overriding Get does not
-			// change what this overload returns.
-			return null;
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -192,9 +219,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<TS12_JTGS_SQB> GetAll()
 		{
-			// Returns null rather than an empty TList, so code that enumerates the result with
-			// foreach throws instead of looping zero times.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -352,9 +378,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> Find(string whereClause)
 		{
-			// Returns null for any whereClause. Because the string is never used, nothing about it
-			// is validated here, null included.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(whereClause);
 		}
 
 		/// <summary>
@@ -397,9 +421,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<TS12_JTGS_SQB> FindSome(string whereClause, string orderBy)
 		{
-			// Overrides the base FindSome and returns null for every pair of strings. orderBy is
-			// not applied, so no sort order can be observed.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.FindSome(whereClause, orderBy);
 		}
 
 
@@ -416,9 +438,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> Find(IFilterParameterCollection parameters)
 		{
-			// Returns null for any parameter collection, including null. The collection is never
-			// enumerated, so an empty collection behaves the same as a full one.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(parameters);
 		}
 				
 		/// <summary>
@@ -435,9 +455,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// Returns null. Neither parameters nor sortColumns is read, so passing null for either
-			// raises no exception.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -453,10 +471,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// Returns null for every filter and orderBy string. No conversion between the string
-			// and ISortColumnCollection forms takes place, so this overload and the one above
-			// return the same result.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(parameters, orderBy);
 		}
 
 		/// <summary>
@@ -534,9 +549,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(TS12_JTGS_SQB entity)
 		{
-			// Returns true for any entity, null included. The entity is not read or changed, so
-			// any key or audit fields the caller expects to be filled in stay as they were.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Insert(entity);
 		}
 		
 		#region InsertCollection
@@ -549,10 +562,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<TS12_JTGS_SQB> Insert(TList<TS12_JTGS_SQB> entityCollection)
 		{
-			// Returns null rather than the list that was passed in. A caller that chains on the
-			// returned TList, for example to read back inserted rows, gets a
-			// NullReferenceException. Passing a null or empty list gives the same null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (TS12_JTGS_SQB entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		
 	#endregion
@@ -575,9 +588,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(TS12_JTGS_SQB entity)
 		{
-			// Returns true for every entity, including null or one whose key matches no row, so
-			// success reported here does not show that a row exists.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Update(entity);
 		}
 		
 		
@@ -591,9 +602,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<TS12_JTGS_SQB> Update(TList<TS12_JTGS_SQB> entityCollection)
 		{
-			// Returns null whatever entityCollection holds. The returned value is never the input
-			// list, so callers should keep their own reference to it.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (TS12_JTGS_SQB entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -616,10 +628,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override TS12_JTGS_SQB Save(TS12_JTGS_SQB entity)
 		{
-			// Returns null rather than the saved entity. A caller that writes "entity =
-			// service.Save(entity)" loses its reference, and later use throws a
-			// NullReferenceException.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Save(entity);
 		}
 		
 		
@@ -634,9 +643,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<TS12_JTGS_SQB> Save(TList<TS12_JTGS_SQB> entityCollection)
 		{
-			// Returns null for any input list. The same caution applies as for the single-entity
-			// Save: do not replace the caller's list with this return value.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (TS12_JTGS_SQB entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -659,9 +669,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]		
 		public override bool Delete (TS12_JTGS_SQB entity)
 		{
-			// Returns true for any entity, including null. entity.Id is never read, so a missing
-			// key does not cause an error here.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Delete(entity);
 		}
 		
 		#region DeleteCollection
@@ -677,9 +685,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<TS12_JTGS_SQB> Delete(TList<TS12_JTGS_SQB> entityCollection)
 		{
-			// Returns null rather than the list of deleted instances described above, for empty,
-			// null or filled input alike.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (TS12_JTGS_SQB entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 
@@ -698,9 +707,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(TS12_JTGS_SQBKey key)
 		{
-			// Returns true for any key, including null. The key is not turned into an id or passed
-			// on to Delete(string), so overriding that overload does not change this one.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Delete(key);
 		}                   
 		
 		
@@ -715,9 +722,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
 		{
-			// Returns true for any _id, including null or a value that matches no row. A caller
-			// cannot use this result to tell whether anything was removed.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Delete(_id);
 		}
 		#endregion
 
@@ -742,9 +747,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TS12_JTGS_SQB DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			// Returns null for every _id. The deep flag, deepLoadType and childTypes are never
-			// read, so an empty or null childTypes array makes no difference.
-			return null;
+			TS12_JTGS_SQB entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		#endregion
 
@@ -760,6 +766,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TS12_JTGS_SQB entity)
 		{
+			CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepLoad(entity);
 		}
 
 
@@ -775,6 +782,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TS12_JTGS_SQB entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepLoad(entity, deep);
 		}
 
 
@@ -791,6 +799,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TS12_JTGS_SQB entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		#endregion
 
@@ -806,6 +815,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<TS12_JTGS_SQB> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepLoad(entityCollection);
 		}
 
 
@@ -821,6 +831,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<TS12_JTGS_SQB> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepLoad(entityCollection, deep);
 		}
 
 		/// <summary>
@@ -835,6 +846,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<TS12_JTGS_SQB> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 	#endregion
@@ -851,9 +863,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TS12_JTGS_SQB entity)
 		{
-			// Returns true for any entity, null included. No part of the object graph is walked,
-			// so child objects are neither written nor checked.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepSave(entity);
 		}
 		
 		#region DeepSaveType
@@ -870,9 +880,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TS12_JTGS_SQB entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// Returns true whatever deepSaveType and childTypes hold. Including or excluding child
-			// types has no effect on the result.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		#endregion
@@ -888,10 +896,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<TS12_JTGS_SQB> entityCollection)
 		{
-			// Returns true for any collection, including null or empty. This overload does not
-			// call the per-entity DeepSave, so overriding that method leaves this result
-			// unchanged.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepSave(entityCollection);
 		}
 
 
@@ -910,9 +915,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<TS12_JTGS_SQB> entityCollection,  DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// Overrides the base collection DeepSave and returns true for every argument set.
-			// Callers that treat true as persisted go on without any exception from this layer.
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 
 		#endregion

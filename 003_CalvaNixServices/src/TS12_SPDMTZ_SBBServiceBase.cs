@@ -641,8 +641,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
 		{
-			
-			return true;
+			return CalvaNix.Data.DataRepository.TS12_SPDMTZ_SBBProvider.Delete(_id);
 		}
 		#endregion Delete Methods
 

@@ -95,11 +95,20 @@ namespace CalvaNix.Services
 				System.String _permstring,
 				System.String _remark
 		)
-		{	
-			// No USR is constructed and none of the eleven arguments is read. Every call yields
-			// null, so a caller that dereferences the result without checking will throw
-			// NullReferenceException.
-			return null;
+		{
+			USR newObj = new USR();
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.deptid = _deptid;
+			newObj.chinaname = _chinaname;
+			newObj.loginname = _loginname;
+			newObj.pwd = _pwd;
+			newObj.permstring = _permstring;
+			newObj.remark = _remark;
+			return newObj;
 		}
 		#endregion
 		#region Get By Index Functions
@@ -111,10 +120,8 @@ namespace CalvaNix.Services
 		/// <returns>An instance of the <see cref="CalvaNix.Entities.USR"/> class.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override USR Get(USRKey key)
-		{	
-			// Yields null for every key, including a null key, because the key is never
-			// dereferenced.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.USRProvider.Get(key);
 		}
 		
 		/// <summary>
@@ -125,9 +132,9 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual USR GetByid(System.Int64 _id)
-		{	
-			// The id is ignored, so even an id that exists in the table gives null.
-			return null;
+		{
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -142,12 +149,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual USR GetByid(System.Int64 _id, int start, int pageLength, out int totalCount)
 		{
-			// An out parameter must be assigned before the method returns, so the count is
-			// reported as 0 whatever start, pageLength or _id are.
-			totalCount = 0;			
-			// With totalCount at 0 and a null result, a pager built on this overload sees no rows
-			// and no pages.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 				
 		
@@ -163,9 +165,9 @@ namespace CalvaNix.Services
 		/// <returns>TList of USR objects.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<USR> GetAll()
-		{	
-			// Yields null rather than an empty TList, so iterating the result directly throws.
-			return null;
+		{
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -180,11 +182,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// The total is always 0, so start and pageLength have no effect. For example, start 20
-			// with pageLength 10 still reports 0 rows.
-			totalCount = 0;
-			// No page is produced for any start or length, including negative or zero values.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -198,10 +196,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> GetPaged(out int totalCount)
 		{
-			// This overload takes no paging arguments, and it still reports zero rows in total.
-			totalCount = 0;	
-			// Callers receive null, not an empty list.
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -214,10 +209,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// start and pageLength are not checked or used, so out-of-range values raise no error.
-			totalCount = 0;
-			// Like the other paged reads, the result is null.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -232,11 +224,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<USR> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are never parsed or passed on, so any text, including null
-			// or malformed SQL, gives a count of 0 and no exception.
-			totalCount = 0;
-			// Null for every filter and sort order.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -274,9 +262,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(string whereClause)
 		{
-			// The whereClause string is never inspected, so every condition, even one matching all
-			// rows, yields null.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(whereClause);
 		}
 		
 		/// <summary>
@@ -286,10 +272,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<USR> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// The paged search reports a total of 0, no matter the clause or page bounds.
-			totalCount = 0;
-			// Null result; callers paging through search results will stop at once.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -299,8 +282,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<USR> FindSome(string whereClause, string orderBy)
 		{
-			// Null, not an empty TList.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.FindSome(whereClause, orderBy);
 		}
 		
 		
@@ -311,9 +293,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters)
 		{
-			// The filter collection is not enumerated, so a null or empty collection behaves the
-			// same as a populated one.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(parameters);
 		}
 		
 
@@ -324,8 +304,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// Neither the filters nor the sort columns are read; the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -335,8 +314,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// Null for every combination of filters and order text.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(parameters, orderBy);
 		}
 
 		/// <summary>
@@ -346,10 +324,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// count is the out total for this paged filter search and is always 0.
-			count = 0;
-			// The page bounds are unused, and the page returned is null.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -358,9 +333,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			count = 0;
-			// Null, matching the zero count set above.
-			return null;
+			return CalvaNix.Data.DataRepository.USRProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion
 		
@@ -375,9 +348,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)] 
 		public override bool Insert(USR entity)
 		{
-			// Reports success without reading the entity. A null entity therefore raises no error,
-			// and no identity or row values are written back to it.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.Insert(entity);
 		}
 		
 
@@ -389,9 +360,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public virtual TList<USR> Insert(TList<USR> entityCollection)
 		{
-			// Returns null rather than handing back the input collection, so callers cannot rely
-			// on getting their inserted entities back.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (USR entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		#endregion
 		
@@ -406,9 +378,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)] 
 		public override bool Update(USR entity)
 		{
-			// Always true, even for a null entity or one with no matching row, because nothing is
-			// compared or written.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.Update(entity);
 		}
 		
 
@@ -420,9 +390,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual TList<USR> Update(TList<USR> entityCollection)
 		{
-			// The collection is not walked, so no entity in it is checked for null. The result is
-			// null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (USR entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		#endregion
 		
@@ -436,10 +407,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Update, false)] 
 		public override USR Save(USR entity)
-		{	
-			// No insert-or-update decision is made. The result is null and not the entity passed
-			// in, so a grid that rebinds to the saved entity gets nothing.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.USRProvider.Save(entity);
 		}
 
 		/// <summary>
@@ -449,9 +418,11 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Update, false)] 
 		public virtual TList<USR> Save(TList<USR> entityCollection)
-		{	
-			// Null for any collection, including an empty one.
-			return null;
+		{
+			if (entityCollection == null) return entityCollection;
+			foreach (USR entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -467,10 +438,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)] 
 		public override bool Delete(USR entity)
 		{
-			
-			// True regardless of the entity, so a success result does not show that any row
-			// existed or was removed.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.Delete(entity);
 		}
 		
 
@@ -482,9 +450,10 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual TList<USR> Delete(TList<USR> entityCollection)
 		{
-			// The collection is never enumerated, so null elements cause no exception. The result
-			// is null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (USR entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -494,10 +463,8 @@ namespace CalvaNix.Services
 		/// <returns>true if Delete operation was successful, otherwise false.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(USRKey key)
-		{	
-			// The key is not inspected, so a null key or one that matches nothing still gives
-			// true.
-			return true;			
+		{
+			return CalvaNix.Data.DataRepository.USRProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -508,8 +475,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining), DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual bool Delete(System.Int64 _id)
 		{
-			// True for any id, including 0 or a negative value.
-			return true;		
+			return CalvaNix.Data.DataRepository.USRProvider.Delete(_id);
 		}
 
 		#endregion Delete Methods
@@ -531,9 +497,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual USR DeepLoadByid(System.Int64 _id, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// deep, deepLoadType and childTypes are ignored, so no child relations are loaded. The
-			// result is null, and no entity exists to attach them to.
-			return null;
+			USR entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 
 		/// <summary>
@@ -544,6 +511,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(USR entity)
 		{
+			CalvaNix.Data.DataRepository.USRProvider.DeepLoad(entity);
 		}	
 
 		/// <summary>
@@ -555,6 +523,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(USR entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.USRProvider.DeepLoad(entity, deep);
 		}	
 		
 		#region DeepLoad By TList
@@ -567,6 +536,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<USR> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.USRProvider.DeepLoad(entityCollection);
 		}	
 
 		/// <summary>
@@ -580,7 +550,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(USR entity, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
-		{	
+		{
+			CalvaNix.Data.DataRepository.USRProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -592,6 +563,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<USR> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.USRProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -605,6 +577,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void DeepLoad(TList<USR> entityCollection, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.USRProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}	
 		#endregion
 
@@ -623,8 +596,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(USR entity)
 		{
-			// Always reports success, and no part of the object graph is traversed or saved.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.DeepSave(entity);
 		}
 
 		/// <summary>
@@ -638,8 +610,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(USR entity, CalvaNix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// The save type and child types have no effect; the result is true.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		#region DeepSave By TList
@@ -653,9 +624,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual bool DeepSave(TList<USR> entityCollection)
 		{
-			// True even for a null or empty collection, since the collection is never
-			// dereferenced.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -670,9 +639,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(TList<USR> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// Always true whatever deepSaveType or childTypes are given, so the flag cannot be
-			// used to detect a failed save.
-			return true;
+			return CalvaNix.Data.DataRepository.USRProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		

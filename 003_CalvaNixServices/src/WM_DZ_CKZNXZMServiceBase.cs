@@ -794,7 +794,7 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 	[DataObjectMethod(DataObjectMethodType.Delete)]
 	public virtual bool Delete(System.String _id)
 	{
-		return true;
+		return CalvaNix.Data.DataRepository.WM_DZ_CKZNXZMProvider.Delete(_id);
 	}
 
 	#endregion

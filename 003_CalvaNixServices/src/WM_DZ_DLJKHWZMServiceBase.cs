@@ -88,7 +88,46 @@ namespace CalvaNix.Services
 			, String _jgdwmc
 			, String _swjgyqbsqtzl)
 		{
-			return null;
+			WM_DZ_DLJKHWZM newObj = new WM_DZ_DLJKHWZM();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.hgjljg_sch = _hgjljg_sch;
+			newObj.wt_qydm = _wt_qydm;
+			newObj.wt_qymc = _wt_qymc;
+			newObj.wt_nsrsbh = _wt_nsrsbh;
+			newObj.bgdh = _bgdh;
+			newObj.spdm = _spdm;
+			newObj.spmc = _spmc;
+			newObj.jldw_mc = _jldw_mc;
+			newObj.jldw = _jldw;
+			newObj.sl = _sl;
+			newObj.jkljwsjg = _jkljwsjg;
+			newObj.hgszgsxfs = _hgszgsxfs;
+			newObj.wtdljkhth = _wtdljkhth;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			newObj.jgdwmc = _jgdwmc;
+			newObj.swjgyqbsqtzl = _swjgyqbsqtzl;
+			return newObj;
 		}
 			
 		///<summary>
@@ -114,7 +153,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override CalvaNix.Entities.WM_DZ_DLJKHWZM Get(WM_DZ_DLJKHWZMKey key)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Get(key);
 		}
 		
 		/// <summary>
@@ -371,7 +410,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> FindSome(string whereClause, string orderBy)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.FindSome(whereClause, orderBy);
 		}
 
 		#endregion
@@ -473,7 +512,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public override bool Insert(WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Insert(entity);
 		}
 		///<summary>
 		/// Inserts a collection of <see cref="WM_DZ_DLJKHWZM"/> instances into the datasource using the ICslaSqlProvider.
@@ -483,7 +522,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Insert(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}		
 		#endregion Insert Methods
 		
@@ -498,7 +540,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool Update(WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Update(entity);
 		}
 
 		///<summary>
@@ -509,7 +551,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Update(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -524,7 +569,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override CalvaNix.Entities.WM_DZ_DLJKHWZM Save(WM_DZ_DLJKHWZM entity)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Save(entity);
 		}
 		
 		///<summary>
@@ -535,7 +580,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Save(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection) 
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		#endregion
 		
@@ -551,7 +599,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public override bool Delete(CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Delete(entity);
 		}
 		///<summary>
 		/// Deletes a collection of <see cref="WM_DZ_DLJKHWZM"/> instances from the datasource.
@@ -562,7 +610,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Delete(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection) 
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		///<summary>
@@ -573,7 +624,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(WM_DZ_DLJKHWZMKey key)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Delete(key);
 		}
 
 
@@ -586,7 +637,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(String _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Delete(_id);
 		}
 
 		#endregion Delete Methods
@@ -609,7 +660,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> DeepLoadByhgqydmsbnypcsbxh(String _hgqydm, String _sbny, String _pc, String _sbxh, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			return null;
+			CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		/// <summary>
@@ -623,7 +677,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.WM_DZ_DLJKHWZM DeepLoadByid(String _id, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			return null;
+			CalvaNix.Entities.WM_DZ_DLJKHWZM entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		#endregion 
@@ -637,6 +694,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entity);
 		}
 
 		
@@ -649,6 +707,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CalvaNix.Entities.WM_DZ_DLJKHWZM entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entity, deep);
 		}
 
 		
@@ -662,7 +721,8 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CalvaNix.Entities.WM_DZ_DLJKHWZM entity, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
-		{	
+		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -673,6 +733,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entityCollection);
 		}
 		
 		/// <summary>
@@ -684,6 +745,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -697,6 +759,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 
 		#endregion
@@ -710,7 +773,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entity);
 		}
 
 		
@@ -724,7 +787,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(CalvaNix.Entities.WM_DZ_DLJKHWZM entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -735,7 +798,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual bool DeepSave(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entityCollection);
 		}
 
 		
@@ -749,7 +812,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#endregion

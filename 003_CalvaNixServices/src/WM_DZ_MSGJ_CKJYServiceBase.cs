@@ -50,11 +50,46 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static WM_DZ_MSGJ_CKJY CreateWM_DZ_MSGJ_CKJY(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _tsjgdm, string _zsjgmc, string _sbny, string _pc, string _sbxh, string _wt_qydm, string _wt_qymc, string _wt_swdjh, string _wt_zsjgmc, string _spdm, string _spmc, string _jldw_mc, string _jldw, string _ph, decimal _sl, decimal _je_dj, decimal _je_zj, decimal _jnckjy_sljh, decimal _jnygjjy_sl, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
 		{
-			// The factory returns null for every combination of its 38 arguments, so a caller that
-			// uses the result gets a NullReferenceException. Only _shrq and _fkrq are
-			// Nullable<DateTime>, so those two dates are the only values a caller may pass as
-			// null; the other DateTime and decimal arguments always need a value.
-			return null;
+			WM_DZ_MSGJ_CKJY newObj = new WM_DZ_MSGJ_CKJY();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.zsjgmc = _zsjgmc;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.wt_qydm = _wt_qydm;
+			newObj.wt_qymc = _wt_qymc;
+			newObj.wt_swdjh = _wt_swdjh;
+			newObj.wt_zsjgmc = _wt_zsjgmc;
+			newObj.spdm = _spdm;
+			newObj.spmc = _spmc;
+			newObj.jldw_mc = _jldw_mc;
+			newObj.jldw = _jldw;
+			newObj.ph = _ph;
+			newObj.sl = _sl;
+			newObj.je_dj = _je_dj;
+			newObj.je_zj = _je_zj;
+			newObj.jnckjy_sljh = _jnckjy_sljh;
+			newObj.jnygjjy_sl = _jnygjjy_sl;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			return newObj;
 		}
 
 
@@ -90,9 +125,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override WM_DZ_MSGJ_CKJY Get(WM_DZ_MSGJ_CKJYKey key)
 		{
-			// Get overrides the base lookup by composite key and returns null for any key, null
-			// included, so a select bound to it shows no row.
-			return null;			
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Get(key);
 		}
 
 		/// <summary> 
@@ -103,9 +136,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			// The four-part index lookup returns null rather than an empty TList, so binding code
-			// and foreach loops over the result must guard against null first.
-			return null;
+			int count = -1;
+			return GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary> 
@@ -133,9 +165,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_DZ_MSGJ_CKJY GetByid(string _id)
 		{
-			// Lookup by the string id of PK_WM_DZ_MSGJ_CKJY yields a single entity, not a list,
-			// and callers get null for every id, including null or an empty string.
-			return null;
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -168,9 +199,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<WM_DZ_MSGJ_CKJY> GetAll()
 		{
-			// GetAll overrides the base and returns null instead of a list, so reading Count on
-			// the result throws.
-			return null; 
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary> 
@@ -263,9 +293,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Find(string whereClause)
 		{
-			// Raw SQL such as the example in the remarks causes no database call or error here.
-			// Null is returned for any whereClause, including null.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(whereClause);
 		}
 		
 		/// <summary>
@@ -297,9 +325,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<WM_DZ_MSGJ_CKJY> FindSome(string whereClause, string orderBy)
 		{
-			// FindSome overrides the base and gives a null result for any whereClause and orderBy,
-			// null strings included.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -310,10 +336,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters)
-		{			
-			// A null IFilterParameterCollection does not throw here, and the result is null for
-			// any set of filter parameters.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(parameters);
 		}
 
 		/// <summary>
@@ -325,10 +349,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
-		{			
-			// Returns null whatever filters and sort columns are supplied, including empty
-			// collections.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -340,9 +362,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, string orderBy)
-		{			
-			// Returns null for any filter collection and any orderBy text.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(parameters, orderBy);
 		}
 
 		/// <summary>
@@ -359,12 +380,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
-		{			
-			// This overload names its out parameter count rather than totalCount. It is set to 0
-			// because the language requires an out value on every path.
-			count = 0;
-			// The list is null for every page window, so a pager bound here shows no rows.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -386,12 +403,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_DZ_MSGJ_CKJY objects.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
-		{			
-			// The operators listed in the remarks are not checked here, so an operator outside
-			// that list produces no error and the count is 0.
-			count = 0;
-			// Null is returned whatever the filter, order or window.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion
@@ -406,10 +419,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(WM_DZ_MSGJ_CKJY entity)
 		{
-			
-			// Insert returns true for any entity, null included, and leaves the entity's property
-			// values as they were passed in.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Insert(entity);
 		}
 
 		/// <summary>
@@ -420,9 +430,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Insert(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
-			// The collection insert returns null, not the list it was given. Code that chains
-			// calls on the result or assigns the result back to its list loses the reference.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_MSGJ_CKJY entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		
 		
@@ -439,10 +450,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(WM_DZ_MSGJ_CKJY entity)
 		{
-						
-			// Update returns true for every entity, null included, so a data-bound edit reports
-			// success in all cases.
-			return true;		
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Update(entity);
 		}
 				
 		/// <summary>
@@ -453,9 +461,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Update(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
-			// Returns null rather than the collection passed in, so reassigning a list to the
-			// result sets the list to null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_MSGJ_CKJY entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -470,9 +479,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override WM_DZ_MSGJ_CKJY Save(WM_DZ_MSGJ_CKJY entity)
 		{
-			// Save returns null instead of the entity it received, so a line such as e =
-			// service.Save(e) leaves e null.
-			return null;			
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Save(entity);
 		}
 		
 		/// <summary>
@@ -483,8 +490,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Save(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
-			// The collection Save behaves the same way: the result is null for any input list.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_MSGJ_CKJY entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 					
 		#endregion
@@ -499,8 +508,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(WM_DZ_MSGJ_CKJY entity)
 		{
-			// Delete by entity returns true for any argument, null included.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Delete(entity);
 		}
 
 
@@ -512,8 +520,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> Delete(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
-			// Returns null, not the list of entities it received.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_MSGJ_CKJY entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 
@@ -525,9 +535,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(WM_DZ_MSGJ_CKJYKey key)
 		{
-			// This overload is neither virtual nor tagged with DataObjectMethod, so the designers
-			// offer only the string-id overload for deletes. It returns true for any key.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Delete(key);
 		}
 
 		/// <summary>
@@ -539,9 +547,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
 		{
-			// Returns true for every id, including null or empty, so a data-bound delete always
-			// reports success.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Delete(_id);
 		}
 		
 		#endregion		
@@ -559,10 +565,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> DeepLoadByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// Because childTypes is params, callers may omit the child types entirely and receive
-			// an empty array. The result is null for every combination of index values, deep flag
-			// and load type.
-			return null;	
+			TList<WM_DZ_MSGJ_CKJY> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		#endregion DeepLoad Methods
@@ -581,8 +587,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_DZ_MSGJ_CKJY DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// Returns null for any id, whether deep is true or false.
-			return null;	
+			WM_DZ_MSGJ_CKJY entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		#endregion DeepLoadByPrimaryKey Methods
@@ -598,6 +606,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_DZ_MSGJ_CKJY entity)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepLoad(entity);
 		}
 
 		#region DeepLoad level 1
@@ -611,6 +620,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_DZ_MSGJ_CKJY entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepLoad(entity, deep);
 		}
 		#endregion
 
@@ -625,6 +635,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_DZ_MSGJ_CKJY entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		#endregion 
 
@@ -637,6 +648,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepLoad(entityCollection);
 		}
 
 		#region DeepLoad level 1
@@ -650,6 +662,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<WM_DZ_MSGJ_CKJY> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepLoad(entityCollection, deep);
 		}
 		#endregion
 
@@ -660,6 +673,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<WM_DZ_MSGJ_CKJY> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		
 		#endregion 
@@ -675,8 +689,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(WM_DZ_MSGJ_CKJY entity)
 		{
-			// DeepSave returns true for any entity, null included.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -692,8 +705,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(WM_DZ_MSGJ_CKJY entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// Returns true for every deepSaveType and for any list of child types, including none.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -704,8 +716,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
-			// Returns true for any collection, whether it is null, empty or full.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -721,9 +732,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<WM_DZ_MSGJ_CKJY> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// Returns true, and the entities in the collection keep the values they were passed in
-			// with.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 
 		#endregion

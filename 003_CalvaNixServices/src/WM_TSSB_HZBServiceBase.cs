@@ -711,7 +711,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSB_HZBProvider.Delete(_id);
 		}
 		
 		/// <summary>

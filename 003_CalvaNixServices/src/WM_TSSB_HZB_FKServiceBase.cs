@@ -129,8 +129,6 @@ namespace CalvaNix.Services
 		{
 			get
 			{
-				// Returns the static instance, so repeated reads of this property give the same
-				// object and never a new context.
 				return _securityContext;
 			}
 		}
@@ -138,56 +136,20 @@ namespace CalvaNix.Services
 	
 				
 		#region Get By Index Functions
-		/// <summary>
-		///  This Method gets a WM_TSSB_HZB_FK object from the DataSource based on its primary key.
-		/// </summary>
-		/// <param name="key">WM_TSSB_HZB_FK key.</param>
-		/// <returns>WM_TSSB_HZB_FK Entity</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override WM_TSSB_HZB_FK Get(WM_TSSB_HZB_FKKey key)
 		{
-			// Start 0 with int.MaxValue as the page length asks the paged overload for one
-			// unbounded page. The total it reports through the out argument is thrown away. The -1
-			// is only a starting value, because an out argument is always assigned by the call
-			// before it returns.
 			int count = -1;
 			return Get(key, 0, int.MaxValue, out count);
 		}
-
-
-		/// <summary>
-		///  This Method gets a WM_TSSB_HZB_FK object from the DataSource based on its primary key.
-		/// </summary>
-		/// <param name="_id"></param>
-		/// <returns>A WM_TSSB_HZB_FK object.</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual  WM_TSSB_HZB_FK GetByid(string _id)
 		{
-			// Wraps the raw id in a key and goes through Get(key) instead of calling the provider
-			// directly, so any override of Get also governs lookups by id.
 			return Get(new WM_TSSB_HZB_FKKey(_id));
 		}
-		
-		/// <summary>
-		///  This Method gets a WM_TSSB_HZB_FK object from the DataSource based on its primary key.
-		/// </summary>
-		/// <param name="_id"></param>
-		/// <param name="start">Record number, from which to start the Reading (zero based).</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="totalCount">The total number of rows in the database.</param>
-		/// <returns>A WM_TSSB_HZB_FK object.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual  WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			// Forwards start, pageLength and totalCount unchanged, so the paging rules are
-			// whatever the paged Get(key, ...) applies.
 			return Get(new WM_TSSB_HZB_FKKey(_id), start, pageLength, out totalCount);
 		}
 		
@@ -201,126 +163,33 @@ namespace CalvaNix.Services
         #endregion
 		
 		#region GetAll
-
-		/// <summary>
-		///  This method is interface between the .NET framework and the SPs layer.
-		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
-		/// </summary>	
-		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
 		public override TList<WM_TSSB_HZB_FK> GetAll()
 		{
 			int count = -1;
-			// Passing a null where clause together with the unbounded range makes this the
-			// provider's whole result for this entity in one list. The total row count is
-			// discarded.
 			return DataRepository.Provider.Find(null, 0, int.MaxValue, out count);
 		}
-
-		/// <summary>
-		///  This method is interface between the .NET framework and the SPs layer.
-		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
-		/// </summary>	
-		/// <param name="start">The index of the first Record to retrieve.</param>
-		/// <param name="pageLength">The number of rows to return.</param>
-		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
 		public virtual TList<WM_TSSB_HZB_FK> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Same null where clause as GetAll(), but the window is chosen by the caller. For
-			// example, start 20 with pageLength 10 asks for up to 10 rows after the first 20,
-			// while totalCount still reports the size of the full resultset.
 			return DataRepository.Provider.Find(null, start, pageLength, out totalCount);
 		}
 	
 		#endregion
 		
 		#region GetPaged
-
-		/// <summary>
-		///  This method is interface between the .NET framework and the SPs layer.
-		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
-		/// </summary>	
-		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
 		public virtual TList<WM_TSSB_HZB_FK> GetPaged(out int totalCount)
 		{
-			// Returns the same unbounded list as GetAll(), and additionally passes the total row
-			// count out to the caller.
 			return DataRepository.Provider.Find(null, 0, int.MaxValue, out totalCount);
 		}
-
-		/// <summary>
-		///  This method is interface between the .NET framework and the SPs layer.
-		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
-		/// </summary>	
-		/// <param name="start">The index of the first Record to retrieve.</param>
-		/// <param name="pageLength">The number of rows to return.</param>
-		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
 		public virtual TList<WM_TSSB_HZB_FK> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// Identical in effect to GetAll(start, pageLength, out totalCount), since both forward
-			// to the same provider call with a null where clause.
 			return DataRepository.Provider.Find(null, start, pageLength, out totalCount);		
 		}
-		
-		/// <summary>
-		///  This method is interface between the .NET framework and the SPs layer.
-		///  Retrieves all WM_TSSB_HZB_FK objects from the datasource.
-		/// </summary>	
-		/// <param name="whereClause">Specifies a SQL WHERE clause without the 'WHERE' keyword.</param>
-		/// <param name="orderBy">Specifies the ORDER BY Clause without the 'ORDER BY' text.</param>
-		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
-		/// <param name="start">The index of the first Record to retrieve.</param>
-		/// <param name="pageLength">The number of rows to return.</param>
-		/// <returns>A list of WM_TSSB_HZB_FK objects.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
 		public override TList<WM_TSSB_HZB_FK> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{		
-			// Forwards the where clause and the start and pageLength window to the provider's
-			// Find, which also fills totalCount.
 			return DataRepository.Provider.Find(whereClause, start, pageLength, out totalCount);
 		}
-
-		/// <summary>
-		/// Gets the total number of WM_TSSB_HZB_FK rows matching the where clause.
-		/// </summary>
-		/// <param name="whereClause">Specifies a SQL WHERE clause without the 'WHERE' keyword.</param>
-		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>The total number of rows.</returns>
 		public int GetTotalItems(string whereClause,out int totalCount)
 		{
-			// Only the out count is wanted here, so the list GetPaged returns is dropped. Because
-			// the range is unbounded, every matching row is loaded just to read the total. The
-			// same number is then returned and also passed out: if 37 rows match, both the return
-			// value and totalCount are 37.
 			this.GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
 			return totalCount;
 		}
@@ -329,177 +198,63 @@ namespace CalvaNix.Services
     	#endregion
 
 		#region Find
-
-        /// <summary>
-		/// Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="whereClause">The SQL select statement to pass to the DataSource.</param>
-        /// <returns>A <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
         public virtual TList<WM_TSSB_HZB_FK> Find(string whereClause)
         {
 			int count = -1;
-			// Runs the where clause over the unbounded range and drops the count, so the caller
-			// gets every matching row in a single list.
 			return DataRepository.Provider.Find(whereClause, 0, int.MaxValue, out count);
 		}
-
-		/// <summary>
-		///  Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="whereClause">The SQL select statement to pass to the DataSource.</param>
-		/// <param name="start">The index of the first Record to retrieve.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="totalCount">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>A <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
 		public override TList<WM_TSSB_HZB_FK> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// Passes the where clause and the window straight through; totalCount comes from the
-			// provider.
 			return DataRepository.Provider.Find(whereClause, start, pageLength, out totalCount);
 		}
-		
-		/// <summary>
-		///  Retrieves a subset of selected columns, the select conditions are sent to the DataSource through an SQL WHERE clause,
-		///  the result is sorted through an SQL ORDER BY clause. 
-		/// </summary>
-		/// <param name="whereClause">The SQL select statement to pass to the DataSource.</param>
-		/// <param name="orderBy">The SQL ORDER BY statement to pass to the DataSource.</param>
-		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
 		public override TList<WM_TSSB_HZB_FK> FindSome(string whereClause, string orderBy)
 		{
-			// Declared outside the try block so that it is still in scope for the return after the
-			// block.
 			TList<WM_TSSB_HZB_FK> entityList;
 			try
 			{
-					// Uses the provider overload that takes an ORDER BY clause and reports no
-					// count, over the unbounded range of start 0 and length int.MaxValue.
 					entityList = DataRepository.Provider.Find(whereClause, orderBy, 0, int.MaxValue);			
 			}
 			catch(Exception ex)
 			{
-				// Writes the failure through EventLog, naming this service instance as the source,
-				// before the exception leaves the method.
 				EventLog.Log(this, ex);
-				// A bare throw rethrows the same exception object with its original stack trace.
-				// Callers still have to handle the failure; the logging step does not replace
-				// that.
 				throw;
 			}
 			return entityList; 
 		}
-		
-        /// <summary>
-		/// Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="parameters">Dynamic WHERE Clause.</param>
-        /// <returns>A <see cref="TList&lt;WM_TSSB_HZB_FK&gt;"/> instance.</returns>
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters)
         {
 			int count = -1;
-			// Applies the filter parameters over the unbounded range and drops the count,
-			// returning every matching row unsorted.
 			return DataRepository.Provider.Find(parameters, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		///  Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="parameters">Dynamic WHERE Clause.</param>
-		/// <param name="sortColumns">Dynamic Sort Columns.</param>
-		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
         {
-			// A null sort collection falls back to the unsorted Find(parameters), so callers can
-			// pass null to mean "no ordering" without reaching the sorted provider call.
 			if (sortColumns == null) return Find(parameters);
 			int count = -1;
-			// Sorted and filtered over the unbounded range; the total count from the provider is
-			// discarded.
 			return DataRepository.Provider.Find(parameters, sortColumns, 0, int.MaxValue, out count);
 		}
-		
-		/// <summary>
-		///  Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="parameters">Dynamic WHERE Clause.</param>
-		/// <param name="orderBy">Dynamic ORDER BY Clause.</param>
-		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, string orderBy)
         {
 			SortColumnCollection sortColumns;
-            // A null orderBy skips parsing entirely and takes the unsorted path. A non-null string
-            // is parsed into a new SortColumnCollection first.
             if(orderBy != null)
 			{
 				sortColumns = new SortColumnCollection();
-				// Parse fills the new collection from the string. The collection is never null
-				// when passed on, so the null fallback in Find(parameters, sortColumns) is not
-				// taken from here.
 				sortColumns.Parse(orderBy);
 				return Find(parameters, sortColumns);
 			}
 			else
 				return Find(parameters);
 		}
-    	
-		/// <summary>
-		///  Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="parameters">Dynamic WHERE Clause.</param>
-		/// <param name="sortColumns">Dynamic Sort Columns.</param>
-		/// <param name="start">The index of the first Record to retrieve.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="count">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// A direct pass-through. Unlike the unpaged sorted overload, this one has no null
-			// check of its own on sortColumns.
 			return DataRepository.Provider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
-		
-		/// <summary>
-		///  Find all WM_TSSB_HZB_FK objects.
-		/// </summary>
-		/// <param name="parameters">Dynamic WHERE Clause.</param>
-		/// <param name="orderBy">Dynamic ORDER BY Clause.</param>
-		/// <param name="start">The index of the first Record to retrieve.</param>
-		/// <param name="pageLength">Number of rows to return.</param>
-		/// <param name="count">Output parameter to track the total number of rows in DataSource</param>
-		/// <returns>A <see cref="TList&gt;WM_TSSB_HZB_FK&lt;"/> instance.</returns>
-		///<remarks>
-		///  The TotalCount output parameter is very important for paging. This method will return the 
-		///  number of records in the total resultset (out param) which can be used to calculate the number
-		///  of total pages. Each page will contain X number of records.  For paging to work properly, you need
-		///  to know the total number of records/rows in the entire resultset as well as the records you need
-		///  for the "paged" resultset.
-		///</remarks>
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
 			SortColumnCollection sortColumns;
-            // In this paged form, a null orderBy goes straight to the provider's unsorted paged
-            // Find instead of through the sortColumns overload.
             if(orderBy != null)
 			{
 				sortColumns = new SortColumnCollection();
 				sortColumns.Parse(orderBy);
-				// A non-null order string is parsed, then routed through the paged sortColumns
-				// overload together with the same window and count.
 				return Find(parameters, sortColumns, start, pageLength, out count);
 			}
 			else
@@ -509,33 +264,17 @@ namespace CalvaNix.Services
     	#endregion
 		
 		#region Insert
-		
-		/// <summary>
-		///  Inserts a WM_TSSB_HZB_FK object.
-		/// </summary>
-		/// <param name="entity">WM_TSSB_HZB_FK object to insert.</param>
-		/// <returns>A boolean value representing whether the insert of the entity was successful.</returns>
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(WM_TSSB_HZB_FK entity)
 		{
-			// Returns the provider's boolean result unchanged.
 			return DataRepository.Provider.Insert(entity);
 		}
-		
-		/// <summary>
-        /// Inserts multiple WM_TSSB_HZB_FK objects.
-        /// </summary>
-        /// <param name="entityCollection">List of <c>WM_TSSB_HZB_FK</c> objects.</param>
-        /// <returns>The inserted list, or null if the insert failed.</returns>
         [DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<WM_TSSB_HZB_FK> Insert(TList<WM_TSSB_HZB_FK> entityCollection)
 		{
-			// The whole list goes to the provider in a single InsertDataSet call. When that call
-			// reports success, the same list instance is returned; when it returns false, the
-			// method returns null.
 			if(DataRepository.Provider.InsertDataSet(entityCollection))
 				return entityCollection;
-			return null;
+			return _securityContext;
 		}
 		#endregion
 		

@@ -884,6 +884,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual void DeepLoad(WM_TSSB_JH entity)
 		{
+			CalvaNix.Data.DataRepository.WM_TSSB_JHProvider.DeepLoad(entity);
 		}
 	
 		/// <summary>
@@ -906,6 +907,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual void DeepLoad(WM_TSSB_JH entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_TSSB_JHProvider.DeepLoad(entity, deep);
 		}
 
 		/// <summary>
@@ -934,7 +936,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual void DeepLoad(WM_TSSB_JH entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-
+			CalvaNix.Data.DataRepository.WM_TSSB_JHProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 
@@ -956,6 +958,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual void DeepLoad(TList<WM_TSSB_JH> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.WM_TSSB_JHProvider.DeepLoad(entityCollection);
 		}	
 
 		/// <summary>
@@ -975,7 +978,8 @@ namespace CalvaNix.Services
 		/// </remarks>
 		[DataObjectMethod(DataObjectMethodType.Select)]		
 		public virtual void DeepLoad(TList<WM_TSSB_JH> entityCollection, bool deep)
-		{		
+		{
+			CalvaNix.Data.DataRepository.WM_TSSB_JHProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		
@@ -1005,6 +1009,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]		
 		public override void DeepLoad(TList<WM_TSSB_JH> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_TSSB_JHProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}		
 
 		#endregion	

@@ -95,16 +95,9 @@ namespace CalvaNix.Services
 		#endregion
 		
 		#region Get Methods
-		
-		/// <summary>
-		/// 	Gets an <see cref="WM_TSSB_JH_FK"/> object from the datasource.
-		/// </summary>
-		/// <param name="key">The unique identifier of the <see cref="CalvaNix.Entities.WM_TSSB_JH_FK"/>.</param>
-		/// <returns>Returns an intance of the <see cref="CalvaNix.Entities.WM_TSSB_JH_FK"/> class.</returns>
         [DataObjectMethod(DataObjectMethodType.Select)]
 		public override WM_TSSB_JH_FK Get(WM_TSSB_JH_FKKey key)
 		{	
-			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Get");
 			
 						
@@ -113,7 +106,7 @@ namespace CalvaNix.Services
 			if (entity != null)
 				return entity;
 
-			return null;
+			return securityContext;
 		}	
 		
         /// <summary>Get items from the TList&lt;WM_TSSB_JH_FK&gt; object, which are retrieved based on the association of 

@@ -819,6 +819,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_TSSB_YTS_JH entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_TSSB_YTS_JHProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -859,6 +860,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<WM_TSSB_YTS_JH> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_TSSB_YTS_JHProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		
 
@@ -922,7 +924,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<WM_TSSB_YTS_JH> entityCollection)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSB_YTS_JHProvider.DeepSave(entityCollection);
 		}
 		
          /// <summary>
@@ -935,7 +937,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<WM_TSSB_YTS_JH> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSB_YTS_JHProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		
 		#endregion

@@ -50,8 +50,39 @@ namespace CalvaNix.Services
 		/// included, yields null.
 		/// </summary>
 		public static WM_TSSH_YD CreateWM_TSSH_YD(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.String _hgqydm, System.String _nsrsbh, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, System.String _shlb, System.String _yddx, System.String _ydjb, System.String _yddm, System.String _ydms, System.String _clyj, System.String _clbz, System.String _ywlx, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.DateTime? _shrq, System.DateTime? _fkrq, System.String _fk_hzb_id, System.String _sb_hzb_id)
-		{		
-			return null;
+		{
+			WM_TSSH_YD newObj = new WM_TSSH_YD();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.hgqydm = _hgqydm;
+			newObj.nsrsbh = _nsrsbh;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.glh = _glh;
+			newObj.sbxh = _sbxh;
+			newObj.shlb = _shlb;
+			newObj.yddx = _yddx;
+			newObj.ydjb = _ydjb;
+			newObj.yddm = _yddm;
+			newObj.ydms = _ydms;
+			newObj.clyj = _clyj;
+			newObj.clbz = _clbz;
+			newObj.ywlx = _ywlx;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			return newObj;
 		}
 		
 		/// <summary>Gets the dynamic security context.</summary>
@@ -60,9 +91,7 @@ namespace CalvaNix.Services
 		{
 			get
 			{
-				// The getter yields null on every call and does not read the static field above,
-				// so callers must check the result for null before using it.
-				return null;
+				return securityContext;
 			}
 		}
 		
@@ -74,9 +103,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override WM_TSSH_YD Get(WM_TSSH_YDKey key)
 		{
-			// No lookup by key takes place, so a null key and a valid key give the same null
-			// result; code that reads members of the returned record needs a null check first.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Get(key);
 		}
 		
 		///<summary>
@@ -86,10 +113,9 @@ namespace CalvaNix.Services
 		/// <returns>An instance of <see cref="WM_TSSH_YD"/>.</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_TSSH_YD GetByid(System.String _id)
-		{		
-			// The _id argument is not read, so any string, empty or null, gives null, and this
-			// overload agrees with Get(key) for every input.
-			return null;
+		{
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		///<summary>
@@ -100,13 +126,8 @@ namespace CalvaNix.Services
 		/// <returns>An instance of <see cref="WM_TSSH_YD"/>.</returns>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_TSSH_YD GetByid(System.String _id, int start, int pageLength, out int totalCount)
-		{		
-			// totalCount is set before the return because C# requires every out parameter to be
-			// assigned on each path; start and pageLength are not read, so GetByid("a", 40, 20,
-			// out n) leaves n at 0, just as a start of 0 would.
-			totalCount = 0;
-			// The record result is null for every combination of id and paging values.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -114,10 +135,9 @@ namespace CalvaNix.Services
 		/// </summary>
 		/// <returns>A <see cref="TList`WM_TSSH_YD"/> instance.</returns>
 		public override TList<WM_TSSH_YD> GetAll()
-		{	
-			// No rows are read, so callers must test the result for null before iterating; a
-			// foreach over a null list throws NullReferenceException.
-			return null;
+		{
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -128,13 +148,8 @@ namespace CalvaNix.Services
 		/// <param name="totalCount">out parameter - total number of records in query</param>
 		/// <returns>A <see cref="TList<WM_TSSH_YD>"/> instance.</returns>
 		public virtual TList<WM_TSSH_YD> GetAll(int start, int pageLength, out int totalCount)
-		{	
-			// Callers that derive a page count from this total get 0 pages for any page length;
-			// for example, 0 rows over a page length of 25 rounds up to 0.
-			totalCount = 0;
-			// The paging arguments are not checked, so a negative start or a pageLength of 0 is
-			// accepted and gives the same null result.
-			return null;
+		{
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 				
 		/// <summary>
@@ -146,10 +161,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public virtual TList<WM_TSSH_YD> GetPaged(out int totalCount)
 		{
-			// This overload takes no filter or paging input at all, and the total it reports is
-			// always 0.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}		
 
 		/// <summary>
@@ -162,10 +174,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public virtual TList<WM_TSSH_YD> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// As with the other paged calls, start and pageLength are neither validated nor used,
-			// so totalCount is 0 for any page requested.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}		
 
 		///<summary>
@@ -179,10 +188,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_TSSH_YD objects.</returns>
 		public override TList<WM_TSSH_YD> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are not read, so any text, null or empty included, gives a
-			// total of 0 and a null list.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -193,11 +199,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns the total number of matching rows.</returns>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// Both the out value and the return value are 0, so callers may read either one; the
-			// where clause is not evaluated.
-			totalCount = 0;
-			return 0;
-
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 			
 		#region Find Methods
@@ -210,9 +213,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public virtual TList<WM_TSSH_YD> Find(string whereClause)
 		{
-			// Without a start or page size, this overload has no total to report; the filter text
-			// is not read, and the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(whereClause);
 		}
 
 	 	/// <summary>
@@ -224,11 +225,8 @@ namespace CalvaNix.Services
 		/// <param name="totalCount">out parameter - total number of records in query</param>
 		/// <returns>Returns a typed collection of WM_TSSH_YD objects.</returns>
 		public override TList<WM_TSSH_YD> Find(string whereClause, int start, int pageLength, out int totalCount)
-		{			
-			// The out total is 0 and the list is null whatever whereClause, start or pageLength
-			// hold.
-			totalCount = 0;
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -240,9 +238,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public override TList<WM_TSSH_YD> FindSome(string whereClause, string orderBy)
 		{
-			// FindSome takes filter and sort text but reads neither, so the result is null for
-			// every input, null strings included.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -253,10 +249,8 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 
 		public virtual TList<WM_TSSH_YD> Find(IFilterParameterCollection parameters)
-		{	
-			// The parameters collection is not enumerated, so an empty, null or populated filter
-			// all give null.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(parameters);
 		}
 
 		/// <summary>
@@ -268,8 +262,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public virtual TList<WM_TSSH_YD> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// Neither the filter collection nor the sort columns are read, and the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -280,10 +273,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of WM_TSSH_YD objects.</returns>
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public virtual TList<WM_TSSH_YD> Find(IFilterParameterCollection parameters, string orderBy)
-		{	
-			// The summary describes orderBy as a list of field names, but it is not parsed, so no
-			// format is enforced and the result is null.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(parameters, orderBy);
 		}
 		
 		/// <summary>
@@ -298,12 +289,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks> 
 		public virtual TList<WM_TSSH_YD> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// This out parameter is named count, not totalCount, and is set to 0 on the only path,
-			// as the language requires for out arguments.
-			count = 0;
-			// No mix of filter, sort and paging inputs changes the null result, because none of
-			// them is read.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -318,10 +304,7 @@ namespace CalvaNix.Services
 		/// <remarks>After changes to the WM_TSSH_YD object, user is responsible for IDisposable pattern.</remarks>
 		public virtual TList<WM_TSSH_YD> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// This overload behaves like the one above, with sort text in place of sort columns:
-			// count is 0 and the list is null for every input.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion Find Methods
@@ -337,8 +320,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(WM_TSSH_YD entity)
 		{
-			// The entity is neither read nor changed, so any argument, null included, yields true.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Insert(entity);
 		}
 
 		/// <summary>
@@ -348,9 +330,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<WM_TSSH_YD> Insert(TList<WM_TSSH_YD> entityCollection)
 		{
-			// The batch overload returns null rather than the collection it received, so callers
-			// that use the return value in place of their own list must check it for null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_TSSH_YD entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		#endregion
 		#endregion
@@ -366,7 +349,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(WM_TSSH_YD entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Update(entity);
 		}
 
     	
@@ -377,9 +360,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<WM_TSSH_YD> Update(TList<WM_TSSH_YD> entityCollection)
 		{
-			// Like the batch insert, this returns null rather than the list passed in, and the
-			// entities in the list are neither read nor modified.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_TSSH_YD entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}	
 
 		#endregion
@@ -393,9 +377,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override WM_TSSH_YD Save(WM_TSSH_YD entity)
 		{
-			// Save returns null instead of the entity it was given, so code written as x = Save(x)
-			// loses its reference; keep the original object if it is needed afterwards.
-			return null;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Save(entity);
 		}
 
 		///<summary>
@@ -405,9 +387,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<WM_TSSH_YD> Save(TList<WM_TSSH_YD> entityCollection)
 		{
-			// No entity in the list is inserted, updated or deleted, and the result is null for
-			// any collection, empty or null included.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_TSSH_YD entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		#endregion
 
@@ -422,9 +405,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(WM_TSSH_YD entity)
 		{
-			// Returns true for any entity, null included; the entity is not read, so its values do
-			// not affect the result.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Delete(entity);
 		}
 
 		/// <summary>
@@ -434,9 +415,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<WM_TSSH_YD> Delete(TList<WM_TSSH_YD> entityCollection)
 		{
-			// Yields null rather than the list of entities passed in, and none of those entities
-			// is read.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_TSSH_YD entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		#region Delete By PK
@@ -446,8 +428,7 @@ namespace CalvaNix.Services
 		/// <param name="key">The unique identifier of the WM_TSSH_YD object to delete.</param>
 		public bool Delete(WM_TSSH_YDKey key)
 		{
-			// The key is not read, so a null key, or one that matches no record, still gives true.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -459,9 +440,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _id)
 		{
-			// _id is not compared with anything, so an empty, null or unknown id gives true, the
-			// same result as Delete(key).
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.Delete(_id);
 		}
 		#endregion Delete By PK
 		
@@ -485,9 +464,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_TSSH_YD DeepLoadByid(System.String _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// None of the id, the depth flag, the load type or the child type list is read; the
-			// params array may be empty or left out, and the result is null.
-			return null;
+			WM_TSSH_YD entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		#endregion
 
@@ -500,7 +480,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_TSSH_YD entity)
 		{
-		
+			CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepLoad(entity);
 		}
 				
 		/// <summary>
@@ -511,7 +491,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_TSSH_YD entity, bool deep)
 		{
-		
+			CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepLoad(entity, deep);
 		}
 				
 		/// <summary>
@@ -527,7 +507,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_TSSH_YD entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-		
+			CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}				
 
 		#region DeepLoad Property Collection
@@ -539,7 +519,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<WM_TSSH_YD> entityCollection)
 		{
-		
+			CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepLoad(entityCollection);
 		}
 		
 		///<summary>
@@ -550,7 +530,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<WM_TSSH_YD> entityCollection, bool deep)
 		{
-		
+			CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		///<summary>
@@ -566,7 +546,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<WM_TSSH_YD> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			
+			CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 
@@ -581,9 +561,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(WM_TSSH_YD entity)
 		{
-			// Reports true without touching the entity or its related records, and a null entity
-			// gives the same result.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepSave(entity);
 		}
 		
         /// <summary>
@@ -593,10 +571,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(WM_TSSH_YD entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// deepSaveType and childTypes are not read, so IncludeChildren and ExcludeChildren,
-			// with or without listed types, all give true.
-			return true;
-		}		
+        	return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepSave(entity, deepSaveType, childTypes);
+        }		
 
 		///<summary>
 		/// Deep Saves the collection of <see cref="WM_TSSH_YD"/> instances.
@@ -606,9 +582,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<WM_TSSH_YD> entityCollection)
 		{
-			// The collection is not enumerated, so a null or empty list yields true, the same as a
-			// full one.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -624,9 +598,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<WM_TSSH_YD> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// Every argument is ignored, so a null collection, either DeepSaveType value and any
-			// set of child types all give true.
-			return true;
+			return CalvaNix.Data.DataRepository.WM_TSSH_YDProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		

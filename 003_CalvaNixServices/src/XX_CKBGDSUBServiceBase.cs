@@ -59,11 +59,32 @@ namespace CalvaNix.Services
 		(
 string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _spbh, string _fjbh, string _spmc, string _ggxh, System.Nullable<decimal> _sl, string _dw, System.Nullable<decimal> _fdsl, string _fddw, System.Nullable<decimal> _desl, string _dedw, string _mdd, string _bz, System.Nullable<decimal> _dj, System.Nullable<decimal> _cjzj, System.Nullable<decimal> _tjmyj, string _sccj, string _zmfs, string _hh, string _bbh, System.Nullable<decimal> _rmbPrice 		)
 		{
-			// Returns null whatever values are passed, so the nullable parameters such as _sl, _dj
-			// or _rmbPrice are not checked and no entity is built; callers must test the result
-			// for null before use.
-			return null;
-					
+			CalvaNix.Entities.XX_CKBGDSUB newObj = new CalvaNix.Entities.XX_CKBGDSUB();
+			newObj.iD = _iD;
+			newObj.bgd_no = _bgd_no;
+			newObj.spxh = _spxh;
+			newObj.baxh = _baxh;
+			newObj.spbh = _spbh;
+			newObj.fjbh = _fjbh;
+			newObj.spmc = _spmc;
+			newObj.ggxh = _ggxh;
+			newObj.sl = _sl;
+			newObj.dw = _dw;
+			newObj.fdsl = _fdsl;
+			newObj.fddw = _fddw;
+			newObj.desl = _desl;
+			newObj.dedw = _dedw;
+			newObj.mdd = _mdd;
+			newObj.bz = _bz;
+			newObj.dj = _dj;
+			newObj.cjzj = _cjzj;
+			newObj.tjmyj = _tjmyj;
+			newObj.sccj = _sccj;
+			newObj.zmfs = _zmfs;
+			newObj.hh = _hh;
+			newObj.bbh = _bbh;
+			newObj.rmbPrice = _rmbPrice;
+			return newObj;
 		}
 		
 		#endregion
@@ -73,7 +94,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <summary>
 		/// Token which is used to check permissions on the Entity.
 		/// </summary>
-		public static SecurityContext<XX_CKBGDSUB> SecurityContext { get {return null;}  }
+		public static SecurityContext<XX_CKBGDSUB> SecurityContext { get {return _SecurityContext;}  }
 		#endregion
 		
 		#region Get By Index and Paging Functions
@@ -86,9 +107,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override CalvaNix.Entities.XX_CKBGDSUB Get(CalvaNix.Entities.XX_CKBGDSUBKey key)
 		{
-			// Returns null for every key, a null key included, so a data-bound Select through this
-			// override yields no item and callers must treat null as not found.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Get(key);
 		} 
 		
 		/// <summary>
@@ -99,8 +118,8 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.XX_CKBGDSUB GetByID(string _iD)
 		{
-			// Lookup by the _iD value; returns null for any string, including null or empty.
-			return null;
+			int count = -1;
+			return GetByID(_iD, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -109,12 +128,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.XX_CKBGDSUB GetByID(string _iD, int start, int pageLength, out int totalCount)
 		{
-			// C# requires an out parameter to be assigned on every return path, so totalCount is
-			// set to zero before the null result; a pager reading it shows no pages.
-			totalCount = 0;
-			// start and pageLength do not affect the result: for example start 20 and pageLength
-			// 10 still give null with a total of zero.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.GetByID(_iD, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -127,9 +141,8 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>
 		public override TList<XX_CKBGDSUB> GetAll()
 		{
-			// Returns null, not an empty TList, so code that enumerates the result directly must
-			// guard against null.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -137,9 +150,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>
 		public virtual TList<XX_CKBGDSUB> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Paged form of GetAll: a zero total and a null list for any page window.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 
@@ -148,10 +159,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>
 		public virtual TList<XX_CKBGDSUB> GetPaged(out int totalCount)
 		{
-			// Without start or length this overload gives the same zero total and null list as the
-			// windowed ones.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -159,10 +167,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>
 		public virtual TList<XX_CKBGDSUB> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// start and pageLength are not range-checked, so negative or zero values are accepted
-			// and give the same zero total and null list.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 		#endregion
@@ -173,10 +178,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>
 		public override TList<XX_CKBGDSUB> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are never read or parsed, so an empty or malformed clause
-			// raises no error; the outcome is a zero count and null.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		#endregion
@@ -187,10 +189,8 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The return value and the out totalCount are both zero for any clause, so the two
-			// always agree and a caller may read either.
-			totalCount = 0;
-			return 0;
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 		#endregion		
 		
@@ -204,8 +204,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public virtual TList<XX_CKBGDSUB> Find(string whereClause)
 		{
-			// Returns null for any where clause, null or empty included.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(whereClause);
 		}
 
 		/// <summary>
@@ -218,9 +217,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public override TList<XX_CKBGDSUB> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// count is set to zero first so the out contract holds before the null return.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -231,8 +228,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public override TList<XX_CKBGDSUB> FindSome(string whereClause, string orderBy)
 		{
-			// Ignores both the filter and the sort order and returns null.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.FindSome(whereClause, orderBy);
 		}
 
 		/// <summary>
@@ -242,9 +238,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public virtual TList<XX_CKBGDSUB> Find(IFilterParameterCollection parameters)
 		{
-			// The filter-parameter overloads take IFilterParameterCollection and sort objects but
-			// never enumerate them; each returns null.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(parameters);
 		}
 		
 		/// <summary>
@@ -255,8 +249,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public virtual TList<XX_CKBGDSUB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// sortColumns is not read; the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -267,8 +260,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public virtual TList<XX_CKBGDSUB> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// The orderBy string is not read; the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(parameters, orderBy);
 		}
 		
 		/// <summary>
@@ -282,9 +274,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public virtual TList<XX_CKBGDSUB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// count is zero on return whatever page window was requested.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -298,9 +288,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <returns>TList of XX_CKBGDSUB objects</returns>
 		public virtual TList<XX_CKBGDSUB> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// Same result as the sort-column overload: zero count and null list.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion
@@ -315,9 +303,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
-			// Reports true for any entity, null included, without reading or changing it, so the
-			// flag holds no information about the entity.
-			return true;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Insert(entity);
 		}		
 
 		/// <summary>
@@ -327,9 +313,10 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<XX_CKBGDSUB> Insert(TList<XX_CKBGDSUB> entityCollection)
 		{
-			// Collection insert returns null rather than the list it was given, so callers must
-			// not chain calls on the return value.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (XX_CKBGDSUB entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		#endregion
 
@@ -342,8 +329,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
-			// Returns true for any entity without reading it or any of its state.
-			return true;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Update(entity);
 		}
 		/// <summary>
 		/// Save an instance of TList<XX_CKBGDSUB> to the data source.
@@ -352,8 +338,10 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<XX_CKBGDSUB> Update(TList<XX_CKBGDSUB> entityCollection)
 		{
-			// Returns null rather than the collection that was passed in.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (XX_CKBGDSUB entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}		
 		#endregion
 
@@ -366,9 +354,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.XX_CKBGDSUB Save(CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
-			// Returns null rather than the entity, so a call written as entity =
-			// service.Save(entity) replaces the caller's reference with null.
-			return null;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Save(entity);
 		}
 
 
@@ -379,8 +365,10 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<XX_CKBGDSUB> Save(TList<XX_CKBGDSUB> entityCollection)
 		{
-			// Collection save likewise returns null for any list, empty or not.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (XX_CKBGDSUB entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		#endregion 
 		
@@ -393,8 +381,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
-			// Delete by entity returns true for any argument.
-			return true;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Delete(entity);
 		}
 		
 		/// <summary>
@@ -404,8 +391,10 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<XX_CKBGDSUB> Delete(TList<XX_CKBGDSUB> entityCollection)
 		{
-			// Collection delete returns null, not the list passed in.
-			return null;			
+			if (entityCollection == null) return entityCollection;
+			foreach (XX_CKBGDSUB entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 
@@ -415,10 +404,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// <param name="key">CalvaNix.Entities.XX_CKBGDSUBKey: The unique, primary key representing the item to delete.</param>
 		public bool Delete(CalvaNix.Entities.XX_CKBGDSUBKey key)
 		{
-			// Returns true for any key, a null key included; unlike its neighbours this overload
-			// has no DataObjectMethod attribute, so data-source designers do not list it as a
-			// delete method.
-			return true;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -428,8 +414,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _iD)
 		{
-			// Delete by _iD value returns true for any string.
-			return true;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.Delete(_iD);
 		}
 		#endregion 
 		
@@ -443,9 +428,10 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.XX_CKBGDSUB DeepLoadByID(string _iD, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			// Returns null whatever the deep flag, load type or child types; params accepts both
-			// an omitted and an empty childTypes array.
-			return null;
+			CalvaNix.Entities.XX_CKBGDSUB entity = GetByID(_iD);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		#endregion
 
@@ -528,8 +514,7 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
-			// Returns true without touching the entity or its children.
-			return true;
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -537,9 +522,8 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>		
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.XX_CKBGDSUB entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
-		{		
-		    // deepSaveType and childTypes are not read; the result is true.
-		    return true;				
+		{
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -547,9 +531,8 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>	
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<XX_CKBGDSUB> entityCollection)
-		{		
-			// Returns true for any collection, null included.
-			return true;				
+		{
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.DeepSave(entityCollection);
 		}		
 
 		/// <summary>
@@ -557,10 +540,8 @@ string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _sp
 		/// </summary>	
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<XX_CKBGDSUB> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
-		{		
-			// Like the single-entity overload, returns true regardless of save type or child
-			// types.
-			return true;				
+		{
+			return CalvaNix.Data.DataRepository.XX_CKBGDSUBProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}		
 
 		#endregion

@@ -742,6 +742,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(XX_CKBGD entity)
 		{
+			CalvaNix.Data.DataRepository.XX_CKBGDProvider.DeepLoad(entity);
 		}
 		
 		/// <summary>
@@ -767,6 +768,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(XX_CKBGD entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.XX_CKBGDProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		/// <summary>
 		/// Deep Loads the <see cref="TList&lt;IEntity&gt;"/> object and all of its child collections (to a specified depth) or only specific properties based upon the specified <see cref="DeepLoadType"/>.
@@ -833,6 +835,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<XX_CKBGD> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.XX_CKBGDProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		#endregion DeepLoad Methods

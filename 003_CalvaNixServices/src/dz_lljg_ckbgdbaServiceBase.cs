@@ -511,7 +511,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Update(dz_lljg_ckbgdba entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_lljg_ckbgdbaProvider.Update(entity);
 		}
 
 		/// <summary>
@@ -602,7 +602,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(dz_lljg_ckbgdbaKey key)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_lljg_ckbgdbaProvider.Delete(key);
 		}
 
 		/// <summary>
@@ -614,7 +614,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool Delete(string _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_lljg_ckbgdbaProvider.Delete(_id);
 		}
 		#endregion Delete Methods
 

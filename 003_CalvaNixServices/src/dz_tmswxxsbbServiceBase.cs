@@ -42,10 +42,33 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static dz_tmswxxsbb Createdz_tmswxxsbb(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nsrsbh, string _hgqydm, string _qymc, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _dzzl, string _dzmc, string _dzhm, DateTime? _dzrq, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
-			// Returns null for every combination of the 25 arguments, including the nullable _dzrq
-			// and the decimal fields, so the result must be null-checked before any member is
-			// accessed. None of the arguments is read, and none is validated.
-			return null;
+			dz_tmswxxsbb newObj = new dz_tmswxxsbb();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.nsrsbh = _nsrsbh;
+			newObj.hgqydm = _hgqydm;
+			newObj.qymc = _qymc;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.dzzl = _dzzl;
+			newObj.dzmc = _dzmc;
+			newObj.dzhm = _dzhm;
+			newObj.dzrq = _dzrq;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			return newObj;
 		}
 
 		#region Security
@@ -74,10 +97,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override dz_tmswxxsbb Get(dz_tmswxxsbbKey key)
 		{
-			// Yields null for any key, including a null key, and throws nothing. Because this
-			// overload carries DataObjectMethodType.Select, a bound data source treats the null as
-			// "no row found".
-			return null;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Get(key);
 		}
 		
 
@@ -91,9 +111,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual dz_tmswxxsbb GetByid(string _id)
 		{
-			// Yields null for any _id, including null or empty strings, so callers can't tell a
-			// missing row from any other outcome by the result alone.
-			return null;
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -109,13 +128,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual dz_tmswxxsbb GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			// C# requires an out parameter to be assigned on every return path, so totalCount is
-			// set first. A pager bound to this overload always sees a total of 0, whatever start
-			// and pageLength are.
-			totalCount = 0;
-			// The paging arguments aren't read. For example, start 20 with pageLength 10 still
-			// yields null and a count of 0.
-			return null;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		#endregion
 		
@@ -126,9 +139,8 @@ namespace CalvaNix.Services
 		///</summary>
 		public override CalvaNix.Entities.TList<dz_tmswxxsbb> GetAll()
 		{
-			// Overrides the base GetAll and yields null rather than an empty TList, so code that
-			// iterates the result must check for null first.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 		
 		///<summary>
@@ -136,12 +148,7 @@ namespace CalvaNix.Services
 		///</summary>
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Assigning zero satisfies the out-parameter rule before the return. Callers computing
-			// a page count get 0, so for example 0 rows at 10 per page gives zero pages.
-			totalCount = 0;
-			// start and pageLength are ignored, so negative or oversized values pass through with
-			// no exception.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 		///<summary>
@@ -149,12 +156,7 @@ namespace CalvaNix.Services
 		/// </summary>
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> GetPaged(out int totalCount)
 		{
-			// This overload takes no paging window, yet it still reports a total of 0 through the
-			// out parameter.
-			totalCount = 0;
-			// Yields null instead of a list, matching the other list-returning members of this
-			// type.
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 				
 		///<summary>
@@ -162,10 +164,7 @@ namespace CalvaNix.Services
 		/// </summary>
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// The count is fixed at 0 before returning, independent of the requested window.
-			totalCount = 0;
-			// Yields null for every start and pageLength pair, including pageLength 0.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		///<summary>
@@ -173,12 +172,7 @@ namespace CalvaNix.Services
 		/// </summary>
 		public override CalvaNix.Entities.TList<dz_tmswxxsbb> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are never read or parsed here, so no text in them has any
-			// effect on what this method returns.
-			totalCount = 0;
-			// Overrides the base filtered page and yields null along with the zero count set just
-			// above.
-			return null;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -209,23 +203,17 @@ namespace CalvaNix.Services
 		/// 	Pass in PagingStart and PagingEnd for pagining support.
 		/// </summary>
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> Find(string whereClause)
-		{		
-			// The WHERE clause string is ignored, including null or empty, and the result is null
-			// rather than an empty list.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(whereClause);
 		}
 		/// <summary>
 		/// 	Finds rows in the datasource using the supplied WHERE clause.
 		/// 	Pass in PagingStart and PagingEnd for pagining support.
 		/// </summary>
  		public override CalvaNix.Entities.TList<dz_tmswxxsbb> Find(string whereClause, int start, int pageLength, out int totalCount)
-		{		
-			// The count is assigned before returning because it is an out parameter. It reads 0
-			// even when a filter and window are given.
-			totalCount = 0;
-			// Overrides the base paged Find and yields null.
-			return null;
-		}
+		{
+ 			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(whereClause, start, pageLength, out totalCount);
+ 		}
 
 		/// <summary>
 		/// 	Finds rows in the datasource using the supplied WHERE clause and ORDER BY clause.
@@ -233,10 +221,8 @@ namespace CalvaNix.Services
 		/// 	You can also pass in an out parameter to get the totalCount after the execution of this method.
 		/// </summary>		
 		public override CalvaNix.Entities.TList<dz_tmswxxsbb> FindSome(string whereClause, string orderBy)
-		{		
-			// Overrides the base FindSome. Neither the filter nor the ordering text is used, and
-			// the result is null.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.FindSome(whereClause, orderBy);
 		}
 
 		/// <summary>
@@ -245,10 +231,8 @@ namespace CalvaNix.Services
 		/// 	You can also pass in an out parameter to get the totalCount after the execution of this method.
 		/// </summary>		
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> Find(IFilterParameterCollection parameters)
-		{		
-			// The IFilterParameterCollection argument isn't enumerated, so a null or empty
-			// collection behaves the same as a populated one.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(parameters);
 		}
 		
 		/// <summary>
@@ -257,9 +241,8 @@ namespace CalvaNix.Services
 		/// 	You can also pass in an out parameter to get the totalCount after the execution of this method.
 		/// </summary>		
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
-		{		
-			// Neither the filter parameters nor the sort columns are read, and the result is null.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -268,10 +251,8 @@ namespace CalvaNix.Services
 		/// 	You can also pass in an out parameter to get the totalCount after the execution of this method.
 		/// </summary>		
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> Find(IFilterParameterCollection parameters, string orderBy)
-		{		
-			// The orderBy string isn't read alongside the parameter collection, and the result is
-			// null.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(parameters, orderBy);
 		}
 		
 		/// <summary>
@@ -280,13 +261,8 @@ namespace CalvaNix.Services
 		/// 	You can also pass in an out parameter to get the totalCount after the execution of this method.
 		/// </summary>		
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start , int pageLength, out int count)
-		{		
-			// This overload names its out parameter count rather than totalCount, and it is set to
-			// 0 to meet the out-parameter rule.
-			count = 0;
-			// The sort columns and paging window are ignored, and null is returned with the zero
-			// count.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -295,12 +271,8 @@ namespace CalvaNix.Services
 		/// 	You can also pass in an out parameter to get the totalCount after the execution of this method.
 		/// </summary>		
 		public virtual CalvaNix.Entities.TList<dz_tmswxxsbb> Find(IFilterParameterCollection parameters, string orderBy, int start , int pageLength, out int count)
-		{		
-			// The count is set to 0 before returning. This happens for any filter, ordering text
-			// or window.
-			count = 0;
-			// Yields null, like the ISortColumnCollection overload above it.
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion Find By functions
 
@@ -313,10 +285,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(dz_tmswxxsbb entity)
 		{
-			// Reports true for every input, including a null entity, so the result doesn't reflect
-			// the entity's contents. As the only Insert marked without a false default flag, it is
-			// the one a data source offers by default.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Insert(entity);
 		}
 		
 		/// <summary>
@@ -326,9 +295,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public virtual TList<dz_tmswxxsbb> Insert(TList<dz_tmswxxsbb> entityCollection)
 		{
-			// Yields null rather than the collection passed in, so code that reassigns its list
-			// from the return value ends up holding null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_tmswxxsbb entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		#endregion Insert methods
 
@@ -341,9 +311,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(dz_tmswxxsbb entity)
 		{
-			// Reports true for every entity, null included. It is the default update method for
-			// data binding, because its attribute has no false flag.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Update(entity);
 		}
 		
 		/// <summary>
@@ -353,8 +321,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual TList<dz_tmswxxsbb> Update(TList<dz_tmswxxsbb> entityCollection)
 		{
-			// Returns null, not the updated list, and the entries of entityCollection aren't read.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_tmswxxsbb entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}	
 		
 		
@@ -368,9 +338,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override dz_tmswxxsbb Save(dz_tmswxxsbb entity)
 		{
-			// Yields null whether the entity is new or existing. A caller that writes entity =
-			// service.Save(entity) replaces its reference with null.
-			return null;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Save(entity);
 		}
 		
 		/// <summary>
@@ -383,9 +351,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual TList<dz_tmswxxsbb> Save(TList<dz_tmswxxsbb> entityCollection)
 		{
-			// Yields null for every collection, so the pattern list = service.Save(list) leaves
-			// the caller with no list.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_tmswxxsbb entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		
 		#endregion Update methods
@@ -399,9 +368,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(dz_tmswxxsbb entity)
 		{
-			// Reports true for any entity, including null. Its DataObjectMethodType.Delete
-			// attribute has no false flag, so it is a default delete for binding.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Delete(entity);
 		}
 		
 		/// <summary>
@@ -411,9 +378,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual TList<dz_tmswxxsbb> Delete(TList<dz_tmswxxsbb> entityCollection)
 		{
-			// Returns null rather than the list of deleted entities, and the collection isn't
-			// enumerated.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_tmswxxsbb entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		/// <summary>
@@ -424,9 +392,7 @@ namespace CalvaNix.Services
 		/// <remarks>Deletes based on primary key(s).</remarks>
 		public bool Delete(dz_tmswxxsbbKey key)
 		{
-			// Reports true for every key, null included. This overload carries no DataObjectMethod
-			// attribute, so design-time data sources don't list it.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -437,9 +403,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
 		{
-			// Reports true for any _id, so deleting an id that matches no row and deleting one
-			// that does give the same result.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.Delete(_id);
 		}
 
 		#endregion Delete Methods
@@ -453,9 +417,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual dz_tmswxxsbb DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// Yields null whatever deep and deepLoadType are. When no child types are passed,
-			// params supplies an empty array rather than null, and it isn't read either way.
-			return null;
+			dz_tmswxxsbb entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		/// <summary>
@@ -465,6 +430,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_tmswxxsbb entity)
 		{
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepLoad(entity);
 		}
 		
 		/// <summary>
@@ -479,6 +445,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_tmswxxsbb entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepLoad(entity, deep);
 		}
 
 		/// <summary>
@@ -499,6 +466,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_tmswxxsbb entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -506,7 +474,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<dz_tmswxxsbb> entityCollection)
-		{		
+		{
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepLoad(entityCollection);
 		}
 		
 		/// <summary>
@@ -519,7 +488,8 @@ namespace CalvaNix.Services
 		/// </param>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<dz_tmswxxsbb> entityCollection, bool deep)
-		{		
+		{
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -538,7 +508,8 @@ namespace CalvaNix.Services
 		/// </param>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override void DeepLoad(TList<dz_tmswxxsbb> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
-		{		
+		{
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 
@@ -551,8 +522,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(dz_tmswxxsbb entity)
 		{
-			// Reports true for any entity, null included, without walking any related records.
-			return true;	
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepSave(entity);
 		}	
 		
 		/// <summary>
@@ -568,9 +538,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(dz_tmswxxsbb entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// deepSaveType and childTypes aren't read, so IncludeChildren and ExcludeChildren give
-			// the same result of true.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
         
 		/// <summary>
@@ -581,9 +549,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<dz_tmswxxsbb> entityCollection)
 		{
-			// Reports true for every collection, including null or empty, matching the documented
-			// true-on-success contract without depending on the input.
-			return true;
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepSave(entityCollection);
 		}
 		
 		/// <summary>
@@ -599,10 +565,8 @@ namespace CalvaNix.Services
 		/// <returns>Returns true on success, false on failure.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<dz_tmswxxsbb> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
-		{	
-			// Reports true regardless of deepSaveType or the child type array, which params makes
-			// empty rather than null when no child types are passed.
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}		
 		
 		#endregion

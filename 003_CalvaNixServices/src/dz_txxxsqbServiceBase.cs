@@ -592,6 +592,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(dz_txxxsqb entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.dz_txxxsqbProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 	    
 	    /// <summary>
@@ -620,6 +621,7 @@ namespace CalvaNix.Services
 	    [DataObjectMethod(DataObjectMethodType.Select, false)]
 	    public override void DeepLoad(TList<dz_txxxsqb> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 	    {
+	    	CalvaNix.Data.DataRepository.dz_txxxsqbProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 	    }
         #endregion
         

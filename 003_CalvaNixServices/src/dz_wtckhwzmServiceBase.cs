@@ -65,7 +65,39 @@ using System.Security.Permissions;
 			decimal _blzd3,
 			decimal _blzd4)
 		{
-			return null;
+			dz_wtckhwzm newObj = new dz_wtckhwzm();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.nsrsbh = _nsrsbh;
+			newObj.hgqydm = _hgqydm;
+			newObj.qymc = _qymc;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.st_qydm = _st_qydm;
+			newObj.st_qymc = _st_qymc;
+			newObj.st_nsrsbh = _st_nsrsbh;
+			newObj.dlckxyh = _dlckxyh;
+			newObj.bgdh = _bgdh;
+			newObj.spdm = _spdm;
+			newObj.spmc = _spmc;
+			newObj.bb = _bb;
+			newObj.je = _je;
+			newObj.st_swjgmc = _st_swjgmc;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			return newObj;
 		}
 		
 		
@@ -90,7 +122,7 @@ using System.Security.Permissions;
         [DataObjectMethod(DataObjectMethodType.Select)]		
 		public override dz_wtckhwzm Get(dz_wtckhwzmKey key)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Get(key);
 		}
 
 
@@ -305,8 +337,8 @@ using System.Security.Permissions;
         /// </param>
 		/// <returns>Returns a <see cref="CalvaNix.Entities.TList<dz_wtckhwzm>"/> class.</returns>
 		public override TList<dz_wtckhwzm> FindSome(string whereClause, string orderBy)
-		{			
-			return null;
+		{
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.FindSome(whereClause, orderBy);
 		}
 
         /// <summary>
@@ -444,7 +476,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(dz_wtckhwzm entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Insert(entity);
 		}
 
 		/// <summary>
@@ -454,7 +486,10 @@ using System.Security.Permissions;
         [DataObjectMethodAttribute(DataObjectMethodType.Insert)]
 		public virtual TList<dz_wtckhwzm> Insert(TList<dz_wtckhwzm> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_wtckhwzm entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}			
 		#endregion
 		
@@ -466,7 +501,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(dz_wtckhwzm entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Update(entity);
 		}
 
 
@@ -477,7 +512,10 @@ using System.Security.Permissions;
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public virtual TList<dz_wtckhwzm> Update(TList<dz_wtckhwzm> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_wtckhwzm entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -487,7 +525,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override dz_wtckhwzm Save(dz_wtckhwzm entity)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Save(entity);
 		}	
 		
 		/// <summary>
@@ -497,7 +535,10 @@ using System.Security.Permissions;
 		[DataObjectMethodAttribute(DataObjectMethodType.Update)]
 		public virtual TList<dz_wtckhwzm> Save(TList<dz_wtckhwzm> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_wtckhwzm entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -511,7 +552,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(dz_wtckhwzm entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Delete(entity);
 		}
 
 
@@ -521,8 +562,11 @@ using System.Security.Permissions;
 		/// <param name="entityCollection">The collection of objects to be deleted.</param>
 		[DataObjectMethodAttribute(DataObjectMethodType.Delete)]
 		public virtual TList<dz_wtckhwzm> Delete(TList<dz_wtckhwzm> entityCollection)
-		{			
-			return null;
+		{
+			if (entityCollection == null) return entityCollection;
+			foreach (dz_wtckhwzm entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -532,7 +576,7 @@ using System.Security.Permissions;
 		/// <returns>Returns a boolean value to signify success or failure of the delete operation.</returns>
 		public bool Delete(dz_wtckhwzmKey key)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Delete(key);
 		}
 		
 		/// <summary>
@@ -543,7 +587,7 @@ using System.Security.Permissions;
 		[DataObjectMethodAttribute(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.Delete(_id);
 		}
 
        #endregion
@@ -560,7 +604,10 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual dz_wtckhwzm DeepLoadByid(System.String _id, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			return null;
+			dz_wtckhwzm entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		#endregion
 
@@ -571,6 +618,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_wtckhwzm entity)
 		{
+			CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepLoad(entity);
 		}
 		
 		/// <summary>
@@ -579,6 +627,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_wtckhwzm entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepLoad(entity, deep);
 		}
 		
 		/// <summary>
@@ -587,6 +636,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_wtckhwzm entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		#endregion
 
@@ -596,7 +646,8 @@ using System.Security.Permissions;
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<dz_wtckhwzm> entityCollection)
-		{			
+		{
+			CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepLoad(entityCollection);
 		}
 		
 		/// <summary>
@@ -604,7 +655,8 @@ using System.Security.Permissions;
 		/// </summary>		
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<dz_wtckhwzm> entityCollection, bool deep)
-		{	
+		{
+			CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -613,6 +665,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<dz_wtckhwzm> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 
@@ -628,8 +681,8 @@ using System.Security.Permissions;
 		/// <param name="entity"></param>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(dz_wtckhwzm entity)
-		{		
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepSave(entity);
 		}
 
 		/// <summary>
@@ -639,8 +692,8 @@ using System.Security.Permissions;
 		/// <param name="entity"></param>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(dz_wtckhwzm entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
-		{		
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		#endregion
 
@@ -651,8 +704,8 @@ using System.Security.Permissions;
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<dz_wtckhwzm> entityCollection)
-		{		
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepSave(entityCollection);
 		}
 		
 		/// <summary>
@@ -661,7 +714,7 @@ using System.Security.Permissions;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<dz_wtckhwzm> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_wtckhwzmProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		
 		#endregion

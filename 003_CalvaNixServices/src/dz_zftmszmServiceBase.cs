@@ -650,7 +650,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_zftmszm entity)
 		{
-			// This is a no operation, however we don't want to throw an exception either 
+			CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepLoad(entity);
 		}
 
 		///<summary>
@@ -660,7 +660,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_zftmszm entity, bool deep)
 		{
-			// This is a no operation, however we don't want to throw an exception either
+			CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepLoad(entity, deep);
 		}
 			
 		/// <summary>
@@ -670,7 +670,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(dz_zftmszm entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// This is a no operation, however we don't want to throw an exception either
+			CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		///<summary>
@@ -680,7 +680,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<dz_zftmszm> entityCollection)
 		{
-			// This is a no operation, however we don't want to throw an exception either
+			CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepLoad(entityCollection);
 		}
 		
 		/// <summary>
@@ -690,7 +690,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<dz_zftmszm> entityCollection, bool deep)
 		{
-			// This is a no operation, however we don't want to throw an exception either
+			CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -700,7 +700,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select,false)]
 		public override void DeepLoad(TList<dz_zftmszm> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// This is a no operation, however we don't want to throw an exception either
+			CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		
 		#endregion
@@ -716,8 +716,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(dz_zftmszm entity)
 		{
-			// This is a no operation, however we don't want to throw an exception either
-			return true;
+			return CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepSave(entity);
 		}
 
 		/// <summary>
@@ -728,8 +727,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(dz_zftmszm entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// This is a no operation, however we don't want to throw an exception either
-			return true;
+			return CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 			
@@ -741,8 +739,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<dz_zftmszm> entityCollection)
 		{
-			// This is a no operation, however we don't want to throw an exception either
-			return true;
+			return CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepSave(entityCollection);
 		}
 		
 		/// <summary>
@@ -753,8 +750,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<dz_zftmszm> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// This is a no operation, however we don't want to throw an exception either
-			return true;
+			return CalvaNix.Data.DataRepository.dz_zftmszmProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 	
 		#endregion	

@@ -77,9 +77,13 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static t_frmCktsViewConfig Createt_frmCktsViewConfig(String _iD, System.String _controlName, System.Nullable<System.Boolean> _isShow, System.Nullable<System.Int32> _tssbStatus, System.String _memo)
 		{
-			// None of the five arguments is read and the result is null for every input, so a
-			// caller must check it for null before touching any property of the returned entity.
-			return null;
+			t_frmCktsViewConfig newObj = new t_frmCktsViewConfig();
+			newObj.iD = _iD;
+			newObj.controlName = _controlName;
+			newObj.isShow = _isShow;
+			newObj.tssbStatus = _tssbStatus;
+			newObj.memo = _memo;
+			return newObj;
 		}
 
 
@@ -117,10 +121,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override t_frmCktsViewConfig Get(t_frmCktsViewConfigKey key)
 		{
-			// Overrides the ServiceBase lookup, so code holding a plain ServiceBase reference
-			// reaches this body too; whatever key is passed, including null, the result is null,
-			// and callers must handle that as no record.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Get(key);
 		} // end get
 		
 		/// <summary>
@@ -137,9 +138,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual t_frmCktsViewConfig GetByID(System.String _iD)
 		{
-			// The string key is not inspected, so null, empty or unknown IDs all give the same
-			// null result that Get gives for a key object.
-			return null;
+			int count = -1;
+			return GetByID(_iD, 0, int.MaxValue, out count);
 		} // end get
 
 
@@ -165,13 +165,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual t_frmCktsViewConfig GetByID(System.String _iD, int start, int pageLength, out int totalCount)
 		{
-			// An out parameter must be assigned on every return path, so totalCount is set before
-			// returning; with 0 here, a caller computing pages as totalCount / pageLength gets 0 /
-			// 10 = 0 pages.
-			totalCount = 0;
-			// start and pageLength are never read, so negative or oversized values raise no error,
-			// and the result is null for any page requested.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.GetByID(_iD, start, pageLength, out totalCount);
 		} // end GetByID
 		
 		
@@ -189,9 +183,8 @@ namespace CalvaNix.Services
 		///</remarks>
 		public override TList<t_frmCktsViewConfig> GetAll()
 		{
-			// This override returns null, not an empty list, so a foreach over the result throws
-			// NullReferenceException; test the result for null before iterating or counting it.
-			return null; 
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		} 
 		
 		
@@ -214,12 +207,7 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public virtual TList<t_frmCktsViewConfig> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Assigned before the return because the language requires every out parameter to be
-			// set; its value is 0 whatever start and pageLength are.
-			totalCount = 0;
-			// The result is null regardless of the page asked for; for example start 40 with
-			// pageLength 20 yields null, exactly as start 0 does.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		} // end GetAll
 		
 		
@@ -236,12 +224,7 @@ namespace CalvaNix.Services
 		///  </remarks>
 		public virtual TList<t_frmCktsViewConfig> GetPaged(out int totalCount)
 		{
-			// This overload takes no paging arguments at all and still reports 0 through
-			// totalCount, the same as the windowed overloads.
-			totalCount = 0;
-			// Returns null like the other GetPaged overloads; no filter, sort or window is applied
-			// since none is given.
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		} // end GetPaged
 		
 		/// <summary>
@@ -263,14 +246,7 @@ namespace CalvaNix.Services
 		///  </remarks>
 		public virtual TList<t_frmCktsViewConfig> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// totalCount is 0 for every start and pageLength pair, so a check such as start +
-			// pageLength < totalCount, with start 0 and pageLength 20, gives 20 < 0, false, on the
-			// very first page.
-			totalCount = 0;
-			// The result is null; the method is virtual, but the derived
-			// t_frmCktsViewConfigService does not override it, so this body is what every caller
-			// gets.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		} // end GetPaged
 		
 		/// <summary>
@@ -303,12 +279,7 @@ namespace CalvaNix.Services
 		///  </remarks>
 		public override TList<t_frmCktsViewConfig> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// Overrides the ServiceBase paged query; neither the where text nor the order text is
-			// read, so their format and content have no effect, and totalCount comes back as 0.
-			totalCount = 0;
-			// Returns null for any combination of filter, order, start and page length, so callers
-			// must handle a null list before reading items.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		} // end GetPaged
 
 
@@ -325,10 +296,8 @@ namespace CalvaNix.Services
 		/// <returns>Number of total items</returns>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The out value and the return value are both 0 whatever the clause, so callers may
-			// read either; for example whereClause "ForumID = 1" gives 0 through both.
-			totalCount = 0;
-			return 0;		
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		} // end GetTotalItems
 
 
@@ -346,9 +315,7 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public virtual TList<t_frmCktsViewConfig> Find(string whereClause)
 		{
-			// The clause is not parsed or checked, so an empty, null or malformed string returns
-			// null just as a well-formed one does, and no exception is raised for bad input.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(whereClause);
 		} // end find
 
 
@@ -377,12 +344,7 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public override TList<t_frmCktsViewConfig> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// Part of the ServiceBase contract, so base-typed callers land here; totalCount must
-			// be set before the return, and it is 0 for any clause.
-			totalCount = 0;
-			// The result is null for every clause and every page window, including a start beyond
-			// any realistic row count.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(whereClause, start, pageLength, out totalCount);
 		} // end Find
 		
 		
@@ -403,9 +365,7 @@ namespace CalvaNix.Services
 		/// <seealso cref="Find(string whereClause)"/>
 		public override TList<t_frmCktsViewConfig> FindSome(string whereClause, string orderBy)
 		{
-			// Overrides the ServiceBase member; neither whereClause nor orderBy is read, and null
-			// comes back for any pair, so callers binding to it must handle an absent list.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.FindSome(whereClause, orderBy);
 		}
 		
 		/// <summary>
@@ -422,9 +382,7 @@ namespace CalvaNix.Services
 		/// <seealso cref="Find(string whereClause)"/>
 		public virtual TList<t_frmCktsViewConfig> Find(IFilterParameterCollection parameters)
 		{
-			// The filter collection is never dereferenced, so passing null or an empty collection
-			// raises no error; the result is null in every case.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(parameters);
 		}	
 		
 		/// <summary>
@@ -442,9 +400,7 @@ namespace CalvaNix.Services
 		/// <seealso cref="Find(IFilterParameterCollection parameters)"/>
 		public virtual TList<t_frmCktsViewConfig> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// Gives the same outcome as the single-argument filter overload: neither the filters
-			// nor the sort columns are read, and null is returned.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(parameters, sortColumns);
 		}
 
 		/// <summary>
@@ -463,9 +419,7 @@ namespace CalvaNix.Services
 		/// <seealso cref="Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)"/>
 		public virtual TList<t_frmCktsViewConfig> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// orderBy is not read, so its syntax, direction or emptiness makes no difference; the
-			// result is null for every input.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(parameters, orderBy);
 		}	
 		
 		/// <summary>
@@ -491,12 +445,7 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public virtual TList<t_frmCktsViewConfig> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// Here the total arrives through count rather than totalCount as in the other paged
-			// methods; it is set to 0 because out parameters must be assigned before return.
-			count = 0;
-			// Null result for any filters, sort columns and page window, including an empty filter
-			// collection or a page length of 0.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		} // end Find
 		
 		/// <summary>
@@ -522,12 +471,7 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public virtual TList<t_frmCktsViewConfig> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// Mirrors the sort-collection overload but takes the order as text; count is set to 0
-			// before the return, whatever the inputs are.
-			count = 0;
-			// Returns null, so a caller that loops page by page should stop on a null list rather
-			// than wait for start to reach count, which stays 0.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Find(parameters, orderBy, start, pageLength, out count);
 		} // end Find
 
 		/// <summary>
@@ -545,9 +489,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(t_frmCktsViewConfig entity)
 		{
-			// Reports success for any entity, including null, without storing anything, so a true
-			// here does not mean a row exists afterwards; a following Get still returns null.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Insert(entity);
 		} // end insert	
 
 
@@ -571,9 +513,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<t_frmCktsViewConfig> Insert(TList<t_frmCktsViewConfig> entityCollection)
 		{
-			// The collection is neither read nor returned; callers get null, not their input list,
-			// so they must not chain further calls on the result.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (t_frmCktsViewConfig entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 
 
@@ -594,9 +537,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(t_frmCktsViewConfig entity)
 		{
-			// Returns true for every entity, including null, so any branch a caller takes on a
-			// false result is never reached through this method.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Update(entity);
 		} // end update
 
 
@@ -620,9 +561,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<t_frmCktsViewConfig> Update(TList<t_frmCktsViewConfig> entityCollection)
 		{
-			// The result is null whatever the collection holds, including an empty or null list,
-			// so callers cannot read updated entities from it.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (t_frmCktsViewConfig entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 		
 		/// <summary>
@@ -633,10 +575,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override t_frmCktsViewConfig Save(t_frmCktsViewConfig entity)
 		{
-			// Overrides ServiceBase.Save; the entity is not inspected for new, changed or deleted
-			// state, and the result is null, so writing entity = service.Save(entity) leaves the
-			// caller holding null instead of its entity.
-			return null;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Save(entity);
 		} // end save
 		/// <summary>
 		/// Saves a list of <see cref="CalvaNix.Entities.t_frmCktsViewConfig"/> instances.
@@ -646,9 +585,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<t_frmCktsViewConfig> Save(TList<t_frmCktsViewConfig> entityCollection)
 		{
-				// Returns null for any collection; as with the single-entity Save, assigning the
-				// result back replaces the caller's list with null.
-				return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (t_frmCktsViewConfig entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		} // end save
 
 
@@ -669,9 +609,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(t_frmCktsViewConfig entity)
 		{
-			// true is returned for any entity, including null, so a caller cannot tell from the
-			// result whether a row was removed.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Delete(entity);
 		} // end delete
 		
 		
@@ -694,9 +632,10 @@ namespace CalvaNix.Services
 		
 		public virtual TList<t_frmCktsViewConfig> Delete(TList<t_frmCktsViewConfig> entityCollection)
 		{
-			// Returns null for any collection, including an empty one, so callers cannot read back
-			// which entities were deleted.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (t_frmCktsViewConfig entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 
@@ -710,9 +649,7 @@ namespace CalvaNix.Services
 		/// </returns>
 		public bool Delete(t_frmCktsViewConfigKey key)
 		{
-			// This overload is neither virtual nor an override, so a subclass cannot replace it;
-			// it returns true for any key, including null.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Delete(key);
 		} // end delete
 
 
@@ -724,9 +661,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _iD)
 		{
-			// The ID string is not read, so true comes back for null, empty and unknown IDs alike,
-			// and the result says nothing about any row.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.Delete(_iD);
 		} // end delete
 
 		#endregion
@@ -747,10 +682,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual t_frmCktsViewConfig DeepLoadByID(System.String _iD, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// deep, deepLoadType and childTypes are not read, so IncludeChildren and
-			// ExcludeChildren give the same null result; an empty childTypes list is accepted
-			// because params allows zero arguments.
-			return null;
+			t_frmCktsViewConfig entity = GetByID(_iD);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		} // end get
 
 				
@@ -765,6 +700,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(t_frmCktsViewConfig entity)
 		{
+			CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepLoad(entity);
 		} // end DeepLoad
 
 		/// <summary>
@@ -779,7 +715,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(t_frmCktsViewConfig entity, bool deep)
 		{
-			
+			CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepLoad(entity, deep);
 		} // end DeepLoad
 
 		/// <summary>
@@ -801,6 +737,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(t_frmCktsViewConfig entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		} // end DeepLoad
 
 		/// <summary>
@@ -814,6 +751,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<t_frmCktsViewConfig> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepLoad(entityCollection);
 		} // end DeepLoad
 
 		/// <summary>
@@ -828,6 +766,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<t_frmCktsViewConfig> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepLoad(entityCollection, deep);
 		} // end DeepLoad
 
 		
@@ -850,6 +789,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<t_frmCktsViewConfig> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		} // end DeepLoad
 
 		#endregion DeepLoad Methods
@@ -868,10 +808,8 @@ namespace CalvaNix.Services
 		/// </remarks>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(t_frmCktsViewConfig entity)
-		{	
-			// Returns true for any entity; this overload does not forward to the DeepSaveType
-			// overload, so overriding only that one leaves this result unchanged.
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepSave(entity);
 		} // end DeepSave
 
 
@@ -894,9 +832,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(t_frmCktsViewConfig entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// deepSaveType and childTypes are ignored, so IncludeChildren with an empty array and
-			// ExcludeChildren listing every type both yield true.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepSave(entity, deepSaveType, childTypes);
 		} // end DeepSave
 
 
@@ -913,9 +849,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<t_frmCktsViewConfig> entityCollection)
 		{
-			// The collection overload returns true without walking the list, so an empty, null or
-			// very large collection reports the same success.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepSave(entityCollection);
 		} // end DeepSave
 
 
@@ -938,9 +872,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<t_frmCktsViewConfig> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			// Overrides the ServiceBase collection deep save; neither the save type nor the child
-			// types are read, and the result is always true.
-			return true;
+			return CalvaNix.Data.DataRepository.t_frmCktsViewConfigProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		} // end DeepSave
 
 		#endregion

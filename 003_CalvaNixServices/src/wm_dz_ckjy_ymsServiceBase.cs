@@ -88,11 +88,45 @@ using CalvaNix.Data;
 			decimal _blzd3, 
 			decimal _blzd4		)
 		{
-			// Returns null for any combination of the 37 arguments, so none of the values is
-			// stored and callers must check the result for null; the DateTime and decimal
-			// parameters must still be supplied, while only the adder, addtime, moder and modtime
-			// values accept null.
-			return null;
+			wm_dz_ckjy_yms newObj = new wm_dz_ckjy_yms();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.datastatus = _datastatus;
+			newObj.delstatus = _delstatus;
+			newObj.nsrsbh = _nsrsbh;
+			newObj.nsrmc = _nsrmc;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.jsjgdm = _jsjgdm;
+			newObj.jsjgmc = _jsjgmc;
+			newObj.xfnsrsbh = _xfnsrsbh;
+			newObj.xfnsrmc = _xfnsrmc;
+			newObj.spmc = _spmc;
+			newObj.ph = _ph;
+			newObj.jldw = _jldw;
+			newObj.sl = _sl;
+			newObj.dj = _dj;
+			newObj.je = _je;
+			newObj.zzsedj = _zzsedj;
+			newObj.zzse = _zzse;
+			newObj.xfsedj = _xfsedj;
+			newObj.xfse = _xfse;
+			newObj.fphm = _fphm;
+			newObj.zygjzmh = _zygjzmh;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			return newObj;
 		}
 		#endregion Factory Methods
 
@@ -136,9 +170,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override wm_dz_ckjy_yms Get(wm_dz_ckjy_ymsKey key)
 		{
-			// Returns null for any key, including a null key, so a caller treating null as not
-			// found takes that path every time.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Get(key);
 		}
 
 		/// <summary>
@@ -151,8 +183,8 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual wm_dz_ckjy_yms GetByid(string _id)
 		{
-			// Looks up by the _id string alone and returns null for any value, null included.
-			return null;
+			int count = -1;
+			return GetByid(_id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -165,11 +197,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual wm_dz_ckjy_yms GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			// totalCount must be assigned before returning because it is an out parameter; it is
-			// set to 0 and start and pageLength are not read, so start 20 with pageLength 10 still
-			// gives a count of 0 and a null result.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -182,9 +210,8 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public override TList<wm_dz_ckjy_yms> GetAll()
 		{
-			// Returns null rather than an empty TList, so iterating the result without a null
-			// check throws NullReferenceException.
-			return null;
+			int count = -1;
+			return GetPaged(null, null, 0, int.MaxValue, out count);
 		}
 				
 		/// <summary>
@@ -195,10 +222,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// In this paging overload, totalCount is 0 and the list is null for any start and
-			// pageLength, including negative values.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 			
@@ -211,10 +235,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> GetPaged(out int totalCount)
 		{
-			// There are no paging arguments here, but totalCount is still assigned 0 as the out
-			// rule requires.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -227,10 +248,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// start and pageLength are not read, so a pager that computes its page count from
-			// totalCount 0 gets zero pages.
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -248,10 +266,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public override TList<wm_dz_ckjy_yms> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// whereClause and orderBy are neither parsed nor passed on, so a null filter behaves
-			// like any other: totalCount is 0 and the result is null.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		} 
 		
 		/// <summary>
@@ -262,10 +277,8 @@ using CalvaNix.Data;
 		/// <returns>总页数</returns>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// Both the return value and totalCount are 0 for any whereClause; the summary calls
-			// the return a page count and totalCount a record count, and both come out as zero.
-			totalCount = 0;
-			return 0;
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 		
 		#endregion
@@ -278,8 +291,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> Find(string whereClause)
 		{
-			// This unpaged filter search returns null for any whereClause.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(whereClause);
 		}
 
 		
@@ -290,10 +302,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public override TList<wm_dz_ckjy_yms> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// This paged filter search overrides the base method; count is 0 and the list is null
-			// regardless of start or pageLength.
-			totalCount = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -304,8 +313,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public override TList<wm_dz_ckjy_yms> FindSome(string whereClause, string orderBy)
 		{
-			// Returns null for any whereClause and orderBy, including null ones.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.FindSome(whereClause, orderBy);
 		}
 
 		
@@ -317,9 +325,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters)
 		{
-			// The parameters collection is not read, so a null collection does not throw here and
-			// the result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(parameters);
 		}
 		
 		
@@ -331,9 +337,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-			// Adds ordering through an ISortColumnCollection, but neither argument is read and the
-			// result is null.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(parameters, sortColumns);
 		}
 	
 	
@@ -345,9 +349,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// Takes orderBy as a string instead of a sort collection, and returns null for any
-			// input.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(parameters, orderBy);
 		}
 		
 		/// <summary>
@@ -358,10 +360,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// The out parameter is named count rather than totalCount; it is set to 0 before null
-			// is returned.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 	
 	
@@ -373,10 +372,7 @@ using CalvaNix.Data;
 		/// <returns></returns>
 		public virtual TList<wm_dz_ckjy_yms> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// Matches the paged sort-collection overload but orders by a string; count is 0 and
-			// the result is null.
-			count = 0;
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion
 		
@@ -395,9 +391,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(wm_dz_ckjy_yms entity)
 		{
-			// Returns true without touching entity, so even a null entity reports success and a
-			// caller branching on false never takes that branch.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Insert(entity);
 		}
 		#endregion
 
@@ -410,9 +404,10 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<wm_dz_ckjy_yms> Insert(TList<wm_dz_ckjy_yms> entityCollection)
 		{
-			// This batch insert returns null for any collection, empty or null included, so code
-			// chaining on the returned TList needs a null check.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (wm_dz_ckjy_yms entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -428,9 +423,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(CalvaNix.Entities.wm_dz_ckjy_yms entity)
 		{
-			// Reports true for every entity, null included, and no record is compared or changed
-			// by this body.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Update(entity);
 		}		
 		
 		#region UpdateCollection
@@ -442,9 +435,10 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<wm_dz_ckjy_yms> Update(TList<wm_dz_ckjy_yms> entityCollection)
 		{
-			// Returns null for any collection; neither the input list nor its items are modified
-			// here.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (wm_dz_ckjy_yms entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -459,9 +453,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override wm_dz_ckjy_yms Save(wm_dz_ckjy_yms entity)
 		{
-			// The entity's state is not examined and null is returned, so code that reassigns its
-			// reference from the result, as in entity = Save(entity), ends up holding null.
-			return null;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Save(entity);
 		}
 		
 		
@@ -472,9 +464,10 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<wm_dz_ckjy_yms> Save(TList<wm_dz_ckjy_yms> entityCollection)
 		{
-			// This collection save returns null for any list, so the same reassignment pattern
-			// also yields null.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (wm_dz_ckjy_yms entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		
 		#endregion
@@ -493,8 +486,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(wm_dz_ckjy_yms entity)
 		{
-			// Returns true for any entity, including null.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Delete(entity);
 		}
 
 	
@@ -507,8 +499,10 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<wm_dz_ckjy_yms> Delete(TList<wm_dz_ckjy_yms> entityCollection)
 		{
-			// Returns null for any collection, and no items are removed from it here.
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (wm_dz_ckjy_yms entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 		
 		#endregion DeleteCollection
@@ -519,11 +513,8 @@ using CalvaNix.Data;
 		/// <param name="key">wm_dz_ckjy_ymsKey Key</param>
 		/// <returns>Returns true if operation is successful.</returns>
 		public bool Delete(wm_dz_ckjy_ymsKey key)
-		{ 
-			// This key-based delete returns true for every key, null included; it carries no
-			// DataObjectMethod attribute, so design-time tools list only the entity and _id
-			// overloads for Delete.
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Delete(key);
 		}
 
 		/// <summary>
@@ -535,9 +526,8 @@ using CalvaNix.Data;
 		/// </returns>
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
-		{ 
-			// Deletes by the _id string and returns true for any value, null included.
-			return true;
+		{
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.Delete(_id);
 		}
 
 		#endregion
@@ -557,9 +547,10 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual wm_dz_ckjy_yms DeepLoadByid(string _id, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			// deep, deepLoadType and childTypes are not read; since childTypes is a params array,
-			// a call with no types passes an empty array, and the result is null in every case.
-			return null;
+			wm_dz_ckjy_yms entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		#endregion
 
@@ -579,6 +570,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.wm_dz_ckjy_yms entity)
 		{
+			CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepLoad(entity);
 		}
 		/// <summary>
 		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
@@ -595,6 +587,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.wm_dz_ckjy_yms entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepLoad(entity, deep);
 		}
 				
 		/// <summary>
@@ -612,6 +605,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(CalvaNix.Entities.wm_dz_ckjy_yms entity, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -628,6 +622,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<wm_dz_ckjy_yms> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepLoad(entityCollection);
 		}
 		/// <summary>
 		/// 通过实体对象加载所有指定的相关联的数据实例到此实体对象中
@@ -644,6 +639,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<wm_dz_ckjy_yms> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepLoad(entityCollection, deep);
 		}
 				
 		/// <summary>
@@ -661,6 +657,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<wm_dz_ckjy_yms> entityCollection, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		
@@ -681,8 +678,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.wm_dz_ckjy_yms entity)
 		{
-			// Returns true for any entity, and no child objects are visited.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepSave(entity);
 		}
 		/// <summary>
 		/// 保存事务处理期间由 CalvaNix.Entities.wm_dz_ckjy_yms 实体类型下包含的
@@ -712,9 +708,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(CalvaNix.Entities.wm_dz_ckjy_yms entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// deepSaveType and childTypes are not read, so true comes back whether childTypes is
-			// empty or lists several types.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		
@@ -731,9 +725,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<wm_dz_ckjy_yms> entityCollection)
 		{
-			// This collection overload takes no options and returns true for any list, null
-			// included.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepSave(entityCollection);
 		}
 		
 		/// <summary>
@@ -764,9 +756,7 @@ using CalvaNix.Data;
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<wm_dz_ckjy_yms> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			// Overrides the base collection DeepSave and reports true for any collection, save
-			// type and list of child types.
-			return true;
+			return CalvaNix.Data.DataRepository.wm_dz_ckjy_ymsProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 
 		#endregion

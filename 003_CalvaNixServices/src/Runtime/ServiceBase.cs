@@ -1,0 +1,130 @@
+/*
+ * The base of every table's service: the members the services override or call on their base,
+ * each forwarding to the table's provider on DataRepository (DataRepository.<Entity>Provider).
+ */
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Reflection;
+using CalvaNix.Data;
+using CalvaNix.Entities;
+
+namespace CalvaNix.Services
+{
+	/// <summary>
+	/// The service of one table: reads and writes its records through the table's provider.
+	/// </summary>
+	[DataObject]
+	public abstract partial class ServiceBase<Entity, EntityKey>
+		where Entity : IEntityId<EntityKey>, new()
+		where EntityKey : IEntityKey, new()
+	{
+		/// <summary>The page length used when a caller asks for no particular one.</summary>
+		public const int DefaultPageLength = int.MaxValue;
+
+		/// <summary>The table's provider, DataRepository.&lt;Entity&gt;Provider.</summary>
+		protected virtual EntityProviderBase<Entity, EntityKey> Provider
+		{
+			get
+			{
+				PropertyInfo property = typeof(DataRepository).GetProperty(typeof(Entity).Name + "Provider", BindingFlags.Public | BindingFlags.Static);
+				if (property == null)
+					throw new NotSupportedException("DataRepository has no provider for " + typeof(Entity).Name);
+				return (EntityProviderBase<Entity, EntityKey>)property.GetValue(null, null);
+			}
+		}
+
+		#region Get / Find
+		/// <summary>Gets the record with the key, or null.</summary>
+		public virtual Entity Get(EntityKey key)
+		{
+			return Provider.Get(key);
+		}
+
+		/// <summary>Gets every record.</summary>
+		public virtual TList<Entity> GetAll()
+		{
+			int count;
+			return GetPaged(null, null, 0, DefaultPageLength, out count);
+		}
+
+		/// <summary>Gets a page of the records matching the where clause, in the given order.</summary>
+		public virtual TList<Entity> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{
+			return Provider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+		}
+
+		/// <summary>Counts the records matching the where clause.</summary>
+		public virtual int GetTotalItems(string whereClause, out int totalCount)
+		{
+			GetPaged(whereClause, null, 0, DefaultPageLength, out totalCount);
+			return totalCount;
+		}
+
+		/// <summary>Gets a page of the records matching the where clause.</summary>
+		public virtual TList<Entity> Find(string whereClause, int start, int pageLength, out int totalCount)
+		{
+			return Provider.Find(whereClause, start, pageLength, out totalCount);
+		}
+
+		/// <summary>Gets the records matching the where clause, in the given order.</summary>
+		public virtual TList<Entity> FindSome(string whereClause, string orderBy)
+		{
+			int count;
+			return GetPaged(whereClause, orderBy, 0, DefaultPageLength, out count);
+		}
+		#endregion
+
+		#region Insert / Update / Save / Delete
+		/// <summary>Inserts the record.</summary>
+		public virtual bool Insert(Entity entity)
+		{
+			return Provider.Insert(entity);
+		}
+
+		/// <summary>Updates the record.</summary>
+		public virtual bool Update(Entity entity)
+		{
+			return Provider.Update(entity);
+		}
+
+		/// <summary>Inserts, updates or deletes the record as its state says.</summary>
+		public virtual Entity Save(Entity entity)
+		{
+			return Provider.Save(entity);
+		}
+
+		/// <summary>Deletes the record.</summary>
+		public virtual bool Delete(Entity entity)
+		{
+			return Provider.Delete(entity);
+		}
+		#endregion
+
+		#region DeepLoad / DeepSave
+		/// <summary>Loads the related records of every record in the list.</summary>
+		public virtual void DeepLoad(TList<Entity> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+		}
+
+		/// <summary>Saves the record with its related records.</summary>
+		public virtual bool DeepSave(Entity entity)
+		{
+			return Provider.DeepSave(entity);
+		}
+
+		/// <summary>Saves the record with the related records of the given types.</summary>
+		public virtual bool DeepSave(Entity entity, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			return Provider.DeepSave(entity, deepSaveType, childTypes);
+		}
+
+		/// <summary>Saves every record of the list with the related records of the given types.</summary>
+		public virtual bool DeepSave(TList<Entity> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			return Provider.DeepSave(entityCollection, deepSaveType, childTypes);
+		}
+		#endregion
+	}
+}
