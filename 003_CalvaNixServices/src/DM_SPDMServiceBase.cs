@@ -168,7 +168,7 @@ namespace CalvaNix.Services
 		{
 			// The transaction manager argument is null here, so this lookup does not open the
 			// ConnectionScope transaction that GetByid creates; the provider fills totalCount.
-			return DataRepository.Provider.GetByspdmqsrqjsrq(null, _spdm, _qsrq, _jsrq, start, pageLength, out totalCount);
+			return DataRepository.DM_SPDMProvider.GetByspdmqsrqjsrq(null, _spdm, _qsrq, _jsrq, start, pageLength, out totalCount);
 		}
 		
 		///<summary>
@@ -211,7 +211,7 @@ namespace CalvaNix.Services
 				#region Get By Index
 				// The lookup goes by id alone, through the provider's GetByid with the transaction
 				// just created.
-				entity = DataRepository.Provider.GetByid(transactionManager, _id, out totalCount);
+				entity = DataRepository.DM_SPDMProvider.GetByid(transactionManager, _id, out totalCount);
 				#endregion
 			}
 			catch (Exception ex)
@@ -265,7 +265,7 @@ namespace CalvaNix.Services
 		{
 			// Passes no transaction manager (null) and leaves the paging and the total count to
 			// the provider.
-			return DataRepository.Provider.GetAll(null, start, pageLength, out totalCount);
+			return DataRepository.DM_SPDMProvider.GetAll(null, start, pageLength, out totalCount);
 		}
 
 		#endregion
@@ -312,7 +312,7 @@ namespace CalvaNix.Services
 		{
 			// Every GetPaged overload ends here; the clauses go to the provider unchanged, with no
 			// transaction manager.
-			return DataRepository.Provider.GetPaged(null, whereClause, orderBy, start, pageLength, out totalCount);
+			return DataRepository.DM_SPDMProvider.GetPaged(null, whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -324,7 +324,7 @@ namespace CalvaNix.Services
 		{
 			// Both the return value and totalCount come from the one provider call; the method
 			// adds no count logic of its own.
-			return DataRepository.Provider.GetTotalItems(null, whereClause, out totalCount );
+			return DataRepository.DM_SPDMProvider.GetTotalItems(null, whereClause, out totalCount );
 		}
 		#endregion
 
@@ -426,7 +426,7 @@ namespace CalvaNix.Services
 		{
 			// The sort-column form of Find ends at the provider with a null transaction manager
 			// and the arguments passed through unchanged.
-			return DataRepository.Provider.Find(null, parameters, sortColumns, start, pageLength, out count);
+			return DataRepository.DM_SPDMProvider.Find(null, parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -442,7 +442,7 @@ namespace CalvaNix.Services
 		{
 			// The string-orderBy form ends here, with the same null transaction manager and the
 			// paging values passed through.
-			return DataRepository.Provider.Find(null, parameters, orderBy, start, pageLength, out count);
+			return DataRepository.DM_SPDMProvider.Find(null, parameters, orderBy, start, pageLength, out count);
 		}
 
 		#endregion
@@ -468,7 +468,7 @@ namespace CalvaNix.Services
 				
 				// The provider writes the row inside the transaction just created, and its result
 				// becomes the method's result.
-				returnResult = DataRepository.Provider.Insert(transactionManager, entity);
+				returnResult = DataRepository.DM_SPDMProvider.Insert(transactionManager, entity);
 				// Marks the scope complete before the return below, so the Close in finally ends a
 				// completed scope.
 				ConnectionScope.Complete();
@@ -516,7 +516,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();
 				
 				// The whole list is written in one provider call inside a single transaction.
-				if(DataRepository.Provider.InsertBatch(transactionManager, entityCollection))
+				if(DataRepository.DM_SPDMProvider.Insert(transactionManager, entityCollection))
 				{
 					// Commits only when the batch reported success and the transaction is still
 					// open; in any other case the scope is closed below without Complete.
@@ -575,7 +575,7 @@ namespace CalvaNix.Services
 					// create a new transaction for this Execute
 					transactionManager = ConnectionScope.CreateTransaction();
 					// The provider receives the entity through its IEntity interface.
-					returnResult =  DataRepository.Provider.Update(transactionManager, entity as IEntity);
+					returnResult =  DataRepository.DM_SPDMProvider.Update(transactionManager, entity as IEntity);
 				}
 				else
 					returnResult = true;
@@ -621,7 +621,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();
 				// UpdateBatch handles the whole list in one call, and the commit needs both a true
 				// result and an open transaction.
-				if (DataRepository.Provider.UpdateBatch(transactionManager, entityCollection))
+				if (DataRepository.DM_SPDMProvider.Update(transactionManager, entityCollection))
 				{
 					if (transactionManager.IsOpen)
 					{
@@ -704,7 +704,7 @@ namespace CalvaNix.Services
 				// create a new transaction for this Execute
 				transactionManager = ConnectionScope.CreateTransaction();
 				// Deletes the row for this entity inside the transaction just created.
-				returnResult = DataRepository.Provider.Delete(transactionManager, entity);
+				returnResult = DataRepository.DM_SPDMProvider.Delete(transactionManager, entity);
 				
 				// Commits before returning, and the finally block then closes the completed scope.
 				ConnectionScope.Complete();	
@@ -770,7 +770,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();				
 				// Deletes by id alone through the provider's Deleteid; unlike Delete(DM_SPDM),
 				// this path never calls DeleteChildren.
-				returnResult = DataRepository.Provider.Deleteid(transactionManager, _id);
+				returnResult = DataRepository.DM_SPDMProvider.Delete(transactionManager, _id);
 				ConnectionScope.Complete();	
 				return returnResult;
 			}
@@ -828,7 +828,7 @@ namespace CalvaNix.Services
 			int count = -1;
 			// Asks for every matching row (start 0, length int.MaxValue), discards the count, and
 			// passes deep, deepLoadType and childTypes to the provider unchanged.
-			return DataRepository.Provider.DeepLoadByspdmqsrqjsrq(_spdm, _qsrq, _jsrq, 0, int.MaxValue, out count, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.DM_SPDMProvider.GetByspdmqsrqjsrq(_spdm, _qsrq, _jsrq), deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -871,7 +871,7 @@ namespace CalvaNix.Services
 			int count = -1;
 			// Same defaults as the code-and-dates deep load, but keyed by id and returning a
 			// single entity.
-			return DataRepository.Provider.DeepLoadByid(_id, 0, int.MaxValue, out count, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.DM_SPDMProvider.GetByid(_id), deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -922,7 +922,7 @@ namespace CalvaNix.Services
 		{
 			// Returns nothing, so whatever the provider loads reaches the caller only through the
 			// entity passed in.
-			DataRepository.Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+			DataRepository.DM_SPDMProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -970,7 +970,7 @@ namespace CalvaNix.Services
 		public override void DeepLoad(TList<DM_SPDM> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			// The whole list goes to the provider in one call, with the options unchanged.
-			DataRepository.Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+			DataRepository.DM_SPDMProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -983,7 +983,7 @@ namespace CalvaNix.Services
 		{
 			// OnDeepSave is wrapped in the entity's DeepSaveEventHandler delegate so the provider
 			// can call back into this service during the save.
-			return DataRepository.Provider.DeepSave(entity, new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ));
+			return DataRepository.DM_SPDMProvider.DeepSave(entity, new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ));
 		}
 		
 		/// <summary>
@@ -1002,7 +1002,7 @@ namespace CalvaNix.Services
 		{
 			// Same callback as the single-argument DeepSave, plus the caller's save type and child
 			// types.
-			return DataRepository.Provider.DeepSave(entity, new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ), deepSaveType, childTypes );
+			return DataRepository.DM_SPDMProvider.DeepSave(entity, new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ), deepSaveType, childTypes );
 		}
 		
 		
@@ -1032,7 +1032,7 @@ namespace CalvaNix.Services
 					// Every entity gets the same deepSaveType and childTypes; because a failure
 					// returns at once, result is always true when this line runs, and the && only
 					// takes in this save's outcome.
-					result = result && DataRepository.Provider.DeepSave(entityCollection[count], new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ), deepSaveType, childTypes );
+					result = result && DataRepository.DM_SPDMProvider.DeepSave(entityCollection[count], new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ), deepSaveType, childTypes );
 					
 					// Returning here leaves the using block before Scope.Complete, so the scope is
 					// disposed without being completed. For example, with three entities where the
@@ -1067,7 +1067,7 @@ namespace CalvaNix.Services
 				{
 					// Each save gets a fresh DeepSaveEventHandler wrapping this service's
 					// OnDeepSave.
-					result = result && DataRepository.Provider.DeepSave(entityCollection[count], new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ));
+					result = result && DataRepository.DM_SPDMProvider.DeepSave(entityCollection[count], new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ));
 					
 					// The first failure ends the method inside the using block, so Scope.Complete
 					// is never called for this scope.

@@ -574,7 +574,7 @@ namespace CalvaNix.Services
 		{
 			// Loads the record by Id and fills its child collections in one provider call. Deep,
 			// deepLoadType and childTypes decide which child collections are followed.
-			return DataRepository.DZ_PZZCBProvider.DeepLoadByid(_id, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.DZ_PZZCBProvider.GetByid(_id), deep, deepLoadType, childTypes);
 		}
 
 		#region DeepLoad By Methods

@@ -152,7 +152,7 @@ namespace CalvaNix.Services
 		{
             // Looks rows up by the four values hgqydm, sbny, pc and sbxh together; the result is a
             // TList and not a single entity, so callers must handle zero or several matches.
-            return DataRepository.Provider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+            return DataRepository.DZ_YQSBBAProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
 		}
 			
 		/// <summary>
@@ -171,7 +171,7 @@ namespace CalvaNix.Services
 		{
             // Paged form of the same four-column lookup; the provider fills totalCount, so the
             // caller's variable is always assigned on return.
-            return DataRepository.Provider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
+            return DataRepository.DZ_YQSBBAProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
 		}
 		/// <summary>
 		///	Gets a <see cref="DZ_YQSBBA"/> object using the PK_DZ_YQSBBA index.
@@ -183,7 +183,7 @@ namespace CalvaNix.Services
 		{
             // Primary-key lookup; Get(DZ_YQSBBAKey) and this overload both reach this provider
             // call, so any change here affects both.
-            return DataRepository.Provider.GetByid(_id);
+            return DataRepository.DZ_YQSBBAProvider.GetByid(_id);
 		}
 			
 		/// <summary>
@@ -199,7 +199,7 @@ namespace CalvaNix.Services
 		{
             // Passes the paging arguments on to the provider together with the key, and the
             // provider sets totalCount.
-            return DataRepository.Provider.GetByid(_id, start, pageLength, out totalCount);
+            return DataRepository.DZ_YQSBBAProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		
 		#endregion Get By Index Functions
@@ -212,7 +212,7 @@ namespace CalvaNix.Services
 		public override TList<DZ_YQSBBA> GetAll()
 		{
             // No filter and no paging, so every row in the table is loaded into one TList.
-            return DataRepository.Provider.GetAll();
+            return DataRepository.DZ_YQSBBAProvider.GetAll();
 		}
 		
 		/// <summary>
@@ -225,7 +225,7 @@ namespace CalvaNix.Services
 		{
             // Paged version of GetAll; start and pageLength go to the provider unchanged, and the
             // provider sets totalCount.
-            return DataRepository.Provider.GetAll(start, pageLength, out totalCount);
+            return DataRepository.DZ_YQSBBAProvider.GetAll(start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -322,7 +322,7 @@ namespace CalvaNix.Services
 		{
             // Goes straight to the provider's unfiltered paged query and does not touch PageSize,
             // CurrentIndex or the cached total.
-            return DataRepository.Provider.GetPaged(start, pageLength, out totalCount);
+            return DataRepository.DZ_YQSBBAProvider.GetPaged(start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -339,7 +339,7 @@ namespace CalvaNix.Services
             // Every where-clause search and paged lookup in this class ends up in this provider
             // call. The whereClause and orderBy strings are passed through unchanged, so what they
             // may contain is set by the provider.
-            return DataRepository.Provider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+            return DataRepository.DZ_YQSBBAProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -353,7 +353,7 @@ namespace CalvaNix.Services
 			// Passes -1 for both start and pageLength and returns the Count of the list the
 			// provider gives back. totalCount receives the provider's own count, so the two
 			// results come from different sources.
-			return DataRepository.Provider.GetPaged(whereClause, null, -1, -1, out totalCount).Count;
+			return DataRepository.DZ_YQSBBAProvider.GetPaged(whereClause, null, -1, -1, out totalCount).Count;
 		}
 
 		/// <summary>
@@ -407,7 +407,7 @@ namespace CalvaNix.Services
 		{
 			// Filters with a parameter collection instead of a raw where-clause string; the
 			// provider turns the parameters into the query.
-			return DataRepository.Provider.Find(parameters);
+			return DataRepository.DZ_YQSBBAProvider.Find(parameters);
 		}
 
 		/// <summary>
@@ -420,7 +420,7 @@ namespace CalvaNix.Services
 		{
 			// Sorting comes from a column collection; no paging is applied, so all matching rows
 			// are returned.
-			return DataRepository.Provider.Find(parameters, sortColumns);
+			return DataRepository.DZ_YQSBBAProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -433,7 +433,7 @@ namespace CalvaNix.Services
 		{
 			// Same filter, with sorting taken from an order-by string instead of a column
 			// collection.
-			return DataRepository.Provider.Find(parameters, orderBy);
+			return DataRepository.DZ_YQSBBAProvider.Find(parameters, orderBy);
 		}
 
 		/// <summary>
@@ -449,7 +449,7 @@ namespace CalvaNix.Services
 		{
 			// Paged parameter search; count receives the number of matching rows from the
 			// provider, not the size of the returned page.
-			return DataRepository.Provider.Find(parameters, sortColumns, start, pageLength, out count);
+			return DataRepository.DZ_YQSBBAProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -464,7 +464,7 @@ namespace CalvaNix.Services
 		public virtual TList<DZ_YQSBBA> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
 			// Order-by string form of the paged parameter search; count is set by the provider.
-			return DataRepository.Provider.Find(parameters, orderBy, start, pageLength, out count);
+			return DataRepository.DZ_YQSBBAProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion Find By Functions
 		
@@ -495,7 +495,7 @@ namespace CalvaNix.Services
            
 			// The row is stored first; all workflow steps below depend on this call returning
 			// true.
-			bool result = DataRepository.Provider.Insert(entity);
+			bool result = DataRepository.DZ_YQSBBAProvider.Insert(entity);
 			// If the insert fails, the method returns false at once and none of the workflow or
 			// work card calls run.
 			if
@@ -564,7 +564,7 @@ namespace CalvaNix.Services
             {
                 // Returns the provider's resulting collection from inside the using block, so the
                 // scope is disposed once the provider call has finished.
-                return DataRepository.Provider.Insert(entityCollection);
+                return DataRepository.DZ_YQSBBAProvider.Insert(entityCollection);
             }
 		}		
 		#endregion Insert Methods
@@ -581,7 +581,7 @@ namespace CalvaNix.Services
 		{//MFIELD INS BEFORE_ALL_UPD_END
 			// Unlike Insert, Update starts no workflow step; it only reports the provider's
 			// result.
-			bool result = DataRepository.Provider.Update(entity);
+			bool result = DataRepository.DZ_YQSBBAProvider.Update(entity);
 
 		return result; 	
 		}
@@ -597,7 +597,7 @@ namespace CalvaNix.Services
             {
                 // Returns the provider's result directly, so no per-entity logic from this class
                 // runs for the rows in the collection.
-                return DataRepository.Provider.Update(entityCollection);
+                return DataRepository.DZ_YQSBBAProvider.Update(entityCollection);
             }			
 		}
 		
@@ -613,7 +613,7 @@ namespace CalvaNix.Services
             {
                 // Save goes to the provider and not to Insert or Update, so saving a new entity
                 // here does not start the control flow or work card steps.
-                return DataRepository.Provider.Save(entity);
+                return DataRepository.DZ_YQSBBAProvider.Save(entity);
             }
 		}
 		
@@ -629,7 +629,7 @@ namespace CalvaNix.Services
             {
                 // Collection save, also without this class's insert workflow; the provider returns
                 // the resulting collection.
-                return DataRepository.Provider.Save(entityCollection);
+                return DataRepository.DZ_YQSBBAProvider.Save(entityCollection);
             }
 		}
 		#endregion Update Methods
@@ -645,7 +645,7 @@ namespace CalvaNix.Services
 		public override bool Delete(DZ_YQSBBA entity)
 		{//MFIELD INS BEFORE_ALL_DEL_END
 			// Deletes a single entity; no workflow step, unlike Insert.
-			bool result = DataRepository.Provider.Delete(entity);
+			bool result = DataRepository.DZ_YQSBBAProvider.Delete(entity);
 
 			return result;
 		}
@@ -662,7 +662,7 @@ namespace CalvaNix.Services
             // returns the resulting collection.
             using (TransactionScope transScope = new TransactionScope())
             {
-                return DataRepository.Provider.Delete(entityCollection);
+                return DataRepository.DZ_YQSBBAProvider.Delete(entityCollection);
             }
 		}
 		
@@ -689,7 +689,7 @@ namespace CalvaNix.Services
 		public virtual bool Delete(string _id)
 		{
 			// Deletes by primary key alone; no entity needs to be loaded first.
-			return DataRepository.Provider.Delete(_id);
+			return DataRepository.DZ_YQSBBAProvider.Delete(_id);
 		}		
 		#endregion Delete Methods
 
@@ -703,7 +703,7 @@ namespace CalvaNix.Services
 		{
 			// Loads the rows matching the four-column lookup together with related data; deep,
 			// deepLoadType and childTypes are passed on to the provider unchanged.
-			return DataRepository.Provider.DeepLoadByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.DZ_YQSBBAProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh), deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -716,7 +716,7 @@ namespace CalvaNix.Services
 		{
 			// Primary-key form of the deep load: it reads the row and fills its related data in
 			// one provider call.
-			return DataRepository.Provider.DeepLoadByid(_id, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.DZ_YQSBBAProvider.GetByid(_id), deep, deepLoadType, childTypes);
 		}
 
 		#region DeepLoad
@@ -736,7 +736,7 @@ namespace CalvaNix.Services
             
 			// Fills related data into an entity that is already loaded, using the provider's
 			// default settings.
-			DataRepository.Provider.DeepLoad(entity);			
+			DataRepository.DZ_YQSBBAProvider.DeepLoad(entity);			
 		}
 
 		/// <summary>
@@ -750,7 +750,7 @@ namespace CalvaNix.Services
 		{
 			// deep chooses between the provider's entity deep-load mechanism and the normal
 			// criteria-based load.
-			DataRepository.Provider.DeepLoad(entity, deep);
+			DataRepository.DZ_YQSBBAProvider.DeepLoad(entity, deep);
 		}
 
 		/// <summary>
@@ -766,7 +766,7 @@ namespace CalvaNix.Services
 		{
             
 			// childTypes limits which related child properties the provider fills.
-			DataRepository.Provider.DeepLoad(entity, deep, deepLoadType, childTypes);			
+			DataRepository.DZ_YQSBBAProvider.DeepLoad(entity, deep, deepLoadType, childTypes);			
 		}
 		
 		/// <summary>
@@ -782,7 +782,7 @@ namespace CalvaNix.Services
 		{			    
 			// Collection form of DeepLoad with the provider's defaults; each entity in the list is
 			// filled in place.
-			DataRepository.Provider.DeepLoad(entityCollection);			
+			DataRepository.DZ_YQSBBAProvider.DeepLoad(entityCollection);			
 		}
 
 		/// <summary>
@@ -795,7 +795,7 @@ namespace CalvaNix.Services
 		public virtual void DeepLoad(TList<DZ_YQSBBA> entityCollection, bool deep)
 		{
 			// Collection form with an explicit deep flag, passed to the provider as is.
-			DataRepository.Provider.DeepLoad(entityCollection, deep);
+			DataRepository.DZ_YQSBBAProvider.DeepLoad(entityCollection, deep);
 		}
 
 		/// <summary>
@@ -810,7 +810,7 @@ namespace CalvaNix.Services
 		public override void DeepLoad(TList<DZ_YQSBBA> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			// Collection deep load with the load type and child types given by the caller.
-			DataRepository.Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);			
+			DataRepository.DZ_YQSBBAProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);			
 		}		
 
 		#endregion

@@ -640,7 +640,7 @@ namespace CalvaNix.Services
 		{
 			// Passes every argument to the provider unchanged. childTypes may be empty, because it
 			// is a params array.
-			return DataRepository.QYJYQK_CKHWBADZProvider.DeepLoadByid(_id, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.QYJYQK_CKHWBADZProvider.GetByid(_id), deep, deepLoadType, childTypes);
 
 		}
 

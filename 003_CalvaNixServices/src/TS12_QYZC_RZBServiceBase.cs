@@ -384,7 +384,7 @@ namespace CalvaNix.Services
 			// CreateWhereClause turns the filter collection into WHERE text; this call goes
 			// straight to DataRepository.Provider and bypasses the base-class GetPaged that the
 			// other reads use.
-			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.Provider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), null, _useEntitySecurity, pagingInfo);
+			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), null, _useEntitySecurity, pagingInfo);
 			return rows; 
 		}
 
@@ -400,7 +400,7 @@ namespace CalvaNix.Services
 			pagingInfo.pageLength = 0;
 			// The sort collection is turned into ORDER BY text by CreateOrderByClause, the
 			// counterpart of CreateWhereClause, before the same unpaged provider call.
-			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.Provider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), DataRepository.Provider.CreateOrderByClause(sortColumns), _useEntitySecurity, pagingInfo);
+			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), DataRepository.Provider.CreateOrderByClause(sortColumns), _useEntitySecurity, pagingInfo);
 			return rows;
 		}
 
@@ -416,7 +416,7 @@ namespace CalvaNix.Services
 			pagingInfo.pageLength = 0;
 			// orderBy is a raw ORDER BY fragment here and is passed on without the
 			// CreateOrderByClause step that the sortColumns overload uses.
-			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.Provider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), orderBy, _useEntitySecurity, pagingInfo);
+			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), orderBy, _useEntitySecurity, pagingInfo);
 			return rows; 
 		}
 
@@ -439,7 +439,7 @@ namespace CalvaNix.Services
 			// ten rows beginning at row number 20 of the sorted match.
 			pagingInfo.start = start;
 
-            CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.Provider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), DataRepository.Provider.CreateOrderByClause(sortColumns), _useEntitySecurity, pagingInfo);
+            CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), DataRepository.Provider.CreateOrderByClause(sortColumns), _useEntitySecurity, pagingInfo);
 			// count is read from the same PagingInfo object after the call, so it holds the total
 			// the provider recorded there, not rows.Count.
 			count = pagingInfo.totalItems;
@@ -463,7 +463,7 @@ namespace CalvaNix.Services
 			// orderBy order.
 			pagingInfo.start = start;
             
-            CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.Provider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), orderBy, _useEntitySecurity, pagingInfo);
+            CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), orderBy, _useEntitySecurity, pagingInfo);
 			// This is read after the call for the same reason as in the sortColumns overload.
 			count = pagingInfo.totalItems;
 			return rows;

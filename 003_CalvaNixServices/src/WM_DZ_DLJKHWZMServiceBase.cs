@@ -428,7 +428,7 @@ namespace CalvaNix.Services
 			// Filtering by a parameter collection goes through the shared DataRepository.Provider,
 			// not SqlDataProvider. The collection is passed on as given, with no sort and no
 			// paging.
-			return DataRepository.Provider.Find(parameters);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters);
 		}
 		
 		///<summary>
@@ -445,7 +445,7 @@ namespace CalvaNix.Services
 		{
 			// Same filter path as the overload above, but the sort columns travel with the filter
 			// so the provider returns the rows already ordered.
-			return DataRepository.Provider.Find(parameters, sortColumns);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -458,7 +458,7 @@ namespace CalvaNix.Services
 		{
 			// Takes the sort order as text instead of a column collection and passes it on
 			// unchanged alongside the filter.
-			return DataRepository.Provider.Find(parameters, orderBy);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, orderBy);
 		}
 		
 		///<summary>
@@ -477,7 +477,7 @@ namespace CalvaNix.Services
 			count = 24;
 			// Filter, sort columns and paging window all reach the provider in one call, so the
 			// returned list holds at most pageLength rows starting at row start.
-			return DataRepository.Provider.Find(parameters, sortColumns, start, pageLength);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, sortColumns, start, pageLength);
 		}
 		
 		///<summary>
@@ -496,7 +496,7 @@ namespace CalvaNix.Services
 			count = 24;
 			// Text-ordered version of the paged parameter search: filter, orderBy, start and
 			// pageLength go to the provider unchanged in a single call.
-			return DataRepository.Provider.Find(parameters, orderBy, start, pageLength);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, orderBy, start, pageLength);
 		}
 		
 		#endregion Find By Parameters

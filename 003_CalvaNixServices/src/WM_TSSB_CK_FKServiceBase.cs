@@ -442,7 +442,7 @@ namespace CalvaNix.Services
 			// Goes straight to DataRepository.Provider, bypassing this class's Find overloads, so
 			// no key column list is supplied and whereClause and orderBy are passed on exactly as
 			// given.
-			return DataRepository.Provider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_CK_FKProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -601,7 +601,7 @@ namespace CalvaNix.Services
 			// Here the provider is called directly, while the ISortColumnCollection overload above
 			// goes through the inherited Find; both end up reading the same records, but only this
 			// one passes the key column list.
-			return DataRepository.Provider.Find(QueryHelper.Instance.BuildWhereClause(queryFilter), orderBy, start, pageLength, out count, pk);
+			return DataRepository.WM_TSSB_CK_FKProvider.Find(QueryHelper.Instance.BuildWhereClause(queryFilter), orderBy, start, pageLength, out count, pk);
 		}
 		
 		#endregion
@@ -895,7 +895,7 @@ namespace CalvaNix.Services
 		{
 			// Goes straight to the provider with only the id, bypassing the inherited Delete and
 			// any subclass override of Delete(WM_TSSB_CK_FK).
-			return DataRepository.Provider.Delete(_id);
+			return DataRepository.WM_TSSB_CK_FKProvider.Delete(_id);
 		}
 		
 		#endregion
@@ -1019,7 +1019,7 @@ namespace CalvaNix.Services
 		{
 			// Hands the entity straight to the provider; the choice of which children are loaded
 			// is made there from deepLoadType and childTypes.
-			DataRepository.Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+			DataRepository.WM_TSSB_CK_FKProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -1076,7 +1076,7 @@ namespace CalvaNix.Services
 		{
 			// Saves the entity and its children with IncludeChildren and no child type list,
 			// passed directly to the provider.
-			return DataRepository.Provider.DeepSave(entity, DeepSaveType.IncludeChildren);
+			return DataRepository.WM_TSSB_CK_FKProvider.DeepSave(entity, DeepSaveType.IncludeChildren);
 		}
 
 		/// <summary>
@@ -1090,7 +1090,7 @@ namespace CalvaNix.Services
 		public override bool DeepSave(WM_TSSB_CK_FK entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
 			// Passes the caller's save type and child types unchanged to the provider.
-			return DataRepository.Provider.DeepSave(entity, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_CK_FKProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>

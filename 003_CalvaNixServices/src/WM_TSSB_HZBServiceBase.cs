@@ -245,7 +245,7 @@ namespace CalvaNix.Services
 			// The provider is called with null as its first argument, and the result is returned
 			// directly; unlike GetPaged and Find, this path does not pass the row through
 			// ApplyEntitySecurity.
-			return DataRepository.Provider.GetByid(null, _id, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_HZBProvider.GetByid(null, _id, start, pageLength, out totalCount);
 		}
 	
 		#endregion
@@ -330,7 +330,7 @@ namespace CalvaNix.Services
 			// Every where-clause query (GetAll, both GetPaged shortcuts, Find(string), FindSome
 			// and GetTotalItems) ends here; totalCount is set by the provider to the number of
 			// rows matching the clause, not the number of rows in the returned page.
-			TList<WM_TSSB_HZB> rows = DataRepository.Provider.GetPaged(null, whereClause, orderBy, start, pageLength, out totalCount);
+			TList<WM_TSSB_HZB> rows = DataRepository.WM_TSSB_HZBProvider.GetPaged(null, whereClause, orderBy, start, pageLength, out totalCount);
 			
 			// Security is applied to the fetched list after the provider call, so totalCount
 			// reflects the provider's count of matches regardless of what this step does to the
@@ -491,7 +491,7 @@ namespace CalvaNix.Services
 		{
 			// Filter-parameter queries go to FindPaged rather than GetPaged, but they still end
 			// with the same entity-security step, so both query paths treat their results alike.
-			TList<WM_TSSB_HZB> results = DataRepository.Provider.FindPaged(null, parameters, sortColumns, start, pageLength, out count);
+			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.FindPaged(null, parameters, sortColumns, start, pageLength, out count);
 			
 			// The count comes from the provider before this step, exactly as in GetPaged.
 			ApplyEntitySecurity(results, SecurityContext);
@@ -513,7 +513,7 @@ namespace CalvaNix.Services
 		{
 			// Apart from the type of the ordering argument, this matches the sort-column overload
 			// step for step.
-			TList<WM_TSSB_HZB> results = DataRepository.Provider.FindPaged(null, parameters, orderBy, start, pageLength, out count);
+			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.FindPaged(null, parameters, orderBy, start, pageLength, out count);
 			
 			// Security is applied to the returned list before it is handed back, so callers never
 			// see the raw provider list.

@@ -166,11 +166,11 @@ namespace CalvaNix.Services
 		public override TList<WM_TSSB_HZB_FK> GetAll()
 		{
 			int count = -1;
-			return DataRepository.Provider.Find(null, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, 0, int.MaxValue, out count);
 		}
 		public virtual TList<WM_TSSB_HZB_FK> GetAll(int start, int pageLength, out int totalCount)
 		{
-			return DataRepository.Provider.Find(null, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, start, pageLength, out totalCount);
 		}
 	
 		#endregion
@@ -178,15 +178,15 @@ namespace CalvaNix.Services
 		#region GetPaged
 		public virtual TList<WM_TSSB_HZB_FK> GetPaged(out int totalCount)
 		{
-			return DataRepository.Provider.Find(null, 0, int.MaxValue, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, 0, int.MaxValue, out totalCount);
 		}
 		public virtual TList<WM_TSSB_HZB_FK> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			return DataRepository.Provider.Find(null, start, pageLength, out totalCount);		
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, start, pageLength, out totalCount);		
 		}
 		public override TList<WM_TSSB_HZB_FK> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{		
-			return DataRepository.Provider.Find(whereClause, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		public int GetTotalItems(string whereClause,out int totalCount)
 		{
@@ -201,18 +201,18 @@ namespace CalvaNix.Services
         public virtual TList<WM_TSSB_HZB_FK> Find(string whereClause)
         {
 			int count = -1;
-			return DataRepository.Provider.Find(whereClause, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(whereClause, 0, int.MaxValue, out count);
 		}
 		public override TList<WM_TSSB_HZB_FK> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			return DataRepository.Provider.Find(whereClause, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		public override TList<WM_TSSB_HZB_FK> FindSome(string whereClause, string orderBy)
 		{
 			TList<WM_TSSB_HZB_FK> entityList;
 			try
 			{
-					entityList = DataRepository.Provider.Find(whereClause, orderBy, 0, int.MaxValue);			
+					entityList = DataRepository.WM_TSSB_HZB_FKProvider.Find(whereClause, orderBy, 0, int.MaxValue);			
 			}
 			catch(Exception ex)
 			{
@@ -224,13 +224,13 @@ namespace CalvaNix.Services
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters)
         {
 			int count = -1;
-			return DataRepository.Provider.Find(parameters, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(parameters, 0, int.MaxValue, out count);
 		}
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
         {
 			if (sortColumns == null) return Find(parameters);
 			int count = -1;
-			return DataRepository.Provider.Find(parameters, sortColumns, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(parameters, sortColumns, 0, int.MaxValue, out count);
 		}
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, string orderBy)
         {
@@ -246,7 +246,7 @@ namespace CalvaNix.Services
 		}
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			return DataRepository.Provider.Find(parameters, sortColumns, start, pageLength, out count);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
         public virtual TList<WM_TSSB_HZB_FK> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
@@ -258,7 +258,7 @@ namespace CalvaNix.Services
 				return Find(parameters, sortColumns, start, pageLength, out count);
 			}
 			else
-				return DataRepository.Provider.Find(parameters, start, pageLength, out count);
+				return DataRepository.WM_TSSB_HZB_FKProvider.Find(parameters, start, pageLength, out count);
 		}
 		
     	#endregion
@@ -267,7 +267,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(WM_TSSB_HZB_FK entity)
 		{
-			return DataRepository.Provider.Insert(entity);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Insert(entity);
 		}
         [DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<WM_TSSB_HZB_FK> Insert(TList<WM_TSSB_HZB_FK> entityCollection)
@@ -289,7 +289,7 @@ namespace CalvaNix.Services
 		public override bool Update(WM_TSSB_HZB_FK entity)
 		{	
 			// Returns the provider's boolean result unchanged.
-			return DataRepository.Provider.Update(entity);		
+			return DataRepository.WM_TSSB_HZB_FKProvider.Update(entity);		
 		}
 		
 		/// <summary>
@@ -409,7 +409,7 @@ namespace CalvaNix.Services
 		{
             // Every single-record delete here ends in this provider call, and its boolean is
             // returned unchanged.
-            return DataRepository.Provider.Delete(key);		
+            return DataRepository.WM_TSSB_HZB_FKProvider.Delete(key);		
 		}
 		
 				
@@ -454,7 +454,7 @@ namespace CalvaNix.Services
 			// A single provider Get both fetches the record by key and deep-loads it, using the
 			// unbounded range. The deep flag, load type and child types are passed through
 			// unchanged, and the count is dropped.
-			return DataRepository.Provider.Get(new WM_TSSB_HZB_FKKey(_id), 0, int.MaxValue, out count, deep, deepLoadType, childTypes);				
+			return DataRepository.WM_TSSB_HZB_FKProvider.Get(new WM_TSSB_HZB_FKKey(_id), 0, int.MaxValue, out count, deep, deepLoadType, childTypes);				
 		}
 
 		#endregion	
@@ -518,7 +518,7 @@ namespace CalvaNix.Services
 			entity = DataRepository.Provider.DeepCloneWithActiveTransaction(entity, DataRepository.Transaction) as WM_TSSB_HZB_FK;
 			
 			// Call the provider to perform the load.
-			DataRepository.Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+			DataRepository.WM_TSSB_HZB_FKProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -577,7 +577,7 @@ namespace CalvaNix.Services
 			entityCollection = DataRepository.Provider.DeepCloneWithActiveTransaction(entityCollection, DataRepository.Transaction) as TList<WM_TSSB_HZB_FK>;
 			
 			// Call the provider to perform the load.
-			DataRepository.Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+			DataRepository.WM_TSSB_HZB_FKProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		
 		#endregion
@@ -602,7 +602,7 @@ namespace CalvaNix.Services
 			// typeof(Object). The overload that takes a deepSaveType passes true instead, along
 			// with the caller's type and list. What each combination saves is decided by the
 			// provider.
-			return DataRepository.Provider.DeepSave(entity, false, DeepSaveType.Exclude, typeof(Object));
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entity, false, DeepSaveType.Exclude, typeof(Object));
 		}
 
 		/// <summary>
@@ -619,7 +619,7 @@ namespace CalvaNix.Services
 		{
 			// Passes true as the provider's second argument, along with the caller's save type and
 			// child types, whereas the one-argument DeepSave passes false.
-			return DataRepository.Provider.DeepSave(entity, true, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entity, true, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -638,7 +638,7 @@ namespace CalvaNix.Services
 		{
 			// The generic argument is named explicitly for the collection call. The values match
 			// the single-entity default: false, DeepSaveType.Exclude and typeof(Object).
-			return DataRepository.Provider.DeepSave<WM_TSSB_HZB_FK>(entityCollection, false, DeepSaveType.Exclude, typeof(Object));
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave<WM_TSSB_HZB_FK>(entityCollection, false, DeepSaveType.Exclude, typeof(Object));
 		}
 		
 		/// <summary>
@@ -655,7 +655,7 @@ namespace CalvaNix.Services
 		{
 			// Collection counterpart of the typed single-entity DeepSave: it passes true, with the
 			// caller's save type and child types, to the provider.
-			return DataRepository.Provider.DeepSave(entityCollection, true, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entityCollection, true, deepSaveType, childTypes);
 		}
 		#endregion
 		#region Helper Functions

@@ -199,7 +199,7 @@ namespace CalvaNix.Services
 			if (provider != null) 
 				return provider.GetWM_TSSB_SB_CKByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.Provider.GetWM_TSSB_SB_CKByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
+			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 			// Both paths fill count through their out parameter, so the caller gets the total
 			// match count whichever provider answered.
 			return tmp;
@@ -249,7 +249,7 @@ namespace CalvaNix.Services
 			if (provider != null)
 				return provider.GetWM_TSSB_SB_CKByid(_id, start, pageLength, out count);
 			//Generated Wrapped Implementation
-			WM_TSSB_SB_CK tmp = DataRepository.Provider.GetWM_TSSB_SB_CKByid(_id, start, pageLength, out count);
+			WM_TSSB_SB_CK tmp = DataRepository.WM_TSSB_SB_CKProvider.GetByid(_id, start, pageLength, out count);
 			// Whatever the repository returns for an id that has no row is passed through
 			// unchanged. Delete(key) hands that value straight to Delete(entity).
 			return tmp;
@@ -299,7 +299,7 @@ namespace CalvaNix.Services
 			if (provider != null)
 				return provider.GetWM_TSSB_SB_CKAll(start, pageLength, out count);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.Provider.GetALLWM_TSSB_SB_CK(start, pageLength, out count);
+			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetAll(start, pageLength, out count);
 			return tmp;
 			#endregion
 		}
@@ -364,7 +364,7 @@ namespace CalvaNix.Services
 			if (provider != null)
 				return provider.GetWM_TSSB_SB_CKPaged(whereClause, orderBy, start, pageLength, out totalCount);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.Provider.GetPagedWM_TSSB_SB_CK(whereClause, orderBy, start, pageLength, out totalCount);
+			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 			return tmp;
 			#endregion
 		}
@@ -504,7 +504,7 @@ namespace CalvaNix.Services
 			if (provider != null) 
 				return provider.GetWM_TSSB_SB_CK(null, spWhereClause, orderBy, 0, int.MaxValue);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.Provider.FindSomeWM_TSSB_SB_CK(spWhereClause, "", orderBy);
+			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.FindSome(spWhereClause, "", orderBy);
 			return tmp;
 			#endregion
 		}
@@ -544,7 +544,7 @@ namespace CalvaNix.Services
 			// Unlike most reads here, this overload never tries SqlDataAccess. It always calls
 			// DataRepository.Provider.FindWM_TSSB_SB_CK, passing the filters and sort columns
 			// followed by seven null arguments, and returns the result as-is.
-			return DataRepository.Provider.FindWM_TSSB_SB_CK(parameters, sortColumns, null, null, null, null, null, null, null);
+			return DataRepository.WM_TSSB_SB_CKProvider.Find(parameters, sortColumns, null, null, null, null, null, null, null);
 			#endregion
 		}
 		
@@ -695,7 +695,7 @@ namespace CalvaNix.Services
 			// Inserts through DataRepository.Provider directly, never through SqlDataAccess.
 			// UpdateCache and OnInserted run right after, whatever retval is. An exception from
 			// the provider skips both.
-			retval = DataRepository.Provider.InsertWM_TSSB_SB_CK(entity);
+			retval = DataRepository.WM_TSSB_SB_CKProvider.Insert(entity);
 			UpdateCache(entity);
 			this.OnInserted(entity);
 			#endregion
@@ -837,7 +837,7 @@ namespace CalvaNix.Services
 			#region Use JsProperty Bind
 			// The boolean from UpdateWM_TSSB_SB_CK decides whether the cache is refreshed and
 			// OnUpdated is raised. On false, neither happens.
-			if (DataRepository.Provider.UpdateWM_TSSB_SB_CK(entity))
+			if (DataRepository.WM_TSSB_SB_CKProvider.Update(entity))
 			{
 				UpdateCache(entity);
 				this.OnUpdated(entity);
@@ -869,7 +869,7 @@ namespace CalvaNix.Services
 			// Returns whatever SaveWM_TSSB_SB_CK returns. It raises no events and touches no cache
 			// itself, which is why Update(entityCollection) does that work after calling this
 			// method.
-			return DataRepository.Provider.SaveWM_TSSB_SB_CK(entityCollection);
+			return DataRepository.WM_TSSB_SB_CKProvider.Save(entityCollection);
 			#endregion
 		}
 		
@@ -901,7 +901,7 @@ namespace CalvaNix.Services
 
 			#region Use JsProperty Bind
 			// Deletes by entity.Id, and only through DataRepository.Provider.
-			bool retVal = DataRepository.Provider.DeleteWM_TSSB_SB_CK(entity.Id);
+			bool retVal = DataRepository.WM_TSSB_SB_CKProvider.Delete(entity.Id);
 
 			// OnDeleted fires whether or not the provider reported a deletion. Unlike insert and
 			// update, this method makes no cache call.
@@ -933,7 +933,7 @@ namespace CalvaNix.Services
 
 			#region Use JsProperty Bind
 			// A single provider call deletes the whole collection; its result is not read.
-			DataRepository.Provider.DeleteWM_TSSB_SB_CK(entityCollection);
+			DataRepository.WM_TSSB_SB_CKProvider.Delete(entityCollection);
 
 			// OnDeleted is raised for every entity only after the batch call returns. If the batch
 			// call throws, no events are raised.
@@ -980,7 +980,7 @@ namespace CalvaNix.Services
 			#region Use JsProperty Bind
 			// Deletes by id straight through DataRepository.Provider. Unlike Delete(entity), it
 			// loads no entity and raises no OnDeleted event.
-			bool retVal = DataRepository.Provider.DeleteWM_TSSB_SB_CK(_id);
+			bool retVal = DataRepository.WM_TSSB_SB_CKProvider.Delete(_id);
 			#endregion
 			
 			return retVal;
@@ -1036,8 +1036,8 @@ namespace CalvaNix.Services
 				else
 				{
 					//Generated Implementation - Deep Loaded
-					TList<WM_TSSB_SB_CK> tmp = DataRepository.Provider.GetWM_TSSB_SB_CKByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);					
-                    DataRepository.Provider.DeepLoad(tmp, deep, deepLoadType, childTypes);	
+					TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);					
+                    DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(tmp, deep, deepLoadType, childTypes);	
                     return tmp;
 				}
 			}
@@ -1054,10 +1054,10 @@ namespace CalvaNix.Services
 				else
 				{
                     //Generated Implementation - Deep Loaded
-					TList<WM_TSSB_SB_CK> tmp = DataRepository.Provider.GetWM_TSSB_SB_CKByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
+					TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
                     // In this fallback, the deep argument is always false, whatever the caller
                     // passed.
-                    DataRepository.Provider.DeepLoad(tmp, false, deepLoadType, childTypes);
+                    DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(tmp, false, deepLoadType, childTypes);
                     return tmp;
 				}
 			}
@@ -1101,8 +1101,8 @@ namespace CalvaNix.Services
 				}
 				else
 				{
-					WM_TSSB_SB_CK tmp = DataRepository.Provider.GetWM_TSSB_SB_CKByid(_id, 0, int.MaxValue, out count);
-                    DataRepository.Provider.DeepLoad(tmp, deep, deepLoadType, childTypes);
+					WM_TSSB_SB_CK tmp = DataRepository.WM_TSSB_SB_CKProvider.GetByid(_id, 0, int.MaxValue, out count);
+                    DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(tmp, deep, deepLoadType, childTypes);
         			return tmp;
 				}
 			}
@@ -1118,9 +1118,9 @@ namespace CalvaNix.Services
 				}
 				else
 				{
-					WM_TSSB_SB_CK tmp = DataRepository.Provider.GetWM_TSSB_SB_CKByid(_id, 0, int.MaxValue, out count);
+					WM_TSSB_SB_CK tmp = DataRepository.WM_TSSB_SB_CKProvider.GetByid(_id, 0, int.MaxValue, out count);
                     // deep is passed as false here, as in the key-based fallback.
-                    DataRepository.Provider.DeepLoad(tmp, false, deepLoadType, childTypes);
+                    DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(tmp, false, deepLoadType, childTypes);
         			return tmp;
 				}
 			}
@@ -1139,7 +1139,7 @@ namespace CalvaNix.Services
 		{
 			// The DeepLoad overloads here do not consult SecurityContext. They always use
 			// DataRepository.Provider, never SqlDataAccess.
-			DataRepository.Provider.DeepLoad(entity);
+			DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(entity);
 		}
 		
 		/// <summary>
@@ -1153,7 +1153,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_TSSB_SB_CK entity, bool deep)
 		{
-			DataRepository.Provider.DeepLoad(entity, deep);
+			DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(entity, deep);
 		}
 
 		/// <summary>
@@ -1168,7 +1168,7 @@ namespace CalvaNix.Services
 		{
 			// deepLoadType and childTypes are forwarded unchanged and select which related types
 			// get loaded, as the parameter docs describe.
-			DataRepository.Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+			DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -1179,7 +1179,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<WM_TSSB_SB_CK> entityCollection)
 		{
-			DataRepository.Provider.DeepLoad(entityCollection);
+			DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(entityCollection);
 		}
 
 		/// <summary>
@@ -1193,7 +1193,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<WM_TSSB_SB_CK> entityCollection, bool deep)
 		{
-			DataRepository.Provider.DeepLoad(entityCollection, deep);
+			DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(entityCollection, deep);
 		}
 				
 		/// <summary>
@@ -1210,7 +1210,7 @@ namespace CalvaNix.Services
 			// The only collection DeepLoad that overrides the base class. Its DataObjectMethod
 			// attribute passes false for isDefault, so it is not marked as the default select
 			// method.
-			DataRepository.Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+			DataRepository.WM_TSSB_SB_CKProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 				
 		#endregion
@@ -1230,7 +1230,7 @@ namespace CalvaNix.Services
 			// The DeepSave overloads forward straight to DataRepository.Provider.DeepSave. Unlike
 			// Save and Update, they do no SecurityContext check, no cache refresh and raise no On*
 			// events.
-			return DataRepository.Provider.DeepSave(entity);
+			return DataRepository.WM_TSSB_SB_CKProvider.DeepSave(entity);
 		}
 
 		/// <summary>
@@ -1245,7 +1245,7 @@ namespace CalvaNix.Services
 		{
 			// deepSaveType and childTypes pass through unchanged and decide which related objects
 			// the provider saves.
-			return DataRepository.Provider.DeepSave(entity, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_SB_CKProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -1258,7 +1258,7 @@ namespace CalvaNix.Services
 		public virtual bool DeepSave(TList<WM_TSSB_SB_CK> entityCollection)
 		{
 			// Collection form; the boolean result is the provider's.
-			return DataRepository.Provider.DeepSave(entityCollection);
+			return DataRepository.WM_TSSB_SB_CKProvider.DeepSave(entityCollection);
 		}
 
 		/// <summary>
@@ -1271,7 +1271,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<WM_TSSB_SB_CK> entityCollection, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			return DataRepository.Provider.DeepSave(entityCollection, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_SB_CKProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 				
 		#endregion

@@ -539,7 +539,7 @@ namespace CalvaNix.Services
 		{
 			// Forwards the five lookup values together with the deep-load options. When a caller
 			// names no child types, C# passes childTypes as an empty array, not null.
-			return DataRepository.WM_TSSB_YTS_CKProvider.DeepLoadByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, deep, deepLoadType, childTypes); 
+			return DeepLoaded(DataRepository.WM_TSSB_YTS_CKProvider.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh), deep, deepLoadType, childTypes); 
 		}
 			
 		/// <summary>
@@ -556,7 +556,7 @@ namespace CalvaNix.Services
 		{
 			// Single-entity deep load by id; deepLoadType says whether childTypes lists the types
 			// to include or to exclude.
-			return DataRepository.WM_TSSB_YTS_CKProvider.DeepLoadByid(_id, deep, deepLoadType, childTypes); 
+			return DeepLoaded(DataRepository.WM_TSSB_YTS_CKProvider.GetByid(_id), deep, deepLoadType, childTypes); 
 		}
 		
 		/// <summary>

@@ -202,7 +202,7 @@ namespace CalvaNix.Services
 		{			
 			// Only FpcodeID is read from the key. A null key throws NullReferenceException before
 			// the provider is reached.
-			return DataRepository.Provider.GetByXxFpcodeId(TransactionManager, key.FpcodeID);
+			return DataRepository.XX_FPCODEProvider.GetByfpcode_ID(TransactionManager, key.fpcode_ID);
 		}
 		
 		
@@ -238,7 +238,7 @@ namespace CalvaNix.Services
 		{
 			// Paging values go to the provider unchanged, so how start and totalCount are read is
 			// decided there. Negative start or pageLength is not rejected here.
-			return DataRepository.Provider.GetByfp_nofp_dm(TransactionManager, _fp_no, _fp_dm, start, pageLength, out totalCount);
+			return DataRepository.XX_FPCODEProvider.GetByfp_nofp_dm(TransactionManager, _fp_no, _fp_dm, start, pageLength, out totalCount);
 			
 		}
 		
@@ -270,7 +270,7 @@ namespace CalvaNix.Services
 		{
 			// Returns a single entity although start, pageLength and totalCount are accepted; all
 			// three are handed to the provider untouched.
-			return DataRepository.Provider.GetByfpcode_ID(TransactionManager, _fpcode_ID, start, pageLength, out totalCount);
+			return DataRepository.XX_FPCODEProvider.GetByfpcode_ID(TransactionManager, _fpcode_ID, start, pageLength, out totalCount);
 			
 		}
 		#endregion
@@ -297,7 +297,7 @@ namespace CalvaNix.Services
 		{
 			// Reads rows with no filter. This overload takes no ordering argument, so callers who
 			// need a fixed order should use GetPaged with orderBy.
-			return DataRepository.Provider.GetAll(TransactionManager, start, pageLength, out totalCount);
+			return DataRepository.XX_FPCODEProvider.GetAll(TransactionManager, start, pageLength, out totalCount);
 		}
 		#endregion
 		
@@ -350,7 +350,7 @@ namespace CalvaNix.Services
 			// whereClause and orderBy travel to the provider as raw text with no checking in this
 			// class. FindSome and GetTotalItems both run through this one override, so changing it
 			// changes them too.
-			return DataRepository.Provider.GetPaged(TransactionManager, whereClause, orderBy, start, pageLength, out totalCount);
+			return DataRepository.XX_FPCODEProvider.GetPaged(TransactionManager, whereClause, orderBy, start, pageLength, out totalCount);
 		}
 	
 		#endregion
@@ -413,7 +413,7 @@ namespace CalvaNix.Services
 		{
 			// This overload takes no ordering. The ordered counterpart is FindSome, which goes
 			// through GetPaged rather than through this method.
-			return DataRepository.Provider.Find(TransactionManager, whereClause, start, pageLength, out totalCount);
+			return DataRepository.XX_FPCODEProvider.Find(TransactionManager, whereClause, start, pageLength, out totalCount);
 		}
 		#endregion
 		#endregion
@@ -508,7 +508,7 @@ namespace CalvaNix.Services
 		{
 			// Filter parameters and sort columns are handed to the provider as objects; no SQL
 			// text is assembled in this class.
-			return DataRepository.Provider.Find(TransactionManager, parameters, sortColumns, start, pageLength, out count);
+			return DataRepository.XX_FPCODEProvider.Find(TransactionManager, parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -524,7 +524,7 @@ namespace CalvaNix.Services
 		{
 			// Same as the overload above except that ordering arrives as raw text, so the
 			// provider, not this class, parses it.
-			return DataRepository.Provider.Find(TransactionManager, parameters, orderBy, start, pageLength, out count);
+			return DataRepository.XX_FPCODEProvider.Find(TransactionManager, parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion
 		#endregion
@@ -572,7 +572,7 @@ namespace CalvaNix.Services
 		{	
 			// The whole list goes to the provider in one call, instead of through the base class
 			// used by single-entity Insert.
-			DataRepository.Provider.Insert(TransactionManager, entityCollection);
+			DataRepository.XX_FPCODEProvider.Insert(TransactionManager, entityCollection);
 			// Returns the same list object it was given, so any values the provider writes onto
 			// the entities are visible to the caller through it.
 			return entityCollection;
@@ -617,7 +617,7 @@ namespace CalvaNix.Services
 		{		
 			// The collection update goes straight to the provider, and the caller's own list is
 			// returned rather than a fresh query result.
-			DataRepository.Provider.Update(TransactionManager, entityCollection);
+			DataRepository.XX_FPCODEProvider.Update(TransactionManager, entityCollection);
 			return entityCollection;
 		}
 		
@@ -661,7 +661,7 @@ namespace CalvaNix.Services
 		{		
 			// Forwards the whole list in one provider call with the shared TransactionManager.
 			// Unlike single-entity Save, it does not go through the base class.
-			DataRepository.Provider.Save(TransactionManager, entityCollection);
+			DataRepository.XX_FPCODEProvider.Save(TransactionManager, entityCollection);
 			// Returns the input list itself, not a reloaded copy.
 			return entityCollection;
 		}
@@ -709,7 +709,7 @@ namespace CalvaNix.Services
 		{
 			// Deletes the whole list through the provider in one call, then hands back the
 			// caller's own list object.
-			DataRepository.Provider.Delete(TransactionManager, entityCollection);
+			DataRepository.XX_FPCODEProvider.Delete(TransactionManager, entityCollection);
 			return entityCollection;
 		}
 		#endregion
@@ -724,7 +724,7 @@ namespace CalvaNix.Services
 		public bool Delete(CalvaNix.Entities.XX_FPCODEKey key)
 		{
 			// Like Delete(entity), this reduces to the string overload, so every single-row delete
-			// ends in DeleteByXxFpcodeId.
+			// ends in the provider's Delete.
 			return Delete(key.FpcodeID);
 		}
 		/// <summary>
@@ -737,7 +737,7 @@ namespace CalvaNix.Services
 		{
 			// The provider's boolean is returned unchanged. A null or empty _fpcode_ID is passed
 			// on without any check.
-			return DataRepository.Provider.DeleteByXxFpcodeId(TransactionManager, _fpcode_ID);
+			return DataRepository.XX_FPCODEProvider.Delete(TransactionManager, _fpcode_ID);
 		}
 		
 		#region Custom Inserts, Updates, Deletes
@@ -769,7 +769,7 @@ namespace CalvaNix.Services
 			int count = -1;
 			// Always reads from row 0 up to int.MaxValue rows and discards the count, so this
 			// method cannot page. deep, deepLoadType and childTypes pass straight through.
-			return DataRepository.Provider.DeepLoadByfp_nofp_dm(TransactionManager, _fp_no, _fp_dm, deep, deepLoadType, childTypes, 0, int.MaxValue, out count);
+			return DeepLoaded(DataRepository.XX_FPCODEProvider.GetByfp_nofp_dm(_fp_no, _fp_dm), deep, deepLoadType, childTypes);
 		}
 		
 		#endregion
@@ -794,7 +794,7 @@ namespace CalvaNix.Services
 			int count = -1;
 			// Same fixed paging as above but returns a single entity. The provider method is named
 			// DeepLoadByXxFpcodeId, which differs from this method's name.
-			return DataRepository.Provider.DeepLoadByXxFpcodeId(TransactionManager, _fpcode_ID, deep, deepLoadType, childTypes, 0, int.MaxValue, out count);
+			return DeepLoaded(DataRepository.XX_FPCODEProvider.GetByfpcode_ID(_fpcode_ID), deep, deepLoadType, childTypes);
 		}
 		
 		#endregion 
@@ -813,7 +813,7 @@ namespace CalvaNix.Services
 		{
 			// Defaults deep to true and pairs ExcludeChildren with Type.EmptyTypes, so no child
 			// type is named for exclusion.
-			DataRepository.Provider.DeepLoad(TransactionManager, entity, true, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+			DataRepository.XX_FPCODEProvider.DeepLoad(TransactionManager, entity, true, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -829,7 +829,7 @@ namespace CalvaNix.Services
 		{
 			// Only deep comes from the caller; the exclusion list stays empty, as in the
 			// one-argument overload.
-			DataRepository.Provider.DeepLoad(TransactionManager, entity, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+			DataRepository.XX_FPCODEProvider.DeepLoad(TransactionManager, entity, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -848,7 +848,7 @@ namespace CalvaNix.Services
 			// Every setting comes from the caller. A params call that lists no types passes an
 			// empty array, not null. The two shorter overloads call the provider directly, so
 			// overriding this method does not change them.
-			DataRepository.Provider.DeepLoad(TransactionManager, entity, deep, deepLoadType, childTypes);
+			DataRepository.XX_FPCODEProvider.DeepLoad(TransactionManager, entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -864,7 +864,7 @@ namespace CalvaNix.Services
 		{
 			// Collection form of the single-entity defaults: deep is true, ExcludeChildren is used
 			// with an empty type list, and one provider call covers the whole list.
-			DataRepository.Provider.DeepLoad(TransactionManager, entityCollection, true, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+			DataRepository.XX_FPCODEProvider.DeepLoad(TransactionManager, entityCollection, true, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -879,7 +879,7 @@ namespace CalvaNix.Services
 		public virtual void DeepLoad(TList<XX_FPCODE> entityCollection, bool deep)
 		{
 			// The caller chooses deep only; load type and child types keep the defaults.
-			DataRepository.Provider.DeepLoad(TransactionManager, entityCollection, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+			DataRepository.XX_FPCODEProvider.DeepLoad(TransactionManager, entityCollection, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -897,7 +897,7 @@ namespace CalvaNix.Services
 		{
 			// The two shorter collection overloads above call the provider directly rather than
 			// this method, so overriding this one in a subclass does not change what they do.
-			DataRepository.Provider.DeepLoad(TransactionManager, entityCollection, deep, deepLoadType, childTypes);
+			DataRepository.XX_FPCODEProvider.DeepLoad(TransactionManager, entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 			
@@ -917,7 +917,7 @@ namespace CalvaNix.Services
 		{	
 			// Uses ExcludeChildren with Type.EmptyTypes, the same default pairing as DeepLoad.
 			// Saves take no deep flag.
-			return DataRepository.Provider.DeepSave(TransactionManager, entity, DeepSaveType.ExcludeChildren, Type.EmptyTypes);
+			return DataRepository.XX_FPCODEProvider.DeepSave(TransactionManager, entity, DeepSaveType.ExcludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -937,7 +937,7 @@ namespace CalvaNix.Services
 		{
 			// Returns the provider's result unchanged. childTypes is an empty array when the
 			// caller lists none.
-			return DataRepository.Provider.DeepSave(TransactionManager, entity, deepSaveType, childTypes);	  
+			return DataRepository.XX_FPCODEProvider.DeepSave(TransactionManager, entity, deepSaveType, childTypes);	  
 		}
 		
 		
@@ -956,7 +956,7 @@ namespace CalvaNix.Services
 		{	
 			// Collection form of the default deep save; one provider call covers every entity in
 			// the list.
-			return DataRepository.Provider.DeepSave(TransactionManager, entityCollection, DeepSaveType.ExcludeChildren, Type.EmptyTypes);
+			return DataRepository.XX_FPCODEProvider.DeepSave(TransactionManager, entityCollection, DeepSaveType.ExcludeChildren, Type.EmptyTypes);
 		}
 		
 		/// <summary>
@@ -977,7 +977,7 @@ namespace CalvaNix.Services
 			// deepSaveType and childTypes pass through untouched. The shorter collection overload
 			// calls the provider directly, not this method, so overriding this one does not affect
 			// it.
-			return DataRepository.Provider.DeepSave(TransactionManager, entityCollection, deepSaveType, childTypes);
+			return DataRepository.XX_FPCODEProvider.DeepSave(TransactionManager, entityCollection, deepSaveType, childTypes);
 	  
 		}
 		#endregion

@@ -222,7 +222,7 @@ namespace CalvaNix.Services
 		{
 			// The one place where lookups by id reach the provider; totalCount receives whatever
 			// count the provider writes.
-			return DataRepository.Provider.GetByid(null, _id, start, pageLength, out totalCount);
+			return DataRepository.dz_zftmszmProvider.GetByid(null, _id, start, pageLength, out totalCount);
 		}
 		
 		#endregion Get By Index Functions
@@ -255,7 +255,7 @@ namespace CalvaNix.Services
 		{
 			// Calls the provider's GetAll directly rather than this class's GetPaged, so an
 			// override of GetPaged does not change what GetAll returns.
-			return DataRepository.Provider.GetAll(null, start, pageLength, out totalCount);
+			return DataRepository.dz_zftmszmProvider.GetAll(null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -298,7 +298,7 @@ namespace CalvaNix.Services
 		{
 			// whereClause and orderBy are passed unchanged to the provider, so they must be in
 			// whatever form the provider expects; this method adds nothing to them.
-			return DataRepository.Provider.GetPaged(null, whereClause, orderBy, start, pageLength, out totalCount);
+			return DataRepository.dz_zftmszmProvider.GetPaged(null, whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -349,7 +349,7 @@ namespace CalvaNix.Services
 			// Goes to the provider's GetPaged with a null sort, so rows arrive in the provider's
 			// default order; unlike FindSome, it does not pass through this class's GetPaged
 			// override.
-			return DataRepository.Provider.GetPaged(null, whereClause, null, start, pageLength, out totalCount);
+			return DataRepository.dz_zftmszmProvider.GetPaged(null, whereClause, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -425,7 +425,7 @@ namespace CalvaNix.Services
 		{
 			// Filter parameters and sort columns go straight to the provider's Find, and the total
 			// arrives through the out parameter named count rather than totalCount.
-			return DataRepository.Provider.Find(null, parameters, sortColumns, start, pageLength, out count);
+			return DataRepository.dz_zftmszmProvider.Find(null, parameters, sortColumns, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -441,7 +441,7 @@ namespace CalvaNix.Services
 		{
 			// Calls the same provider Find; this overload and the sort-column one differ only in
 			// the form of the sort argument they pass.
-			return DataRepository.Provider.Find(null, parameters, orderBy, start, pageLength, out count);
+			return DataRepository.dz_zftmszmProvider.Find(null, parameters, orderBy, start, pageLength, out count);
 		}
 
 		#endregion Find Methods
@@ -458,7 +458,7 @@ namespace CalvaNix.Services
 		{
 			// The provider's result is stored before the hook runs, so the hook cannot change the
 			// flag that is returned.
-			bool result = DataRepository.Provider.Insert(null, entity);
+			bool result = DataRepository.dz_zftmszmProvider.Insert(null, entity);
 			
 			// OnInserted runs whether the provider returned true or false; it is skipped only if
 			// the provider throws, because the exception leaves this method first.
@@ -478,7 +478,7 @@ namespace CalvaNix.Services
 		{
 			// Returns the caller's own collection instance on success and null on failure, and
 			// raises no OnInserted hook for its items.
-			return DataRepository.Provider.Insert( null, entityCollection ) == true ? entityCollection : null;
+			return DataRepository.dz_zftmszmProvider.Insert( null, entityCollection ) == true ? entityCollection : null;
 		}
 	
 		#endregion
@@ -494,7 +494,7 @@ namespace CalvaNix.Services
 		{
 			// The result is captured first, so the hook that follows cannot alter the returned
 			// flag.
-			bool result = DataRepository.Provider.Update(null, entity);
+			bool result = DataRepository.dz_zftmszmProvider.Update(null, entity);
 						
 			// OnUpdated is raised even when the provider reports false; only an exception from the
 			// provider prevents it.
@@ -514,7 +514,7 @@ namespace CalvaNix.Services
 		{
 			// Same instance back on success, null on failure, and no OnUpdated hook for the items
 			// in the collection.
-			return DataRepository.Provider.Update(null, entityCollection) == true ? entityCollection : null;
+			return DataRepository.dz_zftmszmProvider.Update(null, entityCollection) == true ? entityCollection : null;
 		}
 		#endregion Update Methods
 
@@ -569,7 +569,7 @@ namespace CalvaNix.Services
 		{
 			// The provider's result is stored before the hook runs, so OnDeleted cannot change the
 			// returned flag.
-			bool result = DataRepository.Provider.Delete(null, entity);
+			bool result = DataRepository.dz_zftmszmProvider.Delete(null, entity);
 			
 			// OnDeleted runs whether or not the provider reported success; an exception from the
 			// provider skips it.
@@ -589,7 +589,7 @@ namespace CalvaNix.Services
 		{
 			// Same instance back on success and null on failure; no OnDeleted hook is raised for
 			// the deleted items.
-			return DataRepository.Provider.Delete(null, entityCollection) == true ? entityCollection : null;
+			return DataRepository.dz_zftmszmProvider.Delete(null, entityCollection) == true ? entityCollection : null;
 		}
 				
 		///<summary>
@@ -614,7 +614,7 @@ namespace CalvaNix.Services
 		{
 			// Deletes by primary key value alone, with no entity to pass to a hook, so no
 			// OnDeleted event is raised.
-			return DataRepository.Provider.Delete(null, _id);
+			return DataRepository.dz_zftmszmProvider.Delete(null, _id);
 		}
 
 		#endregion Delete Methods

@@ -496,7 +496,7 @@ namespace CalvaNix.Services
 			// Unlike the DeepLoad overloads, this one fetches by id and returns the loaded record;
 			// childTypes is forwarded as given, and an empty params array is passed when none are
 			// listed.
-			return DataRepository.fpSpdyProvider.DeepLoadByid(_id, deep, deepLoadType, childTypes);			
+			return DeepLoaded(DataRepository.fpSpdyProvider.GetByid(_id), deep, deepLoadType, childTypes);			
 		}
 		/// <summary>
 		///  Deep Loads the <see cref="IEntity"/> object with criteria based of the child 

@@ -630,7 +630,7 @@ namespace CalvaNix.Services
 			// Goes straight to the provider's delete by id, without loading the entity, so no
 			// delete delegates or before/after hooks run. This differs from Delete(entity) and
 			// Delete(key).
-			return DataRepository.ts47_qyfqlsv_sbProvider.DeleteByid(_id);
+			return DataRepository.ts47_qyfqlsv_sbProvider.Delete(_id);
 		}
 		
 		#endregion

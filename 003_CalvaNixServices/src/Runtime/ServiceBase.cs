@@ -102,6 +102,22 @@ namespace CalvaNix.Services
 		#endregion
 
 		#region DeepLoad / DeepSave
+		/// <summary>Loads the related records of the record, when there is one, and returns it.</summary>
+		protected Entity DeepLoaded(Entity entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes)
+		{
+			if (entity != null)
+				Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
+		}
+
+		/// <summary>Loads the related records of every record in the list and returns the list.</summary>
+		protected TList<Entity> DeepLoaded(TList<Entity> entityCollection, bool deep, DeepLoadType deepLoadType, Type[] childTypes)
+		{
+			if (entityCollection != null)
+				Provider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
+			return entityCollection;
+		}
+
 		/// <summary>Loads the related records of every record in the list.</summary>
 		public virtual void DeepLoad(TList<Entity> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
