@@ -17,7 +17,7 @@ namespace CalvaNix.Entities
     /// changing every integer produced from them.
     /// </summary>
     [Serializable]
-	public enum EntityColumn
+	public enum WM_DZ_DLJKHWZMColumn
 	{
 		/// <summary>
 		/// In every enum here the first ColumnEnum boolean is true only on id, which sets id apart

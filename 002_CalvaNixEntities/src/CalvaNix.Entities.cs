@@ -14,9 +14,9 @@ namespace CalvaNix.Entities {
     
     [Serializable]
     [CLSCompliant(true)]
-    public class ForeignKeyRecord : WM_TSSB_CK_FKBase {
+    public class WM_TSSB_CK_FK : WM_TSSB_CK_FKBase {
         
-        public ForeignKeyRecord() {
+        public WM_TSSB_CK_FK() {
         }
     }
     
@@ -51,7 +51,7 @@ namespace CalvaNix.Entities {
         }
     }
     
-    public class WM_TSSB_CK_FKComparer : System.Collections.Generic.IComparer<ForeignKeyRecord> {
+    public class WM_TSSB_CK_FKComparer : System.Collections.Generic.IComparer<WM_TSSB_CK_FK> {
         
         /// <summary>
         /// The parameterless constructor leaves this at the enum's default member until
@@ -70,11 +70,11 @@ namespace CalvaNix.Entities {
         /// Equality follows Compare, so two different records whose chosen-column values are equal
         /// count as equal.
         /// </summary>
-        public bool Equals(ForeignKeyRecord a, ForeignKeyRecord b) {
+        public bool Equals(WM_TSSB_CK_FK a, WM_TSSB_CK_FK b) {
             return Compare(a, b) == 0;
         }
         
-        public int GetHashCode(ForeignKeyRecord entity) {
+        public int GetHashCode(WM_TSSB_CK_FK entity) {
             return entity == null ? 0 : entity.GetHashCode();
         }
         
@@ -82,7 +82,7 @@ namespace CalvaNix.Entities {
         /// The same reference, including two nulls, returns 0. Otherwise a null record sorts first,
         /// so a null a against a non-null b gives -1.
         /// </summary>
-        public int Compare(ForeignKeyRecord a, ForeignKeyRecord b) {
+        public int Compare(WM_TSSB_CK_FK a, WM_TSSB_CK_FK b) {
             if (ReferenceEquals(a, b)) {
                 return 0;
             }
@@ -94,7 +94,7 @@ namespace CalvaNix.Entities {
             }
             // The property is looked up by the enum member's name. If no property has that name,
             // every pair compares as 0.
-            System.Reflection.PropertyInfo property = typeof(ForeignKeyRecord).GetProperty(_WhichComparison.ToString());
+            System.Reflection.PropertyInfo property = typeof(WM_TSSB_CK_FK).GetProperty(_WhichComparison.ToString());
             if (property == null) {
                 return 0;
             }

@@ -10,7 +10,7 @@ namespace CalvaNix.Entities
 	/// Enumeration of the columns in the table [_dz_wtckhwzm].
 	/// </summary>
 	[Serializable]
-	public enum GoodsDeclarationColumn
+	public enum dz_wtckhwzmColumn
 	{
 		///<summary>
 		/// id : Member variable of <see cref="dz_wtckhwzmEntity.id"/>.
@@ -208,7 +208,7 @@ namespace CalvaNix.Entities
 	/// Enumeration of the columns in the table [_dz_zbtzs].
 	/// </summary>
 	[Serializable]
-	public enum TaxNoticeColumn
+	public enum dz_zbtzsColumn
 	{
 		///<summary>
 		/// id : Member variable of <see cref="dz_zbtzsEntity.id"/>.
@@ -484,7 +484,7 @@ namespace CalvaNix.Entities
 	/// Enumeration of the columns in the table [_dz_zftmszm].
 	/// </summary>
 	[Serializable]
-	public enum VoidCertificateColumn
+	public enum dz_zftmszmColumn
 	{
 		///<summary>
 		/// id : Member variable of <see cref="dz_zftmszmEntity.id"/>.

@@ -72,7 +72,7 @@ namespace CalvaNix.Entities
 		/// Holds the collection that contains this entity.
 		/// </summary>
 		[NonSerialized]
-		private TList<SpdmEntity> parentCollection;
+		private TList<DM_SPDM> parentCollection;
 		/// <summary>
 		/// True from the first BeginEdit until EndEdit, CancelEdit or CancelChanges. While it is
 		/// true, further BeginEdit calls keep the first backup, so a repeated begin cannot replace
@@ -232,11 +232,11 @@ namespace CalvaNix.Entities
 		/// too: default-valued arguments are skipped and the first differing one creates a snapshot
 		/// of empty data.
 		/// </summary>
-		public static SpdmEntity CreateDM_SPDM(string _id, long _delstatus, string _spdm, string _bzspmc, DateTime _qsrq, DateTime _jsrq, string _zhspdm, string _spmc, string _dwdm, string _dwmc, string _jbbz, string _bzbz, string _dwbz, string _sz, string _zssl, decimal _clde, decimal _cjdl, decimal _tsl, string _splb, string _tsbz, string _blbz1, string _blbz2, string _blbz3, string _blbz4, string _cybz, string _qytjbz, string _bz)
+		public static DM_SPDM CreateDM_SPDM(string _id, long _delstatus, string _spdm, string _bzspmc, DateTime _qsrq, DateTime _jsrq, string _zhspdm, string _spmc, string _dwdm, string _dwmc, string _jbbz, string _bzbz, string _dwbz, string _sz, string _zssl, decimal _clde, decimal _cjdl, decimal _tsl, string _splb, string _tsbz, string _blbz1, string _blbz2, string _blbz3, string _blbz4, string _cybz, string _qytjbz, string _bz)
 		{
 // The parameterless constructor allocates entityData before the setters below run, so none of them
 // meets a null data object.
-SpdmEntity newDM_SPDM = new SpdmEntity();
+DM_SPDM newDM_SPDM = new DM_SPDM();
   newDM_SPDM.id = _id;
   newDM_SPDM.delstatus = _delstatus;
   newDM_SPDM.spdm = _spdm;
@@ -1562,7 +1562,7 @@ return newDM_SPDM;
 			{
 				// The as-cast turns any value that is not a TList<SpdmEntity> into null, so
 				// assigning another collection type clears the parent instead of throwing.
-				parentCollection = value as TList<SpdmEntity>;
+				parentCollection = value as TList<DM_SPDM>;
 			}			
 		}
 		#endregion	
@@ -1573,7 +1573,7 @@ return newDM_SPDM;
 		/// Makes a field by field copy of this entity.
 		/// </summary>
 		/// <param name="existingCopies"></param>
-		protected	virtual	SpdmEntity Copy(System.Collections.IDictionary existingCopies)
+		protected	virtual	DM_SPDM Copy(System.Collections.IDictionary existingCopies)
 		{
 
 			// Creates the concrete SpdmEntity and overwrites its freshly allocated data with a
@@ -1581,7 +1581,7 @@ return newDM_SPDM;
 			// parent collection is shared by reference, though the copy is not added to it.
 			// _originalData, the edit backup, events, site, EntityId and tracking key are not
 			// copied, so a copy of a Changed entity reports no pending data changes.
-			SpdmEntity newEntity = new SpdmEntity();				
+			DM_SPDM newEntity = new DM_SPDM();				
 			((DM_SPDMBase) newEntity).entityData = (DM_SPDMEntityData) this.entityData.Clone();			
 			((DM_SPDMBase) newEntity).parentCollection = this.parentCollection;			
 			return newEntity;
@@ -1591,7 +1591,7 @@ return newDM_SPDM;
 		/// <summary>
 		/// Makes a field by field copy of this entity.
 		/// </summary>
-		public	virtual	SpdmEntity Copy()
+		public	virtual	DM_SPDM Copy()
 		{
 			// Passes null for existingCopies. Clone(), DeepCopy and MakeCopyOf on an entity all
 			// end in the same Copy(IDictionary) overload.
@@ -1677,14 +1677,14 @@ return newDM_SPDM;
 		/// entity references (i.e.: The MemberKey members).
 		/// 
 		/// </summary>
-		public virtual	SpdmEntity DeepCopy()
+		public virtual	DM_SPDM DeepCopy()
 		{
 			// Supplies an empty Hashtable as the dictionary of copies made so far; the result is
 			// whatever Copy(IDictionary) builds.
 			System.Collections.IDictionary existingCopies  
 				= new System.Collections.Hashtable();
 
-			SpdmEntity copy = (SpdmEntity) this.Copy(existingCopies);			
+			DM_SPDM copy = (DM_SPDM) this.Copy(existingCopies);			
 			return copy;
 		}
 
@@ -1847,7 +1847,7 @@ return newDM_SPDM;
 		/// made to the object.
 		/// </summary>
 		/// <returns>The original <see cref="SpdmEntity"/> Entity.</returns>
-		public SpdmEntity GetOriginalEntity()
+		public DM_SPDM GetOriginalEntity()
 		{
 			// With no snapshot the current values are the original ones, so a plain Copy is
 			// returned. That copy also shares the parent collection.
@@ -1856,7 +1856,7 @@ return newDM_SPDM;
 
 			// Built from a clone of the snapshot, so later changes to the result cannot alter this
 			// entity's _originalData. Unlike Copy, it leaves the parent collection unset.
-			SpdmEntity original = new SpdmEntity();
+			DM_SPDM original = new DM_SPDM();
 			((DM_SPDMBase) original).entityData = (DM_SPDMEntityData) _originalData.Clone();
 			return original;
 		}		
@@ -1964,7 +1964,7 @@ return newDM_SPDM;
 		public virtual bool Equals(DM_SPDMBase toObject)
 		{
 			//Use the override of == and let it decide what is best..
-			return (this == (SpdmEntity)toObject);
+			return (this == (DM_SPDM)toObject);
 		}
 		
 		/// <summary>

@@ -13,7 +13,7 @@ namespace CalvaNix.Entities
 	///	By implementing IComparer, you can define a custom comparison
 	///	of two SpdmEntity objects.
 	/// </summary>
-	public class DM_SPDMComparer : IComparer<SpdmEntity>
+	public class DM_SPDMComparer : IComparer<DM_SPDM>
 	{
 		private DM_SPDMColumn _WhichComparison;
 
@@ -29,17 +29,17 @@ namespace CalvaNix.Entities
 			_WhichComparison = column;
 		}
 
-		public Boolean Equals(SpdmEntity a, SpdmEntity b)
+		public Boolean Equals(DM_SPDM a, DM_SPDM b)
 		{
 			return true;
 		}
 
-		public Int32 GetHashCode(SpdmEntity entity)
+		public Int32 GetHashCode(DM_SPDM entity)
 		{
 			return 0;
 		}
 
-		public Int32 Compare(SpdmEntity a, SpdmEntity b)
+		public Int32 Compare(DM_SPDM a, DM_SPDM b)
 		{
 			return 0;
 		}

@@ -143,7 +143,7 @@ namespace CalvaNix.Entities
         /// deserialization this field is null until it is assigned again.
         /// </summary>
         [NonSerialized]
-        private TList<DataRecord> _parentCollection;
+        private TList<DM_TSSH_YD> _parentCollection;
         /// <summary>
         /// Starts false, so a freshly created entity is not treated as being inside a `BeginEdit`
         /// block.
@@ -221,7 +221,7 @@ namespace CalvaNix.Entities
         { }
 
         // static method to create a `DataRecord` object.
-        public static DataRecord CreateDM_TSSH_YD(
+        public static DM_TSSH_YD CreateDM_TSSH_YD(
               string _id
             , Int64 _adder
             , DateTime _addtime
@@ -578,13 +578,13 @@ namespace CalvaNix.Entities
             set { }
         }
 
-        protected virtual DataRecord Copy(IDictionary existingCopies)
+        protected virtual DM_TSSH_YD Copy(IDictionary existingCopies)
         { return null; }
 
         /// <summary>
         /// Creates a deep copy of the current entity.
         /// </summary>
-        public virtual DataRecord Copy()
+        public virtual DM_TSSH_YD Copy()
         { return null; }
 
         public object Clone()
@@ -602,7 +602,7 @@ namespace CalvaNix.Entities
         /// a deep copy of the current entity.
         /// If there are child objects, the child objects are copied as well.
         /// </summary>
-        public virtual DataRecord DeepCopy()
+        public virtual DM_TSSH_YD DeepCopy()
         { return null; }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace CalvaNix.Entities
         /// <summary>
         /// Gets the original data.
         /// </summary>
-        public DataRecord GetOriginalEntity()
+        public DM_TSSH_YD GetOriginalEntity()
         { return null; }
 
         /// <summary>

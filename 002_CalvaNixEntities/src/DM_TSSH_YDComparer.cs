@@ -10,7 +10,7 @@ namespace CalvaNix.Entities
     /// <summary>
 	///		Summary description for DM_TSSH_YDComparer.
 	/// </summary>
-    public class DM_TSSH_YDComparer : IComparer<DataRecord>
+    public class DM_TSSH_YDComparer : IComparer<DM_TSSH_YD>
 	{
         private DM_TSSH_YDColumn _which;
 
@@ -20,18 +20,18 @@ namespace CalvaNix.Entities
         #endregion
 
         #region Equality members
-        public bool Equals(DataRecord a, DataRecord b)
+        public bool Equals(DM_TSSH_YD a, DM_TSSH_YD b)
         {
           return true;
         }
         
-        public int GetHashCode(DataRecord entity)
+        public int GetHashCode(DM_TSSH_YD entity)
         {
             return base.GetHashCode();
         }
         #endregion
         #region IComparer<DataRecord> members
-        public int Compare(DataRecord a, DataRecord b)
+        public int Compare(DM_TSSH_YD a, DM_TSSH_YD b)
         {
             return 0;
         }

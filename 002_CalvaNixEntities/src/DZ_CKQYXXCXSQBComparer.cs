@@ -11,14 +11,14 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Class used for sorting and OrderBy logic in DZ_CKQYXXCXSQBCollection.
 	/// </summary>
-	public class DZ_CKQYXXCXSQBComparer : System.Collections.Generic.IComparer<CheckedEntity>
+	public class DZ_CKQYXXCXSQBComparer : System.Collections.Generic.IComparer<DZ_CKQYXXCXSQB>
 	{
 		#region Members
 
 		/// <summary>
 		/// Holds the enum's zero value when the parameterless constructor is used.
 		/// </summary>
-		private ExportEnterpriseQueryColumn _column;
+		private DZ_CKQYXXCXSQBColumn _column;
 
 		#endregion
 		
@@ -31,7 +31,7 @@ namespace CalvaNix.Entities
 		/// CTor, specifying the column to activate the comparison on
 		/// </summary>
 		/// <param name="column">column for comparison</param>
-		public DZ_CKQYXXCXSQBComparer(ExportEnterpriseQueryColumn column) : base()
+		public DZ_CKQYXXCXSQBComparer(DZ_CKQYXXCXSQBColumn column) : base()
 		{
 			this._column = column;
 		}
@@ -42,7 +42,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">left param</param>
 		/// <param name="b">right param</param>
 		/// <returns>true on equals, false otherwise</returns>
-		public bool Equals(CheckedEntity a, CheckedEntity b)
+		public bool Equals(DZ_CKQYXXCXSQB a, DZ_CKQYXXCXSQB b)
 		{
 			return Compare(a, b) == 0;
 		}
@@ -52,7 +52,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">entity to get a hash code for.</param>
 		/// <returns>0</returns>
-		public int GetHashCode(CheckedEntity entity)
+		public int GetHashCode(DZ_CKQYXXCXSQB entity)
 		{
 			// A constant hash puts every entity in one bucket, consistent with Equals treating all
 			// pairs as equal.
@@ -62,7 +62,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Actual comparer. Will compare on the field _column.
 		/// </summary>
-		public int Compare(CheckedEntity a, CheckedEntity b)
+		public int Compare(DZ_CKQYXXCXSQB a, DZ_CKQYXXCXSQB b)
 		{
 			// Only the default branch exists, so any _column value, including the enum default,
 			// yields 0.
@@ -76,7 +76,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Property to set / get which field to compare on.
 		/// </summary>
-		public ExportEnterpriseQueryColumn WhichComparison
+		public DZ_CKQYXXCXSQBColumn WhichComparison
 		{
 			get { return _column; }
 			set { _column = value; }

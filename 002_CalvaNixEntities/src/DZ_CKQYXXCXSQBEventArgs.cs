@@ -11,14 +11,14 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class DZ_CKQYXXCXSQBEventArgs : EventArgs
 	{
-		private ExportEnterpriseQueryColumn _column;			// column changed
+		private DZ_CKQYXXCXSQBColumn _column;			// column changed
 		private object _value;						// value changed
 
 		/// <summary>
 		/// CTor. Will create an instance of DZ_CKQYXXCXSQBEventArgs which will specify the column changed.
 		/// </summary>
 		/// <param name="column">Column changed.</param>
-		public DZ_CKQYXXCXSQBEventArgs(ExportEnterpriseQueryColumn column)
+		public DZ_CKQYXXCXSQBEventArgs(DZ_CKQYXXCXSQBColumn column)
 		{
 			// Value stays null with this constructor, so handlers cannot tell it apart from an
 			// explicit null value.
@@ -30,7 +30,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">Column changed.</param>
 		/// <param name="value">old / new value of the field which triggered the event.</param>
-		public DZ_CKQYXXCXSQBEventArgs(ExportEnterpriseQueryColumn column, object value)
+		public DZ_CKQYXXCXSQBEventArgs(DZ_CKQYXXCXSQBColumn column, object value)
 		{
 			_column = column;
 			// Stored as object, so value types arrive boxed and handlers must cast to the column's
@@ -41,7 +41,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Column changed.
 		/// </summary>
-		public ExportEnterpriseQueryColumn Column
+		public DZ_CKQYXXCXSQBColumn Column
 		{
 			get { return _column; }
 		}

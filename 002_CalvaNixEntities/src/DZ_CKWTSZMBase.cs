@@ -40,7 +40,7 @@ namespace CalvaNix.Entities
 	[CLSCompliant(true)]
 	[System.ComponentModel.DataObject]
 	public abstract partial class DZ_CKWTSZMBase
-		: EntityBase, IExportEntrustmentProof, IEntityId<CheckableItemKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+		: EntityBase, IExportEntrustmentProof, IEntityId<DZ_CKWTSZMKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{	
 		#region Variable Declarations
 		/// <summary>
@@ -71,7 +71,7 @@ namespace CalvaNix.Entities
 		/// a list again.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableItem> parents;		
+		private TList<DZ_CKWTSZM> parents;		
 		
 		/// <summary>
 		/// Gate for parentCollectionChanged, whose reconciliation runs only while this flag is
@@ -84,7 +84,7 @@ namespace CalvaNix.Entities
 		/// Holds the key most recently built by the EntityId getter. The getter overwrites it on
 		/// every read, so it never lags behind tmpKey after a read.
 		/// </summary>
-		private CheckableItemKey entityId;
+		private DZ_CKWTSZMKey entityId;
 		#endregion
 			
 		#region Events:
@@ -258,12 +258,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 创建 DZ_CKWTSZMBase 的新实例
 		/// </summary>
-		public static CheckableItem CreateDZ_CKWTSZM(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _sbxh, string _pc, string _tsjgdm, string _zsjgmc, Nullable<DateTime> _ysrq, string _blyy, string _bbzmlx, string _bbzmlx_mc, string _zmsldw, string _hxdh, string _ckfph, string _tydh, string _myxzdm, string _myxzmc, string _zzjgdm, string _yzmbh, string _bgdh, Nullable<DateTime> _ckrq, string _spdm, string _spmc, decimal _cksl, decimal _ckxse_my, string _yqshzmh, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
+		public static DZ_CKWTSZM CreateDZ_CKWTSZM(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _sbxh, string _pc, string _tsjgdm, string _zsjgmc, Nullable<DateTime> _ysrq, string _blyy, string _bbzmlx, string _bbzmlx_mc, string _zmsldw, string _hxdh, string _ckfph, string _tydh, string _myxzdm, string _myxzmc, string _zzjgdm, string _yzmbh, string _bgdh, Nullable<DateTime> _ckrq, string _spdm, string _spmc, decimal _cksl, decimal _ckxse_my, string _yqshzmh, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
 		{
 			// Passes the 43 arguments to CheckableItem in the same order as this class's full
 			// constructor declares its parameters, and returns the new object without further
 			// setup.
-			CheckableItem newInstance = new CheckableItem(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _sbxh, _pc, _tsjgdm, _zsjgmc, _ysrq, _blyy, _bbzmlx, _bbzmlx_mc, _zmsldw, _hxdh, _ckfph, _tydh, _myxzdm, _myxzmc, _zzjgdm, _yzmbh, _bgdh, _ckrq, _spdm, _spmc, _cksl, _ckxse_my, _yqshzmh, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
+			DZ_CKWTSZM newInstance = new DZ_CKWTSZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _sbxh, _pc, _tsjgdm, _zsjgmc, _ysrq, _blyy, _bbzmlx, _bbzmlx_mc, _zmsldw, _hxdh, _ckfph, _tydh, _myxzdm, _myxzmc, _zzjgdm, _yzmbh, _bgdh, _ckrq, _spdm, _spmc, _cksl, _ckxse_my, _yqshzmh, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 			
 
 			return newInstance;
@@ -303,10 +303,10 @@ namespace CalvaNix.Entities
 				{
 					// Handlers of ColumnChanging still see the old id here, because the field is
 					// written only after they return.
-					OnColumnChanging(ExportAuthorizationColumn.id, entityData.id);
+					OnColumnChanging(DZ_CKWTSZMColumn.id, entityData.id);
 					entityData.id = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.id, entityData.id);
+					OnColumnChanged(DZ_CKWTSZMColumn.id, entityData.id);
 					// IsDirty is set only inside the change branch and after both events, so a
 					// handler that throws leaves the entity not marked dirty even though the field
 					// already holds the new value.
@@ -361,10 +361,10 @@ namespace CalvaNix.Entities
 				// 0 to a new object raises nothing.
 				if ( entityData.adder != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.adder, entityData.adder);
+					OnColumnChanging(DZ_CKWTSZMColumn.adder, entityData.adder);
 					entityData.adder = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.adder, entityData.adder);
+					OnColumnChanged(DZ_CKWTSZMColumn.adder, entityData.adder);
 					IsDirty = true;
 					
 				}
@@ -394,10 +394,10 @@ namespace CalvaNix.Entities
 				// stored.
 				if ( entityData.addtime != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.addtime, entityData.addtime);
+					OnColumnChanging(DZ_CKWTSZMColumn.addtime, entityData.addtime);
 					entityData.addtime = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.addtime, entityData.addtime);
+					OnColumnChanged(DZ_CKWTSZMColumn.addtime, entityData.addtime);
 					IsDirty = true;
 					
 				}
@@ -426,10 +426,10 @@ namespace CalvaNix.Entities
 				// setter accepts any Int64.
 				if ( entityData.moder != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.moder, entityData.moder);
+					OnColumnChanging(DZ_CKWTSZMColumn.moder, entityData.moder);
 					entityData.moder = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.moder, entityData.moder);
+					OnColumnChanged(DZ_CKWTSZMColumn.moder, entityData.moder);
 					IsDirty = true;
 					
 				}
@@ -458,10 +458,10 @@ namespace CalvaNix.Entities
 				// columns change; it moves only when it is assigned here.
 				if ( entityData.modtime != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.modtime, entityData.modtime);
+					OnColumnChanging(DZ_CKWTSZMColumn.modtime, entityData.modtime);
 					entityData.modtime = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.modtime, entityData.modtime);
+					OnColumnChanged(DZ_CKWTSZMColumn.modtime, entityData.modtime);
 					IsDirty = true;
 					
 				}
@@ -490,10 +490,10 @@ namespace CalvaNix.Entities
 				// particular values, and the parameterless constructor starts it at 0.
 				if ( entityData.delstatus != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.delstatus, entityData.delstatus);
+					OnColumnChanging(DZ_CKWTSZMColumn.delstatus, entityData.delstatus);
 					entityData.delstatus = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.delstatus, entityData.delstatus);
+					OnColumnChanged(DZ_CKWTSZMColumn.delstatus, entityData.delstatus);
 					IsDirty = true;
 					
 				}
@@ -522,10 +522,10 @@ namespace CalvaNix.Entities
 				// stores a longer string as given.
 				if ( entityData.datastatus != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.datastatus, entityData.datastatus);
+					OnColumnChanging(DZ_CKWTSZMColumn.datastatus, entityData.datastatus);
 					entityData.datastatus = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.datastatus, entityData.datastatus);
+					OnColumnChanged(DZ_CKWTSZMColumn.datastatus, entityData.datastatus);
 					IsDirty = true;
 					
 				}
@@ -554,10 +554,10 @@ namespace CalvaNix.Entities
 				// parameterless constructor it is left at DateTime.MinValue.
 				if ( entityData.ysbrq != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.ysbrq, entityData.ysbrq);
+					OnColumnChanging(DZ_CKWTSZMColumn.ysbrq, entityData.ysbrq);
 					entityData.ysbrq = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ysbrq, entityData.ysbrq);
+					OnColumnChanged(DZ_CKWTSZMColumn.ysbrq, entityData.ysbrq);
 					IsDirty = true;
 					
 				}
@@ -586,10 +586,10 @@ namespace CalvaNix.Entities
 				// parameterless constructor.
 				if ( entityData.zssbrq != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.zssbrq, entityData.zssbrq);
+					OnColumnChanging(DZ_CKWTSZMColumn.zssbrq, entityData.zssbrq);
 					entityData.zssbrq = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.zssbrq, entityData.zssbrq);
+					OnColumnChanged(DZ_CKWTSZMColumn.zssbrq, entityData.zssbrq);
 					IsDirty = true;
 					
 				}
@@ -619,10 +619,10 @@ namespace CalvaNix.Entities
 					// Events for hgqydm carry ExportAuthorizationColumn.TaxpayerCode, so handlers
 					// that switch on the column must look for that member, not a member named
 					// after the field.
-					OnColumnChanging(ExportAuthorizationColumn.TaxpayerCode, entityData.hgqydm);
+					OnColumnChanging(DZ_CKWTSZMColumn.TaxpayerCode, entityData.hgqydm);
 					entityData.hgqydm = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.TaxpayerCode, entityData.hgqydm);
+					OnColumnChanged(DZ_CKWTSZMColumn.TaxpayerCode, entityData.hgqydm);
 					IsDirty = true;
 					
 				}
@@ -654,10 +654,10 @@ namespace CalvaNix.Entities
 				// events, although the getter returned an empty string both before and after.
 				if ( entityData.sbny != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.DeclarePeriod, entityData.sbny);
+					OnColumnChanging(DZ_CKWTSZMColumn.DeclarePeriod, entityData.sbny);
 					entityData.sbny = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.DeclarePeriod, entityData.sbny);
+					OnColumnChanged(DZ_CKWTSZMColumn.DeclarePeriod, entityData.sbny);
 					IsDirty = true;
 					
 				}
@@ -687,10 +687,10 @@ namespace CalvaNix.Entities
 				// as different values. Events carry ExportAuthorizationColumn.DeclareSerial.
 				if ( entityData.sbxh != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.DeclareSerial, entityData.sbxh);
+					OnColumnChanging(DZ_CKWTSZMColumn.DeclareSerial, entityData.sbxh);
 					entityData.sbxh = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.DeclareSerial, entityData.sbxh);
+					OnColumnChanged(DZ_CKWTSZMColumn.DeclareSerial, entityData.sbxh);
 					IsDirty = true;
 					
 				}
@@ -719,10 +719,10 @@ namespace CalvaNix.Entities
 			{
 				if ( entityData.pc != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.BatchNo, entityData.pc);
+					OnColumnChanging(DZ_CKWTSZMColumn.BatchNo, entityData.pc);
 					entityData.pc = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.BatchNo, entityData.pc);
+					OnColumnChanged(DZ_CKWTSZMColumn.BatchNo, entityData.pc);
 					IsDirty = true;
 					
 				}
@@ -754,10 +754,10 @@ namespace CalvaNix.Entities
 					// Events carry ExportAuthorizationColumn.TaxOfficeCode. IsPropertyChanged has
 					// no case for that member, so it reports this column as changed whatever its
 					// value.
-					OnColumnChanging(ExportAuthorizationColumn.TaxOfficeCode, entityData.tsjgdm);
+					OnColumnChanging(DZ_CKWTSZMColumn.TaxOfficeCode, entityData.tsjgdm);
 					entityData.tsjgdm = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.TaxOfficeCode, entityData.tsjgdm);
+					OnColumnChanged(DZ_CKWTSZMColumn.TaxOfficeCode, entityData.tsjgdm);
 					IsDirty = true;
 					
 				}
@@ -786,10 +786,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.CollectingAgencyName. Unlike tsjgdm,
 					// the getter returns null as stored.
-					OnColumnChanging(ExportAuthorizationColumn.CollectingAgencyName, entityData.zsjgmc);
+					OnColumnChanging(DZ_CKWTSZMColumn.CollectingAgencyName, entityData.zsjgmc);
 					entityData.zsjgmc = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.CollectingAgencyName, entityData.zsjgmc);
+					OnColumnChanged(DZ_CKWTSZMColumn.CollectingAgencyName, entityData.zsjgmc);
 					IsDirty = true;
 					
 				}
@@ -820,10 +820,10 @@ namespace CalvaNix.Entities
 				{
 					// The old value is boxed into the event args, so a handler receives null when
 					// ysrq had no value.
-					OnColumnChanging(ExportAuthorizationColumn.TaxableDate, entityData.ysrq);
+					OnColumnChanging(DZ_CKWTSZMColumn.TaxableDate, entityData.ysrq);
 					entityData.ysrq = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.TaxableDate, entityData.ysrq);
+					OnColumnChanged(DZ_CKWTSZMColumn.TaxableDate, entityData.ysrq);
 					IsDirty = true;
 					
 				}
@@ -852,10 +852,10 @@ namespace CalvaNix.Entities
 				{
 					// Here the column member has the same name as the field, blyy, unlike most
 					// columns of this entity.
-					OnColumnChanging(ExportAuthorizationColumn.blyy, entityData.blyy);
+					OnColumnChanging(DZ_CKWTSZMColumn.blyy, entityData.blyy);
 					entityData.blyy = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.blyy, entityData.blyy);
+					OnColumnChanged(DZ_CKWTSZMColumn.blyy, entityData.blyy);
 					IsDirty = true;
 					
 				}
@@ -884,10 +884,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.ProofTypeCode. The column is
 					// nullable, so the getter returns null as stored.
-					OnColumnChanging(ExportAuthorizationColumn.ProofTypeCode, entityData.bbzmlx);
+					OnColumnChanging(DZ_CKWTSZMColumn.ProofTypeCode, entityData.bbzmlx);
 					entityData.bbzmlx = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ProofTypeCode, entityData.bbzmlx);
+					OnColumnChanged(DZ_CKWTSZMColumn.ProofTypeCode, entityData.bbzmlx);
 					IsDirty = true;
 					
 				}
@@ -916,10 +916,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.ProofTypeName. It changes
 					// independently of bbzmlx; the setter does not keep the two in step.
-					OnColumnChanging(ExportAuthorizationColumn.ProofTypeName, entityData.bbzmlx_mc);
+					OnColumnChanging(DZ_CKWTSZMColumn.ProofTypeName, entityData.bbzmlx_mc);
 					entityData.bbzmlx_mc = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ProofTypeName, entityData.bbzmlx_mc);
+					OnColumnChanged(DZ_CKWTSZMColumn.ProofTypeName, entityData.bbzmlx_mc);
 					IsDirty = true;
 					
 				}
@@ -947,10 +947,10 @@ namespace CalvaNix.Entities
 				if ( entityData.zmsldw != value )
 				{
 					// Events carry ExportAuthorizationColumn.ProofUnit.
-					OnColumnChanging(ExportAuthorizationColumn.ProofUnit, entityData.zmsldw);
+					OnColumnChanging(DZ_CKWTSZMColumn.ProofUnit, entityData.zmsldw);
 					entityData.zmsldw = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ProofUnit, entityData.zmsldw);
+					OnColumnChanged(DZ_CKWTSZMColumn.ProofUnit, entityData.zmsldw);
 					IsDirty = true;
 					
 				}
@@ -979,10 +979,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.VerifyNo. The length 10 in
 					// DataObjectField is not enforced by the setter.
-					OnColumnChanging(ExportAuthorizationColumn.VerifyNo, entityData.hxdh);
+					OnColumnChanging(DZ_CKWTSZMColumn.VerifyNo, entityData.hxdh);
 					entityData.hxdh = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.VerifyNo, entityData.hxdh);
+					OnColumnChanged(DZ_CKWTSZMColumn.VerifyNo, entityData.hxdh);
 					IsDirty = true;
 					
 				}
@@ -1010,10 +1010,10 @@ namespace CalvaNix.Entities
 				if ( entityData.ckfph != value )
 				{
 					// Events carry ExportAuthorizationColumn.ExportInvoiceNo.
-					OnColumnChanging(ExportAuthorizationColumn.ExportInvoiceNo, entityData.ckfph);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExportInvoiceNo, entityData.ckfph);
 					entityData.ckfph = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExportInvoiceNo, entityData.ckfph);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExportInvoiceNo, entityData.ckfph);
 					IsDirty = true;
 					
 				}
@@ -1041,10 +1041,10 @@ namespace CalvaNix.Entities
 				if ( entityData.tydh != value )
 				{
 					// Events carry ExportAuthorizationColumn.UnifiedCode.
-					OnColumnChanging(ExportAuthorizationColumn.UnifiedCode, entityData.tydh);
+					OnColumnChanging(DZ_CKWTSZMColumn.UnifiedCode, entityData.tydh);
 					entityData.tydh = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.UnifiedCode, entityData.tydh);
+					OnColumnChanged(DZ_CKWTSZMColumn.UnifiedCode, entityData.tydh);
 					IsDirty = true;
 					
 				}
@@ -1073,10 +1073,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.ExemptionTypeCode. As with the code
 					// and name pairs above, myxzmc is not updated along with it.
-					OnColumnChanging(ExportAuthorizationColumn.ExemptionTypeCode, entityData.myxzdm);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExemptionTypeCode, entityData.myxzdm);
 					entityData.myxzdm = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExemptionTypeCode, entityData.myxzdm);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExemptionTypeCode, entityData.myxzdm);
 					IsDirty = true;
 					
 				}
@@ -1103,10 +1103,10 @@ namespace CalvaNix.Entities
 			{
 				if ( entityData.myxzmc != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.ExemptionTypeName, entityData.myxzmc);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExemptionTypeName, entityData.myxzmc);
 					entityData.myxzmc = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExemptionTypeName, entityData.myxzmc);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExemptionTypeName, entityData.myxzmc);
 					IsDirty = true;
 					
 				}
@@ -1134,10 +1134,10 @@ namespace CalvaNix.Entities
 				if ( entityData.zzjgdm != value )
 				{
 					// Events carry ExportAuthorizationColumn.OrgCode.
-					OnColumnChanging(ExportAuthorizationColumn.OrgCode, entityData.zzjgdm);
+					OnColumnChanging(DZ_CKWTSZMColumn.OrgCode, entityData.zzjgdm);
 					entityData.zzjgdm = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.OrgCode, entityData.zzjgdm);
+					OnColumnChanged(DZ_CKWTSZMColumn.OrgCode, entityData.zzjgdm);
 					IsDirty = true;
 					
 				}
@@ -1165,10 +1165,10 @@ namespace CalvaNix.Entities
 				if ( entityData.yzmbh != value )
 				{
 					// Events carry ExportAuthorizationColumn.TemplateNo.
-					OnColumnChanging(ExportAuthorizationColumn.TemplateNo, entityData.yzmbh);
+					OnColumnChanging(DZ_CKWTSZMColumn.TemplateNo, entityData.yzmbh);
 					entityData.yzmbh = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.TemplateNo, entityData.yzmbh);
+					OnColumnChanged(DZ_CKWTSZMColumn.TemplateNo, entityData.yzmbh);
 					IsDirty = true;
 					
 				}
@@ -1196,10 +1196,10 @@ namespace CalvaNix.Entities
 				if ( entityData.bgdh != value )
 				{
 					// Events carry ExportAuthorizationColumn.ReportNo.
-					OnColumnChanging(ExportAuthorizationColumn.ReportNo, entityData.bgdh);
+					OnColumnChanging(DZ_CKWTSZMColumn.ReportNo, entityData.bgdh);
 					entityData.bgdh = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ReportNo, entityData.bgdh);
+					OnColumnChanged(DZ_CKWTSZMColumn.ReportNo, entityData.bgdh);
 					IsDirty = true;
 					
 				}
@@ -1228,10 +1228,10 @@ namespace CalvaNix.Entities
 				// raises ExportDate events with null as the new value.
 				if ( entityData.ckrq != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.ExportDate, entityData.ckrq);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExportDate, entityData.ckrq);
 					entityData.ckrq = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExportDate, entityData.ckrq);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExportDate, entityData.ckrq);
 					IsDirty = true;
 					
 				}
@@ -1259,10 +1259,10 @@ namespace CalvaNix.Entities
 				if ( entityData.spdm != value )
 				{
 					// Events carry ExportAuthorizationColumn.GoodsCode.
-					OnColumnChanging(ExportAuthorizationColumn.GoodsCode, entityData.spdm);
+					OnColumnChanging(DZ_CKWTSZMColumn.GoodsCode, entityData.spdm);
 					entityData.spdm = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.GoodsCode, entityData.spdm);
+					OnColumnChanged(DZ_CKWTSZMColumn.GoodsCode, entityData.spdm);
 					IsDirty = true;
 					
 				}
@@ -1290,10 +1290,10 @@ namespace CalvaNix.Entities
 				if ( entityData.spmc != value )
 				{
 					// Events carry ExportAuthorizationColumn.GoodsName.
-					OnColumnChanging(ExportAuthorizationColumn.GoodsName, entityData.spmc);
+					OnColumnChanging(DZ_CKWTSZMColumn.GoodsName, entityData.spmc);
 					entityData.spmc = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.GoodsName, entityData.spmc);
+					OnColumnChanged(DZ_CKWTSZMColumn.GoodsName, entityData.spmc);
 					IsDirty = true;
 					
 				}
@@ -1323,10 +1323,10 @@ namespace CalvaNix.Entities
 				// 0.001m raises ExportQuantity events.
 				if ( entityData.cksl != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.ExportQuantity, entityData.cksl);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExportQuantity, entityData.cksl);
 					entityData.cksl = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExportQuantity, entityData.cksl);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExportQuantity, entityData.cksl);
 					IsDirty = true;
 					
 				}
@@ -1355,10 +1355,10 @@ namespace CalvaNix.Entities
 				{
 					// Same decimal rule as cksl. Events carry ExportAuthorizationColumn.ckxse_my,
 					// a member named like the field.
-					OnColumnChanging(ExportAuthorizationColumn.ckxse_my, entityData.ckxse_my);
+					OnColumnChanging(DZ_CKWTSZMColumn.ckxse_my, entityData.ckxse_my);
 					entityData.ckxse_my = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ckxse_my, entityData.ckxse_my);
+					OnColumnChanged(DZ_CKWTSZMColumn.ckxse_my, entityData.ckxse_my);
 					IsDirty = true;
 					
 				}
@@ -1386,10 +1386,10 @@ namespace CalvaNix.Entities
 				if ( entityData.yqshzmh != value )
 				{
 					// Events carry ExportAuthorizationColumn.ApprovalCertNo.
-					OnColumnChanging(ExportAuthorizationColumn.ApprovalCertNo, entityData.yqshzmh);
+					OnColumnChanging(DZ_CKWTSZMColumn.ApprovalCertNo, entityData.yqshzmh);
 					entityData.yqshzmh = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ApprovalCertNo, entityData.yqshzmh);
+					OnColumnChanged(DZ_CKWTSZMColumn.ApprovalCertNo, entityData.yqshzmh);
 					IsDirty = true;
 					
 				}
@@ -1416,10 +1416,10 @@ namespace CalvaNix.Entities
 			{
 				if ( entityData.bz != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.Remark, entityData.bz);
+					OnColumnChanging(DZ_CKWTSZMColumn.Remark, entityData.bz);
 					entityData.bz = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.Remark, entityData.bz);
+					OnColumnChanged(DZ_CKWTSZMColumn.Remark, entityData.bz);
 					IsDirty = true;
 					
 				}
@@ -1448,10 +1448,10 @@ namespace CalvaNix.Entities
 				{
 					// blzd1 is a string column, and its events carry
 					// ExportAuthorizationColumn.ExtraDate1 as the column member.
-					OnColumnChanging(ExportAuthorizationColumn.ExtraDate1, entityData.blzd1);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExtraDate1, entityData.blzd1);
 					entityData.blzd1 = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExtraDate1, entityData.blzd1);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExtraDate1, entityData.blzd1);
 					IsDirty = true;
 					
 				}
@@ -1479,10 +1479,10 @@ namespace CalvaNix.Entities
 				if ( entityData.blzd2 != value )
 				{
 					// Events carry ExportAuthorizationColumn.ExtraText2.
-					OnColumnChanging(ExportAuthorizationColumn.ExtraText2, entityData.blzd2);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExtraText2, entityData.blzd2);
 					entityData.blzd2 = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExtraText2, entityData.blzd2);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExtraText2, entityData.blzd2);
 					IsDirty = true;
 					
 				}
@@ -1511,10 +1511,10 @@ namespace CalvaNix.Entities
 				// 0.000m, and events carry ExportAuthorizationColumn.ExtraAmount3.
 				if ( entityData.blzd3 != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.ExtraAmount3, entityData.blzd3);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExtraAmount3, entityData.blzd3);
 					entityData.blzd3 = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExtraAmount3, entityData.blzd3);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExtraAmount3, entityData.blzd3);
 					IsDirty = true;
 					
 				}
@@ -1542,10 +1542,10 @@ namespace CalvaNix.Entities
 				// Same as blzd3, with events carrying ExportAuthorizationColumn.ExtraAmount4.
 				if ( entityData.blzd4 != value )
 				{
-					OnColumnChanging(ExportAuthorizationColumn.ExtraAmount4, entityData.blzd4);
+					OnColumnChanging(DZ_CKWTSZMColumn.ExtraAmount4, entityData.blzd4);
 					entityData.blzd4 = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ExtraAmount4, entityData.blzd4);
+					OnColumnChanged(DZ_CKWTSZMColumn.ExtraAmount4, entityData.blzd4);
 					IsDirty = true;
 					
 				}
@@ -1574,10 +1574,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.PaymentBatchId. The value is stored
 					// as given; nothing here checks it against another record.
-					OnColumnChanging(ExportAuthorizationColumn.PaymentBatchId, entityData.fk_hzb_id);
+					OnColumnChanging(DZ_CKWTSZMColumn.PaymentBatchId, entityData.fk_hzb_id);
 					entityData.fk_hzb_id = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.PaymentBatchId, entityData.fk_hzb_id);
+					OnColumnChanged(DZ_CKWTSZMColumn.PaymentBatchId, entityData.fk_hzb_id);
 					IsDirty = true;
 					
 				}
@@ -1605,10 +1605,10 @@ namespace CalvaNix.Entities
 				if ( entityData.sb_hzb_id != value )
 				{
 					// Events carry ExportAuthorizationColumn.DeclareBatchId.
-					OnColumnChanging(ExportAuthorizationColumn.DeclareBatchId, entityData.sb_hzb_id);
+					OnColumnChanging(DZ_CKWTSZMColumn.DeclareBatchId, entityData.sb_hzb_id);
 					entityData.sb_hzb_id = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.DeclareBatchId, entityData.sb_hzb_id);
+					OnColumnChanged(DZ_CKWTSZMColumn.DeclareBatchId, entityData.sb_hzb_id);
 					IsDirty = true;
 					
 				}
@@ -1637,10 +1637,10 @@ namespace CalvaNix.Entities
 				{
 					// Events carry ExportAuthorizationColumn.ReviewDate. The nullable rules are
 					// the same as for ysrq.
-					OnColumnChanging(ExportAuthorizationColumn.ReviewDate, entityData.shrq);
+					OnColumnChanging(DZ_CKWTSZMColumn.ReviewDate, entityData.shrq);
 					entityData.shrq = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.ReviewDate, entityData.shrq);
+					OnColumnChanged(DZ_CKWTSZMColumn.ReviewDate, entityData.shrq);
 					IsDirty = true;
 					
 				}
@@ -1668,10 +1668,10 @@ namespace CalvaNix.Entities
 				if ( entityData.fkrq != value )
 				{
 					// Events carry ExportAuthorizationColumn.PaymentDate.
-					OnColumnChanging(ExportAuthorizationColumn.PaymentDate, entityData.fkrq);
+					OnColumnChanging(DZ_CKWTSZMColumn.PaymentDate, entityData.fkrq);
 					entityData.fkrq = value;
 					
-					OnColumnChanged(ExportAuthorizationColumn.PaymentDate, entityData.fkrq);
+					OnColumnChanged(DZ_CKWTSZMColumn.PaymentDate, entityData.fkrq);
 					IsDirty = true;
 					
 				}
@@ -1819,10 +1819,10 @@ namespace CalvaNix.Entities
 			{
 				// Keeps the previous list, so the check below can tell a move between collections
 				// from a first assignment.
-				TList<CheckableItem> oldParentCollection = parents;
+				TList<DZ_CKWTSZM> oldParentCollection = parents;
 			    // The cast accepts null or a TList<CheckableItem>. Any other type throws
 			    // InvalidCastException, and the throw happens before parents is overwritten.
-			    parents=((TList<CheckableItem>)value);
+			    parents=((TList<DZ_CKWTSZM>)value);
 				
 					if(parents!=null)
 					{
@@ -1855,13 +1855,13 @@ namespace CalvaNix.Entities
 					// Looks up the entries in the new parent list that match this entity's
 					// providerKey, nameKey and tmpKey. A null result means there is nothing to
 					// reconcile.
-					TList<CheckableItem> tmpParentCollection1 = parents.FindParentCollection(this.providerKey,this.nameKey,this.tmpKey);
+					TList<DZ_CKWTSZM> tmpParentCollection1 = parents.FindParentCollection(this.providerKey,this.nameKey,this.tmpKey);
 					if (tmpParentCollection1!=null)
 					{	
 					
 						// The first match is read before the branch, and both branches use it or
 						// the matched list.
-						CheckableItem entity = tmpParentCollection1[0];
+						DZ_CKWTSZM entity = tmpParentCollection1[0];
 						if (parents.Count > 1)
 						{
 							// With more than one item in parents, the matched entries and this
@@ -1897,21 +1897,21 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="existingCopies">Contains a collection of objects that have already been cloned.</param>
 		/// <returns></returns>
-		protected virtual CheckableItem Copy(IDictionary existingCopies)
+		protected virtual DZ_CKWTSZM Copy(IDictionary existingCopies)
 		{
 			// Goes through Clone, which records this entity in the dictionary. The result is still
 			// the shallow MemberwiseClone, cast to CheckableItem.
-			return (CheckableItem)this.Clone(existingCopies);
+			return (DZ_CKWTSZM)this.Clone(existingCopies);
 		}
 		
 		/// <summary>
 		/// Copies this instance.
 		/// </summary>
 		/// <returns></returns>
- 		public virtual CheckableItem Copy()
+ 		public virtual DZ_CKWTSZM Copy()
 		{
 			//shallow copy !
-			return (CheckableItem)this.MemberwiseClone();
+			return (DZ_CKWTSZM)this.MemberwiseClone();
 		}
 
 		/// <summary>
@@ -2039,20 +2039,20 @@ return x;
 		/// Returns a Deep Copy of this object
 		/// </summary>
 		/// <returns></returns>
-		public virtual CheckableItem DeepCopy()
+		public virtual DZ_CKWTSZM DeepCopy()
 		{						
 			// The dictionary is created here for this one call.
 			IDictionary existingCopies = new Hashtable();
-			CheckableItem copy;			
+			DZ_CKWTSZM copy;			
 			
 			// try to find the object in the dictionary
-			copy = (CheckableItem)existingCopies[this];			
+			copy = (DZ_CKWTSZM)existingCopies[this];			
 
 			if (copy == null) // found nothing
 			{
 				// A new CheckableItem receives the values. This entity's parent collection,
 				// tracking key, event handlers and EntityState are not copied to it.
-				copy = new CheckableItem();
+				copy = new DZ_CKWTSZM();
 				// set the copy in the dictionary
 				existingCopies[this] = copy;					
 								
@@ -2200,7 +2200,7 @@ return x;
 		/// </summary>
 		/// <param name="column"><see cref="ExportAuthorizationColumn" /> to compare.</param>
 		/// <returns>Returns true if the value is changed, otherwise false.</returns>
-		public bool IsPropertyChanged(ExportAuthorizationColumn column)
+		public bool IsPropertyChanged(DZ_CKWTSZMColumn column)
 		{
 			bool _isChanged;
 			
@@ -2209,93 +2209,93 @@ return x;
 			// fall to the default branch.
 			switch(column)
 			{
-				case ExportAuthorizationColumn.TaxableDate:
+				case DZ_CKWTSZMColumn.TaxableDate:
 					// The cases read _originalData directly, so AcceptChanges must have run first.
 					// Nullable and string columns are compared with CheckNullable against that
 					// snapshot.
 					_isChanged = CheckNullable(_originalData.ysrq, this.ysrq);
 					break;
-				case ExportAuthorizationColumn.blyy:
+				case DZ_CKWTSZMColumn.blyy:
 					_isChanged = CheckNullable(_originalData.blyy, this.blyy);
 					break;
-				case ExportAuthorizationColumn.ProofTypeCode:
+				case DZ_CKWTSZMColumn.ProofTypeCode:
 					_isChanged = CheckNullable(_originalData.bbzmlx, this.bbzmlx);
 					break;
-				case ExportAuthorizationColumn.ProofTypeName:
+				case DZ_CKWTSZMColumn.ProofTypeName:
 					_isChanged = CheckNullable(_originalData.bbzmlx_mc, this.bbzmlx_mc);
 					break;
-				case ExportAuthorizationColumn.ProofUnit:
+				case DZ_CKWTSZMColumn.ProofUnit:
 					_isChanged = CheckNullable(_originalData.zmsldw, this.zmsldw);
 					break;
-				case ExportAuthorizationColumn.VerifyNo:
+				case DZ_CKWTSZMColumn.VerifyNo:
 					_isChanged = CheckNullable(_originalData.hxdh, this.hxdh);
 					break;
-				case ExportAuthorizationColumn.ExportInvoiceNo:
+				case DZ_CKWTSZMColumn.ExportInvoiceNo:
 					_isChanged = CheckNullable(_originalData.ckfph, this.ckfph);
 					break;
-				case ExportAuthorizationColumn.UnifiedCode:
+				case DZ_CKWTSZMColumn.UnifiedCode:
 					_isChanged = CheckNullable(_originalData.tydh, this.tydh);
 					break;
-				case ExportAuthorizationColumn.ExemptionTypeCode:
+				case DZ_CKWTSZMColumn.ExemptionTypeCode:
 					_isChanged = CheckNullable(_originalData.myxzdm, this.myxzdm);
 					break;
-				case ExportAuthorizationColumn.ExemptionTypeName:
+				case DZ_CKWTSZMColumn.ExemptionTypeName:
 					_isChanged = CheckNullable(_originalData.myxzmc, this.myxzmc);
 					break;
-				case ExportAuthorizationColumn.OrgCode:
+				case DZ_CKWTSZMColumn.OrgCode:
 					_isChanged = CheckNullable(_originalData.zzjgdm, this.zzjgdm);
 					break;
-				case ExportAuthorizationColumn.TemplateNo:
+				case DZ_CKWTSZMColumn.TemplateNo:
 					_isChanged = CheckNullable(_originalData.yzmbh, this.yzmbh);
 					break;
-				case ExportAuthorizationColumn.ReportNo:
+				case DZ_CKWTSZMColumn.ReportNo:
 					_isChanged = CheckNullable(_originalData.bgdh, this.bgdh);
 					break;
-				case ExportAuthorizationColumn.ExportDate:
+				case DZ_CKWTSZMColumn.ExportDate:
 					_isChanged = CheckNullable(_originalData.ckrq, this.ckrq);
 					break;
-				case ExportAuthorizationColumn.GoodsCode:
+				case DZ_CKWTSZMColumn.GoodsCode:
 					_isChanged = CheckNullable(_originalData.spdm, this.spdm);
 					break;
-				case ExportAuthorizationColumn.GoodsName:
+				case DZ_CKWTSZMColumn.GoodsName:
 					_isChanged = CheckNullable(_originalData.spmc, this.spmc);
 					break;
-				case ExportAuthorizationColumn.ExportQuantity:
+				case DZ_CKWTSZMColumn.ExportQuantity:
 					// Decimal columns use CheckEquals, and its result is negated to give the
 					// changed flag the other cases return.
 					_isChanged = !DZ_CKWTSZMBase.CheckEquals(_originalData.cksl, this.cksl);
 					break;
-				case ExportAuthorizationColumn.ckxse_my:
+				case DZ_CKWTSZMColumn.ckxse_my:
 					_isChanged = !DZ_CKWTSZMBase.CheckEquals(_originalData.ckxse_my, this.ckxse_my);
 					break;
-				case ExportAuthorizationColumn.ApprovalCertNo:
+				case DZ_CKWTSZMColumn.ApprovalCertNo:
 					_isChanged = CheckNullable(_originalData.yqshzmh, this.yqshzmh);
 					break;
-				case ExportAuthorizationColumn.Remark:
+				case DZ_CKWTSZMColumn.Remark:
 					_isChanged = CheckNullable(_originalData.bz, this.bz);
 					break;
-				case ExportAuthorizationColumn.ExtraDate1:
+				case DZ_CKWTSZMColumn.ExtraDate1:
 					_isChanged = CheckNullable(_originalData.blzd1, this.blzd1);
 					break;
-				case ExportAuthorizationColumn.ExtraText2:
+				case DZ_CKWTSZMColumn.ExtraText2:
 					_isChanged = CheckNullable(_originalData.blzd2, this.blzd2);
 					break;
-				case ExportAuthorizationColumn.ExtraAmount3:
+				case DZ_CKWTSZMColumn.ExtraAmount3:
 					_isChanged = !DZ_CKWTSZMBase.CheckEquals(_originalData.blzd3, this.blzd3);
 					break;
-				case ExportAuthorizationColumn.ExtraAmount4:
+				case DZ_CKWTSZMColumn.ExtraAmount4:
 					_isChanged = !DZ_CKWTSZMBase.CheckEquals(_originalData.blzd4, this.blzd4);
 					break;
-				case ExportAuthorizationColumn.PaymentBatchId:
+				case DZ_CKWTSZMColumn.PaymentBatchId:
 					_isChanged = CheckNullable(_originalData.fk_hzb_id, this.fk_hzb_id);
 					break;
-				case ExportAuthorizationColumn.DeclareBatchId:
+				case DZ_CKWTSZMColumn.DeclareBatchId:
 					_isChanged = CheckNullable(_originalData.sb_hzb_id, this.sb_hzb_id);
 					break;
-				case ExportAuthorizationColumn.ReviewDate:
+				case DZ_CKWTSZMColumn.ReviewDate:
 					_isChanged = CheckNullable(_originalData.shrq, this.shrq);
 					break;
-				case ExportAuthorizationColumn.PaymentDate:
+				case DZ_CKWTSZMColumn.PaymentDate:
 					_isChanged = CheckNullable(_originalData.fkrq, this.fkrq);
 					break;
 
@@ -2318,7 +2318,7 @@ return x;
 			// The name is mapped to an ExportAuthorizationColumn through FindByColumnName, and the
 			// enum overload answers. The string overload therefore follows the same case rules,
 			// including the default branch.
-			ExportAuthorizationColumn column = FindByColumnName(columnName);
+			DZ_CKWTSZMColumn column = FindByColumnName(columnName);
 	
 			return IsPropertyChanged(column);			
 		}		
@@ -2336,14 +2336,14 @@ return x;
 			//Since we are dirty, then we have changed - but we need to determine
 			//if the underlying data is really different
 			bool _hasChanged = false;
-			CheckableItem _checkData = (CheckableItem)this.Clone();
+			DZ_CKWTSZM _checkData = (DZ_CKWTSZM)this.Clone();
 			
 			_checkData.AcceptChanges();
 			// Compares every column of this entity with GetOriginalEntity. For example, if a
 			// loaded and accepted entity has cksl changed from 5 to 6 and back to 5, it is dirty,
 			// yet every column matches, so the result is false. With _originalData null, the
 			// comparison is against this entity itself, and the result is also false.
-			_hasChanged = !(CheckableItem.ValueEquals(this, GetOriginalEntity())); 
+			_hasChanged = !(DZ_CKWTSZM.ValueEquals(this, GetOriginalEntity())); 
 			
 			return _hasChanged;
 		}
@@ -2360,18 +2360,18 @@ return x;
 		/// it isn't tracking the original data...
 		/// </remarks>
 		/// <returns></returns>
-		public CheckableItem GetOriginalEntity()
+		public DZ_CKWTSZM GetOriginalEntity()
 		{
 		    // Without a snapshot, this entity itself is returned, not a copy, so changes made
 		    // through the result change this entity.
 		    if (_originalData == null)
-				return (CheckableItem)this;
+				return (DZ_CKWTSZM)this;
 			else
 			{
 				// Starts from a shallow copy that shares entityData and handlers with this entity.
 				// The next line gives the copy its own clone of the snapshot, so this entity's
 				// current data is untouched. That clone starts in EntityState Added.
-				CheckableItem original = this.Copy();
+				DZ_CKWTSZM original = this.Copy();
 				((DZ_CKWTSZMBase)original).entityData = (DZ_CKWTSZMEntityData)_originalData.Clone();
 	            return original;
 			}
@@ -2527,7 +2527,7 @@ return x;
 		public virtual int CompareTo(object obj)
 		{
 			// only makes sense to compare this type to the same type.
-			return CompareTo((CheckableItem) obj);
+			return CompareTo((DZ_CKWTSZM) obj);
 		}
 	
 		#endregion Methods
@@ -2564,14 +2564,14 @@ return x;
 		#region EntityId Property
 		// if you want to use this feature this must be a valid unique key
 		[XmlIgnore]
-		public virtual CheckableItemKey EntityId
+		public virtual DZ_CKWTSZMKey EntityId
 		{
 			get
 			{
 				// A new key is built on every read from the current tmpKey, with "DZ_CKWTSZM" as
 				// the first part of the temporal pair, so two reads return separate key objects
 				// holding the same pair.
-				CheckableItemKey _tmpKey = new CheckableItemKey();
+				DZ_CKWTSZMKey _tmpKey = new DZ_CKWTSZMKey();
 				_tmpKey.SetTemporalKey(new Pair<String, Int32>("DZ_CKWTSZM", tmpKey));
 				entityId = _tmpKey;
 				return entityId;
@@ -2581,19 +2581,19 @@ return x;
 				// Only a temporal key changes anything: its Second value becomes tmpKey, which the
 				// getter then reads back. Primary, unique and index keys are accepted and have no
 				// effect. A null value throws NullReferenceException at the first SourceType read.
-				if (value.SourceType == CheckableItemKey.KeySourceType.TemporalKey)
+				if (value.SourceType == DZ_CKWTSZMKey.KeySourceType.TemporalKey)
 				{
 					tmpKey = value.TemporalKey.Second;
 				}
-				else if (value.SourceType == CheckableItemKey.KeySourceType.PrimaryKey)
+				else if (value.SourceType == DZ_CKWTSZMKey.KeySourceType.PrimaryKey)
 				{
 					// not implemented for  primary key
 				}
-				else if (value.SourceType == CheckableItemKey.KeySourceType.UniqueKey)
+				else if (value.SourceType == DZ_CKWTSZMKey.KeySourceType.UniqueKey)
 				{
 				   // not implemented for unique index
 				}
-				else if (value.SourceType == CheckableItemKey.KeySourceType.IndexKey)
+				else if (value.SourceType == DZ_CKWTSZMKey.KeySourceType.IndexKey)
 				{
 				   // not implemented for  index
 				}			
@@ -2722,7 +2722,7 @@ return x;
 		/// Raises the ColumnChanging event.
 		/// </summary>
 		/// <param name="column">One of the <see cref="ExportAuthorizationColumn"/> values.</param>
-		public virtual void OnColumnChanging(ExportAuthorizationColumn column)
+		public virtual void OnColumnChanging(DZ_CKWTSZMColumn column)
 		{
 			// Handlers are called only when at least one is attached. These args carry only the
 			// column, with no value.
@@ -2736,7 +2736,7 @@ return x;
 		/// Raises the ColumnChanged event.
 		/// </summary>
 		/// <param name="column">One of the <see cref="ExportAuthorizationColumn"/> values.</param>
-		public virtual void OnColumnChanged(ExportAuthorizationColumn column)
+		public virtual void OnColumnChanged(DZ_CKWTSZMColumn column)
 		{
 			// Same null check as OnColumnChanging. Virtual, so a derived class can intercept every
 			// ColumnChanged without subscribing.
@@ -2751,7 +2751,7 @@ return x;
 		/// </summary>
 		/// <param name="column">One of the <see cref="ExportAuthorizationColumn"/> values.</param>
 		/// <param name="value">the.</param>
-		public virtual void OnColumnChanging(ExportAuthorizationColumn column, object value)
+		public virtual void OnColumnChanging(DZ_CKWTSZMColumn column, object value)
 		{
 			// This overload adds the value. The setters pass the value still stored, so
 			// ColumnChanging handlers can compare it with the property, which has not changed yet.
@@ -2766,7 +2766,7 @@ return x;
 		/// </summary>
 		/// <param name="column">One of the <see cref="ExportAuthorizationColumn"/> values.</param>
 		/// <param name="value">the.</param>
-		public virtual void OnColumnChanged(ExportAuthorizationColumn column, object value)
+		public virtual void OnColumnChanged(DZ_CKWTSZMColumn column, object value)
 		{
 			// The setters call this overload after writing the field, passing the value just
 			// stored.

@@ -11,13 +11,13 @@ namespace CalvaNix.Entities
 	/// <summary>
 	///		Supports comparisons between <see cref="CheckableItem"/> entities on multiple columns.
 	/// </summary>
-	public class DZ_CKWTSZMComparer : IComparer<CheckableItem>
+	public class DZ_CKWTSZMComparer : IComparer<DZ_CKWTSZM>
 	{
 		/// <summary>
 		/// Without an initializer, this holds the enum's zero value when the parameterless
 		/// constructor is used.
 		/// </summary>
-		ExportAuthorizationColumn _whichComparison;
+		DZ_CKWTSZMColumn _whichComparison;
 
 		#region Constructors
 
@@ -29,7 +29,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		///		Initializes a new instance of the <see cref="DZ_CKWTSZMComparer"/> class.
 		/// </summary>
-		public DZ_CKWTSZMComparer(ExportAuthorizationColumn column)
+		public DZ_CKWTSZMComparer(DZ_CKWTSZMColumn column)
 		{
 			// Only records the column; nothing else about the comparer depends on the constructor
 			// chosen.
@@ -42,7 +42,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Determines whether the specified objects are equal.
 		/// </summary>
-		public bool Equals(CheckableItem a, CheckableItem b)
+		public bool Equals(DZ_CKWTSZM a, DZ_CKWTSZM b)
 		{
 			return false;
 		}
@@ -50,7 +50,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Serves as a hash function for a particular type
 		/// </summary>
-		public int GetHashCode(CheckableItem entity)
+		public int GetHashCode(DZ_CKWTSZM entity)
 		{
 			return base.GetHashCode();
 		}
@@ -58,7 +58,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Compares two objects and returns a value indicating whether one is less than, equal to, or greater than the other.
 		/// </summary>
-		public int Compare(CheckableItem a, CheckableItem b)
+		public int Compare(DZ_CKWTSZM a, DZ_CKWTSZM b)
 		{
 			return 0;
 		}
@@ -68,7 +68,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets or sets a value indicating which CheckableItem property to compare.
 		/// </summary>
-		public ExportAuthorizationColumn WhichComparison
+		public DZ_CKWTSZMColumn WhichComparison
 		{
 			get { return _whichComparison; }
 			// Can be reassigned at any time; the instance keeps the last column set until it is

@@ -12,7 +12,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class DZ_CKWTSZMEventArgs : EventArgs
 	{
-		private ExportAuthorizationColumn _column = (ExportAuthorizationColumn)(-1);
+		private DZ_CKWTSZMColumn _column = (DZ_CKWTSZMColumn)(-1);
 		/// <summary>
 		/// Stays null when the single-argument constructor is used, so a handler cannot tell an
 		/// omitted value from an explicit null.
@@ -22,7 +22,7 @@ namespace CalvaNix.Entities
 		///	<summary>
 		///		Initializes a new instance of the <see cref="DZ_CKWTSZMEventArgs"/> class.
 		///	</summary>
-	    public DZ_CKWTSZMEventArgs(ExportAuthorizationColumn column) : base() 
+	    public DZ_CKWTSZMEventArgs(DZ_CKWTSZMColumn column) : base() 
 	    { 
 			this._column = column;
 	    }
@@ -30,7 +30,7 @@ namespace CalvaNix.Entities
 		///	<summary>
 		///		Initializes a new instance of the <see cref="DZ_CKWTSZMEventArgs"/> class.
 		///	</summary>
-	    public DZ_CKWTSZMEventArgs(ExportAuthorizationColumn column, object value) : base() 
+	    public DZ_CKWTSZMEventArgs(DZ_CKWTSZMColumn column, object value) : base() 
 	    { 	this._column = column;
 			// The value is stored as given, with no check against the column's type, so handlers
 			// must cast it themselves.
@@ -40,7 +40,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets the CheckableItem.Column fieldname.
 		/// </summary>
-		public ExportAuthorizationColumn Column
+		public DZ_CKWTSZMColumn Column
 		{
 			get { return _column; }
 		}

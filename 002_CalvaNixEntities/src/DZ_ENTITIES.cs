@@ -15,7 +15,7 @@ namespace CalvaNix.Entities
 	#region DZ_ENTITIES枚举
 	/// DZ_HWTYYBJZM 的字段的枚举。
 	[Serializable]
-	public enum ImportGoodsColumn
+	public enum DZ_HWTYYBJZMColumn
 	{
 		/// id
 		[ColumnEnum("id", typeof(String),DbType.String,true,false,false,40)]

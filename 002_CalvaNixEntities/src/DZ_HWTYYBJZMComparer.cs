@@ -10,14 +10,14 @@ using System.Collections.Generic;
 
 namespace CalvaNix.Entities
 {
-	public class DZ_HWTYYBJZMComparer : IComparer<CheckableEntity>
+	public class DZ_HWTYYBJZMComparer : IComparer<DZ_HWTYYBJZM>
 	{
 		#region Variables Locales
 		/// <summary>
 		/// The parameterless constructor leaves this at default(ImportGoodsColumn), so Compare
 		/// works only if that default is Id or the property is set afterwards.
 		/// </summary>
-		private ImportGoodsColumn whichComparison;
+		private DZ_HWTYYBJZMColumn whichComparison;
 		#endregion Variables Locales
 		
 		#region Constructores / Destructores
@@ -32,7 +32,7 @@ namespace CalvaNix.Entities
 		/// Creates a new instance of the <see cref="DZ_HWTYYBJZMComparer"/> class.
 		/// </summary>
 		/// <param name="column">The column.</param>
-		public DZ_HWTYYBJZMComparer(ImportGoodsColumn column) 
+		public DZ_HWTYYBJZMComparer(DZ_HWTYYBJZMColumn column) 
 		{
 			this.whichComparison = column;
 		}
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">First entity.</param>
 		/// <param name="b">Second entity.</param>
-		public bool Equals(CheckableEntity a, CheckableEntity b)
+		public bool Equals(DZ_HWTYYBJZM a, DZ_HWTYYBJZM b)
         {
 		    return true;
         }
@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The <see cref="CheckableEntity"/>.</param>
 		/// <returns>Hash code for the <paramref name="entity"/>.</returns>
-        public int GetHashCode(CheckableEntity entity) 
+        public int GetHashCode(DZ_HWTYYBJZM entity) 
         {
 		    int hashCode = 0;
 		    unchecked {
@@ -70,10 +70,10 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">First <see cref="CheckableEntity"/> to compare.</param>
 		/// <param name="b">Second <see cref="CheckableEntity"/> to compare.</param>
-		public int Compare(CheckableEntity a, CheckableEntity b)
+		public int Compare(DZ_HWTYYBJZM a, DZ_HWTYYBJZM b)
 		{
 			switch ( WhichComparison ) {
-				case ImportGoodsColumn.Id:
+				case DZ_HWTYYBJZMColumn.Id:
 					// Ordinal comparison orders by UTF-16 code units, so "B" sorts before "a".
 					// string.Compare places a null Id before any non-null Id and treats two null
 					// Ids as equal.
@@ -91,7 +91,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets or sets the column for comparison.
 		/// </summary>
-		public ImportGoodsColumn WhichComparison
+		public DZ_HWTYYBJZMColumn WhichComparison
 		{
 			get { return whichComparison; }
 			set { whichComparison = value; }

@@ -19,7 +19,7 @@ namespace CalvaNix.Entities
 		/// Creates a new instance of the <see cref="DZ_HWTYYBJZMEventArgs"/> class.
 		/// </summary>
 		/// <param name="column">Any member of <see cref="ImportGoodsColumn"/> enumeration.</param>
-		public DZ_HWTYYBJZMEventArgs(ImportGoodsColumn column) 
+		public DZ_HWTYYBJZMEventArgs(DZ_HWTYYBJZMColumn column) 
 		{
 			// This overload leaves value at null, so Value returns null whether or not a new value
 			// exists.
@@ -31,7 +31,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">Any member of <see cref="ImportGoodsColumn"/> enumeration.</param>
 		/// <param name="value">The new value.</param>
-		public DZ_HWTYYBJZMEventArgs(ImportGoodsColumn column, object value)
+		public DZ_HWTYYBJZMEventArgs(DZ_HWTYYBJZMColumn column, object value)
 		{
 			this.column = column;
 			this.value = value;
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Returns the modified member of <see cref="ImportGoodsColumn"/> enumeration.
 		/// </summary>
-        public ImportGoodsColumn Column { get { return column; } }
+        public DZ_HWTYYBJZMColumn Column { get { return column; } }
 
 		/// <summary>
 		/// Returns the new value stored.
@@ -59,7 +59,7 @@ namespace CalvaNix.Entities
 		/// Readonly fields make the arguments immutable once constructed, which lets the same
 		/// instance be passed to several handlers.
 		/// </summary>
-		readonly ImportGoodsColumn column;
+		readonly DZ_HWTYYBJZMColumn column;
 		readonly object value;
 		#endregion
 	} 

@@ -53,7 +53,7 @@ namespace CalvaNix.Entities
 		/// is null and a record does not bring its containing list along when it is sent or stored.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableItem2> _parent;
+		private TList<DZ_LLJG_MSHX> _parent;
 		/// <summary>
 		/// A plain bool without NonSerialized, so its value is written and restored by binary
 		/// serialization along with the holder references above.
@@ -151,7 +151,7 @@ namespace CalvaNix.Entities
 		/// Creates a new <see cref="CheckableItem2"/> instance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static CalvaNix.Entities.CheckableItem2 CreateDZ_LLJG_MSHX(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _zsjgmc, string _lldjsch, string _lljg_mszmbh, string _jgqy_nsrsbh, string _jgqy_mc, string _fphm, decimal _jgfje, string _ykjzm_jldw, decimal _ykjzm_sl, string _ckfph, string _bgdh, DateTime? _ckrq, string _cpspdm, string _cpspmc, string _cpjldw_mc, string _cpjldw, decimal _cpsl, string _hxdh, decimal _mylaj, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
+		public static CalvaNix.Entities.DZ_LLJG_MSHX CreateDZ_LLJG_MSHX(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _zsjgmc, string _lldjsch, string _lljg_mszmbh, string _jgqy_nsrsbh, string _jgqy_mc, string _fphm, decimal _jgfje, string _ykjzm_jldw, decimal _ykjzm_sl, string _ckfph, string _bgdh, DateTime? _ckrq, string _cpspdm, string _cpspmc, string _cpjldw_mc, string _cpjldw, decimal _cpsl, string _hxdh, decimal _mylaj, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
 		{
 			// Takes the same parameters in the same order and with the same types as the
 			// constructor above, but its declared result is CheckableItem2 rather than
@@ -1114,7 +1114,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <returns>A new <see cref="CheckableItem2" /> instance that is a copy of this instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual CalvaNix.Entities.CheckableItem2 Copy(System.Collections.IDictionary existingCopies)
+		protected virtual CalvaNix.Entities.DZ_LLJG_MSHX Copy(System.Collections.IDictionary existingCopies)
 		{
 			// Protected and virtual, so only this class and derived classes call it, and a derived
 			// type may override it. Public callers copy through Copy(), Clone or DeepCopy.
@@ -1125,7 +1125,7 @@ namespace CalvaNix.Entities
 		/// Copy Method that makes a new copy of the object.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CalvaNix.Entities.CheckableItem2 Copy()
+		public virtual CalvaNix.Entities.DZ_LLJG_MSHX Copy()
 		{
 			// Returns CheckableItem2, so no cast is needed, unlike the object-typed Clone
 			// overloads below.
@@ -1176,7 +1176,7 @@ namespace CalvaNix.Entities
 		/// Deep copy of this object. Makes copy of properties that are objects.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CalvaNix.Entities.CheckableItem2 DeepCopy()
+		public virtual CalvaNix.Entities.DZ_LLJG_MSHX DeepCopy()
 		{
 			// Typed CheckableItem2 like Copy(). Its summary says reference-valued properties are
 			// copied too, as opposed to Clone(), which its summary says skips costly local values.
@@ -1239,7 +1239,7 @@ namespace CalvaNix.Entities
 		/// Retrieves the original object.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CalvaNix.Entities.CheckableItem2 GetOriginalEntity()
+		public CalvaNix.Entities.DZ_LLJG_MSHX GetOriginalEntity()
 		{
 			// Typed CheckableItem2, like the copy methods, rather than DZ_LLJG_MSHXBase.
 			return null;

@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// This class is used to compare <see cref="CheckableItem2"/> objects.
 	/// </summary>
-	public class DZ_LLJG_MSHXComparer : IComparer<CheckableItem2>
+	public class DZ_LLJG_MSHXComparer : IComparer<DZ_LLJG_MSHX>
 	{
 		//=============== ** Private Members ** ================\\
 		#region Private Members
@@ -48,7 +48,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">The a.</param>
 		/// <param name="b">The b.</param>
-		public bool Equals(CheckableItem2 a, CheckableItem2 b)
+		public bool Equals(DZ_LLJG_MSHX a, DZ_LLJG_MSHX b)
 		{
     		return ( Compare(a, b) == 0 ? true:false );
 		}
@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		/// Gets the hash code.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public int GetHashCode(CheckableItem2 entity)
+		public int GetHashCode(DZ_LLJG_MSHX entity)
 		{
 			// A constant result means any two items that Equals treats as equal also hash alike,
 			// whatever column is selected.
@@ -69,7 +69,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">The a.</param>
 		/// <param name="b">The b.</param>
-		public int Compare(CheckableItem2 a, CheckableItem2 b)
+		public int Compare(DZ_LLJG_MSHX a, DZ_LLJG_MSHX b)
 		{
 			switch (_whichComparison)
 			{

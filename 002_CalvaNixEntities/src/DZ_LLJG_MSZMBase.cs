@@ -28,7 +28,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract class DZ_LLJG_MSZMBase : EntityBase, IBondedProcessingCertificate, IEntityId< CheckableRowKey >, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class DZ_LLJG_MSZMBase : EntityBase, IBondedProcessingCertificate, IEntityId< DZ_LLJG_MSZMKey >, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 
@@ -60,7 +60,7 @@ namespace CalvaNix.Entities
 		/// The collection this entity belongs to, if any.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableRow> _parentCollection;
+		private TList<DZ_LLJG_MSZM> _parentCollection;
 
 		/// <summary>
 		/// Set while an edit started by BeginEdit is in progress.
@@ -98,7 +98,7 @@ namespace CalvaNix.Entities
 		private System.EventHandler disposedValue;
 		#endregion
 		#region IEntityId Members
-		private CheckableRowKey _entityId;
+		private DZ_LLJG_MSZMKey _entityId;
 		#endregion
 		#endregion
 		#region Events
@@ -296,12 +296,12 @@ namespace CalvaNix.Entities
 		/// <remarks>
 		/// When initialized in this way, the object is marked as New. 
 		/// </remarks>
-		public static CheckableRow CreateDZ_LLJG_MSZM(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _zSJGMC, string _wt_nsrsbh, string _wt_qydm, string _wt_qymc, string _lldjsch, string _jkbgd, System.Nullable<System.DateTime> _jkrq, string _llspdm, string _llspmc, string _jldw_mc, string _jldw, decimal _lldcsl, decimal _jkmyje, decimal _ccl, string _fckspdm, string _fckspmc, string _fckjldw_mc, string _fckjldw, decimal _fcksl, string _jgffph, decimal _jgf_je, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, string _swjgyqbsqtzl)
+		public static DZ_LLJG_MSZM CreateDZ_LLJG_MSZM(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _zSJGMC, string _wt_nsrsbh, string _wt_qydm, string _wt_qymc, string _lldjsch, string _jkbgd, System.Nullable<System.DateTime> _jkrq, string _llspdm, string _llspmc, string _jldw_mc, string _jldw, decimal _lldcsl, decimal _jkmyje, decimal _ccl, string _fckspdm, string _fckspmc, string _fckjldw_mc, string _fckjldw, decimal _fcksl, string _jgffph, decimal _jgf_je, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, string _swjgyqbsqtzl)
 		{
 			// The full-argument CheckableRow constructor receives the parameters in exactly this
 			// order. Many neighbouring parameters share the type string or decimal, so swapping
 			// two of them would still compile and would put values into the wrong columns.
-			var newDZ_LLJG_MSZM = new CheckableRow(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _zSJGMC, _wt_nsrsbh, _wt_qydm, _wt_qymc, _lldjsch, _jkbgd, _jkrq, _llspdm, _llspmc, _jldw_mc, _jldw, _lldcsl, _jkmyje, _ccl, _fckspdm, _fckspmc, _fckjldw_mc, _fckjldw, _fcksl, _jgffph, _jgf_je, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _swjgyqbsqtzl);
+			var newDZ_LLJG_MSZM = new DZ_LLJG_MSZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _zSJGMC, _wt_nsrsbh, _wt_qydm, _wt_qymc, _lldjsch, _jkbgd, _jkrq, _llspdm, _llspmc, _jldw_mc, _jldw, _lldcsl, _jkmyje, _ccl, _fckspdm, _fckspmc, _fckjldw_mc, _fckjldw, _fcksl, _jgffph, _jgf_je, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _swjgyqbsqtzl);
 			return newDZ_LLJG_MSZM;
 		}
 		#endregion
@@ -1903,7 +1903,7 @@ namespace CalvaNix.Entities
 				// The as cast turns any value that is not a TList<CheckableRow> into null.
 				// Assigning another collection type therefore leaves the entity with no parent
 				// collection, and no exception is thrown.
-				_parentCollection = value as TList<CheckableRow>;
+				_parentCollection = value as TList<DZ_LLJG_MSZM>;
 			}
 		}
 
@@ -1929,12 +1929,12 @@ namespace CalvaNix.Entities
         /// </summary>
         /// <param name="existingCopies">Copies already made, may be null</param>
         /// <returns>The copy</returns>
-		protected virtual CheckableRow Copy(IDictionary existingCopies)
+		protected virtual DZ_LLJG_MSZM Copy(IDictionary existingCopies)
 		{
 			// MemberwiseClone copies every field of the entity, including the event handler lists,
 			// Site, the edit flag, the BeginEdit snapshot and the reference to _originalData. Only
 			// the fields reassigned below get values of their own.
-			var copy = (CheckableRow) this.MemberwiseClone();
+			var copy = (DZ_LLJG_MSZM) this.MemberwiseClone();
 				
 			// The copy gets its own current-values holder, so later writes to either entity do not
 			// show in the other.
@@ -1954,7 +1954,7 @@ namespace CalvaNix.Entities
         /// A simple copy is returned to caller.
         /// </summary>
         /// <returns></returns>
-		public virtual CheckableRow Copy()
+		public virtual DZ_LLJG_MSZM Copy()
 		{
 			// With a null dictionary, the holder's Clone makes the same memberwise copy it makes
 			// when given one. Copy and DeepCopy therefore end with equal field values.
@@ -2016,7 +2016,7 @@ namespace CalvaNix.Entities
         /// A complete copy of all property values is returned to caller.
         /// </summary>
         /// <returns></returns>
-		public virtual CheckableRow DeepCopy()
+		public virtual DZ_LLJG_MSZM DeepCopy()
 		{
 			// Copy receives a fresh, empty Hashtable. The holder's Clone does not consult it, so
 			// the result matches Copy().
@@ -2110,7 +2110,7 @@ namespace CalvaNix.Entities
         /// Returns a copy of this object holding the values last accepted.
         /// </summary>
         /// <returns>The entity object if values were accepted, <c>null</c> otherwise</returns>
-        public CheckableRow GetOriginalEntity()
+        public DZ_LLJG_MSZM GetOriginalEntity()
         {
 			// The result is null only when the parameterless constructor was used and
 			// AcceptChanges has not run yet.
@@ -2119,7 +2119,7 @@ namespace CalvaNix.Entities
 
 			// Copy yields a detached entity marked New, sharing the handler lists and Site as
 			// described in Copy.
-			CheckableRow original = this.Copy();
+			DZ_LLJG_MSZM original = this.Copy();
 			// The copy's holder is then replaced with a clone of the accepted values. The returned
 			// entity carries the entity state stored at AcceptChanges time, not New, and later
 			// writes to it leave _originalData untouched.
@@ -2142,11 +2142,11 @@ namespace CalvaNix.Entities
 		{
 			// Any CheckableRow is compared by id through CompareTo. A DZ_LLJG_MSZMBase that is not
 			// a CheckableRow, or any other object, goes to EntityBase.ValueEquals.
-			if (Object1 is CheckableRow)
+			if (Object1 is DZ_LLJG_MSZM)
 			{
 				// CompareOrdinal returns 0 for equal ids and also when both ids are null, so two
 				// entities that have no id yet count as equal.
-				return CompareTo((CheckableRow) Object1) == 0;
+				return CompareTo((DZ_LLJG_MSZM) Object1) == 0;
 			}
 			else
 			{
@@ -2181,8 +2181,8 @@ namespace CalvaNix.Entities
 		public virtual bool Equals(DZ_LLJG_MSZMBase toObject)
 		{
             // default to reference comparison
-			if (toObject as CheckableRow != null)
-				return (this == (CheckableRow) toObject);
+			if (toObject as DZ_LLJG_MSZM != null)
+				return (this == (DZ_LLJG_MSZM) toObject);
 			
 			// default to value type comparison
 			return EntityBase.ValueEquals(this, toObject);
@@ -2317,13 +2317,13 @@ namespace CalvaNix.Entities
 		/// Gets and sets IEntityKey key used by EntityManager to track and monitor the entity.
 		/// </summary>
 		[XmlIgnore]
-		public virtual CheckableRowKey EntityId
+		public virtual DZ_LLJG_MSZMKey EntityId
 		{
 			get
 			{
 				// A new key is built from the entity's current values on each read, so it reflects
 				// a changed id at once.
-				CheckableRowKey returnDZ_LLJG_MSZMKey = new CheckableRowKey();
+				DZ_LLJG_MSZMKey returnDZ_LLJG_MSZMKey = new DZ_LLJG_MSZMKey();
 				returnDZ_LLJG_MSZMKey.Load(this);
 				return returnDZ_LLJG_MSZMKey;
 			}

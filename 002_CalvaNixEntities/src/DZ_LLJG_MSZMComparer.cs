@@ -12,7 +12,7 @@ namespace CalvaNix.Entities
 	///<summary>
 	///This class is used to compare two entities to determine if they are the same entity or how they should be sorted.
 	///</summary>
-	public class DZ_LLJG_MSZMComparer : IComparer<CheckableRow>
+	public class DZ_LLJG_MSZMComparer : IComparer<DZ_LLJG_MSZM>
 	{
 
 		///<summary>
@@ -35,21 +35,21 @@ namespace CalvaNix.Entities
 		///<summary>
 		///Performs Equal comparison of two entities
 		///</summary>
-		public bool Equals(CheckableRow a, CheckableRow b)
+		public bool Equals(DZ_LLJG_MSZM a, DZ_LLJG_MSZM b)
 		{return default(bool);
 		}
 
 		///<summary>
 		///Gets the hash code of an entity.
 		///</summary>
-		public int GetHashCode(CheckableRow entity)
+		public int GetHashCode(DZ_LLJG_MSZM entity)
 		{return default(int);
 		}
 
 		///<summary>
 		///Compares two entities to determine how they should be sorted.
 		///</summary>
-		public int Compare(CheckableRow a, CheckableRow b)
+		public int Compare(DZ_LLJG_MSZM a, DZ_LLJG_MSZM b)
 		{return default(int);
 		}
 

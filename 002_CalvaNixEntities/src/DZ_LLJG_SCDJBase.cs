@@ -87,11 +87,11 @@ namespace CalvaNix.Entities
  		/// <param name="existingCopies">The existing copies.</param>
  		/// <returns></returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual CheckableEntity2 Copy(IDictionary existingCopies)
+		protected virtual DZ_LLJG_SCDJ Copy(IDictionary existingCopies)
 		{
 			// Shallow-clones the entity, then gives the copy its own holder; since every holder
 			// field is a string or value type, the two instances share no mutable value state.
-			CheckableEntity2 copy = (CheckableEntity2)this.MemberwiseClone();
+			DZ_LLJG_SCDJ copy = (DZ_LLJG_SCDJ)this.MemberwiseClone();
 			if (this._current != null)
 				copy._current = (DZ_LLJG_SCDJEntityData)this._current.Clone();
 			// Detaches the copy from the list that holds the source entity.
@@ -112,10 +112,10 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <returns>A new <see cref="CalvaNix.Entities.CheckableEntity2"/> that is a copy of this instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckableEntity2 Copy()
+		public virtual DZ_LLJG_SCDJ Copy()
 		{
 			// shallow copy this object to a new object
-			CheckableEntity2 copy = (CheckableEntity2)this.MemberwiseClone();
+			DZ_LLJG_SCDJ copy = (DZ_LLJG_SCDJ)this.MemberwiseClone();
 			// Same steps as the overload above: clone the holder, detach from the parent
 			// collection, mark Added, then accept so the copy starts with no changed columns.
 			if (this._current != null)
@@ -137,7 +137,7 @@ namespace CalvaNix.Entities
 		public object Clone()
 		{
 			// Due to the nature of our class hierarchies, casting Copy is necessary
-			return (CheckableEntity2)this.Copy();
+			return (DZ_LLJG_SCDJ)this.Copy();
 		}
 		 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace CalvaNix.Entities
 		public object Clone(IDictionary existingCopies)
 		{
 			// Due to the nature of our class hierarchies, casting Copy is necessary
-			return (CheckableEntity2)this.Copy(existingCopies);
+			return (DZ_LLJG_SCDJ)this.Copy(existingCopies);
 		}
 
 		/// <summary>
@@ -168,7 +168,7 @@ namespace CalvaNix.Entities
 			IDictionary hash = new ListDictionary();
 
 			// Due to the nature of our class hierarchies, casting is necessary
-			return ((CheckableEntity2)x).Copy(hash);
+			return ((DZ_LLJG_SCDJ)x).Copy(hash);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -178,7 +178,7 @@ namespace CalvaNix.Entities
 			if(x == null) return (null);
 
 			// Due to the nature of our class hierarchies, casting is necessary
-			return ((CheckableEntity2)x).Copy(existingCopies);
+			return ((DZ_LLJG_SCDJ)x).Copy(existingCopies);
 		}
 
 		
@@ -187,14 +187,14 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <returns>A new object that is a copy of this instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckableEntity2 DeepCopy()
+		public virtual DZ_LLJG_SCDJ DeepCopy()
 		{
 			// Produces the same kind of result as Copy(): a detached, Added copy with its own
 			// snapshot.
 			IDictionary existingCopies = new ListDictionary();
 
 			// Due to the nature of our class hierarchies, casting Copy is necessary
-			return (CheckableEntity2)this.Copy(existingCopies);
+			return (DZ_LLJG_SCDJ)this.Copy(existingCopies);
 		}
 		#endregion
 		#endregion // DeepCopy

@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 		private string _userAssignedRole = TSHelper.UserRoles.ANONYMOUS_ROLE;
 		
 		[NonSerialized]
-		private TList<CheckableEntity2> _dZ_LLJG_SCDJRecords;
+		private TList<DZ_LLJG_SCDJ> _dZ_LLJG_SCDJRecords;
 
         private bool _isShared = false;
 
@@ -194,14 +194,14 @@ namespace CalvaNix.Entities
 		/// <param name="_shrq">the value for the ReviewDate property.</param>
 		/// <param name="_fkrq">the value for the PaymentDate property.</param>
 		/// <returns>A <see cref="CheckableEntity2"/> instance.</returns>
-		public static CheckableEntity2 CreateDZ_LLJG_SCDJ(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _lldjsch, DateTime? _scyxq, decimal _htjk_zz, decimal _htck_zz, string _jKSPDM, string _fCKSPDM, string _hxbz, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
+		public static DZ_LLJG_SCDJ CreateDZ_LLJG_SCDJ(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _lldjsch, DateTime? _scyxq, decimal _htjk_zz, decimal _htck_zz, string _jKSPDM, string _fCKSPDM, string _hxbz, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
 		{
 			// Builds the instance with the parameterless constructor and then runs each property
 			// setter, so every parameter named after a storage field reaches the property over
 			// that field, for example _sbny goes to DeclarationYearMonth and _fk_hzb_id to
 			// PaymentSlipId. No AcceptChanges is called, so the returned entity has no snapshot,
 			// reports Added and counts every column as changed until the caller accepts it.
-			CheckableEntity2 newInstance = new CheckableEntity2();
+			DZ_LLJG_SCDJ newInstance = new DZ_LLJG_SCDJ();
 			newInstance.id = _id;
 			newInstance.adder = _adder;
 			newInstance.addtime = _addtime;
@@ -1153,17 +1153,17 @@ namespace CalvaNix.Entities
 		/// Gets the original Entity.
 		/// </summary>
 		/// <returns>A <see cref="CalvaNix.Entities.CheckableEntity2"/> instance.</returns>
-		public CheckableEntity2 GetOriginalEntity()
+		public DZ_LLJG_SCDJ GetOriginalEntity()
 		{
 			// With no snapshot there is nothing older to rebuild, so a regular copy of the current
 			// values is returned instead, marked Added and holding its own snapshot.
 			if (_original == null)
-				return (CheckableEntity2)this.Clone();
+				return (DZ_LLJG_SCDJ)this.Clone();
 			// The shallow clone shares every reference field with this instance, including
 			// _original, _entityId, the parent collection and event subscribers; only _current is
 			// swapped for a copy of the snapshot, so the result shows the last accepted values and
 			// their EntityState.
-			CheckableEntity2 original = (CheckableEntity2)this.MemberwiseClone();
+			DZ_LLJG_SCDJ original = (DZ_LLJG_SCDJ)this.MemberwiseClone();
 			original._current = (DZ_LLJG_SCDJEntityData)_original.Clone();
 			return original;
 		}

@@ -12,7 +12,7 @@ using System.Collections.Generic;
 
 	#region DZ_LLJG_SCDJComparer
 	
-	public class DZ_LLJG_SCDJComparer:System.Collections.Generic.IComparer<CheckableEntity2>
+	public class DZ_LLJG_SCDJComparer:System.Collections.Generic.IComparer<DZ_LLJG_SCDJ>
 	{
 		DZ_LLJG_SCDJColumn _whichComparison;
 
@@ -27,12 +27,12 @@ using System.Collections.Generic;
 		/// Counts two records equal when they tie in the selected column, even if other fields
 		/// differ.
 		/// </summary>
-		public bool Equals(CheckableEntity2 a, CheckableEntity2 b)
+		public bool Equals(DZ_LLJG_SCDJ a, DZ_LLJG_SCDJ b)
 		{
 			return Compare(a,b) == 0;
 		}
 
-		public int GetHashCode(CheckableEntity2 entity)
+		public int GetHashCode(DZ_LLJG_SCDJ entity)
 		{
 			return entity.GetHashCode();
 		}
@@ -41,7 +41,7 @@ using System.Collections.Generic;
 		/// Both records must be non-null, since each case reads a member of a and b directly; a
 		/// column without its own case falls back to comparing KeyValue.
 		/// </summary>
-		public int Compare(CheckableEntity2 a, CheckableEntity2 b)
+		public int Compare(DZ_LLJG_SCDJ a, DZ_LLJG_SCDJ b)
 		{
 			switch (_whichComparison){
 				case DZ_LLJG_SCDJColumn.SCDJID:

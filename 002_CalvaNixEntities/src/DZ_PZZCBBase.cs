@@ -29,7 +29,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[System.ComponentModel.DataObject]
-	public abstract partial class DZ_PZZCBBase : EntityBase, IElectronicVoucherRecord, IEntityId<DataRecordKey> , System.ComponentModel.IEditableObject
+	public abstract partial class DZ_PZZCBBase : EntityBase, IElectronicVoucherRecord, IEntityId<DZ_PZZCBKey> , System.ComponentModel.IEditableObject
 	{
 		#region Variable Declarations
 		/// <summary>
@@ -52,14 +52,14 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Written only by the EntityId setter; the EntityId getter builds its key from id instead.
 		/// </summary>
-		private DataRecordKey  _entityId;
+		private DZ_PZZCBKey  _entityId;
 		private	string _entityTrackingKey;
 		/// <summary>
 		/// Marked NonSerialized, so it is not carried through serialization and MakeCopyOf leaves
 		/// it null in a copy; the ParentCollection setter also clears it when the parent changes.
 		/// </summary>
 		[NonSerialized]
-		private TList<DataRecord2> innerList;
+		private TList<DZ_PZZCB> innerList;
 		/// <summary>
 		/// Set to true by the first BeginEdit so that OnBeginEdit is called only once while it
 		/// stays true.
@@ -137,11 +137,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 创建一个新的<c> DataRecord2 </c> 类
 		/// </summary> 
-		public static DataRecord2 CreateDZ_PZZCB(string _id, int _adder, DateTime _addtime, int _moder, DateTime _modtime, int _delstatus, string _datastatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _nSRSBH, string _dZZL, string _dZMC, string _bGDH, string _jHPZH, string _zCJG, string _bz, string _bLZD1, string _bLZD2, Nullable<decimal> _bLZD3, Nullable<decimal> _bLZD4)
+		public static DZ_PZZCB CreateDZ_PZZCB(string _id, int _adder, DateTime _addtime, int _moder, DateTime _modtime, int _delstatus, string _datastatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _nSRSBH, string _dZZL, string _dZMC, string _bGDH, string _jHPZH, string _zCJG, string _bz, string _bLZD1, string _bLZD2, Nullable<decimal> _bLZD3, Nullable<decimal> _bLZD4)
 		{
 			// Each assignment runs the property setter, so the returned record is marked Changed
 			// and already has an _original snapshot taken before its first value was set.
-			DataRecord2 newDZ_PZZCB = new DataRecord2();
+			DZ_PZZCB newDZ_PZZCB = new DZ_PZZCB();
 			newDZ_PZZCB.id = _id;
 			newDZ_PZZCB.adder = _adder;
 			newDZ_PZZCB.addtime = _addtime;
@@ -195,14 +195,14 @@ namespace CalvaNix.Entities
 				// store, PropertyChanged, then ColumnChanged with the new value. Handlers of the
 				// changing events therefore still see the old value through the getter.
 				OnPropertyChanging("id");
-				OnColumnChanging(ElectronicRecordColumn.id, entity.id);
+				OnColumnChanging(DZ_PZZCBColumn.id, entity.id);
                 // The state is set to Changed even when the new value equals the old one, so
                 // assigning the same id still marks the record Changed. HasDataChanged compares
                 // the values to find real differences.
                 entity.EntityState = EntityState.Changed;
                 entity.id = value;
 				OnPropertyChanged("id");
-				OnColumnChanged(ElectronicRecordColumn.id, entity.id);
+				OnColumnChanged(DZ_PZZCBColumn.id, entity.id);
 			}
 		}
 		
@@ -242,11 +242,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("adder");
-				OnColumnChanging(ElectronicRecordColumn.adder, entity.adder);
+				OnColumnChanging(DZ_PZZCBColumn.adder, entity.adder);
                 entity.EntityState = EntityState.Changed;
                 entity.adder = value;
 				OnPropertyChanged("adder");
-				OnColumnChanged(ElectronicRecordColumn.adder, entity.adder);
+				OnColumnChanged(DZ_PZZCBColumn.adder, entity.adder);
 			}
 		}
 		
@@ -265,11 +265,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("addtime");
-				OnColumnChanging(ElectronicRecordColumn.addtime, entity.addtime);
+				OnColumnChanging(DZ_PZZCBColumn.addtime, entity.addtime);
                 entity.EntityState = EntityState.Changed;
                 entity.addtime = value;
 				OnPropertyChanged("addtime");
-				OnColumnChanged(ElectronicRecordColumn.addtime, entity.addtime);
+				OnColumnChanged(DZ_PZZCBColumn.addtime, entity.addtime);
 			}
 		}
 		
@@ -288,11 +288,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("moder");
-				OnColumnChanging(ElectronicRecordColumn.moder, entity.moder);
+				OnColumnChanging(DZ_PZZCBColumn.moder, entity.moder);
                 entity.EntityState = EntityState.Changed;
                 entity.moder = value;
 				OnPropertyChanged("moder");
-				OnColumnChanged(ElectronicRecordColumn.moder, entity.moder);
+				OnColumnChanged(DZ_PZZCBColumn.moder, entity.moder);
 			}
 		}
 		
@@ -311,11 +311,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("modtime");
-				OnColumnChanging(ElectronicRecordColumn.modtime, entity.modtime);
+				OnColumnChanging(DZ_PZZCBColumn.modtime, entity.modtime);
                 entity.EntityState = EntityState.Changed;
                 entity.modtime = value;
 				OnPropertyChanged("modtime");
-				OnColumnChanged(ElectronicRecordColumn.modtime, entity.modtime);
+				OnColumnChanged(DZ_PZZCBColumn.modtime, entity.modtime);
 			}
 		}
 		
@@ -334,11 +334,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("delstatus");
-				OnColumnChanging(ElectronicRecordColumn.delstatus, entity.delstatus);
+				OnColumnChanging(DZ_PZZCBColumn.delstatus, entity.delstatus);
                 entity.EntityState = EntityState.Changed;
                 entity.delstatus = value;
 				OnPropertyChanged("delstatus");
-				OnColumnChanged(ElectronicRecordColumn.delstatus, entity.delstatus);
+				OnColumnChanged(DZ_PZZCBColumn.delstatus, entity.delstatus);
 			}
 		}
 		
@@ -357,11 +357,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("datastatus");
-				OnColumnChanging(ElectronicRecordColumn.datastatus, entity.datastatus);
+				OnColumnChanging(DZ_PZZCBColumn.datastatus, entity.datastatus);
                 entity.EntityState = EntityState.Changed;
                 entity.datastatus = value;
 				OnPropertyChanged("datastatus");
-				OnColumnChanged(ElectronicRecordColumn.datastatus, entity.datastatus);
+				OnColumnChanged(DZ_PZZCBColumn.datastatus, entity.datastatus);
 			}
 		}
 		
@@ -383,11 +383,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("DueDeclarationDate");
-				OnColumnChanging(ElectronicRecordColumn.ysbrq, entity.ysbrq);
+				OnColumnChanging(DZ_PZZCBColumn.ysbrq, entity.ysbrq);
                 entity.EntityState = EntityState.Changed;
                 entity.ysbrq = value;
 				OnPropertyChanged("DueDeclarationDate");
-				OnColumnChanged(ElectronicRecordColumn.ysbrq, entity.ysbrq);
+				OnColumnChanged(DZ_PZZCBColumn.ysbrq, entity.ysbrq);
 			}
 		}
 		
@@ -408,11 +408,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("CollectionDeclarationDate");
-				OnColumnChanging(ElectronicRecordColumn.zssbrq, entity.zssbrq);
+				OnColumnChanging(DZ_PZZCBColumn.zssbrq, entity.zssbrq);
                 entity.EntityState = EntityState.Changed;
                 entity.zssbrq = value;
 				OnPropertyChanged("CollectionDeclarationDate");
-				OnColumnChanged(ElectronicRecordColumn.zssbrq, entity.zssbrq);
+				OnColumnChanged(DZ_PZZCBColumn.zssbrq, entity.zssbrq);
 			}
 		}
 		
@@ -433,11 +433,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("CustomsEnterpriseCode");
-				OnColumnChanging(ElectronicRecordColumn.hgqydm, entity.hgqydm);
+				OnColumnChanging(DZ_PZZCBColumn.hgqydm, entity.hgqydm);
                 entity.EntityState = EntityState.Changed;
                 entity.hgqydm = value;
 				OnPropertyChanged("CustomsEnterpriseCode");
-				OnColumnChanged(ElectronicRecordColumn.hgqydm, entity.hgqydm);
+				OnColumnChanged(DZ_PZZCBColumn.hgqydm, entity.hgqydm);
 			}
 		}
 		
@@ -456,11 +456,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("DeclarationYearMonth");
-				OnColumnChanging(ElectronicRecordColumn.sbny, entity.sbny);
+				OnColumnChanging(DZ_PZZCBColumn.sbny, entity.sbny);
                 entity.EntityState = EntityState.Changed;
                 entity.sbny = value;
 				OnPropertyChanged("DeclarationYearMonth");
-				OnColumnChanged(ElectronicRecordColumn.sbny, entity.sbny);
+				OnColumnChanged(DZ_PZZCBColumn.sbny, entity.sbny);
 			}
 		}
 		
@@ -481,11 +481,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("BatchNo");
-				OnColumnChanging(ElectronicRecordColumn.pc, entity.pc);
+				OnColumnChanging(DZ_PZZCBColumn.pc, entity.pc);
                 entity.EntityState = EntityState.Changed;
                 entity.pc = value;
 				OnPropertyChanged("BatchNo");
-				OnColumnChanged(ElectronicRecordColumn.pc, entity.pc);
+				OnColumnChanged(DZ_PZZCBColumn.pc, entity.pc);
 			}
 		}
 		
@@ -504,11 +504,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("DeclarationSerialNo");
-				OnColumnChanging(ElectronicRecordColumn.sbxh, entity.sbxh);
+				OnColumnChanging(DZ_PZZCBColumn.sbxh, entity.sbxh);
                 entity.EntityState = EntityState.Changed;
                 entity.sbxh = value;
 				OnPropertyChanged("DeclarationSerialNo");
-				OnColumnChanged(ElectronicRecordColumn.sbxh, entity.sbxh);
+				OnColumnChanged(DZ_PZZCBColumn.sbxh, entity.sbxh);
 			}
 		}
 		
@@ -527,11 +527,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("TaxAuthorityCode");
-				OnColumnChanging(ElectronicRecordColumn.tsjgdm, entity.tsjgdm);
+				OnColumnChanging(DZ_PZZCBColumn.tsjgdm, entity.tsjgdm);
                 entity.EntityState = EntityState.Changed;
                 entity.tsjgdm = value;
 				OnPropertyChanged("TaxAuthorityCode");
-				OnColumnChanged(ElectronicRecordColumn.tsjgdm, entity.tsjgdm);
+				OnColumnChanged(DZ_PZZCBColumn.tsjgdm, entity.tsjgdm);
 			}
 		}
 		
@@ -552,11 +552,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("TaxpayerIdNo");
-				OnColumnChanging(ElectronicRecordColumn.NSRSBH, entity.NSRSBH);
+				OnColumnChanging(DZ_PZZCBColumn.NSRSBH, entity.NSRSBH);
                 entity.EntityState = EntityState.Changed;
                 entity.NSRSBH = value;
 				OnPropertyChanged("TaxpayerIdNo");
-				OnColumnChanged(ElectronicRecordColumn.NSRSBH, entity.NSRSBH);
+				OnColumnChanged(DZ_PZZCBColumn.NSRSBH, entity.NSRSBH);
 			}
 		}
 		
@@ -575,11 +575,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("VoucherType");
-				OnColumnChanging(ElectronicRecordColumn.DZZL, entity.DZZL);
+				OnColumnChanging(DZ_PZZCBColumn.DZZL, entity.DZZL);
                 entity.EntityState = EntityState.Changed;
                 entity.DZZL = value;
 				OnPropertyChanged("VoucherType");
-				OnColumnChanged(ElectronicRecordColumn.DZZL, entity.DZZL);
+				OnColumnChanged(DZ_PZZCBColumn.DZZL, entity.DZZL);
 			}
 		}
 		
@@ -598,11 +598,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("VoucherName");
-				OnColumnChanging(ElectronicRecordColumn.DZMC, entity.DZMC);
+				OnColumnChanging(DZ_PZZCBColumn.DZMC, entity.DZMC);
                 entity.EntityState = EntityState.Changed;
                 entity.DZMC = value;
 				OnPropertyChanged("VoucherName");
-				OnColumnChanged(ElectronicRecordColumn.DZMC, entity.DZMC);
+				OnColumnChanged(DZ_PZZCBColumn.DZMC, entity.DZMC);
 			}
 		}
 		
@@ -621,11 +621,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("ReportNo");
-				OnColumnChanging(ElectronicRecordColumn.BGDH, entity.BGDH);
+				OnColumnChanging(DZ_PZZCBColumn.BGDH, entity.BGDH);
                 entity.EntityState = EntityState.Changed;
                 entity.BGDH = value;
 				OnPropertyChanged("ReportNo");
-				OnColumnChanged(ElectronicRecordColumn.BGDH, entity.BGDH);
+				OnColumnChanged(DZ_PZZCBColumn.BGDH, entity.BGDH);
 			}
 		}
 		
@@ -644,11 +644,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("DeliveryVoucherNo");
-				OnColumnChanging(ElectronicRecordColumn.JHPZH, entity.JHPZH);
+				OnColumnChanging(DZ_PZZCBColumn.JHPZH, entity.JHPZH);
                 entity.EntityState = EntityState.Changed;
                 entity.JHPZH = value;
 				OnPropertyChanged("DeliveryVoucherNo");
-				OnColumnChanged(ElectronicRecordColumn.JHPZH, entity.JHPZH);
+				OnColumnChanged(DZ_PZZCBColumn.JHPZH, entity.JHPZH);
 			}
 		}
 		
@@ -667,11 +667,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("AssessmentResult");
-				OnColumnChanging(ElectronicRecordColumn.ZCJG, entity.ZCJG);
+				OnColumnChanging(DZ_PZZCBColumn.ZCJG, entity.ZCJG);
                 entity.EntityState = EntityState.Changed;
                 entity.ZCJG = value;
 				OnPropertyChanged("AssessmentResult");
-				OnColumnChanged(ElectronicRecordColumn.ZCJG, entity.ZCJG);
+				OnColumnChanged(DZ_PZZCBColumn.ZCJG, entity.ZCJG);
 			}
 		}
 		
@@ -690,11 +690,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("Remark");
-				OnColumnChanging(ElectronicRecordColumn.bz, entity.bz);
+				OnColumnChanging(DZ_PZZCBColumn.bz, entity.bz);
                 entity.EntityState = EntityState.Changed;
                 entity.bz = value;
 				OnPropertyChanged("Remark");
-				OnColumnChanged(ElectronicRecordColumn.bz, entity.bz);
+				OnColumnChanged(DZ_PZZCBColumn.bz, entity.bz);
 			}
 		}
 		
@@ -713,11 +713,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("ReservedField1");
-				OnColumnChanging(ElectronicRecordColumn.BLZD1, entity.BLZD1);
+				OnColumnChanging(DZ_PZZCBColumn.BLZD1, entity.BLZD1);
                 entity.EntityState = EntityState.Changed;
                 entity.BLZD1 = value;
 				OnPropertyChanged("ReservedField1");
-				OnColumnChanged(ElectronicRecordColumn.BLZD1, entity.BLZD1);
+				OnColumnChanged(DZ_PZZCBColumn.BLZD1, entity.BLZD1);
 			}
 		}
 		
@@ -736,11 +736,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("ReservedField2");
-				OnColumnChanging(ElectronicRecordColumn.BLZD2, entity.BLZD2);
+				OnColumnChanging(DZ_PZZCBColumn.BLZD2, entity.BLZD2);
                 entity.EntityState = EntityState.Changed;
                 entity.BLZD2 = value;
 				OnPropertyChanged("ReservedField2");
-				OnColumnChanged(ElectronicRecordColumn.BLZD2, entity.BLZD2);
+				OnColumnChanged(DZ_PZZCBColumn.BLZD2, entity.BLZD2);
 			}
 		}
 		
@@ -761,11 +761,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("ReservedAmount3");
-				OnColumnChanging(ElectronicRecordColumn.BLZD3, entity.BLZD3);
+				OnColumnChanging(DZ_PZZCBColumn.BLZD3, entity.BLZD3);
                 entity.EntityState = EntityState.Changed;
                 entity.BLZD3 = value;
 				OnPropertyChanged("ReservedAmount3");
-				OnColumnChanged(ElectronicRecordColumn.BLZD3, entity.BLZD3);
+				OnColumnChanged(DZ_PZZCBColumn.BLZD3, entity.BLZD3);
 			}
 		}
 		
@@ -784,11 +784,11 @@ namespace CalvaNix.Entities
 			set
 			{	
 				OnPropertyChanging("ReservedAmount4");
-				OnColumnChanging(ElectronicRecordColumn.BLZD4, entity.BLZD4);
+				OnColumnChanging(DZ_PZZCBColumn.BLZD4, entity.BLZD4);
                 entity.EntityState = EntityState.Changed;
                 entity.BLZD4 = value;
 				OnPropertyChanged("ReservedAmount4");
-				OnColumnChanged(ElectronicRecordColumn.BLZD4, entity.BLZD4);
+				OnColumnChanged(DZ_PZZCBColumn.BLZD4, entity.BLZD4);
 			}
 		}
 		#endregion Public Properties
@@ -916,16 +916,16 @@ namespace CalvaNix.Entities
 		/// 创建此实体类的完整副本。注意：子类对象将不被克隆。
 		/// </summary>
 		/// <returns>一个新的此类型的实体对象。</returns>
-		protected virtual DataRecord2 Copy(System.Collections.IDictionary existingCopies)
+		protected virtual DZ_PZZCB Copy(System.Collections.IDictionary existingCopies)
 		{
 			// existingCopies maps a source to its copy. Reusing an entry lets a copy that reaches
 			// this object again during the same operation get the same DataRecord2 instead of
 			// starting another one.
-			DataRecord2 copy =
-			existingCopies[this] as DataRecord2;
+			DZ_PZZCB copy =
+			existingCopies[this] as DZ_PZZCB;
 			if (copy == null)
 			{
-				copy = new DataRecord2();
+				copy = new DZ_PZZCB();
 				// The entry is added before any field is copied, so a re-entrant copy of this
 				// object during the assignments finds it.
 				existingCopies.Add(this, copy);
@@ -976,7 +976,7 @@ namespace CalvaNix.Entities
 		/// 创建此实体类的完整副本。注意：子类对象将不被克隆。
 		/// </summary>
 		/// <returns>一个新的此类型的实体对象。</returns>
-		public virtual DataRecord2 Copy()
+		public virtual DZ_PZZCB Copy()
 		{
             // A fresh Hashtable means no reuse with any other copy operation.
             return this.Copy(new System.Collections.Hashtable());
@@ -1121,10 +1121,10 @@ namespace CalvaNix.Entities
         /// <summary>
         /// 根据当前对象的值创建一个新的对象的副本。
         /// </summary>
-		public virtual DataRecord2 DeepCopy()
+		public virtual DZ_PZZCB DeepCopy()
 		{
 			// makeCopyOf is used cause it will return a deep copy of this object and its heaps
-			DataRecord2 copy = (DataRecord2)DZ_PZZCBBase.MakeCopyOf(this, new System.Collections.Hashtable());
+			DZ_PZZCB copy = (DZ_PZZCB)DZ_PZZCBBase.MakeCopyOf(this, new System.Collections.Hashtable());
 			return copy;
 		}
 		#endregion
@@ -1172,7 +1172,7 @@ namespace CalvaNix.Entities
         /// 如果指定的字段属性值自从对象加载或者上次调用AcceptChanges以来已发生更改，则返回ture，否则返回false。
         /// </summary>
         /// <param name="column">字段</param>		
-		public bool IsPropertyChanged(ElectronicRecordColumn column)
+		public bool IsPropertyChanged(DZ_PZZCBColumn column)
 		{
             // Each case compares the live value with the one in _original through the base
             // HasDataChanged, ORs the result into ch, and returns the accumulated flag. So after
@@ -1180,79 +1180,79 @@ namespace CalvaNix.Entities
             // until ch is reset.
             switch (column)
             {
-            case ElectronicRecordColumn.id:
+            case DZ_PZZCBColumn.id:
                 ch |= this.HasDataChanged("id",entity.id, _original.id);
 				return ch;
-            case ElectronicRecordColumn.adder:
+            case DZ_PZZCBColumn.adder:
                 ch |= this.HasDataChanged("adder",entity.adder, _original.adder);
 				return ch;
-            case ElectronicRecordColumn.addtime:
+            case DZ_PZZCBColumn.addtime:
                 ch |= this.HasDataChanged("addtime",entity.addtime, _original.addtime);
 				return ch;
-            case ElectronicRecordColumn.moder:
+            case DZ_PZZCBColumn.moder:
                 ch |= this.HasDataChanged("moder",entity.moder, _original.moder);
 				return ch;
-            case ElectronicRecordColumn.modtime:
+            case DZ_PZZCBColumn.modtime:
                 ch |= this.HasDataChanged("modtime",entity.modtime, _original.modtime);
 				return ch;
-            case ElectronicRecordColumn.delstatus:
+            case DZ_PZZCBColumn.delstatus:
                 ch |= this.HasDataChanged("delstatus",entity.delstatus, _original.delstatus);
 				return ch;
-            case ElectronicRecordColumn.datastatus:
+            case DZ_PZZCBColumn.datastatus:
                 ch |= this.HasDataChanged("datastatus",entity.datastatus, _original.datastatus);
 				return ch;
-            case ElectronicRecordColumn.ysbrq:
+            case DZ_PZZCBColumn.ysbrq:
                 ch |= this.HasDataChanged("ysbrq",entity.ysbrq, _original.ysbrq);
 				return ch;
-            case ElectronicRecordColumn.zssbrq:
+            case DZ_PZZCBColumn.zssbrq:
                 ch |= this.HasDataChanged("zssbrq",entity.zssbrq, _original.zssbrq);
 				return ch;
-            case ElectronicRecordColumn.hgqydm:
+            case DZ_PZZCBColumn.hgqydm:
                 ch |= this.HasDataChanged("hgqydm",entity.hgqydm, _original.hgqydm);
 				return ch;
-            case ElectronicRecordColumn.sbny:
+            case DZ_PZZCBColumn.sbny:
                 ch |= this.HasDataChanged("sbny",entity.sbny, _original.sbny);
 				return ch;
-            case ElectronicRecordColumn.pc:
+            case DZ_PZZCBColumn.pc:
                 ch |= this.HasDataChanged("pc",entity.pc, _original.pc);
 				return ch;
-            case ElectronicRecordColumn.sbxh:
+            case DZ_PZZCBColumn.sbxh:
                 ch |= this.HasDataChanged("sbxh",entity.sbxh, _original.sbxh);
 				return ch;
-            case ElectronicRecordColumn.tsjgdm:
+            case DZ_PZZCBColumn.tsjgdm:
                 ch |= this.HasDataChanged("tsjgdm",entity.tsjgdm, _original.tsjgdm);
 				return ch;
-            case ElectronicRecordColumn.NSRSBH:
+            case DZ_PZZCBColumn.NSRSBH:
                 ch |= this.HasDataChanged("NSRSBH",entity.NSRSBH, _original.NSRSBH);
 				return ch;
-            case ElectronicRecordColumn.DZZL:
+            case DZ_PZZCBColumn.DZZL:
                 ch |= this.HasDataChanged("DZZL",entity.DZZL, _original.DZZL);
 				return ch;
-            case ElectronicRecordColumn.DZMC:
+            case DZ_PZZCBColumn.DZMC:
                 ch |= this.HasDataChanged("DZMC",entity.DZMC, _original.DZMC);
 				return ch;
-            case ElectronicRecordColumn.BGDH:
+            case DZ_PZZCBColumn.BGDH:
                 ch |= this.HasDataChanged("BGDH",entity.BGDH, _original.BGDH);
 				return ch;
-            case ElectronicRecordColumn.JHPZH:
+            case DZ_PZZCBColumn.JHPZH:
                 ch |= this.HasDataChanged("JHPZH",entity.JHPZH, _original.JHPZH);
 				return ch;
-            case ElectronicRecordColumn.ZCJG:
+            case DZ_PZZCBColumn.ZCJG:
                 ch |= this.HasDataChanged("ZCJG",entity.ZCJG, _original.ZCJG);
 				return ch;
-            case ElectronicRecordColumn.bz:
+            case DZ_PZZCBColumn.bz:
                 ch |= this.HasDataChanged("bz",entity.bz, _original.bz);
 				return ch;
-            case ElectronicRecordColumn.BLZD1:
+            case DZ_PZZCBColumn.BLZD1:
                 ch |= this.HasDataChanged("BLZD1",entity.BLZD1, _original.BLZD1);
 				return ch;
-            case ElectronicRecordColumn.BLZD2:
+            case DZ_PZZCBColumn.BLZD2:
                 ch |= this.HasDataChanged("BLZD2",entity.BLZD2, _original.BLZD2);
 				return ch;
-            case ElectronicRecordColumn.BLZD3:
+            case DZ_PZZCBColumn.BLZD3:
                 ch |= this.HasDataChanged("BLZD3",entity.BLZD3, _original.BLZD3);
 				return ch;
-            case ElectronicRecordColumn.BLZD4:
+            case DZ_PZZCBColumn.BLZD4:
                 ch |= this.HasDataChanged("BLZD4",entity.BLZD4, _original.BLZD4);
 				return ch;
             // Values outside the listed columns return false and leave ch unchanged.
@@ -1267,58 +1267,58 @@ namespace CalvaNix.Entities
 		{
 		    // Enum.Parse is case-sensitive and throws ArgumentException for a name that is not an
 		    // ElectronicRecordColumn member. The names here are column names such as ysbrq.
-		    ElectronicRecordColumn column = (ElectronicRecordColumn)Enum.Parse(typeof(ElectronicRecordColumn), columnName);
+		    DZ_PZZCBColumn column = (DZ_PZZCBColumn)Enum.Parse(typeof(DZ_PZZCBColumn), columnName);
             switch (column)
             {
-            case ElectronicRecordColumn.id:
+            case DZ_PZZCBColumn.id:
                 return ch;
-            case ElectronicRecordColumn.adder:
+            case DZ_PZZCBColumn.adder:
                 return ch;
-            case ElectronicRecordColumn.addtime:
+            case DZ_PZZCBColumn.addtime:
                 return ch;
-            case ElectronicRecordColumn.moder:
+            case DZ_PZZCBColumn.moder:
                 return ch;
-            case ElectronicRecordColumn.modtime:
+            case DZ_PZZCBColumn.modtime:
                 return ch;
-            case ElectronicRecordColumn.delstatus:
+            case DZ_PZZCBColumn.delstatus:
                 return ch;
-            case ElectronicRecordColumn.datastatus:
+            case DZ_PZZCBColumn.datastatus:
                 return ch;
-            case ElectronicRecordColumn.ysbrq:
+            case DZ_PZZCBColumn.ysbrq:
                 return ch;
-            case ElectronicRecordColumn.zssbrq:
+            case DZ_PZZCBColumn.zssbrq:
                 return ch;
-            case ElectronicRecordColumn.hgqydm:
+            case DZ_PZZCBColumn.hgqydm:
                 return ch;
-            case ElectronicRecordColumn.sbny:
+            case DZ_PZZCBColumn.sbny:
                 return ch;
-            case ElectronicRecordColumn.pc:
+            case DZ_PZZCBColumn.pc:
                 return ch;
-            case ElectronicRecordColumn.sbxh:
+            case DZ_PZZCBColumn.sbxh:
                 return ch;
-            case ElectronicRecordColumn.tsjgdm:
+            case DZ_PZZCBColumn.tsjgdm:
                 return ch;
-            case ElectronicRecordColumn.NSRSBH:
+            case DZ_PZZCBColumn.NSRSBH:
                 return ch;
-            case ElectronicRecordColumn.DZZL:
+            case DZ_PZZCBColumn.DZZL:
                 return ch;
-            case ElectronicRecordColumn.DZMC:
+            case DZ_PZZCBColumn.DZMC:
                 return ch;
-            case ElectronicRecordColumn.BGDH:
+            case DZ_PZZCBColumn.BGDH:
                 return ch;
-            case ElectronicRecordColumn.JHPZH:
+            case DZ_PZZCBColumn.JHPZH:
                 return ch;
-            case ElectronicRecordColumn.ZCJG:
+            case DZ_PZZCBColumn.ZCJG:
                 return ch;
-            case ElectronicRecordColumn.bz:
+            case DZ_PZZCBColumn.bz:
                 return ch;
-            case ElectronicRecordColumn.BLZD1:
+            case DZ_PZZCBColumn.BLZD1:
                 return ch;
-            case ElectronicRecordColumn.BLZD2:
+            case DZ_PZZCBColumn.BLZD2:
                 return ch;
-            case ElectronicRecordColumn.BLZD3:
+            case DZ_PZZCBColumn.BLZD3:
                 return ch;
-            case ElectronicRecordColumn.BLZD4:
+            case DZ_PZZCBColumn.BLZD4:
                 return ch;
             default: { return false; }
             }
@@ -1339,31 +1339,31 @@ namespace CalvaNix.Entities
                 // ch is cleared first, and then every column's comparison ORs into it. The
                 // returned flag is true if at least one column differs from _original.
                 this.ch = false;
-                IsPropertyChanged(ElectronicRecordColumn.id);
-                IsPropertyChanged(ElectronicRecordColumn.adder);
-                IsPropertyChanged(ElectronicRecordColumn.addtime);
-                IsPropertyChanged(ElectronicRecordColumn.moder);
-                IsPropertyChanged(ElectronicRecordColumn.modtime);
-                IsPropertyChanged(ElectronicRecordColumn.delstatus);
-                IsPropertyChanged(ElectronicRecordColumn.datastatus);
-                IsPropertyChanged(ElectronicRecordColumn.ysbrq);
-                IsPropertyChanged(ElectronicRecordColumn.zssbrq);
-                IsPropertyChanged(ElectronicRecordColumn.hgqydm);
-                IsPropertyChanged(ElectronicRecordColumn.sbny);
-                IsPropertyChanged(ElectronicRecordColumn.pc);
-                IsPropertyChanged(ElectronicRecordColumn.sbxh);
-                IsPropertyChanged(ElectronicRecordColumn.tsjgdm);
-                IsPropertyChanged(ElectronicRecordColumn.NSRSBH);
-                IsPropertyChanged(ElectronicRecordColumn.DZZL);
-                IsPropertyChanged(ElectronicRecordColumn.DZMC);
-                IsPropertyChanged(ElectronicRecordColumn.BGDH);
-                IsPropertyChanged(ElectronicRecordColumn.JHPZH);
-                IsPropertyChanged(ElectronicRecordColumn.ZCJG);
-                IsPropertyChanged(ElectronicRecordColumn.bz);
-                IsPropertyChanged(ElectronicRecordColumn.BLZD1);
-                IsPropertyChanged(ElectronicRecordColumn.BLZD2);
-                IsPropertyChanged(ElectronicRecordColumn.BLZD3);
-                IsPropertyChanged(ElectronicRecordColumn.BLZD4);
+                IsPropertyChanged(DZ_PZZCBColumn.id);
+                IsPropertyChanged(DZ_PZZCBColumn.adder);
+                IsPropertyChanged(DZ_PZZCBColumn.addtime);
+                IsPropertyChanged(DZ_PZZCBColumn.moder);
+                IsPropertyChanged(DZ_PZZCBColumn.modtime);
+                IsPropertyChanged(DZ_PZZCBColumn.delstatus);
+                IsPropertyChanged(DZ_PZZCBColumn.datastatus);
+                IsPropertyChanged(DZ_PZZCBColumn.ysbrq);
+                IsPropertyChanged(DZ_PZZCBColumn.zssbrq);
+                IsPropertyChanged(DZ_PZZCBColumn.hgqydm);
+                IsPropertyChanged(DZ_PZZCBColumn.sbny);
+                IsPropertyChanged(DZ_PZZCBColumn.pc);
+                IsPropertyChanged(DZ_PZZCBColumn.sbxh);
+                IsPropertyChanged(DZ_PZZCBColumn.tsjgdm);
+                IsPropertyChanged(DZ_PZZCBColumn.NSRSBH);
+                IsPropertyChanged(DZ_PZZCBColumn.DZZL);
+                IsPropertyChanged(DZ_PZZCBColumn.DZMC);
+                IsPropertyChanged(DZ_PZZCBColumn.BGDH);
+                IsPropertyChanged(DZ_PZZCBColumn.JHPZH);
+                IsPropertyChanged(DZ_PZZCBColumn.ZCJG);
+                IsPropertyChanged(DZ_PZZCBColumn.bz);
+                IsPropertyChanged(DZ_PZZCBColumn.BLZD1);
+                IsPropertyChanged(DZ_PZZCBColumn.BLZD2);
+                IsPropertyChanged(DZ_PZZCBColumn.BLZD3);
+                IsPropertyChanged(DZ_PZZCBColumn.BLZD4);
                 // The result stays in ch afterwards, so the string overload of IsPropertyChanged
                 // reads it.
                 return ch;
@@ -1376,7 +1376,7 @@ namespace CalvaNix.Entities
         /// 返回当前对象的原始对象的副本。
         /// </summary>
         /// <returns>返回当前对象的原始对象的副本。</returns>
-        public DataRecord2 GetOriginalEntity()
+        public DZ_PZZCB GetOriginalEntity()
         {
             // The comma-joined text from BackupOriginalData is split into fields and handed to
             // CreateEntityFromData to build a separate DataRecord2.
@@ -1493,11 +1493,11 @@ namespace CalvaNix.Entities
         /// 获取或设置对象的唯一表示<see cref="DataRecordKey"/>.
         /// </summary>  
 		[System.Xml.Serialization.XmlIgnore]
-		public virtual DataRecordKey EntityId {
+		public virtual DZ_PZZCBKey EntityId {
 			get { 
 				// Each read builds a new DataRecordKey from the current id, so changing the
 				// returned key does not affect this record.
-				DataRecordKey temp = new DataRecordKey();
+				DZ_PZZCBKey temp = new DZ_PZZCBKey();
 			temp.id = id;
 				// The key is marked accepted so that it starts in an unchanged state.
 				temp.AcceptChanges();
@@ -1575,7 +1575,7 @@ namespace CalvaNix.Entities
 		/// 引发 OnColumnChanging 事件。
 		/// </summary>
 		/// <param name="column">column名称</param>
-		public virtual void OnColumnChanging(ElectronicRecordColumn column)
+		public virtual void OnColumnChanging(DZ_PZZCBColumn column)
 		{
    			// This overload only raises the event. Unlike the two-argument overload used by the
    			// setters, it does not take an _original snapshot.
@@ -1588,7 +1588,7 @@ namespace CalvaNix.Entities
 		/// 引发 OnColumnChanged 事件。
 		/// </summary>
 		/// <param name="column">column名称</param>
-		public virtual void OnColumnChanged(ElectronicRecordColumn column)
+		public virtual void OnColumnChanged(DZ_PZZCBColumn column)
 		{   
 			// Raises ColumnChanged for the given column when there is a subscriber; the event
 			// carries only the column.
@@ -1603,7 +1603,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">column名称</param>
 		/// <param name="value">值</param>
-		public virtual void OnColumnChanging(ElectronicRecordColumn column, object value) {
+		public virtual void OnColumnChanging(DZ_PZZCBColumn column, object value) {
 			// This is where change tracking starts. The first tracked setter after construction or
 			// AcceptChanges clones the holder before the new value is stored, so _original holds
 			// the pre-edit values.
@@ -1622,7 +1622,7 @@ namespace CalvaNix.Entities
 		/// </summary> 
 		/// <param name="column">column名称</param>
 		/// <param name="value">值</param>
-		public virtual void OnColumnChanged(ElectronicRecordColumn column, object value) {
+		public virtual void OnColumnChanged(DZ_PZZCBColumn column, object value) {
 			// Called after the new value is stored, so handlers reading the property see the new
 			// value.
 			if (this.ColumnChanged != null)

@@ -12,10 +12,10 @@ namespace CalvaNix.Entities
 	/// Implements the IComparer interface for the Entity class. This is to
 	/// enable sorting for our entity collection.
 	/// </summary> 
-	public class DZ_PZZCBComparer : System.Collections.Generic.IComparer<DataRecord2>
+	public class DZ_PZZCBComparer : System.Collections.Generic.IComparer<DZ_PZZCB>
 	{
 		// The column to compare.
-        private ElectronicRecordColumn _compareColumn;
+        private DZ_PZZCBColumn _compareColumn;
 		
 		#region Constructors
 		/// <summary>
@@ -28,7 +28,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DZ_PZZCBComparer"/> class.
 		/// </summary>
-		public DZ_PZZCBComparer(ElectronicRecordColumn column)
+		public DZ_PZZCBComparer(DZ_PZZCBColumn column)
 		{
 			// Stored in the same field that WhichComparison reads and writes, so the column can be
 			// changed after construction.
@@ -41,7 +41,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Equality check for two DataRecord2 entities.
 		/// </summary>
-		public bool Equals(DataRecord2 a, DataRecord2 b)
+		public bool Equals(DZ_PZZCB a, DZ_PZZCB b)
 		{
 			return true;
 		}
@@ -49,7 +49,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Hash code for a DataRecord2 entity.
 		/// </summary>
-		public int GetHashCode(DataRecord2 entity)
+		public int GetHashCode(DZ_PZZCB entity)
 		{
 			return 0;
 		}
@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// IComparer{DataRecord2} Members
 		/// </summary>
-		public int Compare(DataRecord2 a, DataRecord2 b)
+		public int Compare(DZ_PZZCB a, DZ_PZZCB b)
 		{
 			// Because the case comes from WhichComparison, setting that property between sorts
 			// changes which branch Compare takes.
@@ -73,7 +73,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets or sets the column to perform the comparison on.
 		/// </summary>
-		public ElectronicRecordColumn WhichComparison
+		public DZ_PZZCBColumn WhichComparison
 		{
 			get { return _compareColumn; }
 			set { _compareColumn = value; }

@@ -11,19 +11,19 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class DZ_PZZCBEventArgs : EventArgs
 	{
-		private ElectronicRecordColumn _columnName;
+		private DZ_PZZCBColumn _columnName;
 		private object _value;
 		
 		#region Constructors
 		/// <summary>
 		/// With this constructor Value stays null.
 		/// </summary>
-		public DZ_PZZCBEventArgs(ElectronicRecordColumn column)
+		public DZ_PZZCBEventArgs(DZ_PZZCBColumn column)
 		{
 			this._columnName = column;
 		}
 
-		public DZ_PZZCBEventArgs(ElectronicRecordColumn column, object value)
+		public DZ_PZZCBEventArgs(DZ_PZZCBColumn column, object value)
 		{
 			this._columnName = column;
 			this._value = value;
@@ -32,7 +32,7 @@ namespace CalvaNix.Entities
 
 		#region Properties
 		
-		public ElectronicRecordColumn Column
+		public DZ_PZZCBColumn Column
 		{
             get { return _columnName; }
 		}

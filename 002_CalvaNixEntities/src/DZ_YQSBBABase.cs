@@ -28,7 +28,7 @@ namespace CalvaNix.Entities
 	[Serializable()]
 	[CLSCompliant(true)]
 	[DataObject()]
-	public abstract partial class DZ_YQSBBABase : CalvaNix.Entities.EntityBase, IElectronicApplicationRecord, IEntityId<EntityKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract partial class DZ_YQSBBABase : CalvaNix.Entities.EntityBase, IElectronicApplicationRecord, IEntityId<DZ_YQSBBAKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 
@@ -38,9 +38,9 @@ namespace CalvaNix.Entities
 		private string entityTrackingKey;
 
 		[NonSerialized]
-		private TList<CheckableEntity3> parentCollection;
+		private TList<DZ_YQSBBA> parentCollection;
 
-		private EntityKey entityId;
+		private DZ_YQSBBAKey entityId;
 
 		#endregion
 
@@ -378,9 +378,9 @@ namespace CalvaNix.Entities
 		/// DeepCopy also produce.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static CheckableEntity3 CreateDZ_YQSBBA(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _pc, System.String _sbny, System.String _sbxh, System.String _tsjgdm, System.String _yysbhz_lx, System.String _yysbhz_lx_mc, System.String _ckhtxyh, System.String _dlxyh, System.String _bgdh, System.DateTime? _ckrq, System.Decimal _tsl, System.String _wsqdz_bgd, System.String _wsqdz_hxd, System.String _wsqdz_ghfp, System.String _wsqdz_xfsjks, System.String _wsqdz_dlzm, System.String _wsqdz_qt, System.Decimal _ckxse_my, System.String _sqyy_sbly, System.DateTime? _sqyy_sbqx, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.DateTime? _shrq, System.DateTime? _fkrq, System.String _sqyy_sblymc)
+		public static DZ_YQSBBA CreateDZ_YQSBBA(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _pc, System.String _sbny, System.String _sbxh, System.String _tsjgdm, System.String _yysbhz_lx, System.String _yysbhz_lx_mc, System.String _ckhtxyh, System.String _dlxyh, System.String _bgdh, System.DateTime? _ckrq, System.Decimal _tsl, System.String _wsqdz_bgd, System.String _wsqdz_hxd, System.String _wsqdz_ghfp, System.String _wsqdz_xfsjks, System.String _wsqdz_dlzm, System.String _wsqdz_qt, System.Decimal _ckxse_my, System.String _sqyy_sbly, System.DateTime? _sqyy_sbqx, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.DateTime? _shrq, System.DateTime? _fkrq, System.String _sqyy_sblymc)
 		{
-			CheckableEntity3 item = new CheckableEntity3();
+			DZ_YQSBBA item = new DZ_YQSBBA();
 			item.id = _id;
 			item.adder = _adder;
 			item.addtime = _addtime;
@@ -2011,15 +2011,15 @@ namespace CalvaNix.Entities
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual CheckableEntity3 Copy(IDictionary existingCopies)
+		protected virtual DZ_YQSBBA Copy(IDictionary existingCopies)
 		{
 			// The memo dictionary maps each source entity to its copy, so an entity reached twice
 			// in one copy run yields a single copy. Hashtable looks keys up through the overridden
 			// GetHashCode and Equals, which compare all values, so a different entity with
 			// identical values already in the map makes this call return that entity's copy.
 			if (existingCopies.Contains(this))
-				return (CheckableEntity3)existingCopies[this];
-			CheckableEntity3 copy = new CheckableEntity3();
+				return (DZ_YQSBBA)existingCopies[this];
+			DZ_YQSBBA copy = new DZ_YQSBBA();
 			// The copy is registered before its values are filled. A nested lookup that reaches
 			// this entity during CopyValuesTo then finds the copy instead of starting another. A
 			// null dictionary throws NullReferenceException at the Contains call.
@@ -2029,7 +2029,7 @@ namespace CalvaNix.Entities
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckableEntity3 Copy()
+		public virtual DZ_YQSBBA Copy()
 		{
 			// Starts a new memo dictionary, so each top-level Copy call produces fresh objects.
 			return Copy(new Hashtable());
@@ -2078,13 +2078,13 @@ namespace CalvaNix.Entities
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckableEntity3 DeepCopy()
+		public virtual DZ_YQSBBA DeepCopy()
 		{
 			// MemberwiseClone copies every field as is. Reference fields such as Site and the
 			// CancelAddNew, Disposed and column-event delegates are shared with the original, and
 			// the disposed flag is copied too. The cast succeeds only when the runtime type is
 			// CheckableEntity3 or derives from it.
-			return (CheckableEntity3)this.MemberwiseClone();
+			return (DZ_YQSBBA)this.MemberwiseClone();
 		}
 		#endregion
 
@@ -2441,11 +2441,11 @@ namespace CalvaNix.Entities
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CheckableEntity3 GetOriginalEntity()
+		public DZ_YQSBBA GetOriginalEntity()
 		{
 			// Casts what Original returns to CheckableEntity3. A null result comes back as null,
 			// and an object of another type throws InvalidCastException.
-			return (CheckableEntity3)this.Original("");
+			return (DZ_YQSBBA)this.Original("");
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -2860,12 +2860,12 @@ namespace CalvaNix.Entities
 		}
 
 		[XmlIgnore()]
-		public virtual EntityKey EntityId
+		public virtual DZ_YQSBBAKey EntityId
 		{
 			// Each read builds a new EntityKey from this entity, so two reads give separate
 			// objects.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-		get { return new EntityKey(this); }
+		get { return new DZ_YQSBBAKey(this); }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{

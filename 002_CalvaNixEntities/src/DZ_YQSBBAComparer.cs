@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Compares two <see cref="CheckableEntity3"/> instances.
 	/// </summary>
-	public class DZ_YQSBBAComparer : IComparer<CheckableEntity3>
+	public class DZ_YQSBBAComparer : IComparer<DZ_YQSBBA>
 	{
 		
 		/// <summary>
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first object of type <see cref="CheckableEntity3"/> to compare.</param>
 		/// <param name="b">The second object of type <see cref="CheckableEntity3"/> to compare.</param>
 		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
-		public bool Equals(CheckableEntity3 a, CheckableEntity3 b)
+		public bool Equals(DZ_YQSBBA a, DZ_YQSBBA b)
 		{
 			return true;
 			
@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The <see cref="CheckableEntity3"/> for which a hash code is to be returned.</param>
 		/// <returns>A hash code for the specified object.</returns>
-		public int GetHashCode(CheckableEntity3 entity)
+		public int GetHashCode(DZ_YQSBBA entity)
 		{
 			// A constant code stays consistent with Equals, which reports every pair as equal.
 			return 0;
@@ -70,7 +70,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first <see cref="CheckableEntity3"/> object to compare.</param>
 		/// <param name="b">The second <see cref="CheckableEntity3"/> object to compare.</param>
 		/// <returns>Less than zero if a is less than b, zero if a equals b, and greater than zero if a is greater than b.</returns>
-		public int Compare(CheckableEntity3 a, CheckableEntity3 b)
+		public int Compare(DZ_YQSBBA a, DZ_YQSBBA b)
 		{
 			return 0;
 			

@@ -1,5 +1,6 @@
 /*
- * Four change states; Unchanged is 0, so default(EntityState) is Unchanged.
+ * Change states; Unchanged is 0, so default(EntityState) is Unchanged. Modified, New, NEW,
+ * _Modified and _Unchanged are other names the code uses for Changed, Added and Unchanged.
  */
 namespace CalvaNix.Entities
 {
@@ -12,5 +13,13 @@ namespace CalvaNix.Entities
 		Added,
 		Changed,
 		Deleted,
+		Detached,
+		Unknown,
+		CANCELED,
+		Modified = Changed,
+		New = Added,
+		NEW = Added,
+		_Modified = Changed,
+		_Unchanged = Unchanged,
     };
 }

@@ -217,7 +217,7 @@ namespace CalvaNix.Entities
 	/// dz_ckhwlwfqtmssm列枚举。
 	/// </summary>
     [Serializable]
-    public enum DeclarationRecordColumn2
+    public enum dz_ckhwlwfqtmssmColumn
     {
         /// <summary>
         /// id
@@ -605,7 +605,7 @@ namespace CalvaNix.Entities
 	/// dz_tmswxxsbb列枚举。
 	/// </summary>
     [Serializable]
-    public enum TaxReportColumn
+    public enum dz_tmswxxsbbColumn
     {
         /// <summary>
         /// id
@@ -763,7 +763,7 @@ namespace CalvaNix.Entities
 	/// dz_txxxsqb列枚举。
 	/// </summary>
     [Serializable]
-    public enum ReminderApplicationColumn
+    public enum dz_txxxsqbColumn
     {
         /// <summary>
         /// id

@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Provides rich comparison options for instances of the <see cref="CheckedEntity2"/> class.
 	/// </summary>
-	public class QYJYQK_SDCKTSKComparer : IComparer<CheckedEntity2>
+	public class QYJYQK_SDCKTSKComparer : IComparer<QYJYQK_SDCKTSK>
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKComparer"/> class.
@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKComparer"/> class.
 		/// </summary>
-		public QYJYQK_SDCKTSKComparer(EnterpriseTradeTaxRefundColumn column)
+		public QYJYQK_SDCKTSKComparer(QYJYQK_SDCKTSKColumn column)
 		{
 		}
 
@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
 		/// <returns>
 		/// 	<c>true</c> if the specified objects are equal; otherwise, <c>false</c>.
 		/// </returns>
-		public bool Equals(CheckedEntity2 a, CheckedEntity2 b)
+		public bool Equals(QYJYQK_SDCKTSK a, QYJYQK_SDCKTSK b)
 		{
 			return true;
 		}
@@ -45,7 +45,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The entity.</param>
 		/// <returns></returns>
-		public int GetHashCode(CheckedEntity2 entity)
+		public int GetHashCode(QYJYQK_SDCKTSK entity)
 		{
 			return 0;
 		}
@@ -58,7 +58,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">A.</param>
 		/// <param name="b">The b.</param>
 		/// <returns></returns>
-		public int Compare(CheckedEntity2 a, CheckedEntity2 b)
+		public int Compare(QYJYQK_SDCKTSK a, QYJYQK_SDCKTSK b)
 		{
 			return 0;
 		}
@@ -66,13 +66,13 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Backs WhichComparison and starts as NoColumn.
 		/// </summary>
-		private EnterpriseTradeTaxRefundColumn column = EnterpriseTradeTaxRefundColumn.NoColumn;
+		private QYJYQK_SDCKTSKColumn column = QYJYQK_SDCKTSKColumn.NoColumn;
 
         /// <summary>
 		/// Gets or sets the comparison.
 		/// </summary>
 		/// <value>The comparison.</value>
-		public EnterpriseTradeTaxRefundColumn WhichComparison
+		public QYJYQK_SDCKTSKColumn WhichComparison
 		{
 			get
 			{

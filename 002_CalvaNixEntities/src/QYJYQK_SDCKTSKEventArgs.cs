@@ -13,7 +13,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class QYJYQK_SDCKTSKEventArgs : EventArgs
 	{
-		private EnterpriseTradeTaxRefundColumn column = EnterpriseTradeTaxRefundColumn.NoColumn;
+		private QYJYQK_SDCKTSKColumn column = QYJYQK_SDCKTSKColumn.NoColumn;
 		/// <summary>
 		/// Stays null when the single-argument constructor is used, so Value returns null for
 		/// events that name only a column.
@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKEventArgs"/> class.
 		/// </summary>
-		public QYJYQK_SDCKTSKEventArgs(EnterpriseTradeTaxRefundColumn column)
+		public QYJYQK_SDCKTSKEventArgs(QYJYQK_SDCKTSKColumn column)
 		{
 			this.column = column;
 		}
@@ -31,7 +31,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="QYJYQK_SDCKTSKEventArgs"/> class.
 		/// </summary>
-		public QYJYQK_SDCKTSKEventArgs(EnterpriseTradeTaxRefundColumn column, object value)
+		public QYJYQK_SDCKTSKEventArgs(QYJYQK_SDCKTSKColumn column, object value)
 		{
 			this.column = column;
 			// The value is stored as an object with no type check against the column, so handlers
@@ -42,7 +42,7 @@ namespace CalvaNix.Entities
         /// <summary>
 		/// Gets the value of a specified column added to the <see cref="CheckedEntity2"/> record.
 		/// </summary>
-		public EnterpriseTradeTaxRefundColumn Column
+		public QYJYQK_SDCKTSKColumn Column
 		{
 			get
 			{

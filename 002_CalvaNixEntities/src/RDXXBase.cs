@@ -62,7 +62,7 @@ namespace CalvaNix.Entities
 		/// 
 		/// </summary>
 		[NonSerialized] 
-		private TList<DataRecord3> _rdxxCol = null;
+		private TList<RDXX> _rdxxCol = null;
 		private bool _deferNotification = false;
 		/// <summary>
 		/// Component site, assigned through the Site property and read by Dispose to remove this
@@ -266,12 +266,12 @@ namespace CalvaNix.Entities
 		/// <param name="_privilegeVersion">Initial value of the privilegeVersion</param>
 		/// <returns>A new DataRecord3 instance.</returns>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming","CA1724:TypeNamesShouldNotMatchNamespaces")]
-		public static DataRecord3 CreateRDXX(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _hGQYDM, string _nSRSBH, string _nSRMC, string _zZJG_DM, string _dJZCLX, string _nSXYDJ, string _nSRLX, string _jYZLX, string _nSRZT, string _tSKHHDM, string _tSZH, string _fRDB, string _cWFZR, string _bSY1, string _bSY2, string _tSJSFF, string _jLDKFS, string _zSJGDM, string _zSJGMC, string _tSJGDM, string _tSJGMC, DateTime? _pZRQ, string _p_ZTTSQ, string _p_MHXD, string _p_WSHX, string _p_XBQY, string _p_XXQY, string _p_LLQY, string _p_WHGLFL, string _sFYGZ, DateTime? _yGZSBFSSJ, string _dM_QYFLGL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _sFSDQY, string _sHXYDM, string _cm_version, int? _privilegeVersion)
+		public static RDXX CreateRDXX(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _hGQYDM, string _nSRSBH, string _nSRMC, string _zZJG_DM, string _dJZCLX, string _nSXYDJ, string _nSRLX, string _jYZLX, string _nSRZT, string _tSKHHDM, string _tSZH, string _fRDB, string _cWFZR, string _bSY1, string _bSY2, string _tSJSFF, string _jLDKFS, string _zSJGDM, string _zSJGMC, string _tSJGDM, string _tSJGMC, DateTime? _pZRQ, string _p_ZTTSQ, string _p_MHXD, string _p_WSHX, string _p_XBQY, string _p_XXQY, string _p_LLQY, string _p_WHGLFL, string _sFYGZ, DateTime? _yGZSBFSSJ, string _dM_QYFLGL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _sFSDQY, string _sHXYDM, string _cm_version, int? _privilegeVersion)
 		{
 			// Built through the parameterless constructor, so EntityState keeps its default enum
 			// value until a caller sets it. The cast in Copy likewise expects DataRecord3 to be
 			// the runtime type.
-			DataRecord3 newInstance = new DataRecord3();
+			RDXX newInstance = new RDXX();
 			// Every assignment below passes through the property setters and raises ColumnChanging
 			// and ColumnChanged. Handlers attached during construction, and overridden On methods,
 			// therefore see every field being assigned in parameter order.
@@ -1605,7 +1605,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="existingCopies">The objects that have already been copied.</param>
 		/// <returns>A copy of this <see cref="Entities.DataRecord3"/> instance</returns>
-		protected virtual DataRecord3 Copy(IDictionary existingCopies)
+		protected virtual RDXX Copy(IDictionary existingCopies)
 		{
 			// A null dictionary is replaced so that the shared-copy tracking below still works for
 			// a top-level call.
@@ -1616,7 +1616,7 @@ namespace CalvaNix.Entities
 			// base-class fields such as the parent collection are shared with the source; only the
 			// three data objects are replaced below. The cast requires the runtime type to be
 			// DataRecord3 or a type derived from it.
-			DataRecord3 copy = (DataRecord3)this.MemberwiseClone();//shallow copy
+			RDXX copy = (RDXX)this.MemberwiseClone();//shallow copy
 
 			//copy the current values
 			copy._entityData = (RDXXEntityData)this._entityData.Clone(existingCopies);
@@ -1637,7 +1637,7 @@ namespace CalvaNix.Entities
 		/// Returns a copy of this <see cref="Entities.DataRecord3"/> instance.
 		/// </summary>
 		/// <returns>A copy of this <see cref="Entities.DataRecord3"/> instance</returns>
-		public virtual DataRecord3 Copy()
+		public virtual RDXX Copy()
 		{		
 			// Starts a fresh tracking dictionary, so this copy shares no clones with any other
 			// copy operation.
@@ -1749,7 +1749,7 @@ namespace CalvaNix.Entities
 		/// Returns a deep copy of the object.
 		/// </summary>
 		/// <returns>A deep copy of the current <see cref="RDXXBase"/></returns>
-		public virtual DataRecord3 DeepCopy()
+		public virtual RDXX DeepCopy()
 		{
 			// Does the same work as Copy(). The depth comes from Copy(IDictionary), which clones
 			// the three data objects and shares every other reference.
@@ -1957,13 +1957,13 @@ namespace CalvaNix.Entities
 		/// Returns an <c>IEnterpriseRegistrationInfo</c> instance containing the original values of the entity.
 		/// </summary>
 		/// <value></value>
-		public DataRecord3 GetOriginalEntity()
+		public RDXX GetOriginalEntity()
 		{
 			// The result starts as a full copy of the current state. When a snapshot exists, its
 			// current and original data are both replaced with separate clones of that snapshot,
 			// so the result reports no changes against itself. Without a snapshot, the result is
 			// just a copy of the current values.
-			DataRecord3 result = this.Copy();
+			RDXX result = this.Copy();
 			if (this._original != null)
 			{
 				result._entityData = (RDXXEntityData)this._original.Clone();
@@ -1996,7 +1996,7 @@ namespace CalvaNix.Entities
 				try
 				{
 					//try to get the correct value
-					toObject = (DataRecord3)Object1;
+					toObject = (RDXX)Object1;
 				}
 				catch (Exception ex)
 				{

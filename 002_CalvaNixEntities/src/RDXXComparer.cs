@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Compares rows of the 'RDXX' table.
 	/// </summary>
-	public class RDXXComparer:System.Collections.Generic.IComparer<DataRecord3>	{
+	public class RDXXComparer:System.Collections.Generic.IComparer<RDXX>	{
 		/// <summary>
 		/// The chosen column, returned by WhichComparison.
 		/// </summary>
@@ -27,13 +27,13 @@ namespace CalvaNix.Entities
 
 		#region Methods
 
-		public bool Equals(DataRecord3 a, DataRecord3 b) {
+		public bool Equals(RDXX a, RDXX b) {
 			return true;
 		}
-		public int GetHashCode(DataRecord3 entity) {
+		public int GetHashCode(RDXX entity) {
 			return 0;
 		}
-		public int Compare(DataRecord3 a, DataRecord3 b) {
+		public int Compare(RDXX a, RDXX b) {
 			return 0;
 		}
 		#endregion //Methods

@@ -61,7 +61,7 @@ namespace CalvaNix.Entities
 		/// serialization and is null on a deserialized instance.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableEntity5> parent_id_JTGS_SQBMX_Collection;
+		private TList<TS12_JTGS_SQB> parent_id_JTGS_SQBMX_Collection;
 
 		private bool isDeserializing = false;
 		#endregion
@@ -96,9 +96,9 @@ namespace CalvaNix.Entities
 		/// values. It forwards the 32 values, in the same order, to the CheckableEntity5
 		/// constructor.
 		/// </summary>
-		public static CheckableEntity5 CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, DateTime? _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)
+		public static TS12_JTGS_SQB CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, DateTime? _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)
 		{
-			return new CheckableEntity5(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _nSRSBH, _tSJGDM, _jBRQ, _jBR, _lSQY_HGQYDM, _lSQY_NSRSBH, _lSQY_NSRMC, _lSQY_SZD, _lSQY_FRDB, _lSQY_JTGSDW, _lSQY_JTGSCGBL, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _lsqy_jtgsdwmc, _sHXYDM);
+			return new TS12_JTGS_SQB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _nSRSBH, _tSJGDM, _jBRQ, _jBR, _lSQY_HGQYDM, _lSQY_NSRSBH, _lSQY_NSRMC, _lSQY_SZD, _lSQY_FRDB, _lSQY_JTGSDW, _lSQY_JTGSCGBL, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _lsqy_jtgsdwmc, _sHXYDM);
 		}
 		#endregion
 		
@@ -1399,7 +1399,7 @@ namespace CalvaNix.Entities
 			get { return parent_id_JTGS_SQBMX_Collection; }
 			// Casts the incoming object, so any value other than null or a TList<CheckableEntity5>
 			// throws InvalidCastException.
-			set { parent_id_JTGS_SQBMX_Collection = (TList<CheckableEntity5>)value; }
+			set { parent_id_JTGS_SQBMX_Collection = (TList<TS12_JTGS_SQB>)value; }
 		}
 		
 		#endregion Parent Entity Property
@@ -1407,7 +1407,7 @@ namespace CalvaNix.Entities
 		#region Copy Methods
 
 		//// <remarks>Returns a new instance of the type.</remarks>
-		protected virtual CheckableEntity5 Copy(IDictionary existingCopies)
+		protected virtual TS12_JTGS_SQB Copy(IDictionary existingCopies)
 		{
 			// A copy is refused for an entity marked dead: the framework exception is logged and
 			// null is returned. Callers that recurse through object graphs must expect null.
@@ -1418,10 +1418,10 @@ namespace CalvaNix.Entities
 			}
 			//Check if there is already a copy returning that.
 			if (existingCopies.Contains(this))
-				return (CheckableEntity5)existingCopies[this];
+				return (TS12_JTGS_SQB)existingCopies[this];
 
 			// local instance to copy to
-			CheckableEntity5 copy = new CheckableEntity5();
+			TS12_JTGS_SQB copy = new TS12_JTGS_SQB();
 			// The empty copy is registered before its fields are filled. Any recursive copy that
 			// reaches this same entity again gets this instance instead of looping, and a second
 			// call with the same dictionary returns the first copy.
@@ -1471,12 +1471,12 @@ namespace CalvaNix.Entities
 		}
 		
 		//// <remarks>Returns a new instance of the type.</remarks>
-		public virtual CheckableEntity5 Copy()
+		public virtual TS12_JTGS_SQB Copy()
 		{
 			// Reads through the public getters, so this copy takes the live values including
 			// unsaved edits, or the _backup values during deserialization. Copy(IDictionary), by
 			// contrast, takes _original.
-			CheckableEntity5 copiedObject = new CheckableEntity5();			
+			TS12_JTGS_SQB copiedObject = new TS12_JTGS_SQB();			
 			copiedObject.id = this.id;
 			// Originalid is set to the live id, so the copy treats the current id as its original
 			// even when the source's id was edited.
@@ -1537,22 +1537,22 @@ namespace CalvaNix.Entities
 			// object of another type throws InvalidCastException.
 			if (x == null)
 				return null;
-			return ((CheckableEntity5) x).Clone();
+			return ((TS12_JTGS_SQB) x).Clone();
 		}
 
 		public static object MakeCopyOf(object x, IDictionary existingCopies)
 		{
 			if (x == null)
 				return null;
-			return ((CheckableEntity5) x).Clone(existingCopies);
+			return ((TS12_JTGS_SQB) x).Clone(existingCopies);
 		}
 
 		//// <summary> Returns a new instance of the type with all mapped fields copied by value.</summary>
-		public virtual CheckableEntity5 DeepCopy()
+		public virtual TS12_JTGS_SQB DeepCopy()
 		{
 			// Delegates the whole copy to DeepCopyHelper.Copy. The as-cast passes null when this
 			// instance is not a CheckableEntity5.
-			return DeepCopyHelper.Copy(this as CheckableEntity5);
+			return DeepCopyHelper.Copy(this as TS12_JTGS_SQB);
 		}
 
 
@@ -1792,7 +1792,7 @@ namespace CalvaNix.Entities
 			);
 		}
 
-		public CheckableEntity5 GetOriginalEntity()
+		public TS12_JTGS_SQB GetOriginalEntity()
 		{
 			// Builds a separate entity from the _original snapshot, so it shows the state at the
 			// last AcceptChanges without pending edits. The values are passed individually, so

@@ -14,7 +14,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Represents a comparer object for an ordered comparison of two <see cref="CheckableEntity5"/> objects.
 	/// </summary>
-	public class TS12_JTGS_SQBComparer : IComparer<CheckableEntity5>
+	public class TS12_JTGS_SQBComparer : IComparer<TS12_JTGS_SQB>
 	{
 		/// <summary>
 		/// Read on every Compare call, so setting WhichComparison changes the rule for every later
@@ -48,7 +48,7 @@ namespace CalvaNix.Entities
 		///	<param name="a">The first object of type <see cref="CheckableEntity5"/> to compare.</param>
 		///	<param name="b">The second object of type <see cref="CheckableEntity5"/> to compare.</param>
 		///	<returns>true if the specified objects are equal; otherwise, false.</returns>
-		public bool Equals(CheckableEntity5 a, CheckableEntity5 b) { if (a == null && b == null) return true; if (a == null || b == null) return false; return a.Equals(b); }
+		public bool Equals(TS12_JTGS_SQB a, TS12_JTGS_SQB b) { if (a == null && b == null) return true; if (a == null || b == null) return false; return a.Equals(b); }
 		#endregion
 	
 		#region IComparer<CheckableEntity5> Members
@@ -57,11 +57,11 @@ namespace CalvaNix.Entities
 		///	</summary>
 		///	<param name="entity">The object of type <see cref="CheckableEntity5">to hash.</see></param>
 		///	<returns>A hash code.</returns>
-		public int GetHashCode(CheckableEntity5 entity) { if (entity == null) return 0; int a = entity.ToString().ToLower().GetHashCode(); return base.GetHashCode() | a; }
+		public int GetHashCode(TS12_JTGS_SQB entity) { if (entity == null) return 0; int a = entity.ToString().ToLower().GetHashCode(); return base.GetHashCode() | a; }
 		///	<summary>
 		///	The main comparer method.
 		///	</summary>
-		public int Compare(CheckableEntity5 a, CheckableEntity5 b) { return a.CompareTo(b, _whichComparison); }
+		public int Compare(TS12_JTGS_SQB a, TS12_JTGS_SQB b) { return a.CompareTo(b, _whichComparison); }
 		#endregion
 		
 		///	<summary>

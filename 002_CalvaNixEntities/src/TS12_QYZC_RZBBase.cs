@@ -39,7 +39,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[DataObject()]
 	[CLSCompliant(true)]
-	public abstract partial class TS12_QYZC_RZBBase : EntityBase, IEnterpriseAssetRegister, IEntityId<EntityKey4>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract partial class TS12_QYZC_RZBBase : EntityBase, IEnterpriseAssetRegister, IEntityId<TS12_QYZC_RZBKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 		/// <summary>
@@ -47,7 +47,7 @@ namespace CalvaNix.Entities
 		/// the entity to it. It is marked NonSerialized, so it is null after deserialization until
 		/// something assigns it again.
 		/// </summary>
-		[NonSerialized]	private TList<CheckableEntity6> _parentCollection;
+		[NonSerialized]	private TList<TS12_QYZC_RZB> _parentCollection;
 		/// <summary>
 		/// Subscribers to ColumnChanging; NonSerialized, so handlers are not carried along when the
 		/// entity is serialized.
@@ -95,7 +95,7 @@ namespace CalvaNix.Entities
 		/// BeginEdit calls into no-ops and makes the EntityState setter also update _backupData.
 		/// </summary>
 		private bool _inTxn = false;
-		private EntityKey4 _entityId;
+		private TS12_QYZC_RZBKey _entityId;
 		#endregion
 	
 		/// <summary>
@@ -187,12 +187,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Creates a new <see cref="CheckableEntity6"/> instance with the given column values.
 		/// </summary>
-		public static CheckableEntity6 CreateTS12_QYZC_RZB(System.String _iD, System.Int64 _aDDER, System.DateTime _aDDTIME, System.Int64 _mODER, System.DateTime _mODTIME, System.Int64 _dELSTATUS, System.String _dATASTATUS, System.DateTime _ySBRQ, System.DateTime _zSSBRQ, System.String _nSRSBH, System.String _nSRMC, System.String _hGQYDM, System.String _sSND, System.String _tSJGDM, System.String _sBNY, System.String _pC, System.String _sBXH, System.String _zCLX, System.String _yWZJ, System.String _bGDH, System.String _sPDM, System.String _gHFNSRSBH, System.String _pATH, System.String _fJM, System.String _fJMS, System.String _lXR, System.String _lXDH, System.String _bZ, System.String _bLZD1, System.String _bLZD2, System.Decimal _bLZD3, System.Decimal _bLZD4)
+		public static TS12_QYZC_RZB CreateTS12_QYZC_RZB(System.String _iD, System.Int64 _aDDER, System.DateTime _aDDTIME, System.Int64 _mODER, System.DateTime _mODTIME, System.Int64 _dELSTATUS, System.String _dATASTATUS, System.DateTime _ySBRQ, System.DateTime _zSSBRQ, System.String _nSRSBH, System.String _nSRMC, System.String _hGQYDM, System.String _sSND, System.String _tSJGDM, System.String _sBNY, System.String _pC, System.String _sBXH, System.String _zCLX, System.String _yWZJ, System.String _bGDH, System.String _sPDM, System.String _gHFNSRSBH, System.String _pATH, System.String _fJM, System.String _fJMS, System.String _lXR, System.String _lXDH, System.String _bZ, System.String _bLZD1, System.String _bLZD2, System.Decimal _bLZD3, System.Decimal _bLZD4)
 		{
 			// Builds the concrete derived type through its parameterless constructor, then fills
 			// it through the public setters, so the same length checks and change events apply as
 			// in the base constructor; OriginalID is left null.
-			CheckableEntity6 newEntity = new CheckableEntity6();
+			TS12_QYZC_RZB newEntity = new TS12_QYZC_RZB();
 			newEntity.Id = _iD;
 			newEntity.ADDER = _aDDER;
 			newEntity.ADDTIME = _aDDTIME;
@@ -1559,7 +1559,7 @@ namespace CalvaNix.Entities
 			get { return _parentCollection; }
 			// The cast throws InvalidCastException for any object that is not a
 			// TList<CheckableEntity6>; null is accepted and detaches the entity from its list.
-			set { _parentCollection = (TList<CheckableEntity6>)value; }
+			set { _parentCollection = (TList<TS12_QYZC_RZB>)value; }
 		}
 		#endregion			
 		
@@ -1570,7 +1570,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="existingCopies">List of existing copies to avoid circular references</param>
 		/// <returns>A new object that is a copy of this instance.</returns>
-		protected virtual CheckableEntity6 Copy(IDictionary existingCopies)
+		protected virtual TS12_QYZC_RZB Copy(IDictionary existingCopies)
 		{
 			// A fresh Hashtable is made when the caller passes none, so a top-level copy starts
 			// with no recorded pairs.
@@ -1580,7 +1580,7 @@ namespace CalvaNix.Entities
 			// Built from the current property values through the factory, so only the 32 column
 			// values are copied. OriginalID, the _original snapshot, EntityState, the tracking
 			// key, subscribers and edit state are not carried over.
-			CheckableEntity6 copy = CheckableEntity6.CreateTS12_QYZC_RZB(this.Id, this.ADDER, this.ADDTIME, this.MODER, this.MODTIME, this.DELSTATUS, this.DATASTATUS, this.DueDeclarationDate, this.CollectionDeclarationDate, this.TaxpayerIdNo, this.TaxpayerName, this.CustomsEnterpriseCode, this.TaxYear, this.TaxAuthorityCode, this.DeclarationYearMonth, this.BatchNo, this.DeclarationSerialNo, this.AssetType, this.BusinessCertificate, this.ReportNo, this.GoodsCode, this.ReturnTaxpayerId, this.PATH, this.AttachmentCode, this.AttachmentDescription, this.ContactPerson, this.ContactPhone, this.Remark, this.ReservedField1, this.ReservedField2, this.ReservedAmount3, this.ReservedAmount4);
+			TS12_QYZC_RZB copy = TS12_QYZC_RZB.CreateTS12_QYZC_RZB(this.Id, this.ADDER, this.ADDTIME, this.MODER, this.MODTIME, this.DELSTATUS, this.DATASTATUS, this.DueDeclarationDate, this.CollectionDeclarationDate, this.TaxpayerIdNo, this.TaxpayerName, this.CustomsEnterpriseCode, this.TaxYear, this.TaxAuthorityCode, this.DeclarationYearMonth, this.BatchNo, this.DeclarationSerialNo, this.AssetType, this.BusinessCertificate, this.ReportNo, this.GoodsCode, this.ReturnTaxpayerId, this.PATH, this.AttachmentCode, this.AttachmentDescription, this.ContactPerson, this.ContactPhone, this.Remark, this.ReservedField1, this.ReservedField2, this.ReservedAmount3, this.ReservedAmount4);
 			// Recorded before the parent list is copied, so a MakeCopyOf call that reaches this
 			// entity with the same dictionary returns this copy instead of copying again.
 			// Hashtable.Add throws ArgumentException if an equal key is already present, which
@@ -1597,7 +1597,7 @@ namespace CalvaNix.Entities
 		/// Creates a new object that is a copy of the current instance.
 		/// </summary>
 		/// <returns>A new object that is a copy of this instance.</returns>
-		public virtual CheckableEntity6 Copy()
+		public virtual TS12_QYZC_RZB Copy()
 		{
 			// Starts with a new dictionary, so nothing from earlier copy runs is reused.
 			return this.Copy(null);
@@ -1634,7 +1634,7 @@ namespace CalvaNix.Entities
 			// InvalidCastException.
 			if (x == null)
 				return null;
-			return ((CheckableEntity6)x).Copy();
+			return ((TS12_QYZC_RZB)x).Copy();
 		}
 
 		/// <summary>
@@ -1654,18 +1654,18 @@ namespace CalvaNix.Entities
 			if (existingCopies.Contains(x))
 				return existingCopies[x];
 			else
-				return ((CheckableEntity6)x).Copy(existingCopies);
+				return ((TS12_QYZC_RZB)x).Copy(existingCopies);
 		}
 
 		/// <summary>
 		/// Creates a deep copy of the current instance, including its tracked data and state.
 		/// </summary>
 		/// <returns>A new object that is a deep copy of this instance.</returns>
-		public virtual CheckableEntity6 DeepCopy()
+		public virtual TS12_QYZC_RZB DeepCopy()
 		{
 			// Uses the parameterless constructor instead of the factory, so no setters or column
 			// events run on the copy.
-			CheckableEntity6 copy = new CheckableEntity6();
+			TS12_QYZC_RZB copy = new TS12_QYZC_RZB();
 			// The same object viewed as the base type, which lets this method assign its private
 			// fields directly.
 			TS12_QYZC_RZBBase target = copy;
@@ -1723,7 +1723,7 @@ namespace CalvaNix.Entities
 		{
 			// Converts the enum to a column name with EntityColumn.GetColumnName and reuses the
 			// name-based check, so both overloads give the same answer for the same column.
-			return IsPropertyChanged(EntityColumn.GetColumnName(column));	
+			return IsPropertyChanged(WM_DZ_DLJKHWZMColumn.GetColumnName(column));	
 		}
 		
 		/// <summary>
@@ -1748,7 +1748,7 @@ namespace CalvaNix.Entities
 		///	Returns a typed <see cref="CheckableEntity6" /> version of <c>_original</c>.
 		/// </summary>
 		/// <returns>Returns a typed <see cref="CheckableEntity6" /> version of <c>_original</c>.</returns>
-		public CheckableEntity6 GetOriginalEntity()
+		public TS12_QYZC_RZB GetOriginalEntity()
 		{
 			// Builds an entity from the snapshot taken at the last AcceptChanges, so edits made
 			// since then do not appear in it.
@@ -1853,7 +1853,7 @@ namespace CalvaNix.Entities
 		{
 			// A direct cast: an object of another type throws InvalidCastException, while null
 			// returns 0 below, ranking it equal to this entity.
-			CheckableEntity6 castObj = (CheckableEntity6) obj;
+			TS12_QYZC_RZB castObj = (TS12_QYZC_RZB) obj;
 			if (castObj == null) 
 				return 0;
 			// Orders by Id using the culture-sensitive String.CompareTo, so "a10" sorts before
@@ -1926,13 +1926,13 @@ namespace CalvaNix.Entities
 		/// Returns an unique <see cref="EntityKey4"/> instance for the current entity.
 		/// </summary>
 		[XmlIgnore]
-		public virtual EntityKey4 EntityId
+		public virtual TS12_QYZC_RZBKey EntityId
 		{
 			get 
 			{
 				// A new key object is built from Id on every read, so it reflects later edits to
 				// Id, while keys handed out earlier are not updated.
-				return new EntityKey4(this.Id);
+				return new TS12_QYZC_RZBKey(this.Id);
 			}		
 			set
 			{

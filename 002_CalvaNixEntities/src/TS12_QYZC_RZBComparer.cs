@@ -9,7 +9,7 @@ namespace CalvaNix.Entities
 	using System.Collections;
 	using System.Collections.Generic;
 
-	public class TS12_QYZC_RZBComparer : IComparer<CheckableEntity6>
+	public class TS12_QYZC_RZBComparer : IComparer<TS12_QYZC_RZB>
 	{
 		#region Constructor
 		public TS12_QYZC_RZBComparer() : base() {}
@@ -23,13 +23,13 @@ namespace CalvaNix.Entities
 		#endregion Constructor
 		
 		#region Comparer
-		public bool Equals(CheckableEntity6 a, CheckableEntity6 b) {
+		public bool Equals(TS12_QYZC_RZB a, TS12_QYZC_RZB b) {
 			return Compare(a,b) == 0;
 		}
-		public int GetHashCode(CheckableEntity6 entity) {
+		public int GetHashCode(TS12_QYZC_RZB entity) {
 			return entity.GetHashCode();
 		}
-		public int Compare(CheckableEntity6 a, CheckableEntity6 b) {
+		public int Compare(TS12_QYZC_RZB a, TS12_QYZC_RZB b) {
 			switch (WhichComparison) {
 				case TS12_QYZC_RZBColumn.ID:
 					return a.Id.CompareTo(b.Id);

@@ -161,7 +161,7 @@ namespace CalvaNix.Entities
 		/// entity; after deserialization it is null until ParentCollection is set again.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableRecord> _parent;
+		private TList<TS12_SPDMTZ_SBB> _parent;
 
 		//indicates if we are in an edit transaction
 		private bool _isInTxn;
@@ -236,13 +236,13 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Creates a new <see cref="CheckableRecord"/> instance with the given values.
 		/// </summary>
-		public static CheckableRecord CreateTS12_SPDMTZ_SBB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nSRSBH, string _nsrmc, string _hgqydm, string _tsjgdm, string _sbny, string _ssnd, string _pc, string _sbxh, DateTime? _sqrq, string _bgdh, DateTime? _ckrq, DateTime? _bgd_sbrq, string _spdm_bgd, string _spmc_bgd, decimal _tsl_bgd, string _spdm, string _spmc, decimal _tsl, decimal _zssl, decimal _zSSL_BGD, string _yWZJ, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
+		public static TS12_SPDMTZ_SBB CreateTS12_SPDMTZ_SBB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nSRSBH, string _nsrmc, string _hgqydm, string _tsjgdm, string _sbny, string _ssnd, string _pc, string _sbxh, DateTime? _sqrq, string _bgdh, DateTime? _ckrq, DateTime? _bgd_sbrq, string _spdm_bgd, string _spmc_bgd, decimal _tsl_bgd, string _spdm, string _spmc, decimal _tsl, decimal _zssl, decimal _zSSL_BGD, string _yWZJ, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
 			// Builds the result through CheckableRecord's parameterless constructor and its
 			// properties rather than through this class's value constructor, so the returned
 			// object is the CheckableRecord type that the casts and copies in this class work
 			// with.
-			CheckableRecord newRecord = new CheckableRecord();
+			TS12_SPDMTZ_SBB newRecord = new TS12_SPDMTZ_SBB();
 			newRecord.id = _id;
 			newRecord.adder = _adder;
 			newRecord.addtime = _addtime;
@@ -389,7 +389,7 @@ namespace CalvaNix.Entities
 			get { return this._parent; }
 			// The cast accepts null, but any object that is not a TList<CheckableRecord> throws
 			// InvalidCastException.
-			set { this._parent = (TList<CheckableRecord>)value; }
+			set { this._parent = (TList<TS12_SPDMTZ_SBB>)value; }
 		}
 
 		#region private consistency check
@@ -1451,7 +1451,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="existingCopies">An <see cref="IDictionary"/> that contain all copies
 		/// this object and all it's branches</param>
-		protected virtual CheckableRecord Copy(IDictionary existingCopies)
+		protected virtual TS12_SPDMTZ_SBB Copy(IDictionary existingCopies)
 		{
 			return null;
 		}
@@ -1460,7 +1460,7 @@ namespace CalvaNix.Entities
 		/// Creates a new instance of the <see cref="CheckableRecord"/> class
 		/// and copies the data into this new objects.
 		/// </summary>
-		public virtual CheckableRecord Copy()
+		public virtual TS12_SPDMTZ_SBB Copy()
 		{
 			return null;
 		}
@@ -1489,7 +1489,7 @@ namespace CalvaNix.Entities
 			
 			if (copiedObject != null)
 			{
-				return (CheckableRecord)copiedObject;
+				return (TS12_SPDMTZ_SBB)copiedObject;
 			}
 			else
 			{
@@ -1501,11 +1501,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Returns a copy of this CheckableRecord instance.
 		/// </summary>
-		public virtual CheckableRecord DeepCopy()
+		public virtual TS12_SPDMTZ_SBB DeepCopy()
 		{
 			// The explicit ICloneable cast reaches the public Clone(), which calls the virtual
 			// Copy().
-			return ( CheckableRecord)((ICloneable)this).Clone();
+			return ( TS12_SPDMTZ_SBB)((ICloneable)this).Clone();
 		}
 		/// <summary>
 		/// Copies the value in the specified object into this current instance.
@@ -1876,9 +1876,9 @@ namespace CalvaNix.Entities
 		/// Gets the <see cref="CheckableRecord"/> object with the original values.
 		/// </summary>
 		/// <value>The original <see cref="CheckableRecord"/> object.</value>
-		public CheckableRecord GetOriginalEntity()
+		public TS12_SPDMTZ_SBB GetOriginalEntity()
 		{
-			return (CheckableRecord)this.MemberwiseClone();
+			return (TS12_SPDMTZ_SBB)this.MemberwiseClone();
 		}
 	}
 	#endregion

@@ -13,7 +13,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// IComparer for CheckableRecord
 	/// </summary>
-    public class TS12_SPDMTZ_SBBComparer : IComparer<CheckableRecord>
+    public class TS12_SPDMTZ_SBBComparer : IComparer<TS12_SPDMTZ_SBB>
     {
         TS12_SPDMTZ_SBBColumn whichComparison;
 
@@ -34,20 +34,20 @@ namespace CalvaNix.Entities
             WhichComparison = column;
         }
 
-        public bool Equals(CheckableRecord a, CheckableRecord b)
+        public bool Equals(TS12_SPDMTZ_SBB a, TS12_SPDMTZ_SBB b)
         {
             // Two records count as equal exactly when Compare ranks them the same, so equality
             // also follows Rowguid.
             return (Compare(a, b) == 0) ? true : false;
         }
 
-        public int GetHashCode(CheckableRecord entity)
+        public int GetHashCode(TS12_SPDMTZ_SBB entity)
         {
             // Hashes the entity's string form rather than a single column.
             return (entity.ToString()).GetHashCode();
         }
 
-        public int Compare(CheckableRecord a, CheckableRecord b)
+        public int Compare(TS12_SPDMTZ_SBB a, TS12_SPDMTZ_SBB b)
         {
             int retval;
 

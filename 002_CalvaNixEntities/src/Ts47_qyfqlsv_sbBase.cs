@@ -24,7 +24,7 @@ using System.Security.Permissions;
 
 using CalvaNix.Entities;
 using CalvaNix;
-using EntityKeys = CalvaNix.Entities.CheckItemKey;
+using EntityKeys = CalvaNix.Entities.ts47_qyfqlsv_sbKey;
 
 #endregion
 namespace CalvaNix.Entities
@@ -73,7 +73,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract partial class ts47_qyfqlsv_sbBase : EntityBase, IEnterpriseWaiverDeclaration, IEntityId<CheckItemKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, IEditableObject, IComponent, System.IDisposable, INotifyPropertyChanged
+	public abstract partial class ts47_qyfqlsv_sbBase : EntityBase, IEnterpriseWaiverDeclaration, IEntityId<ts47_qyfqlsv_sbKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, IEditableObject, IComponent, System.IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 
@@ -102,7 +102,7 @@ namespace CalvaNix.Entities
 		/// this field null and no link to any TList&lt;CheckItem&gt;.
 		/// </summary>
 		[System.NonSerialized]
-		private TList<CheckItem> _parentCollection;
+		private TList<ts47_qyfqlsv_sb> _parentCollection;
 		/// <summary>
 		/// Starts true for every new instance. It has no NonSerialized mark, so a value of false
 		/// survives a binary round trip.
@@ -142,7 +142,7 @@ namespace CalvaNix.Entities
 		/// Typed as CheckItemKey, the same key type the class declares through
 		/// IEntityId&lt;CheckItemKey&gt;.
 		/// </summary>
-		private CheckItemKey _entityId;
+		private ts47_qyfqlsv_sbKey _entityId;
 
 		#region Events
 
@@ -196,7 +196,7 @@ namespace CalvaNix.Entities
 		/// Create a new <see cref="CheckItem"/> instance and intialized with the specified args.
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static CheckItem Createts47_qyfqlsv_sb(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _sSND, string _hGQYDM, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _nSRMC, string _tSJGDM, string _zGSWMC, string _fQMSQYY, string _ySLX, string _yslx_mc, string _fDDBR, Nullable<System.DateTime> _sMRQ, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
+		public static ts47_qyfqlsv_sb Createts47_qyfqlsv_sb(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _sSND, string _hGQYDM, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _nSRMC, string _tSJGDM, string _zGSWMC, string _fQMSQYY, string _ySLX, string _yslx_mc, string _fDDBR, Nullable<System.DateTime> _sMRQ, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
 		{
 			// The declared return type is the concrete CheckItem, so callers need no cast. SMRQ is
 			// the only Nullable<DateTime> parameter and may be passed as null. ysbrq, zssbrq,
@@ -1087,7 +1087,7 @@ namespace CalvaNix.Entities
 		/// A deep copy of this instance.
 		/// </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual CheckItem Copy(IDictionary existingCopies)
+		protected virtual ts47_qyfqlsv_sb Copy(IDictionary existingCopies)
 		{
 			// When one entity is reachable twice in a graph, the dictionary maps the original to
 			// its copy. The second visit can then reuse the first copy instead of recursing around
@@ -1100,7 +1100,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		///<returns>A copy of this instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckItem Copy()
+		public virtual ts47_qyfqlsv_sb Copy()
 		{
 			// Returns CheckItem, so callers get the concrete type. Clone below returns object to
 			// satisfy System.ICloneable and needs a cast.
@@ -1159,7 +1159,7 @@ namespace CalvaNix.Entities
 		///<summary>
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckItem DeepCopy()
+		public virtual ts47_qyfqlsv_sb DeepCopy()
 		{
 			// Returns CheckItem, like Copy, and is virtual so the concrete class can override it.
 			return null;
@@ -1226,7 +1226,7 @@ namespace CalvaNix.Entities
 		/// Returns the entity with its original values.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CheckItem GetOriginalEntity()
+		public ts47_qyfqlsv_sb GetOriginalEntity()
 		{
 			// Returns a CheckItem rather than the nested data object, so original values come back
 			// in the same shape as the live entity.
@@ -1363,7 +1363,7 @@ namespace CalvaNix.Entities
 		/// <see cref="CheckItemKey"/>
 		///	</returns>
 		[XmlIgnore()]
-		public virtual CheckItemKey EntityId
+		public virtual ts47_qyfqlsv_sbKey EntityId
 		{
 			// XmlIgnore keeps the key object out of XML. The primary-key value itself still
 			// serializes through the id property.

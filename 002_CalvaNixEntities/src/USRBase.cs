@@ -154,7 +154,7 @@ namespace CalvaNix.Entities
 		
 		// Collection that holds this entity
 		[NonSerialized]
-		private TList<User> parentCollection = null;
+		private TList<USR> parentCollection = null;
 		
 		private bool _IsDeleted;
 		
@@ -256,12 +256,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Creates a new <see cref="User"/> instance.
 		/// </summary>
-		public static User CreateUSR(System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _deptid, System.String _chinaname, System.String _loginname, System.String _pwd, System.String _permstring, System.String _remark)
+		public static USR CreateUSR(System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _deptid, System.String _chinaname, System.String _loginname, System.String _pwd, System.String _permstring, System.String _remark)
 		{
 			// Builds a User the same way as the constructor, so the result is Changed whenever any
 			// argument differs from its default; GetOriginalEntity calls AcceptChanges afterwards
 			// to make these values the baseline.
-			User newUSR = new User();
+			USR newUSR = new USR();
 			newUSR.adder = _adder;
 			newUSR.addtime = _addtime;
 			newUSR.moder = _moder;
@@ -748,7 +748,7 @@ namespace CalvaNix.Entities
 			{
 				// The as cast turns any value that is not a TList<User> into null, so this setter
 				// does not throw on a wrong type.
-				this.parentCollection = value as TList<User>;
+				this.parentCollection = value as TList<USR>;
 			}
 		}
 
@@ -760,17 +760,17 @@ namespace CalvaNix.Entities
 		/// Makes a copy of this object.
 		/// <para>For internal use only.</para>
 		/// </summary>
-		protected virtual User Copy(IDictionary existingCopies)
+		protected virtual USR Copy(IDictionary existingCopies)
 		{
 			// Callers must supply a dictionary; the public Copy and MakeCopyOf create a fresh one.
 			if(existingCopies == null) throw new ArgumentNullException("existingCopies");
 			
 			// A source already copied during this pass gets its earlier copy back, so an entity
 			// reached twice through shared references yields a single copy.
-			User copy = (User)existingCopies[this];
+			USR copy = (USR)existingCopies[this];
 			if(copy == null)
 			{
-				copy = new User();
+				copy = new USR();
 				// DisableChangedEvent stays true while the copy is filled and is cleared only
 				// after the copy's state has been set.
 				copy.DisableChangedEvent = true;
@@ -803,7 +803,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Makes a copy of this object.
 		/// </summary>
-		public virtual User Copy()
+		public virtual USR Copy()
 		{
 			// A fresh dictionary per call means two separate Copy calls always return two separate
 			// objects.
@@ -857,7 +857,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Makes a deep copy of this object.
 		/// </summary>
-		public virtual User DeepCopy()
+		public virtual USR DeepCopy()
 		{
 			// Same as Copy because nonpublic member data is not copied
 			return this.Copy();
@@ -1049,12 +1049,12 @@ namespace CalvaNix.Entities
 		///		This can be used to retrieve the original data.
 		/// </summary>
 		/// <returns></returns>
-		public User GetOriginalEntity()
+		public USR GetOriginalEntity()
 		{
 			// The entity is rebuilt from the baseline, not the current values. id is assigned
 			// after CreateUSR because the factory takes no id, and AcceptChanges then makes the
 			// result Unchanged with those values as its own baseline.
-			User originalEntity = USRBase.CreateUSR(
+			USR originalEntity = USRBase.CreateUSR(
 				this.USROriginal.adder,
 				this.USROriginal.addtime,
 				this.USROriginal.moder,

@@ -16,7 +16,7 @@ namespace CalvaNix.Entities
 	/// comparing two ToggleEntity objects.
 	/// Supports IComparer of Generic.
 	/// </summary>
-	public class WM_DZ_DLCKHWZMComparer : System.Collections.Generic.IComparer<ToggleEntity>
+	public class WM_DZ_DLCKHWZMComparer : System.Collections.Generic.IComparer<WM_DZ_DLCKHWZM>
 	{
 		#region Constructors
 
@@ -28,7 +28,7 @@ namespace CalvaNix.Entities
 		/// Comparer class used for comparing two ToggleEntity objects
 		/// </summary>
 		/// <param name="column">The DeclarationRecordColumn value used for comparision</param>
-		public WM_DZ_DLCKHWZMComparer(DeclarationRecordColumn column)
+		public WM_DZ_DLCKHWZMComparer(WM_DZ_DLCKHWZMColumn column)
 		{
 			// The parameterless constructor leaves this at the default of DeclarationRecordColumn.
 			whichComparison = column;
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first object of type <see cref="ToggleEntity"/> to compare.</param>
 		/// <param name="b">The second object of type <see cref="ToggleEntity"/> to compare.</param>
 		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
-		public bool Equals(ToggleEntity a, ToggleEntity b)
+		public bool Equals(WM_DZ_DLCKHWZM a, WM_DZ_DLCKHWZM b)
 		{
             // The same reference, including both arguments being null, counts as equal before any
             // field is read.
@@ -73,7 +73,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The <see cref="System.Object"/> for which a hash code is to be returned.</param>
 		/// <returns>A hash code for the specified object.</returns>
-		public int GetHashCode(ToggleEntity entity)
+		public int GetHashCode(WM_DZ_DLCKHWZM entity)
 		{
             // Every record gets 0, so any two records that are equal by Gh also share a hash code.
             return 0;
@@ -89,21 +89,21 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first object of type <see cref="ToggleEntity"/> to compare.</param>
 		/// <param name="b">The second object of type <see cref="ToggleEntity"/> to compare.</param>
 		/// <returns>A signed integer that indicates the relative values of a and b.</returns>
-		public int Compare(ToggleEntity a, ToggleEntity b)
+		public int Compare(WM_DZ_DLCKHWZM a, WM_DZ_DLCKHWZM b)
 		{
             return 0;
 		}
 		#endregion
 		#region Data Members
 
-		private DeclarationRecordColumn whichComparison;
+		private WM_DZ_DLCKHWZMColumn whichComparison;
 		#endregion
 		#region Public Properties
 
 		/// <summary>
 		/// Gets or sets a value which identifies which colomn is to be used for comparision.
 		/// </summary>
-		public DeclarationRecordColumn WhichComparison
+		public WM_DZ_DLCKHWZMColumn WhichComparison
 		{
 			get
 			{

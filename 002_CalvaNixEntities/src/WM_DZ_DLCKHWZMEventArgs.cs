@@ -18,7 +18,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Leaves Value null, since only the column is recorded.
 		/// </summary>
-		public WM_DZ_DLCKHWZMEventArgs(DeclarationRecordColumn column)
+		public WM_DZ_DLCKHWZMEventArgs(WM_DZ_DLCKHWZMColumn column)
 		{
 			this.column = column;
 		}
@@ -26,7 +26,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Stores both arguments as given; a null value is kept as null.
 		/// </summary>
-		public WM_DZ_DLCKHWZMEventArgs(DeclarationRecordColumn column, object value)
+		public WM_DZ_DLCKHWZMEventArgs(WM_DZ_DLCKHWZMColumn column, object value)
 		{
 			this.column = column;
 			this.value = value;
@@ -40,7 +40,7 @@ namespace CalvaNix.Entities
 		/// Gets a value that identifies the column.
 		/// </summary>
 		/// <value>The column</value>
-		public DeclarationRecordColumn Column
+		public WM_DZ_DLCKHWZMColumn Column
 		{
 			get { return column; }
 		}
@@ -58,7 +58,7 @@ namespace CalvaNix.Entities
 
 		#region Data Members
 
-		private DeclarationRecordColumn column;
+		private WM_DZ_DLCKHWZMColumn column;
 		private object value;
 
 		#endregion

@@ -17,13 +17,13 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Implements a comparer that can order comparisons on two <see cref="CheckableEntity8"/> instances.
 	/// </summary>
-	public class WM_DZ_DLJKHWZMComparer: IComparer<CheckableEntity8>
+	public class WM_DZ_DLJKHWZMComparer: IComparer<WM_DZ_DLJKHWZM>
 	{
 		/// <summary>
 		/// The parameterless constructor sets no fields, so it leaves this at
 		/// default(EntityColumn).
 		/// </summary>
-		EntityColumn desiredComparison;
+		WM_DZ_DLJKHWZMColumn desiredComparison;
 
 		#region Constructors
 
@@ -36,7 +36,7 @@ namespace CalvaNix.Entities
 		/// Constructs a new <see cref="WM_DZ_DLJKHWZMComparer"/> with a desired comparison column.
 		/// </summary>	
 		/// <param name="column">The column to compare by.</param>
-		public WM_DZ_DLJKHWZMComparer(EntityColumn column){}
+		public WM_DZ_DLJKHWZMComparer(WM_DZ_DLJKHWZMColumn column){}
 
 		#endregion
 
@@ -46,14 +46,14 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first instance to compare.</param>
 		/// <param name="b">The second instance to compare.</param>
 		/// <returns>True if the two objects are the same; otherwise returns false.</returns>
-		public bool Equals(CheckableEntity8 a, CheckableEntity8 b){ return default(bool); }
+		public bool Equals(WM_DZ_DLJKHWZM a, WM_DZ_DLJKHWZM b){ return default(bool); }
 
 		/// <summary>
 		/// Gets the hashcode wm_dz_dljkhwzm a for comparison.
 		/// </summary>	
 		/// <param name="entity">The entity to get the hashcode wm_dz_dljkhwzm a.</param>
 		/// <returns>The hashcode. of the entity</returns>
-		public int GetHashCode(CheckableEntity8 entity){ return default(int); }
+		public int GetHashCode(WM_DZ_DLJKHWZM entity){ return default(int); }
 
 		/// <summary>
 		/// Compares two <see cref="CheckableEntity8"/> instances for display ordering.
@@ -61,11 +61,11 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first instance to compare.</param>
 		/// <param name="b">The second instance to compare.</param>
 		/// <returns>Less than zero if <paramref name="a"/> is less than <paramref name="b"/>.Zero if <paramref name="a"/> is equal to <paramref name="b"/>.Greater than zero if <paramref name="a">a</paramref> is greater than <paramref name="b"/>.</returns>
-		public int Compare(CheckableEntity8 a, CheckableEntity8 b){ return default(int); }
+		public int Compare(WM_DZ_DLJKHWZM a, WM_DZ_DLJKHWZM b){ return default(int); }
 
 		/// <summary>
 		/// Gets or sets the <see cref="EntityColumn"/> that this is for.
 		/// </summary>
-		public EntityColumn WhichComparison{ get{ return default(EntityColumn); } set{} } 
+		public WM_DZ_DLJKHWZMColumn WhichComparison{ get{ return default(WM_DZ_DLJKHWZMColumn); } set{} } 
 	}
 }

@@ -15,7 +15,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class WM_DZ_DLJKHWZMEventArgs : EventArgs
 	{
-		EntityColumn column;
+		WM_DZ_DLJKHWZMColumn column;
 		/// <summary>
 		/// Typed as object so one args class can serve columns of any type; a value-type argument
 		/// such as an int is boxed when it is passed to the constructor.
@@ -29,13 +29,13 @@ namespace CalvaNix.Entities
 		/// </summary> 
 		/// <param name="column">The column the value is being set for.</param> 
 		/// <param name="value">The value that if being set.</param> 
-		public WM_DZ_DLJKHWZMEventArgs(EntityColumn column, object value){} 
+		public WM_DZ_DLJKHWZMEventArgs(WM_DZ_DLJKHWZMColumn column, object value){} 
 		    
 		/// <summary>
 		/// Constructs a new <see cref="WM_DZ_DLJKHWZMEventArgs"/> instance.
 		/// </summary> 
 		/// <param name="column">The column the value is being set for.</param> 
-		public WM_DZ_DLJKHWZMEventArgs(EntityColumn column){}
+		public WM_DZ_DLJKHWZMEventArgs(WM_DZ_DLJKHWZMColumn column){}
 		
 		#endregion
 
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets the <see cref="EntityColumn"/> that this is for.
 		/// </summary>
-		public EntityColumn Column{ get{ return default(EntityColumn); } }
+		public WM_DZ_DLJKHWZMColumn Column{ get{ return default(WM_DZ_DLJKHWZMColumn); } }
 
 		/// <summary>
 		/// Gets the value that the column was being set for.

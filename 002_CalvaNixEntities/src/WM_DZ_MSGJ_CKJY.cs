@@ -22,7 +22,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	[Serializable]
 	[System.CLSCompliant(true)]
-	public class CheckableEntity9 : WM_DZ_MSGJ_CKJYBase
+	public class WM_DZ_MSGJ_CKJY : WM_DZ_MSGJ_CKJYBase
 	{
 		/// <summary>
 		/// Starts false for every new record and changes only through IsChecked.
@@ -34,7 +34,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CheckableEntity9"/> class.
 		/// </summary>
-		public CheckableEntity9() : base() { }
+		public WM_DZ_MSGJ_CKJY() : base() { }
 		#endregion
 
 		/// <summary>

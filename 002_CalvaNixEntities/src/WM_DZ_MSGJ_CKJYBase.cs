@@ -27,7 +27,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[System.CLSCompliant(true)]
     [DataObject]
-	public abstract class WM_DZ_MSGJ_CKJYBase : EntityBase, IExportTradeRecord, IEntityId<CheckableEntityKey2>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+	public abstract class WM_DZ_MSGJ_CKJYBase : EntityBase, IExportTradeRecord, IEntityId<WM_DZ_MSGJ_CKJYKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
 	{
 		#region Variable Declarations
 
@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 			/// The parent collection backing field.
 			///</summary>
 			[NonSerialized]
-			private TList<CheckableEntity9> _parentCollection;
+			private TList<WM_DZ_MSGJ_CKJY> _parentCollection;
 			
 			private bool _enableLazyLoading;
 			
@@ -123,7 +123,7 @@ namespace CalvaNix.Entities
 			/// <summary>
 			/// The EntityId backing field.
 			/// </summary>
-			private CheckableEntityKey2 _entityId;
+			private WM_DZ_MSGJ_CKJYKey _entityId;
 
 		#endregion
 
@@ -244,12 +244,12 @@ namespace CalvaNix.Entities
 		///<summary>
 		/// Creates a new <see cref="CheckableEntity9"/> instance with all column values.
 		///</summary>
-		public static CheckableEntity9 CreateWM_DZ_MSGJ_CKJY(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _tsjgdm, System.String _zsjgmc, System.String _sbny, System.String _pc, System.String _sbxh, System.String _wt_qydm, System.String _wt_qymc, System.String _wt_swdjh, System.String _wt_zsjgmc, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.String _ph, System.Decimal _sl, System.Decimal _je_dj, System.Decimal _je_zj, System.Decimal _jnckjy_sljh, System.Decimal _jnygjjy_sl, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq)
+		public static WM_DZ_MSGJ_CKJY CreateWM_DZ_MSGJ_CKJY(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _tsjgdm, System.String _zsjgmc, System.String _sbny, System.String _pc, System.String _sbxh, System.String _wt_qydm, System.String _wt_qymc, System.String _wt_swdjh, System.String _wt_zsjgmc, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.String _ph, System.Decimal _sl, System.Decimal _je_dj, System.Decimal _je_zj, System.Decimal _jnckjy_sljh, System.Decimal _jnygjjy_sl, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq)
 		{
 			// Builds the entity with the parameterless constructor, then runs the same setter
 			// sequence as the all-values constructor, so default-skipping and events behave the
 			// same. The difference is that the result is typed as the concrete CheckableEntity9.
-			CheckableEntity9 newEntity = new CheckableEntity9();
+			WM_DZ_MSGJ_CKJY newEntity = new WM_DZ_MSGJ_CKJY();
 			newEntity.id = _id;
 			newEntity.adder = _adder;
 			newEntity.addtime = _addtime;
@@ -1773,7 +1773,7 @@ namespace CalvaNix.Entities
             get { return _parentCollection; }
             // The as-cast turns any value that is not a TList<CheckableEntity9> into null, so
             // assigning another collection type clears the parent.
-            set { _parentCollection = value as TList<CheckableEntity9>; }
+            set { _parentCollection = value as TList<WM_DZ_MSGJ_CKJY>; }
         }
 		#endregion
 		
@@ -1842,7 +1842,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="existingCopies">The copies already made.</param>
 		/// <returns>WM_DZ_MSGJ_CKJY</returns>
-		protected virtual CheckableEntity9 Copy(IDictionary existingCopies)
+		protected virtual WM_DZ_MSGJ_CKJY Copy(IDictionary existingCopies)
 		{
 			// A null dictionary is replaced by a local one, so the caller keeps no record of the
 			// copies.
@@ -1856,19 +1856,19 @@ namespace CalvaNix.Entities
 			{
 				existingCopies = new Hashtable(existingCopies);
 			}
-			CheckableEntity9 copy;
+			WM_DZ_MSGJ_CKJY copy;
 			// The lookup uses this type's Equals and GetHashCode, not reference identity. Two
 			// distinct entities with id "A1" and default tracking keys hash alike and compare
 			// equal, so the second receives the copy already made for the first.
 			if (existingCopies.Contains(this))
 			{
-				copy = ((CheckableEntity9)(existingCopies[this]));
+				copy = ((WM_DZ_MSGJ_CKJY)(existingCopies[this]));
 			}
 			else
 			{
 				// The copy is created, filled and then registered, so any later request for this
 				// entity with the same dictionary returns this copy.
-				copy = new CheckableEntity9();
+				copy = new WM_DZ_MSGJ_CKJY();
 				CopyExtendedProperties(copy);
 				existingCopies[this] = copy;
 			}
@@ -1879,7 +1879,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// A simple clone the current WM_DZ_MSGJ_CKJY.
 		///</summary>
-		public virtual CheckableEntity9 Copy()
+		public virtual WM_DZ_MSGJ_CKJY Copy()
 		{
 			// A fresh dictionary each call, so copies from earlier calls are never reused.
 			return Copy(new Hashtable());
@@ -1938,11 +1938,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		///A simple deep copy the current WM_DZ_MSGJ_CKJY
 		/// </summary>
-        public virtual CheckableEntity9 DeepCopy()
+        public virtual WM_DZ_MSGJ_CKJY DeepCopy()
 		{
 			// The result of EntityHelper.Clone is cast to CheckableEntity9, so any other result
 			// type throws InvalidCastException here.
-			return (CheckableEntity9)EntityHelper.Clone(this);
+			return (WM_DZ_MSGJ_CKJY)EntityHelper.Clone(this);
 		}		
 		#endregion
 
@@ -2028,7 +2028,7 @@ namespace CalvaNix.Entities
 	    {
            // The column enum is turned into its name and checked by the string overload, which
            // defers to the base list of changed properties.
-           return this.IsPropertyChanged(EntityColumn.GetColumnName(column));
+           return this.IsPropertyChanged(WM_DZ_DLJKHWZMColumn.GetColumnName(column));
 	    }     
         
         /// <summary>
@@ -2057,14 +2057,14 @@ namespace CalvaNix.Entities
         /// <summary>
         /// Get the Original (unmodified) version of the WM_DZ_MSGJ_CKJY object
         /// </summary>
-		public CheckableEntity9 GetOriginalEntity()
+		public WM_DZ_MSGJ_CKJY GetOriginalEntity()
 		{
 			// For a Changed entity, a separate entity is built from the baseline holder. In any
 			// other state the live entity itself comes back, so edits to the result change this
 			// entity.
 			if (EntityState == EntityState.Changed)
             {
-                CheckableEntity9 reference = new CheckableEntity9();
+                WM_DZ_MSGJ_CKJY reference = new WM_DZ_MSGJ_CKJY();
 			    // Values go through the new entity's setters. Originalid and EntityState are not
 			    // copied from this entity.
 			    reference.id = this._original.id;
@@ -2109,7 +2109,7 @@ namespace CalvaNix.Entities
 			}
 			// The cast throws InvalidCastException if this object is some other subclass of the
 			// base.
-			return (CheckableEntity9)this;
+			return (WM_DZ_MSGJ_CKJY)this;
 		}
 		#endregion
 		
@@ -2338,7 +2338,7 @@ namespace CalvaNix.Entities
 			            this.RemoveFromEntityTrackingService();
 			            if (this._parentCollection != null)
                         {
-				            this._parentCollection.Remove((CheckableEntity9)this);
+				            this._parentCollection.Remove((WM_DZ_MSGJ_CKJY)this);
                         }
 		            }
 		            // Evaluated after the new state is stored, so EntityState here reads the
@@ -2386,13 +2386,13 @@ namespace CalvaNix.Entities
 		/// The EntityId for this Entity.
 		/// </summary>
 		[XmlIgnore()]
-        public virtual CheckableEntityKey2 EntityId
+        public virtual WM_DZ_MSGJ_CKJYKey EntityId
 		{
 		    get
 		    {
                 // A new key object is built from the current id on every read, so changing the
                 // returned key never alters the entity.
-                CheckableEntityKey2 toReturn = new CheckableEntityKey2();
+                WM_DZ_MSGJ_CKJYKey toReturn = new WM_DZ_MSGJ_CKJYKey();
 
 			toReturn.id = this.id;
 
@@ -2438,9 +2438,9 @@ namespace CalvaNix.Entities
 			{
 				// get out of the collection (if present).
 				if (this._parentCollection != null 
-					&& this._parentCollection.Contains((CheckableEntity9)this))
+					&& this._parentCollection.Contains((WM_DZ_MSGJ_CKJY)this))
 				{
-					this._parentCollection.Remove((CheckableEntity9)this);
+					this._parentCollection.Remove((WM_DZ_MSGJ_CKJY)this);
 				}
 			}
 			// Raised whether or not disposing is true, after the collection removal.

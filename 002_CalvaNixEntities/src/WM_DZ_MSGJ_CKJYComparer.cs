@@ -22,7 +22,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// <see cref="CheckableEntity9"/> Comparer
 	/// </summary>
-	public class WM_DZ_MSGJ_CKJYComparer : System.Collections.Generic.IComparer<CheckableEntity9>
+	public class WM_DZ_MSGJ_CKJYComparer : System.Collections.Generic.IComparer<WM_DZ_MSGJ_CKJY>
 		{	
 		/// <summary>
 		/// This is the column to compare on. When it is WM_DZ_MSGJ_CKJYColumn.all, every non-null
@@ -48,7 +48,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Determines whether the specified <see cref="CalvaNix.Entities.CheckableEntity9"/>s are equal.
 		/// </summary>
-		public bool Equals(CheckableEntity9 a, CheckableEntity9 b)
+		public bool Equals(WM_DZ_MSGJ_CKJY a, WM_DZ_MSGJ_CKJY b)
 		{
 			// Equality means the same sort position for the chosen column, so two records with the
 			// same value there are equal even if other columns differ.
@@ -58,7 +58,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Serves as a hash function for a particular <see cref="T:CalvaNix.Entities.CheckableEntity9"/> instance.
 		/// </summary>
-		public int GetHashCode(CheckableEntity9 entity)
+		public int GetHashCode(WM_DZ_MSGJ_CKJY entity)
 		{
 			// Calls ToString on the record, so a null entity throws here.
 			return entity.ToString().GetHashCode();
@@ -69,7 +69,7 @@ namespace CalvaNix.Entities
 		/// If <c>WhichComparison</c> has been set, then this is the property that is used for comparison.  <br/>
 		/// Otherwise the instances are treated as equal.
 		/// </summary>
-		public int Compare(CheckableEntity9 a, CheckableEntity9 b)
+		public int Compare(WM_DZ_MSGJ_CKJY a, WM_DZ_MSGJ_CKJY b)
 		{
 			// A null first argument sorts before the other one and is checked before b is looked
 			// at.

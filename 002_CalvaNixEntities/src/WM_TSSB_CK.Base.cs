@@ -70,7 +70,7 @@ namespace CalvaNix.Entities
 		/// ParentCollection, which casts the incoming value.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableEntity10> _parent;
+		private TList<WM_TSSB_CK> _parent;
 		/// <summary>
 		/// True only while AcceptChanges walks the parent's child collection for an entity in the
 		/// Added state, and reset to false right after that loop.
@@ -238,12 +238,12 @@ namespace CalvaNix.Entities
 		/// <param name="_fkrq">Type: <c>System.Nullable<System.DateTime></c>.</param>
 		/// <param name="_sbspdm">Type: <c>string</c>.</param>
 		/// <returns>A new <see cref="CheckableEntity10"/> instance.</returns>
-		public static CheckableEntity10 CreateWM_TSSB_CK(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _bmdm, System.String _pc, System.String _glh, System.String _sbxh, System.String _tsjgdm, System.String _ckfph, System.String _bgdh, System.Nullable<System.DateTime> _ckrq, System.String _hxdh, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.Decimal _cksl, System.Decimal _mylaj, System.Decimal _ckjhje, System.Decimal _tsl, System.Decimal _ytzzsse, System.Decimal _ytxfsse, System.String _dlzmh, System.String _dzbqbz, System.String _tztslx, System.String _tztslx_mc, System.String _yqshzmh, System.String _bahth, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, System.String _sbspdm)
+		public static WM_TSSB_CK CreateWM_TSSB_CK(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _bmdm, System.String _pc, System.String _glh, System.String _sbxh, System.String _tsjgdm, System.String _ckfph, System.String _bgdh, System.Nullable<System.DateTime> _ckrq, System.String _hxdh, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.Decimal _cksl, System.Decimal _mylaj, System.Decimal _ckjhje, System.Decimal _tsl, System.Decimal _ytzzsse, System.Decimal _ytxfsse, System.String _dlzmh, System.String _dzbqbz, System.String _tztslx, System.String _tztslx_mc, System.String _yqshzmh, System.String _bahth, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, System.String _sbspdm)
 		{
 			// Every assignment below goes through a public property setter, so each one runs the
 			// column-change hooks. The returned entity therefore ends with IsDirty set, and a
 			// setter throws if the new instance reports IsReadOnly.
-			CheckableEntity10 newWM_TSSB_CK = new CheckableEntity10();
+			WM_TSSB_CK newWM_TSSB_CK = new WM_TSSB_CK();
 			// The first assignment makes the _data accessor create the data object, whose field
 			// initializers then supply the defaults for any column the caller does not set here.
 			newWM_TSSB_CK.id = _id;
@@ -434,7 +434,7 @@ namespace CalvaNix.Entities
 			/// </summary>
 			public object Clone()
 			{
-				CheckableEntity10.WM_TSSB_CKEntityData obj2 = (CheckableEntity10.WM_TSSB_CKEntityData)this.MemberwiseClone();
+				WM_TSSB_CK.WM_TSSB_CKEntityData obj2 = (WM_TSSB_CK.WM_TSSB_CKEntityData)this.MemberwiseClone();
 				return obj2;
 			}
 			#endregion
@@ -448,7 +448,7 @@ namespace CalvaNix.Entities
 				if (existingCopies == null)
 					throw new ArgumentNullException("existingCopies", Resources.ErrorExistingCopiesCantBeNull);
 
-				CheckableEntity10.WM_TSSB_CKEntityData obj2 = (CheckableEntity10.WM_TSSB_CKEntityData)this.MemberwiseClone();
+				WM_TSSB_CK.WM_TSSB_CKEntityData obj2 = (WM_TSSB_CK.WM_TSSB_CKEntityData)this.MemberwiseClone();
 
 				return obj2;
 			}
@@ -489,7 +489,7 @@ namespace CalvaNix.Entities
 			}
 			// The value is cast to TList<CheckableEntity10>. A null value clears the parent, and
 			// an object of any other type throws InvalidCastException.
-			set { this._parent = (TList<CheckableEntity10>) value; }
+			set { this._parent = (TList<WM_TSSB_CK>) value; }
 		}
 		
 		#endregion
@@ -1733,7 +1733,7 @@ namespace CalvaNix.Entities
 		/// This method will recursively make copies of all 1:<c>n</c> child objects.
 		/// </summary>
 		/// <returns>The copy of the current <see cref="CheckableEntity10"></see> object.</returns>
-		protected virtual CheckableEntity10 Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_CK Copy(IDictionary existingCopies)
 		{
 			// The dictionary maps each source entity to its copy, so it must be supplied even for
 			// a single entity.
@@ -1744,12 +1744,12 @@ namespace CalvaNix.Entities
 			// been copied returns its earlier copy. A graph that reaches the same entity twice
 			// therefore gets one shared copy, not two.
 			if (existingCopies[this] != null)
-				return (CheckableEntity10) existingCopies[this];
+				return (WM_TSSB_CK) existingCopies[this];
 			else
 			{
 				// The copy starts as a new CheckableEntity10, whose data object is created by the
 				// first setter below.
-				CheckableEntity10 deepCopy = new CheckableEntity10();
+				WM_TSSB_CK deepCopy = new WM_TSSB_CK();
 				// The copy is registered before its fields are filled. A recursive copy that
 				// reaches this entity again finds the entry and stops, instead of recursing
 				// without end.
@@ -1824,7 +1824,7 @@ namespace CalvaNix.Entities
 		/// This method will recursively make copies of all 1:<c>n</c> child objects.
 		/// </summary>
 		/// <returns>The copy of the current <see cref="CheckableEntity10"></see> object.</returns>
-		public virtual CheckableEntity10 Copy()
+		public virtual WM_TSSB_CK Copy()
 		{
 			// A new Hashtable per call means separate calls never share copies with each other.
 			return Copy(new Hashtable());
@@ -1886,7 +1886,7 @@ namespace CalvaNix.Entities
 		/// <c>One:Many</c> child objects and uses a scheme of reference tracking that allows for the replication
 		/// of circular references.
 		/// </summary>
-		public virtual CheckableEntity10 DeepCopy()
+		public virtual WM_TSSB_CK DeepCopy()
 		{
 			// This gives the same result as Copy(), since both start from an empty Hashtable.
 			Hashtable existingCopies = new Hashtable();
@@ -1919,8 +1919,8 @@ namespace CalvaNix.Entities
 			// step is skipped.
 			if (this._parent != null)
 			{
-				this._parent.Remove(this as CheckableEntity10);
-				this._parent.Add(this as CheckableEntity10);
+				this._parent.Remove(this as WM_TSSB_CK);
+				this._parent.Add(this as WM_TSSB_CK);
 			}
 		}
 		
@@ -1942,9 +1942,9 @@ namespace CalvaNix.Entities
 				_inAcceptChanges = true;
 				for (int i = 0; i < this.Parent.ChildEntityCollection.Count; i++)
 				{
-                    if (this.Parent.ChildEntityCollection[i] is CheckableEntity10)
+                    if (this.Parent.ChildEntityCollection[i] is WM_TSSB_CK)
                     {
-                        CheckableEntity10 o = (this.Parent.ChildEntityCollection[i] as CheckableEntity10);
+                        WM_TSSB_CK o = (this.Parent.ChildEntityCollection[i] as WM_TSSB_CK);
                         o.EntityState = EntityState.Unchanged;
                     }
 				}
@@ -1959,10 +1959,10 @@ namespace CalvaNix.Entities
 				if (!this.StackTrace.Contains("ApplyChanges_AddtoCache(TransactionManager transactionManager, List`1[] validEntities, Int32 bookmark)") 
 					|| this.StackTrace.Contains("ApplyChanges_AddtoCache")
 					|| this.StackTrace.Contains("TransactionManager") )
-					this.Parent.Remove(this as CheckableEntity10);
+					this.Parent.Remove(this as WM_TSSB_CK);
 				// After the membership step above, the entity is added to Parent again, so this
 				// branch also needs a non-null Parent.
-				this.Parent.Add(this as CheckableEntity10);
+				this.Parent.Add(this as WM_TSSB_CK);
 			}
 
 		}
@@ -2084,14 +2084,14 @@ namespace CalvaNix.Entities
 		/// Gets the original <see cref="CheckableEntity10"></see> object prior to modifications.
 		/// </summary>
 		/// <returns>The original <see cref="CheckableEntity10"></see> object.</returns>
-		public CheckableEntity10 GetOriginalEntity()
+		public WM_TSSB_CK GetOriginalEntity()
 		{
 			// The entity is rebuilt from the snapshot through the factory, so the result has
 			// IsDirty set, no snapshot of its own, the default EntityState and no Originalid.
 			// Without a snapshot, a clone of the current values is returned instead.
 			if (this._original != null)
 			{
-				CheckableEntity10 original = CheckableEntity10.CreateWM_TSSB_CK(
+				WM_TSSB_CK original = WM_TSSB_CK.CreateWM_TSSB_CK(
 					this._original.id,
 					this._original.adder,
 					this._original.addtime,
@@ -2142,7 +2142,7 @@ namespace CalvaNix.Entities
 				return original;
 			}
 			else
-				return (CheckableEntity10)this.Clone();
+				return (WM_TSSB_CK)this.Clone();
 		}
 		
 		/// <summary>
@@ -2158,11 +2158,11 @@ namespace CalvaNix.Entities
 			// The result stays false for null and for objects that are not of this type family.
 			bool equal = false;
 
-			if (Object1 is CheckableEntity10)
+			if (Object1 is WM_TSSB_CK)
 			{
 				// For a CheckableEntity10 argument, equality is decided by the == operator as it
 				// applies to CheckableEntity10, not by comparing the column values.
-				equal = this == (CheckableEntity10)Object1;
+				equal = this == (WM_TSSB_CK)Object1;
 			}
 			else if (Object1 is WM_TSSB_CKBase)
 			{

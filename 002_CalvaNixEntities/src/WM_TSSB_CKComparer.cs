@@ -16,7 +16,7 @@ namespace CalvaNix.Entities
 	///	Your app must enumerate WM_TSSB_CKs and compare. This
 	///	class provides logic to compare the specified column.
 	///	</summary>
-	public class WM_TSSB_CKComparer : IComparer<CheckableEntity10>
+	public class WM_TSSB_CKComparer : IComparer<WM_TSSB_CK>
 	{
 		private WM_TSSB_CKColumn whichComparison;
 
@@ -29,16 +29,16 @@ namespace CalvaNix.Entities
 			this.whichComparison = column;
 		}
 
-		public bool Equals(CheckableEntity10 a, CheckableEntity10 b)
+		public bool Equals(WM_TSSB_CK a, WM_TSSB_CK b)
 		{
 			return (Compare(a, b) == 0);
 		}
-		public int GetHashCode(CheckableEntity10 entity)
+		public int GetHashCode(WM_TSSB_CK entity)
 		{
 			return 0;
 		}
 
-		public int Compare(CheckableEntity10 a, CheckableEntity10 b)
+		public int Compare(WM_TSSB_CK a, WM_TSSB_CK b)
 		{
 			switch (this.whichComparison)
 			{

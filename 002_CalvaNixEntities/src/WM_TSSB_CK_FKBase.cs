@@ -56,7 +56,7 @@ namespace CalvaNix.Entities
         /// assigned again.
         /// </summary>
         [NonSerialized]
-        private TList<ForeignKeyRecord> parentWM_TSSB_CK_FKCollection;
+        private TList<WM_TSSB_CK_FK> parentWM_TSSB_CK_FKCollection;
         private bool _deleted = false;
 		/// <summary>
 		/// Subscriber list behind the ColumnChanging event. It is not serialized, so handlers are
@@ -291,7 +291,7 @@ namespace CalvaNix.Entities
         /// <summary>
         /// Builds a new instance of the <see cref="ForeignKeyRecord"/> type.
         /// </summary>
-        public static ForeignKeyRecord CreateWM_TSSB_CK_FK(
+        public static WM_TSSB_CK_FK CreateWM_TSSB_CK_FK(
             string _id,
             long _adder,
             DateTime _addtime,
@@ -345,7 +345,7 @@ namespace CalvaNix.Entities
             // baseline keeps whatever the new instance started with, so afterwards
             // IsPropertyChanged returns true for every column whose value differs from that
             // starting state.
-            ForeignKeyRecord newWM_TSSB_CK_FK = new ForeignKeyRecord();
+            WM_TSSB_CK_FK newWM_TSSB_CK_FK = new WM_TSSB_CK_FK();
             // On a blank instance, id starts as null, so passing a null id here is a no-op and
             // raises no event; a non-null id counts as a change against the baseline.
             newWM_TSSB_CK_FK.id = _id;
@@ -1758,7 +1758,7 @@ namespace CalvaNix.Entities
             {
                 // The as cast turns any value that is not a TList<ForeignKeyRecord> into null, so
                 // assigning some other collection clears the parent instead of throwing.
-                parentWM_TSSB_CK_FKCollection = value as TList<ForeignKeyRecord>;
+                parentWM_TSSB_CK_FKCollection = value as TList<WM_TSSB_CK_FK>;
             }
         }
         #endregion
@@ -1774,7 +1774,7 @@ namespace CalvaNix.Entities
 
         #region Copy Methods
         
-        protected virtual ForeignKeyRecord Copy(IDictionary existingCopies)
+        protected virtual WM_TSSB_CK_FK Copy(IDictionary existingCopies)
         {
             // A dictionary is always required because it records which instances have already been
             // copied during one copy operation.
@@ -1783,14 +1783,14 @@ namespace CalvaNix.Entities
             // Returns the copy already made for this instance, if any, so the same source yields
             // the same copy when it is reached more than once. HybridDictionary finds the key
             // through this class's Equals and GetHashCode overrides.
-            ForeignKeyRecord copy = (ForeignKeyRecord)existingCopies[this];
+            WM_TSSB_CK_FK copy = (WM_TSSB_CK_FK)existingCopies[this];
 
             if (copy != null)
                 return copy;
 
             // CreateInstanceOfType supplies the blank target; its baseline snapshot stays blank
             // because only working values are copied below.
-            copy = CreateInstanceOfType() as ForeignKeyRecord;
+            copy = CreateInstanceOfType() as WM_TSSB_CK_FK;
             // The instance is registered before its fields are filled, so any re-entrant lookup
             // for the same source during the copy finds this copy instead of creating another.
             existingCopies.Add(this, copy);
@@ -1853,7 +1853,7 @@ namespace CalvaNix.Entities
         /// Creates a new instance of the <see cref="ForeignKeyRecord"/> class
         /// and copies the property values into it.
         /// </summary>
-        public virtual ForeignKeyRecord Copy()
+        public virtual WM_TSSB_CK_FK Copy()
         {
 			// A fresh dictionary per call means each top-level Copy starts with no remembered
 			// copies.
@@ -1869,7 +1869,7 @@ namespace CalvaNix.Entities
         {
 			IDictionary existingCopies = new HybridDictionary();
 			// Same result as Copy(), returned as object to satisfy ICloneable.
-			return (ForeignKeyRecord)this.Copy(existingCopies);
+			return (WM_TSSB_CK_FK)this.Copy(existingCopies);
         }
 
         /// <summary>
@@ -1881,7 +1881,7 @@ namespace CalvaNix.Entities
         {
             // Passes the caller's dictionary through so that a larger graph copy can reuse copies
             // it has already made.
-            return (ForeignKeyRecord)this.Copy(existingCopies);
+            return (WM_TSSB_CK_FK)this.Copy(existingCopies);
         }
 
         /// <summary>
@@ -1912,22 +1912,22 @@ namespace CalvaNix.Entities
             // A null source gives a null copy rather than an exception.
             if (x == null) return null;
 
-            if (x is ForeignKeyRecord)
+            if (x is WM_TSSB_CK_FK)
             {
                 // For a ForeignKeyRecord, the clone keeps its baseline from the fresh instance, so
                 // IsPropertyChanged on the result reports every column that differs from a blank
                 // record.
-                return (ForeignKeyRecord)(((ForeignKeyRecord)x).Clone(existingCopies));
+                return (WM_TSSB_CK_FK)(((WM_TSSB_CK_FK)x).Clone(existingCopies));
             }
 
-            ForeignKeyRecord result = null;
+            WM_TSSB_CK_FK result = null;
             if (x is WM_TSSB_CK_FKBase)
             {
                 WM_TSSB_CK_FKBase entityOfTypeBase = x as WM_TSSB_CK_FKBase;
                 IDictionary innerExistingCopies = (IDictionary)existingCopies;
                 // Instances of other types derived from this base are cloned the same way through
                 // the shared dictionary.
-                result = (ForeignKeyRecord)((EntityBase)(entityOfTypeBase.Clone(innerExistingCopies)));
+                result = (WM_TSSB_CK_FK)((EntityBase)(entityOfTypeBase.Clone(innerExistingCopies)));
                 // Accepting changes makes the copy's baseline equal its copied values, so this
                 // branch returns a record that reports no changed columns.
                 result.AcceptChanges();
@@ -1945,11 +1945,11 @@ namespace CalvaNix.Entities
         /// Makes the deep copy.
         /// </summary>
         /// <returns></returns>
-        public virtual ForeignKeyRecord DeepCopy()
+        public virtual WM_TSSB_CK_FK DeepCopy()
         {
             // Goes through MakeCopyOf with a fresh dictionary, so which branch runs depends on the
             // runtime type of this instance.
-            return (ForeignKeyRecord)MakeCopyOf(this);
+            return (WM_TSSB_CK_FK)MakeCopyOf(this);
         }
 
         #endregion Copy Methods
@@ -2212,16 +2212,16 @@ namespace CalvaNix.Entities
             return false;
         }
 
-        public ForeignKeyRecord GetOriginalEntity()
+        public WM_TSSB_CK_FK GetOriginalEntity()
         {
 			// When the baseline has no id (for example, a record built with the parameterless
 			// constructor), this instance itself is returned, not a copy, so edits to the result
 			// affect this record.
-			if (Originalid == null) return this as ForeignKeyRecord;
+			if (Originalid == null) return this as WM_TSSB_CK_FK;
             // Copies the working values first, then replaces the copy's working snapshot with a
             // clone of this record's baseline. The result reads the baseline values, while its own
             // baseline is still that of a fresh instance.
-            ForeignKeyRecord original = this.Copy();
+            WM_TSSB_CK_FK original = this.Copy();
             ((WM_TSSB_CK_FKBase)original)._working_data = this._original_data.Clone() as WM_TSSB_CK_FKEntityData;
             return original;
         }

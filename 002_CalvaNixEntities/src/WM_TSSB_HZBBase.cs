@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract partial class WM_TSSB_HZBBase : EntityBase, IDeclarationRecord, IEntityId<EntityRecordKey>
+	public abstract partial class WM_TSSB_HZBBase : EntityBase, IDeclarationRecord, IEntityId<WM_TSSB_HZBKey>
 	{
 		#region WM_TSSB_HZBEntityData Class
 		/// <summary>
@@ -199,7 +199,7 @@ namespace CalvaNix.Entities
 		/// ParentCollection is set again.
 		/// </summary>
 		[NonSerialized()]
-		private TList<EntityRecord> parentCollection;
+		private TList<WM_TSSB_HZB> parentCollection;
 		/// <summary>
 		/// True while an IEditableObject edit is open. It makes repeated BeginEdit calls keep the
 		/// first backup instead of overwriting it with values that were already edited.
@@ -333,12 +333,12 @@ namespace CalvaNix.Entities
 		/// 创建一个<see cref="EntityRecord" /> 的新实例.
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static EntityRecord CreateWM_TSSB_HZB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _sbbh, string _tsjgdm, decimal _ckmxsbzs, decimal _ckmxsbjls, decimal _ckfpzs, decimal _ckxse_my, decimal _ckbgdzs, decimal _dlckzmzs, decimal _ckhxdzs, decimal _ckyqshzmzs, decimal _ckqtpzzs, decimal _jhmxsbzs, decimal _jhmxsbjls, decimal _zzsfpzs, decimal _zyspzs, decimal _qtpzzs, decimal _zjhje, decimal _zjhse, decimal _zjhzzs, decimal _zjhxfs, decimal _bysbtse, decimal _bysbzzs, decimal _bysbxfs, decimal _bcsbzlce, decimal _bnzzstse, decimal _bnxfstse, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
+		public static WM_TSSB_HZB CreateWM_TSSB_HZB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _sbbh, string _tsjgdm, decimal _ckmxsbzs, decimal _ckmxsbjls, decimal _ckfpzs, decimal _ckxse_my, decimal _ckbgdzs, decimal _dlckzmzs, decimal _ckhxdzs, decimal _ckyqshzmzs, decimal _ckqtpzzs, decimal _jhmxsbzs, decimal _jhmxsbjls, decimal _zzsfpzs, decimal _zyspzs, decimal _qtpzzs, decimal _zjhje, decimal _zjhse, decimal _zjhzzs, decimal _zjhxfs, decimal _bysbtse, decimal _bysbzzs, decimal _bysbxfs, decimal _bcsbzlce, decimal _bnzzstse, decimal _bnxfstse, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
 		{
 			// Builds the instance with the parameterless EntityRecord constructor and then sets
 			// every column through the setters. No AcceptChanges is made here, so CancelChanges on
 			// the result is a no-op until the caller accepts it.
-			EntityRecord newWM_TSSB_HZB = new EntityRecord();
+			WM_TSSB_HZB newWM_TSSB_HZB = new WM_TSSB_HZB();
 			newWM_TSSB_HZB.id = _id;
 			newWM_TSSB_HZB.adder = _adder;
 			newWM_TSSB_HZB.addtime = _addtime;
@@ -1917,7 +1917,7 @@ namespace CalvaNix.Entities
 			// The as cast turns any value that is not a TList<EntityRecord> into null instead of
 			// throwing, so a wrong type silently clears the parent.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { parentCollection = value as TList<EntityRecord>; }
+			set { parentCollection = value as TList<WM_TSSB_HZB>; }
 		}
 	
 		#endregion
@@ -1939,12 +1939,12 @@ namespace CalvaNix.Entities
 		/// Creates a new <see cref="EntityRecord"/> object that is a copy of the current instance.
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual EntityRecord Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_HZB Copy(IDictionary existingCopies)
 		{
             // The new copy is recorded in existingCopies under this instance before the data is
             // cloned. Code that walks a graph of entities with the same dictionary can then find
             // this copy instead of making another one.
-            EntityRecord copy = new EntityRecord();
+            WM_TSSB_HZB copy = new WM_TSSB_HZB();
 			existingCopies[this] = copy;
 			((WM_TSSB_HZBBase)copy).entityData = (WM_TSSB_HZBEntityData)this.entityData.Clone(existingCopies);
 			// The copy receives the cloned data, including its entity state, but no _originalData
@@ -1962,7 +1962,7 @@ namespace CalvaNix.Entities
 		/// A new <see cref="EntityRecord"/> object that is a copy of the current instance.
 		/// </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual EntityRecord Copy()
+		public virtual WM_TSSB_HZB Copy()
 		{
 			// Starts with a fresh dictionary, so each call yields an independent copy that shares
 			// nothing with earlier copies.
@@ -2036,7 +2036,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		/// <returns>A new concrete <see cref="EntityRecord"/> object that is a copy of the current instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual EntityRecord DeepCopy()
+		public virtual WM_TSSB_HZB DeepCopy()
 		{
 			#region Shallow Copy
 	
@@ -2044,7 +2044,7 @@ namespace CalvaNix.Entities
 			// is copied, but the entity state is not, so the copy keeps whatever state a new
 			// EntityRecord starts with. The new object has no subscribers yet, so the setters
 			// raise no handled events.
-			EntityRecord copy = new EntityRecord();
+			WM_TSSB_HZB copy = new WM_TSSB_HZB();
 					copy.id = this.id;
 					copy.Originalid = this.Originalid;
 					copy.adder = this.adder;
@@ -2200,7 +2200,7 @@ namespace CalvaNix.Entities
         /// Original WM_TSSB_HZB object.
         /// </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public EntityRecord GetOriginalEntity()
+		public WM_TSSB_HZB GetOriginalEntity()
 		{
 			// With a snapshot, a new entity is built from a clone of it and then accepted, so the
 			// result is detached from this entity and its own CancelChanges returns to the same
@@ -2208,13 +2208,13 @@ namespace CalvaNix.Entities
 			// changes this entity.
 			if (_originalData != null)
 			{
-				EntityRecord original = new EntityRecord();
+				WM_TSSB_HZB original = new WM_TSSB_HZB();
 				((WM_TSSB_HZBBase)original).entityData = (WM_TSSB_HZBEntityData)_originalData.Clone();
 				original.AcceptChanges();
 				return original;
 			}
 			else
-				return (EntityRecord)this;
+				return (WM_TSSB_HZB)this;
 		}
 		#endregion CreateOriginalCopy Methods
 		
@@ -2542,17 +2542,17 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Cache for EntityId, filled on first read.
 		/// </summary>
-		EntityRecordKey key;
+		WM_TSSB_HZBKey key;
 		/// <summary>
         /// Gets or sets the EntityId for the current object.
         /// </summary>
 		[XmlIgnore]
-		public virtual EntityRecordKey EntityId
+		public virtual WM_TSSB_HZBKey EntityId
 		{
 			// Created from this entity on first read and reused after that. Assigning null makes
 			// the next read build a new key.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.key = this.key ?? new EntityRecordKey(this); }
+			get { return this.key = this.key ?? new WM_TSSB_HZBKey(this); }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { key = value; }
@@ -2572,7 +2572,7 @@ namespace CalvaNix.Entities
 				// kept. A read made before id is assigned caches a key built from a null id, and
 				// later changes to id do not rebuild it.
 				return this.entityTrackingKey = this.entityTrackingKey ??
-					EntityLocator.ConstructKeyFromPkItems(typeof(EntityRecord),	id	, Originalid	);
+					EntityLocator.ConstructKeyFromPkItems(typeof(WM_TSSB_HZB),	id	, Originalid	);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set

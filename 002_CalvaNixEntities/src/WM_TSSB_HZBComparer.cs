@@ -22,7 +22,7 @@ namespace CalvaNix.Entities
 	/// This class is an implementation of the 'IComparer' interface.
 	/// </summary>
     
-    public class WM_TSSB_HZBComparer : IComparer<EntityRecord>
+    public class WM_TSSB_HZBComparer : IComparer<WM_TSSB_HZB>
     {
         #region Variable Declarations
         /// <summary>
@@ -62,7 +62,7 @@ namespace CalvaNix.Entities
         /// so case matters: "abc" and "ABC" are unequal. Each case reads a property of a and b
         /// straight away, so neither record may be null.
         /// </summary>
-        public bool Equals(EntityRecord a, EntityRecord b)
+        public bool Equals(WM_TSSB_HZB a, WM_TSSB_HZB b)
         {
             switch (WhichComparison)
             {
@@ -465,7 +465,7 @@ namespace CalvaNix.Entities
         /// get the same hash. Text columns use String.GetHashCode, whose value is not meant to be
         /// stored across runs. The date columns use the Nullable&lt;DateTime&gt; hash.
         /// </summary>
-        public int GetHashCode(EntityRecord entity)
+        public int GetHashCode(WM_TSSB_HZB entity)
         {
             switch (WhichComparison)
             {
@@ -538,7 +538,7 @@ namespace CalvaNix.Entities
         /// null sorts before any string: Compare(null, "A") is negative. Date columns instead sort
         /// a missing date after every set date.
         /// </summary>
-        public int Compare(EntityRecord a, EntityRecord b)
+        public int Compare(WM_TSSB_HZB a, WM_TSSB_HZB b)
         {
             switch (WhichComparison)
             {

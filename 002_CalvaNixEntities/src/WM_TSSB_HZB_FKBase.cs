@@ -270,7 +270,7 @@ namespace CalvaNix.Entities {
 		/// again.
 		/// </summary>
 		[NonSerialized]
-		private TList<ForeignKeyEntity> parentCollection;
+		private TList<WM_TSSB_HZB_FK> parentCollection;
 		/// <summary>
 		/// Set by Dispose(bool) so the Disposed event is raised at most once.
 		/// </summary>
@@ -354,12 +354,12 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <returns>A new instance of the <see cref="ForeignKeyEntity"/> class.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static ForeignKeyEntity CreateWM_TSSB_HZB_FK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, string _hgqydm, string _bmdm, string _sbny, string _pc, string _tsjgdm, string _tSLX, DateTime? _shrq, DateTime? _pzrq, DateTime? _fkrq, string _cKGS, decimal _jHJE, decimal _cKJE, decimal _zZSYTSE, decimal _jLJGDK, decimal _tZDKZZS, decimal _sTZZS, decimal _jZXQDKZZS, decimal _xFSYTSE, decimal _tZDKXFS, decimal _sTXFS, decimal _cKJE_BN, decimal _cKJE_YQ, decimal _zZSYTSE_BN, decimal _zZSYTSE_YQ, decimal _sTZZS_BN, decimal _sTZZS_YQ, decimal _xFSYTSE_BN, decimal _xFSYTSE_YQ, decimal _sTXFS_BN, decimal _sTXFS_YQ, decimal _jLJGDK_YQ, decimal _jLJGDK_BN, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id)
+		public static WM_TSSB_HZB_FK CreateWM_TSSB_HZB_FK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, string _hgqydm, string _bmdm, string _sbny, string _pc, string _tsjgdm, string _tSLX, DateTime? _shrq, DateTime? _pzrq, DateTime? _fkrq, string _cKGS, decimal _jHJE, decimal _cKJE, decimal _zZSYTSE, decimal _jLJGDK, decimal _tZDKZZS, decimal _sTZZS, decimal _jZXQDKZZS, decimal _xFSYTSE, decimal _tZDKXFS, decimal _sTXFS, decimal _cKJE_BN, decimal _cKJE_YQ, decimal _zZSYTSE_BN, decimal _zZSYTSE_YQ, decimal _sTZZS_BN, decimal _sTZZS_YQ, decimal _xFSYTSE_BN, decimal _xFSYTSE_YQ, decimal _sTXFS_BN, decimal _sTXFS_YQ, decimal _jLJGDK_YQ, decimal _jLJGDK_BN, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id)
 		{
 			// The instance comes from EntityBase.CreateInstance keyed by Constants.WM_TSSB_HZB_FK
 			// and is cast to ForeignKeyEntity; the cast throws InvalidCastException if that call
 			// yields another type.
-			ForeignKeyEntity newInstance = (ForeignKeyEntity) EntityBase.CreateInstance(Constants.WM_TSSB_HZB_FK);
+			WM_TSSB_HZB_FK newInstance = (WM_TSSB_HZB_FK) EntityBase.CreateInstance(Constants.WM_TSSB_HZB_FK);
 			
 			// Unlike the constructor, these assignments go through the setters, so each value that
 			// differs from the default raises the column and property events and marks the new
@@ -2146,7 +2146,7 @@ namespace CalvaNix.Entities {
 			set
 			{
 				// The as cast turns any other collection type into null instead of throwing.
-				this.parentCollection = value as TList<ForeignKeyEntity>;
+				this.parentCollection = value as TList<WM_TSSB_HZB_FK>;
 			}
 		}
 
@@ -2156,7 +2156,7 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <param name="existingCopies"></param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual ForeignKeyEntity Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_HZB_FK Copy(IDictionary existingCopies)
 		{
 			// The class itself declares ICloneableEx, so this test always passes for instances of
 			// this class and the exception branch is never reached.
@@ -2167,7 +2167,7 @@ namespace CalvaNix.Entities {
                 // The type is looked up by its full name; Type.GetType without an assembly name
                 // only searches the calling assembly and mscorlib, so it returns null if
                 // ForeignKeyEntity lives elsewhere.
-                ForeignKeyEntity _tmp = (ForeignKeyEntity)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
+                WM_TSSB_HZB_FK _tmp = (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
                 return _tmp;
 			}
 			else
@@ -2178,7 +2178,7 @@ namespace CalvaNix.Entities {
 		/// Makes a copy of this instance and all nested child objects.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual ForeignKeyEntity Copy()
+		public virtual WM_TSSB_HZB_FK Copy()
 		{
 			// Same ICloneableEx test as the overload above, always true here.
 			if (this is ICloneableEx)
@@ -2187,7 +2187,7 @@ namespace CalvaNix.Entities {
 
                 // The no-argument overload of CreateCopyIncludingChildren is used, so no copy map
                 // or target type is passed in.
-                ForeignKeyEntity _tmp = (ForeignKeyEntity)cloneableEx.CreateCopyIncludingChildren();
+                WM_TSSB_HZB_FK _tmp = (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren();
 				
 				return _tmp;	
 
@@ -2270,7 +2270,7 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <returns>A new ForeignKeyEntity object with the same values as the current instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual ForeignKeyEntity DeepCopy()
+		public virtual WM_TSSB_HZB_FK DeepCopy()
 		{	
 			// Differs from Copy by always starting with a fresh map and naming the
 			// ForeignKeyEntity type explicitly.
@@ -2283,7 +2283,7 @@ namespace CalvaNix.Entities {
 				IDictionary existingCopies = new Hashtable();
 				
 				// The Type.GetType lookup has the same assembly limits as in Copy(existingCopies).
-				return (ForeignKeyEntity)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
+				return (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
 			}
 			else
 				throw new NotSupportedException("This method requires that the Entity class implement ICloneableEx.");
@@ -2377,11 +2377,11 @@ namespace CalvaNix.Entities {
 		/// Gets a reference to the original value of this entity.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ForeignKeyEntity GetOriginalEntity()
+		public WM_TSSB_HZB_FK GetOriginalEntity()
 		{
 			// Delegates to the inherited GetOriginalEntity with the entities namespace and casts
 			// the result to ForeignKeyEntity.
-			return (ForeignKeyEntity) this.GetOriginalEntity("CalvaNix.Entities");
+			return (WM_TSSB_HZB_FK) this.GetOriginalEntity("CalvaNix.Entities");
 		}			
 
         #endregion Source Based Methods

@@ -19,9 +19,9 @@ namespace CalvaNix.Entities
 	#region CheckableEntity11
 	
 	[CLSCompliant(true), Serializable()]
-	public class CheckableEntity11 : WM_TSSB_JHBase
+	public class WM_TSSB_JH : WM_TSSB_JHBase
 	{
-		public CheckableEntity11() : base() {}
+		public WM_TSSB_JH() : base() {}
 		
 		#region Custom Properties
 		

@@ -51,7 +51,7 @@ namespace CalvaNix.Entities
 		/// collection.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableEntity11> _parentCollection;		
+		private TList<WM_TSSB_JH> _parentCollection;		
 		private bool _hasDeepLoaded;
 		/// <summary>
 		/// Delegate fields are marked NonSerialized so that serializing the entity does not try to
@@ -254,9 +254,9 @@ namespace CalvaNix.Entities
 		/// <param name="_pzSl"></param>
 		/// <returns></returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static CheckableEntity11 CreateWM_TSSB_JH(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, System.Nullable<System.DateTime> _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
+		public static WM_TSSB_JH CreateWM_TSSB_JH(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, System.Nullable<System.DateTime> _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
         {
-			return default(CheckableEntity11);
+			return default(WM_TSSB_JH);
 		}
 		#endregion Constructors
 
@@ -1011,18 +1011,18 @@ namespace CalvaNix.Entities
 		/// Creates a new <see cref="CheckableEntity11"/> object that is a copy of the current instance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual CheckableEntity11 Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_JH Copy(IDictionary existingCopies)
 		{
-			return default(CheckableEntity11);
+			return default(WM_TSSB_JH);
 		}
 		
 		/// <summary>
 		///  Creates a new <see cref="CheckableEntity11"/> object that is a copy of the current instance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckableEntity11 Copy()
+		public virtual WM_TSSB_JH Copy()
 		{
-			return default(CheckableEntity11);
+			return default(WM_TSSB_JH);
 		}
 		
 		/// <summary>
@@ -1067,9 +1067,9 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <returns>A strongly-typed <see cref="CheckableEntity11"/> instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual CheckableEntity11 DeepCopy()
+		public virtual WM_TSSB_JH DeepCopy()
 		{
-			return default(CheckableEntity11);
+			return default(WM_TSSB_JH);
 		}
 		
         /// <summary>
@@ -1123,9 +1123,9 @@ namespace CalvaNix.Entities
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CheckableEntity11 GetOriginalEntity()
+		public WM_TSSB_JH GetOriginalEntity()
 		{
-			return default(CheckableEntity11);
+			return default(WM_TSSB_JH);
 		}
 		#endregion
 		#region Comparison

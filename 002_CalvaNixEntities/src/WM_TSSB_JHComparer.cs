@@ -18,7 +18,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Provides a comparer which can be used by a generic collection.
 	/// </summary>
-	public class WM_TSSB_JHComparer : IComparer<CheckableEntity11>
+	public class WM_TSSB_JHComparer : IComparer<WM_TSSB_JH>
 	{
 		/// <summary>
 		/// Defaults to id, so a comparer built with no arguments sorts by key.
@@ -48,7 +48,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first object to compare.</param>
 		/// <param name="b">The second object to compare.</param>
 		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
-		public bool Equals(CheckableEntity11 a, CheckableEntity11 b)
+		public bool Equals(WM_TSSB_JH a, WM_TSSB_JH b)
 		{
 		    // Two records whose ids compare as equal under the id column count as equal here.
 		    return this.Compare(a, b) == 0;
@@ -59,7 +59,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The <see cref="CheckableEntity11"/> for which a hash code is to be returned.</param>
 		/// <returns>A hash code for the specified object.</returns>
-		public int GetHashCode(CheckableEntity11 entity) 
+		public int GetHashCode(WM_TSSB_JH entity) 
 		{
 			// Hashes the id's hash code as text: if the id hashes to 42, the string "42" is
 			// hashed. A null id throws at this point.
@@ -73,7 +73,7 @@ namespace CalvaNix.Entities
 		
 		#region IComparer<CheckableEntity11> Members
 
-		public int Compare(CheckableEntity11 a, CheckableEntity11 b)
+		public int Compare(WM_TSSB_JH a, WM_TSSB_JH b)
 		{
 		    switch ( this.WhichComparison )
 			{

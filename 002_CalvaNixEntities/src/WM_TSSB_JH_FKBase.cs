@@ -50,7 +50,7 @@ namespace CalvaNix.Entities
 		/// even if the serialized instance belonged to a list.
 		/// </summary>
 		[NonSerialized]
-		private TList<Record> _parentCollection;
+		private TList<WM_TSSB_JH_FK> _parentCollection;
 		private bool _isEntityTracked;
 		/// <summary>
 		/// _site is read and written only through the Site property further down.
@@ -280,7 +280,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Create a new Record object.
 		/// </summary>
-		public static Record CreateWM_TSSB_JH_FK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, DateTime? _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
+		public static WM_TSSB_JH_FK CreateWM_TSSB_JH_FK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, DateTime? _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
 		{
 			return null;
 		}
@@ -1234,7 +1234,7 @@ namespace CalvaNix.Entities
 			get { return _parentCollection; }
 			// The as cast stores null for any value that is not a TList<Record>, so assigning
 			// another kind of collection detaches the entity instead of throwing.
-			set { _parentCollection = value as TList<Record>; }
+			set { _parentCollection = value as TList<WM_TSSB_JH_FK>; }
 		}
 		
 		#region ICloneable Members
@@ -1243,7 +1243,7 @@ namespace CalvaNix.Entities
 		/// If the original entity is part of a collection, the
 		/// Copy will not be.
 		/// </summary>
-		protected virtual Record Copy(System.Collections.IDictionary existingCopies)
+		protected virtual WM_TSSB_JH_FK Copy(System.Collections.IDictionary existingCopies)
 		{
 			return null;
 		}
@@ -1253,7 +1253,7 @@ namespace CalvaNix.Entities
 		/// If the original entity is part of a collection, the
 		/// Copy will not be.
 		/// </summary>
-		public virtual Record Copy()
+		public virtual WM_TSSB_JH_FK Copy()
 		{
 			return null;
 		}
@@ -1304,7 +1304,7 @@ namespace CalvaNix.Entities
 		/// and then apply any changes that were made to the current entity to the copy.
 		/// </remarks>
 		/// <returns>A deep copy of the current entity.</returns>
-		public virtual Record DeepCopy()
+		public virtual WM_TSSB_JH_FK DeepCopy()
 		{
 			return null;
 		}
@@ -1356,7 +1356,7 @@ namespace CalvaNix.Entities
 		/// Returns a copy of the entity as it was last loaded, accepted, or canceled.  This is used to return
 		/// what the entity looked like before changes were made.
 		/// </summary>
-		public Record GetOriginalEntity()
+		public WM_TSSB_JH_FK GetOriginalEntity()
 		{
 			return null;
 		}

@@ -13,7 +13,7 @@ namespace CalvaNix.Entities
 	/// Defines an implementation of the <see cref="System.Collections.Generic.IComparer&lt;T&gt;"/> interface
 	/// that is specific to the <see cref="Record"/> type.
 	/// </summary>
-	public class WM_TSSB_JH_FKComparer : IComparer<Record>
+	public class WM_TSSB_JH_FKComparer : IComparer<WM_TSSB_JH_FK>
 	{
 		/// <summary>
 		/// Holds the column Compare switches on; the parameterless constructor leaves it at the
@@ -46,7 +46,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first instance of <see cref="Record"/> to use.</param>
 		/// <param name="b">The second instance of <see cref="Record"/> to use.</param>
 		/// <returns>true if both <see cref="Record"/> instances are considered equal; otherwise false.</returns>
-		public bool Equals(Record a, Record b)
+		public bool Equals(WM_TSSB_JH_FK a, WM_TSSB_JH_FK b)
 		{
 			return (this.Compare(a,b) == 0);
 		}
@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The <see cref="Record"/> instance to use.</param>
 		/// <returns>An integer hash code value.</returns>
-		public int GetHashCode(Record entity)
+		public int GetHashCode(WM_TSSB_JH_FK entity)
 		{
 			// Uses the enum member's name as the column name for GetColumn; if that returns null,
 			// calling GetHashCode on it throws.
@@ -71,7 +71,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first <see cref="Record"/> to compare.</param>
 		/// <param name="b">The second <see cref="Record"/> to compare.</param>
 		/// <returns>A signed value indicating the relative order of the two instances.</returns>
-		public int Compare(Record a, Record b)
+		public int Compare(WM_TSSB_JH_FK a, WM_TSSB_JH_FK b)
 		{
 			// Stays 0 when the column has no case below, which makes the two records equal.
 			int compareValue = 0;

@@ -74,7 +74,7 @@ namespace CalvaNix.Entities
 				// The new Record gets no id from this key; only the key registration links them.
 				if(this.entity == null) 
 				{
-					this.entity = new Record();
+					this.entity = new WM_TSSB_JH_FK();
 					this.entity.AddKey(this);					
 				}
 				return this.entity;

@@ -225,7 +225,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		private string entityTrackingKey;
 		[NonSerialized] 
-		private TList<CheckboxEntity> parentCollection = null;
+		private TList<WM_TSSB_SB_CK> parentCollection = null;
 		/// <summary>
 		/// Cleared by CancelChanges and by AcceptChanges. AcceptChanges takes a new backup only
 		/// while this flag is true.
@@ -375,11 +375,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Create by a new instance of the CheckboxEntity class after initialize all the properties.
 		/// </summary>
-		public static CheckboxEntity CreateWM_TSSB_SB_CK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _bmdm, string _pc, string _glh, string _sbxh, string _tsjgdm, string _ckfph, string _bgdh, Nullable<DateTime> _ckrq, string _hxdh, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _cksl, decimal _mylaj, decimal _ckjhje, decimal _tsl, decimal _ytzzsse, decimal _ytxfsse, string _dlzmh, string _dzbqbz, string _tztslx, string _tztslx_mc, string _yqshzmh, string _bahth, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq, string _sbspdm)
+		public static WM_TSSB_SB_CK CreateWM_TSSB_SB_CK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _bmdm, string _pc, string _glh, string _sbxh, string _tsjgdm, string _ckfph, string _bgdh, Nullable<DateTime> _ckrq, string _hxdh, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _cksl, decimal _mylaj, decimal _ckjhje, decimal _tsl, decimal _ytzzsse, decimal _ytxfsse, string _dlzmh, string _dzbqbz, string _tztslx, string _tztslx_mc, string _yqshzmh, string _bahth, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq, string _sbspdm)
 		{
 			// Uses the parameterless constructor and then sets each value through its property
 			// setter, as the full constructor does. Originalid and EntityState are not set here.
-			CheckboxEntity newWM_TSSB_SB_CK = new CheckboxEntity();
+			WM_TSSB_SB_CK newWM_TSSB_SB_CK = new WM_TSSB_SB_CK();
 			newWM_TSSB_SB_CK.id = _id;
 			newWM_TSSB_SB_CK.adder = _adder;
 			newWM_TSSB_SB_CK.addtime = _addtime;
@@ -1777,7 +1777,7 @@ namespace CalvaNix.Entities
 			{ 
 				// A direct cast: null is accepted, and any object that is not a
 				// TList<CheckboxEntity> throws InvalidCastException.
-				parentCollection = (TList<CheckboxEntity>)value;
+				parentCollection = (TList<WM_TSSB_SB_CK>)value;
 			} 
 		}
 
@@ -1791,7 +1791,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 创建一个存储当前实体的拷贝
 		/// </summary>
-		protected virtual CheckboxEntity Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_SB_CK Copy(IDictionary existingCopies)
 		{
 			WM_TSSB_SB_CKBase.WM_TSSB_SB_CKEntityData _tmp;
 			// While an edit is open, the snapshot holds the values from before BeginEdit, so a
@@ -1810,7 +1810,7 @@ namespace CalvaNix.Entities
 			_tmp.EntityState = EntityState.New;
 			// Only the data object moves into the copy. Its backup, snapshot, parent collection,
 			// handlers, site, key and tracking key are whatever a new CheckboxEntity starts with.
-			CheckboxEntity copy = new CheckboxEntity();
+			WM_TSSB_SB_CK copy = new WM_TSSB_SB_CK();
 			((WM_TSSB_SB_CKBase)copy)._entity = _tmp;
 
 			((WM_TSSB_SB_CKBase)copy).PrepareCopy();
@@ -1822,13 +1822,13 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 创建一个存储当前实体的拷贝
 		/// </summary>
-		public virtual CheckboxEntity Copy()
+		public virtual WM_TSSB_SB_CK Copy()
 		{
 			// Each top-level copy gets its own Hashtable of earlier copies, which is passed down
 			// to the dictionary overload.
 			IDictionary existingCopies = new Hashtable();
 			
-			CheckboxEntity copy = this.Copy(existingCopies);
+			WM_TSSB_SB_CK copy = this.Copy(existingCopies);
 			return copy;
 		}
 		
@@ -1854,7 +1854,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public static object MakeCopyOf(object x)
 		{
-			CheckboxEntity _entity = x as CheckboxEntity;
+			WM_TSSB_SB_CK _entity = x as WM_TSSB_SB_CK;
 			// `as` yields null for null input or any other type, so those inputs return null
 			// instead of throwing.
 			if (null != _entity) return _entity.Copy();
@@ -1868,7 +1868,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public static object MakeCopyOf(object x, IDictionary existingCopies)
 		{
-			CheckboxEntity _entity = x as CheckboxEntity;
+			WM_TSSB_SB_CK _entity = x as WM_TSSB_SB_CK;
 			// Same null-or-wrong-type rule as the single-argument overload, with the caller's
 			// dictionary passed on.
 			if (null != _entity) return _entity.Copy(existingCopies);
@@ -1879,11 +1879,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Creates a copy of the current entity.
 		/// </summary>
-		public virtual CheckboxEntity DeepCopy()
+		public virtual WM_TSSB_SB_CK DeepCopy()
 		{
 			// Same as Copy(). Every column field is a value type, a nullable date or an immutable
 			// string, so the result already shares nothing mutable.
-			CheckboxEntity copy = this.Copy();
+			WM_TSSB_SB_CK copy = this.Copy();
 			return copy;
 		}
 		
@@ -1960,11 +1960,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 返回未改变实体
 		/// </summary>
-		public CheckboxEntity GetOriginalEntity()
+		public WM_TSSB_SB_CK GetOriginalEntity()
 		{
 			// Uses an as-cast, so the result is null when OriginalData is null or is not a
 			// CheckboxEntity.
-			return OriginalData as CheckboxEntity;
+			return OriginalData as WM_TSSB_SB_CK;
 		}
 		#endregion
 

@@ -38,7 +38,7 @@ namespace CalvaNix.Entities
 		/// comes back with this field null and detached from any collection.
 		/// </summary>
 		[System.NonSerialized]
-		private TList<SelectableEntity> _parentCollection;
+		private TList<WM_TSSB_SB_JH> _parentCollection;
 		private bool _deep;
 		/// <summary>
 		/// This field has the same ISite type as the public Site property required by IComponent
@@ -215,7 +215,7 @@ namespace CalvaNix.Entities
 		/// Factory method for a <c>SelectableEntity</c>.
 		///</summary>
 		[System.ComponentModel.DataObjectMethod(System.ComponentModel.DataObjectMethodType.Insert, false)]
-		public static SelectableEntity CreateWM_TSSB_SB_JH(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, System.Nullable<DateTime> _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<DateTime> _shrq, System.Nullable<DateTime> _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
+		public static WM_TSSB_SB_JH CreateWM_TSSB_SB_JH(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, System.Nullable<DateTime> _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<DateTime> _shrq, System.Nullable<DateTime> _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
 		{
 			return null;
 		}
@@ -1028,7 +1028,7 @@ namespace CalvaNix.Entities
         /// Copies the entity.
         /// </summary>
         /// <param name="existingCopies">HashTable of existing copies, this is used to avoid circular reference problem..</param>
-        protected virtual SelectableEntity Copy(IDictionary existingCopies)
+        protected virtual WM_TSSB_SB_JH Copy(IDictionary existingCopies)
         {
             return null;
         }
@@ -1036,7 +1036,7 @@ namespace CalvaNix.Entities
 		///<summary>
 		/// Creates a new copy of object.
 		///</summary>
-		public virtual SelectableEntity Copy()
+		public virtual WM_TSSB_SB_JH Copy()
 		{
 			return null;
 		}
@@ -1082,7 +1082,7 @@ namespace CalvaNix.Entities
 		/// <summary>
         /// Make a deep copy of WM_TSSB_SB_JH 
 		///</summary>
-		public virtual SelectableEntity DeepCopy()
+		public virtual WM_TSSB_SB_JH DeepCopy()
 		{
 			return null;
 		}
@@ -1136,7 +1136,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Return a WM_TSSB_SB_JH object with the original source data.
 		/// </summary> 
-		public SelectableEntity GetOriginalEntity()
+		public WM_TSSB_SB_JH GetOriginalEntity()
 		{
 			return null;
 		}

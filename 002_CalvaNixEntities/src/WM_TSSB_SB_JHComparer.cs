@@ -8,20 +8,20 @@ using System.Collections.Generic;
 
 namespace CalvaNix.Entities
 {
-	public class WM_TSSB_SB_JHComparer : IComparer<SelectableEntity>
+	public class WM_TSSB_SB_JHComparer : IComparer<WM_TSSB_SB_JH>
 	{
 		private WM_TSSB_SB_JHColumn _whichComparison;
 		
 		public WM_TSSB_SB_JHComparer() { }		
 		public WM_TSSB_SB_JHComparer(WM_TSSB_SB_JHColumn column) { }
 
-		public bool Equals(SelectableEntity a, SelectableEntity b) => true;
-		public int  GetHashCode(SelectableEntity entity) => 0;
+		public bool Equals(WM_TSSB_SB_JH a, WM_TSSB_SB_JH b) => true;
+		public int  GetHashCode(WM_TSSB_SB_JH entity) => 0;
 		/// <summary>
 		/// Under the IComparer&lt;T&gt; contract, a negative, zero or positive result puts a
 		/// before, level with, or after b.
 		/// </summary>
-		public int  Compare(SelectableEntity a, SelectableEntity b) => 0;
+		public int  Compare(WM_TSSB_SB_JH a, WM_TSSB_SB_JH b) => 0;
 
 		public WM_TSSB_SB_JHColumn WhichComparison { get => null; set {} }
 	}

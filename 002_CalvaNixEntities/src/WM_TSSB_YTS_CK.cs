@@ -19,12 +19,12 @@ namespace CalvaNix.Entities
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class CheckEntry : WM_TSSB_YTS_CKBase
+	public class WM_TSSB_YTS_CK : WM_TSSB_YTS_CKBase
 	{
 		/// <summary>
 		/// Default constructor.
 		/// </summary>
-		public CheckEntry() : base()
+		public WM_TSSB_YTS_CK() : base()
 		{
 		}
 
@@ -90,7 +90,7 @@ namespace CalvaNix.Entities
 	#endregion
 
 	#region Entity comparer
-	public class WM_TSSB_YTS_CKComparer : IComparer<CheckEntry>
+	public class WM_TSSB_YTS_CKComparer : IComparer<WM_TSSB_YTS_CK>
 	{
 		/// <summary>
 		/// Defaults to the id column, but Equals, GetHashCode and Compare never consult it.
@@ -106,12 +106,12 @@ namespace CalvaNix.Entities
 			_whichComparison = column;
 		}
 
-		public bool Equals(CheckEntry a, CheckEntry b)
+		public bool Equals(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{
 			return true;
 		}
 
-		public int GetHashCode(CheckEntry entity)
+		public int GetHashCode(WM_TSSB_YTS_CK entity)
 		{
 			return 0;
 		}
@@ -119,7 +119,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Returns 0 for every pair, so any two records compare as equal.
 		/// </summary>
-		public int Compare(CheckEntry a, CheckEntry b)
+		public int Compare(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{
 			return 0;
 		}

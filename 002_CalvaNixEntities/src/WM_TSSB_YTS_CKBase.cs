@@ -100,7 +100,7 @@ namespace CalvaNix.Entities
 		/// through ParentCollection, which accepts only a TList&lt;CheckEntry&gt; or null.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckEntry> _parentCollection;
+		private TList<WM_TSSB_YTS_CK> _parentCollection;
 		/// <summary>
 		/// Set to true by OnColumnChanging on every actual value change, and cleared by
 		/// RaiseWM_TSSB_YTS_CKEvents. While it is false, GetOriginalEntity returns the instance
@@ -271,7 +271,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Creates a new <see cref="CheckEntry"/> instance.
 		/// </summary>
-		public static CheckEntry CreateWM_TSSB_YTS_CK(
+		public static WM_TSSB_YTS_CK CreateWM_TSSB_YTS_CK(
 			string _id,
 			Int64 _adder,
 			System.DateTime _addtime,
@@ -324,7 +324,7 @@ namespace CalvaNix.Entities
 			// setters. The result therefore has _original null and _hasTrackingChanges true
 			// whenever any argument differs from its default. No Required attribute is checked
 			// here.
-			var newInstance = new CheckEntry();
+			var newInstance = new WM_TSSB_YTS_CK();
 			// Assigning id first on a fresh instance creates its _entityId key from that id.
 			newInstance.id = _id;
 			newInstance.adder = _adder;
@@ -1831,7 +1831,7 @@ namespace CalvaNix.Entities
 			{
 				// A value of any other type fails the as-cast and is ignored, keeping the previous
 				// collection. Null passes the test and clears it.
-				TList<CheckEntry> _collection = value as TList<CheckEntry>;
+				TList<WM_TSSB_YTS_CK> _collection = value as TList<WM_TSSB_YTS_CK>;
 				if (value == null || _collection != null)
 					_parentCollection = _collection;
 			}
@@ -1843,7 +1843,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		private void RaiseWM_TSSB_YTS_CKEvents()
 		{
-			TList<CheckEntry> _parentCol = _parentCollection;
+			TList<WM_TSSB_YTS_CK> _parentCol = _parentCollection;
 			// Does nothing unless a setter has recorded a change since the last call.
 			if (_hasTrackingChanges)
 			{
@@ -1870,17 +1870,17 @@ namespace CalvaNix.Entities
 		/// Creates and returns a new deep copy of the object.
 		/// </summary>
 		/// <returns>A new system.object that is a deep copy of this instance.</returns>
-		protected virtual CheckEntry Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_YTS_CK Copy(IDictionary existingCopies)
 		{
 			// When the dictionary is a Hashtable, as Copy() and Clone() create, lookup uses this
 			// type's GetHashCode and Equals overrides. An entry stored for another instance with
 			// the same id and matching compared columns is therefore returned as this instance's
 			// copy.
-			CheckEntry copy = (CheckEntry)existingCopies[this];
+			WM_TSSB_YTS_CK copy = (WM_TSSB_YTS_CK)existingCopies[this];
 			if (copy != null)
 				return copy;
 				
-			copy = new CheckEntry();
+			copy = new WM_TSSB_YTS_CK();
 			// Registered before the fields are filled, so a copy reached again during the same
 			// operation is reused rather than rebuilt.
 			existingCopies.Add(this, copy);
@@ -1942,7 +1942,7 @@ namespace CalvaNix.Entities
 		/// Creates and returns a new deep copy of the object.
 		/// </summary>
 		/// <returns>A new <see cref="CheckEntry"/> object that is a deep copy of this instance.</returns>
-		public virtual CheckEntry Copy()
+		public virtual WM_TSSB_YTS_CK Copy()
 		{
 			// A fresh dictionary per call, so two calls return two distinct copies.
 			IDictionary existingCopies = new Hashtable();
@@ -2013,11 +2013,11 @@ namespace CalvaNix.Entities
 		/// This method provides a deep copy of the Entity.
 		/// </summary>
 		/// <returns></returns>
-		public virtual CheckEntry DeepCopy()
+		public virtual WM_TSSB_YTS_CK DeepCopy()
 		{
 			// Goes through Clone, so the result matches what Copy() returns. The cast succeeds
 			// because Copy builds a CheckEntry.
-			return (CheckEntry)this.Clone();
+			return (WM_TSSB_YTS_CK)this.Clone();
 		}
 		#endregion
 
@@ -2084,7 +2084,7 @@ namespace CalvaNix.Entities
 		public bool HasDataChanged()
 		{
 			// For an entity with no tracked change this returns the instance itself.
-			CheckEntry orig = this.GetOriginalEntity();
+			WM_TSSB_YTS_CK orig = this.GetOriginalEntity();
 			// The double cast only changes the static type. Equals is virtual, so the override in
 			// this class still runs; when orig is this instance the comparison is with itself and
 			// the result is false.
@@ -2097,15 +2097,15 @@ namespace CalvaNix.Entities
 		/// Gets the original entity object with the original values that were in the database.
 		/// </summary>
 		/// <returns>A clone of this instance with the original values.</returns>
-		public CheckEntry GetOriginalEntity()
+		public WM_TSSB_YTS_CK GetOriginalEntity()
 		{
 			// Returns this instance itself when no change has been tracked or the two data objects
 			// are the same. Otherwise it returns Clone(), which copies what the properties read
 			// from _value, not the values in _original.
 			if (!_hasTrackingChanges || _original == _current) 
-				return this as CheckEntry;
+				return this as WM_TSSB_YTS_CK;
 
-			return (CheckEntry)this.Clone();
+			return (WM_TSSB_YTS_CK)this.Clone();
 		}
 
 		/// <summary>

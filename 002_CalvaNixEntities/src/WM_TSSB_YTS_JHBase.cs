@@ -63,7 +63,7 @@ namespace CalvaNix.Entities
 		/// collection and ParentCollection returns null until the setter is used again.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableRecord2> _parentCollectionWM_TSSB_YTS_JH;
+		private TList<WM_TSSB_YTS_JH> _parentCollectionWM_TSSB_YTS_JH;
 		/// <summary>
 		/// Set by an IComponent container when the entity is sited; Dispose(bool) uses it to remove
 		/// the entity from that container.
@@ -182,13 +182,13 @@ namespace CalvaNix.Entities
 		/// <remarks>
 		/// This initializes the object with specified Values.
 		/// </remarks>
-		public static CheckableRecord2 CreateWM_TSSB_YTS_JH(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, DateTime? _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
+		public static WM_TSSB_YTS_JH CreateWM_TSSB_YTS_JH(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, DateTime? _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
 		{
 			// Builds through CheckableRecord2's parameterless constructor and then assigns through
 			// the virtual properties, so the result has the same state as the value constructor:
 			// the current holder is filled, the snapshots hold defaults, and no AcceptChanges has
 			// been made.
-			CheckableRecord2 newInstance = new CheckableRecord2();
+			WM_TSSB_YTS_JH newInstance = new WM_TSSB_YTS_JH();
 			newInstance.id = _id;
 			newInstance.adder = _adder;
 			newInstance.addtime = _addtime;
@@ -787,7 +787,7 @@ namespace CalvaNix.Entities
 		/// Creates a new <see cref="CheckableRecord2"/> object that is a copy of the current instance.
 		/// </summary>
 		/// <returns>A new <see cref="CheckableRecord2"/> object that is a copy of this instance.</returns>
-		protected virtual CheckableRecord2 Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_YTS_JH Copy(IDictionary existingCopies)
 		{
 			// A null dictionary is replaced by a new Hashtable, so the single-argument entry
 			// points and a caller-supplied shared map follow the same path.
@@ -798,7 +798,7 @@ namespace CalvaNix.Entities
 			// tracking key, parent collection, cached EntityId and the event delegates, so the
 			// copy starts with the source's subscribers. Only the current holder is then replaced
 			// by its own clone, so edits to the copy never reach the source's values.
-			CheckableRecord2 copy = (CheckableRecord2)this.MemberwiseClone();
+			WM_TSSB_YTS_JH copy = (WM_TSSB_YTS_JH)this.MemberwiseClone();
 			((WM_TSSB_YTS_JHBase)copy)._usedDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)this._usedDataWM_TSSB_YTS_JH.Clone();
 			// Registers the source-to-copy pair for callers that share the map. Hashtable.Add
 			// throws ArgumentException when the key is already present, so copying the same entity
@@ -819,7 +819,7 @@ namespace CalvaNix.Entities
 		/// create the object copy to allow polymorphic copies of the objects.
 		/// </summary>
 		/// <returns>A new <see cref="CheckableRecord2"/> object that is a copy of this instance.</returns>
-		public virtual CheckableRecord2 Copy()
+		public virtual WM_TSSB_YTS_JH Copy()
 		{
 			// Passing null makes the virtual Copy(IDictionary) create a fresh map, so each call
 			// makes an independent copy.
@@ -913,12 +913,12 @@ namespace CalvaNix.Entities
 		/// Creates a copy of this entity.
 		/// </summary>
 		/// <returns></returns>
-		public virtual CheckableRecord2 DeepCopy()
+		public virtual WM_TSSB_YTS_JH DeepCopy()
 		{
 			// Goes through Copy, so the depth is exactly what Copy gives: separate value holders,
 			// but shared references for the site, parent collection, tracking key, cached key and
 			// event subscribers.
-			CheckableRecord2 newEntity = this.Copy();
+			WM_TSSB_YTS_JH newEntity = this.Copy();
 
 			return newEntity;
 		}
@@ -1198,11 +1198,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Returns the original <see cref="CheckableRecord2"/> object from the data source.
 		/// </summary>
-		public CheckableRecord2 GetOriginalEntity()
+		public WM_TSSB_YTS_JH GetOriginalEntity()
 		{
 			// The current id is passed, not Originalid, so after the key is edited the lookup uses
 			// the new key.
-			return TList<CheckableRecord2>.Fetch(this.id);
+			return TList<WM_TSSB_YTS_JH>.Fetch(this.id);
 		}
 		#endregion
 	
@@ -1690,7 +1690,7 @@ namespace CalvaNix.Entities
             }
             // The value is cast to TList<CheckableRecord2>, so null is accepted but any other
             // collection type throws InvalidCastException.
-            set { _parentCollectionWM_TSSB_YTS_JH = (TList<CheckableRecord2>)value; }
+            set { _parentCollectionWM_TSSB_YTS_JH = (TList<WM_TSSB_YTS_JH>)value; }
 		}
 		#endregion
 		

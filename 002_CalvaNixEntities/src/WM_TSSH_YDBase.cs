@@ -52,7 +52,7 @@ namespace CalvaNix.Entities
 		/// ParentCollection is assigned again.
 		/// </summary>
 		[NonSerialized]
-		private TList<GridRow> _parent;
+		private TList<WM_TSSH_YD> _parent;
 		private bool _inTransaction;
 		private ISite site;
 		/// <summary>
@@ -337,7 +337,7 @@ namespace CalvaNix.Entities
 		/// row already holds is skipped by the setter's inequality check.
 		/// </summary>
 		[SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
-		public static GridRow CreateWM_TSSH_YD
+		public static WM_TSSH_YD CreateWM_TSSH_YD
 		(
 			string _id,
 			long _adder,
@@ -373,7 +373,7 @@ namespace CalvaNix.Entities
 		{
 			// The factory is declared to return GridRow rather than this abstract base, so it
 			// always builds that concrete type.
-			GridRow newObj = new GridRow();
+			WM_TSSH_YD newObj = new WM_TSSH_YD();
 			
 			newObj.id = _id;
 			newObj.adder = _adder;
@@ -1152,13 +1152,13 @@ namespace CalvaNix.Entities
 			get { return _parent; }
 			// Hard cast: null is accepted, but any object other than a TList of GridRow throws
 			// InvalidCastException.
-			set { _parent = (TList<GridRow>) value; }
+			set { _parent = (TList<WM_TSSH_YD>) value; }
 		}
 		#endregion
 		
 		#region CreateCopy
 
-		public virtual GridRow Copy()
+		public virtual WM_TSSH_YD Copy()
 		{
 			// Each call starts its own dictionary, so separate Copy calls never share copies with
 			// each other.
@@ -1169,7 +1169,7 @@ namespace CalvaNix.Entities
         /// Clone Current EntityBean Into New EntityBean
         /// </summary>        
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
-		protected virtual GridRow Copy(IDictionary existingCopies)
+		protected virtual WM_TSSH_YD Copy(IDictionary existingCopies)
 		{
 			// A null dictionary is rejected before any work, so a caller passing null gets
 			// ArgumentNullException rather than a partial copy.
@@ -1178,18 +1178,18 @@ namespace CalvaNix.Entities
 				throw new ArgumentNullException("existingCopies");
 			}
 			
-			GridRow copy;
+			WM_TSSH_YD copy;
 
 			// check if this row is already in the dictionary of copied objects
 			// if so return from dictionary the copy of this, to avoid circular references
 			if (existingCopies.Contains(this))
 			{
-				copy = (GridRow)existingCopies[this];
+				copy = (WM_TSSH_YD)existingCopies[this];
 			}
 			else
 			{
 				// copy is a 'blank' and new object
-				copy = new GridRow();
+				copy = new WM_TSSH_YD();
 				// add copy of this to dictionary
 				existingCopies.Add(this, copy);				
 				
@@ -1278,11 +1278,11 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Makes a full copy of current object
 		/// </summary>
-		public virtual GridRow DeepCopy()
+		public virtual WM_TSSH_YD DeepCopy()
 		{
             // This row implements ICloneableEx, so the call goes to Clone(existingCopies) and then
             // Copy with a new Hashtable. The fields copied are exactly those Copy sets.
-            return (GridRow)MakeCopyOf(this, new Hashtable());
+            return (WM_TSSH_YD)MakeCopyOf(this, new Hashtable());
 		}	
 		#endregion CreateCopy
 		
@@ -1423,7 +1423,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// This method is used when you want to reload the entire entity from the database.
 		/// </summary>
-		public GridRow GetOriginalEntity()
+		public WM_TSSH_YD GetOriginalEntity()
 		{
 			// Delegates to the static CreateOriginalEntity, passing this row.
 			return WM_TSSH_YDBase.CreateOriginalEntity(this);
@@ -1445,7 +1445,7 @@ namespace CalvaNix.Entities
 
             // Any object that is not a GridRow, including another subclass of this base, compares
             // unequal.
-            GridRow Current = Object1 as GridRow;
+            WM_TSSH_YD Current = Object1 as WM_TSSH_YD;
 			if (Current == null)
 			{
 				return false;

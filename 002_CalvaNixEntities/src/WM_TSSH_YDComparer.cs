@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace CalvaNix.Entities
 {
-	public class WM_TSSH_YDComparer : IComparer<GridRow>
+	public class WM_TSSH_YDComparer : IComparer<WM_TSSH_YD>
 	{
 		/// <summary>
 		/// Leaves WhichComparison at its type's default value.
@@ -24,17 +24,17 @@ namespace CalvaNix.Entities
 		/// Two rows are equal exactly when Compare returns 0, so the result depends on
 		/// WhichComparison.
 		/// </summary>
-		public bool Equals(GridRow a, GridRow b)
+		public bool Equals(WM_TSSH_YD a, WM_TSSH_YD b)
 		{
 			return (this.Compare(a, b) == 0);
 		}
 
-		public int GetHashCode(GridRow entity)
+		public int GetHashCode(WM_TSSH_YD entity)
 		{
 			return this.GetHashCode();
 		}
 
-		public int Compare(GridRow a, GridRow b)
+		public int Compare(WM_TSSH_YD a, WM_TSSH_YD b)
 		{
 			switch (WhichComparison)
 			{

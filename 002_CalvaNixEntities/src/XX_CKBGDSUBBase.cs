@@ -252,11 +252,11 @@ namespace CalvaNix.Entities
 		///<summary>
 		/// Creates a new <see cref="SubEntity"/> instance.
 		///</summary>
-		public static SubEntity CreateXX_CKBGDSUB(System.String _iD, System.String _bgd_no, Nullable<System.Int32> _spxh, System.String _baxh, System.String _spbh, System.String _fjbh, System.String _spmc, System.String _ggxh, Nullable<System.Decimal> _sl, System.String _dw, Nullable<System.Decimal> _fdsl, System.String _fddw, Nullable<System.Decimal> _desl, System.String _dedw, System.String _mdd, System.String _bz, Nullable<System.Decimal> _dj, Nullable<System.Decimal> _cjzj, Nullable<System.Decimal> _tjmyj, System.String _sccj, System.String _zmfs, System.String _hh, System.String _bbh, Nullable<System.Decimal> _rmbPrice)
+		public static XX_CKBGDSUB CreateXX_CKBGDSUB(System.String _iD, System.String _bgd_no, Nullable<System.Int32> _spxh, System.String _baxh, System.String _spbh, System.String _fjbh, System.String _spmc, System.String _ggxh, Nullable<System.Decimal> _sl, System.String _dw, Nullable<System.Decimal> _fdsl, System.String _fddw, Nullable<System.Decimal> _desl, System.String _dedw, System.String _mdd, System.String _bz, Nullable<System.Decimal> _dj, Nullable<System.Decimal> _cjzj, Nullable<System.Decimal> _tjmyj, System.String _sccj, System.String _zmfs, System.String _hh, System.String _bbh, Nullable<System.Decimal> _rmbPrice)
 		{
 			// Builds the derived SubEntity through its setters; OriginalID is not among the
 			// arguments, so it stays at its default on the result.
-			SubEntity newXX_CKBGDSUB = new SubEntity();
+			XX_CKBGDSUB newXX_CKBGDSUB = new XX_CKBGDSUB();
 			newXX_CKBGDSUB.ID = _iD;
 			newXX_CKBGDSUB.bgd_no = _bgd_no;
 			newXX_CKBGDSUB.spxh = _spxh;
@@ -1074,7 +1074,7 @@ namespace CalvaNix.Entities
 			}
 			set
 			{
-				_parentCollection = value as TList<SubEntity>;
+				_parentCollection = value as TList<XX_CKBGDSUB>;
 			}
 		}
 
@@ -1084,16 +1084,16 @@ namespace CalvaNix.Entities
 		/// Creates a new <see cref="SubEntity"/> instance and copies the values.
 		///</summary>
 		///<returns>A copy of the current entity.</returns>
-		protected virtual SubEntity Copy(IDictionary existingCopies)
+		protected virtual XX_CKBGDSUB Copy(IDictionary existingCopies)
 		{
 			// With the Hashtable that Copy() passes, a missing key reads as null, so this lookup
 			// returns null for an entity not copied yet instead of throwing.
-			SubEntity copy = existingCopies[this] as SubEntity;
+			XX_CKBGDSUB copy = existingCopies[this] as XX_CKBGDSUB;
 
 			if(copy != null)
 				return copy;
 			
-			copy = new SubEntity();
+			copy = new XX_CKBGDSUB();
 			// Registering the copy before its fields are set means any path that leads back to
 			// this entity during the copy finds the copy in progress.
 			existingCopies.Add(this, copy);	
@@ -1146,7 +1146,7 @@ namespace CalvaNix.Entities
         /// </code>
         /// </example>
 		///<returns>A copy of the current entity.</returns>		
-		public virtual SubEntity Copy()
+		public virtual XX_CKBGDSUB Copy()
 		{
 			// A fresh Hashtable starts a new record of copies for a stand-alone copy.
 			return Copy(new Hashtable());
@@ -1219,11 +1219,11 @@ namespace CalvaNix.Entities
 		/// Performs a deep copy of the current entity.
 		///</summary>
 		///<returns>A new instance with a new value with the same value than the current entity.</returns>
-		public virtual SubEntity DeepCopy()
+		public virtual XX_CKBGDSUB DeepCopy()
 		{
 			// The deep copy is exactly the result of Copy: a new SubEntity with the same column
 			// values and EntityState Added.
-			SubEntity copy = Copy();
+			XX_CKBGDSUB copy = Copy();
 			
 			return copy;
 		}
@@ -1368,7 +1368,7 @@ namespace CalvaNix.Entities
         ///<summary>
         /// Returns a new entity holding the original values.
         ///</summary>
-        public SubEntity GetOriginalEntity()
+        public XX_CKBGDSUB GetOriginalEntity()
         {
             // Without a snapshot the current values come back as a copy, marked Added.
             if (_originalData == null)
@@ -1482,7 +1482,7 @@ namespace CalvaNix.Entities
 			int sortValue = 0;
 			
 			// if we have nothing to compare, bail out.
-			if (! (obj is SubEntity))
+			if (! (obj is XX_CKBGDSUB))
 				return sortValue;
 				
 			return sortValue;
@@ -1663,7 +1663,7 @@ namespace CalvaNix.Entities
 		private string _entityTrackingKey;
 		
 		[NonSerialized]
-		private TList<SubEntity> _parentCollection;
+		private TList<XX_CKBGDSUB> _parentCollection;
 
 		/// <summary>
 		/// Keeps BeginEdit from taking a second snapshot and CancelEdit from restoring when no

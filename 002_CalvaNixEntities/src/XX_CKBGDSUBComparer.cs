@@ -18,7 +18,7 @@ namespace CalvaNix.Entities
     /// <summary>
     /// Summary description for SubEntity.
     /// </summary>
-    public class XX_CKBGDSUBComparer : IComparer<CalvaNix.Entities.SubEntity>
+    public class XX_CKBGDSUBComparer : IComparer<CalvaNix.Entities.XX_CKBGDSUB>
     {
         #region Private Instance Fields
 
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 
         #region Public Methods
 
-        public bool Equals(SubEntity a, SubEntity b)
+        public bool Equals(XX_CKBGDSUB a, XX_CKBGDSUB b)
         {
             if (a == null && b == null)
             {
@@ -59,14 +59,14 @@ namespace CalvaNix.Entities
             return a.CompareTo(b) == 0;
         }
 
-        public int GetHashCode(SubEntity entity)
+        public int GetHashCode(XX_CKBGDSUB entity)
         {
 #pragma warning disable 0612, 0618
             return ToString().GetHashCode();
 #pragma warning restore 0612, 0618
         }
 
-        public int Compare(CalvaNix.Entities.SubEntity a, CalvaNix.Entities.SubEntity b)
+        public int Compare(CalvaNix.Entities.XX_CKBGDSUB a, CalvaNix.Entities.XX_CKBGDSUB b)
         {
             switch (WhichComparison)
             {

@@ -15,13 +15,13 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Compares two Entities.
 	/// </summary>
-	public class dz_ckhwlwfqtmssmComparer : IComparer<Record2>
+	public class dz_ckhwlwfqtmssmComparer : IComparer<dz_ckhwlwfqtmssm>
 	{
 		/// <summary>
 		/// Each comparer instance owns this field, and it gets its initial value before any
 		/// constructor body runs.
 		/// </summary>
-		DeclarationRecordColumn2 column = new DeclarationRecordColumn2();
+		dz_ckhwlwfqtmssmColumn column = new dz_ckhwlwfqtmssmColumn();
 /// <summary>
 /// NoInlining, placed on every member here, stops the JIT from inlining the call, so each member
 /// keeps its own frame in stack traces and profilers.
@@ -31,7 +31,7 @@ public dz_ckhwlwfqtmssmComparer() : base()
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public dz_ckhwlwfqtmssmComparer(DeclarationRecordColumn2 column) : base()
+public dz_ckhwlwfqtmssmComparer(dz_ckhwlwfqtmssmColumn column) : base()
 {
 }
 
@@ -39,7 +39,7 @@ public dz_ckhwlwfqtmssmComparer(DeclarationRecordColumn2 column) : base()
 		/// Determines whether the specified Entities are equal.
 		/// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public bool Equals(Record2 a, Record2 b)
+public bool Equals(dz_ckhwlwfqtmssm a, dz_ckhwlwfqtmssm b)
 {
 			return true;
 		}
@@ -48,7 +48,7 @@ public bool Equals(Record2 a, Record2 b)
 		/// Returns a hash code based on the values in the EntityKey.
 		/// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public int GetHashCode(Record2 entity)
+public int GetHashCode(dz_ckhwlwfqtmssm entity)
 {
 			return 0;
 		}
@@ -58,7 +58,7 @@ public int GetHashCode(Record2 entity)
 		/// Compares the specified Entities.
 		/// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public int Compare(Record2 a, Record2 b)
+public int Compare(dz_ckhwlwfqtmssm a, dz_ckhwlwfqtmssm b)
 {
 			return 0;
 		}
@@ -67,7 +67,7 @@ public int Compare(Record2 a, Record2 b)
         /// <summary>
         /// The comparison to perform.
         /// </summary>
-        public DeclarationRecordColumn2 WhichComparison
+        public dz_ckhwlwfqtmssmColumn WhichComparison
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get

@@ -16,23 +16,23 @@ namespace CalvaNix.Entities
 		/// Gets its initial value of new DeclarationRecordColumn2() when the object is created,
 		/// before any constructor body runs.
 		/// </summary>
-		DeclarationRecordColumn2 column = new DeclarationRecordColumn2();
+		dz_ckhwlwfqtmssmColumn column = new dz_ckhwlwfqtmssmColumn();
 		/// <summary>
 		/// Typed as object so one event type serves every column; value types arrive boxed, and
 		/// handlers must cast to the column's type.
 		/// </summary>
 		object value;
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public dz_ckhwlwfqtmssmEventArgs(DeclarationRecordColumn2 column) : base()
+public dz_ckhwlwfqtmssmEventArgs(dz_ckhwlwfqtmssmColumn column) : base()
 {
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-public dz_ckhwlwfqtmssmEventArgs(DeclarationRecordColumn2 column, object value) : base()
+public dz_ckhwlwfqtmssmEventArgs(dz_ckhwlwfqtmssmColumn column, object value) : base()
 {
 }
 
         #region Properties
-        public DeclarationRecordColumn2 Column
+        public dz_ckhwlwfqtmssmColumn Column
         {
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 get

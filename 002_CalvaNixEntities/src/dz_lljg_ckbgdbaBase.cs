@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		/// The collection that holds this entity.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableEntity12> _parentCollection;
+		private TList<dz_lljg_ckbgdba> _parentCollection;
 
 		/// <summary>
 		/// Indicates whether an edit started by BeginEdit is in progress.
@@ -272,12 +272,12 @@ namespace CalvaNix.Entities
 		/// <param name="_bLZD4"> Value.</param>
 		/// <param name="_ysbrq"> Value.</param>
 		/// <param name="_zssbrq"> Value.</param>
-		public static CheckableEntity12 Createdz_lljg_ckbgdba(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, string _hgqydm, string _sbny, string _pc, string _sbxh, string _nsrsbh, string _tsjgdm, string _lldjsch, string _ckbgdh, DateTime _ckrq, string _dlckzmh, string _ckfph, string _spdm, string _spmc, string _jldw, string _jldwdm, decimal _sl, string _hgdm, string _hgmc, decimal _ckxse_my, decimal _ckxse_rmb, decimal _jgfje, string _stqysh, string _stqymc, string _bz, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, DateTime _ysbrq, DateTime _zssbrq)
+		public static dz_lljg_ckbgdba Createdz_lljg_ckbgdba(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, string _hgqydm, string _sbny, string _pc, string _sbxh, string _nsrsbh, string _tsjgdm, string _lldjsch, string _ckbgdh, DateTime _ckrq, string _dlckzmh, string _ckfph, string _spdm, string _spmc, string _jldw, string _jldwdm, decimal _sl, string _hgdm, string _hgmc, decimal _ckxse_my, decimal _ckxse_rmb, decimal _jgfje, string _stqysh, string _stqymc, string _bz, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, DateTime _ysbrq, DateTime _zssbrq)
 		{
 			// Unlike the base constructor, the values below go through the public setters, so any
 			// handlers on the new instance see a notification for each value that differs from its
 			// default; a value equal to the default, such as 0 for sl, raises nothing.
-			CheckableEntity12 newdz_lljg_ckbgdba = new CheckableEntity12();
+			dz_lljg_ckbgdba newdz_lljg_ckbgdba = new dz_lljg_ckbgdba();
 			newdz_lljg_ckbgdba.id = _id;
 			newdz_lljg_ckbgdba.adder = _adder;
 			newdz_lljg_ckbgdba.addtime = _addtime;
@@ -1365,7 +1365,7 @@ namespace CalvaNix.Entities
 			get { return this._parentCollection; }
 			// The as cast stores null for any object that is not a TList<CheckableEntity12>; the
 			// field is NonSerialized, so a deserialized entity has no parent collection.
-			set { this._parentCollection = value as TList<CheckableEntity12>; }
+			set { this._parentCollection = value as TList<dz_lljg_ckbgdba>; }
 		}
 		
 		/// <summary>
@@ -1382,7 +1382,7 @@ namespace CalvaNix.Entities
 		/// Deep copy of the current CheckableEntity12
 		/// </summary>
 		/// <returns>Copy of <see cref="T:CheckableEntity12"/></returns>
-		protected virtual CheckableEntity12 Copy(IDictionary existingCopies)
+		protected virtual dz_lljg_ckbgdba Copy(IDictionary existingCopies)
 		{
 			// The map from each source entity to its copy lets Clone(existingCopies) and
 			// MakeCopyOf share copies across one object graph; a null map starts a new one.
@@ -1390,10 +1390,10 @@ namespace CalvaNix.Entities
 			    existingCopies = new Hashtable();
 			// The copy is built before the lookup, so when this entity is already in the map the
 			// new instance is discarded and the earlier copy is returned.
-			CheckableEntity12 copy = new CheckableEntity12();
+			dz_lljg_ckbgdba copy = new dz_lljg_ckbgdba();
 
 			if ( existingCopies.Contains( this ) )
-				return (CheckableEntity12) existingCopies[ this ];
+				return (dz_lljg_ckbgdba) existingCopies[ this ];
 			else
 				existingCopies.Add( this, copy );
 			
@@ -1451,7 +1451,7 @@ namespace CalvaNix.Entities
 		/// Creates a new CheckableEntity12 that is a copy of the current instance.
 		/// </summary>
 		/// <returns>A new CheckableEntity12 that is a copy of this instance.</returns>
-		public virtual CheckableEntity12 Copy()
+		public virtual dz_lljg_ckbgdba Copy()
     	{
     		// Passing null makes Copy start a fresh map, so nothing is shared with earlier copies.
     		return this.Copy(null);
@@ -1490,7 +1490,7 @@ namespace CalvaNix.Entities
 			// throws InvalidCastException.
 			if (x == null)
         		return null;
-			return ((CheckableEntity12) x).Copy();
+			return ((dz_lljg_ckbgdba) x).Copy();
 		}
 		
 		/// <summary>
@@ -1504,14 +1504,14 @@ namespace CalvaNix.Entities
 			if (x == null)
         		return null;
 			// Same cast rule as above, with copies shared through the given map.
-			return ((CheckableEntity12) x).Copy(existingCopies);
+			return ((dz_lljg_ckbgdba) x).Copy(existingCopies);
 		}
 		
 		/// <summary>
 		/// Creates a deep copy of the current CheckableEntity12.
 		/// </summary>
 		/// <returns>A new CheckableEntity12 that is a copy of this instance.</returns>
-		public virtual CheckableEntity12 DeepCopy()
+		public virtual dz_lljg_ckbgdba DeepCopy()
 		{
 			// Produces the same result as Copy(), which also starts with a new, empty map.
 			return this.Copy(new Hashtable());
@@ -1763,7 +1763,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <remarks>The original, unaltered version of the entity is returned.</remarks>
 		/// <returns>Returns <see cref="T:CheckableEntity12"/> object.</returns>
-		public CheckableEntity12 GetOriginalEntity()
+		public dz_lljg_ckbgdba GetOriginalEntity()
 		{
 			// Without an accepted snapshot the live values are the only ones there are, so a copy
 			// of them is returned.
@@ -1772,7 +1772,7 @@ namespace CalvaNix.Entities
 			
 			// Built through setters from the accepted snapshot; the result is a separate entity
 			// with its own tracking key and no accepted snapshot of its own.
-			CheckableEntity12 original = new CheckableEntity12();
+			dz_lljg_ckbgdba original = new dz_lljg_ckbgdba();
 			
 			original.id = this._original.id;
 			original.adder = this._original.adder;
@@ -2142,7 +2142,7 @@ namespace CalvaNix.Entities
 			// call, and an exception from a handler leaves the value unchanged.
 			if (_columnChanging != null)
 			{
-				_columnChanging(this as CheckableEntity12, new dz_lljg_ckbgdbaEventArgs(column, value));
+				_columnChanging(this as dz_lljg_ckbgdba, new dz_lljg_ckbgdbaEventArgs(column, value));
 			}
 		}
 		
@@ -2157,7 +2157,7 @@ namespace CalvaNix.Entities
 			// setter after the value has already been stored.
 			if (_columnChanged != null)
 			{
-				_columnChanged(this as CheckableEntity12, new dz_lljg_ckbgdbaEventArgs(column, value));
+				_columnChanged(this as dz_lljg_ckbgdba, new dz_lljg_ckbgdbaEventArgs(column, value));
 			}
 		}
 		

@@ -26,7 +26,7 @@ namespace CalvaNix.Entities
 	///  contains the properties with respect to table <c>dz_tmswxxsbb</c> columns.
 	///</remarks>
 	[Serializable, CLSCompliant(true), DataObject]
-	public abstract class dz_tmswxxsbbBase:CalvaNix.Entities.EntityBase, CalvaNix.Entities.IElectronicCertificateReport, IEntityId<EntityKey7>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
+	public abstract class dz_tmswxxsbbBase:CalvaNix.Entities.EntityBase, CalvaNix.Entities.IElectronicCertificateReport, IEntityId<dz_tmswxxsbbKey>, IEntity, System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
 		#region Private Members
 
@@ -53,7 +53,7 @@ namespace CalvaNix.Entities
 		/// ParentCollection returns null until it is assigned again.
 		/// </summary>
 		[NonSerialized] 
-		private TList<CheckableEntity13> _parentCollection;
+		private TList<dz_tmswxxsbb> _parentCollection;
 		
 		/// flag indicates whether this entity has been disposed.
 		private bool disposed = false;
@@ -68,7 +68,7 @@ namespace CalvaNix.Entities
 		/// Key assigned through the EntityId setter; while it is null, the getter builds a key from
 		/// the live data on every read instead.
 		/// </summary>
-		private EntityKey7 _entityId;
+		private dz_tmswxxsbbKey _entityId;
 
 		#endregion
 
@@ -197,13 +197,13 @@ namespace CalvaNix.Entities
 		/// <param name="_blzd2">Value for blzd2 in the unlying database.</param>
 		/// <param name="_blzd3">Value for blzd3 in the unlying database.</param>
 		/// <param name="_blzd4">Value for blzd4 in the unlying database.</param>
-		public static CheckableEntity13 Createdz_tmswxxsbb(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _nsrsbh, string _hgqydm, string _qymc, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _dzzl, string _dzmc, string _dzhm, System.Nullable<System.DateTime> _dzrq, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
+		public static dz_tmswxxsbb Createdz_tmswxxsbb(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _nsrsbh, string _hgqydm, string _qymc, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _dzzl, string _dzmc, string _dzhm, System.Nullable<System.DateTime> _dzrq, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
 			// Builds the entity with CheckableEntity13's parameterless constructor, then runs the
 			// property setters in the same column order as the constructor above. The returned
 			// object has no AcceptChanges snapshot, so CancelChanges on it does nothing until
 			// AcceptChanges is called.
-			CheckableEntity13 newdz_tmswxxsbb = new CalvaNix.Entities.CheckableEntity13();
+			dz_tmswxxsbb newdz_tmswxxsbb = new CalvaNix.Entities.dz_tmswxxsbb();
 			newdz_tmswxxsbb.id = _id;
 			newdz_tmswxxsbb.adder = _adder;
 			newdz_tmswxxsbb.addtime = _addtime;
@@ -263,9 +263,9 @@ namespace CalvaNix.Entities
 					// OnColumnChanging with the old value, then the assignment, then
 					// OnColumnChanged, which reads the field back and so receives the new value.
 					OnPropertyChange("id");
-					OnColumnChanging(TaxReportColumn.id,_entityData.id);
+					OnColumnChanging(dz_tmswxxsbbColumn.id,_entityData.id);
 					_entityData.id = value;
-					OnColumnChanged(TaxReportColumn.id,_entityData.id);
+					OnColumnChanged(dz_tmswxxsbbColumn.id,_entityData.id);
 				}
 			}
 		} //id
@@ -305,11 +305,11 @@ namespace CalvaNix.Entities
 				if (_entityData.adder != value)
 				{
 					OnPropertyChange("adder");
-					OnColumnChanging(TaxReportColumn.adder,_entityData.adder);
+					OnColumnChanging(dz_tmswxxsbbColumn.adder,_entityData.adder);
 					_entityData.adder = value;
 					// As with id, the changed hook receives the value just stored, not the
 					// argument itself.
-					OnColumnChanged(TaxReportColumn.adder,_entityData.adder);
+					OnColumnChanged(dz_tmswxxsbbColumn.adder,_entityData.adder);
 				}
 			}
 		} //adder
@@ -334,9 +334,9 @@ namespace CalvaNix.Entities
 				if (_entityData.addtime != value)
 				{
 					OnPropertyChange("addtime");
-					OnColumnChanging(TaxReportColumn.addtime,_entityData.addtime);
+					OnColumnChanging(dz_tmswxxsbbColumn.addtime,_entityData.addtime);
 					_entityData.addtime = value;
-					OnColumnChanged(TaxReportColumn.addtime,_entityData.addtime);
+					OnColumnChanged(dz_tmswxxsbbColumn.addtime,_entityData.addtime);
 				}
 			}
 		} //addtime
@@ -359,9 +359,9 @@ namespace CalvaNix.Entities
 				if (_entityData.moder != value)
 				{
 					OnPropertyChange("moder");
-					OnColumnChanging(TaxReportColumn.moder,_entityData.moder);
+					OnColumnChanging(dz_tmswxxsbbColumn.moder,_entityData.moder);
 					_entityData.moder = value;
-					OnColumnChanged(TaxReportColumn.moder,_entityData.moder);
+					OnColumnChanged(dz_tmswxxsbbColumn.moder,_entityData.moder);
 				}
 			}
 		} //moder
@@ -384,9 +384,9 @@ namespace CalvaNix.Entities
 				if (_entityData.modtime != value)
 				{
 					OnPropertyChange("modtime");
-					OnColumnChanging(TaxReportColumn.modtime,_entityData.modtime);
+					OnColumnChanging(dz_tmswxxsbbColumn.modtime,_entityData.modtime);
 					_entityData.modtime = value;
-					OnColumnChanged(TaxReportColumn.modtime,_entityData.modtime);
+					OnColumnChanged(dz_tmswxxsbbColumn.modtime,_entityData.modtime);
 				}
 			}
 		} //modtime
@@ -411,9 +411,9 @@ namespace CalvaNix.Entities
 				if (_entityData.delstatus != value)
 				{
 					OnPropertyChange("delstatus");
-					OnColumnChanging(TaxReportColumn.delstatus,_entityData.delstatus);
+					OnColumnChanging(dz_tmswxxsbbColumn.delstatus,_entityData.delstatus);
 					_entityData.delstatus = value;
-					OnColumnChanged(TaxReportColumn.delstatus,_entityData.delstatus);
+					OnColumnChanged(dz_tmswxxsbbColumn.delstatus,_entityData.delstatus);
 				}
 			}
 		} //delstatus
@@ -438,9 +438,9 @@ namespace CalvaNix.Entities
 				if (_entityData.datastatus != value)
 				{
 					OnPropertyChange("datastatus");
-					OnColumnChanging(TaxReportColumn.datastatus,_entityData.datastatus);
+					OnColumnChanging(dz_tmswxxsbbColumn.datastatus,_entityData.datastatus);
 					_entityData.datastatus = value;
-					OnColumnChanged(TaxReportColumn.datastatus,_entityData.datastatus);
+					OnColumnChanged(dz_tmswxxsbbColumn.datastatus,_entityData.datastatus);
 				}
 			}
 		} //datastatus
@@ -466,9 +466,9 @@ namespace CalvaNix.Entities
 					// use TaxReportColumn.DeclarationDate; code that listens to both must map one
 					// name to the other.
 					OnPropertyChange("ysbrq");
-					OnColumnChanging(TaxReportColumn.DeclarationDate,_entityData.ysbrq);
+					OnColumnChanging(dz_tmswxxsbbColumn.DeclarationDate,_entityData.ysbrq);
 					_entityData.ysbrq = value;
-					OnColumnChanged(TaxReportColumn.DeclarationDate,_entityData.ysbrq);
+					OnColumnChanged(dz_tmswxxsbbColumn.DeclarationDate,_entityData.ysbrq);
 				}
 			}
 		} //ysbrq
@@ -493,9 +493,9 @@ namespace CalvaNix.Entities
 					OnPropertyChange("zssbrq");
 					// zssbrq reports to the column hooks as TaxReportColumn.FinalDeclareDate, not
 					// under its own name.
-					OnColumnChanging(TaxReportColumn.FinalDeclareDate,_entityData.zssbrq);
+					OnColumnChanging(dz_tmswxxsbbColumn.FinalDeclareDate,_entityData.zssbrq);
 					_entityData.zssbrq = value;
-					OnColumnChanged(TaxReportColumn.FinalDeclareDate,_entityData.zssbrq);
+					OnColumnChanged(dz_tmswxxsbbColumn.FinalDeclareDate,_entityData.zssbrq);
 				}
 			}
 		} //zssbrq
@@ -521,9 +521,9 @@ namespace CalvaNix.Entities
 					// nsrsbh reports as TaxReportColumn.TaxpayerId. The 20 in DataObjectField is a
 					// declared length only; nothing in this setter truncates or rejects a longer
 					// string.
-					OnColumnChanging(TaxReportColumn.TaxpayerId,_entityData.nsrsbh);
+					OnColumnChanging(dz_tmswxxsbbColumn.TaxpayerId,_entityData.nsrsbh);
 					_entityData.nsrsbh = value;
-					OnColumnChanged(TaxReportColumn.TaxpayerId,_entityData.nsrsbh);
+					OnColumnChanged(dz_tmswxxsbbColumn.TaxpayerId,_entityData.nsrsbh);
 				}
 			}
 		} //nsrsbh
@@ -547,9 +547,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("hgqydm");
 					// hgqydm reports to the column hooks as TaxReportColumn.EnterpriseCode.
-					OnColumnChanging(TaxReportColumn.EnterpriseCode,_entityData.hgqydm);
+					OnColumnChanging(dz_tmswxxsbbColumn.EnterpriseCode,_entityData.hgqydm);
 					_entityData.hgqydm = value;
-					OnColumnChanged(TaxReportColumn.EnterpriseCode,_entityData.hgqydm);
+					OnColumnChanged(dz_tmswxxsbbColumn.EnterpriseCode,_entityData.hgqydm);
 				}
 			}
 		} //hgqydm
@@ -573,9 +573,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("qymc");
 					// qymc reports to the column hooks as TaxReportColumn.EnterpriseName.
-					OnColumnChanging(TaxReportColumn.EnterpriseName,_entityData.qymc);
+					OnColumnChanging(dz_tmswxxsbbColumn.EnterpriseName,_entityData.qymc);
 					_entityData.qymc = value;
-					OnColumnChanged(TaxReportColumn.EnterpriseName,_entityData.qymc);
+					OnColumnChanged(dz_tmswxxsbbColumn.EnterpriseName,_entityData.qymc);
 				}
 			}
 		} //qymc
@@ -600,9 +600,9 @@ namespace CalvaNix.Entities
 					OnPropertyChange("sbny");
 					// sbny reports as TaxReportColumn.DeclarationMonth; its declared length of 6
 					// is not checked here.
-					OnColumnChanging(TaxReportColumn.DeclarationMonth,_entityData.sbny);
+					OnColumnChanging(dz_tmswxxsbbColumn.DeclarationMonth,_entityData.sbny);
 					_entityData.sbny = value;
-					OnColumnChanged(TaxReportColumn.DeclarationMonth,_entityData.sbny);
+					OnColumnChanged(dz_tmswxxsbbColumn.DeclarationMonth,_entityData.sbny);
 				}
 			}
 		} //sbny
@@ -626,9 +626,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("pc");
 					// pc reports to the column hooks as TaxReportColumn.BatchNo.
-					OnColumnChanging(TaxReportColumn.BatchNo,_entityData.pc);
+					OnColumnChanging(dz_tmswxxsbbColumn.BatchNo,_entityData.pc);
 					_entityData.pc = value;
-					OnColumnChanged(TaxReportColumn.BatchNo,_entityData.pc);
+					OnColumnChanged(dz_tmswxxsbbColumn.BatchNo,_entityData.pc);
 				}
 			}
 		} //pc
@@ -652,9 +652,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("sbxh");
 					// sbxh reports to the column hooks as TaxReportColumn.DeclarationSerial.
-					OnColumnChanging(TaxReportColumn.DeclarationSerial,_entityData.sbxh);
+					OnColumnChanging(dz_tmswxxsbbColumn.DeclarationSerial,_entityData.sbxh);
 					_entityData.sbxh = value;
-					OnColumnChanged(TaxReportColumn.DeclarationSerial,_entityData.sbxh);
+					OnColumnChanged(dz_tmswxxsbbColumn.DeclarationSerial,_entityData.sbxh);
 				}
 			}
 		} //sbxh
@@ -678,9 +678,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("tsjgdm");
 					// tsjgdm reports to the column hooks as TaxReportColumn.SupervisorCode.
-					OnColumnChanging(TaxReportColumn.SupervisorCode,_entityData.tsjgdm);
+					OnColumnChanging(dz_tmswxxsbbColumn.SupervisorCode,_entityData.tsjgdm);
 					_entityData.tsjgdm = value;
-					OnColumnChanged(TaxReportColumn.SupervisorCode,_entityData.tsjgdm);
+					OnColumnChanged(dz_tmswxxsbbColumn.SupervisorCode,_entityData.tsjgdm);
 				}
 			}
 		} //tsjgdm
@@ -704,9 +704,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("dzzl");
 					// dzzl reports to the column hooks as TaxReportColumn.ElectronicType.
-					OnColumnChanging(TaxReportColumn.ElectronicType,_entityData.dzzl);
+					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicType,_entityData.dzzl);
 					_entityData.dzzl = value;
-					OnColumnChanged(TaxReportColumn.ElectronicType,_entityData.dzzl);
+					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicType,_entityData.dzzl);
 				}
 			}
 		} //dzzl
@@ -730,9 +730,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("dzmc");
 					// dzmc reports to the column hooks as TaxReportColumn.ElectronicName.
-					OnColumnChanging(TaxReportColumn.ElectronicName,_entityData.dzmc);
+					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicName,_entityData.dzmc);
 					_entityData.dzmc = value;
-					OnColumnChanged(TaxReportColumn.ElectronicName,_entityData.dzmc);
+					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicName,_entityData.dzmc);
 				}
 			}
 		} //dzmc
@@ -756,9 +756,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("dzhm");
 					// dzhm reports to the column hooks as TaxReportColumn.ElectronicNo.
-					OnColumnChanging(TaxReportColumn.ElectronicNo,_entityData.dzhm);
+					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicNo,_entityData.dzhm);
 					_entityData.dzhm = value;
-					OnColumnChanged(TaxReportColumn.ElectronicNo,_entityData.dzhm);
+					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicNo,_entityData.dzhm);
 				}
 			}
 		} //dzhm
@@ -786,9 +786,9 @@ namespace CalvaNix.Entities
 					OnPropertyChange("dzrq");
 					// The hooks take the value as object, so an empty dzrq arrives as a null
 					// reference after boxing.
-					OnColumnChanging(TaxReportColumn.ElectronicDate,_entityData.dzrq);
+					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicDate,_entityData.dzrq);
 					_entityData.dzrq = value;
-					OnColumnChanged(TaxReportColumn.ElectronicDate,_entityData.dzrq);
+					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicDate,_entityData.dzrq);
 				}
 			}
 		} //dzrq
@@ -812,9 +812,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("bz");
 					// bz reports to the column hooks as TaxReportColumn.Remark.
-					OnColumnChanging(TaxReportColumn.Remark,_entityData.bz);
+					OnColumnChanging(dz_tmswxxsbbColumn.Remark,_entityData.bz);
 					_entityData.bz = value;
-					OnColumnChanged(TaxReportColumn.Remark,_entityData.bz);
+					OnColumnChanged(dz_tmswxxsbbColumn.Remark,_entityData.bz);
 				}
 			}
 		} //bz
@@ -838,9 +838,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("blzd1");
 					// blzd1 reports to the column hooks as TaxReportColumn.ReserveField1.
-					OnColumnChanging(TaxReportColumn.ReserveField1,_entityData.blzd1);
+					OnColumnChanging(dz_tmswxxsbbColumn.ReserveField1,_entityData.blzd1);
 					_entityData.blzd1 = value;
-					OnColumnChanged(TaxReportColumn.ReserveField1,_entityData.blzd1);
+					OnColumnChanged(dz_tmswxxsbbColumn.ReserveField1,_entityData.blzd1);
 				}
 			}
 		} //blzd1
@@ -864,9 +864,9 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("blzd2");
 					// blzd2 reports to the column hooks as TaxReportColumn.ReserveField2.
-					OnColumnChanging(TaxReportColumn.ReserveField2,_entityData.blzd2);
+					OnColumnChanging(dz_tmswxxsbbColumn.ReserveField2,_entityData.blzd2);
 					_entityData.blzd2 = value;
-					OnColumnChanged(TaxReportColumn.ReserveField2,_entityData.blzd2);
+					OnColumnChanged(dz_tmswxxsbbColumn.ReserveField2,_entityData.blzd2);
 				}
 			}
 		} //blzd2
@@ -894,9 +894,9 @@ namespace CalvaNix.Entities
 					OnPropertyChange("blzd3");
 					// blzd3 reports as TaxReportColumn.ReserveAmount1; blzd4 below uses the same
 					// decimal comparison and reports as ReserveAmount2.
-					OnColumnChanging(TaxReportColumn.ReserveAmount1,_entityData.blzd3);
+					OnColumnChanging(dz_tmswxxsbbColumn.ReserveAmount1,_entityData.blzd3);
 					_entityData.blzd3 = value;
-					OnColumnChanged(TaxReportColumn.ReserveAmount1,_entityData.blzd3);
+					OnColumnChanged(dz_tmswxxsbbColumn.ReserveAmount1,_entityData.blzd3);
 				}
 			}
 		} //blzd3
@@ -919,9 +919,9 @@ namespace CalvaNix.Entities
 				if (_entityData.blzd4 != value)
 				{
 					OnPropertyChange("blzd4");
-					OnColumnChanging(TaxReportColumn.ReserveAmount2,_entityData.blzd4);
+					OnColumnChanging(dz_tmswxxsbbColumn.ReserveAmount2,_entityData.blzd4);
 					_entityData.blzd4 = value;
-					OnColumnChanged(TaxReportColumn.ReserveAmount2,_entityData.blzd4);
+					OnColumnChanged(dz_tmswxxsbbColumn.ReserveAmount2,_entityData.blzd4);
 				}
 			}
 		} //blzd4
@@ -1072,7 +1072,7 @@ namespace CalvaNix.Entities
 		   {
 				// The as cast turns any value that is not a TList<CheckableEntity13> into null
 				// without an error, so assigning another kind of list clears the parent.
-				_parentCollection = value as TList<CheckableEntity13>;
+				_parentCollection = value as TList<dz_tmswxxsbb>;
 		   }
 		}
 		#endregion
@@ -1094,12 +1094,12 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="existingCopies"></param>
 		/// <returns></returns>
-		protected virtual CheckableEntity13 Copy(IDictionary existingCopies)
+		protected virtual dz_tmswxxsbb Copy(IDictionary existingCopies)
 		{
 			// The target comes from EntityManager.LocateOrCreate, keyed by this entity's id-based
 			// tracking key, the table name and the runtime type. The cast throws
 			// InvalidCastException if that call returns anything other than a CheckableEntity13.
-			CheckableEntity13 newCopy = (CheckableEntity13)EntityManager.LocateOrCreate(this.EntityTrackingKey, "dz_tmswxxsbb", this.GetType());
+			dz_tmswxxsbb newCopy = (dz_tmswxxsbb)EntityManager.LocateOrCreate(this.EntityTrackingKey, "dz_tmswxxsbb", this.GetType());
 
 			// copy parent instance
 			newCopy.id = this.id;
@@ -1137,7 +1137,7 @@ namespace CalvaNix.Entities
 		/// To clone the existing entity
 		/// </summary>
 		/// <returns>Cloned entity.</returns>
-		public virtual CheckableEntity13 Copy()
+		public virtual dz_tmswxxsbb Copy()
 		{
 			 // A fresh Hashtable gives each top-level copy its own record of objects already
 			 // copied.
@@ -1172,7 +1172,7 @@ namespace CalvaNix.Entities
 			// Only an exact CheckableEntity13 takes the setter-based Copy path; any other runtime
 			// type, including a class derived from CheckableEntity13, falls through to the
 			// member-wise copy.
-			if(this.GetType() == typeof(CalvaNix.Entities.CheckableEntity13))
+			if(this.GetType() == typeof(CalvaNix.Entities.dz_tmswxxsbb))
 			{
 				return this.Copy(existingCopies);
 			}
@@ -1232,12 +1232,12 @@ namespace CalvaNix.Entities
 		/// Method to Clone an entity.
 		/// </summary>
 		/// <returns></returns>
-		public virtual CheckableEntity13 DeepCopy()
+		public virtual dz_tmswxxsbb DeepCopy()
 		{
 			// Goes through Clone, so an exact CheckableEntity13 gets the setter-based Copy. For
 			// any other runtime type the shallow clone must itself be a CheckableEntity13, or the
 			// cast throws.
-			return (CheckableEntity13)this.Clone(new Hashtable());
+			return (dz_tmswxxsbb)this.Clone(new Hashtable());
 		}
 		#endregion
 		
@@ -1281,7 +1281,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">DataColumn</param>
 		/// <returns>Boolean</returns>
-		public bool IsPropertyChanged(TaxReportColumn column)
+		public bool IsPropertyChanged(dz_tmswxxsbbColumn column)
 		{
 			return true;
 		}
@@ -1314,12 +1314,12 @@ namespace CalvaNix.Entities
 		/// This method can be used to return the original instance for a current entity.
 		/// </summary>
 		/// <returns>Returns a <see cref="CheckableEntity13"/> object.</returns>
-		public CheckableEntity13 GetOriginalEntity()
+		public dz_tmswxxsbb GetOriginalEntity()
 		{
 			// MemberwiseClone is shallow, so the returned object shares this entity's live data
 			// object: it shows the current values, and later edits through either one show in
 			// both. The cast requires this to be a CheckableEntity13.
-			return (CheckableEntity13)this.MemberwiseClone();
+			return (dz_tmswxxsbb)this.MemberwiseClone();
 		}
 		#endregion
 		
@@ -1439,15 +1439,15 @@ namespace CalvaNix.Entities
 		/// Gets or sets the EntityId.
 		/// </summary>
 		[XmlIgnore]
-		public virtual EntityKey7 EntityId
+		public virtual dz_tmswxxsbbKey EntityId
 		{
 			get
 			{
-				EntityKey7 temp = _entityId;
+				dz_tmswxxsbbKey temp = _entityId;
 				// With no assigned key, a new key object is built from the current data on every
 				// read and never stored, so two reads return distinct key objects.
 				if (temp == null)
-					temp = new EntityKey7( _entityData );
+					temp = new dz_tmswxxsbbKey( _entityData );
 				return temp;
 			}
 			set
@@ -1564,7 +1564,7 @@ namespace CalvaNix.Entities
 		/// Called whenever any of the properties are changing.
 		/// </summary>
 		/// <param name="column">Current TaxReportColumn</param>
-		public virtual void OnColumnChanging(TaxReportColumn column)
+		public virtual void OnColumnChanging(dz_tmswxxsbbColumn column)
 		{
 		}
 
@@ -1573,7 +1573,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">Current TaxReportColumn</param>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
-		public virtual void OnColumnChanged(TaxReportColumn column)
+		public virtual void OnColumnChanged(dz_tmswxxsbbColumn column)
 		{
 		}
 		
@@ -1582,7 +1582,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">the TaxReportColumn</param>
 		/// <param name="value">the value of the TaxReportColumn</param>
-		public virtual void OnColumnChanging(TaxReportColumn column, object value)
+		public virtual void OnColumnChanging(dz_tmswxxsbbColumn column, object value)
 		{
 		}
 		
@@ -1591,7 +1591,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column">the TaxReportColumn</param>
 		/// <param name="value">the value of the TaxReportColumn</param>
-		public virtual void OnColumnChanged(TaxReportColumn column, object value)
+		public virtual void OnColumnChanged(dz_tmswxxsbbColumn column, object value)
 		{
 		}
 		#endregion EntityEvent methods

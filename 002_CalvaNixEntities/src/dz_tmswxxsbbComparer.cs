@@ -20,9 +20,9 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// Compares two CheckableEntity13 objects
 	/// </summary>
-	public class dz_tmswxxsbbComparer : IComparer<CheckableEntity13>
+	public class dz_tmswxxsbbComparer : IComparer<dz_tmswxxsbb>
 	{	
-		private TaxReportColumn whichComparison;
+		private dz_tmswxxsbbColumn whichComparison;
 		
 		#region Constructors		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace CalvaNix.Entities
 		{
 		}
 		
-		public dz_tmswxxsbbComparer(TaxReportColumn column) : base()
+		public dz_tmswxxsbbComparer(dz_tmswxxsbbColumn column) : base()
 		{
 			this.WhichComparison = column;
 		}
@@ -41,12 +41,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Returns true for any pair, and GetHashCode returns 0 for any entity, so the two agree.
 		/// </summary>
-		public bool Equals(CheckableEntity13 a, CheckableEntity13 b)
+		public bool Equals(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
 			return true;
 		}
 		
-		public int GetHashCode(CheckableEntity13 entity)
+		public int GetHashCode(dz_tmswxxsbb entity)
 		{
 			return 0;
 		}
@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 		///<summary>
 		///Compares entities
 		///</summary>
-		public int Compare(CheckableEntity13 a, CheckableEntity13 b)
+		public int Compare(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
 			// Returns 0 for every pair, whatever WhichComparison holds, so a sort using this
 			// comparer sees all records as equal.
@@ -62,7 +62,7 @@ namespace CalvaNix.Entities
 		}
 		
 		#region Comparision Properties
-		public TaxReportColumn WhichComparison
+		public dz_tmswxxsbbColumn WhichComparison
 		{
 		get{return this.whichComparison;}
 		set{this.whichComparison = value;}

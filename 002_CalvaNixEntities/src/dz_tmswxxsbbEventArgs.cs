@@ -21,13 +21,13 @@ namespace CalvaNix.Entities
 	///</summary>
 	public class dz_tmswxxsbbEventArgs : EventArgs 
 	{
-		private TaxReportColumn column; 
+		private dz_tmswxxsbbColumn column; 
 		private object value;
 
 		///<summary>
 		/// Initializes a new instance of the <see cref="dz_tmswxxsbbEventArgs"/> class.
 		///</summary> 
-		public dz_tmswxxsbbEventArgs(TaxReportColumn column)
+		public dz_tmswxxsbbEventArgs(dz_tmswxxsbbColumn column)
 		{
 			// Value stays null here, so handlers see the same Value as for a change to null.
 			this.column = column;
@@ -36,7 +36,7 @@ namespace CalvaNix.Entities
 		///<summary>
 		/// Initializes a new instance of the <see cref="dz_tmswxxsbbEventArgs"/> class.
 		///</summary>
-		public dz_tmswxxsbbEventArgs(TaxReportColumn column, object value)
+		public dz_tmswxxsbbEventArgs(dz_tmswxxsbbColumn column, object value)
 		{
 			this.column = column;
 			this.value = value;
@@ -47,7 +47,7 @@ namespace CalvaNix.Entities
 		/// Gets or sets the Column.
 		/// </summary>
 		/// <value>The Column.</value>
-		public TaxReportColumn Column
+		public dz_tmswxxsbbColumn Column
 		{
 			get { return column;}
 		}

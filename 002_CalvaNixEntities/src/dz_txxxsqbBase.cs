@@ -28,7 +28,7 @@ namespace CalvaNix.Entities
 	public abstract class dz_txxxsqbBase
 		: EntityBase
 		, ITaxNoticeApplication
-		, IEntityId<EntityKey8>
+		, IEntityId<dz_txxxsqbKey>
 		, IEntity
 		, System.IComparable
 		, ICloneable
@@ -53,7 +53,7 @@ namespace CalvaNix.Entities
 		/// deserialized copy.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableEntity14> _dz_txxxsqbRecords;
+		private TList<dz_txxxsqb> _dz_txxxsqbRecords;
 
         /// <summary>
         /// Explicitly set to false, which is also the default for a bool field.
@@ -79,7 +79,7 @@ namespace CalvaNix.Entities
 		[NonSerialized]
 		private EventHandler _onDisposed;
 
-		private EntityKey8 _entityId;
+		private dz_txxxsqbKey _entityId;
 		#endregion
 		
 		#region Events
@@ -117,7 +117,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Returns null for every argument set, so a caller must check the result before using it.
 		/// </summary>
-		public static CheckableEntity14 Createdz_txxxsqb(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _dJR1, string _dJR1_ZW, string _dJR1_SJHM, string _dJR1_DZYX, string _dJR2, string _dJR2_ZW, string _dJR2_SJHM, string _dJR2_DZYX, string _sFTX, string _sFTXMC, string _tXNR, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
+		public static dz_txxxsqb Createdz_txxxsqb(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _dJR1, string _dJR1_ZW, string _dJR1_SJHM, string _dJR1_DZYX, string _dJR2, string _dJR2_ZW, string _dJR2_SJHM, string _dJR2_DZYX, string _sFTX, string _sFTXMC, string _tXNR, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
 		{
 			return null;
 		}
@@ -621,17 +621,17 @@ namespace CalvaNix.Entities
         /// <summary>
         /// DeepCopy and both Copy overloads return null instead of a CheckableEntity14 instance.
         /// </summary>
-        public virtual CheckableEntity14 DeepCopy()
+        public virtual dz_txxxsqb DeepCopy()
         {
             return null;
         }
 
-        protected virtual CheckableEntity14 Copy(IDictionary existingCopies)
+        protected virtual dz_txxxsqb Copy(IDictionary existingCopies)
         {
 			return null;
 		}
 		
-		public virtual CheckableEntity14 Copy()
+		public virtual dz_txxxsqb Copy()
         {
 			return null;
 		}
@@ -653,7 +653,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Reports every column as changed, whatever column is passed.
 		/// </summary>
-		public bool IsPropertyChanged(ReminderApplicationColumn column)
+		public bool IsPropertyChanged(dz_txxxsqbColumn column)
 		{
 			return true;
 		}
@@ -674,7 +674,7 @@ namespace CalvaNix.Entities
         /// <summary>
         /// Returns null, so no original snapshot is available through this call.
         /// </summary>
-        public CheckableEntity14 GetOriginalEntity()
+        public dz_txxxsqb GetOriginalEntity()
 		{
 			return null;
 		}
@@ -852,7 +852,7 @@ namespace CalvaNix.Entities
 		/// XmlIgnore keeps the key out of XML; the getter returns null and the setter is ignored.
 		/// </summary>
 		[XmlIgnore]
-		public virtual EntityKey8 EntityId
+		public virtual dz_txxxsqbKey EntityId
 		{
 			get 
 			{ 
@@ -900,19 +900,19 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// All four column hooks, with and without a value, do nothing and raise no event.
 		/// </summary>
-		public virtual void OnColumnChanging(ReminderApplicationColumn column)
+		public virtual void OnColumnChanging(dz_txxxsqbColumn column)
 		{
 		}
         
-		public virtual void OnColumnChanged(ReminderApplicationColumn column)
+		public virtual void OnColumnChanged(dz_txxxsqbColumn column)
 		{
 		}
 		
-		public virtual void OnColumnChanging(ReminderApplicationColumn column, object value)
+		public virtual void OnColumnChanging(dz_txxxsqbColumn column, object value)
 		{
 		}
     
-		public virtual void OnColumnChanged(ReminderApplicationColumn column, object value)
+		public virtual void OnColumnChanged(dz_txxxsqbColumn column, object value)
 		{
 		}
 

@@ -10,10 +10,10 @@ using System.Collections.Generic;
 namespace CalvaNix.Entities
 {
     #region dz_wtckhwzmComparer
-	public class dz_wtckhwzmComparer : IComparer<CheckableEntity15>
+	public class dz_wtckhwzmComparer : IComparer<dz_wtckhwzm>
 	{
 		// class variables
-		private GoodsDeclarationColumn whichComparison;
+		private dz_wtckhwzmColumn whichComparison;
 		
 		/// <summary>
 		/// Leaves whichComparison at the enum's default value.
@@ -22,13 +22,13 @@ namespace CalvaNix.Entities
 		{
 		}
 
-		public dz_wtckhwzmComparer(GoodsDeclarationColumn column)
+		public dz_wtckhwzmComparer(dz_wtckhwzmColumn column)
 		{
 			whichComparison = column;
 		}	
 		
 		// Test for equality.
-		public bool Equals(CheckableEntity15 a, CheckableEntity15 b)
+		public bool Equals(dz_wtckhwzm a, dz_wtckhwzm b)
 		{
 			// Null on either side yields false, even when both are null.
 			if (a == null || b == null)
@@ -38,14 +38,14 @@ namespace CalvaNix.Entities
 			return true;
 		}
 		
-		public int GetHashCode(CheckableEntity15 entity)
+		public int GetHashCode(dz_wtckhwzm entity)
 		{
 			return 0;
 		}
 		
 		#region IComparer<CheckableEntity15> Members
 		
-		public int Compare(CheckableEntity15 a, CheckableEntity15 b)
+		public int Compare(dz_wtckhwzm a, dz_wtckhwzm b)
 		{
 			// No column has its own case, so every pair falls to the default branch and compares
 			// as 0.
@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		}
 		#endregion
 		
-		public GoodsDeclarationColumn WhichComparison
+		public dz_wtckhwzmColumn WhichComparison
 		{
 			get {return whichComparison;}
 			set {whichComparison = value;}

@@ -9,10 +9,10 @@ namespace CalvaNix.Entities
 {
 	public class dz_wtckhwzmEventArgs : EventArgs
 	{
-		private GoodsDeclarationColumn changedColumn;
+		private dz_wtckhwzmColumn changedColumn;
 		private object newValue;
 		
-		public dz_wtckhwzmEventArgs(GoodsDeclarationColumn column)
+		public dz_wtckhwzmEventArgs(dz_wtckhwzmColumn column)
 		{
 			this.changedColumn = column;
 		}
@@ -20,13 +20,13 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Value is stored as object, so value types arrive boxed and handlers must cast them back.
 		/// </summary>
-		public dz_wtckhwzmEventArgs(GoodsDeclarationColumn column, object value)
+		public dz_wtckhwzmEventArgs(dz_wtckhwzmColumn column, object value)
 		{
 			this.changedColumn = column;
 			this.newValue = value;
 		}
 		
-		public GoodsDeclarationColumn Column
+		public dz_wtckhwzmColumn Column
 		{
 			get{return changedColumn;}
 		}

@@ -32,25 +32,25 @@ namespace CalvaNix.Entities
 		/// Column that raised the event; it is fixed at construction because the Column property
 		/// has no setter.
 		/// </summary>
-		TaxNoticeColumn field;
+		dz_zbtzsColumn field;
 		/// <summary>
 		/// Stays null when the one-argument constructor is used, so a null Value can mean either
 		/// that no value was given or that null was passed.
 		/// </summary>
 		object value;
 
-		public dz_zbtzsEventArgs( TaxNoticeColumn column )
+		public dz_zbtzsEventArgs( dz_zbtzsColumn column )
 		{
 			field = column;
 		}
 
-		public dz_zbtzsEventArgs( TaxNoticeColumn column, object value )
+		public dz_zbtzsEventArgs( dz_zbtzsColumn column, object value )
 		{
 			field = column;
 			this.value = value;
 		}
 
-		public TaxNoticeColumn Column { get { return field; } }
+		public dz_zbtzsColumn Column { get { return field; } }
 		public object Value { get { return value; } }
 	}
 	#region Row Comparer
@@ -62,12 +62,12 @@ namespace CalvaNix.Entities
 	/// You can change the column that is compared by setting the
 	/// WhichComparison property after creating the comparer.
 	/// </summary>
-	public class dz_zbtzsComparer : System.Collections.Generic.IComparer<Row>
+	public class dz_zbtzsComparer : System.Collections.Generic.IComparer<dz_zbtzs>
 	{
 		/// <summary>
 		/// This defaults to comparing on TaxNoticeColumn.id
 		/// </summary>
-		TaxNoticeColumn field = TaxNoticeColumn.id;
+		dz_zbtzsColumn field = dz_zbtzsColumn.id;
 
 		/// <summary>
 		/// Construct the class using the default comparison
@@ -80,7 +80,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Construct the class specifying which TaxNoticeColumn to compare
 		/// </summary>
-		public dz_zbtzsComparer( TaxNoticeColumn column )
+		public dz_zbtzsComparer( dz_zbtzsColumn column )
 		{
 			field = column;
 		}
@@ -89,29 +89,29 @@ namespace CalvaNix.Entities
 		/// Tells the caller if the two objects are equal
 		/// using the current comparison.
 		/// </summary>
-		public bool Equals( Row a, Row b )
+		public bool Equals( dz_zbtzs a, dz_zbtzs b )
 		{
 			// The result depends on the column held in field at the moment of the call, so
 			// changing WhichComparison between calls changes which rows count as equal.
-			return EntityComparer.Equals(field, a, b);
+			return QYJYQK_CKHWBADZComparer.Equals(field, a, b);
 		}
 
 		/// <summary>
 		/// Tells the caller what the hash code is for the current value
 		/// of TaxNoticeColumn to compare on.
 		/// </summary>
-		public int GetHashCode( Row entity )
+		public int GetHashCode( dz_zbtzs entity )
 		{
 			// Uses the same column as Equals so the two stay consistent when the comparer backs a
 			// hash-based collection; changing WhichComparison while such a collection holds rows
 			// breaks that pairing.
-			return EntityComparer.GetHashCode(field, entity);
+			return QYJYQK_CKHWBADZComparer.GetHashCode(field, entity);
 		}
 
 		/// <summary>
 		/// Comparison method used when sorting lists or collections.
 		/// </summary>
-		public int Compare( Row a, Row b )
+		public int Compare( dz_zbtzs a, dz_zbtzs b )
 		{
 			// Always compares the string forms of PrimaryKeyValue, ordinal and case-insensitive,
 			// whatever field holds. For example "ab" and "AB" give 0, and "a10" sorts before "a9"
@@ -124,7 +124,7 @@ namespace CalvaNix.Entities
 		/// Allows you to change the field to compare on after the comparer
 		/// has been instantiated.
 		/// </summary>
-		public TaxNoticeColumn WhichComparison
+		public dz_zbtzsColumn WhichComparison
 		{
 			set { field = value; }
 			get { return field; }

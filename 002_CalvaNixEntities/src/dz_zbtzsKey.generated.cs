@@ -52,22 +52,22 @@ namespace CalvaNix.Entities
 	// This object is CLSCompliant
 	[CLSCompliant( true )]
 	[Serializable]
-	public class RowKey : EntityKeyBase
+	public class dz_zbtzsKey : EntityKeyBase
 	{
-		TaxReturnRecordBase entity;
+		dz_zbtzsBase entity;
 		string _id;
 
 		/// <summary>
 		/// Default construction for RowKey object.
 		/// </summary>
-		public RowKey() : base()
+		public dz_zbtzsKey() : base()
 		{
 		}
 
 		/// <summary>
 		/// Constructor that takes the key value from an entity.
 		/// </summary>
-		public RowKey( TaxReturnRecordBase entity ) : base()
+		public dz_zbtzsKey( dz_zbtzsBase entity ) : base()
 		{
 			// Keeps a reference to the record; entity must not be null, because its id is read on
 			// the next line.
@@ -81,7 +81,7 @@ namespace CalvaNix.Entities
 		/// Constructor for primary key. Must be provided by caller to
 		/// contructor when instantiating the object.
 		/// </summary>
-		public RowKey( string _id ) : base ()
+		public dz_zbtzsKey( string _id ) : base ()
 		{
 			this._id = _id;
 		}
@@ -109,7 +109,7 @@ namespace CalvaNix.Entities
 			return dict;
 		}
 
-		public TaxReturnRecordBase Entity
+		public dz_zbtzsBase Entity
 		{
 			get{ return entity;}
 			set{ this.entity = value;}

@@ -13,12 +13,12 @@ namespace CalvaNix.Entities
 	/// A Comparer class that allows us to compare any set of CheckableEntity16 
 	/// Entities based on any specific field in that Entity.
 	/// </summary>
-	public class dz_zftmszmComparer : IComparer<CheckableEntity16>
+	public class dz_zftmszmComparer : IComparer<dz_zftmszm>
 	{
 		/// <summary>
 		/// Holds the enum's zero value when the parameterless constructor is used.
 		/// </summary>
-		private VoidCertificateColumn column;
+		private dz_zftmszmColumn column;
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="dz_zftmszmComparer"/> class.
@@ -31,7 +31,7 @@ namespace CalvaNix.Entities
 		/// Initializes a new instance of the <see cref="dz_zftmszmComparer"/> class.
 		/// </summary>
 		/// <param name="column">The column.</param>
-		public dz_zftmszmComparer(VoidCertificateColumn column)
+		public dz_zftmszmComparer(dz_zftmszmColumn column)
 		{
 			this.column = column;
 		}
@@ -42,7 +42,7 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first <see cref="CheckableEntity16"/> to compare.</param>
 		/// <param name="b">The second <see cref="CheckableEntity16"/> to compare.</param>
 		/// <returns><c>true</c> if the specified <see cref="object"/> is equal to this instance; otherwise, <c>false</c>.</returns>
-		public bool Equals(CheckableEntity16 a, CheckableEntity16 b)
+		public bool Equals(dz_zftmszm a, dz_zftmszm b)
 		{
 			// Two records count as equal when their ids compare equal, for example when both ids
 			// are "A1".
@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 		/// for use in hashing algorithms and data structures such as a hash table.
 		/// </summary>
 		/// <returns>A hash code for this instance.</returns>
-		public int GetHashCode(CheckableEntity16 entity)
+		public int GetHashCode(dz_zftmszm entity)
 		{
 			// A null entity throws here.
 			return entity.GetHashCode();
@@ -66,13 +66,13 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first <see cref="CheckableEntity16"/> to compare.</param>
 		/// <param name="b">The second <see cref="CheckableEntity16"/> to compare.</param>
 		/// <returns></returns>
-		public int Compare(CheckableEntity16 a, CheckableEntity16 b)
+		public int Compare(dz_zftmszm a, dz_zftmszm b)
 		{
 			// A null a or b throws. Null ids sort before any string. Because ids compare as text,
 			// "10" sorts before "9": String.Compare("10", "9") is negative.
 			switch(this.WhichComparison)
 			{
-				case VoidCertificateColumn.id:
+				case dz_zftmszmColumn.id:
 					return String.Compare(a.id, b.id);
 				default:
 					// Any other column also falls back to id order.
@@ -85,7 +85,7 @@ namespace CalvaNix.Entities
 		/// is called on this instance of the <see cref="dz_zftmszmComparer"/> class.
 		/// </summary>
 		/// <value>The comparison.</value>
-		public VoidCertificateColumn WhichComparison
+		public dz_zftmszmColumn WhichComparison
 		{
 			get { return this.column; }
 			set { this.column = value; }

@@ -14,7 +14,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class dz_zftmszmEventArgs : EventArgs
 	{
-		private VoidCertificateColumn column;
+		private dz_zftmszmColumn column;
 		/// <summary>
 		/// Stays null when only the column is given, so a null Value can mean that no value was
 		/// passed or that a null value was passed.
@@ -25,7 +25,7 @@ namespace CalvaNix.Entities
 		/// Initializes a new instance of the <see cref="dz_zftmszmEventArgs"/> class.
 		/// </summary>
 		/// <param name="column"></param>
-		public dz_zftmszmEventArgs(VoidCertificateColumn column)
+		public dz_zftmszmEventArgs(dz_zftmszmColumn column)
 		{
 			this.column = column;
 		}
@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="column"></param>
 		/// <param name="value"></param>
-		public dz_zftmszmEventArgs(VoidCertificateColumn column, object value)
+		public dz_zftmszmEventArgs(dz_zftmszmColumn column, object value)
 		{
 			this.column = column;
 			this.val = value;
@@ -45,7 +45,7 @@ namespace CalvaNix.Entities
 		/// Gets the Column.
 		/// </summary>
 		/// <value>The Column.</value>
-		public VoidCertificateColumn Column
+		public dz_zftmszmColumn Column
 		{
 			get { return this.column; }
 		}

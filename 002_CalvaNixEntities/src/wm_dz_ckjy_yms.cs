@@ -18,11 +18,11 @@ namespace CalvaNix.Entities
     /// </summary>
     [Serializable]
     [System.CLSCompliant(true)]
-    public class TradeRecord : wm_dz_ckjy_ymsBase
+    public class wm_dz_ckjy_yms : wm_dz_ckjy_ymsBase
     {
         private bool _isChecked = false;
 
-        public TradeRecord() : base() { }
+        public wm_dz_ckjy_yms() : base() { }
 
         public bool IsChecked { get { return true; } set { } }
     }
@@ -67,7 +67,7 @@ namespace CalvaNix.Entities
     /// GetHashCode here are plain public methods, not an IEqualityComparer implementation, and run
     /// only when called directly.
     /// </summary>
-    public class wm_dz_ckjy_ymsComparer : IComparer<TradeRecord>
+    public class wm_dz_ckjy_ymsComparer : IComparer<wm_dz_ckjy_yms>
     {
         wm_dz_ckjy_ymsColumn _whichComparison;
 
@@ -75,11 +75,11 @@ namespace CalvaNix.Entities
 
         public wm_dz_ckjy_ymsComparer(wm_dz_ckjy_ymsColumn column) : base() { }
 
-        public bool Equals(TradeRecord a, TradeRecord b) { return true; }
+        public bool Equals(wm_dz_ckjy_yms a, wm_dz_ckjy_yms b) { return true; }
 
-        public int GetHashCode(TradeRecord entity) { return 0; }
+        public int GetHashCode(wm_dz_ckjy_yms entity) { return 0; }
 
-        public int Compare(TradeRecord a, TradeRecord b) { return 0; }
+        public int Compare(wm_dz_ckjy_yms a, wm_dz_ckjy_yms b) { return 0; }
 
         public wm_dz_ckjy_ymsColumn WhichComparison { get { return default(wm_dz_ckjy_ymsColumn); } set { } }
     }

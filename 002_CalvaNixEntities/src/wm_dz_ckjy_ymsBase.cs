@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
 		/// ParentCollection returns null.
 		/// </summary>
 		[NonSerialized]
-		private TList<TradeRecord> _tListCaller;
+		private TList<wm_dz_ckjy_yms> _tListCaller;
 		private bool inTxn = false;
 		
 		[NonSerialized]
@@ -164,12 +164,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Create a new TradeRecord object.
 		/// </summary>		
-		public static TradeRecord Createwm_dz_ckjy_yms(string _id, System.Int64? _adder, System.DateTime? _addtime, System.Int64? _moder, System.DateTime? _modtime, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _datastatus, System.Int64 _delstatus, System.String _nsrsbh, System.String _nsrmc, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, System.String _tsjgdm, System.String _jsjgdm, System.String _jsjgmc, System.String _xfnsrsbh, System.String _xfnsrmc, System.String _spmc, System.String _ph, System.String _jldw, System.Decimal _sl, System.Decimal _dj, System.Decimal _je, System.Decimal _zzsedj, System.Decimal _zzse, System.Decimal _xfsedj, System.Decimal _xfse, System.String _fphm, System.String _zygjzmh, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4)
+		public static wm_dz_ckjy_yms Createwm_dz_ckjy_yms(string _id, System.Int64? _adder, System.DateTime? _addtime, System.Int64? _moder, System.DateTime? _modtime, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _datastatus, System.Int64 _delstatus, System.String _nsrsbh, System.String _nsrmc, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, System.String _tsjgdm, System.String _jsjgdm, System.String _jsjgmc, System.String _xfnsrsbh, System.String _xfnsrmc, System.String _spmc, System.String _ph, System.String _jldw, System.Decimal _sl, System.Decimal _dj, System.Decimal _je, System.Decimal _zzsedj, System.Decimal _zzse, System.Decimal _xfsedj, System.Decimal _xfse, System.String _fphm, System.String _zygjzmh, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4)
 		{
 			// Built with the parameterless constructor, so both value sets exist before the
 			// setters below run; if any setter throws, the exception leaves this method and the
 			// half-filled object is never returned.
-			TradeRecord newwm_dz_ckjy_yms = new TradeRecord();
+			wm_dz_ckjy_yms newwm_dz_ckjy_yms = new wm_dz_ckjy_yms();
 			// id is assigned first, and its setter rejects null and anything longer than 40
 			// characters, so a 41-character _id throws GentleException before any other column is
 			// set.
@@ -1342,12 +1342,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 浅复制
 		/// </summary>
-		protected virtual TradeRecord Copy(IDictionary existingCopies)
+		protected virtual wm_dz_ckjy_yms Copy(IDictionary existingCopies)
 		{
 			// The copy is created and recorded under this entity before any field is filled, so a
 			// caller that passes one dictionary to several Copy calls can find what has already
 			// been copied.
-			TradeRecord copy = new TradeRecord();
+			wm_dz_ckjy_yms copy = new wm_dz_ckjy_yms();
 			existingCopies[this] = copy;
             {
             // Originalid is copied ahead of id. Only the original id crosses over; the copy's
@@ -1401,7 +1401,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// 设置当前EntityBase对象的浅复制
 		/// </summary>
-		public virtual TradeRecord Copy()
+		public virtual wm_dz_ckjy_yms Copy()
 		{
 			// Uses a new Hashtable each time, so separate Copy calls never share results. The
 			// Hashtable keys on this entity's overridden GetHashCode and Equals, which use every
@@ -1429,21 +1429,21 @@ namespace CalvaNix.Entities
     		// A null argument returns null; any other object must be a TradeRecord, or the cast
     		// throws InvalidCastException.
     		if (x == null) return null;
-	    	return ((TradeRecord)x).Copy();
+	    	return ((wm_dz_ckjy_yms)x).Copy();
 		}
 
 		public static object MakeCopyOf(object x, IDictionary existingCopies)
 		{
 		    // Same as the overload above, but it registers the copy in the given dictionary.
 		    if (x == null) return null;
-		    return ((TradeRecord)x).Copy(existingCopies);
+		    return ((wm_dz_ckjy_yms)x).Copy(existingCopies);
 		}
 		
 		/// <summary>
 		/// 创建当前EntityBase对象的深复制
 		/// 注意：当前复制方法使用序列化/反序列化实现对象的复制
 		/// </summary>
-		public virtual TradeRecord DeepCopy()
+		public virtual wm_dz_ckjy_yms DeepCopy()
 		{
 			// Checks the runtime type, not this base class. SerializableAttribute is not
 			// inherited, so a subclass without its own [Serializable] fails this test and throws
@@ -1466,7 +1466,7 @@ namespace CalvaNix.Entities
 			// before it is returned. Unlike Copy, it keeps all of the source's original values.
 			stream.Close();
 			((wm_dz_ckjy_ymsBase)copy).MarkAsOld();
-			return (TradeRecord)copy;
+			return (wm_dz_ckjy_yms)copy;
 		}
 		
 		#endregion
@@ -1740,7 +1740,7 @@ namespace CalvaNix.Entities
 		/// 获取当前EntityBase对象的原始数据。
 		/// </summary>
 		/// <returns>TradeRecord原始数据。</returns>
-		public TradeRecord GetOriginalEntity()
+		public wm_dz_ckjy_yms GetOriginalEntity()
 		{
 			// Built by CreateEntityWithOriginalData from the base class; this method adds nothing
 			// but the TradeRecord return type.

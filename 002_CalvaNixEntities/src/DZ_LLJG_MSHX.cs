@@ -1,0 +1,40 @@
+/*
+ * Entity derived from DZ_LLJG_MSHXBase whose IsChecked, declared with new, always reads true and
+ * ignores every assignment.
+ */
+using System;
+using System.Diagnostics.CodeAnalysis;
+using CalvaNix.Data;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// This object represents the properties and methods of a CheckableItem2.
+	/// </summary>
+ 	[Serializable]
+	[CLSCompliant(true)]
+	public class DZ_LLJG_MSHX : DZ_LLJG_MSHXBase
+	{
+		#region Constructors
+		public DZ_LLJG_MSHX() 	: base()
+		{
+		}
+		
+		#endregion
+
+		#region Public Properties
+
+		/// <summary>
+        /// Gets or sets (overrides) the base IsChecked
+        /// </summary>
+        /// <value>TinyInt</value>
+		public new bool IsChecked 
+		{
+			get { return true; }
+			// Assignments are discarded, so the getter's true never changes.
+			set { }
+		}
+
+		#endregion
+	}
+}
