@@ -1,13 +1,11 @@
 /*
- * Defines the base service for CATEGORY entities, derived from ServiceBase with CATEGORYKey as the
- * key type and marked as a DataObject, so designer data sources can list the methods tagged with
- * DataObjectMethodAttribute as select, insert, update and delete operations. No method reaches a
- * data layer, and apart from forwarding calls no method reads its arguments. Entity and list
- * results are null, boolean results are true, and every out count is set to 1. The only calls
- * between members are the shorter Find overloads over IFilterParameterCollection, which forward to
- * the full paged overloads with start 0 and pageLength int.MaxValue. Apart from one static
- * SecurityContext field no state is kept, so calls may come in any order, and CATEGORYService
- * derives from this class without adding members.
+ * Defines the data-object service for CATEGORY records on ServiceBase<CATEGORY, CATEGORYKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.CATEGORYProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 #region Using directives
 

@@ -5,7 +5,7 @@
  * SQL query, run through DataAccessHelper and turned into a TList by the reader decorator. Every
  * convenience overload passes start and pageLength down to that query unchanged, and the pair 0
  * and int.MaxValue means the whole result. The write, save, delete, deep-load and parameter-based
- * find methods return constants without reading their inputs, and the subclass at the end adds
+ * find methods forward to DataRepository.CATEGORYVALUEProvider, and the subclass at the end adds
  * nothing.
  */
 using System;

@@ -5,7 +5,7 @@
  * which is handed the inherited ProviderSchema together with a where string, an optional order-by
  * string and paging values. The filter and sort collection overloads first turn their collections
  * into those strings through the inherited CreateWhereClause and CreateOrderByClause. Key lookups,
- * writes, deletes, deep loads and deep saves return fixed values without reading their arguments.
+ * writes, deletes, deep loads and deep saves go to DataRepository.DZ_CKQYXXCXSQBProvider.
  * No instance state is kept between calls, so the methods can be called in any order.
  */
 using System;

@@ -1,12 +1,11 @@
 /*
- * Declares the data-bound service surface for entrusted-export certificate records on top of
- * ServiceBase<DZ_CKWTSZM, DZ_CKWTSZMKey>, grouped into lookup, paging, filtering, insert, update,
- * save, delete, deep-load and deep-save operations. Every body returns a fixed result without
- * reading its arguments: lookups and collection operations return null, paged overloads set their
- * count to zero, counts return zero, single-entity writes report true, and the void deep loads do
- * nothing. No state is shared between calls except one static security context, so the methods can
- * be called in any order. DZ_CKWTSZMService inherits all of this unchanged, so calls through it
- * behave exactly as written here.
+ * Defines the data-object service for DZ_CKWTSZM records on ServiceBase<DZ_CKWTSZM, DZ_CKWTSZMKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.DZ_CKWTSZMProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 #region Using Directives
 

@@ -1,11 +1,11 @@
 /*
- * Gives a data-bound front end a service surface for DZ_LLJG_MSHX records, built on ServiceBase
- * with DZ_LLJG_MSHXKey as the key type and marked with DataObject attributes so designer data
- * sources can pick the select, insert, update and delete methods. As written, no method reads its
- * arguments or any shared state, so the order of calls does not matter and results never depend on
- * earlier calls. Lookups, searches and collection operations return null. Counts and out totals
- * come back as zero. Single-entity insert, update, delete and deep save report true, and the deep
- * load methods return without doing anything.
+ * Defines the data-object service for DZ_LLJG_MSHX records on ServiceBase<DZ_LLJG_MSHX, DZ_LLJG_MSHXKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.DZ_LLJG_MSHXProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 using System;
 using System.ComponentModel;

@@ -1,12 +1,11 @@
 /*
- * Exposes data-bound operations on DZ_LLJG_MSZM records through a class whose DataObject and
- * DataObjectMethod attributes let the ObjectDataSource control list its select, insert, update and
- * delete methods, with DZ_LLJG_MSZMService as the concrete type deriving from it. As the methods
- * stand, none reads its arguments or any instance field. Lookups, finds, list writes and Save
- * return null, and counted queries also set their out count to -1. Single-entity writes, deletes
- * and deep saves return true, and deep loads return without doing anything. Because no state is
- * shared or changed, the methods need no call order, and callers must check every list or entity
- * result for null before using it.
+ * Defines the data-object service for DZ_LLJG_MSZM records on ServiceBase<DZ_LLJG_MSZM, DZ_LLJG_MSZMKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.DZ_LLJG_MSZMProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 using System;
 using System.Data;

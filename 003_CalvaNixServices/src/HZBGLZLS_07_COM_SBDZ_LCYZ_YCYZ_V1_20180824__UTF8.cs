@@ -4,8 +4,8 @@
    * longer ones. A start of 0 with a page length of int.MaxValue asks for the whole result in one
    * page, and those overloads throw away the total count they receive. Filter and sort collections
    * are first turned into strings by GetSqlCriteria and GetOrderBy and then take the same route to
-   * the bridge. The insert, update, save, delete, deep-load and deep-save members never touch the
-   * bridge and return fixed values.
+   * the bridge. The insert, update, save, delete, deep-load and deep-save members go to
+   * DataRepository.WM_DZ_DLCKHWZMProvider.
    */
   using System;
 using System.ComponentModel;

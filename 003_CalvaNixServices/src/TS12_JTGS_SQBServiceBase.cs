@@ -1,11 +1,11 @@
 /*
- * Exposes the service layer for group-company declaration records through
- * TS12_JTGS_SQBServiceBase, which overrides the generic ServiceBase contract for the TS12_JTGS_SQB
- * entity keyed by TS12_JTGS_SQBKey and adds overloads for paging, filtering, collections, and deep
- * load and save. Every method body returns a fixed value without reading its arguments. Lookups,
- * lists and saves give null, single-row writes give true, counts give zero, and deep loads do
- * nothing. There is no instance state. Three static fields are set once when the type initializes
- * and are shared by all instances, so calls may come in any order and never affect one another.
+ * Defines the data-object service for TS12_JTGS_SQB records on ServiceBase<TS12_JTGS_SQB, TS12_JTGS_SQBKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.TS12_JTGS_SQBProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 #region using
 

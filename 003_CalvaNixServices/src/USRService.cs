@@ -1,11 +1,11 @@
 /*
- * Defines a data-object service for USR records: lookup by key or id, where-clause and filter
- * search, paging, row counts, insert, update, save, delete, deep load and deep save. Every member
- * returns a fixed result and never reads its arguments, so no database is touched and no call
- * order or setup is needed. Queries and factories yield null, counts and out parameters yield
- * zero, and write operations report true. The DataObject and DataObjectMethod attributes let
- * ASP.NET data-source designers list these members as Select, Insert, Update or Delete operations.
- * USRService adds nothing, so it behaves exactly like its base.
+ * Defines the data-object service for USR records on ServiceBase<USR, USRKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.USRProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 using System;
 using System.Data;

@@ -1,12 +1,11 @@
 /*
- * Serves WM_DZ_MSGJ_CKJY detail records to data-bound pages through a ServiceBase<WM_DZ_MSGJ_CKJY,
- * WM_DZ_MSGJ_CKJYKey> subclass whose methods are tagged so a data source control can choose its
- * select, insert, update and delete operations. Lookups come in three shapes: by the composite key
- * object, by the string id, and by the four values hgqydm, sbny, pc and sbxh. Each has a paged
- * twin that reports a total through an out parameter. Each body returns a fixed value and calls no
- * data provider, so calls share no state and need no order: reads give null, counts give 0,
- * boolean writes give true and collection writes give null. WM_DZ_MSGJ_CKJYService inherits all of
- * this unchanged.
+ * Defines the data-object service for WM_DZ_MSGJ_CKJY records on ServiceBase<WM_DZ_MSGJ_CKJY, WM_DZ_MSGJ_CKJYKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.WM_DZ_MSGJ_CKJYProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 #region Using Directives
 using System;

@@ -1,12 +1,11 @@
 /*
- * Exposes the WM_TSSH_YD record type to data-bound screens through DataObject-marked select,
- * insert, update and delete methods, grouped as key lookups, full and paged lists, filtered finds,
- * single and batch writes, saves, deletes, and deep load and save. No member reads or changes
- * shared state or calls into another layer: each gives a fixed result from its own arguments
- * alone. Lookups and list queries yield null, and every count or out total is 0. Single-entity
- * writes, deletes and deep saves report true, batch writes and saves yield null, and deep loads
- * leave the given entity as it was. WM_TSSH_YDService derives from this class without adding
- * members, so both behave the same, and no call depends on another having run first.
+ * Defines the data-object service for WM_TSSH_YD records on ServiceBase<WM_TSSH_YD, WM_TSSH_YDKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.WM_TSSH_YDProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 #region Using Directives
 using CalvaNix;

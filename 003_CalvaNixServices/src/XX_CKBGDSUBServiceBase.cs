@@ -1,12 +1,11 @@
 /*
- * Exposes create, lookup, paged listing, counting, filtering, insert, update, save, delete, deep
- * load and deep save entry points for the declaration line items as one data-bound service type,
- * and XX_CKBGDSUBService derives from it without adding members. Every method here returns a fixed
- * result and reads none of its arguments: lookups, finds, collection saves and the factory give
- * null, boolean operations give true, counts give zero, and the deep load methods return at once.
- * No instance state is kept, so calls need no particular order and every instance behaves the
- * same. Out count parameters are set to zero before each return, so a bound pager sees an empty
- * result set.
+ * Defines the data-object service for XX_CKBGDSUB records on ServiceBase<XX_CKBGDSUB, XX_CKBGDSUBKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.XX_CKBGDSUBProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 #region Using Directives
 

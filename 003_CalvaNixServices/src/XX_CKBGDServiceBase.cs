@@ -6,7 +6,7 @@
  * writes loop over the single-entity overloads, so a subclass override of Insert, Update, Save or
  * Delete also runs for each item of a batch. Some of these loops also switch the provider's
  * bulk-insert flag on, and some run inside a transaction manager from CreateTransaction. Deep
- * loads have empty bodies, while deep saves pass a transaction manager to the provider.
+ * loads go to the provider's DeepLoad, and deep saves pass a transaction manager to the provider.
  */
 using System;
 using System.Configuration;

@@ -1,12 +1,11 @@
 /*
- * Provides one data-bindable service type for dz_tmswxxsbb records, derived from
- * ServiceBase<dz_tmswxxsbb, dz_tmswxxsbbKey>. Its members carry System.ComponentModel data-object
- * attributes so design-time data sources can find its select, insert, update and delete methods.
- * Every body returns a fixed value without reading its arguments. Lookups, lists, saves and the
- * factory yield null, counts yield zero through both the out parameter and the return value, and
- * insert, update, delete and deep-save calls report true. The deep-load overloads have empty
- * bodies and leave the passed entity or collection as it was. The only shared state is one static
- * SecurityContext, and no call order between members is required.
+ * Defines the data-object service for dz_tmswxxsbb records on ServiceBase<dz_tmswxxsbb, dz_tmswxxsbbKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.dz_tmswxxsbbProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 using System;
 using System.Data;

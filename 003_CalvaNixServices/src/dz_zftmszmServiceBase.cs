@@ -5,8 +5,8 @@
  * int.MaxValue, and a null filter or sort. They then funnel into a few virtual or overridden
  * methods, so overriding one of those changes every overload built on it. Single-entity Insert,
  * Update and Delete raise the OnInserted, OnUpdated and OnDeleted hooks after the provider call;
- * the collection and by-key variants raise none. The deep load overloads do nothing, and the deep
- * save overloads do nothing and always return true.
+ * the collection and by-key variants raise none. The deep load and deep save overloads go to the
+ * provider's DeepLoad and DeepSave.
  */
 #region using directives
 

@@ -1,11 +1,11 @@
 /*
- * Serves as the data-access service for the per-control view settings, exposing key lookups,
- * paging, filtered finds, writes and deep load/save through the ServiceBase contract. Every member
- * answers with a fixed value and calls nothing else: reads and finds return null, out counts are
- * set to 0, Insert, Update, Delete and DeepSave return true, Save returns null and the DeepLoad
- * overloads return without acting. The static constructor sets three static fields once, before
- * first use. No call reads or writes instance state, so results never depend on call order, and
- * callers must be ready for null collections and zero totals.
+ * Defines the data-object service for t_frmCktsViewConfig records on ServiceBase<t_frmCktsViewConfig, t_frmCktsViewConfigKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.t_frmCktsViewConfigProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 namespace CalvaNix.Services
 {	

@@ -1,11 +1,11 @@
 /*
- * Serves as the service layer for wm_dz_ckjy_yms records, deriving from ServiceBase with
- * wm_dz_ckjy_ymsKey as the key type and overriding its read, paging, find, write, delete,
- * deep-load and deep-save members. As written, every method that returns an entity or list returns
- * null. Every method with a count out parameter sets it to 0. Every bool write or delete method
- * returns true without inspecting its argument, and every DeepLoad overload has an empty body.
- * Methods share no instance state and the only state is three static fields, so no call order is
- * required and overloads can be called in any sequence.
+ * Defines the data-object service for wm_dz_ckjy_yms records on ServiceBase<wm_dz_ckjy_yms, wm_dz_ckjy_ymsKey>; the
+ * DataObject and DataObjectMethod attributes let designer data sources find its select, insert,
+ * update and delete methods. Every member forwards to DataRepository.wm_dz_ckjy_ymsProvider: lookups, paged
+ * lists, finds and counts go to the provider's reads (the short overloads fill in start 0 and page
+ * length int.MaxValue), single-record writes and deletes to its writes, collection writes loop
+ * over the single-record ones, and deep loads and saves to its DeepLoad and DeepSave. The factory
+ * builds a record in memory only. The one static SecurityContext is shared by every instance.
  */
 using System.ComponentModel;
 using CalvaNix.Entities;

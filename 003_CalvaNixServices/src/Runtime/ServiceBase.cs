@@ -22,15 +22,19 @@ namespace CalvaNix.Services
 		/// <summary>The page length used when a caller asks for no particular one.</summary>
 		public const int DefaultPageLength = int.MaxValue;
 
-		/// <summary>The table's provider, DataRepository.&lt;Entity&gt;Provider.</summary>
-		protected virtual EntityProviderBase<Entity, EntityKey> Provider
+		/// <summary>
+		/// The table's provider, DataRepository.&lt;Entity&gt;Provider. Typed dynamic because the
+		/// providers' base requires a class type argument, which the services' Entity (and the
+		/// windows built on ServiceBase) do not promise.
+		/// </summary>
+		protected virtual dynamic Provider
 		{
 			get
 			{
 				PropertyInfo property = typeof(DataRepository).GetProperty(typeof(Entity).Name + "Provider", BindingFlags.Public | BindingFlags.Static);
 				if (property == null)
 					throw new NotSupportedException("DataRepository has no provider for " + typeof(Entity).Name);
-				return (EntityProviderBase<Entity, EntityKey>)property.GetValue(null, null);
+				return property.GetValue(null, null);
 			}
 		}
 
