@@ -120,7 +120,7 @@ namespace CalvaNix.Services
 			{
 				// Passes CurrentTransaction along with the id and the paging window, so this read
 				// goes through the provider rather than the fixed query used by GetPaged.
-				CalvaNix.Entities.TList<CATEGORYVALUE> tmpTrackedList = Provider.CATEGORYVALUEProvider.GetByid(CurrentTransaction, _id, start, pageLength);
+				CalvaNix.Entities.TList<CATEGORYVALUE> tmpTrackedList = new CalvaNix.Entities.TList<CATEGORYVALUE>(new CATEGORYVALUE[] { DataRepository.CATEGORYVALUEProvider.GetByid(CurrentTransaction, _id, start, pageLength) });
 				
 				// An empty list means no row has this id, and the caller gets null.
 				if (tmpTrackedList.Count == 0) return null;

@@ -211,7 +211,7 @@ namespace CalvaNix.Services
 				#region Get By Index
 				// The lookup goes by id alone, through the provider's GetByid with the transaction
 				// just created.
-				entity = DataRepository.DM_SPDMProvider.GetByid(transactionManager, _id, out totalCount);
+				entity = DataRepository.DM_SPDMProvider.GetByid(transactionManager, _id, 0, int.MaxValue, out totalCount);
 				#endregion
 			}
 			catch (Exception ex)

@@ -421,13 +421,13 @@ namespace CalvaNix.Services
 		{
 			// Declared outside the try so the catch block can roll back. It stays null if creating
 			// the transaction fails, which is why the catch tests for null.
-			IDbTransaction transaction = null;
+			TransactionManager transaction = null;
 			
 			try
 			{
 				// Serializable isolation keeps locks on what the batch touches until commit, so
 				// other writers to those rows wait until this method commits or rolls back.
-				transaction = DataRepository.Provider.CreateTransaction(IsolationLevel.Serializable);
+				transaction = CreateTransaction(IsolationLevel.Serializable);
 				
 				// The provider returns how many entities it could not insert; zero means the whole
 				// batch went in.
@@ -531,11 +531,11 @@ namespace CalvaNix.Services
 		{
 			// Follows the same shape as the batch insert: one serializable transaction, a
 			// set-based call, then a per-row retry if anything failed.
-			IDbTransaction transaction = null;
+			TransactionManager transaction = null;
 			
 			try
 			{
-				transaction = DataRepository.Provider.CreateTransaction(IsolationLevel.Serializable);
+				transaction = CreateTransaction(IsolationLevel.Serializable);
 				
 				// failedItems counts the entities the provider could not update; zero commits
 				// straight away.
@@ -649,13 +649,13 @@ namespace CalvaNix.Services
 		{
 			// Kept outside the try so the catch can reach it; it is null until CreateTransaction
 			// succeeds.
-			IDbTransaction transaction = null;
+			TransactionManager transaction = null;
 
 			try
 			{
 				// The whole collection is saved in one serializable transaction with no per-row
 				// fallback, so any exception from the provider undoes every row.
-				transaction = DataRepository.Provider.CreateTransaction(IsolationLevel.Serializable);
+				transaction = CreateTransaction(IsolationLevel.Serializable);
 				
 				TList<DM_TSSH_YD> retCollectionProvider = DataRepository.DM_TSSH_YDProvider.Save(transaction, entityCollection);
 				
@@ -717,13 +717,13 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual TList<DM_TSSH_YD> Delete(TList<DM_TSSH_YD> entityCollection)
 		{
-			IDbTransaction transaction = null;
+			TransactionManager transaction = null;
 			
 			try
 			{
 				// Deletes the whole collection in one serializable transaction; unlike insert and
 				// update, there is no per-row retry.
-				transaction = DataRepository.Provider.CreateTransaction(IsolationLevel.Serializable);
+				transaction = CreateTransaction(IsolationLevel.Serializable);
 				
 				// delete the item, if it fails propagate the exception
 				DataRepository.DM_TSSH_YDProvider.Delete(transaction, entityCollection);

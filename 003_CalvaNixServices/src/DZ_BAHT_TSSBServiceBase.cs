@@ -506,7 +506,7 @@ namespace CalvaNix.Services
         {
 			// One transaction covers the whole collection. Either every insert is committed
 			// together, or, if any insert throws, none of them are.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -562,7 +562,7 @@ namespace CalvaNix.Services
         {
 			// Works like the collection insert: one transaction, each element updated in order,
 			// and the first exception rolls back every update already made.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -608,7 +608,7 @@ namespace CalvaNix.Services
         {
 			// Saves every element in one transaction. The first exception stops the loop, rolls
 			// back the saves already made and is rethrown wrapped.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -667,7 +667,7 @@ namespace CalvaNix.Services
 			// Calls the single-entity Delete for each element, so OnBeforeDelete runs once per
 			// record. A record it refuses is skipped, and the remaining deletes are still
 			// committed.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -942,7 +942,7 @@ namespace CalvaNix.Services
 			// make the whole call return false.
 			bool allSaved = true;
 
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -998,7 +998,7 @@ namespace CalvaNix.Services
 			// Follows the same flow as the collection DeepSave above, except that the caller
 			// chooses the DeepSaveType and child types, which apply unchanged to every entity.
 			bool allSaved = true;
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{

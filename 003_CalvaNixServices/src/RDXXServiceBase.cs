@@ -45,6 +45,7 @@ namespace CalvaNix.Services
         
         private static readonly String SECURITY_ID = System.Configuration.ConfigurationManager.AppSettings["Security.SecurityId"];
         private static readonly bool TRANSACTED_SCOPE = false;
+        private static CalvaNix.Data.Bases.RDXXProviderBase RDXXProvider { get { return DataRepository.RDXXProvider; } }
 
         #endregion
 
@@ -624,7 +625,7 @@ namespace CalvaNix.Services
 		public virtual bool Delete(string _id)
 		{
                 // Every delete path reaches this single provider call with the record id.
-                int intResult = RDXXProvider.DeleteRdxxTable(_id);
+                int intResult = RDXXProvider.Delete(_id) ? 1 : 0;
                 // Any non-zero result counts as success. A result of 1 gives true, and 0, meaning
                 // the provider reports nothing for that id, gives false.
                 return (intResult != 0);

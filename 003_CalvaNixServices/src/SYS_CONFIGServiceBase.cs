@@ -218,6 +218,7 @@ namespace CalvaNix.Services
 		/// application domain.
 		/// </summary>
 		private static SecurityContext<SYS_CONFIG> _securityContext = new SecurityContext<SYS_CONFIG>();
+		private static CalvaNix.Data.Bases.SYS_CONFIGProviderBase CalvaNixProvider { get { return DataRepository.SYS_CONFIGProvider; } }
 		/// <summary>
 		/// Gets a static instance of a SecurityContext class.
 		/// </summary>

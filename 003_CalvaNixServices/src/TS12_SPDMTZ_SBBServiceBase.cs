@@ -156,7 +156,7 @@ namespace CalvaNix.Services
 		{
 			// The provider fills totalCount and returns the entity. Every GetByid and Get call
 			// ends here.
-			TS12_SPDMTZ_SBB _entity = base.Provider.GetByid(_id,start, pageLength, out totalCount);
+			TS12_SPDMTZ_SBB _entity = DataRepository.TS12_SPDMTZ_SBBProvider.GetByid(_id,start, pageLength, out totalCount);
 			// Runs the base class's completion step on the fetched entity before the caller sees
 			// it, so callers never get the raw provider result.
 			CompleteEntity(_entity);
@@ -193,7 +193,7 @@ namespace CalvaNix.Services
 		{
 			// The provider does the paging. For example, start 0 and pageLength 20 gives at most
 			// 20 rows, while totalCount still reports the full row count.
-			TList<TS12_SPDMTZ_SBB> _tmp = base.Provider.GetAll(start, pageLength, out totalCount);
+			TList<TS12_SPDMTZ_SBB> _tmp = DataRepository.TS12_SPDMTZ_SBBProvider.GetAll(start, pageLength, out totalCount);
 			// The collection is completed in place and the same list instance is returned, so
 			// callers get completed entities.
 			CompleteCollection(_tmp);
@@ -210,7 +210,7 @@ namespace CalvaNix.Services
 		{
 			// Same unbounded page as GetAll(), but through the provider's GetPaged, and unlike
 			// GetAll() the total count is handed back to the caller.
-			TList<TS12_SPDMTZ_SBB> _tmp = base.Provider.GetPaged(0, Int32.MaxValue, out totalCount);
+			TList<TS12_SPDMTZ_SBB> _tmp = DataRepository.TS12_SPDMTZ_SBBProvider.GetPaged(0, Int32.MaxValue, out totalCount);
 			CompleteCollection(_tmp);
 			return _tmp;
 		}
@@ -227,7 +227,7 @@ namespace CalvaNix.Services
 		{
 			// Passes the caller's paging window straight through; this layer does no range checks
 			// on start or pageLength.
-			TList<TS12_SPDMTZ_SBB> _tmp = base.Provider.GetPaged(start, pageLength, out totalCount);
+			TList<TS12_SPDMTZ_SBB> _tmp = DataRepository.TS12_SPDMTZ_SBBProvider.GetPaged(start, pageLength, out totalCount);
 			CompleteCollection(_tmp);
 			return _tmp;
 		}
@@ -247,7 +247,7 @@ namespace CalvaNix.Services
 		{
 			// whereClause and orderBy go to the provider as given, without checks at this layer,
 			// so their format must match what the provider expects.
-			TList<TS12_SPDMTZ_SBB> _tmp = base.Provider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+			TList<TS12_SPDMTZ_SBB> _tmp = DataRepository.TS12_SPDMTZ_SBBProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 			CompleteCollection(_tmp);
 			return _tmp;
 		}
@@ -260,7 +260,7 @@ namespace CalvaNix.Services
 		{
 			// Returns what the provider returns and passes its count out as well; no completion
 			// step runs because no entities come back.
-			return base.Provider.GetTotalItems(whereClause, out totalCount);
+			return DataRepository.TS12_SPDMTZ_SBBProvider.GetTotalItems(whereClause, out totalCount);
 		}
 		#endregion
 
@@ -379,7 +379,7 @@ namespace CalvaNix.Services
 		
 			// Uses the list returned by CompleteCollection as the result, while the string orderBy
 			// overload below returns the provider's list itself after completing it.
-			return CompleteCollection(base.Provider.Find(parameters, sortColumns, start, pageLength, out count));
+			return CompleteCollection(DataRepository.TS12_SPDMTZ_SBBProvider.Find(parameters, sortColumns, start, pageLength, out count));
 		}
 
 
@@ -398,7 +398,7 @@ namespace CalvaNix.Services
 					
 			// The provider applies the filter parameters, the sort and the paging, and fills count
 			// with the total number of matches.
-			TList<TS12_SPDMTZ_SBB> _tmp = base.Provider.Find(parameters, orderBy, start, pageLength, out count);
+			TList<TS12_SPDMTZ_SBB> _tmp = DataRepository.TS12_SPDMTZ_SBBProvider.Find(parameters, orderBy, start, pageLength, out count);
 			// Completion runs before the list is returned, as in every other read path here.
 			CompleteCollection(_tmp);
 			return _tmp;

@@ -31,6 +31,7 @@ namespace CalvaNix.Services
 [DataObject]
 public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZMKey>
 {
+	protected new CalvaNix.Data.Bases.WM_DZ_CKZNXZMProviderBase Provider { get { return DataRepository.WM_DZ_CKZNXZMProvider; } }
 	#region Factory Methods
 
     /// <summary>

@@ -30,6 +30,7 @@ namespace CalvaNix.Services
         /// constructor creates it. It is read only through the SecurityContext property.
         /// </summary>
         static SecurityContext<WM_TSSB_CK> _securityContext;
+        static CalvaNix.Data.Bases.WM_TSSB_CKProviderBase WM_TSSB_CKProvider { get { return DataRepository.WM_TSSB_CKProvider; } }
         static readonly string BlankHash = @"ceEiYfHCx3%_.?~Tsb4M9g==";
         /// <summary>
         /// Because this is a constant false, the second test in the static constructor always

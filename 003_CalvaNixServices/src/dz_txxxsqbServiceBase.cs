@@ -5,7 +5,7 @@
  * and hands it to DataRepository.dz_txxxsqbProvider along with order, start and page length.
  * Deletes likewise end in Delete(string), and deep saves end in the provider's DeepSave.
  * Collection variants loop over the single-item methods inside a scope from
- * Connection.CreateTransaction. Save chooses Insert or Update per record from its id and an
+ * ConnectionScope.CreateTransaction. Save chooses Insert or Update per record from its id and an
  * existence check, and the only state is a static security context shared by all instances.
  */
 #region Using Directives
@@ -378,7 +378,7 @@ namespace CalvaNix.Services
 			// result of each call is not checked. The scope object is disposed when the block
 			// exits, whether the loop finishes or a call throws, and the same collection object is
 			// returned.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -417,7 +417,7 @@ namespace CalvaNix.Services
 		{
 			// Updates are issued one at a time in collection order inside the scope, and the
 			// return value of each Update is not checked.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -469,7 +469,7 @@ namespace CalvaNix.Services
 		{
 			// Save is applied to each entity in turn, so one collection can mix inserts and
 			// updates, and each entity gets its own Exists check.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{			
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -512,7 +512,7 @@ namespace CalvaNix.Services
 		{
 			// Each entity is deleted through the single Delete, so null entries are skipped with a
 			// false result that is not checked. The same collection is returned unchanged.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{			
 				foreach (dz_txxxsqb entity in entityCollection)
 				{

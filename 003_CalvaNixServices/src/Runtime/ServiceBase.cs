@@ -38,6 +38,24 @@ namespace CalvaNix.Services
 			}
 		}
 
+		#region Transactions
+		/// <summary>Begins a transaction on the default provider.</summary>
+		protected TransactionManager CreateTransaction()
+		{
+			TransactionManager transactionManager = DataRepository.Provider.CreateTransaction();
+			transactionManager.BeginTransaction();
+			return transactionManager;
+		}
+
+		/// <summary>Begins a transaction with the isolation level on the default provider.</summary>
+		protected TransactionManager CreateTransaction(System.Data.IsolationLevel isolationLevel)
+		{
+			TransactionManager transactionManager = DataRepository.Provider.CreateTransaction();
+			transactionManager.BeginTransaction(isolationLevel);
+			return transactionManager;
+		}
+		#endregion
+
 		#region Get / Find
 		/// <summary>Gets the record with the key, or null.</summary>
 		public virtual Entity Get(EntityKey key)
