@@ -6,7 +6,7 @@
  * writes loop over the single-entity overloads, so a subclass override of Insert, Update, Save or
  * Delete also runs for each item of a batch. Some of these loops also switch the provider's
  * bulk-insert flag on, and some run inside a transaction manager from CreateTransaction. Deep
- * loads have empty bodies, while deep saves pass a transaction manager to the provider.
+ * loads go to the provider's DeepLoad, and deep saves pass a transaction manager to the provider.
  */
 using System;
 using System.Configuration;
@@ -742,6 +742,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(XX_CKBGD entity)
 		{
+			CalvaNix.Data.DataRepository.XX_CKBGDProvider.DeepLoad(entity);
 		}
 		
 		/// <summary>
@@ -767,6 +768,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(XX_CKBGD entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.XX_CKBGDProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		/// <summary>
 		/// Deep Loads the <see cref="TList&lt;IEntity&gt;"/> object and all of its child collections (to a specified depth) or only specific properties based upon the specified <see cref="DeepLoadType"/>.
@@ -833,6 +835,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<XX_CKBGD> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.XX_CKBGDProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		#endregion DeepLoad Methods
