@@ -329,9 +329,9 @@ namespace CalvaNix
         /// </summary>
         private void InitColExplainCollcition()
         { 
-            if (columnExplainCollcition == null && Global.ColumnExplainList != null)
+            if (columnExplainCollcition == null && false)
             {
-                columnExplainCollcition = Global.ColumnExplainList.Find(x => x.FormName == this.Name);
+                //TEMP columnExplainCollcition = Global.ColumnExplainList.Find(x => x.FormName == this.Name);
             }
         }
         /// <summary>

@@ -1,0 +1,50 @@
+using System;
+using System.Windows.Forms;
+using CalvaNix;
+using Xunit;
+
+namespace CalvaNix.Tests.Ui {
+    /// <summary>
+    /// Each window opens from the main window's button (as a dialog) and closes again.
+    /// </summary>
+    public class WindowTests {
+        /// <summary>
+        /// Clicks the main window's button with the given text and closes the dialog it opens;
+        /// gives the type name of that dialog.
+        /// </summary>
+        internal static string OpenFromMain(string text) {
+            using (frmMain main = new frmMain()) {
+                main.Show();
+                Button button = null;
+                foreach (Control c in main.Controls[0].Controls) {
+                    if (c.Text == text) {
+                        button = (Button)c;
+                    }
+                }
+                Assert.NotNull(button);
+                string opened = null;
+                using (Timer timer = new Timer { Interval = 100 }) {
+                    timer.Tick += delegate {
+                        foreach (Form f in Application.OpenForms) {
+                            if (f != main && f.Visible && f.Modal) {
+                                opened = f.GetType().Name;
+                                timer.Stop();
+                                f.Close();
+                                return;
+                            }
+                        }
+                    };
+                    timer.Start();
+                    button.PerformClick();
+                }
+                main.Close();
+                return opened;
+            }
+        }
+
+        [Fact]
+        public void RegisterWindowOpensFromMainWindow() {
+            Assert.Equal("frmRegister", OpenFromMain("企业注册"));
+        }
+    }
+}
