@@ -18,6 +18,11 @@ namespace CalvaNix.Common
         /// <summary>
         /// 没有CA
         /// </summary>
-        NONE
+        NONE,
+
+        // The names WebSbOperate and GlobalArgs use for the same devices.
+        ZjxxCa = ZJCA,
+        JslssCa = JSCA,
+        None = NONE
     }
 }

@@ -1,6 +1,6 @@
 /*
- * Holds one digest string that is set only through its property setter. DeserializeXml returns
- * null for every file name, so callers must check its result.
+ * Holds one digest string, saved to and read from an XML file. DeserializeXml returns null when
+ * the file does not exist.
  */
 using CalvaNix.Common;
 using System;
@@ -23,15 +23,25 @@ namespace CalvaNix.Common
 
 		public Digest(string digestStr)
 		{
+			DigestStr = digestStr;
 		}
 
 		public static Digest DeserializeXml(string fileName)
 		{
-   return null;
+   if (!System.IO.File.Exists(fileName))
+       return null;
+   using (var stream = System.IO.File.OpenRead(fileName))
+   {
+       return (Digest)new XmlSerializer(typeof(Digest)).Deserialize(stream);
+   }
 		}
 
 		public static void SerializeXml(Digest obj, string fileName)
 		{
+   using (var stream = System.IO.File.Create(fileName))
+   {
+       new XmlSerializer(typeof(Digest)).Serialize(stream, obj);
+   }
 		}
 	}
 }

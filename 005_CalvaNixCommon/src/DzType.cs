@@ -164,6 +164,22 @@ namespace CalvaNix.Common
          JYMSHX=26,
         #endregion
 
+        // Declaration address kinds (WebSbOperate, feedback FkDz), feedback package kinds
+        // (TssbFkImport) and the voucher forms of the data-entry window (DzOperate).
+        qqdz = 27,
+        fpdz = 28,
+        cxdz = 29,
+        jsdz = 30,
+        WMTS = 31,
+        GYTS = 32,
+        GYGX = 33,
+        zbmxq = 34,
+        zbqy = 35,
+        zbmxqinitial = 36,
+        zbqyinitial = 37,
+        kjmxq = 38,
+        jzpz = 39,
+
 
     }
 

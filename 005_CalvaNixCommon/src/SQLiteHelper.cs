@@ -6,7 +6,8 @@
  * overloads open a connection, hand it to the matching connection overload and dispose it on
  * return; overloads that take a connection or transaction leave its lifetime to the caller.
  * FastInsertMany runs a list of statements in one transaction, and UpdateDataset writes DataSet
- * row changes back through commands the caller builds.
+ * row changes back through commands the caller builds. ExecuteScalar and GetDataTable also take a
+ * database file path in place of a connection string.
  */
 using System;
 using System.Collections.Generic;
@@ -24,9 +25,9 @@ namespace CalvaNix.Common
     {
         /// <summary>
         /// Connection string used by the FastInsertMany overload that takes only a statement list;
-        /// its setter is private, so only code in this class can assign it.
+        /// the program sets it to its database before calling that overload.
         /// </summary>
-        public static string ConnectionString { get; private set; }
+        public static string ConnectionString { get; set; }
         public static string Ps { get; private set; }
 
         #region private utility methods & constructors
@@ -424,7 +425,7 @@ namespace CalvaNix.Common
         public static object ExecuteScalar(string connectionString, string commandText, params object[] paramList)
         {
             //create & open a SqlConnection, and dispose of it after we are done.
-            using (SQLiteConnection cn = new SQLiteConnection(connectionString))
+            using (SQLiteConnection cn = new SQLiteConnection(ToConnectionString(connectionString)))
             {
                 // The connection is opened before the command is created; a null or empty
                 // paramList makes DeriveParameters add nothing.
@@ -440,13 +441,29 @@ namespace CalvaNix.Common
         }
         #endregion
 
+        /// <summary>
+        /// Runs a query against a database file (or connection string) and returns its rows.
+        /// </summary>
+        public static DataTable GetDataTable(string dataSource, string commandText, params object[] paramList)
+        {
+            return ExecuteDataSet(ToConnectionString(dataSource), commandText, paramList).Tables[0];
+        }
+
+        /// <summary>
+        /// A database file path becomes "Data Source=path"; a connection string stays as it is.
+        /// </summary>
+        private static string ToConnectionString(string dataSource)
+        {
+            return dataSource.Contains("=") ? dataSource : "Data Source=" + dataSource;
+        }
+
         #region ExecuteXmlReader
         /// <summary>
-        /// Checks that the supplied command is an SQLite command on an open connection.
-        /// No XmlReader is produced for SQLite, so the result is always null.
+        /// Checks that the supplied command is an SQLite command on an open connection, runs it and
+        /// returns its result sets as the XML of a DataSet (SQLite has no FOR XML).
         /// </summary>
         /// <param name="command">A valid command on an open connection</param>
-        /// <returns>null</returns>
+        /// <returns>a reader over the DataSet's XML</returns>
         public static XmlReader ExecuteXmlReader(IDbCommand command)
         {
 
@@ -460,7 +477,8 @@ namespace CalvaNix.Common
             if (sqlCommand == null)
                 throw new Exception("SqlXmlExecute invalid command argument!");
 
-            XmlReader Reader = null;
+            DataSet ds = ExecuteDataset(sqlCommand);
+            XmlReader Reader = XmlReader.Create(new System.IO.StringReader(ds.GetXml()));
             return Reader;
 
         }

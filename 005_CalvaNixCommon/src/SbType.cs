@@ -23,6 +23,16 @@ namespace CalvaNix.Common
 
         NONE = 0,
 
+        // Tax kinds the web declaration (WebSbOperate) uploads for, and the program's default kind.
+        NsrSkZzs = 5,
+        NsrSkHj = 6,
+        NsrSkQt = 7,
+        NsrSkJtfx = 8,
+        NsrSkZrzyZy = 9,
+        NsrSkCysyj = 10,
+        NsrSkJg = 11,
+        昆山瑞鸣 = 12,
+
     }
     #endregion
 }

@@ -52,5 +52,23 @@ namespace CalvaNix.Common
         /// 已形成
         /// </summary>
         Xxcx =10,
+
+        // The record windows' edit states.
+        /// <summary>
+        /// 新增
+        /// </summary>
+        ADD = 11,
+        /// <summary>
+        /// 变更批次前
+        /// </summary>
+        CHANGEBEFORE = 12,
+        /// <summary>
+        /// 写入退税文件
+        /// </summary>
+        WRTSFile = 13,
+        /// <summary>
+        /// 修改退税
+        /// </summary>
+        XGTS = 14,
     }
 }
