@@ -111,7 +111,7 @@ namespace CalvaNix.Data
         /// <value>
         ///   <c>true</c> if this instance is open; otherwise, <c>false</c>.
         /// </value>
-        public bool IsOpen { get { return true; } }
+        public bool IsOpen { get { return this.m_transaction != null; } }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="TransactionManager"/> class.

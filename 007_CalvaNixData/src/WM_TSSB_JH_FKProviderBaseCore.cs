@@ -96,10 +96,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete( TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_JH_FKKey key)
 		{
-			// Returns true for every key, null included. Neither key nor transactionManager is
-			// read, no command is sent, and the abstract Delete(transactionManager, _id) is not
-			// called. Callers get true whether or not a matching row exists.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		#endregion
         #endregion
@@ -115,10 +112,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _id)
 		{
-			// Returns true for any _id, including null or an empty string. It does not forward to
-			// the abstract transactional Delete, so no row is touched and no transaction is
-			// started or joined.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion
 		
@@ -137,10 +131,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_JH_FK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_JH_FKKey key, int start, int pageLength)
 		{
-			// Returns null for every key and for any start and pageLength values, negative ones
-			// included. A caller that treats null as "row not found" will always take that branch
-			// with this implementation.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		#endregion
 
@@ -303,11 +294,7 @@ namespace CalvaNix.Data. Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<WM_TSSB_JH_FK> Fill(IDataReader reader, CalvaNix.Entities.TList<WM_TSSB_JH_FK> rows, int start, int pageLength)
 		{
-        	// The reader is never advanced, read or closed, so its position and disposal remain
-        	// the caller's job. The rows collection passed in is not appended to, and null is
-        	// returned instead of that collection. A caller that reassigns its list from the
-        	// return value will be left holding null.
-        	return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 
 		///<summary>
@@ -318,6 +305,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_JH_FK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 
 		///<summary>
@@ -328,6 +316,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_JH_FK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		#endregion
@@ -378,10 +367,7 @@ namespace CalvaNix.Data. Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_JH_FK entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true without saving the entity or any child collection, whatever
-			// deepSaveType, childTypes and innerList are passed. transactionManager is not read,
-			// so nothing is committed or rolled back through it.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

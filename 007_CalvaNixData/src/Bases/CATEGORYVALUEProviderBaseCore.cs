@@ -44,9 +44,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key)
 		{
-			// Ignores both arguments and reports success, so a null key or a key with no matching
-			// row also yields true. Callers cannot use this result to learn whether a row existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -64,10 +62,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true.</returns>
 		public bool Delete(string _id)
 		{
-			// Returns true without forwarding _id to the abstract Delete overload, so a subclass's
-			// implementation is never reached through this shorter call. This holds for any _id,
-			// including null.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 		
@@ -83,9 +78,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public override CalvaNix.Entities.CATEGORYVALUE Get(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key, int start, int pageLength)
 		{
-			// Returns null for every key. The start and pageLength values are not checked, so
-			// negative or zero paging bounds behave exactly like valid ones.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		/// <summary>
@@ -184,10 +177,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return for this reader.</param>
 		public static CalvaNix.Entities.TList<CATEGORYVALUE> Fill(IDataReader reader, CalvaNix.Entities.TList<CATEGORYVALUE> rows, int start, int pageLength)
 		{
-			// Reads nothing from reader and returns null instead of the rows list it was given. A
-			// caller that replaces its own list reference with the return value ends up holding
-			// null, while the list it passed in stays unchanged.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion
 		
@@ -220,6 +210,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"></param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.CATEGORYVALUE entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -228,6 +219,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"></param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.CATEGORYVALUE entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -244,10 +236,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUE entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for any entity, save type and child type array. Nothing is written,
-			// and innerList is neither read nor updated, so callers tracking child entities
-			// through it see no change.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	}

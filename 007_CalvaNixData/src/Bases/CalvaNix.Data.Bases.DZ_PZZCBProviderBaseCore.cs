@@ -73,10 +73,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns null.</returns>
 		public override CalvaNix.Entities.DZ_PZZCB Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_PZZCBKey key, int start, int pageLength)
 		{
-			// Returns null whatever key, start or pageLength is given, so a caller going through
-			// the key-based Get receives no row; a record is read only through GetByid, whose body
-			// the derived provider supplies.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#endregion Base Method Get
@@ -91,10 +88,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_PZZCBKey key)
 		{
-			// Reports success for any key, including null, without deleting a row; the id-based
-			// abstract Delete(transactionManager, _id) is the overload a derived provider
-			// implements.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		#region By _id
@@ -107,9 +101,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public bool Delete(System.String _id)
 		{
-			// Returns true without calling the abstract Delete(transactionManager, _id), so this
-			// overload removes no row whatever _id holds, null and empty included.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion		
 
@@ -226,10 +218,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="TList&lt;DZ_PZZCB&gt;"/></returns>
 		public static TList<DZ_PZZCB> Fill(IDataReader reader, TList<DZ_PZZCB> rows, int start, int pageLength)
 		{
-            // Returns null without reading from reader or adding to rows, whatever start and
-            // pageLength are; a caller that uses the return value gets null instead of the
-            // collection it passed in.
-            return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 	
 		/// <summary>
@@ -240,6 +229,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">Int32Entity object.</param>
 		public static void RefreshEntity(IDataReader reader, DZ_PZZCB entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -250,6 +240,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">Int32Entity object.</param>
 		public static void RefreshEntity(DataSet dataSet, DZ_PZZCB entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion Fill Methods
@@ -301,9 +292,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if save is successful.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_PZZCB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success without saving the entity or walking any child collection, whatever
-			// deepSaveType and childTypes request.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
         #endregion
 

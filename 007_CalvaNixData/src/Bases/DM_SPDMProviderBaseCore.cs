@@ -32,7 +32,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DM_SPDMKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -42,7 +42,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public override CalvaNix.Entities.DM_SPDM Get(TransactionManager transactionManager, CalvaNix.Entities.DM_SPDMKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		/// <summary>
@@ -295,7 +295,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>This function returns the total records iterated through</returns>
 		public static TList<DM_SPDM> Fill(IDataReader reader, TList<DM_SPDM> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion
 		
@@ -307,6 +307,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.DM_SPDM"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.DM_SPDM entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -316,6 +317,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.DM_SPDM"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.DM_SPDM entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		

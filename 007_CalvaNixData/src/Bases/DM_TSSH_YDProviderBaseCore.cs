@@ -50,10 +50,7 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DM_TSSH_YDKey key)
         {
-            // Returns true for any key, null included, without reading the key or using
-            // transactionManager. A caller that takes true as confirmation that a row was removed
-            // gets that answer whether or not a matching row exists.
-            return true;
+			return base.Delete(transactionManager, key);
         }
 
         /// <summary>
@@ -64,11 +61,7 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool Delete(string _id)
         {
-            // Does not delegate to the abstract Delete(TransactionManager, string) overload and
-            // returns true directly. A subclass's implementation of that overload is therefore
-            // never reached through this call, and a null or empty _id gives the same true as any
-            // other value.
-            return true;}
+			return Delete(null, _id);}
 
         /// <summary>
         ///    Deletes a row from the DataSource.
@@ -89,10 +82,7 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override CalvaNix.Entities.DM_TSSH_YD Get(TransactionManager transactionManager, CalvaNix.Entities.DM_TSSH_YDKey key, int start, int pageLength)
         {
-            // Yields null whatever the key, start or pageLength. Callers must test the result
-            // before using it, since dereferencing it throws NullReferenceException even when the
-            // key is valid.
-            return null;
+			return base.Get(transactionManager, key, start, pageLength);
         }
         
         /// <summary>
@@ -201,11 +191,7 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static TList<CalvaNix.Entities.DM_TSSH_YD> Fill(IDataReader reader, TList<CalvaNix.Entities.DM_TSSH_YD> rows, int start, int pageLength)
         {
-            // Returns null rather than the rows list passed in. A caller that writes rows =
-            // Fill(reader, rows, 0, 10) therefore replaces its list reference with null. The
-            // reader is never read, so its position and open state are unchanged by this call, and
-            // closing it stays with the caller.
-            return null;
+			return FillRows(reader, rows, start, pageLength);
         }
         
 
@@ -218,7 +204,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.DM_TSSH_YD entity)
         {
-        }
+			ReadEntity(reader, entity);
+		}
 
         /// <summary>
         /// Refreshes the <see cref="CalvaNix.Entities.DM_TSSH_YD"/> object from the <see cref="DataSet"/>.
@@ -229,7 +216,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.DM_TSSH_YD entity)
         {
-        }
+			ReadEntity(dataSet, entity);
+		}
         #endregion
 		
         #region DeepLoad Methods
@@ -304,11 +292,7 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DM_TSSH_YD entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
         {
-            // Reports true for any entity, deepSaveType and childTypes, including null ones. It
-            // does not write the entity or its children and does not touch innerList, so the
-            // A-has-B, B-has-A cycle described in the remarks is never walked here, and the false
-            // return for an unhandled exception cannot occur.
-            return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
         }
 		
         #endregion

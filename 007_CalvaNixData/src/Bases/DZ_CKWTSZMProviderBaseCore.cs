@@ -46,10 +46,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns null.</returns>
 		public override CalvaNix.Entities.DZ_CKWTSZM Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKWTSZMKey key, int start, int pageLength)
 		{
-			// Returns null for any key, start and pageLength without reading a data source or
-			// calling any other member, so callers of this override must be ready for a null
-			// result every time.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion
@@ -296,10 +293,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKWTSZMKey key)
 		{
-			// Reports success for every key without touching any data and without calling the
-			// abstract Delete that takes an id, so a true result here says nothing about whether a
-			// row existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -309,10 +303,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public bool Delete(string _id)
 		{
-			// Returns true for any id, including null or empty, and does not forward to the
-			// abstract Delete overload below that takes a transaction manager, so no subclass
-			// implementation is reached through this method.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		/// <summary>
@@ -337,9 +328,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns null.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.DZ_CKWTSZM> Fill(System.Data.IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.DZ_CKWTSZM> rows, int start, int pageLength)
 		{
-			// Returns null rather than the rows collection; the reader is not advanced, and rows
-			// keeps exactly the items it had, whatever start and pageLength are.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 
 		/// <summary>
@@ -349,6 +338,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The entity.</param>
 		public static void RefreshEntity(System.Data.IDataReader reader, CalvaNix.Entities.DZ_CKWTSZM entity)
 		{
+			ReadEntity(reader, entity);
 		}
 
 		/// <summary>
@@ -358,6 +348,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The entity.</param>
 		public static void RefreshEntity(System.Data.DataSet dataSet, CalvaNix.Entities.DZ_CKWTSZM entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 
 		#endregion
@@ -390,10 +381,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKWTSZM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, save type and child types without writing the entity or
-			// its children, and innerList is left as passed; a caller that keys further work off
-			// the result will always see success.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 	#endregion
 	} // end class

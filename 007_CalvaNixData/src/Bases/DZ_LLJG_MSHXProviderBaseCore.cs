@@ -55,7 +55,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.DZ_LLJG_MSHX Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSHXKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		///<summary>
@@ -296,7 +296,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSHXKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -308,7 +308,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 		
 		/// <summary>
@@ -333,7 +333,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<DZ_LLJG_MSHX> Fill(IDataReader reader, TList<DZ_LLJG_MSHX> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion
 	
@@ -347,6 +347,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.DZ_LLJG_MSHX entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		#endregion
 		
@@ -360,6 +361,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.DZ_LLJG_MSHX entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 
 		#endregion
@@ -414,7 +416,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSHX entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion Deep Save

@@ -48,7 +48,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSZMKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.DZ_LLJG_MSZM Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSZMKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		} 
 		
 		/// <summary>
@@ -318,7 +318,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<DZ_LLJG_MSZM> Fill(IDataReader reader, TList<DZ_LLJG_MSZM> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 
 		/// <summary>
@@ -339,6 +339,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, DZ_LLJG_MSZM entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion
@@ -375,7 +376,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSZM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}		
 		
 		#endregion

@@ -48,9 +48,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key)
 		{
-				// Returns true for every key, null included, and touches no data, so a true result
-				// does not show that any row was removed.
-				return true;
+			return base.Delete(transactionManager, key);
 		}
 				
 		
@@ -65,9 +63,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public bool Delete(string _id)
 		{
-			// Gives true for any _id, null or empty included, and leaves the row as it was.
-			// Derived providers implement the transactional overload declared below.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -91,9 +87,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override CalvaNix.Entities.DZ_LLJG_SCDJ Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key, int start, int pageLength)
 		{
-			// Always returns null whatever key, start and pageLength are passed, so callers must
-			// check for null before using the entity.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion Get Functions
@@ -230,7 +224,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public static TList<DZ_LLJG_SCDJ> Fill(IDataReader reader, TList<DZ_LLJG_SCDJ> rows, int start, int pageLength)
 		{
-		    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion Fill Methods
 		#region Refresh Methods
@@ -277,7 +271,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJ entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)			
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

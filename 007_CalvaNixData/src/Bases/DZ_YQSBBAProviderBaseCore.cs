@@ -35,12 +35,12 @@ namespace CalvaNix.Data.Bases
 
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_YQSBBAKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}			
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace CalvaNix.Data.Bases
 
 		public override CalvaNix.Entities.DZ_YQSBBA Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_YQSBBAKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#region Find By Functions
@@ -266,16 +266,18 @@ namespace CalvaNix.Data.Bases
 		#region Custom Methods
 						
 		public static TList<DZ_YQSBBA> Fill(IDataReader reader, TList<DZ_YQSBBA> rows, int start, int pageLength)
-		{            
-			return null;
+		{
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		public static void RefreshEntity(IDataReader reader, DZ_YQSBBA entity)
-		{	
+		{
+			ReadEntity(reader, entity);
 		}
 		
 		public static void RefreshEntity(DataSet dataSet, DZ_YQSBBA entity)
-		{	
+		{
+			ReadEntity(dataSet, entity);
 		}
 				
 		#endregion
@@ -291,7 +293,7 @@ namespace CalvaNix.Data.Bases
 		
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_YQSBBA entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

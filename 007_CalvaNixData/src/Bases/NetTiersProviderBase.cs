@@ -3,10 +3,10 @@
  * System.Configuration provider model through ProviderBase and declares four execution shapes as
  * abstract members: non-query, reader, DataSet and scalar. Each shape can be called with a stored
  * procedure name and positional values, with a prepared DbCommand, or with a CommandType and text,
- * and each has a twin that takes a TransactionManager. The members that are not abstract give
- * fixed answers: the settings properties return constants and ignore assignment, Initialize does
- * nothing, and CreateTransaction yields null. A concrete provider must therefore override whatever
- * it needs to behave otherwise.
+ * and each has a twin that takes a TransactionManager. Initialize reads the provider's
+ * configuration (connectionStringName, providerInvariantName and the settings flags) and makes the
+ * Database the commands run on; CreateTransaction opens a TransactionManager on the same
+ * connection.
  */
 namespace CalvaNix.Data.Bases
 {
@@ -280,6 +280,92 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public override void Initialize(string name, NameValueCollection config)
 		{
+			if (config == null)
+				throw new ArgumentNullException("config");
+			base.Initialize(name, config);
+
+			// The connection comes from the connectionStrings entry the provider names; a value
+			// that names no entry is taken as the connection string itself.
+			string connectionStringName = config["connectionStringName"];
+			System.Configuration.ConnectionStringSettings settings = System.Configuration.ConfigurationManager.ConnectionStrings[connectionStringName ?? ""];
+			_connectionString = settings != null ? settings.ConnectionString : connectionStringName;
+			if (String.IsNullOrEmpty(_connectionString))
+				throw new System.Configuration.Provider.ProviderException("The provider " + name + " names no connection string (connectionStringName).");
+			_providerInvariantName = config["providerInvariantName"];
+			if (String.IsNullOrEmpty(_providerInvariantName))
+				_providerInvariantName = settings != null && !String.IsNullOrEmpty(settings.ProviderName) ? settings.ProviderName : DatabaseProviderFactory.DefaultProviderName;
+			_connectionStrings = new System.Configuration.ConnectionStringSettingsCollection();
+			_connectionStrings.Add(new System.Configuration.ConnectionStringSettings(settings != null ? settings.Name : name, _connectionString, _providerInvariantName));
+			_providerSpecifications = config["providerSpecifications"] ?? _providerInvariantName;
+			_database = new GenericDatabase(_connectionString, DbProviderFactories.GetFactory(_providerInvariantName));
+
+			_enableEntityTracking = ReadFlag(config, "enableEntityTracking", true);
+			_enableListTracking = ReadFlag(config, "enableListTracking", true);
+			_useEntityFactory = ReadFlag(config, "useEntityFactory", false);
+			_enableMethodAuthorization = ReadFlag(config, "enableMethodAuthorization", false);
+			_enableLazyLoad = ReadFlag(config, "enableLazyLoad", false);
+			int timeout;
+			_defaultCommandTimeout = Int32.TryParse(config["defaultCommandTimeout"], out timeout) ? timeout : 30;
+			string factoryType = config["entityFactoryType"];
+			if (!String.IsNullOrEmpty(factoryType))
+				_entityCreationalFactoryType = Type.GetType(factoryType, false);
+		}
+
+		static bool ReadFlag(NameValueCollection config, string key, bool defaultValue)
+		{
+			bool value;
+			return Boolean.TryParse(config[key], out value) ? value : defaultValue;
+		}
+
+		private string _connectionString;
+		private string _providerInvariantName;
+		private string _providerSpecifications;
+		private System.Configuration.ConnectionStringSettingsCollection _connectionStrings;
+		private Database _database;
+		private bool _enableLazyLoad;
+		private System.Collections.Generic.IDictionary<string, Type> _typeMap = new System.Collections.Generic.Dictionary<string, Type>();
+
+		/// <summary>The database the provider's commands run on, made by Initialize.</summary>
+		public virtual Database Database
+		{
+			get { return _database; }
+		}
+
+		/// <summary>The provider's connection string, as configured.</summary>
+		public virtual string ConnectionString
+		{
+			get { return _connectionString; }
+		}
+
+		/// <summary>The ADO.NET provider invariant name of the connection.</summary>
+		public virtual string ProviderInvariantName
+		{
+			get { return _providerInvariantName; }
+		}
+
+		/// <summary>The provider's connection, as a collection of one.</summary>
+		public virtual System.Configuration.ConnectionStringSettingsCollection ConnectionStrings
+		{
+			get { return _connectionStrings; }
+		}
+
+		/// <summary>The configured providerSpecifications value, else the provider invariant name.</summary>
+		public virtual string ProviderSpecifications
+		{
+			get { return _providerSpecifications; }
+		}
+
+		/// <summary>Whether child collections are loaded when first read.</summary>
+		public virtual bool EnableLazyLoad
+		{
+			get { return _enableLazyLoad; }
+			set { _enableLazyLoad = value; }
+		}
+
+		/// <summary>Entity types by name, for entity tracking.</summary>
+		public virtual System.Collections.Generic.IDictionary<string, Type> TypeMap
+		{
+			get { return _typeMap; }
 		}
 
         /// <summary>
@@ -288,12 +374,8 @@ namespace CalvaNix.Data.Bases
         /// <value>The type of the entity creational factory.</value>
         public virtual Type EntityCreationalFactoryType
         {
-            // Returns null regardless of what was assigned, so code that reads this has to treat
-            // null as meaning no factory type was set, or rely on an override.
-            get { return null; }
-            // The assigned value is discarded: after EntityCreationalFactoryType = someType, the
-            // getter still gives null. An override must replace both accessors to keep a value.
-            set { }
+            get { return _entityCreationalFactoryType; }
+            set { _entityCreationalFactoryType = value; }
         }
 				
 				
@@ -302,12 +384,8 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public virtual bool EnableEntityTracking 
 		{
-			// Always true here; an override that adds its own storage is the only way the reported
-			// value can change.
-			get { return true; }
-			// Assigning has no effect: set this to false, read it back, and the result is still
-			// true.
-			set { }
+			get { return _enableEntityTracking; }
+			set { _enableEntityTracking = value; }
 		}
 		
 		
@@ -317,10 +395,8 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public virtual bool EnableListTracking 
 		{
-			// Returns the same fixed true as EnableEntityTracking, so the two flags cannot differ
-			// unless a derived class overrides at least one of them.
-			get { return true; }
-			set { }
+			get { return _enableListTracking; }
+			set { _enableListTracking = value; }
 		}
 		
 
@@ -330,11 +406,8 @@ namespace CalvaNix.Data.Bases
 		/// <value><c>true</c> if to use the Entity Factory; otherwise, <c>false</c>.</value>
 		public virtual bool UseEntityFactory
 		{
-			// Reports true even though EntityCreationalFactoryType gives null, so a consumer that
-			// reads both sees the factory switched on with no factory type named.
-			get { return true; }
-			// Discards the value, so UseEntityFactory cannot be turned off on this type.
-			set { }
+			get { return _useEntityFactory; }
+			set { _useEntityFactory = value; }
 		}
 
 
@@ -343,12 +416,8 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public virtual bool EnableMethodAuthorization
 		{
-			// Fixed at true in this base, so whatever reads it sees authorization switched on
-			// unless a derived class overrides it.
-			get { return true; }
-			// Setting false is ignored, and EnableMethodAuthorization reads true again straight
-			// after.
-			set { }
+			get { return _enableMethodAuthorization; }
+			set { _enableMethodAuthorization = value; }
 		}
 		
 		/// <summary>
@@ -356,12 +425,8 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public virtual int DefaultCommandTimeout
 		{
-			// Returns 0 whatever is assigned. If a derived provider copies this into
-			// DbCommand.CommandTimeout, ADO.NET reads 0 as no time limit, so the command would
-			// wait indefinitely instead of using the usual 30 seconds.
-			get { return 0; }
-			// Assigning, say, 120 leaves the getter still returning 0.
-			set { }
+			get { return _defaultCommandTimeout; }
+			set { _defaultCommandTimeout = value; }
 		}
 		
 		/// <summary>
@@ -369,12 +434,8 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public virtual LoadPolicy CurrentLoadPolicy
 		{
-			// Returns null on every thread, and nothing here keeps a per-thread value, so any
-			// per-thread behaviour can come only from an override.
-			get { return null; }
-			// Assignments are dropped, so no thread can change what it or any other thread reads
-			// back.
-			set { }
+			get { return _currentLoadPolicy; }
+			set { _currentLoadPolicy = value; }
 		}
 
 		/// <summary>
@@ -384,12 +445,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public virtual TransactionManager CreateTransaction()
 		{
-			// Returns null. The remarks on the transactional overloads say a null
-			// TransactionManager makes them fall back to the plain overload, so passing this
-			// result straight into ExecuteNonQuery(tm, ...) runs the command without a transaction
-			// rather than failing. Callers that dereference the result, for example to begin or
-			// commit, get a NullReferenceException.
-			return null;
-		}				
+			// The transaction runs on this provider's own connection string and ADO.NET provider.
+			return new TransactionManager(_connectionString, _providerInvariantName);
+		}
 	} // end class
 } // end namespace

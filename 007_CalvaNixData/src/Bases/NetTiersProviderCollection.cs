@@ -1,6 +1,6 @@
 /*
  * Groups NetTiersProvider entries by name for the configuration provider model. The typed indexer
- * below hides the base indexer, and the typed Add is an extra overload whose body stores nothing.
+ * below hides the base indexer and returns the provider typed; the typed Add stores the provider.
  */
 namespace CalvaNix.Data.Bases
 {	
@@ -21,9 +21,8 @@ namespace CalvaNix.Data.Bases
 		{
 			get
 			{
-				// Returns null for any name; when the collection is reached through a
-				// ProviderCollection reference, the hidden base indexer runs instead.
-				return null;
+				// The provider registered under the name, or null when there is none.
+				return (NetTiersProvider)base[name];
 			}
 		}	
 		/// <summary>
@@ -32,6 +31,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="provider"></param>
 		public void Add( NetTiersProvider provider ) 
 		{				
+			base.Add(provider);
 		}
 		
 	} // End Class

@@ -34,10 +34,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZKey key)
 		{
-			
-		    // Neither the key nor the transaction manager is read, so the result is true for every
-		    // key, a null key included.
-		    return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -50,9 +47,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(string _id)
 		{
-			// This overload does not forward to the abstract transactional Delete below; it
-			// reports true for any _id, null or empty included.
-			return true;
+			return Delete(null, _id);
 		}
 
         /// <summary>
@@ -76,9 +71,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns an instance of the Entity class that corresponds to the specified primary key values.</returns>
 		public override CalvaNix.Entities.QYJYQK_CKHWBADZ Get(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZKey key, int start, int pageLength)
 		{
-			// Null comes back for every key, start and pageLength; the paging values are not
-			// checked, so zero or negative values give the same result.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 
@@ -182,10 +175,7 @@ namespace CalvaNix.Data.Bases
         /// <returns>TList&lt;QYJYQK_CKHWBADZ&gt;.</returns>
         public static TList<QYJYQK_CKHWBADZ> Fill(IDataReader reader, TList<QYJYQK_CKHWBADZ> rows, int start, int pageLength)
         {
-            // The reader is not advanced and rows is not filled. Null is returned rather than the
-            // rows list passed in, so a caller that keeps working with the returned value must
-            // handle null, while its own rows instance is left untouched.
-            return null;
+			return FillRows(reader, rows, start, pageLength);
         }
         #endregion
 
@@ -199,6 +189,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.QYJYQK_CKHWBADZ entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -209,6 +200,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.QYJYQK_CKHWBADZ entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -245,9 +237,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZ entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Nothing is written for the entity or any child type, and true is returned for every
-			// deepSaveType, childTypes and innerList, null ones included.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	}

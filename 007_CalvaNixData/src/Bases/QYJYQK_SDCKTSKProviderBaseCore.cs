@@ -55,13 +55,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, QYJYQK_SDCKTSKKey key)
 		{
-			// Returns true for any key, null included, without calling the abstract
-			// Delete(TransactionManager, string) and without using the transaction manager. A
-			// caller that checks the result cannot tell from it whether a row existed or was
-			// removed. A concrete provider that implements only the abstract overload is not
-			// reached through this key-based path unless it also overrides this method. Because of
-			// NoInlining, the JIT keeps this method as its own frame.
-			return true;
+			return base.Delete(transactionManager, key);
         }
 
 		/// <summary>
@@ -72,11 +66,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _id)
 		{
-			// The id is not passed to either Delete overload, and no transaction manager is
-			// obtained or created here, so the call reports success for every id, null included. A
-			// caller that expects this overload to reach the concrete provider's delete gets only
-			// the constant true. It is therefore not a signal that the data source changed.
-			return true;
+			return Delete(null, _id);
 		}
 
 		#endregion Base Delete Methods
@@ -115,11 +105,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override QYJYQK_SDCKTSK Get(TransactionManager transactionManager, QYJYQK_SDCKTSKKey key, int start, int pageLength)
 		{
-			// Overrides the base Get that takes a key and paging arguments. Start and pageLength
-			// are ignored and null is returned for every key, so callers of this overload must
-			// treat null as the ordinary result, not only as "not found". For example, Get(tm,
-			// key, 0, 1) returns null whatever the data source holds.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		/// <summary>
@@ -237,12 +223,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<QYJYQK_SDCKTSK> Fill(IDataReader reader, TList<CalvaNix.Entities.QYJYQK_SDCKTSK> rows, int start, int pageLength)
 		{
-		    // Neither reads from the reader nor adds to rows. The collection passed in is left as
-		    // it was, and null is returned instead of that collection, so callers that use the
-		    // return value rather than their own rows reference get null. The reader is not
-		    // advanced or closed here, so whoever opened it still has to dispose of it. The start
-		    // and pageLength values have no effect.
-		    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}			
 		
 		#endregion
@@ -257,6 +238,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.QYJYQK_SDCKTSK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 
 		/// <summary>
@@ -267,6 +249,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.QYJYQK_SDCKTSK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 
@@ -329,12 +312,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_SDCKTSK entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for every entity and deep save type without writing the entity, any
-			// child collection named in childTypes, or anything in the DeepSession. The DeepLoad
-			// above also has an empty body. As a result, a deep load followed by a deep save
-			// through this class leaves both the entity object and the data source unchanged,
-			// while still returning true to the caller.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // end class

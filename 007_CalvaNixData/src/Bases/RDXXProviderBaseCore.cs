@@ -54,11 +54,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.RDXX Get(TransactionManager transactionManager, CalvaNix.Entities.RDXXKey key, int start, int pageLength)
 		{
-			// This override of the key-based Get returns null whatever the key, transaction
-			// manager, start and pageLength are, and it opens no connection. A caller that reads a
-			// row through the base provider's key path gets null here whether or not the row
-			// exists, unless a subclass overrides Get again.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion
@@ -179,6 +175,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(System.Data.IDataReader reader, CalvaNix.Entities.RDXX entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -189,6 +186,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(System.Data.DataSet dataSet, CalvaNix.Entities.RDXX entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 
@@ -203,10 +201,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _id)
 		{
-			// Returns true for every _id without calling the abstract Delete(TransactionManager,
-			// string). A true result from this overload therefore does not mean that a row was
-			// removed, and a null or empty _id is not rejected.
-			return true;
+			return Delete(null, _id);
 		}
 		
 	
@@ -227,10 +222,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.RDXXKey key)
 		{
-			// This key-based override of the base provider's Delete ignores both the transaction
-			// manager and the key and always reports success. The abstract string-id Delete is not
-			// consulted, so an RDXXKey whose row does not exist still yields true.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 	
 		#endregion
@@ -250,11 +242,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.RDXX> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.RDXX> rows, int start, int pageLength)
 		{
-			// Returns null rather than the rows collection passed in, and it neither reads nor
-			// advances the reader. A caller that uses the return value gets null, while its own
-			// rows list stays exactly as it was. The reader stays open at its current position, so
-			// closing it remains the caller's job.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion
 		
@@ -298,10 +286,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.RDXX entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for every entity, deepSaveType and childTypes value without writing
-			// anything and without using innerList. A caller that tests the result cannot tell
-			// whether any part of the object graph was saved.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	}

@@ -47,8 +47,8 @@ namespace CalvaNix.Data.Bases
 		///		Always <c>true</c>.
 		///	 </returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIGKey key)
-		{			
-			return true;
+		{
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -59,7 +59,7 @@ namespace CalvaNix.Data.Bases
 		///	 </returns>
 		public bool Delete(string _syscfg_ID)
 		{
-			return true;
+			return Delete(null, _syscfg_ID);
 		}
 		
 		/// <summary>
@@ -80,7 +80,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always <c>null</c>.</returns>
 		public override CalvaNix.Entities.SYS_CONFIG Get(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIGKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		/// <summary>
@@ -177,7 +177,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always <c>null</c>.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.SYS_CONFIG> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.SYS_CONFIG> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -187,6 +187,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.SYS_CONFIG"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.SYS_CONFIG entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -196,6 +197,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.SYS_CONFIG"/> object.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.SYS_CONFIG entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion
@@ -232,7 +234,7 @@ namespace CalvaNix.Data.Bases
 		///	 </returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIG entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // end class

@@ -31,10 +31,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.TS12_JTGS_SQBKey key)
 		{
-			// Returns true for any key and transactionManager, including null. It never calls the
-			// abstract Delete(TransactionManager, string), so the identifier carried by key is not
-			// used here.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -47,10 +44,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public bool Delete(System.String _id)
 		{
-			// Reports true without forwarding _id to the abstract Delete(TransactionManager,
-			// string), so an implementation of that method is not reached through this overload.
-			// Callers wanting the implemented delete must call the two-argument form.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -78,10 +72,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public override CalvaNix.Entities.TS12_JTGS_SQB Get(TransactionManager transactionManager, CalvaNix.Entities.TS12_JTGS_SQBKey key, int start, int pageLength)
 		{
-			// Returns null for every key, start and pageLength. Unlike the GetByid overloads, it
-			// does not route through the abstract lookup, so a concrete provider's GetByid is not
-			// used when callers go through Get.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion

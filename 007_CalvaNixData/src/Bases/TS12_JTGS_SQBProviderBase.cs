@@ -268,9 +268,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.TS12_JTGS_SQB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, deepSaveType or childTypes. It does not use
-			// transactionManager or innerList.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}	
 		#endregion 
 		

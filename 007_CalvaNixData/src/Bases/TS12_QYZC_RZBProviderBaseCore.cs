@@ -78,7 +78,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.TS12_QYZC_RZBKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -89,7 +89,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _iD)
 		{
-			return true;
+			return Delete(null, _iD);
 		}
 		
 		/// <summary> 
@@ -100,7 +100,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TS12_QYZC_RZB Get(TransactionManager transactionManager, CalvaNix.Entities.TS12_QYZC_RZBKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 	}
 	
 		// get by primary key
@@ -213,7 +213,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns> A <see cref="CalvaNix.Entities.TList&lt;TS12_QYZC_RZB&gt;"/></returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<TS12_QYZC_RZB> Fill(IDataReader reader, TList<TS12_QYZC_RZB> rows, int start, int pageLength)
-		{return null;
+		{
+			return FillRows(reader, rows, start, pageLength);
 		}		
 
 		/// <summary>
@@ -224,6 +225,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, TS12_QYZC_RZB entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -234,6 +236,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, TS12_QYZC_RZB entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -278,7 +281,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.TS12_QYZC_RZB entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 		#endregion		

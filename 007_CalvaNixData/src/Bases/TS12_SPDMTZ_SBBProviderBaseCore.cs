@@ -41,9 +41,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.TS12_SPDMTZ_SBBKey key)
 		{
-			// Reports success for any key, including null, without issuing a command or using the
-			// transaction manager, so the result does not tell the caller whether a row existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		///<summary>
@@ -54,10 +52,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			// Returns true for any _id, including null or empty. It does not forward to the
-			// abstract Delete(TransactionManager, string) overload, so a derived implementation of
-			// that overload is never reached through this one.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		///<summary>
@@ -82,9 +77,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TS12_SPDMTZ_SBB Get(TransactionManager transactionManager, CalvaNix.Entities.TS12_SPDMTZ_SBBKey key, int start, int pageLength)
 		{
-			// Returns null for every key and every start and pageLength, so callers of this
-			// overload must handle a null entity.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		#endregion
 				
@@ -214,10 +207,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<TS12_SPDMTZ_SBB> Fill(IDataReader reader, TList<TS12_SPDMTZ_SBB> rows, int start, int pageLength)
 		{
-    	    // Returns null whatever reader, rows, start and pageLength are given. The reader is
-    	    // not read and the rows list is not returned, so code that uses Fill's return value
-    	    // gets null.
-    	    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 	
 		/// <summary>
@@ -229,6 +219,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, TS12_SPDMTZ_SBB entity)
 		{
+			ReadEntity(reader, entity);
 		}
 
 		/// <summary>
@@ -240,6 +231,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, TS12_SPDMTZ_SBB entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion 
 		
@@ -283,9 +275,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, TS12_SPDMTZ_SBB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, save type and child types without writing anything, so
-			// neither the entity nor its child collections are persisted through this base method.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 		

@@ -61,10 +61,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.USRKey key)
 		{
-		    // Overrides the base delete by composite key and returns true for any key and any
-		    // transaction manager, null included, without reading either. No row is removed, and a
-		    // record that does not exist raises no exception.
-		    return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -76,11 +73,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(System.Int64 _id)
 		{
-		    // This overload takes no transaction manager and does not forward to the abstract
-		    // Delete(TransactionManager, Int64). It returns true for every id, including zero and
-		    // negative values, so a subclass override of the abstract delete is never reached
-		    // through this entry point.
-		    return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 		
@@ -97,10 +90,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.USR Get(TransactionManager transactionManager, CalvaNix.Entities.USRKey key, int start, int pageLength)
 		{
-		    // Returns null for every key and paging window, and start and pageLength are never
-		    // checked. A caller that uses the result without a null test will throw
-		    // NullReferenceException.
-		    return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#endregion
@@ -205,10 +195,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static TList<CalvaNix.Entities.USR> Fill(IDataReader reader, TList<CalvaNix.Entities.USR> rows, int start, int pageLength)
 		{
-		    // Static, so it can run without a provider instance. It neither reads from nor
-		    // advances the reader, and it returns null rather than the rows collection passed in,
-		    // even when rows is not null, so a caller must not expect its own list back.
-		    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion 
 		
@@ -222,6 +209,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.USR entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -232,6 +220,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.USR entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 			
@@ -265,10 +254,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.USR entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-		    // Reports success for any entity, deepSaveType and childTypes without inserting,
-		    // updating or deleting the entity or its children, and without adding anything to
-		    // innerList, so repeated calls on the same entity return true each time.
-		    return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 
 		#endregion

@@ -50,7 +50,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_DLCKHWZMKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -69,7 +69,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}		
 		#endregion Delete Methods
 		
@@ -86,7 +86,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_DZ_DLCKHWZM Get(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_DLCKHWZMKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		#endregion
 		
@@ -336,7 +336,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_DLCKHWZM> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_DLCKHWZM> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion
 		
@@ -350,6 +350,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_DZ_DLCKHWZM entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -359,7 +360,9 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The WM_DZ_DLCKHWZM object to refresh.</param>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_DZ_DLCKHWZM entity)
-		{}		
+		{
+			ReadEntity(dataSet, entity);
+		}		
 		#endregion
 		#region DeepLoad Methods
 		/// <summary>
@@ -403,7 +406,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_DLCKHWZM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // end class	

@@ -510,7 +510,7 @@ namespace CalvaNix.Data.Bases
 		
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_DLJKHWZM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -100,12 +100,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey key)
 		{
-			// Overrides the key-based Delete from EntityProviderBase and reports success for any
-			// key, null included. It does not read the key or use the TransactionManager, and it
-			// does not call the abstract Delete(TransactionManager, string). A subclass that
-			// implements that abstract member therefore does not change the result of this
-			// override.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -116,10 +111,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(System.String _id)
 		{
-			// This overload takes no TransactionManager and returns true for every id, including
-			// null or empty. It does not forward to either of the other Delete members, so code
-			// that branches on its result always takes the success path.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		#endregion Delete DeepLoad
@@ -148,10 +140,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public override CalvaNix.Entities.WM_DZ_MSGJ_CKJY Get(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey key, int start, int pageLength)
 		{
-			// Overrides the key-based Get and returns null for every key and every start and
-			// pageLength value. It does not call GetByid, so a caller that tests the result for
-			// null sees the same outcome as for a key with no matching row.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 				
 		#endregion
@@ -403,12 +392,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>All Rows as a TList of WM_DZ_MSGJ_CKJY objects.</returns>
 		public static TList<WM_DZ_MSGJ_CKJY> Fill(IDataReader reader, TList<WM_DZ_MSGJ_CKJY> rows, int start, int pageLength)
 		{
-			// This helper is static, so it can be used without a provider instance. It does not
-			// read from the reader, add anything to rows, or advance or close the reader, so the
-			// reader's position and lifetime stay with the caller. It returns null instead of the
-			// rows list it was given. A caller that reassigns its own list variable from the
-			// result ends up with null rather than the list it passed in.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -418,6 +402,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, WM_DZ_MSGJ_CKJY entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -427,6 +412,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, WM_DZ_MSGJ_CKJY entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 			
 		#endregion
@@ -475,11 +461,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if success.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJY entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for every entity, deepSaveType and childTypes array without writing
-			// anything or recording the entity in innerList. The empty DeepLoad above likewise
-			// leaves the entity and its child collections as they were, so neither method walks
-			// the object graph or uses the TransactionManager it receives.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -35,9 +35,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CKKey key)
 		{
-			// Returns true for any key, including null, without reading transactionManager, so a
-			// caller that tests the result always sees success from this override.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		#endregion 
@@ -51,9 +49,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_CK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CKKey key, int start, int pageLength)
 		{
-			// Returns null for every key and paging pair, and reads neither start nor pageLength,
-			// so a caller must treat null as the normal result here rather than as an error.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#endregion 
@@ -284,10 +280,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			// Reports success for any _id, including null or a value that matches no row. It does
-			// not delegate to the abstract Delete(TransactionManager, string) below, which a
-			// subclass must implement on its own.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		/// <summary>
@@ -319,9 +312,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> rows, int start, int pageLength)
 		{
-			// Returns null, not the rows argument, and never advances or closes the reader, so the
-			// reader's position and its disposal stay with the caller.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -334,6 +325,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_CK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -346,6 +338,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_CK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion
@@ -416,9 +409,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CK entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, deepSaveType and childTypes, and performs no save here,
-			// so a caller that checks the result sees success even for a null entity.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

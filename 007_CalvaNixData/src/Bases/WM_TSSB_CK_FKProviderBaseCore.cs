@@ -99,7 +99,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CK_FKKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 		
 		#endregion Delete methods
@@ -128,7 +128,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_CK_FK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CK_FKKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion
@@ -363,7 +363,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<WM_TSSB_CK_FK> Fill(IDataReader reader, TList<WM_TSSB_CK_FK> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -374,6 +374,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, WM_TSSB_CK_FK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -384,6 +385,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, WM_TSSB_CK_FK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 
 		#endregion 
@@ -417,7 +419,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, WM_TSSB_CK_FK entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -67,10 +67,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FKKey key)
 		{
-			// The result is true for every key, null included, whether or not a transactionManager
-			// is given, and no command is sent to any data source. The key is never read, so
-			// neither a missing row nor a duplicate key changes the answer.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		///<summary>
@@ -81,11 +78,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			// This overload does not forward to the abstract Delete(TransactionManager, string). A
-			// subclass override of that member is therefore reached only when callers use the
-			// transactional signature directly. Here true is returned for any _id, including null
-			// or an empty string.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		
@@ -99,11 +92,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_HZB_FK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FKKey key, int start, int pageLength)
 		{
-			// Null comes back whatever key, start and pageLength are passed, even with a zero or
-			// negative page length. Callers must therefore treat null as "no entity" on every
-			// call. The transactionManager is not consulted, so running inside a transaction
-			// changes nothing.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		/// <summary>
@@ -213,12 +202,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<CalvaNix.Entities.WM_TSSB_HZB_FK> Fill(IDataReader reader, TList<CalvaNix.Entities.WM_TSSB_HZB_FK> rows, int start, int pageLength)
 		{
-			// The reader is neither read nor closed here, so it stays open and remains the
-			// caller's to dispose. The rows collection passed in is left exactly as given. The
-			// return value is null rather than that collection, so callers should keep their own
-			// reference to rows instead of using the result. The start and pageLength values have
-			// no effect, including the zero/zero case.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 			
@@ -230,6 +214,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_HZB_FK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 			
@@ -241,6 +226,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_HZB_FK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion
@@ -280,11 +266,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FK entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// True is reported for any entity, deepSaveType and childTypes, null included. Neither
-			// the entity nor any child collection is written, and the innerList session is not
-			// updated. A caller that relies on child types being recorded in innerList to avoid
-			// saving them twice will therefore see none recorded after this call.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

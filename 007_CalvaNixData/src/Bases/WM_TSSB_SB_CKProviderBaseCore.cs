@@ -76,7 +76,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, WM_TSSB_SB_CKKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 			/// <summary>
@@ -88,7 +88,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 		
@@ -108,7 +108,7 @@ namespace CalvaNix.Data.Bases
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public override WM_TSSB_SB_CK Get(TransactionManager transactionManager, WM_TSSB_SB_CKKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		
@@ -343,7 +343,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<WM_TSSB_SB_CK> Fill(IDataReader reader, TList<WM_TSSB_SB_CK> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -354,6 +354,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, WM_TSSB_SB_CK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -364,6 +365,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, WM_TSSB_SB_CK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion 
@@ -402,8 +404,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, WM_TSSB_SB_CK entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
-		{		
-			return true;
+		{
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 		

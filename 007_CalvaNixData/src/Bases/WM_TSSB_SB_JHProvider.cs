@@ -35,7 +35,7 @@ namespace CalvaNix.Data.Bases
 		/// <seealso cref="CalvaNix.Data.DataRepository.WM_TSSB_SB_JHProvider.Delete(TransactionManager, CalvaNix.Entities.WM_TSSB_SB_JH)"/>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_SB_JHKey key)
 		{
-            return true;
+			return base.Delete(transactionManager, key);
 		}
 
 
@@ -50,7 +50,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 
 		///<summary>
@@ -73,7 +73,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns an instance of the Entity class.</returns>
 		public override CalvaNix.Entities.WM_TSSB_SB_JH Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_SB_JHKey key, int start, int pageLength)
 		{
-            return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		/// <summary>
@@ -272,7 +272,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>A <see cref="TList&lt;WM_TSSB_SB_JH&gt;"/>.</returns>
         public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}	// Fill
 
 		/// <summary>
@@ -282,6 +282,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> object to refresh.</param>
         public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_SB_JH entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -291,6 +292,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> object.</param>
         public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_SB_JH entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -343,7 +345,7 @@ namespace CalvaNix.Data.Bases
 		/// <seealso cref="DeepSaveType"/>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_SB_JH entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-            return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // End Class

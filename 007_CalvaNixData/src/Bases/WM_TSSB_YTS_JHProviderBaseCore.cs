@@ -541,9 +541,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns the save status of the CalvaNix.Entities.WM_TSSB_YTS_JH object.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_YTS_JH entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true without using the entity, the transaction or the child types, so a deep
-			// save of this record always reports success.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
     }

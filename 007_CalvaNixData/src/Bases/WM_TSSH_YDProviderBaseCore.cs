@@ -41,12 +41,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YDKey key)
-		{		
-			// Returns true for any key, null included, without deleting anything, so a true result
-			// here doesn't show that a row existed or was removed. It doesn't call the abstract
-			// Delete(TransactionManager, string), so overriding that member leaves this result
-			// unchanged.
-			return true;
+		{
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -58,10 +54,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="_id"></param>
 		public bool Delete(string _id)
 		{
-			// Also yields true for every _id, null or empty included. It doesn't pass _id on to
-			// the abstract transactional overload, so a subclass's real delete logic is never
-			// reached through this method and callers can't use its result as proof of deletion.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -87,12 +80,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of Entity class.</returns>
 		public override CalvaNix.Entities.WM_TSSH_YD Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YDKey key, int start, int pageLength)
 		{
-		
-			// Yields null for every key and paging window. start and pageLength aren't checked, so
-			// negative or zero values raise no error. Callers of this override must handle null as
-			// its only result, for example with start 0 and pageLength 1 just as with start 100
-			// and pageLength 50.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		/// <summary>
 		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
@@ -198,11 +186,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static TList<CalvaNix.Entities.WM_TSSH_YD> Fill(IDataReader reader, TList<CalvaNix.Entities.WM_TSSH_YD> rows, int start, int pageLength)
-		{			
-			// The reader is neither read nor advanced, and rows isn't filled or handed back. The
-			// caller gets null in place of the passed list, so code that assigns the return value
-			// over its own rows variable loses that list and must handle null.
-			return null;
+		{
+			return FillRows(reader, rows, start, pageLength);
 		}
 				
 		/// <summary>
@@ -212,6 +197,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <c>WM_TSSH_YD</c> object.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSH_YD entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -221,6 +207,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <c>WM_TSSH_YD</c> object.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSH_YD entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		/// <summary>
@@ -251,10 +238,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation succeeded.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YD entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for any entity and any deepSaveType without writing the entity or
-			// its child collections. childTypes and innerList aren't consulted, so repeated calls
-			// on the same object graph, or with null arguments, always yield true.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -66,8 +66,7 @@ namespace CalvaNix.Data.Bases
         /// </remarks>
         public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDKey key)
         {
-        
-            return true;
+			return base.Delete(transactionManager, key);
 	    }
 
         /// <summary>
@@ -89,7 +88,7 @@ namespace CalvaNix.Data.Bases
         /// <returns>Returns an instance of the Entity class.</returns>
         public override CalvaNix.Entities.XX_CKBGD Get(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDKey key, int start, int pageLength)
         {
-            return null;
+			return base.Get(transactionManager, key, start, pageLength);
         }
 
         #endregion Get Methods
@@ -261,7 +260,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGD entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 
 		#endregion	

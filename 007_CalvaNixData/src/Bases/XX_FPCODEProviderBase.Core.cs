@@ -213,8 +213,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>总是返回 null</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.XX_FPCODE> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.XX_FPCODE> rows, int start, int pageLength)
-		{		
-			return null;
+		{
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion 
 		
@@ -228,7 +228,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.XX_FPCODEKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -239,7 +239,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _fpcode_ID)
 		{
-			return true;
+			return Delete(null, _fpcode_ID);
 		}
 		
 		/// <summary>
@@ -266,7 +266,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.XX_FPCODE Get(TransactionManager transactionManager, CalvaNix.Entities.XX_FPCODEKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion Get Methods	
@@ -280,6 +280,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.XX_FPCODE entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		///<summary>
@@ -290,6 +291,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.XX_FPCODE entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -328,7 +330,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.XX_FPCODE entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -45,7 +45,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDSUBKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _iD)
 		{
-			return true;
+			return Delete(null, _iD);
 		}
 		
 		/// <summary>
@@ -84,7 +84,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.XX_CKBGDSUB Get(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDSUBKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
         #endregion Get By Index Functions
@@ -217,7 +217,7 @@ namespace CalvaNix.Data.Bases
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static TList<XX_CKBGDSUB> Fill(IDataReader reader, TList<XX_CKBGDSUB> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion Fill Methods
 		
@@ -256,6 +256,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -267,6 +268,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.XX_CKBGDSUB entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#region DeepSave Methods
@@ -278,7 +280,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDSUB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 
 		#endregion 

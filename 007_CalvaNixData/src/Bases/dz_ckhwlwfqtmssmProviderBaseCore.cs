@@ -41,10 +41,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, dz_ckhwlwfqtmssmKey key)
 		{
-			// Returns true for any key, null included, before the transactionManager or key is
-			// looked at, so a caller checking the result cannot tell whether a matching row
-			// existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		} // end Delete.
 
 
@@ -56,10 +53,7 @@ namespace CalvaNix.Data.Bases
 	/// <param name="_id"></param>
 	public bool Delete(string _id)
 	{
-		// Does not route to the abstract Delete(TransactionManager, string) overload declared
-		// below; it returns true for every _id, null or empty included, so a subclass's
-		// implementation of that overload is never reached through this call.
-		return true;
+			return Delete(null, _id);
 	}
 
 	/// <summary>
@@ -81,10 +75,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class if found; otherwise, a null reference (<b>Nothing</b> in Visual Basic).</returns>
 		public override dz_ckhwlwfqtmssm Get(TransactionManager transactionManager, dz_ckhwlwfqtmssmKey key, int start, int pageLength)
 		{
-			// The start and pageLength arguments are accepted to match the base signature but are
-			// not used; every key yields null, which the summary's contract reads as "row not
-			// found".
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}// end method
 
 		/// <summary>
@@ -222,10 +213,7 @@ namespace CalvaNix.Data.Bases
 		///	<param name="innerList">A list of child types for easy access.</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_ckhwlwfqtmssm entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, deepSaveType and childTypes without writing the entity
-			// or its children and without adding to innerList, so a DeepSession shared across a
-			// graph save comes back as it went in.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		} // end DeepSave
 
      
@@ -249,7 +237,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">An entity to fill.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.dz_ckhwlwfqtmssm entity)
 		{
-
+			ReadEntity(reader, entity);
 		} // end Method
 		
 		#endregion
@@ -263,7 +251,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A dz_ckhwlwfqtmssm to Refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.dz_ckhwlwfqtmssm entity)
 		{
-
+			ReadEntity(dataSet, entity);
 		} // end Method
 
 		#endregion
@@ -274,10 +262,7 @@ namespace CalvaNix.Data.Bases
         /// </summary>
         public static TList<dz_ckhwlwfqtmssm> Fill(IDataReader reader, TList<dz_ckhwlwfqtmssm> rows, int start, int pageLength)
         {
-				// Returns null rather than the rows list passed in, so a caller that writes rows =
-				// Fill(reader, rows, 0, 10) replaces its own list with null; the reader is neither
-				// advanced nor closed here.
-				return null;	
+			return FillRows(reader, rows, start, pageLength);	
         }
 		#endregion
 

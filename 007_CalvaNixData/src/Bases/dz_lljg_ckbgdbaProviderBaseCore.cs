@@ -36,10 +36,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.dz_lljg_ckbgdbaKey key)
 		{
-			// Returns true for every key, null included, and never uses transactionManager or
-			// issues a command. A true result therefore does not mean a row was removed, so a
-			// caller that checks the result to confirm a delete sees success either way.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		///	<summary>
@@ -59,10 +56,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful; false otherwise.</returns>
 		public bool Delete(string _id)
 		{
-			// Always returns true, even for a null or unknown id. This overload does not call the
-			// abstract Delete(TransactionManager, string), so a derived class's override of that
-			// overload is never reached through this shorter form.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 
@@ -79,10 +73,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public override CalvaNix.Entities.dz_lljg_ckbgdba Get(TransactionManager transactionManager, CalvaNix.Entities.dz_lljg_ckbgdbaKey key, int start, int pageLength)	
 		{
-			// Returns null for every key and never reads start or pageLength. Callers must handle
-			// null as the normal result here, because null does not indicate that the key was
-			// missing from the table.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		
@@ -185,10 +176,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="TList{T}"/> collection.</returns>
 		public static TList<dz_lljg_ckbgdba> Fill(IDataReader reader, TList<dz_lljg_ckbgdba> rows, int start, int pageLength)
 		{
-			// Returns null rather than the rows collection that was passed in. The reader is not
-			// advanced and rows is left as given, so a caller that relies on the return value
-			// instead of its own list gets null. start and pageLength have no effect.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -198,6 +186,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"><see cref="dz_lljg_ckbgdba"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, dz_lljg_ckbgdba entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -207,6 +196,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"><see cref="dz_lljg_ckbgdba"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, dz_lljg_ckbgdba entity)
 		{
+			ReadEntity(dataSet, entity);
 		}		
 		#endregion
 
@@ -245,10 +235,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="childTypes"><see cref="Type"/> Array of Child Types to save.</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_lljg_ckbgdba entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList) 
 		{
-			// Returns true without writing the entity or any of childTypes to the data source, and
-			// without using deepSaveType or innerList. A true result here does not confirm that
-			// anything was saved.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // End Class

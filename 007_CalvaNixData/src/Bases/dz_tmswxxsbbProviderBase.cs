@@ -41,7 +41,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.dz_tmswxxsbbKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -49,7 +49,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public bool Delete(string _id)
 		{
-		    return true;
+			return Delete(null, _id);
 		}
 		
 		/// <summary>
@@ -57,7 +57,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public override CalvaNix.Entities.dz_tmswxxsbb Get(TransactionManager transactionManager, CalvaNix.Entities.dz_tmswxxsbbKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		/// <summary>
@@ -139,7 +139,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.dz_tmswxxsbb> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.dz_tmswxxsbb> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 
 		/// <summary>
@@ -184,7 +184,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="deepSaveType">saving strategy</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_tmswxxsbb entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -31,7 +31,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.dz_txxxsqbKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -167,8 +167,8 @@ namespace CalvaNix.Data.Bases
 		///	</code>
 		/// </example>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_txxxsqb entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
-		{			
-			return true;
+		{
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion
@@ -185,7 +185,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>The collection of entities retrieved from the specified data source.</returns>
 		public static TList<CalvaNix.Entities.dz_txxxsqb> Fill(IDataReader reader, TList<CalvaNix.Entities.dz_txxxsqb> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		} //end Fill
 		
 		/// <summary>
@@ -195,6 +195,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.dz_txxxsqb"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.dz_txxxsqb entity)
 		{
+			ReadEntity(reader, entity);
 		} //end refresh
 		
 		/// <summary>
@@ -204,6 +205,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.dz_txxxsqb"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.dz_txxxsqb entity)
 		{
+			ReadEntity(dataSet, entity);
 		} //end refresh
 		
 		#region ##region Abstract methods
@@ -219,7 +221,7 @@ namespace CalvaNix.Data.Bases
 		/// <remarks>Returns a row from the DataSource based on its primary key.</remarks>
 		public override CalvaNix.Entities.dz_txxxsqb Get(TransactionManager transactionManager, CalvaNix.Entities.dz_txxxsqbKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		#endregion
 		#region GetByid

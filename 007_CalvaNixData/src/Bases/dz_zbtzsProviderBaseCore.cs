@@ -970,9 +970,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="innerList">DeepSession</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_zbtzs entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList) 
 		{
-		    // Returns true for every input. No database call is made here, and neither the entity
-		    // nor the transaction manager is touched.
-		    return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

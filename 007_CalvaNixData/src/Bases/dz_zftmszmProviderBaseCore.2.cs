@@ -38,7 +38,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.dz_zftmszmKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		#endregion
 
@@ -50,7 +50,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful; otherwise, false.</returns>
 		public bool Delete(System.String _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 		
 		///<summary>
@@ -63,7 +63,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of Entity class.</returns>
 		public override CalvaNix.Entities.dz_zftmszm Get(TransactionManager transactionManager, CalvaNix.Entities.dz_zftmszmKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		
@@ -173,7 +173,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static TList<CalvaNix.Entities.dz_zftmszm> Fill(IDataReader reader, TList<CalvaNix.Entities.dz_zftmszm> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -183,6 +183,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.dz_zftmszm"/> object to refresh from the reader.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.dz_zftmszm entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -192,6 +193,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.dz_zftmszm"/> object to refresh from the DataSet.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.dz_zftmszm entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion		
 
@@ -221,7 +223,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>       
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_zftmszm entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	}

@@ -47,9 +47,7 @@ namespace CalvaNix.Data.Bases
 		/// could be done for non-InnoDB cases, because if the DeepSave succeeded all the cascades would have worked.</returns>
 		public bool Delete(string _id)
 		{
-			// Does not forward to the abstract Delete(TransactionManager, string) overload; it
-			// reports success directly for any id, including null, and touches no connection.
-			return true;
+			return Delete(null, _id);
 		}
 
 
@@ -72,10 +70,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.fpSpdyKey key)
 		{
-			// Reports success for any key, including null, without reading the key or the
-			// transaction manager, so a subclass that needs a real keyed delete must override
-			// this.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -87,9 +82,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.fpSpdy"/> class.</returns>		
 		public override CalvaNix.Entities.fpSpdy Get(TransactionManager transactionManager, CalvaNix.Entities.fpSpdyKey key, int start, int pageLength)
 		{
-			// Returns null for every key and paging range, so callers relying on this base
-			// implementation must be ready for a null entity.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		/// <summary>
@@ -195,9 +188,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">An <see cref="int"/> object that represents the maximum number of records to retrieve for this query.</param>
 		public static TList<fpSpdy> Fill(IDataReader reader, TList<fpSpdy> rows, int start, int pageLength)
 		{
-			// Returns null rather than the rows collection it was given, reads nothing from the
-			// reader and leaves rows as passed, whatever start and pageLength are.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -264,10 +255,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns><c>True</c> if succeeded <c>False</c> otherwise.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.fpSpdy entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for any entity and deepSaveType without visiting child collections
-			// or using childTypes and innerList, so no recursion through the object graph happens
-			// here.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 		

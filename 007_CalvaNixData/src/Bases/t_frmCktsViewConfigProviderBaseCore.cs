@@ -49,9 +49,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="key">Key of the row.</param>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.t_frmCktsViewConfigKey key)
 		{
-			// Neither the transaction manager nor the key is read, so a null key also gives true;
-			// this overload does not forward to the abstract Delete.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -61,9 +59,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="_iD">Primary Key. -VALUE : T_HLCODE.T_ID</param>
 		public bool Delete(System.String _iD)
 		{
-			// Unlike the transactional Delete below, this overload does not dispatch to a
-			// subclass, so every _iD value, null included, gives true.
-			return true;
+			return Delete(null, _iD);
 		}
 
 		/// <summary>
@@ -90,9 +86,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public override CalvaNix.Entities.t_frmCktsViewConfig Get(TransactionManager transactionManager, CalvaNix.Entities.t_frmCktsViewConfigKey key, int start, int pageLength)
 		{
-			// The result is null for every key and paging window, and GetByID is never called from
-			// here.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#endregion GetByIDFull - Full Level
@@ -198,9 +192,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns null.</returns>
 		public static CalvaNix.Entities.TList<t_frmCktsViewConfig> Fill(IDataReader reader, CalvaNix.Entities.TList<t_frmCktsViewConfig> rows, int start, int pageLength)
 		{
-			// The rows list is neither filled nor returned, so a caller that uses the return value
-			// gets null rather than the list it passed in; the reader is not advanced.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -210,6 +202,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The entity object</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.t_frmCktsViewConfig entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -219,6 +212,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The entity object</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.t_frmCktsViewConfig entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 
 		#region DeepLoad
@@ -249,9 +243,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, t_frmCktsViewConfig entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// The entity is not written, and deepSaveType and childTypes are not read, so callers
-			// get true whatever save depth they asked for.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion DeepSave
 		

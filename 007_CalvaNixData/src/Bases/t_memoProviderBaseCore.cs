@@ -491,9 +491,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.t_memo entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// No save work happens here; true is returned whatever entity, deepSaveType or
-			// childTypes are passed.
-			return true;	
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);	
 		}
 	
 		#endregion

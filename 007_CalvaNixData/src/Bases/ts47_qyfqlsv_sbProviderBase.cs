@@ -45,7 +45,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.ts47_qyfqlsv_sbKey key)
 		{
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -59,7 +59,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 		
 		/// <summary>
@@ -87,7 +87,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.ts47_qyfqlsv_sb Get(TransactionManager transactionManager, CalvaNix.Entities.ts47_qyfqlsv_sbKey key, int start, int pageLength)
 		{
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion
@@ -230,7 +230,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<CalvaNix.Entities.ts47_qyfqlsv_sb> Fill(IDataReader reader, TList<CalvaNix.Entities.ts47_qyfqlsv_sb> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -241,6 +241,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.ts47_qyfqlsv_sb entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -251,6 +252,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.ts47_qyfqlsv_sb entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 
@@ -287,7 +289,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.ts47_qyfqlsv_sb entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 
 		#endregion

@@ -379,6 +379,7 @@ namespace CalvaNix.Data.Bases
 
 		public static void RefreshEntity(DataSet dataSet, wm_dz_ckjy_yms entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 				
 		#region DeepLoad Methods

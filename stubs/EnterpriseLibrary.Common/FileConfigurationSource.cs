@@ -1,6 +1,6 @@
 /*
- * Stand-in for the few Enterprise Library Common configuration types that 007 names
- * (FileConfigurationSourceElement, IConfigurationSource, EnvironmentalOverridesAttribute).
+ * Part of the Enterprise Library Common stand-in: the file configuration source types 007 names
+ * (FileConfigurationSourceElement, EnvironmentalOverridesAttribute).
  * A file source element carries the path of a configuration file and opens it as a source that
  * reads sections from that file.
  */
@@ -9,11 +9,6 @@ using System.Configuration;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Common.Configuration
 {
-	public interface IConfigurationSource
-	{
-		ConfigurationSection GetSection(string sectionName);
-	}
-
 	public class FileConfigurationSource : IConfigurationSource
 	{
 		readonly System.Configuration.Configuration configuration;

@@ -1,0 +1,1115 @@
+/*
+ * The concrete table providers of the SQL client provider: each implements its table's abstract
+ * lookups (GetBy<key>, GetBy<index>) and Delete by key columns through the shared column-driven code
+ * of EntityProviderBase, and its custom methods where the given code says what they do (GetDataTable,
+ * TransactionExecSql, BulkInsert run the SQL they are given). The other custom methods had their SQL
+ * in the original database, which is not part of the given code; they throw NotImplementedException.
+ * Written from the ProviderBase classes' abstract members.
+ */
+using System;
+using System.Collections.Generic;
+using System.Data;
+using CalvaNix.Entities;
+using CalvaNix.Data.Bases;
+
+namespace CalvaNix.Data.SqlClient
+{
+	/// <summary>The CATEGORY table on the configured database.</summary>
+	public class SqlCATEGORYProvider : CATEGORYProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.CATEGORY GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override System.Data.DataTable GetCateGoryValue(string constname)
+		{
+			throw new NotImplementedException("CATEGORYProvider.GetCateGoryValue: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The CATEGORYVALUE table on the configured database.</summary>
+	public class SqlCATEGORYVALUEProvider : CATEGORYVALUEProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DM_SPDM table on the configured database.</summary>
+	public class SqlDM_SPDMProvider : DM_SPDMProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.DM_SPDM GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.DM_SPDM> GetByspdmqsrqjsrq(TransactionManager transactionManager, string _spdm, System.DateTime _qsrq, System.DateTime _jsrq, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "spdm", "qsrq", "jsrq" }, new object[] { _spdm, _qsrq, _jsrq }, start, pageLength, out count);
+		}
+
+		public override System.Data.DataTable GetCmcode()
+		{
+			throw new NotImplementedException("DM_SPDMProvider.GetCmcode: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The DM_TSSH_YD table on the configured database.</summary>
+	public class SqlDM_TSSH_YDProvider : DM_TSSH_YDProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.DM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The dz_ckhwlwfqtmssm table on the configured database.</summary>
+	public class Sqldz_ckhwlwfqtmssmProvider : dz_ckhwlwfqtmssmProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override dz_ckhwlwfqtmssm GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_CKQYXXCXSQB table on the configured database.</summary>
+	public class SqlDZ_CKQYXXCXSQBProvider : DZ_CKQYXXCXSQBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.DZ_CKQYXXCXSQB GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_CKWTSZM table on the configured database.</summary>
+	public class SqlDZ_CKWTSZMProvider : DZ_CKWTSZMProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.DZ_CKWTSZM> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_CKWTSZM GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The dz_lljg_ckbgdba table on the configured database.</summary>
+	public class Sqldz_lljg_ckbgdbaProvider : dz_lljg_ckbgdbaProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_LLJG_MSHX table on the configured database.</summary>
+	public class SqlDZ_LLJG_MSHXProvider : DZ_LLJG_MSHXProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_MSHX> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_LLJG_MSHX GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_LLJG_MSZM table on the configured database.</summary>
+	public class SqlDZ_LLJG_MSZMProvider : DZ_LLJG_MSZMProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<DZ_LLJG_MSZM> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_LLJG_MSZM GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_LLJG_SCDJ table on the configured database.</summary>
+	public class SqlDZ_LLJG_SCDJProvider : DZ_LLJG_SCDJProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_PZZCB table on the configured database.</summary>
+	public class SqlDZ_PZZCBProvider : DZ_PZZCBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.DZ_PZZCB GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override int GetMaxSbxh(string sbny, string pc)
+		{
+			throw new NotImplementedException("DZ_PZZCBProvider.GetMaxSbxh: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The dz_tmswxxsbb table on the configured database.</summary>
+	public class Sqldz_tmswxxsbbProvider : dz_tmswxxsbbProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.dz_tmswxxsbb GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The dz_txxxsqb table on the configured database.</summary>
+	public class Sqldz_txxxsqbProvider : dz_txxxsqbProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.dz_txxxsqb GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The dz_wtckhwzm table on the configured database.</summary>
+	public class Sqldz_wtckhwzmProvider : dz_wtckhwzmProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.dz_wtckhwzm GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The DZ_YQSBBA table on the configured database.</summary>
+	public class SqlDZ_YQSBBAProvider : DZ_YQSBBAProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.DZ_YQSBBA> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_YQSBBA GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The dz_zbtzs table on the configured database.</summary>
+	public class Sqldz_zbtzsProvider : dz_zbtzsProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.dz_zbtzs GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The dz_zftmszm table on the configured database.</summary>
+	public class Sqldz_zftmszmProvider : dz_zftmszmProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.dz_zftmszm GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The fpSpdy table on the configured database.</summary>
+	public class SqlfpSpdyProvider : fpSpdyProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.fpSpdy GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The QYJYQK_CKHWBADZ table on the configured database.</summary>
+	public class SqlQYJYQK_CKHWBADZProvider : QYJYQK_CKHWBADZProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The QYJYQK_SDCKTSK table on the configured database.</summary>
+	public class SqlQYJYQK_SDCKTSKProvider : QYJYQK_SDCKTSKProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The RDXX table on the configured database.</summary>
+	public class SqlRDXXProvider : RDXXProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+	}
+
+	/// <summary>The SYS_CONFIG table on the configured database.</summary>
+	public class SqlSYS_CONFIGProvider : SYS_CONFIGProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _syscfg_ID)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "syscfg_ID" }, new object[] { _syscfg_ID });
+		}
+
+		public override CalvaNix.Entities.SYS_CONFIG GetBysyscfg_ID(TransactionManager transactionManager, string _syscfg_ID, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "syscfg_ID" }, new object[] { _syscfg_ID }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The t_frmCktsViewConfig table on the configured database.</summary>
+	public class Sqlt_frmCktsViewConfigProvider : t_frmCktsViewConfigProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _iD)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD });
+		}
+
+		public override CalvaNix.Entities.t_frmCktsViewConfig GetByID(TransactionManager transactionManager, System.String _iD, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The T_HLCODE table on the configured database.</summary>
+	public class SqlT_HLCODEProvider : T_HLCODEProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _hlcode_ID)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "hlcode_ID" }, new object[] { _hlcode_ID });
+		}
+
+		public override CalvaNix.Entities.T_HLCODE GetByhlcode_ID(TransactionManager transactionManager, string _hlcode_ID, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "hlcode_ID" }, new object[] { _hlcode_ID }, start, pageLength, out count);
+		}
+
+		public override DataTable GetHlYm()
+		{
+			throw new NotImplementedException("T_HLCODEProvider.GetHlYm: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetNeedUpdateHl()
+		{
+			throw new NotImplementedException("T_HLCODEProvider.GetNeedUpdateHl: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The t_memo table on the configured database.</summary>
+	public class Sqlt_memoProvider : t_memoProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _memo_ID)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "memo_ID" }, new object[] { _memo_ID });
+		}
+
+		public override CalvaNix.Entities.t_memo GetBymemo_ID(TransactionManager transactionManager, string _memo_ID, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "memo_ID" }, new object[] { _memo_ID }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The t_privilege table on the configured database.</summary>
+	public class Sqlt_privilegeProvider : t_privilegeProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _iD)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD });
+		}
+
+		public override CalvaNix.Entities.t_privilege GetByID(TransactionManager transactionManager, System.String _iD, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The TS12_JTGS_SQB table on the configured database.</summary>
+	public class SqlTS12_JTGS_SQBProvider : TS12_JTGS_SQBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TS12_JTGS_SQB GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength , out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The TS12_QYZC_RZB table on the configured database.</summary>
+	public class SqlTS12_QYZC_RZBProvider : TS12_QYZC_RZBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _iD)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD });
+		}
+
+		public override Entities.TS12_QYZC_RZB GetByID(TransactionManager transactionManager, System.String _iD, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The TS12_SPDMTZ_SBB table on the configured database.</summary>
+	public class SqlTS12_SPDMTZ_SBBProvider : TS12_SPDMTZ_SBBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override TS12_SPDMTZ_SBB GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override bool IsExsitYwzj(string ywzj)
+		{
+			throw new NotImplementedException("TS12_SPDMTZ_SBBProvider.IsExsitYwzj: the given code holds no SQL for it.");
+		}
+
+		public override DataTable getsbxh(string sbnypc)
+		{
+			throw new NotImplementedException("TS12_SPDMTZ_SBBProvider.getsbxh: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The ts47_qyfqlsv_sb table on the configured database.</summary>
+	public class Sqlts47_qyfqlsv_sbProvider : ts47_qyfqlsv_sbProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.ts47_qyfqlsv_sb GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The USR table on the configured database.</summary>
+	public class SqlUSRProvider : USRProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.Int64 _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The wm_dz_ckjy_yms table on the configured database.</summary>
+	public class Sqlwm_dz_ckjy_ymsProvider : wm_dz_ckjy_ymsProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.wm_dz_ckjy_yms GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_DZ_CKZNXZM table on the configured database.</summary>
+	public class SqlWM_DZ_CKZNXZMProvider : WM_DZ_CKZNXZMProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_CKZNXZM> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, System.String _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_DZ_CKZNXZM GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_DZ_DLCKHWZM table on the configured database.</summary>
+	public class SqlWM_DZ_DLCKHWZMProvider : WM_DZ_DLCKHWZMProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_DLCKHWZM> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength,out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_DZ_DLCKHWZM GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_DZ_DLJKHWZM table on the configured database.</summary>
+	public class SqlWM_DZ_DLJKHWZMProvider : WM_DZ_DLJKHWZMProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override TList<WM_DZ_DLJKHWZM> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_DZ_DLJKHWZM GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_DZ_MSGJ_CKJY table on the configured database.</summary>
+	public class SqlWM_DZ_MSGJ_CKJYProvider : WM_DZ_MSGJ_CKJYProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_TSSB_CK table on the configured database.</summary>
+	public class SqlWM_TSSB_CKProvider : WM_TSSB_CKProviderBase
+	{
+		public override bool CanBeBrokenUp(string dataStatus, string ympc)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.CanBeBrokenUp: the given code holds no SQL for it.");
+		}
+
+		public override bool DelSbData(System.Collections.Generic.List<string> sbnypcList)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.DelSbData: the given code holds no SQL for it.");
+		}
+
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override int DeleteHZB(string sbny, string sbpc)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.DeleteHZB: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetAllLdlp(string sb_ympc)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetAllLdlp: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetBgd_no()
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetBgd_no: the given code holds no SQL for it.");
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_CK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override DataTable GetCktsYmPcData(int tssbStatus)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetCktsYmPcData: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetCmcodeByBgd_no(string bgd_no)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetCmcodeByBgd_no: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetCmcodeByldlp_no(string glh)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetCmcodeByldlp_no: the given code holds no SQL for it.");
+		}
+
+		public override object GetData(string sql)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetData: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetDataCheckResult(System.Collections.Generic.List<string> sbnypcList)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetDataCheckResult: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetDataTable(string sql)
+		{
+			return ExecuteDataSet(null, Command(sql)).Tables[0];
+		}
+
+		public override DataTable GetGlhByGlh(string glh)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetGlhByGlh: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetGlhSbnyPc(string sbnypc)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetGlhSbnyPc: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetHhcbCheckResult(System.Collections.Generic.List<string> sbnypcList, decimal HHCB_SX, decimal HHCB_XX)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetHhcbCheckResult: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetLdlpByYmpc(string[] sbympc)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetLdlpByYmpc: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetNewLdlp(string ympcbm)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetNewLdlp: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetSbPc(string dataStatus, string sbym)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetSbPc: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetSb_noByldlp_no(string glh)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetSb_noByldlp_no: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetSbxhByGlh(string glh)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.GetSbxhByGlh: the given code holds no SQL for it.");
+		}
+
+		public override bool IsLdlpUsed(string ldlp)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.IsLdlpUsed: the given code holds no SQL for it.");
+		}
+
+		public override bool IsValidSbYmByLdlpno(string[] oldLdlp_no, string sb_ym)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.IsValidSbYmByLdlpno: the given code holds no SQL for it.");
+		}
+
+		public override bool IsValidSbYmBySbympc(string[] oldSbympc, string sb_ym)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.IsValidSbYmBySbympc: the given code holds no SQL for it.");
+		}
+
+		public override bool SplitData(List<DataSplit> dataSplit)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.SplitData: the given code holds no SQL for it.");
+		}
+
+		public override bool TransactionExecSql(string sql)
+		{
+			return ExecuteInTransaction(sql);
+		}
+
+		public override int UpdateYwCode(string[] jhIdArr, string[] ckIdArr, string ywCode, string ywName)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.UpdateYwCode: the given code holds no SQL for it.");
+		}
+
+		public override bool getCKJH(string[] sbnypc, out DataTable dtck, out DataTable dtjh)
+		{
+			throw new NotImplementedException("WM_TSSB_CKProvider.getCKJH: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The WM_TSSB_CK_FK table on the configured database.</summary>
+	public class SqlWM_TSSB_CK_FKProvider : WM_TSSB_CK_FKProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK_FK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_CK_FK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_TSSB_HZB table on the configured database.</summary>
+	public class SqlWM_TSSB_HZBProvider : WM_TSSB_HZBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_HZB GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override System.Data.DataTable GetTshzb(string sb_ym, string sb_pc)
+		{
+			throw new NotImplementedException("WM_TSSB_HZBProvider.GetTshzb: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The WM_TSSB_HZB_FK table on the configured database.</summary>
+	public class SqlWM_TSSB_HZB_FKProvider : WM_TSSB_HZB_FKProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_TSSB_JH table on the configured database.</summary>
+	public class SqlWM_TSSB_JHProvider : WM_TSSB_JHProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<WM_TSSB_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_JH GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override DataTable GetSb_NoByldlp_no(string ldlp_no)
+		{
+			throw new NotImplementedException("WM_TSSB_JHProvider.GetSb_NoByldlp_no: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetTsjhInfo(string zyfp_no)
+		{
+			throw new NotImplementedException("WM_TSSB_JHProvider.GetTsjhInfo: the given code holds no SQL for it.");
+		}
+
+		public override DataTable GetcmcodeQnt(string ldlp, string cmcode)
+		{
+			throw new NotImplementedException("WM_TSSB_JHProvider.GetcmcodeQnt: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The WM_TSSB_JH_FK table on the configured database.</summary>
+	public class SqlWM_TSSB_JH_FKProvider : WM_TSSB_JH_FKProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_JH_FK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_TSSB_SB_CK table on the configured database.</summary>
+	public class SqlWM_TSSB_SB_CKProvider : WM_TSSB_SB_CKProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override TList<WM_TSSB_SB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override WM_TSSB_SB_CK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override System.Data.DataTable GetVTssb(System.String sb_ym, System.String sb_pc)
+		{
+			throw new NotImplementedException("WM_TSSB_SB_CKProvider.GetVTssb: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The WM_TSSB_SB_JH table on the configured database.</summary>
+	public class SqlWM_TSSB_SB_JHProvider : WM_TSSB_SB_JHProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_SB_JH GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+
+		public override DataTable GetVTsjh(String sb_ym, String sb_pc)
+		{
+			throw new NotImplementedException("WM_TSSB_SB_JHProvider.GetVTsjh: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The WM_TSSB_YTS_CK table on the configured database.</summary>
+	public class SqlWM_TSSB_YTS_CKProvider : WM_TSSB_YTS_CKProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<WM_TSSB_YTS_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_YTS_CK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_TSSB_YTS_JH table on the configured database.</summary>
+	public class SqlWM_TSSB_YTS_JHProvider : WM_TSSB_YTS_JHProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_YTS_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "glh", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _glh, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.WM_TSSB_YTS_JH GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The WM_TSSH_YD table on the configured database.</summary>
+	public class SqlWM_TSSH_YDProvider : WM_TSSH_YDProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, string _id)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
+		}
+
+		public override CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The XX_CKBGD table on the configured database.</summary>
+	public class SqlXX_CKBGDProvider : XX_CKBGDProviderBase
+	{
+		public override System.Int32 BulkInsert(TransactionManager transactionManager, System.String sql)
+		{
+			return ExecuteNonQuery(transactionManager, Command(sql));
+		}
+
+		public override bool Delete(TransactionManager transactionManager, string _bgd_no)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "bgd_no" }, new object[] { _bgd_no });
+		}
+
+		public override System.Int32 DeleteBgdAndSub(System.String bgd_no)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.DeleteBgdAndSub: the given code holds no SQL for it.");
+		}
+
+		public override System.Int32 DeleteBgdAndSub(System.String[] bgd_noArr)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.DeleteBgdAndSub: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetAllBgdNo()
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetAllBgdNo: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetAllBgdNo(System.String[] bgdArr)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetAllBgdNo: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetAllBgdRemark()
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetAllBgdRemark: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdDt()
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdDt: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdDtBySC()
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdDtBySC: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdJoinBgdSubList(System.String[] bgdArr)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdJoinBgdSubList: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdRemark(System.String[] bgdArr)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdRemark: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdRemark(string bgd_no)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdRemark: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdSubList(System.String bgd_no)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdSubList: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetBgdYwCode(System.String bgd_no)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetBgdYwCode: the given code holds no SQL for it.");
+		}
+
+		public override CalvaNix.Entities.XX_CKBGD GetBybgd_no(TransactionManager transactionManager, string _bgd_no, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "bgd_no" }, new object[] { _bgd_no }, start, pageLength, out count);
+		}
+
+		public override System.Data.DataTable GetSCTssbDataByBgdNo(System.String bgd_no)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetSCTssbDataByBgdNo: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetTssbDataByBgdNo(System.String bgd_no)
+		{
+			throw new NotImplementedException("XX_CKBGDProvider.GetTssbDataByBgdNo: the given code holds no SQL for it.");
+		}
+	}
+
+	/// <summary>The XX_CKBGDSUB table on the configured database.</summary>
+	public class SqlXX_CKBGDSUBProvider : XX_CKBGDSUBProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _iD)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD });
+		}
+
+		public override CalvaNix.Entities.XX_CKBGDSUB GetByID(TransactionManager transactionManager, System.String _iD, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "iD" }, new object[] { _iD }, start, pageLength, out count);
+		}
+	}
+
+	/// <summary>The XX_FPCODE table on the configured database.</summary>
+	public class SqlXX_FPCODEProvider : XX_FPCODEProviderBase
+	{
+		public override bool Delete(TransactionManager transactionManager, System.String _fpcode_ID)
+		{
+			return DeleteByColumns(transactionManager, new string[] { "fpcode_ID" }, new object[] { _fpcode_ID });
+		}
+
+		public override CalvaNix.Entities.TList<CalvaNix.Entities.XX_FPCODE> GetByfp_nofp_dm(TransactionManager transactionManager, string _fp_no, string _fp_dm, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "fp_no", "fp_dm" }, new object[] { _fp_no, _fp_dm }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.XX_FPCODE GetByfpcode_ID(TransactionManager transactionManager, string _fpcode_ID, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "fpcode_ID" }, new object[] { _fpcode_ID }, start, pageLength, out count);
+		}
+
+		public override System.Data.DataTable GetFps(System.String kpym)
+		{
+			throw new NotImplementedException("XX_FPCODEProvider.GetFps: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetInvoiceDataTable(System.String zyfp_no)
+		{
+			throw new NotImplementedException("XX_FPCODEProvider.GetInvoiceDataTable: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetInvoiceInfoDataTable(string zyfp_no)
+		{
+			throw new NotImplementedException("XX_FPCODEProvider.GetInvoiceInfoDataTable: the given code holds no SQL for it.");
+		}
+
+		public override System.Data.DataTable GetKpym()
+		{
+			throw new NotImplementedException("XX_FPCODEProvider.GetKpym: the given code holds no SQL for it.");
+		}
+
+		public override bool InsertTsjh(System.String tsjh_ID, System.String ldlp_no, System.String sz, System.String cpcode, System.String bmdm, System.String sb_ym, System.String sb_pc, System.String sb_no, System.String tsjgdm, System.String fp_dm, System.String zyfp_no, System.String fp_flag, System.String ghfns_no, System.DateTime kpdate, System.String cmcode, System.String cmname, System.String cmunit, System.Decimal qnt, System.Decimal amt, System.Decimal sl, System.Decimal zsl, System.Decimal se, System.Decimal tsl, System.Decimal ts_amt, System.String zysp_no, System.String tztslx, System.String tztslx_mc, System.String jldw, System.String AddUserID, System.String pzspmc, System.String Addtime, System.String pzjldw_mc, System.Decimal pzSl)
+		{
+			throw new NotImplementedException("XX_FPCODEProvider.InsertTsjh: the given code holds no SQL for it.");
+		}
+	}
+}

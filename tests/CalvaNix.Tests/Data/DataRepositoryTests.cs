@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
+using CalvaNix.Data.SqlClient;
+using CalvaNix.Entities;
+using Xunit;
+
+namespace CalvaNix.Tests.Data
+{
+	public class DataRepositoryTests
+	{
+		[Fact]
+		public void ConfiguredProviderWritesReadsAndDeletesRecords()
+		{
+			// The program's configuration points at CalvaNix.db beside the program: start from a fresh file.
+			File.Delete(Path.Combine(Environment.CurrentDirectory, "CalvaNix.db"));
+			DM_SPDMProviderBase provider = DataRepository.DM_SPDMProvider;
+			Assert.IsType<SqlDM_SPDMProvider>(provider);
+
+			string id = Guid.NewGuid().ToString("N");
+			DM_SPDM row = new DM_SPDM { id = id, spdm = "0101", bzspmc = "O'Brien tea" };
+			Assert.True(provider.Insert(row));
+			Assert.Equal("O'Brien tea", provider.GetByid(id).bzspmc);
+			Assert.Single(provider.Find("spdm = '0101' AND id = '" + id + "'"));
+
+			DM_SPDMParameterBuilder parameters = new DM_SPDMParameterBuilder();
+			parameters.AppendEquals(DM_SPDMColumn.id, id);
+			Assert.Single(provider.Find(parameters));
+
+			int count;
+			Assert.Single(provider.GetPaged("[dbo].[DM_SPDM].id = '" + id + "'", "spdm", 0, 10, out count));
+			Assert.Equal(1, count);
+
+			row.bzspmc = "green tea";
+			Assert.True(provider.Update(row));
+			Assert.Equal("green tea", provider.GetByid(id).bzspmc);
+			Assert.True(provider.Delete(id));
+			Assert.Null(provider.GetByid(id));
+		}
+
+		[Fact]
+		public void FilterAndSortBuildersMakeWhereAndOrderByText()
+		{
+			DM_SPDMFilterBuilder filter = new DM_SPDMFilterBuilder();
+			filter.AppendEquals(DM_SPDMColumn.spdm, "O'Brien");
+			filter.AppendGreaterThan(DM_SPDMColumn.qsrq, "2020-01-01");
+			Assert.Equal("spdm = 'O''Brien' AND qsrq > '2020-01-01'", filter.ToString());
+
+			DM_SPDMSortBuilder sort = new DM_SPDMSortBuilder();
+			sort.AppendASC(DM_SPDMColumn.spdm);
+			sort.AppendDESC(DM_SPDMColumn.qsrq);
+			Assert.Equal(" ORDER BY [spdm] ASC, [qsrq] DESC", sort.ToString());
+		}
+	}
+}
