@@ -2013,3 +2013,17 @@ CREATE TABLE IF NOT EXISTS "XX_FPCODE" (
 	"UpdateTime" NVARCHAR(20),
 	PRIMARY KEY ("fpcode_ID")
 );
+
+-- Lookup tables the desktop program reads through DataCache/BaseInfo (frmCKTS_TSSB): the filing
+-- place codes (BH -> MC) and the program settings (F_Name -> F_Value).
+CREATE TABLE IF NOT EXISTS "T_MAC_SBDABG" (
+	"BH" NVARCHAR(50),
+	"MC" NVARCHAR(255),
+	PRIMARY KEY ("BH")
+);
+
+CREATE TABLE IF NOT EXISTS "sys" (
+	"F_Name" NVARCHAR(100),
+	"F_Value" NVARCHAR(1000),
+	PRIMARY KEY ("F_Name")
+);

@@ -314,7 +314,7 @@ namespace CalvaNix.Data.Bases
 		public TList<Entity> Find(string whereClause)
 		{
 			int count;
-			return Find(null, whereClause, 0, int.MaxValue, out count);
+			return Find((TransactionManager)null, whereClause, 0, int.MaxValue, out count);
 		}
 
 		public TList<Entity> Find(TransactionManager transactionManager, string whereClause)
@@ -325,7 +325,7 @@ namespace CalvaNix.Data.Bases
 
 		public TList<Entity> Find(string whereClause, int start, int pageLength, out int count)
 		{
-			return Find(null, whereClause, start, pageLength, out count);
+			return Find((TransactionManager)null, whereClause, start, pageLength, out count);
 		}
 
 		public virtual TList<Entity> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)

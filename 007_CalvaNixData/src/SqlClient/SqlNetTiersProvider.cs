@@ -369,6 +369,12 @@ namespace CalvaNix.Data.SqlClient
 			get { return Table(ref _t_frmCktsViewConfig); }
 		}
 
+		SqlDZ_HWTYYBJZMProvider _DZ_HWTYYBJZM;
+		public override DZ_HWTYYBJZMProviderBase DZ_HWTYYBJZMProvider
+		{
+			get { return Table(ref _DZ_HWTYYBJZM); }
+		}
+
 		Sqldz_lljg_ckbgdbaProvider _dz_lljg_ckbgdba;
 		public override dz_lljg_ckbgdbaProviderBase dz_lljg_ckbgdbaProvider
 		{
@@ -421,6 +427,12 @@ namespace CalvaNix.Data.SqlClient
 		public override DM_TSSH_YDProviderBase DM_TSSH_YDProvider
 		{
 			get { return Table(ref _DM_TSSH_YD); }
+		}
+
+		SqlDZ_BAHT_TSSBProvider _DZ_BAHT_TSSB;
+		public override DZ_BAHT_TSSBProviderBase DZ_BAHT_TSSBProvider
+		{
+			get { return Table(ref _DZ_BAHT_TSSB); }
 		}
 
 		SqlDZ_LLJG_SCDJProvider _DZ_LLJG_SCDJ;
@@ -506,6 +518,7 @@ namespace CalvaNix.Data.SqlClient
 		{
 			get { return Table(ref _XX_FPCODE); }
 		}
+
 		#endregion
 	}
 }

@@ -85,6 +85,11 @@ namespace CalvaNix.Data.SqlClient
 		}
 	}
 
+	/// <summary>The DZ_BAHT_TSSB table on the configured database.</summary>
+	public class SqlDZ_BAHT_TSSBProvider : DZ_BAHT_TSSBProviderBase
+	{
+	}
+
 	/// <summary>The dz_ckhwlwfqtmssm table on the configured database.</summary>
 	public class Sqldz_ckhwlwfqtmssmProvider : dz_ckhwlwfqtmssmProviderBase
 	{
@@ -130,6 +135,11 @@ namespace CalvaNix.Data.SqlClient
 		{
 			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
 		}
+	}
+
+	/// <summary>The DZ_HWTYYBJZM table on the configured database.</summary>
+	public class SqlDZ_HWTYYBJZMProvider : DZ_HWTYYBJZMProviderBase
+	{
 	}
 
 	/// <summary>The dz_lljg_ckbgdba table on the configured database.</summary>
