@@ -1,4 +1,9 @@
+/*
+ * The base of every table key: it may be built for an entity, and it reads key values out of a
+ * dictionary (GetValue, GetKeyValue, IsValidArg), converting them to the column's type.
+ */
 using System;
+using System.Collections;
 using System.Xml.Serialization;
 
 namespace CalvaNix.Entities
@@ -9,5 +14,46 @@ namespace CalvaNix.Entities
 	[Serializable, CLSCompliant(true)]
 	public abstract class EntityKeyBase : EntityKeyBaseCore
 	{
+		[NonSerialized]
+		private object _owner;
+
+		protected EntityKeyBase()
+		{
+		}
+
+		/// <summary>Builds a key for the given entity.</summary>
+		protected EntityKeyBase(object entity)
+		{
+			_owner = entity;
+		}
+
+		/// <summary>The entity the key was built for, if any.</summary>
+		[XmlIgnore]
+		protected object Owner
+		{
+			get { return _owner; }
+		}
+
+		/// <summary>True when the dictionary holds a non-null value under the key.</summary>
+		protected static bool IsValidArg(IDictionary values, string key)
+		{
+			return values != null && key != null && values.Contains(key) && values[key] != null && values[key] != DBNull.Value;
+		}
+
+		/// <summary>The value under the key converted to the type; null (or the type's default) when absent.</summary>
+		public static object GetValue(string key, Type type, IDictionary values)
+		{
+			if (IsValidArg(values, key))
+				return EntityUtil.ChangeType(values[key], type);
+			return type != null && type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
+		}
+
+		/// <summary>The value under the key converted to the default value's type; the default value when absent.</summary>
+		public static object GetKeyValue(IDictionary values, string key, object defaultValue)
+		{
+			if (!IsValidArg(values, key))
+				return defaultValue;
+			return defaultValue == null ? values[key] : EntityUtil.ChangeType(values[key], defaultValue.GetType());
+		}
 	}
 }

@@ -38,6 +38,9 @@ namespace CalvaNix.Entities.Validation
 
         internal BrokenRule(ValidationRule rule)
         {
+            _ruleName = rule.RuleName;
+            _description = rule.ErrorMessage;
+            _property = rule.Args == null ? null : rule.Args.PropertyName;
         }
 
         #endregion

@@ -90,10 +90,21 @@ namespace CalvaNix.Entities.Validation
 
         internal void AddRule(ValidationRule rule)
         {
+            RemoveRule(rule);
+            Add(new BrokenRule(rule));
         }
 
         internal void RemoveRule(ValidationRule rule)
         {
+            // A broken rule is matched by rule name and property.
+            string property = rule.Args == null ? null : rule.Args.PropertyName;
+            for (int i = Count - 1; i >= 0; i--)
+            {
+                if (this[i].RuleName == rule.RuleName && this[i].Property == property)
+                {
+                    RemoveAt(i);
+                }
+            }
         }
     }
 }

@@ -78,6 +78,26 @@ namespace CalvaNix.Entities.Validation {
 
 		#endregion
 
+		/// <summary>
+		/// Determines whether an integer property is greater than the value that a ValueArgument
+		/// carries. The property named by e is read from the target; a null value fails.
+		/// </summary>
+		public static bool IntegerValueGreaterThan(object target, ValidationRuleArgs e) {
+			object value = target;
+			System.Reflection.PropertyInfo property = target == null || e == null || e.PropertyName == null ? null : target.GetType().GetProperty(e.PropertyName);
+			if (property != null)
+				value = property.GetValue(target, null);
+			if (value == null)
+				return false;
+			ValueArgument arg = e as ValueArgument;
+			long limit = arg == null || arg.Value == null ? 0 : Convert.ToInt64(arg.Value);
+			if (Convert.ToInt64(value) > limit)
+				return true;
+			if (e != null && e.Description == null)
+				e.Description = (e.FriendlyName ?? e.PropertyName) + " must be greater than " + limit + ".";
+			return false;
+		}
+
 		#region Generic Type Validation Rules
 
 		/// <summary>

@@ -1,8 +1,6 @@
 /*
  * Base argument type from which every rule-specific argument class derives. It names the property
- * a rule applies to, along with a friendly name, a description and a free-form Tag. The getters
- * return null and the setters discard their value, so a Description set to any text reads back as
- * null.
+ * a rule applies to, along with a friendly name, a description and a free-form Tag.
  */
 using System.Xml.Serialization;
 
@@ -17,10 +15,17 @@ namespace CalvaNix.Entities.Validation {
 		private string friendlyName;
 
 		/// <summary>
+		/// For derived argument types that set no property name.
+		/// </summary>
+		protected ValidationRuleArgs() {
+		}
+
+		/// <summary>
 		/// Creates a new instance of ValidationRuleArgs.
 		/// </summary>
 		/// <param name="propertyName">Property to which this rule applies.</param>
 		public ValidationRuleArgs(string propertyName) {
+			this.propertyName = propertyName;
 		}
 
 		/// <summary>
@@ -29,6 +34,8 @@ namespace CalvaNix.Entities.Validation {
 		/// <param name="propertyName">Property to which this rule applies.</param>
 		/// <param name="friendlyName">A friendly name (display name) for the property.</param>
 		public ValidationRuleArgs(string propertyName, string friendlyName) {
+			this.propertyName = propertyName;
+			this.friendlyName = friendlyName;
 		}
 
 		/// <summary>
@@ -37,9 +44,10 @@ namespace CalvaNix.Entities.Validation {
 		[XmlIgnore]
 		public object Tag {
 			get {
-				return null;
+				return tag;
 			}
 			set {
+				tag = value;
 			}
 		}
 
@@ -50,7 +58,7 @@ namespace CalvaNix.Entities.Validation {
 			// This property has only a getter, so XmlSerializer writes Description and
 			// FriendlyName but not this one; XmlIgnore keeps Tag out as well.
 			get {
-				return null;
+				return propertyName;
 			}
 		}
 
@@ -59,9 +67,10 @@ namespace CalvaNix.Entities.Validation {
 		/// </summary>
 		public string Description {
 			get {
-				return null;
+				return description;
 			}
 			set {
+				description = value;
 			}
 		}
 
@@ -70,9 +79,10 @@ namespace CalvaNix.Entities.Validation {
 		/// </summary>
 		public string FriendlyName {
 			get {
-				return null;
+				return friendlyName;
 			}
 			set {
+				friendlyName = value;
 			}
 		}
 
@@ -81,7 +91,7 @@ namespace CalvaNix.Entities.Validation {
 		/// </summary>
 		/// <returns>A friendly descriptive string for the ValidationRuleArgs object</returns>
 		public override string ToString() {
-			return null;
+			return (friendlyName ?? propertyName) + (description == null ? string.Empty : ": " + description);
 		}
 	}
 }

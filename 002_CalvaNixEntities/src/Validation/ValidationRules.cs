@@ -121,9 +121,9 @@ namespace CalvaNix.Entities.Validation
         // Removing a passing rule lets repeated validation of one property update that property's
         // entries while leaving other properties' entries as they were.
         if (rule.Invoke(_target))
-          BrokenRules.Remove(rule);
+          BrokenRules.RemoveRule(rule);
         else
-          BrokenRules.Add(rule);
+          BrokenRules.AddRule(rule);
       }
     }
 

@@ -1,0 +1,85 @@
+/*
+ * The options of deep loading and deep saving, and the session that remembers which parts of an
+ * object graph a deep load or save has already visited, so a cycle in the graph ends the walk.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>How a deep load treats the child types it is given.</summary>
+	public enum DeepLoadType
+	{
+		/// <summary>Loads only the given child types.</summary>
+		IncludeChildren,
+		/// <summary>Loads every child type but the given ones.</summary>
+		ExcludeChildren,
+		/// <summary>Loads the given child types and their parents.</summary>
+		IncludeParentsandChildren,
+		/// <summary>Loads the given child types, then continues below them with every type.</summary>
+		Hybrid,
+		/// <summary>Same as IncludeChildren.</summary>
+		Include = IncludeChildren,
+		/// <summary>Same as ExcludeChildren.</summary>
+		Exclude = ExcludeChildren,
+	}
+
+	/// <summary>How a deep save treats the child types it is given.</summary>
+	public enum DeepSaveType
+	{
+		/// <summary>Saves only the given child types.</summary>
+		IncludeChildren,
+		/// <summary>Saves every child type but the given ones.</summary>
+		ExcludeChildren,
+		/// <summary>Saves the entity alone.</summary>
+		None,
+		/// <summary>Same as IncludeChildren.</summary>
+		Inclusive = IncludeChildren,
+		/// <summary>Same as ExcludeChildren.</summary>
+		Exclude = ExcludeChildren,
+	}
+
+	/// <summary>
+	/// Remembers the keys ("entity key|property") a deep load or save has already handled.
+	/// </summary>
+	[Serializable]
+	public partial class DeepSession
+	{
+		private readonly HashSet<string> _visited = new HashSet<string>(StringComparer.Ordinal);
+
+		/// <summary>The number of keys visited so far.</summary>
+		public int Count { get { return _visited.Count; } }
+
+		/// <summary>Marks the key as visited; returns false when it had been visited already.</summary>
+		public bool Add(string key)
+		{
+			return _visited.Add(key);
+		}
+
+		/// <summary>Whether the key has been visited.</summary>
+		public bool Contains(string key)
+		{
+			return _visited.Contains(key);
+		}
+
+		/// <summary>Forgets the key, so it can be visited again.</summary>
+		public bool Remove(string key)
+		{
+			return _visited.Remove(key);
+		}
+
+		/// <summary>
+		/// Whether the property of the entity should be walked for the given type and options;
+		/// each entity/property pair is walked once per session.
+		/// </summary>
+		public bool CanDeep(object entity, string property, bool include, Type[] childTypes, Type childType)
+		{
+			bool listed = childTypes != null && childType != null && Array.IndexOf(childTypes, childType) >= 0;
+			if (include != listed)
+				return false;
+			string key = (entity is IEntity e && !string.IsNullOrEmpty(e.EntityTrackingKey) ? e.EntityTrackingKey
+				: System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(entity).ToString()) + "|" + property;
+			return Add(key);
+		}
+	}
+}
