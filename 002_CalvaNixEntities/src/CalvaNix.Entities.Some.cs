@@ -24,7 +24,7 @@ namespace CalvaNix.Entities
 		/// from all other columns. Its third flag is false and it is a string of length 40.
 		/// </summary>
 		[EnumTextValue("id")][ColumnEnum("id", typeof(string), System.Data.DbType.String, true, false, false, 40)]
-		id = 1,
+		Id = 1,
 	
 		/// <summary>
 		/// adder and moder are Int64 and pair with the DateTime columns addtime and modtime. None
@@ -67,20 +67,20 @@ namespace CalvaNix.Entities
 		/// hgqydm has length 16, the same as wt_qydm below, so a value held in one fits the other.
 		/// </summary>
 		[EnumTextValue("hgqydm")][ColumnEnum("hgqydm", typeof(string), System.Data.DbType.String, false, false, false, 16)]
-		hgqydm = 10,
+		Hgqydm = 10,
 	
 		/// <summary>
 		/// sbny, pc and sbxh have lengths 6, 2 and 6 in all four enums. A longer value exceeds the
 		/// length the attribute records for that column.
 		/// </summary>
 		[EnumTextValue("sbny")][ColumnEnum("sbny", typeof(string), System.Data.DbType.String, false, false, false, 6)]
-		sbny = 11,
+		Sbny = 11,
 	
 		[EnumTextValue("pc")][ColumnEnum("pc", typeof(string), System.Data.DbType.String, false, false, false, 2)]
-		pc = 12,
+		Pc = 12,
 	
 		[EnumTextValue("sbxh")][ColumnEnum("sbxh", typeof(string), System.Data.DbType.String, false, false, false, 6)]
-		sbxh = 13,
+		Sbxh = 13,
 	
 		/// <summary>
 		/// tsjgdm has length 6 and the third flag false. It is the last column before the flag
@@ -563,7 +563,7 @@ namespace CalvaNix.Entities
 	public enum WM_TSSB_CK_FKColumn
 	{
 		[EnumTextValue("id")][ColumnEnum("id", typeof(string), System.Data.DbType.String, true, false, false, 40)]
-		id = 1,
+		Id = 1,
 	
 		[EnumTextValue("adder")][ColumnEnum("adder", typeof(long), System.Data.DbType.Int64, false, false, false)]
 		adder = 2,
@@ -594,22 +594,22 @@ namespace CalvaNix.Entities
 		/// used in WM_TSSB_CKColumn.
 		/// </summary>
 		[EnumTextValue("hgqydm")][ColumnEnum("hgqydm", typeof(string), System.Data.DbType.String, false, false, false, 16)]
-		hgqydm = 10,
+		Hgqydm = 10,
 	
 		[EnumTextValue("sbny")][ColumnEnum("sbny", typeof(string), System.Data.DbType.String, false, false, false, 6)]
-		sbny = 11,
+		Sbny = 11,
 	
 		[EnumTextValue("bmdm")][ColumnEnum("bmdm", typeof(string), System.Data.DbType.String, false, false, false, 4)]
 		bmdm = 12,
 	
 		[EnumTextValue("pc")][ColumnEnum("pc", typeof(string), System.Data.DbType.String, false, false, false, 2)]
-		pc = 13,
+		Pc = 13,
 	
 		[EnumTextValue("glh")][ColumnEnum("glh", typeof(string), System.Data.DbType.String, false, false, false, 15)]
-		glh = 14,
+		Glh = 14,
 	
 		[EnumTextValue("sbxh")][ColumnEnum("sbxh", typeof(string), System.Data.DbType.String, false, false, false, 6)]
-		sbxh = 15,
+		Sbxh = 15,
 	
 		[EnumTextValue("tsjgdm")][ColumnEnum("tsjgdm", typeof(string), System.Data.DbType.String, false, false, false, 6)]
 		tsjgdm = 16,

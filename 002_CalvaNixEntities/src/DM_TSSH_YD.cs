@@ -4,7 +4,6 @@
  */
 using System;
 using System.Xml.Serialization;
-using CalvaNix.Core.Entities;
 namespace CalvaNix.Entities
 {
 	/// <summary>

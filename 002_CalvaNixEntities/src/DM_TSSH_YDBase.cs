@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
     [Serializable]
     [CLSCompliant(true)]
     [System.ComponentModel.DataObject]
-    public abstract partial class DM_TSSH_YDBase : CalvaNix.Entities.EntityBase, CalvaNix.Entities.IReviewChangeRule, CalvaNix.Common.IEntityId<CalvaNix.Entities.DM_TSSH_YDKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
+    public abstract partial class DM_TSSH_YDBase : CalvaNix.Entities.EntityBase, CalvaNix.Entities.IReviewChangeRule, CalvaNix.Entities.IEntityId<CalvaNix.Entities.DM_TSSH_YDKey>, IEntity, IComparable, ICloneable, ICloneableEx, IEditableObject, IComponent, IDisposable, INotifyPropertyChanged
     {
         #region Variable Declarations
 

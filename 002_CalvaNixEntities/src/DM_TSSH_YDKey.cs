@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using CalvaNix.Core.Entities;
 namespace CalvaNix.Entities
 {
 	/// <summary>

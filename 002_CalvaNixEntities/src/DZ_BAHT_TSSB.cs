@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using CalvaNix.Entities.Data.Configuration;
 
 
 

@@ -10,7 +10,6 @@ using System.Collections.Specialized;
 using System.Data.SqlClient;
 using System.Text;
 
-using CalvaNix.Entities.Data.Configuration;
 
 
 namespace CalvaNix.Entities

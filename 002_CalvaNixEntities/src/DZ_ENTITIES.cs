@@ -56,19 +56,19 @@ namespace CalvaNix.Entities
 		/// HGQYDM
 		[ColumnEnum("hgqydm", typeof(String),DbType.String,false,false,false,16)]
 		[EnumTextValue("hgqydm")]
-		CustomsZoneCode = 10,
+		Hgqydm = 10,
 		/// SBNY
 		[ColumnEnum("sbny", typeof(String),DbType.String,false,false,false,6)]
 		[EnumTextValue("sbny")]
-		DeclarationMonth = 11,
+		Sbny = 11,
 		/// PC
 		[ColumnEnum("pc", typeof(String),DbType.String,false,false,false,2)]
 		[EnumTextValue("pc")]
-		BatchNo = 12,
+		Pc = 12,
 		/// SBXH
 		[ColumnEnum("sbxh", typeof(String),DbType.String,false,false,false,6)]
 		[EnumTextValue("sbxh")]
-		DeclarationSerial = 13,
+		Sbxh = 13,
 		/// TSJGDM
 		[ColumnEnum("tsjgdm", typeof(String),DbType.String,false,false,false,6)]
 		[EnumTextValue("tsjgdm")]

@@ -4,7 +4,6 @@
  */
 using System;
 using System.Diagnostics.CodeAnalysis;
-using CalvaNix.Data;
 
 namespace CalvaNix.Entities
 {

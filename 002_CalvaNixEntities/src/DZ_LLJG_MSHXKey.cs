@@ -9,7 +9,6 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Text;
 
-using CalvaNix.Data;
 
 namespace CalvaNix.Entities
 {

@@ -60,7 +60,7 @@ namespace CalvaNix.Entities
         {
             switch (this._whichComparison)
             {
-                case QYJYQK_CKHWBADZColumn.id:
+                case QYJYQK_CKHWBADZColumn.Id:
                 default:
                     // Comparer<string>.Default puts a null id before any non-null one and returns
                     // a negative, zero or positive number; for example, ids "A1" and "B2" give a

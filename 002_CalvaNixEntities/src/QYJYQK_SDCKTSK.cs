@@ -6,7 +6,6 @@ using System;
 using System.Data.Common;
 
 using CalvaNix;
-using CalvaNix.Data;
 
 namespace CalvaNix.Entities
 {

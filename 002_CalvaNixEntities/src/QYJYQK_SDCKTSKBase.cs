@@ -232,7 +232,7 @@ namespace CalvaNix.Entities
 					// Must run before the write below: OnColumnChanging copies this column's
 					// present value from the current copy into the under-change copy, and after
 					// the write that old value would be gone.
-					OnColumnChanging(QYJYQK_SDCKTSKColumn.id);
+					OnColumnChanging(QYJYQK_SDCKTSKColumn.Id);
 					
 					// The base OnColumnChanging already creates the current copy when it is
 					// missing, so this check takes effect only when an override of
@@ -246,7 +246,7 @@ namespace CalvaNix.Entities
 					// The base OnColumnChanged only copies EntityState onto the under-change copy;
 					// it does not mark the entity as modified, so EntityState stays as it was
 					// before the write.
-					OnColumnChanged(QYJYQK_SDCKTSKColumn.id);
+					OnColumnChanged(QYJYQK_SDCKTSKColumn.Id);
 				}
 			}
 		}
@@ -1330,7 +1330,7 @@ namespace CalvaNix.Entities
 			switch (column)
 			{	
 				#region SinglePropertyComparison
-				case QYJYQK_SDCKTSKColumn.id:
+				case QYJYQK_SDCKTSKColumn.Id:
 					// When CurrentEntityData is null the snapshot is compared with itself and
 					// reads as unchanged. object.Equals treats two nulls as equal and compares
 					// value types by value after boxing.
@@ -1489,7 +1489,7 @@ namespace CalvaNix.Entities
 			bool _dataChanged = false;
 			
 			
-				 _dataChanged = _dataChanged || IsPropertyChanged(QYJYQK_SDCKTSKColumn.id);
+				 _dataChanged = _dataChanged || IsPropertyChanged(QYJYQK_SDCKTSKColumn.Id);
 				 _dataChanged = _dataChanged || IsPropertyChanged(QYJYQK_SDCKTSKColumn.adder);
 				 _dataChanged = _dataChanged || IsPropertyChanged(QYJYQK_SDCKTSKColumn.addtime);
 				 _dataChanged = _dataChanged || IsPropertyChanged(QYJYQK_SDCKTSKColumn.moder);
@@ -1866,7 +1866,7 @@ namespace CalvaNix.Entities
 			
 			switch (column)
 			{
-				case QYJYQK_SDCKTSKColumn.id:
+				case QYJYQK_SDCKTSKColumn.Id:
 					_underChange.id = _current.id;
 					break;
 				case QYJYQK_SDCKTSKColumn.adder:
@@ -1970,7 +1970,7 @@ namespace CalvaNix.Entities
 			// InvalidCastException, because a boxed Int32 cannot be unboxed as Int64.
 			switch (column)
 			{
-				case QYJYQK_SDCKTSKColumn.id:
+				case QYJYQK_SDCKTSKColumn.Id:
 					_underChange.id = (System.String)value;
 					break;
 				case QYJYQK_SDCKTSKColumn.adder:

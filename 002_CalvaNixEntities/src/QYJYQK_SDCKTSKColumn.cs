@@ -7,7 +7,6 @@
 using System;
 using System.Data;
 using CalvaNix.Entities;
-using ToolsHelperJs.DataHelperJs;
 using System.ComponentModel.DataAnnotations;
 
 namespace CalvaNix.Entities
@@ -25,7 +24,7 @@ namespace CalvaNix.Entities
         /// </summary>
         [ColumnEnum("id", typeof(string), DbType.String, true, false, false, 40)]
         [EnumTextValue("id")]
-        id = 1,
+        Id = 1,
         [ColumnEnum("adder", typeof(Int64), DbType.Int64, false, false, false)]
         [EnumTextValue("adder")]
         adder,

@@ -138,9 +138,9 @@ namespace CalvaNix.Entities
 						// OnColumnChanging and OnColumnChanged are empty virtual methods in this
 						// class. The bracket around the assignment only has an effect when a
 						// derived type overrides them, and the same holds for every setter below.
-						OnColumnChanging(TS12_JTGS_SQBColumn.id);
+						OnColumnChanging(TS12_JTGS_SQBColumn.Id);
 						this._current.id = value;
-						OnColumnChanged(TS12_JTGS_SQBColumn.id);
+						OnColumnChanged(TS12_JTGS_SQBColumn.Id);
 					}
 					// For any entity not in the Added state, a new id is also written into
 					// _original and the tracking key. For example, an unchanged entity with id X1
@@ -1598,7 +1598,7 @@ namespace CalvaNix.Entities
 			bool retvalue = false;
 			switch(column)
 			{
-				case TS12_JTGS_SQBColumn.id:
+				case TS12_JTGS_SQBColumn.Id:
 					// Only id uses the culture-aware String.Compare. The other string columns
 					// below use ordinal != comparison.
 					if (String.Compare(_original.id, id, StringComparison.CurrentCulture) != 0)
@@ -1756,7 +1756,7 @@ namespace CalvaNix.Entities
 			// Checks the columns in table order and stops at the first change. It returns false
 			// only when all 32 columns match _original.
 			return
-			(IsPropertyChanged(TS12_JTGS_SQBColumn.id)
+			(IsPropertyChanged(TS12_JTGS_SQBColumn.Id)
 		||  IsPropertyChanged(TS12_JTGS_SQBColumn.adder)
 		||  IsPropertyChanged(TS12_JTGS_SQBColumn.addtime)
 		||  IsPropertyChanged(TS12_JTGS_SQBColumn.moder)

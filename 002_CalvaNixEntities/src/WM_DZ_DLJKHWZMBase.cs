@@ -283,9 +283,9 @@ namespace CalvaNix.Entities
 					// Only a record outside the Added state is switched. An Added record stays
 					// Added, so it keeps counting as new after edits.
 					if (this.EntityState != EntityState.Added) this.EntityState = EntityState.Modified;					
-					OnColumnChanging(WM_DZ_DLJKHWZMColumn.id);
+					OnColumnChanging(WM_DZ_DLJKHWZMColumn.Id);
 					this.entityData.id = (string)value;
-					OnColumnChanged(WM_DZ_DLJKHWZMColumn.id, this.entityData.id);					
+					OnColumnChanged(WM_DZ_DLJKHWZMColumn.Id, this.entityData.id);					
 					OnPropertyChanged("id");
 				}
 			}
@@ -306,9 +306,9 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.Originalid != value)
 				{
-					OnColumnChanging(WM_DZ_DLJKHWZMColumn.id);
+					OnColumnChanging(WM_DZ_DLJKHWZMColumn.Id);
 					this.entityData.Originalid = (string)value;
-					OnColumnChanged(WM_DZ_DLJKHWZMColumn.id, this.entityData.Originalid);					
+					OnColumnChanged(WM_DZ_DLJKHWZMColumn.Id, this.entityData.Originalid);					
 				}
 			}
 		}
@@ -537,9 +537,9 @@ namespace CalvaNix.Entities
 					OnPropertyChanging("CustomsEnterpriseCode");
 					this.LastOperator = OperatorTypes.Modify;
 					if (this.EntityState != EntityState.Added) this.EntityState = EntityState.Modified;					
-					OnColumnChanging(WM_DZ_DLJKHWZMColumn.hgqydm);
+					OnColumnChanging(WM_DZ_DLJKHWZMColumn.Hgqydm);
 					this.entityData.CustomsEnterpriseCode = (string)value;
-					OnColumnChanged(WM_DZ_DLJKHWZMColumn.hgqydm, this.entityData.CustomsEnterpriseCode);					
+					OnColumnChanged(WM_DZ_DLJKHWZMColumn.Hgqydm, this.entityData.CustomsEnterpriseCode);					
 					OnPropertyChanged("CustomsEnterpriseCode");
 				}
 			}
@@ -566,9 +566,9 @@ namespace CalvaNix.Entities
 					OnPropertyChanging("DeclarationYearMonth");
 					this.LastOperator = OperatorTypes.Modify;
 					if (this.EntityState != EntityState.Added) this.EntityState = EntityState.Modified;					
-					OnColumnChanging(WM_DZ_DLJKHWZMColumn.sbny);
+					OnColumnChanging(WM_DZ_DLJKHWZMColumn.Sbny);
 					this.entityData.DeclarationYearMonth = (string)value;
-					OnColumnChanged(WM_DZ_DLJKHWZMColumn.sbny, this.entityData.DeclarationYearMonth);					
+					OnColumnChanged(WM_DZ_DLJKHWZMColumn.Sbny, this.entityData.DeclarationYearMonth);					
 					OnPropertyChanged("DeclarationYearMonth");
 				}
 			}
@@ -595,9 +595,9 @@ namespace CalvaNix.Entities
 					OnPropertyChanging("BatchNo");
 					this.LastOperator = OperatorTypes.Modify;
 					if (this.EntityState != EntityState.Added) this.EntityState = EntityState.Modified;					
-					OnColumnChanging(WM_DZ_DLJKHWZMColumn.pc);
+					OnColumnChanging(WM_DZ_DLJKHWZMColumn.Pc);
 					this.entityData.BatchNumber = (string)value;
-					OnColumnChanged(WM_DZ_DLJKHWZMColumn.pc, this.entityData.BatchNumber);					
+					OnColumnChanged(WM_DZ_DLJKHWZMColumn.Pc, this.entityData.BatchNumber);					
 					OnPropertyChanged("BatchNo");
 				}
 			}
@@ -620,9 +620,9 @@ namespace CalvaNix.Entities
 					OnPropertyChanging("DeclarationSerialNo");
 					this.LastOperator = OperatorTypes.Modify;
 					if (this.EntityState != EntityState.Added) this.EntityState = EntityState.Modified;					
-					OnColumnChanging(WM_DZ_DLJKHWZMColumn.sbxh);
+					OnColumnChanging(WM_DZ_DLJKHWZMColumn.Sbxh);
 					this.entityData.DeclarationSerial = (string)value;
-					OnColumnChanged(WM_DZ_DLJKHWZMColumn.sbxh, this.entityData.DeclarationSerial);					
+					OnColumnChanged(WM_DZ_DLJKHWZMColumn.Sbxh, this.entityData.DeclarationSerial);					
 					OnPropertyChanged("DeclarationSerialNo");
 				}
 			}
@@ -1504,7 +1504,7 @@ namespace CalvaNix.Entities
 				// Each case compares the current field with the snapshot's field using the same
 				// equality the setter uses. For example, sl holding 1.0 against a snapshot of 1.00
 				// reports no change.
-				case WM_DZ_DLJKHWZMColumn.id:
+				case WM_DZ_DLJKHWZMColumn.Id:
 					return entityData.id != _originalData.id;
 				case WM_DZ_DLJKHWZMColumn.adder:
 					return entityData.adder != _originalData.adder;
@@ -1522,13 +1522,13 @@ namespace CalvaNix.Entities
 					return entityData.DeclarationDate != _originalData.DeclarationDate;
 				case WM_DZ_DLJKHWZMColumn.zssbrq:
 					return entityData.SubmissionDate != _originalData.SubmissionDate;
-				case WM_DZ_DLJKHWZMColumn.hgqydm:
+				case WM_DZ_DLJKHWZMColumn.Hgqydm:
 					return entityData.CustomsEnterpriseCode != _originalData.CustomsEnterpriseCode;
-				case WM_DZ_DLJKHWZMColumn.sbny:
+				case WM_DZ_DLJKHWZMColumn.Sbny:
 					return entityData.DeclarationYearMonth != _originalData.DeclarationYearMonth;
-				case WM_DZ_DLJKHWZMColumn.pc:
+				case WM_DZ_DLJKHWZMColumn.Pc:
 					return entityData.BatchNumber != _originalData.BatchNumber;
-				case WM_DZ_DLJKHWZMColumn.sbxh:
+				case WM_DZ_DLJKHWZMColumn.Sbxh:
 					return entityData.DeclarationSerial != _originalData.DeclarationSerial;
 				case WM_DZ_DLJKHWZMColumn.tsjgdm:
 					return entityData.ReportingAgencyCode != _originalData.ReportingAgencyCode;

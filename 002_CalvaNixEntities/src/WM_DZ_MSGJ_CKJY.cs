@@ -13,7 +13,6 @@ namespace CalvaNix.Entities
 	using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 	using CalvaNix.Entities;
-	using CalvaNix.Entities.Data;
 
 	#endregion
 

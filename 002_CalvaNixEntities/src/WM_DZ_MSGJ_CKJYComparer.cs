@@ -16,7 +16,6 @@ namespace CalvaNix.Entities
 	using Microsoft.Practices.EnterpriseLibrary.Caching;
 
     using CalvaNix.Entities;
-    using CalvaNix.Entities.Data;
 	#endregion
 	
 	/// <summary>

@@ -9,7 +9,6 @@ using System;
 using System.Text;
 using System.Collections;
 using System.Collections.Generic;
-using CalvaNix.Entities.Data;
 namespace CalvaNix.Entities
 {
 	#region CheckableEntityKey2 Class

@@ -23,7 +23,6 @@ using System.Reflection;
 using CalvaNix;
 using CalvaNix.Properties;
 using CalvaNix.Entities;
-using CalvaNix.Data;
 
 namespace CalvaNix.Entities
 {	

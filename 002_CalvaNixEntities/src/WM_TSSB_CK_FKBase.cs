@@ -430,7 +430,7 @@ namespace CalvaNix.Entities
                 
                 // Only the one-argument OnColumnChanging is called, so the setter itself does not
                 // move EntityState from Unchanged to Changed.
-                OnColumnChanging(WM_TSSB_CK_FKColumn.id);
+                OnColumnChanging(WM_TSSB_CK_FKColumn.Id);
                 
                 // id is the key column (DataObjectField primary key flag true, length 40). The
                 // setter does not check the length, and EntityTrackingKey keeps whatever id it saw
@@ -689,7 +689,7 @@ namespace CalvaNix.Entities
                 if(value == _working_data.hgqydm)
                     return;
                 
-                OnColumnChanging(WM_TSSB_CK_FKColumn.hgqydm);
+                OnColumnChanging(WM_TSSB_CK_FKColumn.Hgqydm);
                 
                 _working_data.hgqydm = value;
             }
@@ -717,7 +717,7 @@ namespace CalvaNix.Entities
                 if(value == _working_data.sbny)
                     return;
                 
-                OnColumnChanging(WM_TSSB_CK_FKColumn.sbny);
+                OnColumnChanging(WM_TSSB_CK_FKColumn.Sbny);
                 
                 _working_data.sbny = value;
             }
@@ -768,7 +768,7 @@ namespace CalvaNix.Entities
                 if(value == _working_data.pc)
                     return;
                 
-                OnColumnChanging(WM_TSSB_CK_FKColumn.pc);
+                OnColumnChanging(WM_TSSB_CK_FKColumn.Pc);
                 
                 _working_data.pc = value;
             }
@@ -793,7 +793,7 @@ namespace CalvaNix.Entities
                 if(value == _working_data.glh)
                     return;
                 
-                OnColumnChanging(WM_TSSB_CK_FKColumn.glh);
+                OnColumnChanging(WM_TSSB_CK_FKColumn.Glh);
                 
                 _working_data.glh = value;
             }
@@ -818,7 +818,7 @@ namespace CalvaNix.Entities
                 if(value == _working_data.sbxh)
                     return;
                 
-                OnColumnChanging(WM_TSSB_CK_FKColumn.sbxh);
+                OnColumnChanging(WM_TSSB_CK_FKColumn.Sbxh);
                 
                 _working_data.sbxh = value;
             }

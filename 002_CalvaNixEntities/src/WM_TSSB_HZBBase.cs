@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
 	[Serializable]
 	[CLSCompliant(true)]
 	[DataObject]
-	public abstract partial class WM_TSSB_HZBBase : EntityBase, IDeclarationRecord, IEntityId<WM_TSSB_HZBKey>
+	public abstract partial class WM_TSSB_HZBBase : EntityBase, IDeclarationRecord, IEntityId<WM_TSSB_HZBKey>, IEditableObject
 	{
 		#region WM_TSSB_HZBEntityData Class
 		/// <summary>
@@ -417,9 +417,9 @@ namespace CalvaNix.Entities
 				// two distinct string objects with the same text count as equal.
 				if (entityData.id != value)
 				{
-					OnColumnChanging(WM_TSSB_HZBColumn.id);
+					OnColumnChanging(WM_TSSB_HZBColumn.Id);
 					entityData.id = value;
-					OnColumnChanged(WM_TSSB_HZBColumn.id, entityData.id);
+					OnColumnChanged(WM_TSSB_HZBColumn.Id, entityData.id);
 				}
 			}
 		}

@@ -27,7 +27,7 @@ namespace CalvaNix.Entities
         /// </summary>
         [ColumnEnum("id", typeof(string), DbType.String, true, false, false, 40)]
         [EnumTextValue("id")]
-        id = 1,
+        Id = 1,
         /// <summary>
         ///  WM_TSSB_HZB.adder
         /// </summary>

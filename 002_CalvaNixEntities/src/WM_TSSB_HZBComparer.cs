@@ -69,7 +69,7 @@ namespace CalvaNix.Entities
                 // String.CompareOrdinal already returns 0 for two nulls and non-zero when only one
                 // side is null. This case therefore needs no explicit null checks and gives the
                 // same results as the guarded cases below.
-                case WM_TSSB_HZBColumn.id:
+                case WM_TSSB_HZBColumn.Id:
                     if (String.CompareOrdinal(a.id, b.id) == 0)
                         return true;
                     else
@@ -469,7 +469,7 @@ namespace CalvaNix.Entities
         {
             switch (WhichComparison)
             {
-                case WM_TSSB_HZBColumn.id:
+                case WM_TSSB_HZBColumn.Id:
                     // Strings that are equal ordinally always give the same String.GetHashCode,
                     // which keeps this case in step with the CompareOrdinal test in Equals.
                     return entity.id.GetHashCode();
@@ -542,7 +542,7 @@ namespace CalvaNix.Entities
         {
             switch (WhichComparison)
             {
-                case WM_TSSB_HZBColumn.id:
+                case WM_TSSB_HZBColumn.Id:
                     // The order depends on the culture of the thread doing the sort. For example,
                     // "a" sorts before "B" here, even though ordinally 'B' (66) comes before 'a'
                     // (97).

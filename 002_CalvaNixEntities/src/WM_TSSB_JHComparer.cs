@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Defaults to id, so a comparer built with no arguments sorts by key.
 		/// </summary>
-		WM_TSSB_JHColumn _column = WM_TSSB_JHColumn.id;
+		WM_TSSB_JHColumn _column = WM_TSSB_JHColumn.Id;
 
 		#region Constructors
 	
@@ -77,7 +77,7 @@ namespace CalvaNix.Entities
 		{
 		    switch ( this.WhichComparison )
 			{
-                case WM_TSSB_JHColumn.id:
+                case WM_TSSB_JHColumn.Id:
 					// Uses the string's culture-sensitive CompareTo: ids "a" and "b" give a
 					// negative result, so a sorts first. A null b.id makes a sort after it, and a
 					// null a.id throws.

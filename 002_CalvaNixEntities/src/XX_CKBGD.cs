@@ -302,9 +302,9 @@ namespace CalvaNix.Entities {
 		    XX_CKBGDBase entity
 		)
 		{
-		    // Only the entity reference is kept; _bgd_no is not taken from it, so BgdNo stays
-		    // null.
+		    // The key takes the entity's bgd_no, so it identifies the entity's row.
 		    this.entity = entity;
+		    this._bgd_no = entity.bgd_no;
 		}
 		/// <summary>
 		/// Primary Key Constructor
@@ -331,9 +331,9 @@ namespace CalvaNix.Entities {
 		public override void Load(IDictionary values)
 		{
           // A null entry leaves BgdNo unchanged rather than clearing it; any other value is passed
-          // through Conversion.Convert with typeof(string), cast to string and stored through the
+          // through EntityUtil.ChangeType with typeof(string), cast to string and stored through the
           // setter.
-          if( values["bgd_no"] != null ) BgdNo = (string)Conversion.Convert(values["bgd_no"], typeof(string));
+          if( values["bgd_no"] != null ) BgdNo = (string)EntityUtil.ChangeType(values["bgd_no"], typeof(string));
 		}
 		#endregion
 

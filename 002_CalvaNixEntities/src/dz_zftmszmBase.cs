@@ -22,8 +22,6 @@ using System.Collections;
 using System.Collections.Generic;
 
 using CalvaNix.Entities;
-using CalvaNix.Data;
-using CalvaNix.Data.Bases;
 
 using Microsoft.Practices.EnterpriseLibrary.Caching;
 using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;

@@ -19,7 +19,6 @@ using System.ComponentModel.DataAnnotations;
 
 
 using CalvaNix.Entities.Validation;
-using CalvaNix.Entities.Validation.Validators;
 using CalvaNix.Entities;
 
 namespace CalvaNix.Entities
@@ -30,7 +29,7 @@ namespace CalvaNix.Entities
 	[CLSCompliant(true)]
 	[DataObject]
 	[Serializable]
-	public abstract partial class fpSpdyBase : EntityBase, CalvaNix.Entities.IfpSpdy, IEntityId<fpSpdyKey>
+	public abstract partial class fpSpdyBase : EntityBase, CalvaNix.Entities.IfpSpdy, IEntityId<fpSpdyKey>, IEditableObject
 	{
 		/// <summary>
 		/// Current values and the EntityState; CancelChanges and GetOriginalEntity replace or read

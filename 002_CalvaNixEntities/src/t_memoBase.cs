@@ -17,6 +17,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Xml.Serialization;
+using CalvaNix.Properties;
 
 namespace CalvaNix.Entities
 {

@@ -76,6 +76,7 @@ namespace CalvaNix.Entities
 			{}		
 		}		
 
+		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
 		[NonSerialized]
 		private CancelAddNewEventHandler cancelAddNewEvent;
 		/// <summary>
@@ -1505,7 +1506,7 @@ namespace CalvaNix.Entities
 			// value outside these cases falls through to false.
 			switch (column)
 			{
-				case wm_dz_ckjy_ymsColumn.id:
+				case wm_dz_ckjy_ymsColumn.Id:
 					return IsPropertyChanged("id");
 				case wm_dz_ckjy_ymsColumn.adder:
 					return IsPropertyChanged("adder");
@@ -1697,7 +1698,7 @@ namespace CalvaNix.Entities
 		{
 		    // Checks the columns in TableColumns order and stops at the first change, so the cost
 		    // depends on how early the first changed column comes.
-		    return	 IsPropertyChanged(wm_dz_ckjy_ymsColumn.id) 
+		    return	 IsPropertyChanged(wm_dz_ckjy_ymsColumn.Id) 
 				|| IsPropertyChanged(wm_dz_ckjy_ymsColumn.adder) 
 				|| IsPropertyChanged(wm_dz_ckjy_ymsColumn.addtime) 
 				|| IsPropertyChanged(wm_dz_ckjy_ymsColumn.moder) 

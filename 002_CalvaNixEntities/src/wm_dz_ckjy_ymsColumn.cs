@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[ColumnEnum("id", typeof(System.String), System.Data.DbType.String, true, false, false, 40)]
 		[EnumTextValue("id")]
-		id = 1,
+		Id = 1,
 		/// <summary>
 		/// Like every non-string column here, adder and moder (Int64) and addtime and modtime
 		/// (DateTime) omit the length argument.

@@ -1,0 +1,82 @@
+/*
+ * Primary key of the 'dz_txxxsqb' table, the string column id. Linked to an entity, the key reads and
+ * writes that entity's id; otherwise it keeps its own value.
+ */
+using System;
+using System.Collections;
+
+namespace CalvaNix.Entities
+{
+	/// <summary>
+	/// The primary key of a <see cref="dz_txxxsqb"/>.
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class dz_txxxsqbKey : EntityKeyBase
+	{
+		private dz_txxxsqbBase _entity;
+		private string _id;
+
+		public dz_txxxsqbKey()
+		{
+		}
+
+		public dz_txxxsqbKey(dz_txxxsqbBase entity)
+		{
+			this._entity = entity;
+		}
+
+		public dz_txxxsqbKey(string _id)
+		{
+			this._id = _id;
+		}
+
+		/// <summary>
+		/// The entity this key belongs to, or null.
+		/// </summary>
+		public dz_txxxsqbBase Entity
+		{
+			get { return _entity; }
+			set { _entity = value; }
+		}
+
+		/// <summary>
+		/// The id column.
+		/// </summary>
+		public string id
+		{
+			get { return _entity != null ? _entity.Id : _id; }
+			set
+			{
+				if (_entity != null) _entity.Id = value;
+				else _id = value;
+			}
+		}
+
+		/// <summary>
+		/// Reads the "id" entry of the dictionary.
+		/// </summary>
+		public override void Load(IDictionary values)
+		{
+			if (values != null && values.Contains("id"))
+			{
+				this.id = (string)EntityUtil.ChangeType(values["id"], typeof(string));
+			}
+		}
+
+		/// <summary>
+		/// Returns the key as a dictionary with the single entry "id".
+		/// </summary>
+		public override IDictionary ToDictionary()
+		{
+			IDictionary values = new Hashtable();
+			values["id"] = this.id;
+			return values;
+		}
+
+		public override string ToString()
+		{
+			return String.Format("id: {0}", this.id);
+		}
+	}
+}
