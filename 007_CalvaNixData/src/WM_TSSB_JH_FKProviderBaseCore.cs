@@ -144,10 +144,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh)
 		{
-			// Returns null rather than an empty TList, so code that iterates the result must check
-			// for null first. None of the five column values is validated; null or empty strings
-			// give the same result.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -159,9 +157,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength)
 		{
-			// start and pageLength are not range-checked or used. For example, start 0 with
-			// pageLength 20 and start -1 with pageLength 0 both return null.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -172,9 +169,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh)
 		{
-			// transactionManager is neither checked for null nor enlisted, so passing an open
-			// transaction has no effect on the result, which is always null.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}		
 		/// <summary>
 		///		Gets rows from the DataSource by the hgqydm, sbny, pc, glh and sbxh columns.
@@ -185,10 +181,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength)
 		{
-			// Unlike the abstract overload with the same leading parameters, this one has no out
-			// count and does not delegate to it. No total is computed, and the result is null
-			// whatever the paging values are.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		/// <summary>
 		///		Gets rows from the DataSource by the hgqydm, sbny, pc, glh and sbxh columns.
@@ -219,9 +213,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(System.String _id)
 		{
-			// Returns null for any _id, null and empty included. It does not call the abstract
-			// GetByid, so a caller cannot tell a missing row from any other case.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -232,9 +225,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(System.String _id, int start, int pageLength)
 		{
-			// The paging arguments do nothing for a single-entity lookup, and they are ignored
-			// here. The result is always null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -245,9 +237,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// transactionManager is not read or enlisted. The lookup returns null whether or not a
-			// transaction is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}		
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -258,9 +249,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
 		{
-			// This overload matches the abstract GetByid except that it has no out count. It does
-			// not forward to that method and returns null for every input.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		/// <summary>
 		///		Gets a row from the DataSource by its id.

@@ -88,9 +88,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id)
 		{
-			// Does not delegate to the five-argument abstract GetByid, so a subclass's lookup is
-			// not reached from here. Every _id, including null, gives null.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -102,9 +101,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id, int start, int pageLength)
 		{
-			// Paging bounds are accepted but unused. For example, start 10 with pageLength 5
-			// returns the same null as start 0 with pageLength 1.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -115,9 +113,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id)
 		{
-			// The transaction manager is neither read nor checked for null, and the result is null
-			// whatever _id is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -130,9 +127,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Takes the same arguments as the abstract overload except for the out count, yet
-			// returns null itself rather than calling that overload.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

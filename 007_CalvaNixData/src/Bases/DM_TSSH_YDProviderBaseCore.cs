@@ -103,9 +103,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(string _id)
         {
-            // Returns null for every _id, null and empty included. It does not call the abstract
-            // paged GetByid, so a lookup written in a subclass is not used by this overload.
-            return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
         }
         
         /// <summary>
@@ -119,9 +118,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(string _id, int start, int pageLength)
         {
-            // start and pageLength are accepted but not read. For example, GetByid("A1", 0, 10)
-            // and GetByid("A1", 5, 1) both return null, and negative values raise no error either.
-            return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
         }
         
         /// <summary>
@@ -132,9 +130,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(TransactionManager transactionManager, string _id)
         {
-            // transactionManager is not consulted, so calling this inside or outside a transaction
-            // makes no difference to the null result and leaves the transaction's state as it was.
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
         }
         
         /// <summary>
@@ -148,10 +145,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
         {
-            // None of the four arguments affects the result, which is always null. This matches
-            // the two-argument transactional overload, and no transaction work is begun or
-            // committed.
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
         }
         
         /// <summary>

@@ -1,6 +1,7 @@
 /*
  * The provider layer for DZ_BAHT_TSSB records: DataRepository and NetTiersProvider hand it out and the
- * services call its CRUD, but no file declared it. It adds nothing to EntityProviderBase.
+ * services call its CRUD, but no file declared it. It adds nothing to EntityProviderBase. The
+ * filter and parameter builders its Filters and Query classes derive from stand beside it.
  */
 using CalvaNix.Entities;
 
@@ -11,5 +12,27 @@ namespace CalvaNix.Data.Bases
 	///</summary>
 	public abstract class DZ_BAHT_TSSBProviderBase : EntityProviderBase<CalvaNix.Entities.DZ_BAHT_TSSB, CalvaNix.Entities.DZ_BAHT_TSSBKey>
 	{
+	}
+
+	/// <summary>Builds WHERE text on DZ_BAHT_TSSB columns.</summary>
+	[System.CLSCompliant(true)]
+	public class DZ_BAHT_TSSBFilterBuilder : SqlFilterBuilder<DZ_BAHT_TSSBColumn>
+	{
+		public DZ_BAHT_TSSBFilterBuilder() : base() { }
+
+		public DZ_BAHT_TSSBFilterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		public DZ_BAHT_TSSBFilterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
+	}
+
+	/// <summary>Builds parameterized WHERE text on DZ_BAHT_TSSB columns.</summary>
+	[System.CLSCompliant(true)]
+	public class DZ_BAHT_TSSBParameterBuilder : ParameterizedSqlFilterBuilder<DZ_BAHT_TSSBColumn>
+	{
+		public DZ_BAHT_TSSBParameterBuilder() : base() { }
+
+		public DZ_BAHT_TSSBParameterBuilder(bool ignoreCase) : base(ignoreCase) { }
+
+		public DZ_BAHT_TSSBParameterBuilder(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) { }
 	}
 }

@@ -102,7 +102,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -112,7 +113,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -122,7 +124,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -132,7 +135,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 
 		
@@ -165,7 +169,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		
@@ -175,7 +180,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -184,7 +190,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -193,7 +200,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -83,9 +83,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id)
 		{
-			// This overload does not forward to the transactional or paged overloads. It yields
-			// null for every _id, so a caller that uses the result must check it for null first.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		
@@ -97,8 +96,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id)
 		{
-			// The transactionManager is not read; the result is null whatever _id is.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -112,9 +111,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id, int start, int pageLength)
 		{
-			// start and pageLength are ignored; for example, GetByid("x", 0, 1) and GetByid("x",
-			// 5, 100) both give null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -129,9 +127,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// The result matches the overload without a transaction: null for any _id, start or
-			// pageLength.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -119,11 +119,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id)
 		{
-			// A convenience overload with no transaction or paging. It does not forward to the
-			// fuller GetByid overloads or to the abstract one, so a concrete provider's
-			// implementation of the abstract paged GetByid is not used from here, and the result
-			// is null for every id.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -139,10 +136,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id, int start, int pageLength)
 		{
-			// The paging arguments are accepted but unused. A call such as GetByid(id, 10, 5),
-			// which names five rows from row ten, still returns null, and so does any negative or
-			// zero page length, because nothing here checks the range.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -157,10 +152,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// Takes a transaction manager but never reads it, so no command is enlisted in that
-			// transaction. The result is null for every id, so code that loads inside a
-			// transaction before an update gets no entity to change.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -177,10 +170,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
 		{
-			// The fullest overload without a count. It does not call the abstract
-			// GetByid(transactionManager, _id, start, pageLength, out count), so nothing here
-			// supplies an entity and null is returned whatever the id or paging values.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

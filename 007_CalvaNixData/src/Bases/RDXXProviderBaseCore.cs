@@ -71,11 +71,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(System.String _id)
 		{
-			// Returns null for every _id, including null or an empty string, and does no lookup.
-			// It does not forward to the abstract GetByid(TransactionManager, string, int, int,
-			// out int), so a subclass implementation of that overload is never reached through
-			// this one.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -88,10 +85,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(System.String _id, Int32 start, Int32 pageLength)
 		{
-			// start and pageLength are accepted but not read. A call such as GetByid(id, 0, 10)
-			// returns null exactly as GetByid(id, 5, 1) does, and negative values raise no error
-			// because nothing checks them.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -103,10 +98,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// The transactionManager argument is not used, so this call neither enlists in nor
-			// changes any open transaction. It returns null for every id, the same as the overload
-			// without a transaction manager.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -120,9 +113,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(TransactionManager transactionManager, System.String _id, Int32 start, Int32 pageLength)
 		{
-			// Takes the same arguments as the abstract overload except for the out count, but does
-			// not call it. For any transaction manager, id or paging values it returns null.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

@@ -106,9 +106,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id)
 		{
-		    // Lookup by the Int64 id alone. It returns null whatever id is passed, so this result
-		    // cannot tell a caller that a particular id is absent.
-		    return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -121,9 +120,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id, int start, int pageLength)
 		{
-		    // The paged variant ignores start and pageLength, so start 0 with pageLength 10
-		    // returns null just as start 5 with pageLength 0 does.
-		    return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -135,9 +133,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id)
 		{
-		    // Accepts a transaction manager but neither uses it nor passes it on, so the result is
-		    // null for any id inside or outside a transaction.
-		    return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -151,10 +148,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id, int start, int pageLength)
 		{
-		    // Gives the same null result as the other GetByid overloads. It does not delegate to
-		    // the abstract paged GetByid that takes a count, so subclass logic written there is
-		    // bypassed when callers use this signature.
-		    return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

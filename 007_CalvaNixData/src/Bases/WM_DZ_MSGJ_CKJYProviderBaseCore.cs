@@ -157,10 +157,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
 		{
-			// Returns null for any combination of the four strings, not an empty TList. A caller
-			// that enumerates the result or reads its Count without a null check throws
-			// NullReferenceException.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -183,10 +181,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength)
 		{
-			// The start and pageLength arguments are not read. With start 41 and pageLength 10,
-			// the fifth page in the paging scheme described above, the result is still null, the
-			// same as for the unpaged overload.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -200,9 +196,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
 		{
-			// The TransactionManager argument is not read. Passing null or an open transaction
-			// gives the same null result, and no command is run within that transaction.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -226,10 +221,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength)
 		{
-			// This overload takes the same inputs as the abstract GetByhgqydmsbnypcsbxh except for
-			// the out count. It returns null directly and does not call that abstract member, so
-			// its result never depends on how a subclass implements it.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -275,10 +268,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id)
 		{
-			// Returns null for any id, so this unpaged lookup gives the same answer for an
-			// existing id as for a missing one. It does not delegate to the abstract
-			// GetByid(TransactionManager, string, int, int, out int).
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -298,10 +289,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id, int start, int pageLength)
 		{
-			// The start and pageLength arguments are ignored here. A call such as GetByid(id, 1,
-			// 0), which under the paging rules above asks for all rows from the first, returns
-			// null like every other call.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 				
 		/// <summary>
@@ -312,10 +301,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// The TransactionManager is neither read nor disposed, so the caller keeps full
-			// ownership of any connection or transaction it holds. Passing null has no effect on
-			// the null result.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -336,11 +323,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
 		{
-			// This overload matches the abstract GetByid except for the out count. Its body
-			// returns null instead of forwarding to that member with a discarded count, so a
-			// subclass's implementation of the abstract GetByid is not reached through this
-			// method.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 				
 		/// <summary>

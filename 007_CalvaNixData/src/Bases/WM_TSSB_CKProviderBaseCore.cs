@@ -73,10 +73,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-			// Returns null whatever the five filter strings hold, even when all are null or empty.
-			// The result is null rather than an empty TList, so a caller that enumerates it must
-			// check for null first.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -93,9 +91,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-			// Accepts start and pageLength but reads neither, so out-of-range values such as
-			// negative numbers raise no exception here and the result is still null.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -111,9 +108,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-			// Takes a TransactionManager but neither uses it nor forwards to the abstract overload
-			// that also takes one; the result is null whatever the arguments.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -131,9 +127,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-			// Gives the same null result as the other concrete overloads in this family; the
-			// transaction, the filter strings and the paging bounds are all ignored.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -186,9 +181,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(string _id)
 		{
-			// Returns null for any _id, including null or empty, so this overload gives a caller
-			// no way to tell a missing row from any other case.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -201,9 +195,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(string _id, int start, int pageLength)
 		{
-			// Accepts paging arguments, as the filter family does, but never reads them on this
-			// primary-key lookup; the result is null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -215,9 +208,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(TransactionManager transactionManager, string _id)
 		{
-			// Returns null without touching transactionManager, like the other concrete
-			// transaction overloads in this class.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -231,8 +223,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Returns null for every combination of transaction, _id, start and pageLength.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -102,10 +102,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id)
 		{
-			// This overload takes no transaction or paging arguments and does not delegate to the
-			// other GetByid overloads. Its result is null for any _id, so code that dereferences
-			// the returned entity without a null check will throw.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -117,10 +115,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength)
 		{
-			// The start and pageLength values are not passed on to anything. For example, start 10
-			// with pageLength 20 gives the same null as start 0 with pageLength 0. The abstract
-			// paged overload that also reports a count is not called from here.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		///	<summary>
@@ -134,10 +130,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id)
 		{
-			// Even with a live transactionManager the result is null, and no work is enlisted in
-			// that transaction. Committing or rolling it back therefore has no effect on anything
-			// this call did.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		///	<summary>
@@ -153,10 +147,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// This overload has the same signature as the abstract member except for the out
-			// count. It does not call that member, so a subclass implementation of the counted
-			// version is not reached through here. The result is null for any input.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		///<summary>

@@ -11,6 +11,7 @@
  */
 using System;
 using System.Data;
+using CalvaNix.Entities;
 
 namespace CalvaNix.Data.Bases
 {
@@ -88,7 +89,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -105,7 +107,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -121,7 +124,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -139,7 +143,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -188,7 +193,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(string _id)
 		{
-            return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -201,7 +207,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(string _id, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -213,7 +220,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(TransactionManager transactionManager, string _id)
 		{
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -227,7 +235,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -89,12 +89,8 @@ namespace CalvaNix.Data.Bases
 		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id)
 		{
-		
-			// Returns null for any _id and doesn't hand the value to the abstract GetByid with a
-			// default window. A subclass that fills that abstract overload still gets null from
-			// this single-argument form, so code needing a real lookup has to call the abstract
-			// one directly.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -106,11 +102,8 @@ namespace CalvaNix.Data.Bases
 		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id, int start, int pageLength)
 		{
-		
-			// start and pageLength are ignored here: start 0 with pageLength 10 returns the same
-			// null as start 5 with pageLength 0, and no range check or exception occurs for
-			// out-of-range values.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -121,10 +114,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="_id"></param>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id)
 		{
-		
-			// The transactionManager argument isn't used, so no transaction is opened, joined or
-			// committed by this call, and the lookup result is always null whatever _id is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -137,11 +128,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-		
-			// Has the same parameters as the abstract five-argument GetByid except for the count
-			// output, but it doesn't call it. The result therefore stays null even when a derived
-			// provider implements that overload.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

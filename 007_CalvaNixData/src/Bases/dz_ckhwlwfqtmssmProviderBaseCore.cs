@@ -85,9 +85,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of dz_ckhwlwfqtmssm objects.</returns>
         public dz_ckhwlwfqtmssm GetByid(string _id)	
 		{
-			// Returns null for any _id instead of delegating to the longer GetByid overloads, so
-			// callers must treat null as the not-found result described in the summary.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		} // end method
 
 
@@ -101,9 +100,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(string _id, int start, int pageLength)	
 		{
-			// start and pageLength are ignored, so a request such as start 0, pageLength 10
-			// returns the same null as the single-argument form.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}  // end method
 		/// <summary>
 		/// 	Gets rows from the dz_ckhwlwfqtmssm table through an existing stored procedure.
@@ -113,9 +111,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(TransactionManager transactionManager, string _id)	
 		{
-			// The transactionManager is neither opened nor checked, so passing null here behaves
-			// the same as passing a live transaction.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		} // end method
 
 
@@ -130,10 +127,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)	
 		{
-			// Even with a transaction and paging supplied, this overload does not call the
-			// abstract five-argument GetByid that a subclass implements; that implementation is
-			// reached only by calling it directly.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}    // end method
 
 

@@ -84,9 +84,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id)
 		{
-			// Returns null directly instead of passing through the longer overloads. For example,
-			// GetByid("x") gives null whatever rows exist in the table.
-			return null;	
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);	
 		}
 		
 		/// <summary>
@@ -98,9 +97,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id, int start, int pageLength)
 		{
-			// start and pageLength are never read, so the result is null for any values, including
-			// a zero or negative page length.
-			return null;	
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);	
 		}
 		
 		/// <summary>
@@ -111,9 +109,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id)
 		{
-			// transactionManager is not used, so no read joins the caller's transaction. The
-			// result is null for any id.
-			return null;	
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);	
 		}
 		
 		/// <summary>
@@ -126,10 +123,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Like the other concrete overloads, this one does not call the abstract five-argument
-			// GetByid, so a derived implementation is never reached from here. It always returns
-			// null.
-			return null;	
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);	
 		}
 		
 		/// <summary>

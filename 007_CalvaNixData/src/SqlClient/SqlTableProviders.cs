@@ -370,6 +370,11 @@ namespace CalvaNix.Data.SqlClient
 		{
 			return DeleteByColumns(transactionManager, new string[] { "id" }, new object[] { _id });
 		}
+
+		public override CalvaNix.Entities.RDXX GetByid(TransactionManager transactionManager, System.String _id, Int32 start, Int32 pageLength, out Int32 count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
 	}
 
 	/// <summary>The SYS_CONFIG table on the configured database.</summary>
