@@ -311,6 +311,12 @@ namespace DevExpress.XtraEditors
     {
         internal event EventHandler CloseRequested;
 
+        public PopupContainerControl()
+        {
+            // Shown in a drop-down window of its own, so data-bound children need their own context.
+            BindingContext = new BindingContext();
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);

@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -79,14 +80,64 @@ namespace DevExpress.XtraGrid
                 CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
+        private bool fillingChecks;
+
+        /// <summary>
+        /// Ticks each check-box cell whose field holds true or the editor's ValueChecked; the
+        /// field may be a bool or any value such as "1"/"0".
+        /// </summary>
+        internal void FillCheckCells()
+        {
+            fillingChecks = true;
+            try
+            {
+                foreach (DataGridViewColumn col in Columns)
+                {
+                    GridColumn column = col.Tag as GridColumn;
+                    RepositoryItemCheckEdit edit = column == null ? null : column.ColumnEdit as RepositoryItemCheckEdit;
+                    if (edit == null) continue;
+                    foreach (DataGridViewRow row in Rows)
+                    {
+                        object v = EditorHelper.GetMember(row.DataBoundItem, column.FieldName);
+                        row.Cells[col.Index].Value = v is bool ? (bool)v : v != null && EditorHelper.SameValue(v, edit.ValueChecked);
+                    }
+                }
+            }
+            finally { fillingChecks = false; }
+        }
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            FillCheckCells();
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
             base.OnCellValueChanged(e);
-            GridView view = mainView as GridView;
-            if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (fillingChecks || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             GridColumn column = Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column != null)
-                view.RaiseCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, column, Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+            if (column == null) return;
+            object value = Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            RepositoryItemCheckEdit edit = column.ColumnEdit as RepositoryItemCheckEdit;
+            if (edit != null)
+                value = StoreCheck(Rows[e.RowIndex].DataBoundItem, column.FieldName, true.Equals(value), edit);
+            GridView view = mainView as GridView;
+            if (view != null)
+                view.RaiseCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, column, value));
+        }
+
+        /// <summary>Writes a ticked or cleared check box back into the row's field.</summary>
+        private static object StoreCheck(object row, string field, bool isChecked, RepositoryItemCheckEdit edit)
+        {
+            PropertyDescriptor p = row == null ? null : TypeDescriptor.GetProperties(row).Find(field, true);
+            if (p == null || p.IsReadOnly) return isChecked;
+            Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+            object value = type == typeof(bool) ? isChecked : isChecked ? edit.ValueChecked : edit.ValueUnchecked;
+            if (value != null && !type.IsInstanceOfType(value) && value is IConvertible)
+                value = Convert.ChangeType(value, type);
+            p.SetValue(row, value);
+            return value;
         }
 
         void ISupportInitialize.BeginInit()
@@ -285,29 +336,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Columns.Count == 0) { grid.AutoGenerateColumns = true; return; }
 
             grid.AutoGenerateColumns = false;
-            PropertyDescriptorCollection fields = grid.DataSource == null ? null
-                : ListBindingHelper.GetListItemProperties(grid.DataSource, grid.DataMember, null);
             grid.Columns.Clear();
             foreach (GridColumn c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
-                DataGridViewColumn col;
-                RepositoryItemCheckEdit check = c.ColumnEdit as RepositoryItemCheckEdit;
-                if (check != null)
-                {
-                    DataGridViewCheckBoxColumn box = new DataGridViewCheckBoxColumn();
-                    PropertyDescriptor field = fields == null ? null : fields.Find(c.FieldName, true);
-                    if (field != null && field.PropertyType != typeof(bool) && field.PropertyType != typeof(bool?))
-                    {
-                        box.TrueValue = check.ValueChecked;
-                        box.FalseValue = check.ValueUnchecked;
-                    }
-                    col = box;
-                }
-                else
-                    col = new DataGridViewTextBoxColumn();
+                // A check-box column is filled and read back by the grid control (see CheckCells).
+                bool check = c.ColumnEdit is RepositoryItemCheckEdit;
+                DataGridViewColumn col = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                 col.Tag = c;
                 col.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
-                col.DataPropertyName = c.FieldName;
+                if (!check) col.DataPropertyName = c.FieldName;
                 col.HeaderText = c.Caption ?? c.FieldName;
                 col.ReadOnly = !c.OptionsColumn.AllowEdit;
                 col.Resizable = c.OptionsColumn.AllowSize ? DataGridViewTriState.True : DataGridViewTriState.False;
@@ -316,6 +353,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (c.MaxWidth > 0) col.Width = Math.Max(col.MinimumWidth, c.MaxWidth);
                 grid.Columns.Add(col);
             }
+            grid.FillCheckCells();
         }
     }
 }
