@@ -96,10 +96,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete( TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_JH_FKKey key)
 		{
-			// Returns true for every key, null included. Neither key nor transactionManager is
-			// read, no command is sent, and the abstract Delete(transactionManager, _id) is not
-			// called. Callers get true whether or not a matching row exists.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		#endregion
         #endregion
@@ -115,10 +112,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _id)
 		{
-			// Returns true for any _id, including null or an empty string. It does not forward to
-			// the abstract transactional Delete, so no row is touched and no transaction is
-			// started or joined.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion
 		
@@ -137,10 +131,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_JH_FK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_JH_FKKey key, int start, int pageLength)
 		{
-			// Returns null for every key and for any start and pageLength values, negative ones
-			// included. A caller that treats null as "row not found" will always take that branch
-			// with this implementation.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		#endregion
 
@@ -153,10 +144,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh)
 		{
-			// Returns null rather than an empty TList, so code that iterates the result must check
-			// for null first. None of the five column values is validated; null or empty strings
-			// give the same result.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -168,9 +157,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength)
 		{
-			// start and pageLength are not range-checked or used. For example, start 0 with
-			// pageLength 20 and start -1 with pageLength 0 both return null.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -181,9 +169,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh)
 		{
-			// transactionManager is neither checked for null nor enlisted, so passing an open
-			// transaction has no effect on the result, which is always null.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}		
 		/// <summary>
 		///		Gets rows from the DataSource by the hgqydm, sbny, pc, glh and sbxh columns.
@@ -194,10 +181,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength)
 		{
-			// Unlike the abstract overload with the same leading parameters, this one has no out
-			// count and does not delegate to it. No total is computed, and the result is null
-			// whatever the paging values are.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		/// <summary>
 		///		Gets rows from the DataSource by the hgqydm, sbny, pc, glh and sbxh columns.
@@ -228,9 +213,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(System.String _id)
 		{
-			// Returns null for any _id, null and empty included. It does not call the abstract
-			// GetByid, so a caller cannot tell a missing row from any other case.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -241,9 +225,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(System.String _id, int start, int pageLength)
 		{
-			// The paging arguments do nothing for a single-entity lookup, and they are ignored
-			// here. The result is always null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -254,9 +237,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// transactionManager is not read or enlisted. The lookup returns null whether or not a
-			// transaction is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}		
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -267,9 +249,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
 		{
-			// This overload matches the abstract GetByid except that it has no out count. It does
-			// not forward to that method and returns null for every input.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		/// <summary>
 		///		Gets a row from the DataSource by its id.
@@ -303,11 +284,7 @@ namespace CalvaNix.Data. Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<WM_TSSB_JH_FK> Fill(IDataReader reader, CalvaNix.Entities.TList<WM_TSSB_JH_FK> rows, int start, int pageLength)
 		{
-        	// The reader is never advanced, read or closed, so its position and disposal remain
-        	// the caller's job. The rows collection passed in is not appended to, and null is
-        	// returned instead of that collection. A caller that reassigns its list from the
-        	// return value will be left holding null.
-        	return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 
 		///<summary>
@@ -318,6 +295,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_JH_FK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 
 		///<summary>
@@ -328,6 +306,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_JH_FK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		#endregion
@@ -378,10 +357,7 @@ namespace CalvaNix.Data. Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_JH_FK entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true without saving the entity or any child collection, whatever
-			// deepSaveType, childTypes and innerList are passed. transactionManager is not read,
-			// so nothing is committed or rolled back through it.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -48,9 +48,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key)
 		{
-				// Returns true for every key, null included, and touches no data, so a true result
-				// does not show that any row was removed.
-				return true;
+			return base.Delete(transactionManager, key);
 		}
 				
 		
@@ -65,9 +63,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public bool Delete(string _id)
 		{
-			// Gives true for any _id, null or empty included, and leaves the row as it was.
-			// Derived providers implement the transactional overload declared below.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -91,9 +87,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override CalvaNix.Entities.DZ_LLJG_SCDJ Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key, int start, int pageLength)
 		{
-			// Always returns null whatever key, start and pageLength are passed, so callers must
-			// check for null before using the entity.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion Get Functions
@@ -108,7 +102,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -118,7 +113,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -128,7 +124,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -138,7 +135,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 
 		
@@ -171,7 +169,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		
@@ -181,7 +180,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -190,7 +190,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -199,7 +200,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -230,7 +232,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public static TList<DZ_LLJG_SCDJ> Fill(IDataReader reader, TList<DZ_LLJG_SCDJ> rows, int start, int pageLength)
 		{
-		    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion Fill Methods
 		#region Refresh Methods
@@ -277,7 +279,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJ entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)			
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -100,12 +100,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey key)
 		{
-			// Overrides the key-based Delete from EntityProviderBase and reports success for any
-			// key, null included. It does not read the key or use the TransactionManager, and it
-			// does not call the abstract Delete(TransactionManager, string). A subclass that
-			// implements that abstract member therefore does not change the result of this
-			// override.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -116,10 +111,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(System.String _id)
 		{
-			// This overload takes no TransactionManager and returns true for every id, including
-			// null or empty. It does not forward to either of the other Delete members, so code
-			// that branches on its result always takes the success path.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		#endregion Delete DeepLoad
@@ -148,10 +140,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public override CalvaNix.Entities.WM_DZ_MSGJ_CKJY Get(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJYKey key, int start, int pageLength)
 		{
-			// Overrides the key-based Get and returns null for every key and every start and
-			// pageLength value. It does not call GetByid, so a caller that tests the result for
-			// null sees the same outcome as for a key with no matching row.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 				
 		#endregion
@@ -168,10 +157,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
 		{
-			// Returns null for any combination of the four strings, not an empty TList. A caller
-			// that enumerates the result or reads its Count without a null check throws
-			// NullReferenceException.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -194,10 +181,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength)
 		{
-			// The start and pageLength arguments are not read. With start 41 and pageLength 10,
-			// the fifth page in the paging scheme described above, the result is still null, the
-			// same as for the unpaged overload.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -211,9 +196,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh)
 		{
-			// The TransactionManager argument is not read. Passing null or an open transaction
-			// gives the same null result, and no command is run within that transaction.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -237,10 +221,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength)
 		{
-			// This overload takes the same inputs as the abstract GetByhgqydmsbnypcsbxh except for
-			// the out count. It returns null directly and does not call that abstract member, so
-			// its result never depends on how a subclass implements it.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -286,10 +268,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id)
 		{
-			// Returns null for any id, so this unpaged lookup gives the same answer for an
-			// existing id as for a missing one. It does not delegate to the abstract
-			// GetByid(TransactionManager, string, int, int, out int).
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -309,10 +289,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id, int start, int pageLength)
 		{
-			// The start and pageLength arguments are ignored here. A call such as GetByid(id, 1,
-			// 0), which under the paging rules above asks for all rows from the first, returns
-			// null like every other call.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 				
 		/// <summary>
@@ -323,10 +301,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// The TransactionManager is neither read nor disposed, so the caller keeps full
-			// ownership of any connection or transaction it holds. Passing null has no effect on
-			// the null result.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -347,11 +323,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
 		{
-			// This overload matches the abstract GetByid except for the out count. Its body
-			// returns null instead of forwarding to that member with a discarded count, so a
-			// subclass's implementation of the abstract GetByid is not reached through this
-			// method.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 				
 		/// <summary>
@@ -403,12 +376,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>All Rows as a TList of WM_DZ_MSGJ_CKJY objects.</returns>
 		public static TList<WM_DZ_MSGJ_CKJY> Fill(IDataReader reader, TList<WM_DZ_MSGJ_CKJY> rows, int start, int pageLength)
 		{
-			// This helper is static, so it can be used without a provider instance. It does not
-			// read from the reader, add anything to rows, or advance or close the reader, so the
-			// reader's position and lifetime stay with the caller. It returns null instead of the
-			// rows list it was given. A caller that reassigns its own list variable from the
-			// result ends up with null rather than the list it passed in.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -418,6 +386,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, WM_DZ_MSGJ_CKJY entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -427,6 +396,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The WM_DZ_MSGJ_CKJY object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, WM_DZ_MSGJ_CKJY entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 			
 		#endregion
@@ -475,11 +445,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if success.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_MSGJ_CKJY entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for every entity, deepSaveType and childTypes array without writing
-			// anything or recording the entity in innerList. The empty DeepLoad above likewise
-			// leaves the entity and its child collections as they were, so neither method walks
-			// the object graph or uses the TransactionManager it receives.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

@@ -36,10 +36,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.dz_lljg_ckbgdbaKey key)
 		{
-			// Returns true for every key, null included, and never uses transactionManager or
-			// issues a command. A true result therefore does not mean a row was removed, so a
-			// caller that checks the result to confirm a delete sees success either way.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		///	<summary>
@@ -59,10 +56,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful; false otherwise.</returns>
 		public bool Delete(string _id)
 		{
-			// Always returns true, even for a null or unknown id. This overload does not call the
-			// abstract Delete(TransactionManager, string), so a derived class's override of that
-			// overload is never reached through this shorter form.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 
@@ -79,10 +73,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public override CalvaNix.Entities.dz_lljg_ckbgdba Get(TransactionManager transactionManager, CalvaNix.Entities.dz_lljg_ckbgdbaKey key, int start, int pageLength)	
 		{
-			// Returns null for every key and never reads start or pageLength. Callers must handle
-			// null as the normal result here, because null does not indicate that the key was
-			// missing from the table.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		
@@ -93,9 +84,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id)
 		{
-			// Returns null directly instead of passing through the longer overloads. For example,
-			// GetByid("x") gives null whatever rows exist in the table.
-			return null;	
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);	
 		}
 		
 		/// <summary>
@@ -107,9 +97,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id, int start, int pageLength)
 		{
-			// start and pageLength are never read, so the result is null for any values, including
-			// a zero or negative page length.
-			return null;	
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);	
 		}
 		
 		/// <summary>
@@ -120,9 +109,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id)
 		{
-			// transactionManager is not used, so no read joins the caller's transaction. The
-			// result is null for any id.
-			return null;	
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);	
 		}
 		
 		/// <summary>
@@ -135,10 +123,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Like the other concrete overloads, this one does not call the abstract five-argument
-			// GetByid, so a derived implementation is never reached from here. It always returns
-			// null.
-			return null;	
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);	
 		}
 		
 		/// <summary>
@@ -185,10 +171,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="TList{T}"/> collection.</returns>
 		public static TList<dz_lljg_ckbgdba> Fill(IDataReader reader, TList<dz_lljg_ckbgdba> rows, int start, int pageLength)
 		{
-			// Returns null rather than the rows collection that was passed in. The reader is not
-			// advanced and rows is left as given, so a caller that relies on the return value
-			// instead of its own list gets null. start and pageLength have no effect.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -198,6 +181,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"><see cref="dz_lljg_ckbgdba"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, dz_lljg_ckbgdba entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -207,6 +191,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"><see cref="dz_lljg_ckbgdba"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, dz_lljg_ckbgdba entity)
 		{
+			ReadEntity(dataSet, entity);
 		}		
 		#endregion
 
@@ -245,10 +230,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="childTypes"><see cref="Type"/> Array of Child Types to save.</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_lljg_ckbgdba entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList) 
 		{
-			// Returns true without writing the entity or any of childTypes to the data source, and
-			// without using deepSaveType or innerList. A true result here does not confirm that
-			// anything was saved.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // End Class
