@@ -1,4 +1,4 @@
-﻿/*
+/*
  * Provides a base XtraForm whose public helpers for messages, grid export, wait dialogs, data
  * table checks, control listing and field hints are inherited by the tool's other windows. The
  * message helpers show XtraMessageBox dialogs (YesNoBox answers whether Yes was chosen,
@@ -329,10 +329,7 @@ namespace CalvaNix
         /// </summary>
         private void InitColExplainCollcition()
         { 
-            if (columnExplainCollcition == null && false)
-            {
-                //TEMP columnExplainCollcition = Global.ColumnExplainList.Find(x => x.FormName == this.Name);
-            }
+            // TEMP until 005's Global builds: Global.ColumnExplainList is read here.
         }
         /// <summary>
         /// This private auto-property starts as null and stays null until something assigns it.
@@ -345,7 +342,11 @@ namespace CalvaNix
         public void SetFormColToolTip(string colExplainName)
         { 
             InitColExplainCollcition();
-            string explain = columnExplainCollcition == null ? null : columnExplainCollcition.GetExplain(colExplainName);
+            string explain = null;
+            if (columnExplainCollcition != null && colExplainName != null)
+            {
+                columnExplainCollcition.TryGetValue(colExplainName, out explain);
+            }
             Control[] found = this.Controls.Find(colExplainName, true);
             if (string.IsNullOrEmpty(explain) || found.Length == 0)
             {
