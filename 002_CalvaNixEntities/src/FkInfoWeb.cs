@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
     /// <summary>
     /// 页面反馈的封装
     /// </summary>
-    public class FkInfoWeb
+    public partial class FkInfoWeb
     {
         /// <summary>
         /// The sequence number defaults to 0, and the string fields below default to empty strings.

@@ -12,7 +12,7 @@ namespace CalvaNix.Entities
     /// <summary>
     /// Zip格式的发票
     /// </summary>
-    public class ZipFkInfo
+    public partial class ZipFkInfo
     {
         #region 属性
         /// <summary>

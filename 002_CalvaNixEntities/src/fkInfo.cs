@@ -10,7 +10,7 @@ namespace CalvaNix.Entities
     /// <summary>
     /// 单张发票
     /// </summary>
-    public class fkInfo
+    public partial class fkInfo
     {
         #region 属性
 

@@ -24,7 +24,7 @@ using XjGlobal;
 
 namespace CalvaNix
 {
-    public class TssbFkImport
+    public partial class TssbFkImport
     {
         /// <summary>
         /// The {0} placeholder is filled by String.Format; for example, "A" gives "A_RDXX.XML".
