@@ -466,7 +466,7 @@ namespace CalvaNix.Common
 
                 //查询每列对应的值
                 var propTypeValue = from property in properties
-                                    let Name = getExcelName<T, E>(property, entity, xmlDataRow, "")
+                                    let Name = getExcelName<T, E>(property, entity, xmlDataRow, "bq")
                                     select new
                                     {
                                         PropertyInfo = property,

@@ -28,7 +28,11 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				if (resourceMan == null)
+				{
+					resourceMan = new ResourceManager("FSLib.App.SimpleUpdater.Properties.Resources", typeof(Resources).Assembly);
+				}
+				return resourceMan;
 			}
 		}
 
@@ -49,7 +53,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Image1", resourceCulture);
 			}
 		}
 
@@ -57,7 +61,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (byte[])ResourceManager.GetObject("Data1", resourceCulture);
 			}
 		}
 
@@ -65,7 +69,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Image2", resourceCulture);
 			}
 		}
 
@@ -73,7 +77,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Image3", resourceCulture);
 			}
 		}
 
@@ -81,7 +85,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Image4", resourceCulture);
 			}
 		}
 
@@ -89,7 +93,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (byte[])ResourceManager.GetObject("Data2", resourceCulture);
 			}
 		}
 
@@ -97,7 +101,7 @@ namespace FSLib.App.SimpleUpdater.Properties
 		{
 			get
 			{
-				return null;
+				return (Bitmap)ResourceManager.GetObject("Image5", resourceCulture);
 			}
 		}
 	}
