@@ -1,7 +1,9 @@
 /*
- * Plain settable properties let XmlSerializer write and read one table export mapping as XML.
+ * Plain settable properties let XmlSerializer write and read one table export mapping as XML:
+ * the kind it maps, the table it is bound to and the mappings below it.
  */
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace CalvaNix.Common
@@ -24,5 +26,19 @@ namespace CalvaNix.Common
         /// </summary>
         [XmlElement("XmlContent", typeof(CData))]
         public CData XmlContent { get; set; }
+
+        public SbType MappingType { get; set; }
+
+        public DZTableInfoJs BindTable { get; set; }
+
+        public List<TssbMapping> Submaps { get; set; }
+
+        /// <summary>
+        /// The description of the kind it maps (the table name its rules are read from).
+        /// </summary>
+        public string ToDescription()
+        {
+            return MappingType.ToDescription();
+        }
     }
 }
