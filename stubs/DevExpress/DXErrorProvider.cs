@@ -75,7 +75,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             errors.SetError(control, "");
         }
 
-        public ValidationRule GetValidationRule(Control control)
+        private ValidationRule GetValidationRule(Control control)
         {
             ValidationRule r;
             return rules.TryGetValue(control, out r) ? r : null;

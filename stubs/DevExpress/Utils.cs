@@ -18,7 +18,7 @@ namespace DevExpress.Utils
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
 
-        public string Format(object value)
+        internal string Format(object value)
         {
             if (value == null || value == DBNull.Value) return "";
             if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString) && value is IFormattable f)
@@ -64,7 +64,7 @@ namespace DevExpress.Utils
         internal void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>Applies the colours and font that are set to a control.</summary>
-        public void ApplyTo(System.Windows.Forms.Control c)
+        internal void ApplyTo(System.Windows.Forms.Control c)
         {
             if (c == null) return;
             if (!backColor.IsEmpty && Options.UseBackColor) c.BackColor = backColor;
@@ -72,7 +72,7 @@ namespace DevExpress.Utils
             if (font != null && Options.UseFont) c.Font = font;
         }
 
-        public ContentAlignment ToContentAlignment()
+        internal ContentAlignment ToContentAlignment()
         {
             int col = TextOptions.HAlignment == HorzAlignment.Center ? 1 : TextOptions.HAlignment == HorzAlignment.Far ? 2 : 0;
             int row = TextOptions.VAlignment == VertAlignment.Top ? 0 : TextOptions.VAlignment == VertAlignment.Bottom ? 2 : 1;

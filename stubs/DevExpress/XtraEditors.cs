@@ -137,7 +137,8 @@ namespace DevExpress.XtraEditors
             appearance.Changed += delegate
             {
                 appearance.ApplyTo(this);
-                TextAlign = appearance.ToContentAlignment();
+                if (appearance.TextOptions.HAlignment != HorzAlignment.Default || appearance.TextOptions.VAlignment != VertAlignment.Default)
+                    TextAlign = appearance.ToContentAlignment();
             };
         }
         public AppearanceObject Appearance { get { return appearance; } }
