@@ -1,8 +1,11 @@
 /*
- * A plain serializable record of settings for one table column. It holds no logic, so every rule
- * about these values lives in the code that reads them.
+ * A plain serializable record of settings for one table column, with its editor settings for the
+ * data-entry window (editor kind, caption, sizes, column data, default and query settings). It holds
+ * no logic, so every rule about these values lives in the code that reads them.
  */
 using System;
+using System.Collections.Generic;
+using System.Data;
 
 namespace CalvaNix.Common
 {
@@ -148,5 +151,38 @@ namespace CalvaNix.Common
 			get;
 			set;
 		}
+
+		/// <summary>
+		/// IsVisible under the name the data-entry window reads.
+		/// </summary>
+		public bool Visable
+		{
+			get { return IsVisible; }
+			set { IsVisible = value; }
+		}
+
+		public DzEditType Dzitem { get; set; }
+
+		public string EditName { get; set; } = "";
+
+		/// <summary>
+		/// The value is computed by a formula (read-only editor).
+		/// </summary>
+		public bool Formula { get; set; }
+
+		public DZColumnSize ColSize { get; set; } = new DZColumnSize();
+
+		public DZColumnData ColumnData { get; set; }
+
+		/// <summary>
+		/// Rows of the fixed choices shown in a disabled lookup editor; null when there are none.
+		/// </summary>
+		public DataTable dzDefault { get; set; }
+
+		/// <summary>
+		/// Editor settings: each entry gives a Properties member name under 集合名 and its value
+		/// under 集合值.
+		/// </summary>
+		public List<Dictionary<string, object>> dzQuery { get; set; } = new List<Dictionary<string, object>>();
 	}
 }

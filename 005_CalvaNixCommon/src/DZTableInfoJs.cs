@@ -1,7 +1,7 @@
 /*
  * Describes one table for packing table data: its id, name, alias, ordering fields, XSD schema
- * carried as a CData XsdContent element, and column list, marked serializable for whole-object
- * serialization.
+ * carried as a CData XsdContent element, column list (also under the name Columns) and the layout
+ * of its data-entry form, marked serializable for whole-object serialization.
  */
 using System;
 using System.Collections.Generic;
@@ -27,5 +27,13 @@ namespace CalvaNix.Common
         public string ReOrder { get; set; }
 
         public List<DZColumnInfoJs> CList { get; set; }
+
+        /// <summary>
+        /// The column list under the name the data-entry window reads (CList).
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public List<DZColumnInfoJs> Columns { get { return CList; } set { CList = value; } }
+
+        public DZFormInfo DZFormInfo { get; set; }
     }
 }
