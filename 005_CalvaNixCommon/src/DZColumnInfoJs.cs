@@ -177,12 +177,14 @@ namespace CalvaNix.Common
 		/// <summary>
 		/// Rows of the fixed choices shown in a disabled lookup editor; null when there are none.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
 		public DataTable dzDefault { get; set; }
 
 		/// <summary>
 		/// Editor settings: each entry gives a Properties member name under 集合名 and its value
 		/// under 集合值.
 		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
 		public List<Dictionary<string, object>> dzQuery { get; set; } = new List<Dictionary<string, object>>();
 	}
 }
