@@ -764,7 +764,7 @@ namespace CalvaNix.Entities
 			this.EntityState = EntityState.Unchanged;
 			// The notification carries the name of the EntityTrackingKey column and fires only
 			// when _keepChanges is set.
-			if (_keepChanges) OnPropertyChanged(CATEGORYColumn.EntityTrackingKey.ToString());
+			if (_keepChanges) OnPropertyChanged("EntityTrackingKey");
 		}		
 
         

@@ -53,8 +53,7 @@ namespace CalvaNix.Entities
 		{
 			// Both arguments must be non-null, since their properties are read directly.
 			return 
-				CATEGORYBase.Equals(a.Id, b.Id) && 
-				CATEGORYBase.Equals(a.Value, b.Value);
+				CATEGORYBase.Equals(a.id, b.id);
 		}
 		
 		/// <summary>
@@ -77,17 +76,9 @@ namespace CalvaNix.Entities
 		/// Greateer than zero if a is greater than b.</returns>
 		public int Compare(CATEGORY a, CATEGORY b)
 		{
-			// For example, with WhichComparison set to Value, records are ordered by Value's
-			// CompareTo and Id is ignored, so two records with equal values compare as zero.
-			switch(_which)
-			{
-				case CATEGORYColumn.Id:
-					return a.Id.CompareTo(b.Id);
-				case CATEGORYColumn.Value:
-					return a.Value.CompareTo(b.Value);
-				default:
-					throw new ArgumentException("Passed CATEGORYColumn not supported.");
-			}
+			// Records are ordered by the value of the chosen column.
+			return ColumnComparison.Compare(a, b, _which);
+
 		
 		}
 		#endregion

@@ -1,5 +1,5 @@
 /*
- * Orders and matches DZ_BAHT_TSSB rows by their KeyRec value. Compare satisfies IComparer, so an
+ * Orders DZ_BAHT_TSSB rows by the chosen column and matches them by id. Compare satisfies IComparer, so an
  * instance can be passed to List.Sort and similar sorting calls; Equals and GetHashCode offer
  * matching by key and by text. WhichComparison holds a column chosen through the constructor or
  * the property.
@@ -46,9 +46,8 @@ namespace CalvaNix.Entities
 		/// <returns>True if the specified objects are equal, otherwise false.</returns>
 		public bool Equals( DZ_BAHT_TSSB a, DZ_BAHT_TSSB b )
 		{
-			// Uses the == operator of KeyRec's type; a null a or b throws NullReferenceException
-			// before anything is compared.
-			return a.KeyRec == b.KeyRec;
+			// Rows are equal when their keys (id) are; a null a or b throws NullReferenceException.
+			return a.id == b.id;
 		}
 
 		/// <summary>
@@ -79,10 +78,9 @@ namespace CalvaNix.Entities
 		/// </returns>
 		public int Compare( DZ_BAHT_TSSB a, DZ_BAHT_TSSB b )
 		{
-			// Delegates to KeyRec.CompareTo, so rows follow the natural order of KeyRec's type:
-			// with numeric keys 3 and 7 the result is negative and a sorts before b. A null a
-			// throws.
-			return a.KeyRec.CompareTo( b.KeyRec );
+			// Rows are ordered by the value of the chosen column.
+			return ColumnComparison.Compare( a, b, _whichComparison );
+
 		}
 
 		#endregion

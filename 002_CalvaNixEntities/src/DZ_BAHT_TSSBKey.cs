@@ -73,13 +73,13 @@ namespace CalvaNix.Entities
 			{ 
 				// A linked entity takes precedence, so a key built from an entity reflects that
 				// entity's current id.
-				if ( _entity != null ) return ((DZ_BAHT_TSSBBase)(_entity))._id;
+				if ( _entity != null ) return ((DZ_BAHT_TSSBBase)(_entity)).id;
 				return _id; 
 			}
 
 			set
 			{
-				if ( _entity != null ) ((DZ_BAHT_TSSBBase)(_entity))._id = value;
+				if ( _entity != null ) ((DZ_BAHT_TSSBBase)(_entity)).id = value;
 				else _id = value;
 			}
 		}

@@ -43,7 +43,7 @@ namespace CalvaNix.Entities
 			_entity = entity;
 			
 			// set values
-			this.id = _entity.ID;
+			this.id = _entity.id;
 
 		}
 

@@ -66,14 +66,14 @@ namespace CalvaNix.Entities
         /// </summary>
         [EnumTextValue("ysbrq")]
         [ColumnEnum("ysbrq", typeof(System.DateTime), DbType.DateTime, false, false, false)]
-        TaxableDeclareDate = 8,
+        ysbrq = 8,
 
         /// <summary>
         /// zssbrq ,type:DateTime, datetime,
         /// </summary>
         [EnumTextValue("zssbrq")]
         [ColumnEnum("zssbrq", typeof(System.DateTime), DbType.DateTime, false, false, false)]
-        CollectionDeclareDate = 9,
+        zssbrq = 9,
 
         /// <summary>
         /// hgqydm ,type:string, length:16,

@@ -60,7 +60,7 @@ namespace CalvaNix.Entities
 		    unchecked {
 		        // The multiplication runs unchecked so overflow wraps instead of throwing. A null
 		        // Id leaves the hash at 0.
-		        if (!object.ReferenceEquals(entity.Id, null)) hashCode += 1000000007 * entity.Id.GetHashCode();	    
+		        if (!object.ReferenceEquals(entity.id, null)) hashCode += 1000000007 * entity.id.GetHashCode();	    
 		    }
 		    return hashCode;
         }
@@ -77,7 +77,8 @@ namespace CalvaNix.Entities
 					// Ordinal comparison orders by UTF-16 code units, so "B" sorts before "a".
 					// string.Compare places a null Id before any non-null Id and treats two null
 					// Ids as equal.
-					return string.Compare(a.Id, b.Id, StringComparison.Ordinal);
+					return string.Compare(a.id, b.id, StringComparison.Ordinal);
+
 			}
 
 			// Reached for every column other than Id, including the default value when Id isn't

@@ -69,7 +69,7 @@ namespace CalvaNix.Entities
 			{
 				// An attached entity takes precedence, so a value stored in _id before Entity was
 				// set is ignored from then on.
-				return _entity == null ? this._id : _entity.Id;
+				return _entity == null ? this._id : _entity.id;
 			}	
 			set
 			{
@@ -80,7 +80,7 @@ namespace CalvaNix.Entities
 				else
 				{
 					// Writing through the key changes the attached record's Id itself.
-					_entity.Id = value;
+					_entity.id = value;
 				}
 				
 			}

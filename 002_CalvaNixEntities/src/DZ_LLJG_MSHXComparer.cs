@@ -1,7 +1,7 @@
 /*
  * Orders CheckableItem2 objects by the column set through the constructor or WhichComparison, as
- * an IComparer<CheckableItem2>. Only AI3 is actually compared; any other column makes every pair
- * compare equal. Equals is built on Compare, and GetHashCode gives the same value for every item.
+ * an IComparer<CheckableItem2>. The chosen column is compared by its value (ColumnComparison).
+ * Equals is built on Compare, and GetHashCode gives the same value for every item.
  */
 using System;
 using System.Collections.Generic;
@@ -71,17 +71,9 @@ namespace CalvaNix.Entities
 		/// <param name="b">The b.</param>
 		public int Compare(DZ_LLJG_MSHX a, DZ_LLJG_MSHX b)
 		{
-			switch (_whichComparison)
-			{
-            	case DZ_LLJG_MSHXColumn.AI3:
-            		// Calls CompareTo on a's AI3, so a null a throws; when a's AI3 sorts before
-            		// b's, the result is negative and a comes first.
-            		return ( a.AI3.CompareTo(b.AI3) );
-			}
-			
-			// Reached for every column other than AI3, including whatever column the parameterless
-			// constructor leaves in place; returning 0 imposes no order.
-			return 0;
+			// Orders by the value of the chosen column.
+			return ColumnComparison.Compare(a, b, _whichComparison);
+
 		}
 		#endregion
 		

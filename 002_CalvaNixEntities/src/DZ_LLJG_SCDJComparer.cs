@@ -1,6 +1,7 @@
 /*
  * Orders registration records by one selected column, chosen in the constructor or later through
- * WhichComparison, and hands each comparison to that column's own CompareTo.
+ * WhichComparison, comparing that column's values.
+
  */
 namespace CalvaNix.Entities
 {
@@ -38,27 +39,12 @@ using System.Collections.Generic;
 		}
 
 		/// <summary>
-		/// Both records must be non-null, since each case reads a member of a and b directly; a
-		/// column without its own case falls back to comparing KeyValue.
+		/// Compares the values of the chosen column (ColumnComparison); a null record sorts first.
 		/// </summary>
 		public int Compare(DZ_LLJG_SCDJ a, DZ_LLJG_SCDJ b)
 		{
-			switch (_whichComparison){
-				case DZ_LLJG_SCDJColumn.SCDJID:
-					return a.SCDJID.CompareTo(b.SCDJID);
-				case DZ_LLJG_SCDJColumn.______DZ_______________:
-					return a.______DZ_______________.CompareTo(b.______DZ_______________);
-				case DZ_LLJG_SCDJColumn.FYQD:
-					return a.FYQD.CompareTo(b.FYQD);
-				case DZ_LLJG_SCDJColumn.FYQJ:
-					return a.FYQJ.CompareTo(b.FYQJ);
-				case DZ_LLJG_SCDJColumn.FYYSR:
-					return a.FYYSR.CompareTo(b.FYYSR);
-				case DZ_LLJG_SCDJColumn.DJRDJRQ:
-					return a.DJRDJRQ.CompareTo(b.DJRDJRQ);
-				default:
-					return a.KeyValue.CompareTo(b.KeyValue);
-				}
+			return ColumnComparison.Compare(a, b, _whichComparison);
+
 		}
 
 		public DZ_LLJG_SCDJColumn WhichComparison { get{ return _whichComparison;} set{_whichComparison = value;} }

@@ -492,7 +492,7 @@ namespace CalvaNix.Entities
 			{
 				if (!Equals(((DZ_YQSBBAEntityData)Data).Originalid, value))
 				{
-					DZ_YQSBBAColumn column = DZ_YQSBBAColumn.Originalid;
+					DZ_YQSBBAColumn column = DZ_YQSBBAColumn.id;
 	
 					OnColumnChanging(column, value);
 					OnOriginalidChanging((System.String)value);

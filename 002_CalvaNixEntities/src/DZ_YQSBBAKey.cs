@@ -106,7 +106,7 @@ namespace CalvaNix.Entities
 				
 				// Convert.ChangeType turns the stored value into a string; a null entry gives
 				// null.
-				this.Entity._id = (System.String)Convert.ChangeType(values["id"], typeof(System.String));
+				this.Entity.id = (System.String)Convert.ChangeType(values["id"], typeof(System.String));
 			}
 			
 		}

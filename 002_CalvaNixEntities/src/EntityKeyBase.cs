@@ -34,6 +34,26 @@ namespace CalvaNix.Entities
 			get { return _owner; }
 		}
 
+		/// <summary>The separator between the parts of a key's text.</summary>
+		protected static readonly string EntityKeyDelimiter = EntityManager.Separator;
+
+		/// <summary>Loads the key from the entity: each of the key's names takes the entity's property of that name.</summary>
+		public void Load(EntityBase entity)
+		{
+			IDictionary names = ToDictionary();
+			Hashtable values = new Hashtable();
+			if (names != null && entity != null)
+			{
+				foreach (object name in names.Keys)
+				{
+					System.Reflection.PropertyInfo p = entity.GetType().GetProperty(name.ToString());
+					if (p != null && p.GetIndexParameters().Length == 0)
+						values[name] = p.GetValue(entity, null);
+				}
+			}
+			Load(values);
+		}
+
 		/// <summary>True when the dictionary holds a non-null value under the key.</summary>
 		protected static bool IsValidArg(IDictionary values, string key)
 		{

@@ -55,7 +55,7 @@ namespace CalvaNix.Entities
             // A missing key reads as null from the dictionary indexer, and Convert.ToString turns
             // that into an empty string rather than null; non-string values such as numbers become
             // their text form.
-            id = Convert.ToString(values[QYJYQK_CKHWBADZEntityColumns.id]);
+            id = Convert.ToString(values["id"]);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace CalvaNix.Entities
             System.Collections.IDictionary temp = new System.Collections.Specialized.HybridDictionary();
             // HybridDictionary keeps this single entry in a small list and would change to a hash
             // table only if it grew large.
-            temp[QYJYQK_CKHWBADZEntityColumns.id] = id;
+            temp["id"] = id;
             return temp;
         }
 

@@ -66,7 +66,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Backs WhichComparison and starts as NoColumn.
 		/// </summary>
-		private QYJYQK_SDCKTSKColumn column = QYJYQK_SDCKTSKColumn.NoColumn;
+		private QYJYQK_SDCKTSKColumn column = default(QYJYQK_SDCKTSKColumn);
 
         /// <summary>
 		/// Gets or sets the comparison.

@@ -13,7 +13,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	public class QYJYQK_SDCKTSKEventArgs : EventArgs
 	{
-		private QYJYQK_SDCKTSKColumn column = QYJYQK_SDCKTSKColumn.NoColumn;
+		private QYJYQK_SDCKTSKColumn column = default(QYJYQK_SDCKTSKColumn);
 		/// <summary>
 		/// Stays null when the single-argument constructor is used, so Value returns null for
 		/// events that name only a column.

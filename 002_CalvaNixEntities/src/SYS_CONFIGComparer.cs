@@ -65,26 +65,13 @@ namespace CalvaNix.Entities {
                     // For example, IDs "A10" and "A2" differ at the second character, and '1'
                     // sorts before '2', so "A10" orders first.
                     return object.Equals(a.syscfg_ID, b.syscfg_ID) ? 0 : System.Collections.Comparer.Default.Compare(a.syscfg_ID, b.syscfg_ID);
-                case SYS_CONFIGColumn.CompanyCode:
-                    return object.Equals(a.CompanyCode, b.CompanyCode) ? 0 : System.Collections.Comparer.Default.Compare(a.CompanyCode, b.CompanyCode);
-                case SYS_CONFIGColumn.Key:
-                    return object.Equals(a.Key, b.Key) ? 0 : System.Collections.Comparer.Default.Compare(a.Key, b.Key);
-                case SYS_CONFIGColumn.Value:
-                    return object.Equals(a.Value, b.Value) ? 0 : System.Collections.Comparer.Default.Compare(a.Value, b.Value);
-                case SYS_CONFIGColumn.Title:
-                    return object.Equals(a.Title, b.Title) ? 0 : System.Collections.Comparer.Default.Compare(a.Title, b.Title);
-                case SYS_CONFIGColumn.Description:
-                    return object.Equals(a.Description, b.Description) ? 0 : System.Collections.Comparer.Default.Compare(a.Description, b.Description);
-                case SYS_CONFIGColumn.Hide:
-                    return object.Equals(a.Hide, b.Hide) ? 0 : System.Collections.Comparer.Default.Compare(a.Hide, b.Hide);
-                case SYS_CONFIGColumn.Init:
-                    return object.Equals(a.Init, b.Init) ? 0 : System.Collections.Comparer.Default.Compare(a.Init, b.Init);
-                case SYS_CONFIGColumn.DefValue:
-                    return object.Equals(a.DefValue, b.DefValue) ? 0 : System.Collections.Comparer.Default.Compare(a.DefValue, b.DefValue);
+                // Any other column compares by its value (ColumnComparison).
                 // The default -2 also lands here, so sorting with a comparer made by the
                 // parameterless constructor throws.
                 default:
-                    throw new System.ArgumentOutOfRangeException("whichComparison", whichComparison, "This comparison is not supported!");
+                    if (!System.Enum.IsDefined(typeof(SYS_CONFIGColumn), whichComparison))
+                        throw new System.ArgumentOutOfRangeException("whichComparison", whichComparison, "This comparison is not supported!");
+                    return ColumnComparison.Compare(a, b, whichComparison);
             }
         }
 

@@ -57,7 +57,7 @@ namespace CalvaNix.Entities {
         public override void Load(IDictionary values) {
             // With a Hashtable a missing entry gives null. A non-string value makes the cast throw
             // InvalidCastException.
-            this.syscfg_ID = (String)values[IBASE_SYS_CONFIG.syscfg_ID];
+            this.syscfg_ID = (String)values["syscfg_ID"];
         }
 
         public override IDictionary ToDictionary() {
@@ -65,7 +65,7 @@ namespace CalvaNix.Entities {
             // the key.
             IDictionary values = new Hashtable();
 
-            values.Add(IBASE_SYS_CONFIG.syscfg_ID, this.syscfg_ID);
+            values.Add("syscfg_ID", this.syscfg_ID);
 
             return values;
         }

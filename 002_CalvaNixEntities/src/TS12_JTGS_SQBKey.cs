@@ -77,7 +77,7 @@ namespace CalvaNix.Entities
 				// A bound entity takes precedence, so a key built from an id and later given an
 				// entity reports the entity's Id, not the stored one.
 				if (this.Entity != null)
-					return ((TS12_JTGS_SQBBase) this.Entity).Id; 
+					return ((TS12_JTGS_SQBBase) this.Entity).id; 
 				else
 					return _id;
 			}
@@ -85,7 +85,7 @@ namespace CalvaNix.Entities
 			set
 			{
 				if (this.Entity != null)
-					((TS12_JTGS_SQBBase)this.Entity).Id = value;
+					((TS12_JTGS_SQBBase)this.Entity).id = value;
 
 				// Stored even while an entity is bound, so the value is still there if Entity is
 				// later set to null.

@@ -1723,7 +1723,7 @@ namespace CalvaNix.Entities
 		{
 			// Converts the enum to a column name with EntityColumn.GetColumnName and reuses the
 			// name-based check, so both overloads give the same answer for the same column.
-			return IsPropertyChanged(WM_DZ_DLJKHWZMColumn.GetColumnName(column));	
+			return IsPropertyChanged(EntityHelper.GetColumnName(column));	
 		}
 		
 		/// <summary>

@@ -34,30 +34,10 @@ namespace CalvaNix.Entities
 				case TS12_QYZC_RZBColumn.ID:
 					return a.Id.CompareTo(b.Id);
 	
-				case TS12_QYZC_RZBColumn.HZDW:
-					return a.HZDW.CompareTo(b.HZDW);
-	
-				case TS12_QYZC_RZBColumn.ND:
-					return a.ND.CompareTo(b.ND);
-	
-				case TS12_QYZC_RZBColumn.WorkID:
-					return a.WorkID.CompareTo(b.WorkID);
-	
-				case TS12_QYZC_RZBColumn.CreatedBy:
-					return a.CreatedBy.CompareTo(b.CreatedBy);
-	
-				case TS12_QYZC_RZBColumn.CreatedDate:
-					return a.CreatedDate.CompareTo(b.CreatedDate);
-	
-				case TS12_QYZC_RZBColumn.ModifiedBy:
-					return a.ModifiedBy.CompareTo(b.ModifiedBy);
-	
-				case TS12_QYZC_RZBColumn.ModifiedDate:
-					return a.ModifiedDate.CompareTo(b.ModifiedDate);
-				// A column not listed here compares as 0, so records get no defined order and
-				// Equals reports every pair as equal.
+				// Any other column compares by its value.
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
+
 			}
 		}
 		public TS12_QYZC_RZBColumn WhichComparison { get; set; }

@@ -1,7 +1,7 @@
 /*
  * Orders and equates CheckableRecord instances for sorting and lookups; the column in
- * WhichComparison selects the rule, but Compare has only a default branch, so every ordering goes
- * by Rowguid.
+ * WhichComparison selects the rule, Compare has only a default branch, which orders
+ * by the value of that column.
  */
 using System;
 using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
         /// </summary>
         public TS12_SPDMTZ_SBBComparer()
         {
-            WhichComparison = TS12_SPDMTZ_SBBColumn.Rowguid;
+            WhichComparison = TS12_SPDMTZ_SBBColumn.id;
         }
 
         /// <summary>
@@ -53,10 +53,10 @@ namespace CalvaNix.Entities
 
             switch (WhichComparison)
             {
-                // Whatever column WhichComparison names falls here; neither a nor b may be null,
-                // since Rowguid is read from both.
+                // Whatever column WhichComparison names falls here and is compared by value.
                 default:
-                    retval = a.Rowguid.CompareTo(b.Rowguid);
+                    retval = ColumnComparison.Compare(a, b, WhichComparison);
+
                    break;
             }
 

@@ -1,5 +1,5 @@
 /*
- * Compares two ToggleEntity records for sorting and matching. Equality rests on the Gh field
+ * Compares two ToggleEntity records for sorting and matching. Equality rests on the id field
  * alone, checked after reference and null shortcuts; every record hashes to the same value, and
  * Compare reports any two records as equal. The column chosen through the constructor or
  * WhichComparison is stored for callers to read back.
@@ -60,10 +60,11 @@ namespace CalvaNix.Entities
                 return false;
             }
 
-            // Starts true and is ANDed with each field test; Gh is the only field tested.
+            // Starts true and is ANDed with each field test; the key id is the only field tested.
             bool result = true;
 
-            result = result && (a.Gh == b.Gh);
+            result = result && (a.id == b.id);
+
 
             return result;
 		}

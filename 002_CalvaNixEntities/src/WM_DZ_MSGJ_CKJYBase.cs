@@ -2028,7 +2028,7 @@ namespace CalvaNix.Entities
 	    {
            // The column enum is turned into its name and checked by the string overload, which
            // defers to the base list of changed properties.
-           return this.IsPropertyChanged(WM_DZ_DLJKHWZMColumn.GetColumnName(column));
+           return this.IsPropertyChanged(EntityHelper.GetColumnName(column));
 	    }     
         
         /// <summary>

@@ -82,11 +82,12 @@ namespace CalvaNix.Entities
 			//---- create a comparison
 			Comparer c = new Comparer( System.Globalization.CultureInfo.CurrentCulture );
 
-			if (WhichComparison != WM_DZ_MSGJ_CKJYColumn.all)
+			if (System.Enum.IsDefined(typeof(WM_DZ_MSGJ_CKJYColumn), WhichComparison))
 			{
 				//---- get the properties for comparing
-				o1 = a.GetColumnValue(WhichComparison);
-				o2 = b.GetColumnValue(WhichComparison);
+				o1 = ColumnComparison.ValueOf(a, WhichComparison);
+				o2 = ColumnComparison.ValueOf(b, WhichComparison);
+
 
 				// The sign gives the order. A value of 3 in a against 5 in b returns a negative
 				// number, so a sorts first.

@@ -115,12 +115,12 @@ namespace CalvaNix.Entities
 			try
 			{
 				// A missing entry and a database null both become a null id. Any other value goes
-				// through the provider's type conversion, and if that throws, _id keeps its
+				// through EntityUtil.ChangeType, and if that throws, _id keeps its
 				// previous value.
 				if (values["id"] == null || values["id"] == DBNull.Value)
 					_id = null;
 				else
-					_id = (System.String)DataRepository.Provider.ChangeType(values["id"], typeof(System.String));
+					_id = (System.String)EntityUtil.ChangeType(values["id"], typeof(System.String));
 			}
 			catch (Exception ex)
 			{

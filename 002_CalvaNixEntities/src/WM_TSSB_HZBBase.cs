@@ -440,9 +440,9 @@ namespace CalvaNix.Entities
 				// key and in copies.
 				if (entityData.Originalid != value)
 				{
-					OnColumnChanging(WM_TSSB_HZBColumn.Originalid);
+					OnColumnChanging(WM_TSSB_HZBColumn.Id);
 					entityData.Originalid = value;
-					OnColumnChanged(WM_TSSB_HZBColumn.Originalid, entityData.Originalid);
+					OnColumnChanged(WM_TSSB_HZBColumn.Id, entityData.Originalid);
 				}
 			}
 		}

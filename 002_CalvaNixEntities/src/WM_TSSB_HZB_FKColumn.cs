@@ -28,73 +28,73 @@ namespace CalvaNix.Entities
         /// </summary>
         [ColumnEnum("id", typeof(string), DbType.String, true, false, false, 40)]
         [EnumTextValue("id")]
-        id = 1,
+        Id = 1,
         /// <summary>
         ///  WM_TSSB_HZB_FK.adder
         /// </summary>
         [ColumnEnum("adder", typeof(long), DbType.Int64, false, false, false)]
         [EnumTextValue("adder")]
-        adder = 2,
+        Adder = 2,
         /// <summary>
         ///  WM_TSSB_HZB_FK.addtime
         /// </summary>
         [ColumnEnum("addtime", typeof(DateTime), DbType.DateTime, false, false, false)]
         [EnumTextValue("addtime")]
-        addtime = 3,
+        Addtime = 3,
         /// <summary>
         ///  WM_TSSB_HZB_FK.moder
         /// </summary>
         [ColumnEnum("moder", typeof(long), DbType.Int64, false, false, false)]
         [EnumTextValue("moder")]
-        moder = 4,
+        Moder = 4,
         /// <summary>
         ///  WM_TSSB_HZB_FK.modtime
         /// </summary>
         [ColumnEnum("modtime", typeof(DateTime), DbType.DateTime, false, false, false)]
         [EnumTextValue("modtime")]
-        modtime = 5,
+        Modtime = 5,
         /// <summary>
         ///  WM_TSSB_HZB_FK.delstatus
         /// </summary>
         [ColumnEnum("delstatus", typeof(long), DbType.Int64, false, false, false)]
         [EnumTextValue("delstatus")]
-        delstatus = 6,
+        Delstatus = 6,
         /// <summary>
         ///  WM_TSSB_HZB_FK.datastatus
         /// </summary>
         [ColumnEnum("datastatus", typeof(string), DbType.String, false, false, false, 20)]
         [EnumTextValue("datastatus")]
-        datastatus = 7,
+        Datastatus = 7,
         /// <summary>
         ///  WM_TSSB_HZB_FK.hgqydm
         /// </summary>
         [ColumnEnum("hgqydm", typeof(string), DbType.String, false, false, false, 16)]
         [EnumTextValue("hgqydm")]
-        hgqydm = 8,
+        Hgqydm = 8,
         /// <summary>
         ///  WM_TSSB_HZB_FK.bmdm
         /// </summary>
         [ColumnEnum("bmdm", typeof(string), DbType.String, false, false, false, 4)]
         [EnumTextValue("bmdm")]
-        bmdm = 9,
+        Bmdm = 9,
         /// <summary>
         ///  WM_TSSB_HZB_FK.sbny
         /// </summary>
         [ColumnEnum("sbny", typeof(string), DbType.String, false, false, false, 6)]
         [EnumTextValue("sbny")]
-        sbny = 10,
+        Sbny = 10,
         /// <summary>
         ///  WM_TSSB_HZB_FK.pc
         /// </summary>
         [ColumnEnum("pc", typeof(string), DbType.String, false, false, false, 2)]
         [EnumTextValue("pc")]
-        pc = 11,
+        Pc = 11,
         /// <summary>
         ///  WM_TSSB_HZB_FK.tsjgdm
         /// </summary>
         [ColumnEnum("tsjgdm", typeof(string), DbType.String, false, false, true, 6)]
         [EnumTextValue("tsjgdm")]
-        tsjgdm = 12,
+        Tsjgdm = 12,
         /// <summary>
         ///  WM_TSSB_HZB_FK.TSLX
         /// </summary>
@@ -106,19 +106,19 @@ namespace CalvaNix.Entities
         /// </summary>
         [ColumnEnum("shrq", typeof(DateTime), DbType.DateTime, false, false, true)]
         [EnumTextValue("shrq")]
-        shrq = 14,
+        Shrq = 14,
         /// <summary>
         ///  WM_TSSB_HZB_FK.pzrq
         /// </summary>
         [ColumnEnum("pzrq", typeof(DateTime), DbType.DateTime, false, false, true)]
         [EnumTextValue("pzrq")]
-        pzrq = 15,
+        Pzrq = 15,
         /// <summary>
         ///  WM_TSSB_HZB_FK.fkrq
         /// </summary>
         [ColumnEnum("fkrq", typeof(DateTime), DbType.DateTime, false, false, true)]
         [EnumTextValue("fkrq")]
-        fkrq = 16,
+        Fkrq = 16,
         /// <summary>
         ///  WM_TSSB_HZB_FK.CKGS
         /// </summary>
@@ -262,7 +262,7 @@ namespace CalvaNix.Entities
         /// </summary>
         [ColumnEnum("bz", typeof(string), DbType.String, false, false, true, 100)]
         [EnumTextValue("bz")]
-        bz = 40,
+        Bz = 40,
         /// <summary>
         ///  WM_TSSB_HZB_FK.blzd1
         /// </summary>
@@ -292,13 +292,13 @@ namespace CalvaNix.Entities
         /// </summary>
         [ColumnEnum("fk_hzb_id", typeof(string), DbType.String, false, false, true, 40)]
         [EnumTextValue("fkhzbid")]
-        fk_hzb_id = 45,
+        Fk_hzb_id = 45,
         /// <summary>
         ///  WM_TSSB_HZB_FK.sb_hzb_id
         /// </summary>
         [ColumnEnum("sb_hzb_id", typeof(string), DbType.String, false, false, true, 40)]
         [EnumTextValue("sbhzbid")]
-        sb_hzb_id = 46,
+        Sb_hzb_id = 46,
 
     }
 }

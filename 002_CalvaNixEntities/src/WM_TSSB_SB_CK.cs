@@ -92,18 +92,11 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public bool Equals(WM_TSSB_SB_CK a, WM_TSSB_SB_CK b)
 		{
-			// A column not listed here returns false, whereas Compare throws for the same case.
+			// A column not listed here compares by its value, as in Compare.
 			switch(colWhich)
 			{
 				case WM_TSSB_SB_CKColumn.id: return (a.id == b.id);
-				case WM_TSSB_SB_CKColumn.account: return (a.account == b.account);
-				case WM_TSSB_SB_CKColumn.subaccount: return (a.subaccount == b.subaccount);
-				case WM_TSSB_SB_CKColumn.unit: return (a.unit == b.unit);
-				case WM_TSSB_SB_CKColumn.CREATED_DATE: return (a.CREATED_DATE == b.CREATED_DATE);
-				case WM_TSSB_SB_CKColumn.CREATED_BY: return (a.CREATED_BY == b.CREATED_BY);
-				case WM_TSSB_SB_CKColumn.LAST_UPDATED_DATE: return (a.LAST_UPDATED_DATE == b.LAST_UPDATED_DATE);
-				case WM_TSSB_SB_CKColumn.LAST_UPDATED_BY: return (a.LAST_UPDATED_BY == b.LAST_UPDATED_BY);
-				default: return false;
+				default: return Object.Equals(ColumnComparison.ValueOf(a, colWhich), ColumnComparison.ValueOf(b, colWhich));
 			}
 		}
 		
@@ -126,17 +119,9 @@ namespace CalvaNix.Entities
 			switch(colWhich)
 			{
 				case WM_TSSB_SB_CKColumn.id: return a.id.CompareTo(b.id);
-				case WM_TSSB_SB_CKColumn.account: return a.account.CompareTo(b.account);
-				case WM_TSSB_SB_CKColumn.subaccount: return a.subaccount.CompareTo(b.subaccount);
-				case WM_TSSB_SB_CKColumn.unit: return a.unit.CompareTo(b.unit);
-				case WM_TSSB_SB_CKColumn.CREATED_DATE: return a.CREATED_DATE.CompareTo(b.CREATED_DATE);
-				case WM_TSSB_SB_CKColumn.CREATED_BY: return a.CREATED_BY.CompareTo(b.CREATED_BY);
-				case WM_TSSB_SB_CKColumn.LAST_UPDATED_DATE: return a.LAST_UPDATED_DATE.CompareTo(b.LAST_UPDATED_DATE);
-				case WM_TSSB_SB_CKColumn.LAST_UPDATED_BY: return a.LAST_UPDATED_BY.CompareTo(b.LAST_UPDATED_BY);
 				default:
-					// The message includes both entities' ToString output to identify the pair
-					// being compared.
-					throw new KeyNotFoundException("a=" +a + " b=" + b);
+					// Any other column compares by its value.
+					return ColumnComparison.Compare(a, b, colWhich);
 			}
 		}
 	

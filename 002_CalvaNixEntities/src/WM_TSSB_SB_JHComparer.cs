@@ -13,16 +13,16 @@ namespace CalvaNix.Entities
 		private WM_TSSB_SB_JHColumn _whichComparison;
 		
 		public WM_TSSB_SB_JHComparer() { }		
-		public WM_TSSB_SB_JHComparer(WM_TSSB_SB_JHColumn column) { }
+		public WM_TSSB_SB_JHComparer(WM_TSSB_SB_JHColumn column) { _whichComparison = column; }
 
-		public bool Equals(WM_TSSB_SB_JH a, WM_TSSB_SB_JH b) => true;
-		public int  GetHashCode(WM_TSSB_SB_JH entity) => 0;
+		public bool Equals(WM_TSSB_SB_JH a, WM_TSSB_SB_JH b) => Compare(a, b) == 0;
+		public int  GetHashCode(WM_TSSB_SB_JH entity) => ColumnComparison.ValueOf(entity, _whichComparison)?.GetHashCode() ?? 0;
 		/// <summary>
 		/// Under the IComparer&lt;T&gt; contract, a negative, zero or positive result puts a
 		/// before, level with, or after b.
 		/// </summary>
-		public int  Compare(WM_TSSB_SB_JH a, WM_TSSB_SB_JH b) => 0;
+		public int  Compare(WM_TSSB_SB_JH a, WM_TSSB_SB_JH b) => ColumnComparison.Compare(a, b, _whichComparison);
 
-		public WM_TSSB_SB_JHColumn WhichComparison { get => null; set {} }
+		public WM_TSSB_SB_JHColumn WhichComparison { get => _whichComparison; set => _whichComparison = value; }
 	}
 }

@@ -11,10 +11,11 @@ namespace CalvaNix.Entities
 		private WM_TSSB_SB_JHColumn _column;
 		private Object _value;
 		
-		public WM_TSSB_SB_JHEventArgs(WM_TSSB_SB_JHColumn column) { }
-		public WM_TSSB_SB_JHEventArgs(WM_TSSB_SB_JHColumn column, Object value) { }
+		public WM_TSSB_SB_JHEventArgs(WM_TSSB_SB_JHColumn column) { _column = column; }
+		public WM_TSSB_SB_JHEventArgs(WM_TSSB_SB_JHColumn column, Object value) { _column = column; _value = value; }
 		
-		public WM_TSSB_SB_JHColumn Column => null;
-		public Object Value => null;
+		public WM_TSSB_SB_JHColumn Column => _column;
+		public Object Value => _value;
+
 	}
 }

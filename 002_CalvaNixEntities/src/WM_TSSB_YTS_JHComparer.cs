@@ -1,9 +1,8 @@
 /*
- * Orders WM_TSSB_YTS_JH entities by the value of one column, the property named like the column.
+ * Orders WM_TSSB_YTS_JH entities by the value of one column (see ColumnComparison).
  */
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace CalvaNix.Entities
 {
@@ -39,21 +38,13 @@ namespace CalvaNix.Entities
 
 		public int GetHashCode(WM_TSSB_YTS_JH entity)
 		{
-			object value = ValueOf(entity);
+			object value = ColumnComparison.ValueOf(entity, _whichComparison);
 			return value == null ? 0 : value.GetHashCode();
 		}
 
 		public int Compare(WM_TSSB_YTS_JH a, WM_TSSB_YTS_JH b)
 		{
-			return System.Collections.Comparer.Default.Compare(ValueOf(a), ValueOf(b));
-		}
-
-		private object ValueOf(WM_TSSB_YTS_JH entity)
-		{
-			if (entity == null) return null;
-			PropertyInfo property = typeof(WM_TSSB_YTS_JH).GetProperty(_whichComparison.ToString(),
-				BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			return property == null ? null : property.GetValue(entity, null);
+			return ColumnComparison.Compare(a, b, _whichComparison);
 		}
 	}
 }

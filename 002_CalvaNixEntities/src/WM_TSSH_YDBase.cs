@@ -1349,7 +1349,7 @@ namespace CalvaNix.Entities
 		
 		public override bool IsPropertyChanged(string columnName)
 		{
-			WM_TSSH_YDColumn column = WM_TSSH_YDColumn.GetColumn(columnName);
+			WM_TSSH_YDColumn column = EntityHelper.GetEntityColumn<WM_TSSH_YDColumn>(columnName);
 			return IsPropertyChanged(column);
 		}
 

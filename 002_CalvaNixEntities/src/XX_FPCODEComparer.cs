@@ -18,7 +18,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Compares by ID unless another column is given or set later.
 		/// </summary>
-		XX_FPCODEColumn wc = XX_FPCODEColumn.ID;
+		XX_FPCODEColumn wc = XX_FPCODEColumn.fpcode_ID;
 		/// <summary>
 		/// Constructor
 		/// </summary>

@@ -1,9 +1,8 @@
 /*
- * Orders dz_txxxsqb entities by the value of one column, the property named like the column.
+ * Orders dz_txxxsqb entities by the value of one column (see ColumnComparison).
  */
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace CalvaNix.Entities
 {
@@ -39,21 +38,13 @@ namespace CalvaNix.Entities
 
 		public int GetHashCode(dz_txxxsqb entity)
 		{
-			object value = ValueOf(entity);
+			object value = ColumnComparison.ValueOf(entity, _whichComparison);
 			return value == null ? 0 : value.GetHashCode();
 		}
 
 		public int Compare(dz_txxxsqb a, dz_txxxsqb b)
 		{
-			return System.Collections.Comparer.Default.Compare(ValueOf(a), ValueOf(b));
-		}
-
-		private object ValueOf(dz_txxxsqb entity)
-		{
-			if (entity == null) return null;
-			PropertyInfo property = typeof(dz_txxxsqb).GetProperty(_whichComparison.ToString(),
-				BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			return property == null ? null : property.GetValue(entity, null);
+			return ColumnComparison.Compare(a, b, _whichComparison);
 		}
 	}
 }

@@ -925,6 +925,15 @@ namespace CalvaNix.Entities
 			set { this.entityData.Originalid = value; }
 		}
 		/// <summary>
+		/// The value of the primary key column, id.
+		/// </summary>
+		[XmlIgnore, Browsable(false)]
+		public virtual object PrimaryKeyValue
+		{
+			get { return this.id; }
+		}
+
+		/// <summary>
 		/// The table of the entity.
 		/// </summary>
 		public override string TableName

@@ -93,7 +93,7 @@ namespace CalvaNix.Entities
 		{
 			// The result depends on the column held in field at the moment of the call, so
 			// changing WhichComparison between calls changes which rows count as equal.
-			return QYJYQK_CKHWBADZComparer.Equals(field, a, b);
+			return object.Equals(ColumnComparison.ValueOf(a, field), ColumnComparison.ValueOf(b, field));
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace CalvaNix.Entities
 			// Uses the same column as Equals so the two stay consistent when the comparer backs a
 			// hash-based collection; changing WhichComparison while such a collection holds rows
 			// breaks that pairing.
-			return QYJYQK_CKHWBADZComparer.GetHashCode(field, entity);
+			object value = ColumnComparison.ValueOf(entity, field); return value == null ? 0 : value.GetHashCode();
 		}
 
 		/// <summary>

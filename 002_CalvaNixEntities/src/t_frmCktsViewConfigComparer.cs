@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
         /// </summary>
         public bool Equals(t_frmCktsViewConfig a, t_frmCktsViewConfig b)
         {
-            return new t_frmCktsViewConfigKey(a) == new t_frmCktsViewConfigKey(b);
+            return new t_frmCktsViewConfigKey(a).Equals(new t_frmCktsViewConfigKey(b));
         }
 
         public int GetHashCode(t_frmCktsViewConfig entity)
@@ -46,43 +46,8 @@ namespace CalvaNix.Entities
         public int Compare(t_frmCktsViewConfig a, t_frmCktsViewConfig b)
         {
 
-            // With Unknown every pair counts as equal, so sorting leaves the order to the sort
-            // algorithm.
-            if (this.whichComparison == t_frmCktsViewConfigColumn.Unknown)
-            {
-                return 0;
-            }
-
-            int valueComparison = 0;
-            switch (this.whichComparison)
-            {
-                case t_frmCktsViewConfigColumn.ID:
-                    // This leaves valueComparison at 0, so sorting by ID, or by a column without a
-                    // case here, treats all entities as equal.
-                    break; // Primary Key not comparable
-                case t_frmCktsViewConfigColumn.HiddenColumns:
-                    // The sign from CompareTo is returned unchanged: a negative result places a
-                    // before b, and a positive one places b first.
-                    IComparable hiddenColumnsA = a.HiddenColumns;
-                    IComparable hiddenColumnsB = b.HiddenColumns;
-                    valueComparison = hiddenColumnsA.CompareTo(hiddenColumnsB);
-                    break;
-                case t_frmCktsViewConfigColumn.ColumnWidths:
-                    IComparable columnWidthsA = a.ColumnWidths;
-                    IComparable columnWidthsB = b.ColumnWidths;
-                    valueComparison = columnWidthsA.CompareTo(columnWidthsB);
-                    break;
-                case t_frmCktsViewConfigColumn.ColumnOrder:
-                    IComparable columnOrderA = a.ColumnOrder;
-                    IComparable columnOrderB = b.ColumnOrder;
-                    valueComparison = columnOrderA.CompareTo(columnOrderB);
-                    break;
-                case t_frmCktsViewConfigColumn.ShippingHistoryHiddenRows:
-                    IComparable shippingHistoryHiddenRowsA = a.ShippingHistoryHiddenRows;
-                    IComparable shippingHistoryHiddenRowsB = b.ShippingHistoryHiddenRows;
-                    valueComparison = shippingHistoryHiddenRowsA.CompareTo(shippingHistoryHiddenRowsB);
-                    break;
-            }
+            // Compares the values of the chosen column.
+            int valueComparison = ColumnComparison.Compare(a, b, this.whichComparison);
 
             return valueComparison;
         }

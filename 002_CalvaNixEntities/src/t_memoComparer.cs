@@ -1,5 +1,5 @@
 /*
- * Compares two t_memo records. Equals checks all fourteen fields in turn, GetHashCode uses only
+ * Compares two t_memo records. Equals checks all six columns in turn, GetHashCode uses only
  * memo_ID, and Compare ranks by the column chosen in the constructor or through WhichComparison.
  * Records that are equal under Equals share memo_ID, so they also share a hash code.
  */
@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
 		#region Constructors
 		public t_memoComparer()
 		{
-			this.SortColumn = t_memoColumn.NoneSpecified;
+			this.SortColumn = default(t_memoColumn);
 		}
 		
 		public t_memoComparer(t_memoColumn column)
@@ -49,19 +49,11 @@ namespace CalvaNix.Entities
 			// Equals, so strings compare by value. The first mismatch returns false without
 			// checking the remaining fields.
 			if( Object.Equals(a.memo_ID, b.memo_ID) == false) return false;
-			if( Object.Equals(a.ServiceId, b.ServiceId) == false) return false;
-			if( Object.Equals(a.MessageId, b.MessageId) == false) return false;
-			if( Object.Equals(a.Title, b.Title) == false) return false;
-			if( Object.Equals(a.memo, b.memo) == false) return false;
-			if( Object.Equals(a.Url, b.Url) == false) return false;
-			if( Object.Equals(a.Others, b.Others) == false) return false;
-			if( Object.Equals(a.EmailNotices, b.EmailNotices) == false) return false;
-			if( Object.Equals(a.OpenProcess, b.OpenProcess) == false) return false;
-			if( Object.Equals(a.ProcessStatus, b.ProcessStatus) == false) return false;
-			if( Object.Equals(a.CloseProcess, b.CloseProcess) == false) return false;
-			if( Object.Equals(a.CommunicationTools, b.CommunicationTools) == false) return false;
-			if( Object.Equals(a.EmailSentStatus, b.EmailSentStatus) == false) return false;
-			if( Object.Equals(a.Type, b.Type) == false) return false;
+			if( Object.Equals(a.type, b.type) == false) return false;
+			if( Object.Equals(a.yw_no, b.yw_no) == false) return false;
+			if( Object.Equals(a.memos, b.memos) == false) return false;
+			if( Object.Equals(a.AddTime, b.AddTime) == false) return false;
+			if( Object.Equals(a.UpdateTime, b.UpdateTime) == false) return false;
         	return true;
 		}
 		
@@ -93,13 +85,9 @@ namespace CalvaNix.Entities
 		/// </returns>
 		public int Compare(t_memo a, t_memo b)
 		{
-			// No column has its own branch, so every value, NoneSpecified included, reaches
-			// default and each pair ranks equal (0).
-			switch (this.SortColumn)
-			{
-				default:
-					return 0;
-			}
+			// Compares the values of the chosen column; with none specified each pair ranks
+			// equal (0).
+			return ColumnComparison.Compare(a, b, this.SortColumn);
 		}
 		
 		/// <summary>

@@ -15,7 +15,7 @@ namespace CalvaNix.Entities
 	/// <seealso cref="CalvaNix.Entities.t_memoColumn"/>
 	public class t_memoEventArgs : EventArgs
 	{
-		t_memoColumn column = t_memoColumn.NoneSpecified;
+		t_memoColumn column = default(t_memoColumn);
 		Object        val    = null;
 		
 		#region Constructors

@@ -1,9 +1,8 @@
 /*
- * Orders ts47_qyfqlsv_sb entities by the value of one column, the property named like the column.
+ * Orders ts47_qyfqlsv_sb entities by the value of one column (see ColumnComparison).
  */
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace CalvaNix.Entities
 {
@@ -39,21 +38,13 @@ namespace CalvaNix.Entities
 
 		public int GetHashCode(ts47_qyfqlsv_sb entity)
 		{
-			object value = ValueOf(entity);
+			object value = ColumnComparison.ValueOf(entity, _whichComparison);
 			return value == null ? 0 : value.GetHashCode();
 		}
 
 		public int Compare(ts47_qyfqlsv_sb a, ts47_qyfqlsv_sb b)
 		{
-			return System.Collections.Comparer.Default.Compare(ValueOf(a), ValueOf(b));
-		}
-
-		private object ValueOf(ts47_qyfqlsv_sb entity)
-		{
-			if (entity == null) return null;
-			PropertyInfo property = typeof(ts47_qyfqlsv_sb).GetProperty(_whichComparison.ToString(),
-				BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-			return property == null ? null : property.GetValue(entity, null);
+			return ColumnComparison.Compare(a, b, _whichComparison);
 		}
 	}
 }
