@@ -17,7 +17,7 @@ namespace CalvaNix.Entities
 	/// Notification, validation and state shared by all entities.
 	/// </summary>
 	[Serializable]
-	public abstract class EntityBaseCore : INotifyPropertyChanged, INotifyPropertyChanging, IDataErrorInfo
+	public abstract partial class EntityBaseCore : INotifyPropertyChanged, INotifyPropertyChanging, IDataErrorInfo
 	{
 		[NonSerialized]
 		private ValidationRules _validationRules;
@@ -67,12 +67,15 @@ namespace CalvaNix.Entities
 
 		#region Notification
 
-		protected virtual void OnPropertyChanging(string propertyName)
+		/// <summary>Raises PropertyChanging; false when a handler cancelled the change.</summary>
+		protected virtual bool OnPropertyChanging(string propertyName)
 		{
-			if (_suppressEntityEvents) return;
+			if (_suppressEntityEvents) return true;
 			PropertyChangingEventHandler handler = PropertyChanging;
-			if (handler != null)
-				handler(this, new PropertyChangingEventArgs(propertyName));
+			if (handler == null) return true;
+			CancelPropertyChangingEventArgs e = new CancelPropertyChangingEventArgs(propertyName);
+			handler(this, e);
+			return !e.Cancel;
 		}
 
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -185,15 +188,15 @@ namespace CalvaNix.Entities
 	/// The base of every table entity.
 	/// </summary>
 	[Serializable]
-	public abstract class EntityBase : EntityBaseCore, IEntity
+	public abstract partial class EntityBase : EntityBaseCore, IEntity
 	{
 		/// <summary>Handles the cancelling of a newly added entity.</summary>
-		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
+		public delegate void CancelAddNewEventHandler(object sender = null, EventArgs e = null);
 
-		private EntityState _currentEntityState = EntityState.Unchanged;
-		private string _entityTrackingKey;
+		protected EntityState _entityState = EntityState.Unchanged;
+		protected string _entityTrackingKey;
 		[NonSerialized]
-		private object _parentCollection;
+		protected object _parentCollection;
 		[NonSerialized]
 		protected bool _isDirty;
 
@@ -209,12 +212,13 @@ namespace CalvaNix.Entities
 		[XmlIgnore, Browsable(false)]
 		public virtual EntityState EntityState
 		{
-			get { return _currentEntityState; }
+			get { return _entityState; }
 			set
 			{
-				if (_currentEntityState == value) return;
-				_currentEntityState = value;
+				if (_entityState == value) return;
+				_entityState = value;
 				_isDirty = value != EntityState.Unchanged;
+				_rowDeleted = value == EntityState.Deleted;
 				if (IsEntityTracked)
 					EntityManager.TrackingChanged(this);
 			}
@@ -241,6 +245,11 @@ namespace CalvaNix.Entities
 		public virtual bool IsDirty
 		{
 			get { return _isDirty || EntityState != EntityState.Unchanged; }
+			set
+			{
+				if (value) SetModifiedState();
+				else _isDirty = false;
+			}
 		}
 
 		/// <summary>True when the entity has not been stored yet.</summary>
@@ -298,6 +307,7 @@ namespace CalvaNix.Entities
 		/// <summary>Makes the current values the stored state.</summary>
 		public virtual void AcceptChanges()
 		{
+			AcceptData();
 			EntityState = EntityState.Unchanged;
 			_isDirty = false;
 		}
@@ -305,6 +315,7 @@ namespace CalvaNix.Entities
 		/// <summary>Undoes the changes since the last AcceptChanges.</summary>
 		public virtual void CancelChanges()
 		{
+			CancelData();
 			if (EntityState == EntityState.Deleted || EntityState == EntityState.Changed)
 				EntityState = EntityState.Unchanged;
 			_isDirty = false;
@@ -338,6 +349,15 @@ namespace CalvaNix.Entities
 
 namespace CalvaNix.Entities
 {
+	/// <summary>PropertyChanging arguments that a handler can cancel.</summary>
+	public class CancelPropertyChangingEventArgs : PropertyChangingEventArgs
+	{
+		public CancelPropertyChangingEventArgs(string propertyName) : base(propertyName) { }
+
+		/// <summary>Set by a handler to refuse the change.</summary>
+		public bool Cancel { get; set; }
+	}
+
 	/// <summary>The arguments of the event raised when a newly added entity is cancelled.</summary>
 	public class CancelAddNewEventArgs : EventArgs
 	{

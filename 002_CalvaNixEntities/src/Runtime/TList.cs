@@ -28,6 +28,35 @@ namespace CalvaNix.Entities
 			AddRange(items);
 		}
 
+		/// <summary>The index an entity being edited stood at (set by the entity's BeginEdit).</summary>
+		public int CapturePosition { get; set; } = -1;
+
+		/// <summary>Whether the entities of this list are tracked by the EntityManager.</summary>
+		public bool IsEntityTracked { get; set; }
+
+		/// <summary>Commits the pending new entity at the position (see BindingList.EndNew).</summary>
+		public void EndEdit(int position)
+		{
+			if (position >= 0) EndNew(position);
+		}
+
+		/// <summary>Drops the pending new entity (see BindingList.CancelNew).</summary>
+		public void CancelAddNew(T item)
+		{
+			int index = IndexOf(item);
+			if (index >= 0) CancelNew(index);
+		}
+
+		/// <summary>Undoes the removal of the entity: it leaves DeletedItems, becomes Unchanged and returns to the list.</summary>
+		public void CancelRemove(T item)
+		{
+			if (!_deletedItems.Remove(item)) return;
+			IEntity entity = item as IEntity;
+			if (entity != null && entity.EntityState == EntityState.Deleted)
+				entity.EntityState = EntityState.Unchanged;
+			Add(item);
+		}
+
 		/// <summary>The entities removed from the list since the last AcceptChanges.</summary>
 		public List<T> DeletedItems
 		{
