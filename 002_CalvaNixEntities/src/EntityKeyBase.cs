@@ -36,6 +36,84 @@ namespace CalvaNix.Entities
 
 		/// <summary>The separator between the parts of a key's text.</summary>
 		protected static readonly string EntityKeyDelimiter = EntityManager.Separator;
+		protected static readonly string ValueDelimiter = EntityManager.Separator;
+
+		/// <summary>The key members set since the last AcceptChanges.</summary>
+		[NonSerialized]
+		protected System.Collections.Generic.List<string> _alreadyTrackedProps = new System.Collections.Generic.List<string>();
+		/// <summary>A cached hash code; 0 when it must be computed again.</summary>
+		protected int _hashCode;
+		/// <summary>True once the key was filled.</summary>
+		protected bool isLoaded;
+
+		/// <summary>True when the key may not be changed.</summary>
+		public bool IsProtected { get; set; }
+
+		/// <summary>Records that a key member changes: the cached hash code is dropped.</summary>
+		protected void OnChanging(string name, object oldValue, object newValue)
+		{
+			if (Equals(oldValue, newValue)) return;
+			if (_alreadyTrackedProps == null) _alreadyTrackedProps = new System.Collections.Generic.List<string>();
+			if (!_alreadyTrackedProps.Contains(name)) _alreadyTrackedProps.Add(name);
+			_hashCode = 0;
+		}
+
+		/// <summary>Makes the key's values the accepted ones.</summary>
+		public void AcceptChanges()
+		{
+			if (_alreadyTrackedProps != null) _alreadyTrackedProps.Clear();
+			_hashCode = 0;
+		}
+
+		/// <summary>Resets the key's bookkeeping; keys override it to clear their own members.</summary>
+		protected virtual void InitClassMembers()
+		{
+			_alreadyTrackedProps = new System.Collections.Generic.List<string>();
+			_hashCode = 0;
+			isLoaded = false;
+		}
+
+		/// <summary>True when every value of the key is set.</summary>
+		protected bool ValidateKey()
+		{
+			IDictionary values = ToDictionary();
+			if (values == null || values.Count == 0) return false;
+			foreach (object v in values.Values)
+				if (v == null || v == DBNull.Value || (v is string && ((string)v).Length == 0)) return false;
+			return true;
+		}
+
+		/// <summary>A new empty dictionary for the key's values.</summary>
+		protected IDictionary CreateDictionaryInstance()
+		{
+			return new Hashtable();
+		}
+
+		/// <summary>The value's text in a key's text; null shows as "null".</summary>
+		protected static string FormatValue(object value)
+		{
+			return Util.ObjectToString(value);
+		}
+
+		/// <summary>Loads the key from a text of "name=value" pairs separated by the separator (a lone value fills the key's only member).</summary>
+		public void LoadFromString(string text)
+		{
+			Hashtable values = new Hashtable();
+			if (!string.IsNullOrEmpty(text))
+			{
+				string[] parts = text.Split(new[] { EntityManager.Separator }, StringSplitOptions.RemoveEmptyEntries);
+				IDictionary names = ToDictionary();
+				foreach (string part in parts)
+				{
+					int eq = part.IndexOf('=');
+					if (eq > 0) values[part.Substring(0, eq)] = part.Substring(eq + 1);
+				}
+				if (values.Count == 0 && names != null && names.Count == 1)
+					foreach (object name in names.Keys) values[name] = parts[parts.Length - 1];
+			}
+			Load(values);
+			isLoaded = true;
+		}
 
 		/// <summary>Loads the key from the entity: each of the key's names takes the entity's property of that name.</summary>
 		public void Load(EntityBase entity)

@@ -140,7 +140,8 @@ namespace CalvaNix.Entities
 		protected bool _rowDeleted;
 		protected bool _entityKeyModified;
 		protected bool _entityTrackingKeyModified;
-		protected List<string> _changedPropertyNames = new List<string>();
+		/// <summary>The names of the changed properties, comma separated.</summary>
+		protected string _changedPropertyNames = string.Empty;
 
 		/// <summary>True while a BeginEdit is open.</summary>
 		protected bool inTxn
@@ -252,11 +253,12 @@ namespace CalvaNix.Entities
 			get { return ParentCollection as IList; }
 		}
 
-		/// <summary>The list that holds the entity.</summary>
+		/// <summary>The list (or parent) that holds the entity.</summary>
 		[XmlIgnore, Browsable(false)]
-		public object Parent
+		public dynamic Parent
 		{
 			get { return ParentCollection; }
+			set { ParentCollection = value; }
 		}
 
 		/// <summary>The list that holds the entity, as a list.</summary>
@@ -365,7 +367,7 @@ namespace CalvaNix.Entities
 		{
 			EntityState = EntityState.Unchanged;
 			_isDirty = false;
-			_changedPropertyNames.Clear();
+			_changedPropertyNames = string.Empty;
 		}
 
 		protected void MarkAsUnchanged()
@@ -449,11 +451,44 @@ namespace CalvaNix.Entities
 		/// <summary>Marks the entity changed and notifies the property.</summary>
 		protected void ApplyPropertyChange(string propertyName)
 		{
-			if (!_changedPropertyNames.Contains(propertyName))
-				_changedPropertyNames.Add(propertyName);
+			AddChangedProperty(propertyName);
 			SetModifiedState();
 			_entityKeyModified = true;
 			_entityTrackingKeyModified = true;
+		}
+
+		private void AddChangedProperty(string name)
+		{
+			if (!("," + _changedPropertyNames + ",").Contains("," + name + ","))
+				_changedPropertyNames = _changedPropertyNames.Length == 0 ? name : _changedPropertyNames + "," + name;
+		}
+
+		/// <summary>Marks the entity as changed.</summary>
+		public void MarkAsModified()
+		{
+			SetModifiedState();
+		}
+
+		/// <summary>Cancels a new entity: it is detached and leaves its list.</summary>
+		public void CancelNew()
+		{
+			if (EntityState != EntityState.Added) return;
+			IList list = ParentCollection as IList;
+			if (list != null && list.Contains(this)) list.Remove(this);
+			EntityState = EntityState.Detached;
+		}
+
+		/// <summary>Undoes the changes; with resetState the entity also becomes Unchanged.</summary>
+		public void CancelChanges(bool resetState)
+		{
+			CancelChanges();
+			if (resetState) EntityState = EntityState.Unchanged;
+		}
+
+		/// <summary>The entity's text in the given format: "G" (or null) gives the table and its column values.</summary>
+		public string ToString(string format)
+		{
+			return string.IsNullOrEmpty(format) || format == "G" ? FormatToString() : ToString();
 		}
 
 		protected virtual void OnDirty()
@@ -469,7 +504,7 @@ namespace CalvaNix.Entities
 		protected virtual void OnAcceptingChanges() { }
 		protected virtual void OnAcceptedChanges() { WasAccepted = true; WasReverted = false; }
 		protected virtual void OnCopy(IDictionary existingCopies) { }
-		protected virtual void PrepareColumns() { _changedPropertyNames.Clear(); }
+		protected virtual void PrepareColumns() { _changedPropertyNames = string.Empty; }
 		protected virtual void ApplyDefaults() { }
 		protected virtual void ApplyDefaultValues() { ApplyDefaults(); }
 
@@ -478,7 +513,7 @@ namespace CalvaNix.Entities
 		{
 			AcceptChanges();
 			_snapshot = null;
-			_changedPropertyNames.Clear();
+			_changedPropertyNames = string.Empty;
 		}
 
 		/// <summary>Undoes the changes of the child lists the entity holds (lists of entities among its properties).</summary>
@@ -621,7 +656,7 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>A new entity of this type holding the values of a BackupData text.</summary>
-		protected EntityBase CreateEntityFromData(string[] values)
+		protected dynamic CreateEntityFromData(string[] values)
 		{
 			EntityBase entity = CreateInstanceOfType();
 			PropertyInfo[] columns = ColumnProperties().ToArray();
@@ -672,7 +707,7 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>A new entity of this type whose values are copied from the data holder.</summary>
-		protected EntityBase CreateEntityWithAccessors(object data)
+		protected dynamic CreateEntityWithAccessors(object data)
 		{
 			EntityBase entity = CreateInstanceOfType();
 			foreach (FieldInfo f in data.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
@@ -697,6 +732,43 @@ namespace CalvaNix.Entities
 			}
 			foreach (FieldInfo f in typeof(T).GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 				f.SetValue(destination, f.GetValue(source));
+		}
+
+		/// <summary>The entity as last accepted.</summary>
+		protected static dynamic CreateOriginalEntity(EntityBase entity)
+		{
+			return entity.OriginalCopy;
+		}
+
+		/// <summary>The current value of the column (the property of its name, else the data holder's field).</summary>
+		protected object GetCurrentValue(Enum column)
+		{
+			return ValueOf(this, column.ToString());
+		}
+
+		/// <summary>The value of the column as last accepted.</summary>
+		protected object GetOldValue(Enum column)
+		{
+			return ValueOf(OriginalCopy, column.ToString());
+		}
+
+		private static object ValueOf(object entity, string name)
+		{
+			PropertyInfo p = entity.GetType().GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.IgnoreCase);
+			if (p != null && p.GetIndexParameters().Length == 0) return p.GetValue(entity, null);
+			EntityBase e = entity as EntityBase;
+			if (e != null && e._data != null)
+			{
+				FieldInfo f = e._data.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
+				if (f != null) return f.GetValue(e._data);
+			}
+			throw new ArgumentException("No column " + name + " in " + entity.GetType().Name + ".", "name");
+		}
+
+		/// <summary>The current value of the named column.</summary>
+		public object GetColumn(string columnName)
+		{
+			return ValueOf(this, columnName);
 		}
 
 		/// <summary>A new, empty entity of this type.</summary>
@@ -874,7 +946,7 @@ namespace CalvaNix.Entities
 		protected bool HasDataChanged(string columnName, object current, object original)
 		{
 			if (ObjectsEqual(current, original)) return false;
-			if (!_changedPropertyNames.Contains(columnName)) _changedPropertyNames.Add(columnName);
+			AddChangedProperty(columnName);
 			return true;
 		}
 
@@ -946,6 +1018,148 @@ namespace CalvaNix.Entities
 		public static object Clone(this ICloneableEx value)
 		{
 			return value.Clone(new Hashtable());
+		}
+
+		/// <summary>A copy of the object made within the copy pass; the child type is not used to filter.</summary>
+		public static object CreateCopyIncludingChildren(this ICloneableEx value, IDictionary existingCopies = null, Type childType = null)
+		{
+			return value.Clone(existingCopies ?? new Hashtable());
+		}
+
+		public static object CreateCopyIncludingChildren(this ICloneableEx value, Type childType)
+		{
+			return value.Clone(new Hashtable());
+		}
+	}
+
+	/// <summary>Names of the entity types, as the factory methods take them.</summary>
+	public static class Constants
+	{
+		public const string WM_TSSB_HZB_FK = "WM_TSSB_HZB_FK";
+	}
+
+	/// <summary>Writes messages of the entities to the trace.</summary>
+	public sealed class Log
+	{
+		public static readonly Log Instance = new Log();
+
+		public void Info(string method, string message)
+		{
+			System.Diagnostics.Trace.TraceInformation("{0}: {1}", method, message);
+		}
+
+		public void Trace(string method, string message, object values, Exception ex)
+		{
+			System.Diagnostics.Trace.TraceWarning("{0}: {1} ({2}) {3}", method, message, values, ex);
+		}
+	}
+
+	/// <summary>Helpers some tables call under the name Entity.</summary>
+	public static class Entity
+	{
+		/// <summary>The separator between the parts of a tracking key.</summary>
+		public static readonly string SepChar = EntityManager.Separator;
+
+		/// <summary>True when the two values are equal (both null included).</summary>
+		public static bool CompareObjects(object a, object b)
+		{
+			return Util.Reflection.ObjectsCompareEqual(a, b);
+		}
+
+		/// <summary>An entity that is disposed stops being tracked and leaves its list.</summary>
+		public static void OnDispose(IEntity entity)
+		{
+			if (entity == null) return;
+			EntityManager.StopTracking(entity);
+			IList list = entity.ParentCollection as IList;
+			if (list != null && list.Contains(entity)) list.Remove(entity);
+		}
+	}
+
+	/// <summary>Keys made from a name.</summary>
+	public static class KeyHelper
+	{
+		/// <summary>A key unique to this call: the name, the separator and a new Guid.</summary>
+		public static string GenerateHashKey(string name)
+		{
+			return name + EntityManager.Separator + Guid.NewGuid().ToString("N");
+		}
+	}
+
+	/// <summary>Deep copies of entities.</summary>
+	public static class DeepCopyHelper
+	{
+		/// <summary>A deep copy of the entity (serialization); null gives null.</summary>
+		public static T Copy<T>(T entity) where T : class
+		{
+			return EntityHelper.Clone(entity);
+		}
+	}
+
+	/// <summary>Lookup of Column enum members by name.</summary>
+	public static class EntityColumnHelper
+	{
+		/// <summary>See EntityHelper.GetEntityColumn.</summary>
+		public static T GetColumn<T>(string columnName) where T : struct
+		{
+			return EntityHelper.GetEntityColumn<T>(columnName);
+		}
+	}
+
+	/// <summary>Conversion of values to T.</summary>
+	public static class ConvertUtil<T>
+	{
+		public static T Convert(object value)
+		{
+			return (T)EntityUtil.ChangeType(value, typeof(T));
+		}
+	}
+
+	/// <summary>Thrown when an operation does not fit the entity's state.</summary>
+	[Serializable]
+	public class EntityException : InvalidOperationException
+	{
+		public EntityException(string message) : base(message) { }
+	}
+
+	/// <summary>JSON text of entities.</summary>
+	public static class Json
+	{
+		/// <summary>The object's public readable properties (column values) as a JSON object.</summary>
+		public static string Serialize(object value)
+		{
+			if (value == null) return "null";
+			System.Text.StringBuilder sb = new System.Text.StringBuilder("{");
+			bool first = true;
+			foreach (PropertyInfo p in value.GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
+			{
+				if (p.GetIndexParameters().Length > 0 || !p.IsDefined(typeof(DataObjectFieldAttribute), true)) continue;
+				if (!first) sb.Append(',');
+				first = false;
+				sb.Append(Quote(p.Name)).Append(':').Append(Value(p.GetValue(value, null)));
+			}
+			return sb.Append('}').ToString();
+		}
+
+		private static string Value(object v)
+		{
+			if (v == null) return "null";
+			if (v is bool) return (bool)v ? "true" : "false";
+			if (v is DateTime) return Quote(((DateTime)v).ToString("o"));
+			if (v is IFormattable && !(v is Enum)) return ((IFormattable)v).ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+			return Quote(v.ToString());
+		}
+
+		private static string Quote(string s)
+		{
+			System.Text.StringBuilder sb = new System.Text.StringBuilder("\"");
+			foreach (char c in s)
+			{
+				if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+				else if (c < ' ') sb.AppendFormat("\\u{0:x4}", (int)c);
+				else sb.Append(c);
+			}
+			return sb.Append('"').ToString();
 		}
 	}
 }

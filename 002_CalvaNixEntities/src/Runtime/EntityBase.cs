@@ -328,7 +328,7 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>The database column name of a member of the entity's Column enum.</summary>
-		protected string GetColumn(Enum column)
+		public string GetColumn(Enum column)
 		{
 			return EntityHelper.GetColumnName(column);
 		}

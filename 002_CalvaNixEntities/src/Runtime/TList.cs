@@ -57,6 +57,19 @@ namespace CalvaNix.Entities
 			Add(item);
 		}
 
+		/// <summary>
+		/// The stored entity of the key, read through the entity's service (its GetById method,
+		/// see EntityManager.LocateService); null when the service has none.
+		/// </summary>
+		public static T Fetch(object id)
+		{
+			object service = EntityManager.LocateService(typeof(T));
+			System.Reflection.MethodInfo getById = service.GetType().GetMethods()
+				.FirstOrDefault(m => m.Name == "GetById" && m.GetParameters().Length == 1
+					&& (id == null || m.GetParameters()[0].ParameterType.IsInstanceOfType(id)));
+			return getById == null ? default(T) : (T)getById.Invoke(service, new[] { id });
+		}
+
 		/// <summary>The entities removed from the list since the last AcceptChanges.</summary>
 		public List<T> DeletedItems
 		{
