@@ -365,9 +365,8 @@ namespace CalvaNix.Services
 		/// <param name="orderBy">Specifies the ordering of the rows.</param>
 		public override TList<DM_SPDM> FindSome(string whereClause, string orderBy)
 		{
-			// Hands the where and order clauses to the inherited FindAll, with null as the third
-			// argument.
-			return FindAll(whereClause, orderBy, null);
+			// Hands the where and order clauses to the inherited FindSome.
+			return base.FindSome(whereClause, orderBy);
 		}
 
 		/// <summary>

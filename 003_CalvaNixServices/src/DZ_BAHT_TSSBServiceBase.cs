@@ -899,7 +899,7 @@ namespace CalvaNix.Services
         {
             // Uses the service's transactionManager with DeepSaveType.Inclusive, passing the
             // record's own type as the only child type.
-            return DeepSave(transactionManager, entity, DeepSaveType.Inclusive, typeof(CalvaNix.Entities.DZ_BAHT_TSSB));
+            return DeepSave(CurrentTransaction, entity, DeepSaveType.Inclusive, typeof(CalvaNix.Entities.DZ_BAHT_TSSB));
         }
         
         /// <summary>

@@ -629,8 +629,8 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			// The parameters are joined into WHERE text with AND, and the sort columns into
 			// order-by text, before one provider call; the list is returned without a
 			// ConfigureEntity call.
-			string whereSqlClause = FilterParameterCollection.GetFilterString(parameters, "AND");
-			string orderBySqlClause = SortColumnCollection.GetSortString(sortColumns);
+			string whereSqlClause = CreateWhereClause(parameters);
+			string orderBySqlClause = CreateOrderByClause(sortColumns);
 
 			// count is the provider's total match count, not the number of rows in the returned
 			// page.
@@ -651,7 +651,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 		{
 			// Like the overload above, but the caller's order-by text goes to the provider as
 			// given.
-			string whereSqlClause = FilterParameterCollection.GetFilterString(parameters, "AND");
+			string whereSqlClause = CreateWhereClause(parameters);
 
 			return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(this.CreateContext(), whereSqlClause, orderBy, start, pageLength, out count);
 			

@@ -272,7 +272,7 @@ namespace CalvaNix.Services
             // The cast gives the null a type, so the call binds to the provider overload that
             // takes sort columns. A bare null would leave that choice to overload resolution and
             // could be ambiguous. Here the null means the results are not sorted.
-            return DataRepository.DZ_LLJG_SCDJProvider.Find(parameters, null as SortColumnCollection);
+            return DataRepository.DZ_LLJG_SCDJProvider.Find(parameters, null as ISortColumnCollection);
 		}
 		
 		/// <summary>

@@ -319,7 +319,7 @@ namespace CalvaNix.Services
 		{
 			// FilterParameterCollection turns the parameter set into one where clause. No sort is
 			// applied, and nothing is paged, because GetSome has no start or length.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
+			string whereClause = CreateWhereClause(parameters); 
             return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, null) ;
 		}
 
@@ -330,8 +330,8 @@ namespace CalvaNix.Services
 		{
 			// The filters and the sort columns are each turned into text first, and both then go
 			// to GetSome in one unpaged query.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
-            string orderBy = SortColumnCollection.GetAllSortExpressions(sortColumns); 
+			string whereClause = CreateWhereClause(parameters); 
+            string orderBy = CreateOrderByClause(sortColumns); 
             return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy) ;
 		}
 
@@ -346,7 +346,7 @@ namespace CalvaNix.Services
 		{
 			// Only the filters are converted; the order by string is passed through to GetSome as
 			// given.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters);
+			string whereClause = CreateWhereClause(parameters);
 			return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy);
 		}
 
@@ -366,8 +366,8 @@ namespace CalvaNix.Services
 			// Converts the filters and sorts to text in the same way as the unpaged overload, but
 			// goes through the provider's GetPaged, so count receives the provider's total rather
 			// than the length of the returned page.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
-            string orderBy = SortColumnCollection.GetAllSortExpressions(sortColumns); 
+			string whereClause = CreateWhereClause(parameters); 
+            string orderBy = CreateOrderByClause(sortColumns); 
 			return DataRepository.DZ_PZZCBProvider.GetPaged(whereClause, orderBy, start, pageLength, out count);
 		}
 
@@ -386,7 +386,7 @@ namespace CalvaNix.Services
 		{
 			// Same as the overload above, except the order by text is given directly instead of
 			// being built from sort columns.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
+			string whereClause = CreateWhereClause(parameters); 
 			return DataRepository.DZ_PZZCBProvider.GetPaged(whereClause, orderBy, start, pageLength, out count);
 		}
 		

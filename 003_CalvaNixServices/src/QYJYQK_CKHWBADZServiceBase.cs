@@ -354,15 +354,12 @@ namespace CalvaNix.Services
         public virtual TList<QYJYQK_CKHWBADZ> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
 			// To validate columns used in OrderBy Clause, pass it through ISortColumnCollection
-			SortColumnCollection sortColumns = SortColumn.ParseOrderByClause<QYJYQK_CKHWBADZColumn>(orderBy);
 			// A page length of 0 means no limit. A call with start 0 and pageLength 0 becomes a
 			// request from row 0 for int.MaxValue rows. Any other value, negative ones included,
 			// passes through unchanged.
 			pageLength = (pageLength == 0) ? int.MaxValue : pageLength;
-			// Goes through the ISortColumnCollection overload, which rebuilds the order-by text
-			// from the parsed columns. The provider receives that rebuilt clause, not the caller's
-			// original string.
-			return Find(parameters, sortColumns, start, pageLength, out count);
+			// The provider receives the caller's order-by text.
+			return DataRepository.QYJYQK_CKHWBADZProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion
@@ -530,13 +527,11 @@ namespace CalvaNix.Services
 		public virtual bool Delete(string _id)
 		{
 			int totalCount = 0;
-			// Builds a one-item filter list that matches rows whose Id equals the given value.
-			System.Collections.Generic.List<IFilterParameter> parameters = new System.Collections.Generic.List<IFilterParameter>();
-			parameters.Add(ParameterFactory.CreateParameter(QYJYQK_CKHWBADZColumn.Id, "Equal", _id));
+			// Looks up the row whose Id equals the given value.
+			QYJYQK_CKHWBADZ found = DataRepository.QYJYQK_CKHWBADZProvider.GetByid(_id);
 	
-			// Looks up the matching entities first, passing start 0 and a page length of 0 to the
-			// provider. The count it reports is not used.
-			TList<QYJYQK_CKHWBADZ> _QYJYQK_CKHWBADZ = DataRepository.QYJYQK_CKHWBADZProvider.Find(parameters, null, 0, 0, out totalCount);
+			// The lookup as a list, empty when no row matches.
+			TList<QYJYQK_CKHWBADZ> _QYJYQK_CKHWBADZ = new TList<QYJYQK_CKHWBADZ>(found == null ? new QYJYQK_CKHWBADZ[0] : new QYJYQK_CKHWBADZ[] { found });
 			
 			// Each entity from the lookup is removed through Delete(entity), so this path reaches
 			// ServiceBase just as a direct entity delete does. If no row matches, the loop does

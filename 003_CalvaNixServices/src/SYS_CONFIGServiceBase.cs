@@ -370,7 +370,7 @@ namespace CalvaNix.Services
 			catch(Exception ex)
 			{
 				ExceptionPolicy.HandleException(ex, "SERVICES");
-				return _securityContext;
+				return null;
 			}
 		}
 		#endregion

@@ -370,9 +370,9 @@ namespace CalvaNix.Services
 			int totalCount = -1;
 		    // Turns the filter collection into a where-clause string, which then flows into the
 		    // string-based Find exactly as a hand-written clause would.
-		    string tmpwhere = FilterParameter.BuildFromParameters(parameters);
+		    string tmpwhere = CreateWhereClause(parameters);
 			// Likewise turns the sort collection into an order-by string.
-			string orderBy = SortColumn.BuildFromSortColumns(sortColumns);
+			string orderBy = CreateOrderByClause(sortColumns);
 		    // totalCount still holds -1 from its initializer, so the test passes and the query
 		    // below runs.
 		    if (totalCount == -1 || totalCount > 0)
@@ -401,7 +401,7 @@ namespace CalvaNix.Services
 			// the caller as given.
 			int totalCount = -1;
 		    // Only the filters are converted; orderBy goes to the data layer unchanged.
-		    string tmpwhere = FilterParameter.BuildFromParameters(parameters);
+		    string tmpwhere = CreateWhereClause(parameters);
 		    // totalCount is still -1 here, so the test passes and the search runs.
 		    if (totalCount == -1 || totalCount > 0)
 		    {

@@ -272,9 +272,9 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<WM_TSSB_HZB_FK> Insert(TList<WM_TSSB_HZB_FK> entityCollection)
 		{
-			if(DataRepository.Provider.InsertDataSet(entityCollection))
+			if(DataRepository.WM_TSSB_HZB_FKProvider.Insert(entityCollection) == entityCollection.Count)
 				return entityCollection;
-			return _securityContext;
+			return null;
 		}
 		#endregion
 		
@@ -300,9 +300,9 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<WM_TSSB_HZB_FK> Update(TList<WM_TSSB_HZB_FK> entityCollection)
 		{
-			// Same pattern as the bulk insert: one UpdateDataSet call for the whole list,
-			// returning the same list on success and null when the provider returns false.
-			if(DataRepository.Provider.UpdateDataSet(entityCollection))
+			// Same pattern as the bulk insert: one provider call for the whole list,
+			// returning the same list when every record was updated and null otherwise.
+			if(DataRepository.WM_TSSB_HZB_FKProvider.Update(entityCollection) == entityCollection.Count)
 				return entityCollection;
 			return null;
 		}
@@ -393,9 +393,9 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<WM_TSSB_HZB_FK> Delete(TList<WM_TSSB_HZB_FK> entityCollection)
 		{
-			// One DeleteDataSet call for the whole list. It returns the same list on success and
-			// null when the provider returns false.
-			if(DataRepository.Provider.DeleteDataSet(entityCollection))
+			// One provider call for the whole list. It returns the same list when every record
+			// was deleted and null otherwise.
+			if(DataRepository.WM_TSSB_HZB_FKProvider.Delete(entityCollection) == entityCollection.Count)
 				return entityCollection;
 			return null;
 		}

@@ -106,7 +106,7 @@ namespace CalvaNix.Services
 			if (entity != null)
 				return entity;
 
-			return securityContext;
+			return null;
 		}	
 		
         /// <summary>Get items from the TList&lt;WM_TSSB_JH_FK&gt; object, which are retrieved based on the association of 

@@ -430,10 +430,10 @@ namespace CalvaNix.Services
 			int count = -1;
 			// The filter collection is turned into a where-clause string first, so filters and
 			// text clauses end up on the same GetWmSbJhFind path.
-			string whereClause = SqlFilterParameter.GetFilterClause(parameters);
+			string whereClause = CreateWhereClause(parameters);
 			// The sort collection is turned into an order-by string, just as the filters were
 			// turned into a where clause on the line above.
-			string orderBy = SqlSortColumn.GetSortClause(sortColumns);
+			string orderBy = CreateOrderByClause(sortColumns);
 			// Paging is fixed at start 0 and length int.MaxValue, so this overload always returns
 			// the full filtered and sorted set.
 			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, 0, int.MaxValue, out count);
@@ -454,7 +454,7 @@ namespace CalvaNix.Services
 			int count = -1;
 			// Only the filters are converted here. orderBy is already text and passes through
 			// untouched; it is null when this is called from Find(parameters).
-			string whereClause = SqlFilterParameter.GetFilterClause(parameters);
+			string whereClause = CreateWhereClause(parameters);
 			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, 0, int.MaxValue, out count);
 		}		
 		
@@ -472,8 +472,8 @@ namespace CalvaNix.Services
 		{
 			// This is the paged form of the collection-based search. The count comes back in count
 			// rather than in a totalCount parameter.
-			string whereClause = SqlFilterParameter.GetFilterClause(parameters);
-			string orderBy = SqlSortColumn.GetSortClause(sortColumns);
+			string whereClause = CreateWhereClause(parameters);
+			string orderBy = CreateOrderByClause(sortColumns);
 			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, start, pageLength, out count);
 		}
 
@@ -494,7 +494,7 @@ namespace CalvaNix.Services
 		{
 			// This mixes a filter collection with a plain-text sort clause and uses the caller's
 			// start and pageLength.
-			string whereClause = SqlFilterParameter.GetFilterClause(parameters);
+			string whereClause = CreateWhereClause(parameters);
 			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, start, pageLength, out count);
 		}
 		

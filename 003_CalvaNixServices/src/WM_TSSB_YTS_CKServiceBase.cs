@@ -318,7 +318,7 @@ namespace CalvaNix.Services
 		{
 			// Passes a null second argument, so no ordering is supplied with the filter
 			// parameters.
-			return Find(parameters, null);
+			return Find(parameters, (ISortColumnCollection)null);
 		}
 		///<summary>
 		/// Find rows using dynamic where clause.

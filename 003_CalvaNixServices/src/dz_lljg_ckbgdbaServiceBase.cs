@@ -437,7 +437,7 @@ namespace CalvaNix.Services
 			if (parameters == null || parameters.Count == 0)
 				return List.GetPaged(null, start, pageLength, out count);
 			else
-				return List.Find(FilterParameterCollection.ParametersToWhere(parameters.ParameterList), SortColumns.ColumnsToSortExpression(sortColumns.SortColumnList), start, pageLength, out count);
+				return List.Find(CreateWhereClause(parameters), CreateOrderByClause(sortColumns), start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -460,7 +460,7 @@ namespace CalvaNix.Services
 			// FilterParameterCollection.ParametersToWhere turns the parameter list into the
 			// where-clause string that List.Find takes. Every filter rule is therefore decided by
 			// that conversion.
-			return List.Find(FilterParameterCollection.ParametersToWhere(parameters.ParameterList), orderBy, start, pageLength, out count);
+			return List.Find(CreateWhereClause(parameters), orderBy, start, pageLength, out count);
 		}
 
 		#endregion Custom Methods

@@ -29,7 +29,7 @@ using CalvaNix.Data;
 		/// first initialized and is shared by every instance and every subclass, such as
 		/// wm_dz_ckjy_ymsService.
 		/// </summary>
-		private static CalvaNix.Entities.SecurityContext<wm_dz_ckjy_yms> _SecurityContext = new CalvaNix.Entities.SecurityContext<wm_dz_ckjy_yms>();
+		private static SecurityContext<wm_dz_ckjy_yms> _SecurityContext = new SecurityContext<wm_dz_ckjy_yms>();
 		/// <summary>
 		/// typeof(...).Name yields the simple class name without its namespace, computed once at
 		/// type initialization.

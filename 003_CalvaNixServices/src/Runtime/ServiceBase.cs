@@ -89,6 +89,27 @@ namespace CalvaNix.Services
 			return Provider.Find(whereClause, start, pageLength, out totalCount);
 		}
 
+		/// <summary>Gets the record with the key, with its related records when deep is true.</summary>
+		public virtual Entity Get(EntityKey key, bool deep)
+		{
+			Entity entity = Get(key);
+			if (deep && entity != null)
+				Provider.DeepLoad(entity, true);
+			return entity;
+		}
+
+		/// <summary>Gets a page of the records matching the where clause, in the given order.</summary>
+		public virtual TList<Entity> Find(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
+		{
+			return GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+		}
+
+		/// <summary>Gets a page of the records matching the filter.</summary>
+		public virtual TList<Entity> Find(IFilterParameterCollection parameters, int start, int pageLength, out int count)
+		{
+			return Provider.Find(parameters, start, pageLength, out count);
+		}
+
 		/// <summary>Gets the records matching the where clause, in the given order.</summary>
 		public virtual TList<Entity> FindSome(string whereClause, string orderBy)
 		{
@@ -108,6 +129,38 @@ namespace CalvaNix.Services
 		public virtual bool Update(Entity entity)
 		{
 			return Provider.Update(entity);
+		}
+
+		/// <summary>Inserts every record of the list.</summary>
+		public virtual TList<Entity> Insert(TList<Entity> entityCollection)
+		{
+			foreach (Entity entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
+		}
+
+		/// <summary>Updates every record of the list.</summary>
+		public virtual TList<Entity> Update(TList<Entity> entityCollection)
+		{
+			foreach (Entity entity in entityCollection)
+				Update(entity);
+			return entityCollection;
+		}
+
+		/// <summary>Saves every record of the list.</summary>
+		public virtual TList<Entity> Save(TList<Entity> entityCollection)
+		{
+			foreach (Entity entity in entityCollection)
+				Save(entity);
+			return entityCollection;
+		}
+
+		/// <summary>Deletes every record of the list.</summary>
+		public virtual TList<Entity> Delete(TList<Entity> entityCollection)
+		{
+			foreach (Entity entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		/// <summary>Inserts, updates or deletes the record as its state says.</summary>
