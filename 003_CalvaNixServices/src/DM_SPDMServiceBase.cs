@@ -982,7 +982,7 @@ namespace CalvaNix.Services
 		{
 			// OnDeepSave is wrapped in the entity's DeepSaveEventHandler delegate so the provider
 			// can call back into this service during the save.
-			return DataRepository.DM_SPDMProvider.DeepSave(entity, new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ));
+			return DataRepository.DM_SPDMProvider.DeepSave(entity);
 		}
 		
 		/// <summary>
@@ -1001,7 +1001,7 @@ namespace CalvaNix.Services
 		{
 			// Same callback as the single-argument DeepSave, plus the caller's save type and child
 			// types.
-			return DataRepository.DM_SPDMProvider.DeepSave(entity, new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ), deepSaveType, childTypes );
+			return DataRepository.DM_SPDMProvider.DeepSave(entity, deepSaveType, childTypes );
 		}
 		
 		
@@ -1023,7 +1023,7 @@ namespace CalvaNix.Services
 			// true result.
 			bool result = true;
 			// Decorate with transaction
-			using(TransactionScope Scope = new TransactionScope())
+			using(System.Transactions.TransactionScope Scope = new System.Transactions.TransactionScope())
 			{
 				// Entities are saved in list order, each one under the same scope.
 				for(int count = 0; count < entityCollection.Count; count++)
@@ -1031,7 +1031,7 @@ namespace CalvaNix.Services
 					// Every entity gets the same deepSaveType and childTypes; because a failure
 					// returns at once, result is always true when this line runs, and the && only
 					// takes in this save's outcome.
-					result = result && DataRepository.DM_SPDMProvider.DeepSave(entityCollection[count], new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ), deepSaveType, childTypes );
+					result = result && DataRepository.DM_SPDMProvider.DeepSave(entityCollection[count], deepSaveType, childTypes );
 					
 					// Returning here leaves the using block before Scope.Complete, so the scope is
 					// disposed without being completed. For example, with three entities where the
@@ -1059,14 +1059,14 @@ namespace CalvaNix.Services
 			// True for an empty list, which skips the loop and completes the scope.
 			bool result = true;
 			// Decorate with transaction
-			using(TransactionScope Scope = new TransactionScope())
+			using(System.Transactions.TransactionScope Scope = new System.Transactions.TransactionScope())
 			{
 				// Same loop as the typed overload, without the save type and the child type list.
 				for(int count = 0; count < entityCollection.Count; count++)
 				{
 					// Each save gets a fresh DeepSaveEventHandler wrapping this service's
 					// OnDeepSave.
-					result = result && DataRepository.DM_SPDMProvider.DeepSave(entityCollection[count], new CalvaNix.Entities.DM_SPDM.DeepSaveEventHandler( this.OnDeepSave ));
+					result = result && DataRepository.DM_SPDMProvider.DeepSave(entityCollection[count]);
 					
 					// The first failure ends the method inside the using block, so Scope.Complete
 					// is never called for this scope.

@@ -180,7 +180,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.Bases.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
 
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			// Brackets the clause so that a key with no Id yields exactly "()", which the check
@@ -249,7 +249,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.Bases.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");
 			
@@ -394,7 +394,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.Bases.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");
 			
@@ -885,7 +885,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.Bases.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
 
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");
@@ -1011,7 +1011,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.Bases.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
 
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");

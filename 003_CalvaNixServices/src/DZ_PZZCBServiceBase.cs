@@ -146,11 +146,10 @@ namespace CalvaNix.Services
 			// it with the count it receives from the provider.
 			totalCount = -1;
 
-			// The Id is quoted by Util.SQLStrQuote and placed where {0} stands, so the lookup
-			// becomes a where clause sent through Find and GetPaged. The result has the form ([Id]
-			// = quoted value), with whatever text SQLStrQuote returns for the given Id.
+			// The Id is quoted as an SQL string literal and placed where {0} stands, so the lookup
+			// becomes a where clause sent through Find and GetPaged: ([Id] = 'value').
 			string whereClauseFmt = " ([Id] = {0})";
-			string whereClause = String.Format(whereClauseFmt, Util.SQLStrQuote(_id));
+			string whereClause = String.Format(whereClauseFmt, "'" + (_id ?? string.Empty).Replace("'", "''") + "'");
 			TList<DZ_PZZCB> results = Find(whereClause, start, pageLength, out totalCount);
 				
 			// An entity comes back only when exactly one row is returned. No rows, several rows,
@@ -616,10 +615,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(DZ_PZZCB entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			// Every entity deep load in this class runs against
-			// DataSourceHelper.GetDefaultDataSource(), so callers cannot choose another data
-			// source through this service.
-			DataRepository.DZ_PZZCBProvider.DeepLoad(entity, deep, deepLoadType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			DataRepository.DZ_PZZCBProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -659,7 +655,7 @@ namespace CalvaNix.Services
 		{
 			// The whole collection goes to the provider in one call against the default data
 			// source.
-			DataRepository.DZ_PZZCBProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			DataRepository.DZ_PZZCBProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		
@@ -674,7 +670,7 @@ namespace CalvaNix.Services
 		{
 			// Passes IncludeChildren and a null childTypes array to the provider against the
 			// default data source. Unlike Save, no OnSaved event is raised here.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, DeepSaveType.IncludeChildren, null, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, DeepSaveType.IncludeChildren, null);
 		}
 		
 		/// <summary>
@@ -688,7 +684,7 @@ namespace CalvaNix.Services
 		{
 			// The caller's save type and child types go to the provider unchanged, and the
 			// provider's boolean is returned as it is.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, deepSaveType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -700,7 +696,7 @@ namespace CalvaNix.Services
 		{
 			// The collection form of the default deep save: IncludeChildren, a null childTypes
 			// array, the default data source, and no event.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, null, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, null);
 		}
 		
 		/// <summary>
@@ -714,7 +710,7 @@ namespace CalvaNix.Services
 		{
 			// The whole collection is deep-saved in one provider call, and a single boolean stands
 			// for the outcome of all of it.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, deepSaveType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#endregion

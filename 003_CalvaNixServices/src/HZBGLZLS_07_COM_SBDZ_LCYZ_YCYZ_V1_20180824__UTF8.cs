@@ -1,5 +1,5 @@
   /*
-   * Serves WM_DZ_DLCKHWZM records by passing every read to base.ProviderBridge as a where clause,
+   * Serves WM_DZ_DLCKHWZM records by passing every read to ProviderBridge (the table's provider) as a where clause,
    * an order clause, a start and a page length. The short overloads fill in defaults and call the
    * longer ones. A start of 0 with a page length of int.MaxValue asks for the whole result in one
    * page, and those overloads throw away the total count they receive. Filter and sort collections
@@ -29,6 +29,7 @@ namespace CalvaNix.Services
 [System.CLSCompliant(true)]
 public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKHWZMKey>
 {
+	private static CalvaNix.Data.Bases.WM_DZ_DLCKHWZMProviderBase ProviderBridge { get { return DataRepository.WM_DZ_DLCKHWZMProvider; } }
 	#region SecurityContext
     private static CalvaNix.Services.SecurityContext<WM_DZ_DLCKHWZM> _SecurityContext = new CalvaNix.Services.SecurityContext<WM_DZ_DLCKHWZM>();
 
@@ -157,7 +158,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     {
         // Matching, ordering and paging are all done by ProviderBridge. This method only passes
         // values through, and totalCount is whatever that call writes to it.
-        return base.ProviderBridge.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
+        return ProviderBridge.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
     }
 
     #endregion
@@ -192,7 +193,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	{
 		// The bridge returns one entity rather than a list. Start, pageLength and totalCount are
 		// forwarded as they are and are not checked here.
-		return base.ProviderBridge.GetByid(_id, start, pageLength, out totalCount);
+		return ProviderBridge.GetByid(_id, start, pageLength, out totalCount);
 	}
 
 	#endregion
@@ -221,7 +222,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	public virtual TList<WM_DZ_DLCKHWZM> GetAll(int start, int pageLength, out int totalCount)
 	{
 		// No where or order clause is sent, so the bridge decides the row order.
-		return base.ProviderBridge.GetAll(start, pageLength, out totalCount);
+		return ProviderBridge.GetAll(start, pageLength, out totalCount);
 	}
 
 	#endregion
@@ -265,7 +266,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	{
 		// Every GetPaged overload in this class ends at this call, so a change here changes all of
 		// them. The clause strings are handed to the bridge exactly as received.
-		return base.ProviderBridge.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+		return ProviderBridge.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 	}
 	#endregion
 
@@ -279,7 +280,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 		// Only a one-row page starting at 0 is asked for, because only the count is needed. The
 		// returned list is thrown away. For example, a where clause matching 250 rows fetches at
 		// most one row, and totalCount is set to the count the bridge reports.
-		base.ProviderBridge.GetPaged(whereClause, null, 0, 1, out totalCount);
+		ProviderBridge.GetPaged(whereClause, null, 0, 1, out totalCount);
 		// The return value and the out parameter always hold the same number, so callers can use
 		// either one.
 		return totalCount;
@@ -314,7 +315,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	{
         // The order clause is always null here. Callers who need sorted, paged results use the
         // overloads that take an order string or sort columns.
-        return base.ProviderBridge.Find(whereClause, null, start, pageLength, out totalCount);
+        return ProviderBridge.GetPaged(whereClause, null, start, pageLength, out totalCount);
 	}
 
 	/// <summary>
@@ -342,7 +343,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
         int count = -1;
         // GetSqlCriteria turns the filter collection into a where string before the bridge call.
         // No order is sent, and the whole range is asked for.
-        return base.ProviderBridge.Find(GetSqlCriteria(parameters), null, 0, int.MaxValue, out count);
+        return ProviderBridge.GetPaged(GetSqlCriteria(parameters), null, 0, int.MaxValue, out count);
     }
 
     /// <summary>
@@ -357,7 +358,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
         int count = -1;
         // The filters and the sort columns are both turned into clause strings, by GetSqlCriteria
         // and GetOrderBy, before one unpaged bridge call.
-        return base.ProviderBridge.Find(GetSqlCriteria(parameters), GetOrderBy(sortColumns), 0, int.MaxValue, out count);
+        return ProviderBridge.GetPaged(GetSqlCriteria(parameters), GetOrderBy(sortColumns), 0, int.MaxValue, out count);
     }
 
     /// <summary>
@@ -372,7 +373,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
         int count = -1;
         // The order string is used as given, while the filters still go through GetSqlCriteria.
         // This lets callers mix a filter collection with a hand-written order clause.
-        return base.ProviderBridge.Find(GetSqlCriteria(parameters), orderBy, 0, int.MaxValue, out count);
+        return ProviderBridge.GetPaged(GetSqlCriteria(parameters), orderBy, 0, int.MaxValue, out count);
     }
 
     /// <summary>
@@ -388,7 +389,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     {
         // The paged form of the sort-column overload. Here count is written by the bridge and
         // passed straight back to the caller.
-        return base.ProviderBridge.Find(GetSqlCriteria(parameters), GetOrderBy(sortColumns), start, pageLength, out count);
+        return ProviderBridge.GetPaged(GetSqlCriteria(parameters), GetOrderBy(sortColumns), start, pageLength, out count);
     }
 
     /// <summary>
@@ -404,7 +405,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
     {
         // The same as above, but the caller supplies the order clause as text instead of a sort
         // collection.
-        return base.ProviderBridge.Find(GetSqlCriteria(parameters), orderBy, start, pageLength, out count);
+        return ProviderBridge.GetPaged(GetSqlCriteria(parameters), orderBy, start, pageLength, out count);
     }
     #endregion
 

@@ -329,7 +329,7 @@ namespace CalvaNix.Services
 			// The null here has to bind to the ISortColumnCollection or string parameter of the
 			// paged overloads, so adding another overload with the same shape could make this call
 			// ambiguous.
-			return Find(parameters, null, 0, Int32.MaxValue, out count);
+			return Find(parameters, (ISortColumnCollection)null, 0, Int32.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -569,7 +569,7 @@ namespace CalvaNix.Services
 				#region using ( TransactionScope ...
 				
 				// Use a transaction in order to save.
-				TransactionManager transactionManager = CreateTransaction();
+				CalvaNix.Data.TransactionManager transactionManager = CreateTransaction();
 				
 				// Set on both the commit path and the catch path, so it is always assigned before
 				// the return below.

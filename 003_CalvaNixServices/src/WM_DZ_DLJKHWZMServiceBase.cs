@@ -30,6 +30,7 @@ namespace CalvaNix.Services
 	[DataObject]
 	public class WM_DZ_DLJKHWZMServiceBase: ServiceBase<WM_DZ_DLJKHWZM, WM_DZ_DLJKHWZMKey>
 	{	
+		private static CalvaNix.Data.Bases.WM_DZ_DLJKHWZMProviderBase SqlDataProvider { get { return DataRepository.WM_DZ_DLJKHWZMProvider; } }
 		///<summary>
 		/// The current <see cref="SecurityContext"/>.
 		///</summary>
@@ -280,11 +281,8 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> GetAll(int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
-			
-			// Get the Entities from the Sql datastore
-			return SqlDataProvider.GetAll(start,pageLength);
+			// Get the Entities and the total count from the Sql datastore
+			return SqlDataProvider.GetAll(start, pageLength, out count);
 		}
 		
 		#endregion GetAll
@@ -319,11 +317,9 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> GetPaged(int start, int pageLength, out int totalCount)
 		{
-    		totalCount = 24;
-			
 			// Reads rows through the same provider call that GetAll uses, so GetPaged and GetAll
 			// return the same rows for the same start and pageLength.
-			return SqlDataProvider.GetAll(start, pageLength);
+			return SqlDataProvider.GetAll(start, pageLength, out totalCount);
 		}
 
 		#endregion GetPaged
@@ -342,9 +338,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			totalCount = 24;
-			
-			return SqlDataProvider.GetPaged(start, pageLength);
+			return SqlDataProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		///<summary>
@@ -356,8 +350,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			totalCount = 24;
-			return totalCount;
+			return SqlDataProvider.GetTotalItems(whereClause, out totalCount);
 		}
 		
 
@@ -389,12 +382,10 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Find(string whereClause, int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
 			// The caller's where clause text and paging window reach the provider together and
 			// unchanged. Whatever text the caller supplies is what the provider filters on, so
 			// this method does no checking of its own.
-			return SqlDataProvider.Find(whereClause, start, pageLength);
+			return SqlDataProvider.Find(whereClause, start, pageLength, out count);
 
 		}
 		#endregion Find
@@ -473,11 +464,9 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
 			// Filter, sort columns and paging window all reach the provider in one call, so the
 			// returned list holds at most pageLength rows starting at row start.
-			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, sortColumns, start, pageLength);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		///<summary>
@@ -492,11 +481,9 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
 			// Text-ordered version of the paged parameter search: filter, orderBy, start and
 			// pageLength go to the provider unchanged in a single call.
-			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, orderBy, start, pageLength);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion Find By Parameters

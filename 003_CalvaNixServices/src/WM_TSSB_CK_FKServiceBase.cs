@@ -290,7 +290,7 @@ namespace CalvaNix.Services
 			
 			// Each of the five values becomes one filter entry keyed by its column name, so the
 			// result holds rows that match all five fields together.
-			IFilterParameterCollection parameters = new FilterParameterCollection();
+			FilterParameterCollection parameters = new FilterParameterCollection();
 			// A null argument is replaced by DBNull.Value rather than skipped, so the filter still
 			// gets an entry for that column; the same substitution is done for all five fields.
 			parameters.Add(WM_TSSB_CK_FKColumn.Hgqydm.ToString(), _hgqydm ?? (object)DBNull.Value);
@@ -360,7 +360,7 @@ namespace CalvaNix.Services
 			
 			// Unlike the five-field lookup, the id is added without DBNull substitution, so a null
 			// _id goes into the filter as a plain null.
-			IFilterParameterCollection parameters = new FilterParameterCollection();
+			FilterParameterCollection parameters = new FilterParameterCollection();
 			parameters.Add(WM_TSSB_CK_FKColumn.Id.ToString(), _id);
 			// With the defaults from the one-argument overload (start 0, page length int.MaxValue)
 			// all matching rows are read, and totalCount reports how many matched, even though
@@ -569,13 +569,9 @@ namespace CalvaNix.Services
 		/// <returns>An instance of a class that implements the <see cref="TList{WM_TSSB_CK_FK}"/> interface.</returns>
 		public virtual TList<WM_TSSB_CK_FK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// creates an instance of IFilter
-			IFilter queryFilter = QueryHelper.Instance.CreateFilter(parameters);
-
 			// The filter is rendered to WHERE text and the sort columns to ORDER BY text, then
-			// both go to the inherited string-based Find; unlike the string orderBy overload
-			// below, this path passes no key column list to the provider.
-			return Find(QueryHelper.Instance.BuildWhereClause(queryFilter), QueryHelper.Instance.BuildOrderByClause(sortColumns), start, pageLength, out count);
+			// both go to the inherited string-based Find.
+			return Find(CreateWhereClause(parameters), CreateOrderByClause(sortColumns), start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -590,18 +586,11 @@ namespace CalvaNix.Services
 		/// <returns>An instance of a class that implements the <see cref="TList{WM_TSSB_CK_FK}"/> interface.</returns>
 		public virtual TList<WM_TSSB_CK_FK> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// The parameter collection is turned into one IFilter and then into WHERE text;
 			// orderBy is passed to the provider unchanged, so it must already be valid ORDER BY
 			// text without the keyword.
-			IFilter queryFilter = QueryHelper.Instance.CreateFilter(parameters);
-			// Concatenating the column values with strings calls ToString on each, giving their
-			// six column names joined by commas in this fixed order: Id first, then the five
-			// lookup fields; the provider receives this list as its last argument.
-			string pk = (WM_TSSB_CK_FKColumn.Id + "," + WM_TSSB_CK_FKColumn.Hgqydm + "," + WM_TSSB_CK_FKColumn.Sbny + "," + WM_TSSB_CK_FKColumn.Pc + "," + WM_TSSB_CK_FKColumn.Glh + "," + WM_TSSB_CK_FKColumn.Sbxh);
-			// Here the provider is called directly, while the ISortColumnCollection overload above
-			// goes through the inherited Find; both end up reading the same records, but only this
-			// one passes the key column list.
-			return DataRepository.WM_TSSB_CK_FKProvider.Find(QueryHelper.Instance.BuildWhereClause(queryFilter), orderBy, start, pageLength, out count, pk);
+			// Here the provider is called directly with the filter and its parameters, while the
+			// ISortColumnCollection overload above goes through the inherited Find.
+			return DataRepository.WM_TSSB_CK_FKProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion

@@ -1,12 +1,12 @@
 /*
  * Exposes create, read, page, search, write, delete and deep load or save operations for
- * WM_TSSB_HZB_FK records, and hands every one of them to the static DataRepository.Provider. Reads
+ * WM_TSSB_HZB_FK records, and hands every one of them to DataRepository.WM_TSSB_HZB_FKProvider. Reads
  * all funnel into a provider Find or Get call that takes a start row and a page length; "all rows"
  * is always start 0 with int.MaxValue as the length. The convenience overloads chain into one
  * another, for example GetByid into Get(key), or Find with an order string into a parsed
  * SortColumnCollection and then into the sorted Find. Save decides between insert and update by
- * IsNew alone. The only shared state held here is one static security context; transactions come
- * from DataRepository.Transaction. FindSome is the only method that logs a failure, and it
+ * IsNew alone. The only shared state held here is one static security context. FindSome is the
+ * only method that logs a failure, and it
  * rethrows afterwards.
  */
 #region Using Directives
@@ -212,11 +212,11 @@ namespace CalvaNix.Services
 			TList<WM_TSSB_HZB_FK> entityList;
 			try
 			{
-					entityList = DataRepository.WM_TSSB_HZB_FKProvider.Find(whereClause, orderBy, 0, int.MaxValue);			
+					entityList = base.FindSome(whereClause, orderBy);			
 			}
 			catch(Exception ex)
 			{
-				EventLog.Log(this, ex);
+				logger.Error(ex.Message, ex);
 				throw;
 			}
 			return entityList; 
@@ -513,10 +513,6 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(WM_TSSB_HZB_FK entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// Create clone to guarantee operation is on a single instance and thread.  This
-			// will protect sub-methods that also do a Clone() method.
-			entity = DataRepository.Provider.DeepCloneWithActiveTransaction(entity, DataRepository.Transaction) as WM_TSSB_HZB_FK;
-			
 			// Call the provider to perform the load.
 			DataRepository.WM_TSSB_HZB_FKProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
@@ -573,9 +569,6 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<WM_TSSB_HZB_FK> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			// Create clone to guarantee operation is on a single instance and thread.
-			entityCollection = DataRepository.Provider.DeepCloneWithActiveTransaction(entityCollection, DataRepository.Transaction) as TList<WM_TSSB_HZB_FK>;
-			
 			// Call the provider to perform the load.
 			DataRepository.WM_TSSB_HZB_FKProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}

@@ -722,7 +722,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(WM_TSSB_JH_FK entity)
         {
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<EntityNavigation>), new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, DeepSaveType.IncludeChildren);
         }
 		
 		/// <summary>
@@ -735,7 +735,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(WM_TSSB_JH_FK entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, deepSaveType, childTypes, new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		/// <summary>
         /// Deep Save the entire object graph of the TList&lt;WM_TSSB_JH_FK&gt; collection with criteria based of a child
@@ -746,7 +746,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public virtual bool DeepSave(TList<WM_TSSB_JH_FK> entityCollection)
         {
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, typeof(TList<EntityNavigation>), new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren);
         }
         
 		/// <summary>
@@ -759,7 +759,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(TList<WM_TSSB_JH_FK> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, deepSaveType, childTypes, new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion		
 	} // end class

@@ -115,7 +115,7 @@ namespace CalvaNix.Services
 			int pageLength = 0;
 			int count = -1;
 			ISortColumnCollection sortColumns=(ISortColumnCollection)null;
-			IFilterParameterCollection parameters= new FilterParameterCollection();
+			FilterParameterCollection parameters= new FilterParameterCollection();
 			
 			
 			// The lookup is a single equality filter on the ID column taken from the key; a null
@@ -153,7 +153,7 @@ namespace CalvaNix.Services
 			int pageLength = 0;
 			int count = -1;
 			ISortColumnCollection sortColumns=(ISortColumnCollection)null;
-			IFilterParameterCollection parameters= new FilterParameterCollection();
+			FilterParameterCollection parameters= new FilterParameterCollection();
 			
 			
 			parameters.Add(FilterParameter.CreateEqualParameter(t_privilegeColumn.ID, _iD));
@@ -185,7 +185,7 @@ namespace CalvaNix.Services
 			// Unlike the overload above, start and page length come from the caller, and the
 			// provider's total count flows out unchanged through totalCount.
 			ISortColumnCollection sortColumns=(ISortColumnCollection)null;
-			IFilterParameterCollection parameters= new FilterParameterCollection();
+			FilterParameterCollection parameters= new FilterParameterCollection();
 			
 			
 			parameters.Add(FilterParameter.CreateEqualParameter(t_privilegeColumn.ID, _iD));
@@ -287,7 +287,7 @@ namespace CalvaNix.Services
 			// filter collection by CSLFactory. A null whereClause throws NullReferenceException at
 			// the Length check before the provider is reached. An orderBy such as "ID DESC" is
 			// parsed by SortColumnParser into t_privilegeColumn sort columns.
-			return DataRepository.t_privilegeProvider.Find(whereClause.Length == 0 ? null : CSLFactory.Instance.CreateFilter(whereClause), SortColumnParser.Parse<t_privilegeColumn>(orderBy), start, pageLength, out totalCount);
+			return DataRepository.t_privilegeProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -357,7 +357,7 @@ namespace CalvaNix.Services
 			// An empty whereClause means no filter, as in GetPaged. The ?? operator turns a null
 			// provider result into a new empty list, so callers can enumerate the result directly;
 			// this is the only read in the class that does so.
-			return DataRepository.t_privilegeProvider.Find(whereClause.Length == 0 ? null : CSLFactory.Instance.CreateFilter(whereClause), (ISortColumnCollection)null, start, pageLength, out totalCount) ?? new TList<t_privilege>();
+			return DataRepository.t_privilegeProvider.Find(whereClause, start, pageLength, out totalCount) ?? new TList<t_privilege>();
 		}
 
 		/// <summary>
@@ -476,7 +476,7 @@ namespace CalvaNix.Services
 		{	
 			// The orderBy text is parsed into t_privilegeColumn sort columns first, so the
 			// provider receives the same sort-collection form as in the overload above.
-			return DataRepository.t_privilegeProvider.Find(parameters, SortColumnParser.Parse<t_privilegeColumn>(orderBy));		
+			return DataRepository.t_privilegeProvider.Find(parameters, orderBy);		
 		}
 
 		/// <summary>
@@ -544,7 +544,7 @@ namespace CalvaNix.Services
 		{
 			// Combines the string sort parsing of Find(parameters, orderBy) with caller-supplied
 			// paging; count comes straight from the provider.
-			return DataRepository.t_privilegeProvider.Find(parameters, SortColumnParser.Parse<t_privilegeColumn>(orderBy), start, pageLength, out count);		
+			return DataRepository.t_privilegeProvider.Find(parameters, orderBy, start, pageLength, out count);		
 		}
 		
 		#endregion
@@ -638,9 +638,8 @@ namespace CalvaNix.Services
 				DataRepository.t_privilegeProvider.Save(entity);
 				if (this.DeepSaveEnabled)
 				{
-					// Runs only when this service's DeepSaveEnabled setting is on, and it goes
-					// through the proxy rather than this class's own DeepSave overloads.
-					t_privilegeServiceProxy.DeepSave(entity);
+					// Runs only when this service's DeepSaveEnabled setting is on.
+					DataRepository.t_privilegeProvider.DeepSave(entity);
 				}
 				// Raised once both the plain save and any deep save have finished.
 				OnUpdated(entity);
@@ -692,9 +691,8 @@ namespace CalvaNix.Services
 			{
 				if (this.DeepSaveEnabled)
 				{
-					// The deep delete runs before the entity's own row is removed, the reverse of
-					// the order in Save, so related data goes first while the row still exists.
-					t_privilegeServiceProxy.DeepDelete(entity);
+					// The related records are written before the entity's own row is removed.
+					DataRepository.t_privilegeProvider.DeepSave(entity);
 				}
 				bool result = DataRepository.t_privilegeProvider.Delete(entity);
 				// OnDeleted follows the provider delete whatever its result.
@@ -765,7 +763,7 @@ namespace CalvaNix.Services
 			t_privilegeKey key = new t_privilegeKey();			  
 			key.ID = _iD;
 
-			return DeepLoadByPrimaryKey(key, deep, deepLoadType, childTypes);
+			return DeepLoaded(Get(key), deep, deepLoadType, childTypes);
 		}
 
 		///<summary>

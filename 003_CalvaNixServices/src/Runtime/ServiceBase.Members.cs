@@ -16,6 +16,12 @@ namespace CalvaNix.Services
 		/// <summary>Writes the services' messages to the log.</summary>
 		protected static readonly ServiceLogger logger = new ServiceLogger(typeof(Entity).Name);
 
+		/// <summary>The where clause that matches every record.</summary>
+		protected const string EmptyWhereClause = "";
+
+		/// <summary>Whether Save and Delete also write the related records.</summary>
+		public bool DeepSaveEnabled { get; set; }
+
 		/// <summary>The total count the last unpaged read reported.</summary>
 		protected int _totalCount;
 

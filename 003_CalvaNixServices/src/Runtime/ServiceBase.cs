@@ -57,6 +57,22 @@ namespace CalvaNix.Services
 		#endregion
 
 		#region Get / Find
+		/// <summary>Hands a record read from the provider to the caller, registered with the entity locator.</summary>
+		protected Entity CompleteEntity(Entity entity)
+		{
+			if (entity != null)
+				EntityLocator.ConfigureEntity(entity);
+			return entity;
+		}
+
+		/// <summary>Hands records read from the provider to the caller, registered with the entity locator.</summary>
+		protected TList<Entity> CompleteCollection(TList<Entity> entityCollection)
+		{
+			if (entityCollection != null)
+				EntityLocator.ConfigureEntity(entityCollection);
+			return entityCollection;
+		}
+
 		/// <summary>Gets the record with the key, or null.</summary>
 		public virtual Entity Get(EntityKey key)
 		{
@@ -87,6 +103,14 @@ namespace CalvaNix.Services
 		public virtual TList<Entity> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
 			return Provider.Find(whereClause, start, pageLength, out totalCount);
+		}
+
+		/// <summary>Gets the record with the key within the page; totalCount is 1 when it was found, else 0.</summary>
+		public virtual Entity Get(EntityKey key, int start, int pageLength, out int totalCount)
+		{
+			Entity entity = Provider.Get((TransactionManager)null, key, start, pageLength);
+			totalCount = entity == null ? 0 : 1;
+			return entity;
 		}
 
 		/// <summary>Gets the record with the key, with its related records when deep is true.</summary>
@@ -174,6 +198,11 @@ namespace CalvaNix.Services
 		{
 			return Provider.Delete(entity);
 		}
+		/// <summary>Deletes the record with the key.</summary>
+		public virtual bool Delete(EntityKey key)
+		{
+			return Provider.Delete(key);
+		}
 		#endregion
 
 		#region DeepLoad / DeepSave
@@ -193,6 +222,18 @@ namespace CalvaNix.Services
 			return entityCollection;
 		}
 
+		/// <summary>Loads the related records of the record.</summary>
+		public virtual void DeepLoad(Entity entity)
+		{
+			Provider.DeepLoad(entity);
+		}
+
+		/// <summary>Loads the related records of the given types of the record.</summary>
+		public virtual void DeepLoad(Entity entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
+		{
+			Provider.DeepLoad(entity, deep, deepLoadType, childTypes);
+		}
+
 		/// <summary>Loads the related records of every record in the list.</summary>
 		public virtual void DeepLoad(TList<Entity> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
@@ -209,6 +250,12 @@ namespace CalvaNix.Services
 		public virtual bool DeepSave(Entity entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			return Provider.DeepSave(entity, deepSaveType, childTypes);
+		}
+
+		/// <summary>Saves the record with the related records of the given types, in the transaction.</summary>
+		public virtual bool DeepSave(TransactionManager transactionManager, Entity entity, DeepSaveType deepSaveType, params Type[] childTypes)
+		{
+			return Provider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>Saves every record of the list with the related records of the given types.</summary>

@@ -1,0 +1,67 @@
+/*
+ * Equality filters the services build from key values: a column and the value it must equal.
+ * The collection is an IFilterParameterCollection, so a provider's Find runs it as a WHERE text
+ * with one SQL parameter per value.
+ */
+using System;
+using System.Collections.Generic;
+using System.Text;
+
+namespace CalvaNix.Data
+{
+	/// <summary>One condition: the column equals the value.</summary>
+	[Serializable]
+	public class FilterParameter
+	{
+		/// <summary>Creates the condition on the column.</summary>
+		public FilterParameter(string column, object value)
+		{
+			Column = column;
+			Value = value;
+		}
+
+		/// <summary>The column (or parameter name) the condition is on.</summary>
+		public string Column { get; private set; }
+		/// <summary>The value the column must equal.</summary>
+		public object Value { get; private set; }
+
+		/// <summary>The condition that the column equals the value.</summary>
+		public static FilterParameter CreateEqualParameter(object column, object value)
+		{
+			return new FilterParameter(column.ToString(), value);
+		}
+	}
+
+	/// <summary>Conditions that must all hold.</summary>
+	[Serializable]
+	public class FilterParameterCollection : List<FilterParameter>, IFilterParameterCollection
+	{
+		/// <summary>Adds the condition that the column equals the value.</summary>
+		public void Add(string column, object value)
+		{
+			Add(new FilterParameter(column, value));
+		}
+
+		/// <summary>The conditions with their values as SQL parameters.</summary>
+		public SqlFilterParameterCollection GetParameters()
+		{
+			SqlFilterParameterCollection parameters = new SqlFilterParameterCollection();
+			foreach (FilterParameter parameter in this)
+				parameters.Add(parameter.Column.TrimStart('@'), parameter.Value == null || parameter.Value == DBNull.Value ? SqlFilterOperatorType.IsNull : SqlFilterOperatorType.Equals, parameter.Value);
+			return parameters;
+		}
+
+		/// <summary>The WHERE text (without WHERE) the parameters of GetParameters belong to.</summary>
+		public override string ToString()
+		{
+			StringBuilder text = new StringBuilder();
+			foreach (SqlFilterParameter parameter in GetParameters())
+			{
+				if (text.Length > 0) text.Append(" AND ");
+				text.Append(parameter.Column);
+				text.Append(parameter.FilterType == SqlFilterOperatorType.IsNull ? " IS NULL" : " = " + parameter.ParameterName);
+			}
+			return text.ToString();
+		}
+	}
+}
