@@ -247,7 +247,7 @@ namespace CalvaNix.Services
 		    // A typed local is used instead of a bare null so that overload resolution picks the
 		    // inherited form whose first parameter is a TransactionManager.
 		    TransactionManager transactionManager = null;
-			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
+			return WM_TSSB_CKProvider.GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
 		}
 		
 		///<summary>
@@ -282,7 +282,7 @@ namespace CalvaNix.Services
 		    // The typed null local steers the call to the inherited GetByid overload that takes a
 		    // TransactionManager as its first argument.
 		    TransactionManager transactionManager = null;
-			return GetByid(transactionManager, _id, start, pageLength, out totalCount);
+			return WM_TSSB_CKProvider.GetByid(transactionManager, _id, start, pageLength, out totalCount);
 		}
 		
 		///<summary>

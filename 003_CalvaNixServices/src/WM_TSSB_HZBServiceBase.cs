@@ -441,7 +441,7 @@ namespace CalvaNix.Services
 			int count = 0;
 			// A null sort collection selects the ISortColumnCollection overload, which sends no
 			// explicit sorting to FindPaged.
-			return Find(parameters, null, 0, int.MaxValue, out count);
+			return Find(parameters, (ISortColumnCollection)null, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>

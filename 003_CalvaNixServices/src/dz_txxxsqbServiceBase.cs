@@ -342,9 +342,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of dz_txxxsqb objects.</returns>
 		public virtual TList<dz_txxxsqb> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// The explicit cast throws InvalidCastException when the filter does not implement
-			// IDbFilterParameterCollection. A null filter passes the cast unchanged.
-			IDbFilterParameterCollection sqlFilter = (IDbFilterParameterCollection) parameters;
+			IFilterParameterCollection sqlFilter = parameters;
 			
 			// Every read in this class that is not by key ends in this provider call. It receives
 			// the filter, the order text, start and pageLength, and it fills count.
@@ -438,7 +436,7 @@ namespace CalvaNix.Services
 		{
 			//insert
 			if ((!string.IsNullOrEmpty(entity.id)) 
-					&& (!Exists(entity.id)
+					&& (DataRepository.dz_txxxsqbProvider.GetByid(entity.id) == null
 				))
 			{
 				// Reached only when id is non-empty and Exists finds no row with that id; for

@@ -65,3 +65,35 @@ namespace CalvaNix.Data
 		}
 	}
 }
+
+namespace CalvaNix.Data
+{
+	/// <summary>A filter given as ready WHERE text (without WHERE), with no parameters.</summary>
+	[Serializable]
+	public class DynamicParameterCollection : IFilterParameterCollection
+	{
+		private readonly string _whereClause;
+
+		/// <summary>Creates the filter from WHERE text; the order-by text is the caller's to pass on.</summary>
+		public DynamicParameterCollection(string whereClause, string orderBy)
+		{
+			_whereClause = whereClause;
+			OrderBy = orderBy;
+		}
+
+		/// <summary>The order-by text given with the filter.</summary>
+		public string OrderBy { get; private set; }
+
+		/// <summary>No parameters: the values stand in the text.</summary>
+		public SqlFilterParameterCollection GetParameters()
+		{
+			return new SqlFilterParameterCollection();
+		}
+
+		/// <summary>The WHERE text.</summary>
+		public override string ToString()
+		{
+			return _whereClause ?? string.Empty;
+		}
+	}
+}

@@ -61,6 +61,26 @@ namespace CalvaNix.Services
 			return text.ToString();
 		}
 
+		/// <summary>A filter that matches every record.</summary>
+		protected IFilterParameterCollection CreateFilter()
+		{
+			return new FilterParameterCollection();
+		}
+
+		/// <summary>A filter of ready WHERE text (without WHERE).</summary>
+		protected IFilterParameterCollection CreateFilter(string whereClause)
+		{
+			return new DynamicParameterCollection(whereClause, null);
+		}
+
+		/// <summary>The number of records the filter matches.</summary>
+		protected int CountFiltered(IFilterParameterCollection parameters)
+		{
+			int count;
+			Provider.Find(parameters, 0, int.MaxValue, out count);
+			return count;
+		}
+
 		/// <summary>Same as CreateWhereClause.</summary>
 		protected string GetSqlCriteria(IFilterParameterCollection parameters)
 		{
@@ -144,6 +164,13 @@ namespace CalvaNix.Services
 			DeepLoaded(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
+
+		/// <summary>Leaves in the list only what the security context lets the caller list.</summary>
+		protected void ApplyEntitySecurity(TList<Entity> entityCollection, SecurityContext<Entity> securityContext)
+		{
+			if (entityCollection != null && securityContext != null && !securityContext.HasListAccess)
+				entityCollection.Clear();
+		}
 
 		#region Deep load / save checks
 		/// <summary>Whether the named part is walked: listed types with IncludeChildren, unlisted ones with ExcludeChildren.</summary>
