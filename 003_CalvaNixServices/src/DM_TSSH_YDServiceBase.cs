@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 using CalvaNix.Entities;
 using CalvaNix.Data;

@@ -30,6 +30,7 @@ namespace CalvaNix.Services
 	[DataObject]
 	public class WM_TSSB_JHServiceBase : ServiceBase<WM_TSSB_JH, WM_TSSB_JHKey>
 	{
+		private static CalvaNix.Data.Bases.WM_TSSB_JHProviderBase DataAccess { get { return DataRepository.WM_TSSB_JHProvider; } }
 		#region Properties
 		/// <summary>
 		/// Static, so one context serves every instance of the service. It is created when the type
@@ -509,7 +510,7 @@ namespace CalvaNix.Services
 			// Takes typed filter parameters instead of a raw where clause, so the
 			// IFilterParameterCollection overload of DataAccess.GetPaged builds the condition. It
 			// returns all matches with no sort and writes the count to _totalCount.
-			return DataAccess.GetPaged(parameters, null, 0, int.MaxValue, out _totalCount);
+			return DataAccess.Find(parameters, (string)null, 0, int.MaxValue, out _totalCount);
 		}
 		
 		/// <summary>
@@ -526,7 +527,7 @@ namespace CalvaNix.Services
 		{
 			// Typed filter parameters plus a sort-column collection, still unpaged, with the count
 			// again stored in _totalCount.
-			return DataAccess.GetPaged(parameters, sortColumns, 0, int.MaxValue, out _totalCount);
+			return DataAccess.Find(parameters, sortColumns, 0, int.MaxValue, out _totalCount);
 		}
 		
 		/// <summary>
@@ -544,7 +545,7 @@ namespace CalvaNix.Services
 		{
 			// Combines typed filter parameters with a raw ORDER BY string. That string reaches the
 			// data layer as written.
-			return DataAccess.GetPaged(parameters, orderBy, 0, int.MaxValue, out _totalCount);
+			return DataAccess.Find(parameters, orderBy, 0, int.MaxValue, out _totalCount);
 		}
 		
 		/// <summary>
@@ -570,7 +571,7 @@ namespace CalvaNix.Services
 		{
 			// The paged filter-parameter finds return their count through count, not _totalCount,
 			// so they leave the shared field alone.
-			return DataAccess.GetPaged(parameters, orderBy, start, pageLength, out count);
+			return DataAccess.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		
@@ -595,7 +596,7 @@ namespace CalvaNix.Services
 		{
 			// Typed filter and typed sort with paging. start and pageLength are passed through
 			// exactly as received.
-			return DataAccess.GetPaged(parameters, sortColumns, start, pageLength, out count);
+			return DataAccess.Find(parameters, sortColumns, start, pageLength, out count);
 		}
         #endregion 
         	
@@ -1031,7 +1032,7 @@ namespace CalvaNix.Services
 		public override bool DeepSave(WM_TSSB_JH entity)
 		{
 			// A plain DataAccess.Save of this one entity, returning its flag.
-			return DataAccess.Save(entity);
+			return DataAccess.Save(entity) != null;
 		}
 
 		/// <summary>
@@ -1058,7 +1059,7 @@ namespace CalvaNix.Services
 		{
 			// Makes the same single-entity DataAccess.Save call as DeepSave(entity) and returns
 			// its flag.
-			return DataAccess.Save(entity);
+			return DataAccess.Save(entity) != null;
 		}
 		#endregion
 		
@@ -1084,7 +1085,7 @@ namespace CalvaNix.Services
 				// Uses &= rather than &&, so every entity is saved even after one fails. For three
 				// entities where the second fails, the flag goes true, false, false, and all three
 				// Save calls still run.
-				result &= DataAccess.Save(entity);
+				result &= DataAccess.Save(entity) != null;
 			}
 			
 			// True only if every Save in the loop returned true.
@@ -1120,7 +1121,7 @@ namespace CalvaNix.Services
 			{
 				// Same non-short-circuit combine as DeepSave(TList). One failure makes the result
 				// false, but the remaining entities are still saved, each in its own call.
-				result &= DataAccess.Save(entity);
+				result &= DataAccess.Save(entity) != null;
 			}
 			
 			return result;

@@ -22,6 +22,9 @@ namespace CalvaNix.Services
 		/// <summary>Whether Save and Delete also write the related records.</summary>
 		public bool DeepSaveEnabled { get; set; }
 
+		/// <summary>The exception policy of the services' data access.</summary>
+		protected static string exceptionPolicyDBAccessName = "Data Access Policy";
+
 		/// <summary>The total count the last unpaged read reported.</summary>
 		protected int _totalCount;
 

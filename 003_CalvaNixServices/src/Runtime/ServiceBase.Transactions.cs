@@ -21,6 +21,11 @@ namespace CalvaNix.Services
 			return Provider.Get(transactionManager, key);
 		}
 
+		public virtual Entity Get(EntityKey key, TransactionManager transactionManager)
+		{
+			return Get(transactionManager, key);
+		}
+
 		public virtual TList<Entity> GetAll(TransactionManager transactionManager, int start, int pageLength, out int totalCount)
 		{
 			return Provider.GetAll(transactionManager, start, pageLength, out totalCount);
