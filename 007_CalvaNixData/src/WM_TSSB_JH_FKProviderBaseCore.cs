@@ -2,10 +2,11 @@
  * Declares the data-access contract for WM_TSSB_JH_FK entities keyed by WM_TSSB_JH_FKKey: a
  * concrete subclass must implement deletion by id and two lookups, one by the five columns hgqydm,
  * sbny, pc, glh and sbxh and one by id, each taking a TransactionManager, start, pageLength and an
- * out count. The convenience overloads in the core class never call those abstract members; each
- * returns a fixed value (null, true, or a count of 0) and ignores its arguments. The filter,
- * parameter and sort builders only set case sensitivity and, when asked, the OR operator on their
- * generic bases. WM_TSSB_JH_FKProviderBase derives from the core class without adding members.
+ * out count. The filter, parameter and sort builders only set case sensitivity and, when asked,
+ * the OR operator on their generic bases. WM_TSSB_JH_FKProviderBase derives from the core class
+ * without adding members. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run
+ * through the column-driven code of EntityProviderBase, and the convenience overloads end in the
+ * abstract members that the SqlClient provider implements.
  */
 #region
 

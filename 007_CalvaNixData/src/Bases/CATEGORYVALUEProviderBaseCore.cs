@@ -2,11 +2,9 @@
  * Declares the abstract provider for category value records, built on a generic entity provider
  * keyed by a separate key type. Subclasses must supply the two abstract members: Delete by string
  * identifier, and the full GetByid that takes a transaction manager, paging bounds and an out
- * count. Every other overload and override here returns a fixed value without calling those
- * abstract members. Deletes and deep save give true, lookups and Fill give null, and the count
- * gives zero. No reader, data set or transaction manager passed in is ever read. DeepLoad and both
- * RefreshEntity methods have empty bodies, so the entity a caller passes in comes back exactly as
- * it was sent.
+ * count. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-
+ * driven code of EntityProviderBase, and the convenience overloads end in the abstract members
+ * that the SqlClient provider implements.
  */
 using System;
 using System.Data;

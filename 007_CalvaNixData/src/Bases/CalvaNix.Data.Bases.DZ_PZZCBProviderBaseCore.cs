@@ -3,8 +3,9 @@
  * DZ_PZZCBKey. The lookup and delete by the string _id are left abstract for a derived provider to
  * implement. Every convenience GetByid overload funnels into the one five-argument abstract
  * GetByid. Overloads without a transaction pass null for it, and overloads without paging ask for
- * start 0 and a page length of int.MaxValue. The overridden key-based Get, Delete, DeepLoad and
- * DeepSave, and the static Fill, touch no data source: they return fixed values or nothing at all.
+ * start 0 and a page length of int.MaxValue. The key-based Get and Delete, Fill, RefreshEntity and
+ * DeepSave run through the column-driven code of EntityProviderBase, and the convenience overloads
+ * end in the abstract members that the SqlClient provider implements.
  */
 #region Using Directives
 

@@ -1,11 +1,9 @@
 /*
  * Provides the abstract data-access base for DM_TSSH_YD records on top of EntityProviderBase, with
  * overloads to delete, fetch by id, fill lists from a reader, refresh entities and deep load or
- * save object graphs. The concrete members do no data work: deletes and deep saves report true,
- * lookups and Fill return null, and the refresh and deep-load methods leave their arguments
- * untouched. Subclasses must implement the abstract Delete and GetByid overloads that take a
- * TransactionManager and a string id, but no convenience overload forwards to them. Members share
- * no state and need no call order.
+ * save object graphs. Members share no state and need no call order. The key-based Get and Delete,
+ * Fill, RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and
+ * the convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 #region
 

@@ -4,9 +4,9 @@
  * sbxh key or by id, forwards to one abstract overload per key that takes a TransactionManager,
  * start, pageLength and an out count. A subclass therefore implements only those two lookups plus
  * the abstract Delete by id. Overloads without a transaction manager pass null, and overloads
- * without paging ask for rows from 0 with page length int.MaxValue. The key-based Get, the other
- * Delete overloads, Fill, RefreshEntity, DeepLoad and DeepSave return fixed values or do nothing,
- * and the class holds no state.
+ * without paging ask for rows from 0 with page length int.MaxValue. The key-based Get and Delete,
+ * Fill, RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and
+ * the convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;

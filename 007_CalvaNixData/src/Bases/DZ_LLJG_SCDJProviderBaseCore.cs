@@ -1,11 +1,10 @@
 /*
  * Declares the abstract provider base for DZ_LLJG_SCDJ records, built on EntityProviderBase and
- * keyed by DZ_LLJG_SCDJKey. The concrete overloads of Delete, Get, GetByid and
- * GetByhgqydmsbnypcsbxh return fixed results (true, null, or null with count 0) and never reach a
- * data source. The fullest overloads, which take a TransactionManager, paging values and an out
- * count, are abstract and are left to derived providers. The static Fill and RefreshEntity helpers
- * and the DeepLoad and DeepSave overrides return at once. No member keeps or shares state, and no
- * call order is required.
+ * keyed by DZ_LLJG_SCDJKey. The fullest overloads, which take a TransactionManager, paging values
+ * and an out count, are abstract and are left to derived providers. No member keeps or shares
+ * state, and no call order is required. The key-based Get and Delete, Fill, RefreshEntity and
+ * DeepSave run through the column-driven code of EntityProviderBase, and the convenience overloads
+ * end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;

@@ -1,11 +1,9 @@
 /*
  * Declares the delete, lookup, fill, refresh, deep-load and deep-save operations for the
  * QYJYQK_CKHWBADZ record on top of the generic entity provider base, with lookups keyed by a
- * string _id. The concrete members here answer with fixed values and read no data. Deletes and
- * deep saves report true, lookups and fills return null, and the counting lookup sets its count to
- * 0. Both refresh methods and the deep load leave the entity as it was. The two abstract
- * overloads, the transactional Delete and the counting transactional GetByid, are what a derived
- * provider must supply; none of the concrete methods here call them.
+ * string _id. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the
+ * column-driven code of EntityProviderBase, and the convenience overloads end in the abstract
+ * members that the SqlClient provider implements.
  */
 using System;
 using System.Data;

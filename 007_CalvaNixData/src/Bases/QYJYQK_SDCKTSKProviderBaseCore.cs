@@ -2,11 +2,10 @@
  * Declares the base provider for the QYJYQK_SDCKTSK table on the generic EntityProviderBase keyed
  * by QYJYQK_SDCKTSKKey, plus filter, parameter and sort builders typed on QYJYQK_SDCKTSKColumn.
  * Concrete providers must implement two abstract members: Delete by transaction and id, and the
- * paged GetByid that reports a total count. Every other member here has a fixed body and never
- * reads the reader, dataset, key or id it receives. The delete and deep save methods return true,
- * the get and fill methods return null, and the refresh and deep load methods do nothing.
- * QYJYQK_SDCKTSKProviderBase only derives from this class, so calls made through it behave as
- * declared here.
+ * paged GetByid that reports a total count. QYJYQK_SDCKTSKProviderBase only derives from this
+ * class, so calls made through it behave as declared here. The key-based Get and Delete, Fill,
+ * RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and the
+ * convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 #region Using Directives
 using System;

@@ -1,13 +1,12 @@
 /*
  * Defines the abstract data provider for RDXX rows on top of EntityProviderBase keyed by RDXXKey,
  * and three query builders that pass their case and AND/OR flags to generic bases over RDXXColumn.
- * Most members here return fixed values without using their arguments: Get, Fill and the concrete
- * GetByid overloads return null, both concrete Delete methods and DeepSave return true, and
- * RefreshEntity and DeepLoad do nothing. Only two members carry real behaviour, and subclasses
- * must supply them: the five-argument GetByid with an out count and Delete taking a
- * TransactionManager and a string id. None of the concrete overloads calls these two abstract
- * members, so an implementation of them is reached only when a caller invokes them directly.
- * RDXXProviderBase derives from this class and adds nothing beyond its protected constructor.
+ * Only two members carry real behaviour, and subclasses must supply them: the five-argument
+ * GetByid with an out count and Delete taking a TransactionManager and a string id.
+ * RDXXProviderBase derives from this class and adds nothing beyond its protected constructor. The
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 using System;
 using System.Data;

@@ -1,9 +1,10 @@
 /*
- * Declares the key-based delete and get members of the same partial provider base. The
- * identifier-based Delete and the five-argument GetByid are left abstract, so each concrete
- * provider supplies the actual data access for them. Every GetByid convenience overload in the
- * companion declaration ends in that abstract lookup. The key-based Delete and Get overrides and
- * the single-argument Delete return fixed results and call no abstract member.
+ * Declares the key-based delete and get members of the same partial provider base. The identifier-
+ * based Delete and the five-argument GetByid are left abstract, so each concrete provider supplies
+ * the actual data access for them. Every GetByid convenience overload in the companion declaration
+ * ends in that abstract lookup. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run
+ * through the column-driven code of EntityProviderBase, and the convenience overloads end in the
+ * abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data.SqlClient;

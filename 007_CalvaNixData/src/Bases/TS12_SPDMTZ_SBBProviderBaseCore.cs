@@ -3,10 +3,11 @@
  * EntityProviderBase with TS12_SPDMTZ_SBBKey as the key type. Every GetByid overload fills in
  * whatever the caller left out (a null transaction manager, the window 0 to int.MaxValue, or a
  * count) and then calls the one abstract five-argument GetByid, so a concrete provider writes the
- * lookup only once. Delete by string id with a transaction manager is also abstract. The key-based
- * Delete, Get, Fill and DeepSave return fixed values, and RefreshEntity and DeepLoad have empty
- * bodies. The class holds no fields, so instances share no state and the calls need no particular
- * order.
+ * lookup only once. Delete by string id with a transaction manager is also abstract. The class
+ * holds no fields, so instances share no state and the calls need no particular order. The key-
+ * based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 using System;
 using System.Data;

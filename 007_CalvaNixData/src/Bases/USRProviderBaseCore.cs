@@ -1,11 +1,10 @@
 /*
  * Declares the abstract provider base for USR entities keyed by USRKey, built on
  * EntityProviderBase. Subclasses must supply the two abstract members: a transactional delete by
- * Int64 id, and a paged lookup by id that also reports a total count. The concrete overloads here
- * do not call those abstract members or one another, and they share no state. Each one returns a
- * fixed result: true for the deletes and the deep save, and null for every lookup and for Fill.
- * The refresh and deep load methods leave their arguments untouched, so callers get the same
- * answer whatever key, range or transaction they pass.
+ * Int64 id, and a paged lookup by id that also reports a total count. The key-based Get and
+ * Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 #region Using Directives
 using System;

@@ -1,11 +1,12 @@
 /*
  * Declares the abstract provider base for WM_DZ_MSGJ_CKJY entities, keyed by WM_DZ_MSGJ_CKJYKey,
  * on top of EntityProviderBase. Only two members are left abstract: the paged GetByid with a total
- * count, and Delete by a string id. A concrete subclass must supply those two. Every concrete
- * member here returns a fixed result (null, true, zero or nothing), including the static Fill and
- * RefreshEntity helpers. None of them reads its arguments or calls the abstract members, another
- * overload or a database, so the overloads do not route through one shared implementation. The
- * class declares no fields, so calls share no state and need no particular order.
+ * count, and Delete by a string id. A concrete subclass must supply those two. None of them reads
+ * its arguments or calls the abstract members, another overload or a database, so the overloads do
+ * not route through one shared implementation. The class declares no fields, so calls share no
+ * state and need no particular order. The key-based Get and Delete, Fill, RefreshEntity and
+ * DeepSave run through the column-driven code of EntityProviderBase, and the convenience overloads
+ * end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;

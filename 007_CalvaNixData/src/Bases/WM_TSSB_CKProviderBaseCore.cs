@@ -3,9 +3,10 @@
  * three builder classes typed over WM_TSSB_CKColumn. The core has overload families for lookup by
  * the five-field combination (_hgqydm, _sbny, _pc, _glh, _sbxh) and by _id, plus delete, fill,
  * refresh, deep-load and deep-save members. In each lookup or delete family the only abstract
- * member is the overload taking a TransactionManager, and a subclass must supply it. The concrete
- * overloads in this class never call that abstract member; each returns a fixed value of its own.
- * No member holds or shares state, and no call order is required between them.
+ * member is the overload taking a TransactionManager, and a subclass must supply it. No member
+ * holds or shares state, and no call order is required between them. The key-based Get and Delete,
+ * Fill, RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and
+ * the convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;

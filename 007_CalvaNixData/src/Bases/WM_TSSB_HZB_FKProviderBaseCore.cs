@@ -1,11 +1,11 @@
 /*
  * Sets out the data-access contract for WM_TSSB_HZB_FK records on top of EntityProviderBase.
  * Subclasses must supply two abstract members: a delete by _id within a transaction, and a paged
- * GetByid that also reports a total count. The concrete overloads here return fixed results and
- * never call those abstract members. The delete and deep-save members report true, the lookup and
- * fill members return null, and the refresh and deep-load members leave the entity unchanged. The
- * three builder classes pass their case and AND/OR options straight to generic bases keyed by
- * WM_TSSB_HZB_FKColumn, and they share no state.
+ * GetByid that also reports a total count. The three builder classes pass their case and AND/OR
+ * options straight to generic bases keyed by WM_TSSB_HZB_FKColumn, and they share no state. The
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 using System;
 using System.Data;

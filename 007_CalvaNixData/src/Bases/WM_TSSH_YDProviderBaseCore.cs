@@ -1,12 +1,13 @@
 /*
  * Defines the abstract data provider for WM_TSSH_YD records, keyed by WM_TSSH_YDKey through
- * EntityProviderBase, plus filter, parameter and sort builders over WM_TSSH_YDColumn. The concrete
- * delete, lookup, fill and deep save members here return fixed results. They neither read their
- * arguments nor touch any data source, and none of them forwards to another member. Only
- * Delete(TransactionManager, string) and the five-argument GetByid with its count output are
+ * EntityProviderBase, plus filter, parameter and sort builders over WM_TSSH_YDColumn. They neither
+ * read their arguments nor touch any data source, and none of them forwards to another member.
+ * Only Delete(TransactionManager, string) and the five-argument GetByid with its count output are
  * abstract, so a derived provider must supply those two, and only they can reach real data. The
  * builders hold no state of their own; each constructor passes its case and And/Or options
- * straight to the generic base.
+ * straight to the generic base. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run
+ * through the column-driven code of EntityProviderBase, and the convenience overloads end in the
+ * abstract members that the SqlClient provider implements.
  */
 #region Using Directives
 

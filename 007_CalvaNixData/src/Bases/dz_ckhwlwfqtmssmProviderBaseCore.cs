@@ -1,11 +1,10 @@
 /*
  * Defines the abstract provider core for one entity type on top of EntityProviderBase, keyed by
- * that entity's key type. The overridden Delete, Get, DeepLoad and DeepSave members and the public
- * Delete and GetByid overloads each return a fixed value (true, null, or a count of zero) without
- * reading the key, id, transaction, reader or dataset they receive, and none of the overloads
- * forwards to another. Only Delete(TransactionManager, string) and the five-argument GetByid are
- * abstract, so a concrete subclass must implement those two before it can be instantiated. The
- * static RefreshEntity and Fill helpers likewise leave their entity and list arguments untouched.
+ * that entity's key type. Only Delete(TransactionManager, string) and the five-argument GetByid
+ * are abstract, so a concrete subclass must implement those two before it can be instantiated. The
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 #region Using Directives
 using System;

@@ -1,12 +1,10 @@
 /*
  * Declares the provider base for dz_lljg_ckbgdba records keyed by dz_lljg_ckbgdbaKey, together
- * with filter, parameter and sort builders over dz_lljg_ckbgdbaColumn. Every concrete member of
- * dz_lljg_ckbgdbaProviderBaseCore returns a fixed value without touching a reader, data set,
- * command or transaction. Deletes and deep saves report true, lookups and Fill return null, and
- * refresh and deep load leave the entity as it was. Only the abstract Delete and GetByid overloads
- * that take a TransactionManager are left for a derived provider, and none of the concrete members
- * call them. The three builder classes add only constructors, which pass ignoreCase and useAnd to
- * their base with both defaulting to false.
+ * with filter, parameter and sort builders over dz_lljg_ckbgdbaColumn. The three builder classes
+ * add only constructors, which pass ignoreCase and useAnd to their base with both defaulting to
+ * false. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-
+ * driven code of EntityProviderBase, and the convenience overloads end in the abstract members
+ * that the SqlClient provider implements.
  */
 #region Using Directives
 using System;

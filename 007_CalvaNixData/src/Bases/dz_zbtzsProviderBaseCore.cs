@@ -5,9 +5,9 @@
  * thrown away. They all end in the two abstract methods that a subclass implements with the actual
  * database call. Fill walks an open reader, skips start rows and then turns at most pageLength
  * rows into entities, either new ones or ones supplied by EntityManager when tracking is on. The
- * two RefreshEntity overloads copy the same column set onto an existing entity, from the current
- * reader row or from the first row of a DataSet's first table, while DeepLoad has an empty body
- * and DeepSave only returns true.
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 #region Using Directives
 using System;

@@ -5,9 +5,10 @@
  * manager, paging bounds and an out count; a concrete provider supplies that overload and the
  * abstract Delete by id. Overloads without a transaction manager pass null, those without paging
  * ask for records from 0 with a page length of int.MaxValue, and those without count discard it.
- * The other overrides and static helpers here return fixed results without reading from or writing
- * to any data source. The three builder classes add only constructors that forward their options
- * to the generic base builders.
+ * The three builder classes add only constructors that forward their options to the generic base
+ * builders. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-
+ * driven code of EntityProviderBase, and the convenience overloads end in the abstract members
+ * that the SqlClient provider implements.
  */
 using CalvaNix.Data;
 using System;

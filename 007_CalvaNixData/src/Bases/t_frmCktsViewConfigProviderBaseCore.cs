@@ -3,8 +3,9 @@
  * two methods: the paged, transaction-aware GetByID with an out count, and
  * Delete(transactionManager, _iD). Every other GetByID overload forwards to that abstract lookup
  * and fills in whatever the caller left out: a null transaction manager, start 0 and page length
- * int.MaxValue. The remaining overrides and statics return fixed values or do nothing, so they
- * never reach a subclass or the data source.
+ * int.MaxValue. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the
+ * column-driven code of EntityProviderBase, and the convenience overloads end in the abstract
+ * members that the SqlClient provider implements.
  */
 #region Using Directives
 using System;
