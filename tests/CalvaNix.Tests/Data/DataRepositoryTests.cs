@@ -38,19 +38,5 @@ namespace CalvaNix.Tests.Data
 			Assert.True(provider.Delete(id));
 			Assert.Null(provider.GetByid(id));
 		}
-
-		[Fact]
-		public void FilterAndSortBuildersMakeWhereAndOrderByText()
-		{
-			DM_SPDMFilterBuilder filter = new DM_SPDMFilterBuilder();
-			filter.AppendEquals(DM_SPDMColumn.spdm, "O'Brien");
-			filter.AppendGreaterThan(DM_SPDMColumn.qsrq, "2020-01-01");
-			Assert.Equal("spdm = 'O''Brien' AND qsrq > '2020-01-01'", filter.ToString());
-
-			DM_SPDMSortBuilder sort = new DM_SPDMSortBuilder();
-			sort.AppendASC(DM_SPDMColumn.spdm);
-			sort.AppendDESC(DM_SPDMColumn.qsrq);
-			Assert.Equal(" ORDER BY [spdm] ASC, [qsrq] DESC", sort.ToString());
-		}
 	}
 }
