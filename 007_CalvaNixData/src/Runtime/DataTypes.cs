@@ -13,18 +13,34 @@ using CalvaNix.Entities;
 
 namespace CalvaNix.Data
 {
-	/// <summary>Whether a deep load walks the given child types or all but them.</summary>
+	/// <summary>How a deep load treats the child types it is given.</summary>
 	public enum DeepLoadType
 	{
+		/// <summary>Loads only the given child types.</summary>
 		IncludeChildren,
-		ExcludeChildren
+		/// <summary>Loads every child type but the given ones.</summary>
+		ExcludeChildren,
+		/// <summary>Loads the given child types and their parents.</summary>
+		IncludeParentsandChildren,
+		/// <summary>Loads the given child types, then continues below them with every type.</summary>
+		Hybrid,
+		/// <summary>Same as IncludeChildren.</summary>
+		Include = IncludeChildren,
+		/// <summary>Same as ExcludeChildren.</summary>
+		Exclude = ExcludeChildren,
 	}
 
-	/// <summary>Whether a deep save walks the given child types or all but them.</summary>
+	/// <summary>How a deep save treats the child types it is given.</summary>
 	public enum DeepSaveType
 	{
+		/// <summary>Saves only the given child types.</summary>
 		IncludeChildren,
-		ExcludeChildren
+		/// <summary>Saves every child type but the given ones.</summary>
+		ExcludeChildren,
+		/// <summary>Same as IncludeChildren.</summary>
+		Inclusive = IncludeChildren,
+		/// <summary>Same as ExcludeChildren.</summary>
+		Exclude = ExcludeChildren,
 	}
 
 	/// <summary>A provider's DeepSave, as a deep save queues it for a child collection.</summary>
