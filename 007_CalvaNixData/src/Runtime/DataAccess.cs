@@ -1,6 +1,7 @@
 /*
  * The data access helpers the services and the desktop program call beside the table providers:
- * cached lookup tables (DataCache, BaseInfo), a reader over given SQL that turns its rows into
+ * cached lookup tables (DataCache, in the desktop program's namespace CalvaNix where its window
+ * calls it, and BaseInfo), a reader over given SQL that turns its rows into
  * entities (DataAccessLayer.DataAccessHelper, SqlDataReaderDecorator), table names and text queries
  * (SchemaName, Query), name/value filter parameters, and the Database the t_memo service builds its
  * own SQL on (AppDatabase). All of them run on the configured provider's connection.
@@ -14,8 +15,10 @@ using CalvaNix.Data.Bases;
 using CalvaNix.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-namespace CalvaNix.Data
+namespace CalvaNix
 {
+	using CalvaNix.Data;
+
 	/// <summary>
 	/// Whole lookup tables read once from the database and kept; callers pick rows with a
 	/// DataTable.Select filter expression.
@@ -38,21 +41,17 @@ namespace CalvaNix.Data
 			}
 			return table.Select(filter ?? String.Empty);
 		}
-
-		/// <summary>Forgets the cached table, so the next call reads it again.</summary>
-		public static void Remove(string tableName)
-		{
-			lock (tables)
-				tables.Remove(tableName);
-		}
 	}
+}
 
+namespace CalvaNix.Data
+{
 	/// <summary>The program's base information: settings and code tables, from the DataCache.</summary>
 	public static class BaseInfo
 	{
 		public static DataRow[] GetTableCacheByName(string tableName, string filter)
 		{
-			return DataCache.GetTableCacheByName(tableName, filter);
+			return CalvaNix.DataCache.GetTableCacheByName(tableName, filter);
 		}
 	}
 
