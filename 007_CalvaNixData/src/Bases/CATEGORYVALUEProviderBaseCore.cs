@@ -2,11 +2,9 @@
  * Declares the abstract provider for category value records, built on a generic entity provider
  * keyed by a separate key type. Subclasses must supply the two abstract members: Delete by string
  * identifier, and the full GetByid that takes a transaction manager, paging bounds and an out
- * count. Every other overload and override here returns a fixed value without calling those
- * abstract members. Deletes and deep save give true, lookups and Fill give null, and the count
- * gives zero. No reader, data set or transaction manager passed in is ever read. DeepLoad and both
- * RefreshEntity methods have empty bodies, so the entity a caller passes in comes back exactly as
- * it was sent.
+ * count. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-
+ * driven code of EntityProviderBase, and the convenience overloads end in the abstract members
+ * that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -88,9 +86,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id)
 		{
-			// Does not delegate to the five-argument abstract GetByid, so a subclass's lookup is
-			// not reached from here. Every _id, including null, gives null.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -102,9 +99,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id, int start, int pageLength)
 		{
-			// Paging bounds are accepted but unused. For example, start 10 with pageLength 5
-			// returns the same null as start 0 with pageLength 1.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -115,9 +111,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id)
 		{
-			// The transaction manager is neither read nor checked for null, and the result is null
-			// whatever _id is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -130,9 +125,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Takes the same arguments as the abstract overload except for the out count, yet
-			// returns null itself rather than calling that overload.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

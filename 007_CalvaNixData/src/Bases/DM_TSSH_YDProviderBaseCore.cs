@@ -1,11 +1,9 @@
 /*
  * Provides the abstract data-access base for DM_TSSH_YD records on top of EntityProviderBase, with
  * overloads to delete, fetch by id, fill lists from a reader, refresh entities and deep load or
- * save object graphs. The concrete members do no data work: deletes and deep saves report true,
- * lookups and Fill return null, and the refresh and deep-load methods leave their arguments
- * untouched. Subclasses must implement the abstract Delete and GetByid overloads that take a
- * TransactionManager and a string id, but no convenience overload forwards to them. Members share
- * no state and need no call order.
+ * save object graphs. Members share no state and need no call order. The key-based Get and Delete,
+ * Fill, RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and
+ * the convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 #region
 
@@ -103,9 +101,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(string _id)
         {
-            // Returns null for every _id, null and empty included. It does not call the abstract
-            // paged GetByid, so a lookup written in a subclass is not used by this overload.
-            return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
         }
         
         /// <summary>
@@ -119,9 +116,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(string _id, int start, int pageLength)
         {
-            // start and pageLength are accepted but not read. For example, GetByid("A1", 0, 10)
-            // and GetByid("A1", 5, 1) both return null, and negative values raise no error either.
-            return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
         }
         
         /// <summary>
@@ -132,9 +128,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(TransactionManager transactionManager, string _id)
         {
-            // transactionManager is not consulted, so calling this inside or outside a transaction
-            // makes no difference to the null result and leaves the transaction's state as it was.
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
         }
         
         /// <summary>
@@ -148,10 +143,8 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
         {
-            // None of the four arguments affects the result, which is always null. This matches
-            // the two-argument transactional overload, and no transaction work is begun or
-            // committed.
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
         }
         
         /// <summary>

@@ -1,11 +1,10 @@
 /*
  * Declares the abstract provider base for DZ_LLJG_SCDJ records, built on EntityProviderBase and
- * keyed by DZ_LLJG_SCDJKey. The concrete overloads of Delete, Get, GetByid and
- * GetByhgqydmsbnypcsbxh return fixed results (true, null, or null with count 0) and never reach a
- * data source. The fullest overloads, which take a TransactionManager, paging values and an out
- * count, are abstract and are left to derived providers. The static Fill and RefreshEntity helpers
- * and the DeepLoad and DeepSave overrides return at once. No member keeps or shares state, and no
- * call order is required.
+ * keyed by DZ_LLJG_SCDJKey. The fullest overloads, which take a TransactionManager, paging values
+ * and an out count, are abstract and are left to derived providers. No member keeps or shares
+ * state, and no call order is required. The key-based Get and Delete, Fill, RefreshEntity and
+ * DeepSave run through the column-driven code of EntityProviderBase, and the convenience overloads
+ * end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -102,7 +101,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -112,7 +112,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -122,7 +123,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -132,7 +134,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 
 		
@@ -165,7 +168,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		
@@ -175,7 +179,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -184,7 +189,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -193,7 +199,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

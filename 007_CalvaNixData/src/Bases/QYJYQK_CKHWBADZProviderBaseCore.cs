@@ -1,11 +1,9 @@
 /*
  * Declares the delete, lookup, fill, refresh, deep-load and deep-save operations for the
  * QYJYQK_CKHWBADZ record on top of the generic entity provider base, with lookups keyed by a
- * string _id. The concrete members here answer with fixed values and read no data. Deletes and
- * deep saves report true, lookups and fills return null, and the counting lookup sets its count to
- * 0. Both refresh methods and the deep load leave the entity as it was. The two abstract
- * overloads, the transactional Delete and the counting transactional GetByid, are what a derived
- * provider must supply; none of the concrete methods here call them.
+ * string _id. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the
+ * column-driven code of EntityProviderBase, and the convenience overloads end in the abstract
+ * members that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -83,9 +81,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id)
 		{
-			// This overload does not forward to the transactional or paged overloads. It yields
-			// null for every _id, so a caller that uses the result must check it for null first.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		
@@ -97,8 +94,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id)
 		{
-			// The transactionManager is not read; the result is null whatever _id is.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -112,9 +109,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id, int start, int pageLength)
 		{
-			// start and pageLength are ignored; for example, GetByid("x", 0, 1) and GetByid("x",
-			// 5, 100) both give null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -129,9 +125,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// The result matches the overload without a transaction: null for any _id, start or
-			// pageLength.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -2,11 +2,10 @@
  * Declares the base provider for the QYJYQK_SDCKTSK table on the generic EntityProviderBase keyed
  * by QYJYQK_SDCKTSKKey, plus filter, parameter and sort builders typed on QYJYQK_SDCKTSKColumn.
  * Concrete providers must implement two abstract members: Delete by transaction and id, and the
- * paged GetByid that reports a total count. Every other member here has a fixed body and never
- * reads the reader, dataset, key or id it receives. The delete and deep save methods return true,
- * the get and fill methods return null, and the refresh and deep load methods do nothing.
- * QYJYQK_SDCKTSKProviderBase only derives from this class, so calls made through it behave as
- * declared here.
+ * paged GetByid that reports a total count. QYJYQK_SDCKTSKProviderBase only derives from this
+ * class, so calls made through it behave as declared here. The key-based Get and Delete, Fill,
+ * RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and the
+ * convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 #region Using Directives
 using System;
@@ -119,11 +118,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id)
 		{
-			// A convenience overload with no transaction or paging. It does not forward to the
-			// fuller GetByid overloads or to the abstract one, so a concrete provider's
-			// implementation of the abstract paged GetByid is not used from here, and the result
-			// is null for every id.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -139,10 +135,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id, int start, int pageLength)
 		{
-			// The paging arguments are accepted but unused. A call such as GetByid(id, 10, 5),
-			// which names five rows from row ten, still returns null, and so does any negative or
-			// zero page length, because nothing here checks the range.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -157,10 +151,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// Takes a transaction manager but never reads it, so no command is enlisted in that
-			// transaction. The result is null for every id, so code that loads inside a
-			// transaction before an update gets no entity to change.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -177,10 +169,8 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(TransactionManager transactionManager, System.String _id, int start, int pageLength)
 		{
-			// The fullest overload without a count. It does not call the abstract
-			// GetByid(transactionManager, _id, start, pageLength, out count), so nothing here
-			// supplies an entity and null is returned whatever the id or paging values.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

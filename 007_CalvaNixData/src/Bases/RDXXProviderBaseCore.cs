@@ -1,13 +1,12 @@
 /*
  * Defines the abstract data provider for RDXX rows on top of EntityProviderBase keyed by RDXXKey,
  * and three query builders that pass their case and AND/OR flags to generic bases over RDXXColumn.
- * Most members here return fixed values without using their arguments: Get, Fill and the concrete
- * GetByid overloads return null, both concrete Delete methods and DeepSave return true, and
- * RefreshEntity and DeepLoad do nothing. Only two members carry real behaviour, and subclasses
- * must supply them: the five-argument GetByid with an out count and Delete taking a
- * TransactionManager and a string id. None of the concrete overloads calls these two abstract
- * members, so an implementation of them is reached only when a caller invokes them directly.
- * RDXXProviderBase derives from this class and adds nothing beyond its protected constructor.
+ * Only two members carry real behaviour, and subclasses must supply them: the five-argument
+ * GetByid with an out count and Delete taking a TransactionManager and a string id.
+ * RDXXProviderBase derives from this class and adds nothing beyond its protected constructor. The
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 using System;
 using System.Data;
@@ -71,11 +70,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(System.String _id)
 		{
-			// Returns null for every _id, including null or an empty string, and does no lookup.
-			// It does not forward to the abstract GetByid(TransactionManager, string, int, int,
-			// out int), so a subclass implementation of that overload is never reached through
-			// this one.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -88,10 +84,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(System.String _id, Int32 start, Int32 pageLength)
 		{
-			// start and pageLength are accepted but not read. A call such as GetByid(id, 0, 10)
-			// returns null exactly as GetByid(id, 5, 1) does, and negative values raise no error
-			// because nothing checks them.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -103,10 +97,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(TransactionManager transactionManager, System.String _id)
 		{
-			// The transactionManager argument is not used, so this call neither enlists in nor
-			// changes any open transaction. It returns null for every id, the same as the overload
-			// without a transaction manager.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -120,9 +112,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(TransactionManager transactionManager, System.String _id, Int32 start, Int32 pageLength)
 		{
-			// Takes the same arguments as the abstract overload except for the out count, but does
-			// not call it. For any transaction manager, id or paging values it returns null.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

@@ -1,11 +1,10 @@
 /*
  * Declares the abstract provider base for USR entities keyed by USRKey, built on
  * EntityProviderBase. Subclasses must supply the two abstract members: a transactional delete by
- * Int64 id, and a paged lookup by id that also reports a total count. The concrete overloads here
- * do not call those abstract members or one another, and they share no state. Each one returns a
- * fixed result: true for the deletes and the deep save, and null for every lookup and for Fill.
- * The refresh and deep load methods leave their arguments untouched, so callers get the same
- * answer whatever key, range or transaction they pass.
+ * Int64 id, and a paged lookup by id that also reports a total count. The key-based Get and
+ * Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 #region Using Directives
 using System;
@@ -106,9 +105,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id)
 		{
-		    // Lookup by the Int64 id alone. It returns null whatever id is passed, so this result
-		    // cannot tell a caller that a particular id is absent.
-		    return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -121,9 +119,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id, int start, int pageLength)
 		{
-		    // The paged variant ignores start and pageLength, so start 0 with pageLength 10
-		    // returns null just as start 5 with pageLength 0 does.
-		    return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -135,9 +132,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id)
 		{
-		    // Accepts a transaction manager but neither uses it nor passes it on, so the result is
-		    // null for any id inside or outside a transaction.
-		    return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -151,10 +147,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id, int start, int pageLength)
 		{
-		    // Gives the same null result as the other GetByid overloads. It does not delegate to
-		    // the abstract paged GetByid that takes a count, so subclass logic written there is
-		    // bypassed when callers use this signature.
-		    return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -1,12 +1,10 @@
 /*
  * Declares the provider base for dz_lljg_ckbgdba records keyed by dz_lljg_ckbgdbaKey, together
- * with filter, parameter and sort builders over dz_lljg_ckbgdbaColumn. Every concrete member of
- * dz_lljg_ckbgdbaProviderBaseCore returns a fixed value without touching a reader, data set,
- * command or transaction. Deletes and deep saves report true, lookups and Fill return null, and
- * refresh and deep load leave the entity as it was. Only the abstract Delete and GetByid overloads
- * that take a TransactionManager are left for a derived provider, and none of the concrete members
- * call them. The three builder classes add only constructors, which pass ignoreCase and useAnd to
- * their base with both defaulting to false.
+ * with filter, parameter and sort builders over dz_lljg_ckbgdbaColumn. The three builder classes
+ * add only constructors, which pass ignoreCase and useAnd to their base with both defaulting to
+ * false. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-
+ * driven code of EntityProviderBase, and the convenience overloads end in the abstract members
+ * that the SqlClient provider implements.
  */
 #region Using Directives
 using System;
@@ -84,9 +82,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id)
 		{
-			// Returns null directly instead of passing through the longer overloads. For example,
-			// GetByid("x") gives null whatever rows exist in the table.
-			return null;	
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);	
 		}
 		
 		/// <summary>
@@ -98,9 +95,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id, int start, int pageLength)
 		{
-			// start and pageLength are never read, so the result is null for any values, including
-			// a zero or negative page length.
-			return null;	
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);	
 		}
 		
 		/// <summary>
@@ -111,9 +107,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id)
 		{
-			// transactionManager is not used, so no read joins the caller's transaction. The
-			// result is null for any id.
-			return null;	
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);	
 		}
 		
 		/// <summary>
@@ -126,10 +121,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Like the other concrete overloads, this one does not call the abstract five-argument
-			// GetByid, so a derived implementation is never reached from here. It always returns
-			// null.
-			return null;	
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);	
 		}
 		
 		/// <summary>
