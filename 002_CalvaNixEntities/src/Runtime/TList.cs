@@ -28,6 +28,48 @@ namespace CalvaNix.Entities
 			AddRange(items);
 		}
 
+		/// <summary>The index an entity being edited stood at (set by the entity's BeginEdit).</summary>
+		public int CapturePosition { get; set; } = -1;
+
+		/// <summary>Whether the entities of this list are tracked by the EntityManager.</summary>
+		public bool IsEntityTracked { get; set; }
+
+		/// <summary>Commits the pending new entity at the position (see BindingList.EndNew).</summary>
+		public void EndEdit(int position)
+		{
+			if (position >= 0) EndNew(position);
+		}
+
+		/// <summary>Drops the pending new entity (see BindingList.CancelNew).</summary>
+		public void CancelAddNew(T item)
+		{
+			int index = IndexOf(item);
+			if (index >= 0) CancelNew(index);
+		}
+
+		/// <summary>Undoes the removal of the entity: it leaves DeletedItems, becomes Unchanged and returns to the list.</summary>
+		public void CancelRemove(T item)
+		{
+			if (!_deletedItems.Remove(item)) return;
+			IEntity entity = item as IEntity;
+			if (entity != null && entity.EntityState == EntityState.Deleted)
+				entity.EntityState = EntityState.Unchanged;
+			Add(item);
+		}
+
+		/// <summary>
+		/// The stored entity of the key, read through the entity's service (its GetById method,
+		/// see EntityManager.LocateService); null when the service has none.
+		/// </summary>
+		public static T Fetch(object id)
+		{
+			object service = EntityManager.LocateService(typeof(T));
+			System.Reflection.MethodInfo getById = service.GetType().GetMethods()
+				.FirstOrDefault(m => m.Name == "GetById" && m.GetParameters().Length == 1
+					&& (id == null || m.GetParameters()[0].ParameterType.IsInstanceOfType(id)));
+			return getById == null ? default(T) : (T)getById.Invoke(service, new[] { id });
+		}
+
 		/// <summary>The entities removed from the list since the last AcceptChanges.</summary>
 		public List<T> DeletedItems
 		{
