@@ -17,7 +17,7 @@ using CalvaNix.Entities;
 
 namespace CalvaNix
 {
-    public class GenerateTssb
+    public partial class GenerateTssb
     {
         /// <summary>
         /// Private backing events; the public events below forward add and remove to them, and each
@@ -78,6 +78,7 @@ namespace CalvaNix
                 System.IO.Directory.Delete(tempCpbPath, true);
             }
             System.IO.Directory.CreateDirectory(tempCpbPath);
+            OnBeforeGenerate(_sbymList);
 
             //遍历所有的申报项目
             foreach (string _sbym in _sbymList)
@@ -114,10 +115,12 @@ namespace CalvaNix
                     {
                         _AfterGenerateFileSucceed(this, new GenerateSucceesEventArgs(xmlFileName, reportFileName));
                     }
+                    OnOutput(nsrmc + "：" + xmlFileName);
                 }
             }
             //生成zip文件
             SimpleUpdater.CreateCompress(tempCpbPath, _ZipFilePath);
+            OnOutput(_ZipFilePath);
 
             // Raised only after compression returns; the args carry the target path as SheetName
             // and ZipFilePath, and as TempZipFilePath a copy with ".cps" replaced by ".zip", e.g.
@@ -173,6 +176,7 @@ namespace CalvaNix
                 System.IO.Directory.Delete(tempCpbPath, true);
             }
             System.IO.Directory.CreateDirectory(tempCpbPath);
+            OnBeforeGenerate(_sbnyList);
 
             //遍历所有的申报项目
             foreach (string _sbny in _sbnyList)
@@ -208,10 +212,12 @@ namespace CalvaNix
                     {
                         _AfterGenerateFileSucceed(this, new GenerateSucceesEventArgs(xmlFileName, reportFileName));
                     }
+                    OnOutput(nsrmc + "：" + xmlFileName);
                 }
             }
             //生成zip文件
             SimpleUpdater.CreateCompress(tempCpbPath, _ZipFilePath);
+            OnOutput(_ZipFilePath);
 
             if (_GenerateZipFileSucceed != null)
             {

@@ -17,7 +17,7 @@ namespace CalvaNix {
         /// Raises all the events handled below and supplies SbOutputRootDir; it must be set before
         /// the form closes, since closing detaches handlers from it.
         /// </summary>
-        private CalvaNix.Services.WM_TSSB_CKService wmTssbService;
+        private GenerateTssb wmTssbService;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -62,7 +62,24 @@ namespace CalvaNix {
             this.Close();
         }
 
+        /// <summary>
+        /// Runs the generation over YmPcList once the window shows: each message goes to the list,
+        /// a failure ends the run with its message.
+        /// </summary>
         private void initForm_Shown(object sender, EventArgs e) {
+            if(this.ymPcList.Count == 0) {
+                this.lbSbState.Text = "没有需要提交的申报年月";
+                return;
+            }
+            try {
+                this.wmTssbService.ToSbType = this.sbType;
+                string zipFilePath = System.IO.Path.Combine(this.wmTssbService.SbOutputRootDir, "TS" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".cps");
+                this.wmTssbService.GenerateTs(this.ymPcList, zipFilePath);
+                this.lbSbState.Text = "提交商报完成";
+            } catch(Exception ex) {
+                SetListBox(ex.Message);
+                this.lbSbState.Text = "提交商报失败";
+            }
         }
 
         /// <summary>
@@ -122,7 +139,7 @@ namespace CalvaNix {
         ) {
             var enableOpenSbLoc = this.cbxOpenSbLocation.Checked;
             var enableReturnXml = this.cbxReturnSbInfo.Checked;
-            var status = new CalvaNix.Common.TssbStatus {
+            var status = new GenerateSbStatus {
                 Id = "status",
                 ToSbType = sbType,
                 EnableOpenSbLocation = enableOpenSbLoc,

@@ -11,6 +11,10 @@ namespace CalvaNix {
 
         public frmMain() {
             this.InitializeComponent();
+            // The submission of the current filing month's declaration package.
+            this.AddWindow("提交商报", delegate {
+                return new frmGenerateSb { YmPcList = new System.Collections.Generic.List<string> { DateTime.Now.ToString("yyyyMM") } };
+            });
             // LoginRegister references this program, so its register window is loaded by name.
             this.AddWindow("企业注册", delegate {
                 Type type = Type.GetType("LoginRegister.frmRegister, LoginRegister", true);

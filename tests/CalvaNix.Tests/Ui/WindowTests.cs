@@ -43,6 +43,11 @@ namespace CalvaNix.Tests.Ui {
         }
 
         [Fact]
+        public void GenerateWindowOpensFromMainWindow() {
+            Assert.Equal("frmGenerateSb", OpenFromMain("提交商报"));
+        }
+
+        [Fact]
         public void RegisterWindowOpensFromMainWindow() {
             Assert.Equal("frmRegister", OpenFromMain("企业注册"));
         }
