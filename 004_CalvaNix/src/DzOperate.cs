@@ -29,7 +29,7 @@ namespace CalvaNix
     /// <summary>
     /// 对打开的录入窗口中的表数据的录入进行操作
     /// </summary>
-    public class DzOperate<T, EntityId, EntityKey>
+    public partial class DzOperate<T, EntityId, EntityKey>
        
         where T : ServiceBase<EntityId, EntityKey>, new()
         where EntityId : IEntityId<EntityKey>, new()
@@ -86,7 +86,7 @@ namespace CalvaNix
         /// <summary>
         /// 构造函数
         /// </summary>
-        protected DzOperate(frmWinBase _dzForm, DZTableInfoJs _tableInfo, DzType _dztype, T _service, EntityId _currentEntityId)
+        public DzOperate(frmWinBase _dzForm, DZTableInfoJs _tableInfo, DzType _dztype, T _service, EntityId _currentEntityId)
         {
             dzForm = _dzForm ;
             TableInfo = _tableInfo;;
