@@ -3,7 +3,9 @@
  * supplied through public properties by whoever opens it. The constructor builds the controls
  * first and only then subscribes the Load handler. The two buttons are wired to their click
  * handlers when the controls are built. On disposal, the shared container releases the validation
- * provider registered with it.
+ * provider registered with it. Load builds the table's editors through the entry kind's operator;
+ * force-sync writes every editor's value into the service; adapt-columns widens the fields to the
+ * window.
  */
 using System;
 using System.Windows.Forms;
@@ -94,6 +96,17 @@ namespace CalvaNix
 
         protected void frmt_dz_info_Load(object sender, EventArgs e)
         {
+            if (TableInfo == null)
+            {
+                return;
+            }
+            dzPageCommOperateSer = DzOperate<T, EntityId, EntityKey>.GetDzOperateInstance(this, TableInfo, Dztype, Service, CurrentEntityId)
+                ?? new DzOperate<T, EntityId, EntityKey>(this, TableInfo, Dztype, Service, CurrentEntityId);
+            dzPageCommOperateSer.ControlInitValidation += SetValidationRule;
+            Dictionary<string, string> leftValue = CurrentLeftValue ?? new Dictionary<string, string>();
+            dzPageCommOperateSer.InitControl(leftValue);
+            dzPageCommOperateSer.LoadLeftData(leftValue);
+            dzPageCommOperateSer.LoadData();
         }
 
         /// <summary>
@@ -103,7 +116,22 @@ namespace CalvaNix
         /// <param name="e"></param>
         void btnForceSync_Click(object c, EventArgs e)
         {
-
+            if (TableInfo == null || TableInfo.Columns == null)
+            {
+                return;
+            }
+            foreach (DZColumnInfoJs col in TableInfo.Columns)
+            {
+                if (col.ColumnData == null)
+                {
+                    continue;
+                }
+                foreach (Control editor in layoutControl1.Controls.Find(col.ColumnData.ColumnName, true))
+                {
+                    BaseEdit edit = editor as BaseEdit;
+                    dzPageCommOperateSer.SetColumnValue(col, edit != null ? edit.EditValue : editor.Text);
+                }
+            }
         }
 
         /// <summary>
@@ -113,7 +141,16 @@ namespace CalvaNix
         /// <param name="e"></param>
         void btn_adaptColumns_Click(object c, EventArgs e)
         {
-
+            int width = layoutControl1.ClientSize.Width - 10;
+            foreach (BaseLayoutItem item in layoutControl1.Root.Items)
+            {
+                LayoutControlItem field = item as LayoutControlItem;
+                if (field != null && width > 0)
+                {
+                    field.Size = new System.Drawing.Size(width, field.Size.Height);
+                }
+            }
+            layoutControl1.PerformLayout();
         }
         #region < Some Events >
         protected override void Dispose(bool disposing)
@@ -140,10 +177,36 @@ namespace CalvaNix
 
             this.btnForceSync.Click += new EventHandler(this.btnForceSync_Click);
             this.btn_adaptColumns.Click += new EventHandler(this.btn_adaptColumns_Click);
+            this.SuspendLayout();
+            this.btnForceSync.Location = new System.Drawing.Point(10, 8);
+            this.btnForceSync.Name = "btnForceSync";
+            this.btnForceSync.Size = new System.Drawing.Size(90, 26);
+            this.btnForceSync.Text = "强制同步";
+            this.btn_adaptColumns.Location = new System.Drawing.Point(110, 8);
+            this.btn_adaptColumns.Name = "btn_adaptColumns";
+            this.btn_adaptColumns.Size = new System.Drawing.Size(90, 26);
+            this.btn_adaptColumns.Text = "适配列";
+            this.panelControl1.Controls.Add(this.btnForceSync);
+            this.panelControl1.Controls.Add(this.btn_adaptColumns);
+            this.panelControl1.Dock = DockStyle.Bottom;
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(600, 42);
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            this.ClientSize = new System.Drawing.Size(600, 450);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.layoutControl1);
+            // DzOperate takes the window's first control as its layout control.
+            this.Controls.SetChildIndex(this.layoutControl1, 0);
+            this.Name = "frmt_dz_info";
+            this.ResumeLayout(false);
         }
 
         private void SetValidationRule(object c, Control e, ValidationRule f)
         {
+            dxValidationProvider.SetValidationRule(e, f);
         }
     }
 }
