@@ -1720,9 +1720,9 @@ namespace CalvaNix.Entities
      			// Null amounts are skipped as well; present amounts are copied into a new equal
      			// decimal.
      			if(this.BLZD3 != null)
-	     			_tmp.BLZD3 = new Decimal((this.BLZD3.Value));
+	     			_tmp.BLZD3 = this.BLZD3.Value;
      			if(this.BLZD4 != null)
-	     			_tmp.BLZD4 = new Decimal((this.BLZD4.Value));
+	     			_tmp.BLZD4 = this.BLZD4.Value;
      			// The clone has EntityState Unknown and Originalid null whatever the source holds.
      			return _tmp;
      		}

@@ -2871,7 +2871,7 @@ namespace CalvaNix.Entities
 		{
 			// Originalid is written before id, so hooks on id already see the new Originalid. A
 			// null key throws NullReferenceException before anything is written.
-			Originalid = value.Originalid;
+			Originalid = value.id;
 			id = value.id;
 		}
 		}

@@ -1276,14 +1276,14 @@ namespace CalvaNix.Entities
 			
 			this._original = null;
 			
-			// Removal from the parent list happens only when WasInStorage is false and the parent
+			// Removal from the parent list happens only when the entity is new and the parent
 			// is a typed list. An entity that was stored stays in its list and keeps only the
 			// reverted data.
-			if (!this._prop_storage.WasInStorage
+			if (this.IsNew
 				&& this.HasParentCollection
 				&& this.ParentCollection is TList<QYJYQK_SDCKTSK>)//this is a child instance added to parent by default.
 			{
-				((TList<QYJYQK_SDCKTSK>)this.ParentCollection).Remove(this);//equality operator tests ids only
+				((TList<QYJYQK_SDCKTSK>)this.ParentCollection).Remove((QYJYQK_SDCKTSK)this);//equality operator tests ids only
 			}                       
 			
 		}
@@ -1720,7 +1720,7 @@ namespace CalvaNix.Entities
             {
                 // Writing the key goes through the id setter, reading the key's _id, so the change
                 // hooks run exactly as for a direct id write.
-                this.id = value._id;   			
+                this.id = value.id;   			
             }
         }
 		

@@ -38,17 +38,17 @@ namespace CalvaNix.Entities
 		/// _current, and change detection, CancelChanges, GetOriginalEntity and Copy(IDictionary)
 		/// all read from it.
 		/// </summary>
-		TS12_JTGS_SQBEntityData _original;
+		TS12_JTGS_SQBEntityData _original = new TS12_JTGS_SQBEntityData();
 		/// <summary>
 		/// Receives every property write and serves every property read while base.IsDeserializing
 		/// is true, so values restored during deserialization land here instead of in _current.
 		/// </summary>
-		TS12_JTGS_SQBEntityData _backup;
+		TS12_JTGS_SQBEntityData _backup = new TS12_JTGS_SQBEntityData();
 		/// <summary>
 		/// Live values returned by the getters outside deserialization. Each setter compares
 		/// against it first, so assigning an unchanged value runs no column hooks.
 		/// </summary>
-		TS12_JTGS_SQBEntityData _current;
+		TS12_JTGS_SQBEntityData _current = new TS12_JTGS_SQBEntityData();
 
 		/// <summary>
 		/// Key the entity is tracked under. The id setter, Originalid and AcceptChanges all reset
@@ -70,9 +70,9 @@ namespace CalvaNix.Entities
 
 		public TS12_JTGS_SQBBase()
 		{
-			// OnCreated is the only step of this constructor. Unless that hook or a derived
-			// constructor assigns them, the snapshot fields and EntityId keep their default null
-			// here.
+			// OnCreated is the only step of this constructor; the snapshot fields start empty and
+			// EntityId is made on first use.
+
 			OnCreated();
 		}
 		
@@ -1957,15 +1957,15 @@ namespace CalvaNix.Entities
 		
 		#region IEntityKey Members
 		/// <summary>
-		/// Key object that every column setter writes into, so it must be assigned before the first
-		/// property set.
+		/// Key object that every column setter writes into; made on first use.
 		/// </summary>
 		private TS12_JTGS_SQBKey _entityId;
 
 		[XmlIgnore]
 		public virtual TS12_JTGS_SQBKey EntityId
 		{
-			get { return _entityId; }
+			get { return _entityId ?? (_entityId = new TS12_JTGS_SQBKey()); }
+
 			set { _entityId = value; }
 		}
 		

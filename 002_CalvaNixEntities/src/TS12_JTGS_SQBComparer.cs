@@ -61,7 +61,7 @@ namespace CalvaNix.Entities
 		///	<summary>
 		///	The main comparer method.
 		///	</summary>
-		public int Compare(TS12_JTGS_SQB a, TS12_JTGS_SQB b) { return a.CompareTo(b, _whichComparison); }
+		public int Compare(TS12_JTGS_SQB a, TS12_JTGS_SQB b) { return ColumnComparison.Compare(a, b, _whichComparison); }
 		#endregion
 		
 		///	<summary>

@@ -17,7 +17,7 @@ namespace CalvaNix.Entities
 	/// Represents the unique identifier for an instance of the <see cref="CheckableEntity5"/> entity class.
 	/// </summary>
 	[Serializable, CLSCompliant(true)]
-	public class TS12_JTGS_SQBKey : EntityKeyBase
+	public partial class TS12_JTGS_SQBKey : EntityKeyBase
 	{
 		#region Private variables
 		private TS12_JTGS_SQBBase _entity;

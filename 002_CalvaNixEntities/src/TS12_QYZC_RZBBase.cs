@@ -1898,9 +1898,9 @@ namespace CalvaNix.Entities
 		{
 			// The Contains check skips lists that do not hold this entity; removal from the list
 			// happens before Dispose(true) raises Disposed.
-			if ( _parentCollection != null && _parentCollection.Contains(this))
+			if ( _parentCollection != null && _parentCollection.Contains((TS12_QYZC_RZB)this))
 			{
-				_parentCollection.Remove(this); 
+				_parentCollection.Remove((TS12_QYZC_RZB)this); 
 			}
 			this.Dispose(true);
 		}
@@ -2015,7 +2015,7 @@ namespace CalvaNix.Entities
 				this._onColumnChanged(this, new TS12_QYZC_RZBEventArgs(new EntityColumnValue(column)));
 			// Set after handlers return, and set even with no subscribers, so every call marks the
 			// entity as changed; a handler that throws leaves the flag unset.
-			base.HasDataChanged = true;
+			base.IsEntityChanged = true;
 		}
 
 		/// <summary>
@@ -2044,7 +2044,7 @@ namespace CalvaNix.Entities
 				this._onColumnChanged(this, new TS12_QYZC_RZBEventArgs(new EntityColumnValue(column, value)));
 			// Marks the entity changed for every stored column value, including values written
 			// back by CancelEdit and CancelChanges.
-			base.HasDataChanged = true;
+			base.IsEntityChanged = true;
 		}
 		#endregion Events trigger	
 		
@@ -2069,7 +2069,7 @@ namespace CalvaNix.Entities
                 return;
             // Hands this entity to the parent list's CancelAddNew; this method does not raise the
             // class's own CancelAddNew event.
-            this._parentCollection.CancelAddNew(this);
+            this._parentCollection.CancelAddNew((TS12_QYZC_RZB)this);
         }
 	
 		#endregion CancelAddNew

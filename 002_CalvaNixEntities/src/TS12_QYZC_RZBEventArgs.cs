@@ -19,6 +19,11 @@ namespace CalvaNix.Entities
 			_column = column;
 			_value = value;
 		}
+
+		public TS12_QYZC_RZBEventArgs(EntityColumnValue columnValue)
+			: this((TS12_QYZC_RZBColumn)columnValue.Column, columnValue.Value) {
+		}
+
 		
 		#region Properties
 		public TS12_QYZC_RZBColumn Column {

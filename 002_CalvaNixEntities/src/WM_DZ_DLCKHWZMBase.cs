@@ -1456,7 +1456,7 @@ namespace CalvaNix.Entities
 						// The parent collection's CancelRemove receives this entity. The flag was
 						// cleared just above, so a second CancelEdit in the same edit takes the
 						// restore path instead.
-						this._parentCollection.CancelRemove(this);
+						this._parentCollection.CancelRemove((WM_DZ_DLCKHWZM)this);
 					}
 
 					// Returning here skips the restore below, so in this branch _current keeps

@@ -160,7 +160,7 @@ namespace CalvaNix.Entities
 			// as from any other dictionary.
 			this.Load(new System.Collections.Hashtable
 			{
-				{ WM_TSSB_HZB_FK.ColumnNames.id, _id }
+				{ "id", _id }
 			});
 		}
 		
@@ -207,7 +207,7 @@ namespace CalvaNix.Entities
 		{
 			// Passes the current id as the third argument, and the cast requires whatever value
 			// comes back to be a string or null.
-			this.id = (System.String)EntityKeyBase.GetKeyValue(values, WM_TSSB_HZB_FK.ColumnNames.id, this.id);
+			this.id = (System.String)EntityKeyBase.GetKeyValue(values, "id", this.id);
 		}
 		
 		/// <summary>
@@ -217,7 +217,7 @@ namespace CalvaNix.Entities
 		{
 			System.Collections.IDictionary temp = new System.Collections.Hashtable
 			{
-				{ WM_TSSB_HZB_FK.ColumnNames.id, id }
+				{ "id", id }
 			};
 			return temp;
 		}

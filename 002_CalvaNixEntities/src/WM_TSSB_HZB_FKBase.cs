@@ -2580,7 +2580,7 @@ namespace CalvaNix.Entities {
 				// Goes through the id setter, so change events fire and the entity becomes dirty
 				// when Id1 differs; a null value throws NullReferenceException here before
 				// anything is cached.
-				id = value.Id1;
+				id = value.id;
 				// The supplied key object replaces any cached one.
 				_entityId = value;
 			}

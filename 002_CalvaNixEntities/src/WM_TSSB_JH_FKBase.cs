@@ -1468,10 +1468,10 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-				return null;
+				return _entityId;
 			}
 			
-			set { }
+			set { if (value != null) value.Entity = this; else _entityId = null; }
 		}
 		#endregion
 		

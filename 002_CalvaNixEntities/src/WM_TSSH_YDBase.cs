@@ -1643,6 +1643,8 @@ namespace CalvaNix.Entities
 		
 		#endregion 
 
+		private EntityState _state = EntityState.Added;
+
 		[Browsable(false)]
 		public override EntityState EntityState 
 		{

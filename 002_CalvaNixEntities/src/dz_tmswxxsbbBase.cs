@@ -1447,7 +1447,7 @@ namespace CalvaNix.Entities
 				// With no assigned key, a new key object is built from the current data on every
 				// read and never stored, so two reads return distinct key objects.
 				if (temp == null)
-					temp = new dz_tmswxxsbbKey( _entityData );
+					temp = new dz_tmswxxsbbKey( this );
 				return temp;
 			}
 			set

@@ -1957,7 +1957,7 @@ namespace CalvaNix.Entities
 			// The overloads without a value put only the column into the event arguments. The
 			// property setters use the value overloads below instead.
 			if(onColumnChanging != null)
-				onColumnChanging(this, new dz_wtckhwzmColumnEventArgs(column));
+				onColumnChanging(this, new dz_wtckhwzmEventArgs(column));
 		}
 		
 		/// <summary>
@@ -1966,7 +1966,7 @@ namespace CalvaNix.Entities
 		public virtual void OnColumnChanged(dz_wtckhwzmColumn column)
 		{
 			if(onColumnChanged != null)
-				onColumnChanged(this, new dz_wtckhwzmColumnEventArgs(column));
+				onColumnChanged(this, new dz_wtckhwzmEventArgs(column));
 		}
 		
 		
@@ -1980,7 +1980,7 @@ namespace CalvaNix.Entities
 			// The value argument is boxed for value-type columns, so a handler receives, for
 			// example, a boxed decimal for je. Handlers must unbox it to the column's own type.
 			if(onColumnChanging != null)
-				onColumnChanging(this, new dz_wtckhwzmColumnEventArgs(column, value));
+				onColumnChanging(this, new dz_wtckhwzmEventArgs(column, value));
 		}
 		
 		/// <summary>
@@ -1991,7 +1991,7 @@ namespace CalvaNix.Entities
 		public virtual void OnColumnChanged(dz_wtckhwzmColumn column, object value)
 		{
 			if(onColumnChanged != null)
-				onColumnChanged(this, new dz_wtckhwzmColumnEventArgs(column, value));
+				onColumnChanged(this, new dz_wtckhwzmEventArgs(column, value));
 		}
 		
 		#endregion

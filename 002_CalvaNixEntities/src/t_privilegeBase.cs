@@ -886,7 +886,7 @@ namespace CalvaNix.Entities
 			// A new record is returned as itself, not as a copy, so changes made to the result
 			// change this instance.
 			if ( this.IsNew == true )
-				return this;
+				return (t_privilege)this;
 				
 			// The record is not new but has never been accepted, so there is no original to
 			// rebuild.

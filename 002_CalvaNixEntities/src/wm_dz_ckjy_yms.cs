@@ -24,7 +24,7 @@ namespace CalvaNix.Entities
 
         public wm_dz_ckjy_yms() : base() { }
 
-        public bool IsChecked { get { return true; } set { } }
+        public bool IsChecked { get { return _isChecked; } set { _isChecked = value; } }
     }
 }
 
@@ -49,17 +49,17 @@ namespace CalvaNix.Entities
         /// <summary>
         /// Creates an instance.
         /// </summary>
-        public wm_dz_ckjy_ymsEventArgs(wm_dz_ckjy_ymsColumn column, object value) : base() { }
+        public wm_dz_ckjy_ymsEventArgs(wm_dz_ckjy_ymsColumn column, object value) : base() { _column = column; _value = value; }
 
         /// <summary>
         ///Gets the column.
         /// </summary>
-        public wm_dz_ckjy_ymsColumn Column { get { return default(wm_dz_ckjy_ymsColumn); } }
+        public wm_dz_ckjy_ymsColumn Column { get { return _column; } }
 
         /// <summary>
         ///Gets the value.
         /// </summary>
-        public object Value { get { return null; } }
+        public object Value { get { return _value; } }
     }
 
     /// <summary>
@@ -73,15 +73,15 @@ namespace CalvaNix.Entities
 
         public wm_dz_ckjy_ymsComparer() : base() { }
 
-        public wm_dz_ckjy_ymsComparer(wm_dz_ckjy_ymsColumn column) : base() { }
+        public wm_dz_ckjy_ymsComparer(wm_dz_ckjy_ymsColumn column) : base() { _whichComparison = column; }
 
-        public bool Equals(wm_dz_ckjy_yms a, wm_dz_ckjy_yms b) { return true; }
+        public bool Equals(wm_dz_ckjy_yms a, wm_dz_ckjy_yms b) { return Compare(a, b) == 0; }
 
-        public int GetHashCode(wm_dz_ckjy_yms entity) { return 0; }
+        public int GetHashCode(wm_dz_ckjy_yms entity) { object value = ColumnComparison.ValueOf(entity, _whichComparison); return value == null ? 0 : value.GetHashCode(); }
 
-        public int Compare(wm_dz_ckjy_yms a, wm_dz_ckjy_yms b) { return 0; }
+        public int Compare(wm_dz_ckjy_yms a, wm_dz_ckjy_yms b) { return ColumnComparison.Compare(a, b, _whichComparison); }
 
-        public wm_dz_ckjy_ymsColumn WhichComparison { get { return default(wm_dz_ckjy_ymsColumn); } set { } }
+        public wm_dz_ckjy_ymsColumn WhichComparison { get { return _whichComparison; } set { _whichComparison = value; } }
     }
 
     /// <summary>
@@ -104,37 +104,37 @@ namespace CalvaNix.Entities
         /// <summary>
         /// This is the constructor of EntityKey which takes a wm_dz_ckjy_ymsBase.
         /// </summary>
-        public wm_dz_ckjy_ymsKey(wm_dz_ckjy_ymsBase entity) : base() { }
+        public wm_dz_ckjy_ymsKey(wm_dz_ckjy_ymsBase entity) : base() { _entity = entity; }
 
         /// <summary>
         /// This is the convience constructor of EntityKey which takes one parameter.
         /// </summary>
-        public wm_dz_ckjy_ymsKey(string _id) : base() { }
+        public wm_dz_ckjy_ymsKey(string _id) : base() { this._id = _id; }
 
         /// <summary>
         /// Gets or sets the wm_dz_ckjy_ymsBase.
         /// </summary>
-        public wm_dz_ckjy_ymsBase Entity { get { return default(wm_dz_ckjy_ymsBase); } set { } }
+        public wm_dz_ckjy_ymsBase Entity { get { return _entity; } set { _entity = value; } }
 
         /// <summary>
         /// Gets or sets the Id.
         /// </summary>
-        public string id { get { return null; } set { } }
+        public string id { get { return _entity != null ? _entity.id : _id; } set { if (_entity != null) _entity.id = value; else _id = value; } }
 
         /// <summary>
         /// Load Keys from dictionary.
         /// </summary>
-        public override void Load(System.Collections.IDictionary values) { }
+        public override void Load(System.Collections.IDictionary values) { if (values != null && values.Contains("id")) id = (string)EntityUtil.ChangeType(values["id"], typeof(string)); }
 
         /// <summary>
         /// Converts to dictionary.
         /// </summary>
-        public override System.Collections.IDictionary ToDictionary() { return null; }
+        public override System.Collections.IDictionary ToDictionary() { System.Collections.IDictionary values = new System.Collections.Hashtable(); values["id"] = id; return values; }
 
         /// <summary>
         /// Overrides object.ToString, so string formatting and concatenation of a key call this
         /// member.
         /// </summary>
-        public override string ToString() { return null; }
+        public override string ToString() { return "id: " + id; }
     }
 }

@@ -1973,7 +1973,7 @@ namespace CalvaNix.Entities
 				}
 				// Goes through the id setter, so the Deleted, null and 40-character checks all
 				// apply.
-				this.id = value.Id;
+				this.id = value.id;
                 
 			}
 		}
