@@ -18,7 +18,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	[Serializable()]
 	[System.CLSCompliant(true)]
-	public class DZ_CKWTSZMKey : EntityKeyBase
+	public partial class DZ_CKWTSZMKey : EntityKeyBase
 	{
 	
 		#region Constructors
