@@ -1,0 +1,106 @@
+using System.Collections;
+using System.Linq;
+using CalvaNix.Entities;
+using Xunit;
+
+namespace CalvaNix.Tests.Entities {
+    // Job 20: the entity runtime (change tracking, validation, copies, sorted lists, keys).
+    public class EntityRuntimeTests {
+        [Fact]
+        public void ChangeTrackingFollowsEditsAcceptAndCancel() {
+            USR user = new USR();
+            user.loginname = "a";
+            user.AcceptChanges();
+            Assert.Equal(EntityState.Unchanged, user.EntityState);
+            Assert.False(user.IsDirty);
+
+            user.loginname = "b";
+            Assert.Equal(EntityState.Changed, user.EntityState);
+            Assert.True(user.IsDirty);
+            Assert.True(user.IsPropertyChanged(USRColumn.loginname));
+
+            user.CancelChanges();
+            Assert.Equal("a", user.loginname);
+            Assert.Equal(EntityState.Unchanged, user.EntityState);
+            Assert.False(user.IsDirty);
+        }
+
+        [Fact]
+        public void RemovingAStoredEntityFromAListMarksItDeleted() {
+            USR stored = new USR();
+            stored.AcceptChanges();
+            TList<USR> list = new TList<USR> { stored };
+            Assert.Same(list, stored.ParentCollection);
+
+            list.Remove(stored);
+            Assert.Equal(EntityState.Deleted, stored.EntityState);
+            Assert.Contains(stored, list.DeletedItems);
+            Assert.True(list.IsDirty);
+
+            list.AcceptChanges();
+            Assert.Empty(list.DeletedItems);
+        }
+
+        [Fact]
+        public void ValidationRuleBreaksAndPasses() {
+            WM_TSSB_HZB_FK entity = new WM_TSSB_HZB_FK();
+            entity.adder = 0;
+            entity.moder = 3;
+            entity.delstatus = 1;
+            Assert.False(entity.IsValid);
+            Assert.Equal(new[] { "adder" }, entity.BrokenRulesList.Select(r => r.Property).ToArray());
+            Assert.False(string.IsNullOrEmpty(entity.Error));
+
+            entity.adder = 2;
+            Assert.True(entity.IsValid);
+            Assert.Empty(entity.BrokenRulesList);
+        }
+
+        [Fact]
+        public void CopyIsIndependentAndKeepsTheState() {
+            USR user = new USR();
+            user.loginname = "a";
+            user.Password = "p";
+            user.AcceptChanges();
+            user.loginname = "b";
+
+            USR copy = (USR)user.Clone();
+            Assert.NotSame(user, copy);
+            Assert.Equal("b", copy.loginname);
+            Assert.Equal("p", copy.Password);
+            Assert.Equal(EntityState.Changed, copy.EntityState);
+
+            copy.loginname = "c";
+            Assert.Equal("b", user.loginname);
+        }
+
+        [Fact]
+        public void TListSortsWithTheTableComparer() {
+            TList<WM_TSSB_JH_FK> list = new TList<WM_TSSB_JH_FK>();
+            foreach (string id in new[] { "c", null, "a", "b" })
+                list.Add(new WM_TSSB_JH_FK { id = id });
+
+            list.Sort(new WM_TSSB_JH_FKComparer(WM_TSSB_JH_FKColumn.id));
+            Assert.Equal(new[] { null, "a", "b", "c" }, list.Select(e => e.id).ToArray());
+            Assert.Equal("b", list.Find(e => e.id == "b").id);
+        }
+
+        [Fact]
+        public void KeyIsBuiltFromValuesAndTracksOneInstancePerKey() {
+            WM_TSSB_JH_FKKey key = new WM_TSSB_JH_FKKey();
+            key.Load(new Hashtable { { "id", 42 } });
+            Assert.Equal("42", key.id);
+            Assert.Equal(new WM_TSSB_JH_FKKey("42"), key);
+            Assert.NotEqual(new WM_TSSB_JH_FKKey("43"), key);
+
+            string tracking = EntityLocator.ConstructKeyFromPkItems(typeof(USR), 42L);
+            Assert.Equal("USR|42", tracking);
+            IEntity first = EntityManager.LocateOrCreate(tracking, "USR", typeof(USR));
+            Assert.IsType<USR>(first);
+            Assert.Same(first, EntityManager.LocateOrCreate(tracking, "USR", typeof(USR)));
+            Assert.True(EntityManager.StopTracking(tracking));
+            Assert.NotSame(first, EntityManager.LocateOrCreate(tracking, "USR", typeof(USR)));
+            EntityManager.StopTracking(tracking);
+        }
+    }
+}
