@@ -132,6 +132,23 @@ namespace CalvaNix.Entities
 			Load(values);
 		}
 
+		/// <summary>Checks of the values a key is loaded from.</summary>
+		protected static class Validation
+		{
+			/// <summary>True when a text value could end an SQL literal or start a comment (' ; -- /*).</summary>
+			public static bool IsSecurityRisk(IDictionary values)
+			{
+				if (values == null) return false;
+				foreach (object value in values.Values)
+				{
+					string text = value as string;
+					if (text != null && (text.Contains("'") || text.Contains(";") || text.Contains("--") || text.Contains("/*")))
+						return true;
+				}
+				return false;
+			}
+		}
+
 		/// <summary>True when the dictionary holds a non-null value under the key.</summary>
 		protected static bool IsValidArg(IDictionary values, string key)
 		{

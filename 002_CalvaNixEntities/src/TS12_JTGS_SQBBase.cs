@@ -1746,9 +1746,9 @@ namespace CalvaNix.Entities
 		
 		public override bool IsPropertyChanged(string columnName)
 		{
-			// Converts the column name with EntityHelper.ToTableSchema and passes the result to
+			// Converts the column name to its TS12_JTGS_SQBColumn member and passes the result to
 			// the enum overload, so once the name converts, both overloads give the same answer.
-			return this.IsPropertyChanged(EntityHelper.ToTableSchema(columnName));
+			return this.IsPropertyChanged(EntityHelper.GetEntityColumn<TS12_JTGS_SQBColumn>(columnName));
 		}
 
 		public bool HasDataChanged()
