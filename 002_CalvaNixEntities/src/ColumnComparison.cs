@@ -11,7 +11,6 @@ namespace CalvaNix.Entities
 {
 	internal static class ColumnComparison
 	{
-		private const BindingFlags Flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
 
 		/// <summary>The value of the column in the entity; null for a null entity or an unknown column.</summary>
 		public static object ValueOf(object entity, Enum column)
@@ -19,10 +18,28 @@ namespace CalvaNix.Entities
 			if (entity == null)
 				return null;
 			Type type = entity.GetType();
-			PropertyInfo property = type.GetProperty(EntityHelper.GetColumnName(column), Flags)
-				?? type.GetProperty(column.ToString(), Flags);
+			PropertyInfo property = Find(type, EntityHelper.GetColumnName(column)) ?? Find(type, column.ToString());
 			return property == null ? null : property.GetValue(entity, null);
 		}
+
+		/// <summary>The property of that name, exact case first, then any case.</summary>
+		private static PropertyInfo Find(Type type, string name)
+		{
+			PropertyInfo[] properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+			foreach (PropertyInfo property in properties)
+			{
+				if (property.Name == name && property.GetIndexParameters().Length == 0)
+					return property;
+			}
+			foreach (PropertyInfo property in properties)
+			{
+				if (string.Equals(property.Name, name, StringComparison.OrdinalIgnoreCase) && property.GetIndexParameters().Length == 0)
+					return property;
+			}
+			return null;
+
+		}
+
 
 		/// <summary>Less than, equal to or greater than zero as a's value of the column sorts before, with or after b's.</summary>
 		public static int Compare(object a, object b, Enum column)

@@ -1,0 +1,22 @@
+using System.Linq;
+using CalvaNix.Entities;
+using Xunit;
+
+namespace CalvaNix.Tests.Entities {
+    // Job 20: a table's comparer finds the column it is given, also when the Column enum member
+    // is named unlike the property (dz_zbtzsColumn.CustomsEnterpriseCode is the HGQYDM column).
+    public class TableComparerTests {
+        [Fact]
+        public void ComparersGoByTheChosenColumnsValue() {
+            TList<WM_TSSB_HZB> list = new TList<WM_TSSB_HZB>();
+            foreach (string sbny in new[] { "202003", "202001", "202002" })
+                list.Add(new WM_TSSB_HZB { id = "x" + sbny, sbny = sbny });
+            list.Sort(new WM_TSSB_HZBComparer(WM_TSSB_HZBColumn.sbny));
+            Assert.Equal(new[] { "202001", "202002", "202003" }, list.Select(e => e.sbny).ToArray());
+
+            dz_zbtzsComparer byCode = new dz_zbtzsComparer(dz_zbtzsColumn.CustomsEnterpriseCode);
+            Assert.True(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "2", HGQYDM = "A" }));
+            Assert.False(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "1", HGQYDM = "B" }));
+        }
+    }
+}
