@@ -216,6 +216,13 @@ namespace CalvaNix.Entities
 		[XmlIgnore, Browsable(false)]
 		public bool WasAccepted { get; set; }
 
+		/// <summary>True when a column was changed since the last accept (same as IsDirty).</summary>
+		[XmlIgnore, Browsable(false)]
+		public bool IsAnyColumnUpdated
+		{
+			get { return IsDirty; }
+		}
+
 		/// <summary>Same as IsDirty.</summary>
 		[XmlIgnore, Browsable(false)]
 		public bool IsChanged
@@ -676,9 +683,9 @@ namespace CalvaNix.Entities
 				.Where(p => p.GetIndexParameters().Length == 0 && p.IsDefined(typeof(DataObjectFieldAttribute), true));
 		}
 
-		/// <summary>A snapshot of the entity as last accepted (taken by AcceptChanges through CommitChanges, or now).</summary>
+		/// <summary>A snapshot of the entity, taken at its first read after the last base AcceptChanges.</summary>
 		[XmlIgnore, Browsable(false)]
-		public object OriginalCopy
+		public dynamic OriginalCopy
 		{
 			get { return _snapshot ?? (_snapshot = TakeSnapshot()); }
 		}

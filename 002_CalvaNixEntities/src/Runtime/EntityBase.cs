@@ -308,6 +308,7 @@ namespace CalvaNix.Entities
 		public virtual void AcceptChanges()
 		{
 			AcceptData();
+			_snapshot = null;
 			EntityState = EntityState.Unchanged;
 			_isDirty = false;
 		}
