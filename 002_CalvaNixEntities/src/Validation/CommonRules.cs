@@ -3,8 +3,9 @@
  * check takes the value under test as target and a ValidationRuleArgs as e and returns a bool, so
  * one signature fits them all. The generic checks add a type parameter T that their bodies never
  * touch. Each nested argument class derives from ValidationRuleArgs and adds one limit: a length,
- * a word count, an expression, a compare value or a Range<T>. No check reads its inputs or keeps
- * state, so results do not depend on call order.
+ * a word count, an expression, a compare value or a Range<T>. No check keeps state, so results
+ * do not depend on call order; IntegerValueGreaterThan is the one check that reads its inputs (the
+ * target's property named by e, compared with the value a ValueArgument carries).
  */
 using System;
 
