@@ -468,7 +468,7 @@ namespace CalvaNix.Common
             for (int i = 0; i < jit; i++)
             {
                 int ii = i + 1;
-                string ieg = Regex.Match(html, @"(?<=(t(" + i + @").innerHTML=').*?)(?=('vs')[;]\s(t(" + ii + @"))\.innerHTML)", RegexOptions.Singleline).Value;
+                string ieg = Regex.Match(html, @"(?<=(t(" + i + @").innerHTML='))(.*?)(?=('vs')[;]\s(t(" + ii + @"))\.innerHTML)", RegexOptions.Singleline).Value;
                 // An index whose pattern finds nothing adds no record at all.
                 if (!string.IsNullOrEmpty(ieg))
                 {
