@@ -71,7 +71,8 @@ namespace CalvaNix.Tests.Common {
             Assert.Equal(0L, SQLiteHelper.ExecuteScalar(cs, "SELECT COUNT(*) FROM t"));
         }
 
-        // Job 26: settings in the library's configuration file, digests, COM registration.
+        // Jobs 25 and 26: settings in the library's configuration file, read back by Global;
+        // digests, COM registration.
         [Fact]
         public void ConfigSavedIsLoaded() {
             string file = typeof(ConfigHelper).Assembly.Location + ".config";
@@ -82,6 +83,11 @@ namespace CalvaNix.Tests.Common {
                 string[] values;
                 Assert.False(ConfigHelper.LoadConfig(new[] { "TestKey", "NoSuchKey" }, out values));
                 Assert.Equal(new[] { "v1", "" }, values);
+
+                ConfigHelper.SaveConfig("UpdateUrl", "http://127.0.0.1:1/update");
+                Assert.Equal("http://127.0.0.1:1/update", Global.UpdateUrl);
+                Assert.Equal("", Global.UpdateUrl2);
+                Assert.Equal(typeof(Global).Assembly.GetName().Version.ToString(), Global.CurrentVersion);
             } finally {
                 if (before == null) File.Delete(file); else File.WriteAllText(file, before);
             }
