@@ -57,6 +57,7 @@ namespace CalvaNix.Tests.Common {
                     doc.Load(reader);
                     Assert.Equal("a", doc.SelectSingleNode("//name").InnerText);
                 }
+                Assert.Throws<Exception>(() => SQLiteHelper.ExecuteXmlReader(new SQLiteCommand("SELECT 1", new SQLiteConnection(cs))));
                 // Dates before the limit are raised to it.
                 var p = SQLiteHelper.CreateParameter("@d", System.Data.DbType.DateTime, new DateTime(1800, 1, 1));
                 Assert.Equal(CalvaNix.Common.SQLiteValue.DateLimit, p.Value);
