@@ -1,7 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-namespace CalvaNix.Data
+namespace CalvaNix.Data.Bases
 {
 	#region dz_txxxsqbFilterBuilder
 	

@@ -1,7 +1,7 @@
 using CalvaNix.Data;
 using CalvaNix.Entities;
 
-namespace CalvaNix.Data
+namespace CalvaNix.Data.Bases
 {
 	#region dz_wtckhwzmParameterBuilder
 	

@@ -5,7 +5,7 @@ using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
 
-namespace CalvaNix.Data
+namespace CalvaNix.Data.Bases
 {
 		#region dz_zftmszmFilterBuilder
 	

@@ -347,7 +347,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="childTypes">CalvaNix.Entities.DM_SPDM Property Collection Type Array To Include or Exclude from Save.</param>
 		/// <param name="innerList">A <see cref="DeepSession"/> instance.</param>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Security", "CA2100:Review SQL queries for security vulnerabilities")]
-		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DM_SPDM entity, CalvaNix.Entities.DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
+		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DM_SPDM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			// no property collections were found to save
 			return true;

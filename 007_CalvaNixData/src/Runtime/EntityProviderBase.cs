@@ -234,6 +234,25 @@ namespace CalvaNix.Data.Bases
 			return ExecuteNonQuery(transactionManager, Command("DELETE FROM " + Table + " WHERE " + KeyWhere(columns), values)) > 0;
 		}
 
+		/// <summary>The number of rows in the table.</summary>
+		protected int SelectAllTotalCount(TransactionManager transactionManager)
+		{
+			int count;
+			return GetTotalItems(transactionManager, null, out count);
+		}
+
+		/// <summary>The page size of lookups that name none: 0, the whole result.</summary>
+		protected int GetPageSize()
+		{
+			return 0;
+		}
+
+		/// <summary>The page index of lookups that name none: 0, the first page.</summary>
+		protected int GetPageIndex()
+		{
+			return 0;
+		}
+
 		#endregion
 
 		#region Get
