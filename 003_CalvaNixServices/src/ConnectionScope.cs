@@ -9,7 +9,6 @@ using System;
 using System.Data;
 using System.Threading;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
-using CalvaNix.Common.Helpers;
 using CalvaNix.Data;
 
 namespace CalvaNix.Services {

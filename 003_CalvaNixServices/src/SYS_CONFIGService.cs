@@ -3,7 +3,6 @@
 using System;
 
 using CalvaNix.Data;
-using CalvaNix.Entities.Tracking;
 using CalvaNix.Entities;
 #endregion
 

@@ -20,7 +20,6 @@ using CalvaNix.Data;
 using CalvaNix.Data.Bases;
 using CalvaNix;
 using CalvaNix.Common;
-using CalvaNix.Security;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using Microsoft.Practices.EnterpriseLibrary.Logging;
 

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using CalvaNix;
-using CalvaNix.Exceptions;
 using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Data.Common;

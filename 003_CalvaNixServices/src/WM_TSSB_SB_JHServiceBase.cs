@@ -14,7 +14,6 @@ using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Data.Common;
 using CalvaNix.Data.Validation;
-using CalvaNix.Exceptions;
 using System;
 using System.Collections.ObjectModel;
 using System.Data;

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 
 using CalvaNix.Data;
 using CalvaNix.Entities;
-using AT = CalvaNix.Data.AutoPropertyNameAttribute;
 
 #endregion
 

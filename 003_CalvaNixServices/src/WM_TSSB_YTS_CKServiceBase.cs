@@ -18,7 +18,6 @@ using System.Web.UI.WebControls;
 
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
-using AT = CalvaNix.Data.AutoPropertyNameAttribute;
 using CalvaNix.Entities;
 #endregion
 

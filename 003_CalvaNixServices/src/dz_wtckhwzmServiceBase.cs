@@ -6,6 +6,8 @@ using System.Data;
 
 using CalvaNix.Entities;
 using CalvaNix.Data;
+using DeepLoadType = CalvaNix.Data.DeepLoadType;
+using DeepSaveType = CalvaNix.Data.DeepSaveType;
 
 using System.ComponentModel;
 using System.Web.Configuration;

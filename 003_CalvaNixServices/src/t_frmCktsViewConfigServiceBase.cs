@@ -14,6 +14,8 @@ namespace CalvaNix.Services
 	using System.Data.Common;
 	using CalvaNix.Entities;
 	using CalvaNix.Data;
+	using DeepLoadType = CalvaNix.Data.DeepLoadType;
+	using DeepSaveType = CalvaNix.Data.DeepSaveType;
 	using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 	using System.ComponentModel;
 	using System.Security.Principal;

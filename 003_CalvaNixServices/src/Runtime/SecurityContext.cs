@@ -46,6 +46,19 @@ namespace CalvaNix.Services
 				throw new SecurityAccessDeniedException(member);
 		}
 
+		/// <summary>Throws SecurityAccessDeniedException when the caller lacks the permission on the type.</summary>
+		public void CheckNeedPermission(Type entityType, CalvaNix.Security.Privilege privilege)
+		{
+			if (!IsInRole(entityType.Name + "." + privilege))
+				throw new SecurityAccessDeniedException(entityType.Name + "." + privilege);
+		}
+
+		/// <summary>Throws SecurityAccessDeniedException when the caller lacks the permission on the type for the filter.</summary>
+		public void CheckNeedPermission(object parameters, Type entityType, CalvaNix.Security.Privilege privilege)
+		{
+			CheckNeedPermission(entityType, privilege);
+		}
+
 		/// <summary>Whether the caller may insert the record or records.</summary>
 		public bool AuthorizeInsert(object target) { return true; }
 		/// <summary>Whether the caller may update the record or records.</summary>
@@ -58,5 +71,15 @@ namespace CalvaNix.Services
 		public bool CanUpdateEntity(object target) { return true; }
 		/// <summary>Whether the caller may delete the record or records.</summary>
 		public bool CanDeleteEntity(object target) { return true; }
+	}
+}
+
+namespace CalvaNix.Security
+{
+	/// <summary>The permissions a caller asks for on a record type.</summary>
+	public enum Privilege
+	{
+		Select,
+		Change
 	}
 }
