@@ -56,20 +56,7 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static CATEGORY CreateCATEGORY(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _constname, string _displayname, long _visible, long _writable, long _indexid, string _remark)
 		{
-			CATEGORY newObj = new CATEGORY();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.constname = _constname;
-			newObj.displayname = _displayname;
-			newObj.visible = _visible;
-			newObj.writable = _writable;
-			newObj.indexid = _indexid;
-			newObj.remark = _remark;
-			return newObj;
+			return CATEGORY.CreateCATEGORY(_id, _adder, _addtime, _moder, _modtime, _delstatus, _constname, _displayname, _visible, _writable, _indexid, _remark);
 		}		
 		#endregion
 

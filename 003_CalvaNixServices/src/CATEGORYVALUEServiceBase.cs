@@ -50,22 +50,7 @@ namespace CalvaNix.Services
 		///</summary>
 		public static CATEGORYVALUE CreateCATEGORYVALUE(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _categoryid, System.String _parentid, System.String _itemkey, System.String _displayname, System.String _itemvalue, System.String _sortcode, System.Int64 _indexid, System.String _remark)
 		{
-			CATEGORYVALUE newObj = new CATEGORYVALUE();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.categoryid = _categoryid;
-			newObj.parentid = _parentid;
-			newObj.itemkey = _itemkey;
-			newObj.displayname = _displayname;
-			newObj.itemvalue = _itemvalue;
-			newObj.sortcode = _sortcode;
-			newObj.indexid = _indexid;
-			newObj.remark = _remark;
-			return newObj;
+			return CATEGORYVALUE.CreateCATEGORYVALUE(_id, _adder, _addtime, _moder, _modtime, _delstatus, _categoryid, _parentid, _itemkey, _displayname, _itemvalue, _sortcode, _indexid, _remark);
 		}
 		#endregion Static Factory methods		
 		

@@ -88,40 +88,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static DM_SPDM CreateDM_SPDM(string _id, Int64 _delstatus, string _spdm, string _bzspmc, DateTime _qsrq, DateTime _jsrq, string _zhspdm, string _spmc, string _dwdm, string _dwmc, string _jbbz, string _bzbz, string _dwbz, string _sz, string _zssl, decimal _clde, decimal _cjdl, decimal _tsl, string _splb, string _tsbz, string _blbz1, string _blbz2, string _blbz3, string _blbz4, string _cybz, string _qytjbz, string _bz)
 		{
-			// Builds the entity in memory only; nothing reaches the database until Insert, Save or
-			// DeepSave is called with it.
-			DM_SPDM entity = new DM_SPDM();
-			// Each argument is copied unchecked into the property of the same name without its
-			// leading underscore, so null strings and default DateTime values are stored exactly
-			// as given.
-			entity.Id = _id;
-			entity.Delstatus = _delstatus;
-			entity.Spdm = _spdm;
-			entity.Bzspmc = _bzspmc;
-			entity.Qsrq = _qsrq;
-			entity.Jsrq = _jsrq;
-			entity.Zhspdm = _zhspdm;
-			entity.Spmc = _spmc;
-			entity.Dwdm = _dwdm;
-			entity.Dwmc = _dwmc;
-			entity.Jbbz = _jbbz;
-			entity.Bzbz = _bzbz;
-			entity.Dwbz = _dwbz;
-			entity.Sz = _sz;
-			entity.Zssl = _zssl;
-			entity.Clde = _clde;
-			entity.Cjdl = _cjdl;
-			entity.Tsl = _tsl;
-			entity.Splb = _splb;
-			entity.Tsbz = _tsbz;
-			entity.Blbz1 = _blbz1;
-			entity.Blbz2 = _blbz2;
-			entity.Blbz3 = _blbz3;
-			entity.Blbz4 = _blbz4;
-			entity.Cybz = _cybz;
-			entity.Qytjbz = _qytjbz;
-			entity.Bz = _bz;
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return DM_SPDM.CreateDM_SPDM(_id, _delstatus, _spdm, _bzspmc, _qsrq, _jsrq, _zhspdm, _spmc, _dwdm, _dwmc, _jbbz, _bzbz, _dwbz, _sz, _zssl, _clde, _cjdl, _tsl, _splb, _tsbz, _blbz1, _blbz2, _blbz3, _blbz4, _cybz, _qytjbz, _bz);
 		}
 
 		#region Get By Index Functions

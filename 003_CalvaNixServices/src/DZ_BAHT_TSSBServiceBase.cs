@@ -83,72 +83,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DZ_BAHT_TSSB CreateDZ_BAHT_TSSB(string _id,long _adder,DateTime _addtime,long _moder,DateTime _modtime,long _delstatus,string _datastatus,DateTime _ysbrq,DateTime _zssbrq,string _hgqydm,string _sbny,string _pc,string _sbxh,string _tsjgdm,string _glh,string _ckhth,string _htxh,string _basp_dm,string _baspmc,string _bajldw_mc,string _bajldw,decimal _basl,decimal _baje,string _spdm,string _spmc,string _jldw_mc,string _jldw,decimal _cksl,decimal _ckje,decimal _tsl,string _bz,DateTime? _blzd1,string _blzd2,decimal _blzd3,decimal _blzd4,string _fk_hzb_id,string _sb_hzb_id,DateTime? _shrq,DateTime? _fkrq,string _wsmc,DateTime? _sXKSSJ,DateTime? _sXJSSJ,string _hW_SF39H,string _hW_SFBQYJY,string _yWLX,string _jYFW,decimal _fKJEBL1,decimal _fKJEBL2,decimal _fKJEBL3,decimal _fKJEBL4,decimal _fKJEBL5,decimal _fKJEBL6,decimal _fKJEBL7,decimal _fKJEBL8,decimal _fKJEBL9,decimal _fKJEBL10)
 		{
-			// Builds the entity in memory only; nothing reaches the database until it is passed to
-			// Insert or Save. Each parameter maps to one property in declaration order. Many
-			// parameters share a type, so swapping two string or decimal arguments still compiles
-			// but stores the values in the wrong properties.
-			DZ_BAHT_TSSB entity = new DZ_BAHT_TSSB();			
-			entity.Id = _id;
-			entity.Adder = _adder;
-			entity.Addtime = _addtime;
-			entity.Moder = _moder;
-			entity.Modtime = _modtime;
-			entity.Delstatus = _delstatus;
-			entity.Datastatus = _datastatus;
-			entity.YSBRQ = _ysbrq;
-			entity.ZSSBRQ = _zssbrq;
-			entity.HGQYDM = _hgqydm;
-			entity.SBNY = _sbny;
-			entity.PC = _pc;
-			entity.SBXH = _sbxh;
-			entity.TSJGDM = _tsjgdm;
-			entity.GLH = _glh;
-			entity.CKHTH = _ckhth;
-			entity.HTXH = _htxh;
-			entity.BASP_DM = _basp_dm;
-			entity.BASPMC = _baspmc;
-			entity.BAJLDW_MC = _bajldw_mc;
-			entity.BAJLDW = _bajldw;
-			entity.BASL = _basl;
-			entity.BAJE = _baje;
-			entity.SPDM = _spdm;
-			entity.SPMC = _spmc;
-			entity.JLDW_MC = _jldw_mc;
-			entity.JLDW = _jldw;
-			entity.CKSL = _cksl;
-			entity.CKJE = _ckje;
-			entity.TSL = _tsl;
-			entity.BZ = _bz;
-			// BLZD1, SHRQ, FKRQ, SXKSSJ and SXJSSJ are the only nullable dates. The other DateTime
-			// arguments must always be given a value.
-			entity.BLZD1 = _blzd1;
-			entity.BLZD2 = _blzd2;
-			entity.BLZD3 = _blzd3;
-			entity.BLZD4 = _blzd4;
-			entity.FK_HZB_ID = _fk_hzb_id;
-			entity.SB_HZB_ID = _sb_hzb_id;
-			entity.SHRQ = _shrq;
-			entity.FKRQ = _fkrq;
-			entity.WSMC = _wsmc;
-			entity.SXKSSJ = _sXKSSJ;
-			entity.SXJSSJ = _sXJSSJ;
-			entity.HW_SF39H = _hW_SF39H;
-			entity.HW_SFBQYJY = _hW_SFBQYJY;
-			entity.YWLX = _yWLX;
-			entity.JYFW = _jYFW;
-			// The ten FKJEBL values are copied as given; the method does not check them against
-			// each other or against any total.
-			entity.FKJEBL1 = _fKJEBL1;
-			entity.FKJEBL2 = _fKJEBL2;
-			entity.FKJEBL3 = _fKJEBL3;
-			entity.FKJEBL4 = _fKJEBL4;
-			entity.FKJEBL5 = _fKJEBL5;
-			entity.FKJEBL6 = _fKJEBL6;
-			entity.FKJEBL7 = _fKJEBL7;
-			entity.FKJEBL8 = _fKJEBL8;
-			entity.FKJEBL9 = _fKJEBL9;
-			entity.FKJEBL10 = _fKJEBL10;
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return DZ_BAHT_TSSB.CreateDZ_BAHT_TSSB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _glh, _ckhth, _htxh, _basp_dm, _baspmc, _bajldw_mc, _bajldw, _basl, _baje, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _ckje, _tsl, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _wsmc, _sXKSSJ, _sXJSSJ, _hW_SF39H, _hW_SFBQYJY, _yWLX, _jYFW, _fKJEBL1, _fKJEBL2, _fKJEBL3, _fKJEBL4, _fKJEBL5, _fKJEBL6, _fKJEBL7, _fKJEBL8, _fKJEBL9, _fKJEBL10);
 		}
 				
 		#region SecurityContext

@@ -43,35 +43,7 @@ namespace CalvaNix.Services
 		/// <returns>Always <c>null</c>.</returns>
 		public static DZ_CKQYXXCXSQB CreateDZ_CKQYXXCXSQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nsrsbh, string _hgqydm, string _qymc, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _dzzl, string _dzmc, string _dzhm, DateTime? _dzrq, string _qrbz, string _qrjg, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
-			DZ_CKQYXXCXSQB newObj = new DZ_CKQYXXCXSQB();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.nsrsbh = _nsrsbh;
-			newObj.hgqydm = _hgqydm;
-			newObj.qymc = _qymc;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.sbxh = _sbxh;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.dzzl = _dzzl;
-			newObj.dzmc = _dzmc;
-			newObj.dzhm = _dzhm;
-			newObj.dzrq = _dzrq;
-			newObj.qrbz = _qrbz;
-			newObj.qrjg = _qrjg;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			return newObj;
+			return DZ_CKQYXXCXSQB.CreateDZ_CKQYXXCXSQB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _nsrsbh, _hgqydm, _qymc, _sbny, _pc, _sbxh, _tsjgdm, _dzzl, _dzmc, _dzhm, _dzrq, _qrbz, _qrjg, _bz, _blzd1, _blzd2, _blzd3, _blzd4);
 		}
 		
 		#endregion DynamicClassFactory

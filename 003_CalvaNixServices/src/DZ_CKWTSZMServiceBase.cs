@@ -56,51 +56,7 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static CalvaNix.Entities.DZ_CKWTSZM CreateDZ_CKWTSZM(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _sbxh, string _pc, string _tsjgdm, string _zsjgmc, DateTime? _ysrq, string _blyy, string _bbzmlx, string _bbzmlx_mc, string _zmsldw, string _hxdh, string _ckfph, string _tydh, string _myxzdm, string _myxzmc, string _zzjgdm, string _yzmbh, string _bgdh, DateTime? _ckrq, string _spdm, string _spmc, decimal _cksl, decimal _ckxse_my, string _yqshzmh, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq)
 		{
-			CalvaNix.Entities.DZ_CKWTSZM newObj = new CalvaNix.Entities.DZ_CKWTSZM();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hgqydm = _hgqydm;
-			newObj.sbny = _sbny;
-			newObj.sbxh = _sbxh;
-			newObj.pc = _pc;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.zsjgmc = _zsjgmc;
-			newObj.ysrq = _ysrq;
-			newObj.blyy = _blyy;
-			newObj.bbzmlx = _bbzmlx;
-			newObj.bbzmlx_mc = _bbzmlx_mc;
-			newObj.zmsldw = _zmsldw;
-			newObj.hxdh = _hxdh;
-			newObj.ckfph = _ckfph;
-			newObj.tydh = _tydh;
-			newObj.myxzdm = _myxzdm;
-			newObj.myxzmc = _myxzmc;
-			newObj.zzjgdm = _zzjgdm;
-			newObj.yzmbh = _yzmbh;
-			newObj.bgdh = _bgdh;
-			newObj.ckrq = _ckrq;
-			newObj.spdm = _spdm;
-			newObj.spmc = _spmc;
-			newObj.cksl = _cksl;
-			newObj.ckxse_my = _ckxse_my;
-			newObj.yqshzmh = _yqshzmh;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			return newObj;
+			return CalvaNix.Entities.DZ_CKWTSZM.CreateDZ_CKWTSZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _sbxh, _pc, _tsjgdm, _zsjgmc, _ysrq, _blyy, _bbzmlx, _bbzmlx_mc, _zmsldw, _hxdh, _ckfph, _tydh, _myxzdm, _myxzmc, _zzjgdm, _yzmbh, _bgdh, _ckrq, _spdm, _spmc, _cksl, _ckxse_my, _yqshzmh, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 		}
 		
 		/// <summary>

@@ -78,70 +78,9 @@ static DZ_HWTYYBJZMServiceBase()
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public static CalvaNix.Entities.DZ_HWTYYBJZM CreateDZ_HWTYYBJZM(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _hgdm, string _hgmc, string _bgdh, string _dlzmh, System.Nullable<System.DateTime> _ckrq, string _hxdh, string _ckfph, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _cksl, decimal _mylaj, decimal _jsje, decimal _wh_rmbpj, decimal _ytse_zzs, decimal _ytse_xfs, decimal _ytse_hj, decimal _thsl, decimal _th_jsje, decimal _tsl, decimal _ytzmdtse, decimal _ythytse_zzs, decimal _ythytse_xfs, decimal _ythytse_hj, string _ytzmdts_jkshm, System.Nullable<System.DateTime> _ytzmdts_jkshm_rkrq, string _ytzzs_jkshm, System.Nullable<System.DateTime> _ytzzs_jkshm_rkrq, string _ytxfs_jkshm, System.Nullable<System.DateTime> _ytxfs_jkshm_rkrq, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, string _jhpzh, string _zmlx)
 		{
-			// Builds the entity purely in memory, with no provider call; nothing is read back or
-			// saved until Insert, Save or DeepSave is given the result.
-			CalvaNix.Entities.DZ_HWTYYBJZM entity = new CalvaNix.Entities.DZ_HWTYYBJZM();
-			// Each argument goes to the property of matching name, with underscore-split parameter
-			// names joined, as _jldw_mc into JldwMc and _wh_rmbpj into WhRmbpj; the Nullable date
-			// arguments can carry null, the plain DateTime and decimal ones cannot.
-			entity.Id = _id;
-			entity.Adder = _adder;
-			entity.Addtime = _addtime;
-			entity.Moder = _moder;
-			entity.Modtime = _modtime;
-			entity.Delstatus = _delstatus;
-			entity.Datastatus = _datastatus;
-			entity.Ysbrq = _ysbrq;
-			entity.Zssbrq = _zssbrq;
-			entity.Hgqydm = _hgqydm;
-			entity.Sbny = _sbny;
-			entity.Pc = _pc;
-			entity.Sbxh = _sbxh;
-			entity.Tsjgdm = _tsjgdm;
-			entity.Hgdm = _hgdm;
-			entity.Hgmc = _hgmc;
-			entity.Bgdh = _bgdh;
-			entity.Dlzmh = _dlzmh;
-			entity.Ckrq = _ckrq;
-			entity.Hxdh = _hxdh;
-			entity.Ckfph = _ckfph;
-			entity.Spdm = _spdm;
-			entity.Spmc = _spmc;
-			entity.JldwMc = _jldw_mc;
-			entity.Jldw = _jldw;
-			entity.Cksl = _cksl;
-			entity.Mylaj = _mylaj;
-			entity.Jsje = _jsje;
-			entity.WhRmbpj = _wh_rmbpj;
-			entity.YtseZzs = _ytse_zzs;
-			entity.YtseXfs = _ytse_xfs;
-			entity.YtseHj = _ytse_hj;
-			entity.Thsl = _thsl;
-			entity.ThJsje = _th_jsje;
-			entity.Tsl = _tsl;
-			entity.Ytzmdtse = _ytzmdtse;
-			entity.YthytseZzs = _ythytse_zzs;
-			entity.YthytseXfs = _ythytse_xfs;
-			entity.YthytseHj = _ythytse_hj;
-			entity.YtzmdtsJkshm = _ytzmdts_jkshm;
-			entity.YtzmdtsJkshmRkrq = _ytzmdts_jkshm_rkrq;
-			entity.YtzzsJkshm = _ytzzs_jkshm;
-			entity.YtzzsJkshmRkrq = _ytzzs_jkshm_rkrq;
-			entity.YtxfsJkshm = _ytxfs_jkshm;
-			entity.YtxfsJkshmRkrq = _ytxfs_jkshm_rkrq;
-			entity.Bz = _bz;
-			entity.Blzd1 = _blzd1;
-			entity.Blzd2 = _blzd2;
-			entity.Blzd3 = _blzd3;
-			entity.Blzd4 = _blzd4;
-			entity.FkHzbId = _fk_hzb_id;
-			entity.SbHzbId = _sb_hzb_id;
-			entity.Shrq = _shrq;
-			entity.Fkrq = _fkrq;
-			entity.Jhpzh = _jhpzh;
-			entity.Zmlx = _zmlx;
-			return entity;
-		}
+	// The entity's own factory sets each property from its argument.
+	return CalvaNix.Entities.DZ_HWTYYBJZM.CreateDZ_HWTYYBJZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _hgdm, _hgmc, _bgdh, _dlzmh, _ckrq, _hxdh, _ckfph, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _mylaj, _jsje, _wh_rmbpj, _ytse_zzs, _ytse_xfs, _ytse_hj, _thsl, _th_jsje, _tsl, _ytzmdtse, _ythytse_zzs, _ythytse_xfs, _ythytse_hj, _ytzmdts_jkshm, _ytzmdts_jkshm_rkrq, _ytzzs_jkshm, _ytzzs_jkshm_rkrq, _ytxfs_jkshm, _ytxfs_jkshm_rkrq, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _jhpzh, _zmlx);
+}
 		
 
 		#endregion Create method

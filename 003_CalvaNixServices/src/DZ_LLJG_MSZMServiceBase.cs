@@ -614,53 +614,7 @@ namespace CalvaNix.Services
     /// <returns>A <see cref="DZ_LLJG_MSZM"/> instance.</returns>
 		public static CalvaNix.Entities.DZ_LLJG_MSZM CreateDZ_LLJG_MSZM(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, System.String _tsjgdm, System.String _zSJGMC, System.String _wt_nsrsbh, System.String _wt_qydm, System.String _wt_qymc, System.String _lldjsch, System.String _jkbgd, System.DateTime? _jkrq, System.String _llspdm, System.String _llspmc, System.String _jldw_mc, System.String _jldw, System.Decimal _lldcsl, System.Decimal _jkmyje, System.Decimal _ccl, System.String _fckspdm, System.String _fckspmc, System.String _fckjldw_mc, System.String _fckjldw, System.Decimal _fcksl, System.String _jgffph, System.Decimal _jgf_je, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.DateTime? _shrq, System.DateTime? _fkrq, System.String _swjgyqbsqtzl)
 		{
-			CalvaNix.Entities.DZ_LLJG_MSZM newObj = new CalvaNix.Entities.DZ_LLJG_MSZM();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hgqydm = _hgqydm;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.sbxh = _sbxh;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.zSJGMC = _zSJGMC;
-			newObj.wt_nsrsbh = _wt_nsrsbh;
-			newObj.wt_qydm = _wt_qydm;
-			newObj.wt_qymc = _wt_qymc;
-			newObj.lldjsch = _lldjsch;
-			newObj.jkbgd = _jkbgd;
-			newObj.jkrq = _jkrq;
-			newObj.llspdm = _llspdm;
-			newObj.llspmc = _llspmc;
-			newObj.jldw_mc = _jldw_mc;
-			newObj.jldw = _jldw;
-			newObj.lldcsl = _lldcsl;
-			newObj.jkmyje = _jkmyje;
-			newObj.ccl = _ccl;
-			newObj.fckspdm = _fckspdm;
-			newObj.fckspmc = _fckspmc;
-			newObj.fckjldw_mc = _fckjldw_mc;
-			newObj.fckjldw = _fckjldw;
-			newObj.fcksl = _fcksl;
-			newObj.jgffph = _jgffph;
-			newObj.jgf_je = _jgf_je;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			newObj.swjgyqbsqtzl = _swjgyqbsqtzl;
-			return newObj;
+			return CalvaNix.Entities.DZ_LLJG_MSZM.CreateDZ_LLJG_MSZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _zSJGMC, _wt_nsrsbh, _wt_qydm, _wt_qymc, _lldjsch, _jkbgd, _jkrq, _llspdm, _llspmc, _jldw_mc, _jldw, _lldcsl, _jkmyje, _ccl, _fckspdm, _fckspmc, _fckjldw_mc, _fckjldw, _fcksl, _jgffph, _jgf_je, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _swjgyqbsqtzl);
 		}
 	#endregion
 }

@@ -80,38 +80,8 @@ namespace CalvaNix.Services
 				System.Nullable<System.DateTime> _fkrq 
 			)
 		{
-			CalvaNix.Entities.DZ_LLJG_SCDJ newObj = new CalvaNix.Entities.DZ_LLJG_SCDJ();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hgqydm = _hgqydm;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.sbxh = _sbxh;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.lldjsch = _lldjsch;
-			newObj.scyxq = _scyxq;
-			newObj.htjk_zz = _htjk_zz;
-			newObj.htck_zz = _htck_zz;
-			newObj.jKSPDM = _jKSPDM;
-			newObj.fCKSPDM = _fCKSPDM;
-			newObj.hxbz = _hxbz;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			return newObj;
+			// The entity's own factory sets each property from its argument.
+			return CalvaNix.Entities.DZ_LLJG_SCDJ.CreateDZ_LLJG_SCDJ(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _lldjsch, _scyxq, _htjk_zz, _htck_zz, _jKSPDM, _fCKSPDM, _hxbz, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 		}
 		#endregion
 		

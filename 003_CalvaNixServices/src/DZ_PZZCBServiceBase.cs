@@ -48,38 +48,9 @@ namespace CalvaNix.Services
 		/// </summary>
         public static DZ_PZZCB CreateDZ_PZZCB(string _id, int _adder, DateTime _addtime, int _moder, DateTime _modtime, int _delstatus, string _datastatus, System.Nullable<DateTime> _ysbrq, System.Nullable<DateTime> _zssbrq, string _hgqydm, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _nSRSBH, string _dZZL, string _dZMC, string _bGDH, string _jHPZH, string _zCJG, string _bz, string _bLZD1, string _bLZD2, System.Nullable<decimal> _bLZD3, System.Nullable<decimal> _bLZD4)
 		{
-			// Builds the entity in memory only; nothing reaches the database until it is passed to
-			// Insert, Save or DeepSave. Each argument is copied unchanged to the property of
-			// matching name with no checks, so a null for a nullable date or decimal stays null on
-			// the entity.
-			DZ_PZZCB entity = new DZ_PZZCB();
-			entity.Id = _id;
-			entity.Adder = _adder;
-			entity.Addtime = _addtime;
-			entity.Moder = _moder;
-			entity.Modtime = _modtime;
-			entity.DelStatus = _delstatus;
-			entity.DataStatus = _datastatus;
-			entity.YSBRQ = _ysbrq;
-			entity.ZSSBRQ = _zssbrq;
-			entity.HGQYDM = _hgqydm;
-			entity.SBNY = _sbny;
-			entity.PC = _pc;
-			entity.SBXH = _sbxh;
-			entity.TSJGDM = _tsjgdm;
-			entity.NSRSBH = _nSRSBH;
-			entity.DZZL = _dZZL;
-			entity.DZMC = _dZMC;
-			entity.BGDH = _bGDH;
-			entity.JHPZH = _jHPZH;
-			entity.ZCJG = _zCJG;
-			entity.Bz = _bz;
-			entity.BLZD1 = _bLZD1;
-			entity.BLZD2 = _bLZD2;
-			entity.BLZD3 = _bLZD3;
-			entity.BLZD4 = _bLZD4;
-			return entity;
-		}
+        	// The entity's own factory sets each property from its argument.
+        	return DZ_PZZCB.CreateDZ_PZZCB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _nSRSBH, _dZZL, _dZMC, _bGDH, _jHPZH, _zCJG, _bz, _bLZD1, _bLZD2, _bLZD3, _bLZD4);
+        }
 		
 
 		/// <summary>

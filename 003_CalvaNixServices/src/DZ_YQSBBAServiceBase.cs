@@ -69,59 +69,8 @@ namespace CalvaNix.Services
 		/// </summary>		
 		public static DZ_YQSBBA CreateDZ_YQSBBA(string _id,long _adder,DateTime _addtime,long _moder,DateTime _modtime,long _delstatus,string _datastatus,DateTime _ysbrq,DateTime _zssbrq,string _hgqydm,string _pc,string _sbny,string _sbxh,string _tsjgdm,string _yysbhz_lx,string _yysbhz_lx_mc,string _ckhtxyh,string _dlxyh,string _bgdh,DateTime? _ckrq,decimal _tsl,string _wsqdz_bgd,string _wsqdz_hxd,string _wsqdz_ghfp,string _wsqdz_xfsjks,string _wsqdz_dlzm,string _wsqdz_qt,decimal _ckxse_my,string _sqyy_sbly,DateTime? _sqyy_sbqx,string _bz,string _blzd1,string _blzd2,decimal _blzd3,decimal _blzd4,string _fk_hzb_id,string _sb_hzb_id,DateTime? _shrq,DateTime? _fkrq,string _sqyy_sblymc)
 		{
-	    	// Builds the entity in memory only; nothing is written until the result is passed to
-	    	// Insert, Save or a collection overload.
-	    	DZ_YQSBBA entity = new DZ_YQSBBA();
-	    
-	    	// Each argument is copied unchanged into the property of the same name, with no
-	    	// validation. id is the key that GetByid, Get(key) and Delete(string) later look up.
-	    	// ckrq, sqyy_sbqx, shrq and fkrq are the only nullable dates and may be null; addtime,
-	    	// modtime, ysbrq and zssbrq must be given real DateTime values.
-	    	entity.id = _id;
-			entity.adder = _adder;
-			entity.addtime = _addtime;
-			entity.moder = _moder;
-			entity.modtime = _modtime;
-			entity.delstatus = _delstatus;
-			entity.datastatus = _datastatus;
-			entity.ysbrq = _ysbrq;
-			entity.zssbrq = _zssbrq;
-			entity.hgqydm = _hgqydm;
-			entity.pc = _pc;
-			entity.sbny = _sbny;
-			entity.sbxh = _sbxh;
-			entity.tsjgdm = _tsjgdm;
-			entity.yysbhz_lx = _yysbhz_lx;
-			entity.yysbhz_lx_mc = _yysbhz_lx_mc;
-			entity.ckhtxyh = _ckhtxyh;
-			entity.dlxyh = _dlxyh;
-			entity.bgdh = _bgdh;
-			// ckrq is DateTime? here, so null is accepted, unlike the non-nullable addtime,
-			// modtime, ysbrq and zssbrq above.
-			entity.ckrq = _ckrq;
-			entity.tsl = _tsl;
-			entity.wsqdz_bgd = _wsqdz_bgd;
-			entity.wsqdz_hxd = _wsqdz_hxd;
-			entity.wsqdz_ghfp = _wsqdz_ghfp;
-			entity.wsqdz_xfsjks = _wsqdz_xfsjks;
-			entity.wsqdz_dlzm = _wsqdz_dlzm;
-			entity.wsqdz_qt = _wsqdz_qt;
-			entity.ckxse_my = _ckxse_my;
-			entity.sqyy_sbly = _sqyy_sbly;
-			entity.sqyy_sbqx = _sqyy_sbqx;
-			entity.bz = _bz;
-			entity.blzd1 = _blzd1;
-			entity.blzd2 = _blzd2;
-			entity.blzd3 = _blzd3;
-			entity.blzd4 = _blzd4;
-			// fk_hzb_id is the value that Insert later passes twice to CcHelper.SssAssign, after
-			// the workflow step has run.
-			entity.fk_hzb_id = _fk_hzb_id;
-			entity.sb_hzb_id = _sb_hzb_id;
-			entity.shrq = _shrq;
-			entity.fkrq = _fkrq;
-			entity.sqyy_sblymc = _sqyy_sblymc;
-		    return entity;
+			// The entity's own factory sets each property from its argument.
+			return DZ_YQSBBA.CreateDZ_YQSBBA(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _pc, _sbny, _sbxh, _tsjgdm, _yysbhz_lx, _yysbhz_lx_mc, _ckhtxyh, _dlxyh, _bgdh, _ckrq, _tsl, _wsqdz_bgd, _wsqdz_hxd, _wsqdz_ghfp, _wsqdz_xfsjks, _wsqdz_dlzm, _wsqdz_qt, _ckxse_my, _sqyy_sbly, _sqyy_sbqx, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _sqyy_sblymc);
 		}
 	
 		#region Get By Index Functions

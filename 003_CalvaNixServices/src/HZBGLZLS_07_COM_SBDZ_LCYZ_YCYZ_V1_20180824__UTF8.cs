@@ -59,50 +59,7 @@ public class WM_DZ_DLCKHWZMServiceBase : ServiceBase<WM_DZ_DLCKHWZM, WM_DZ_DLCKH
 	/// <returns>数据实体</returns>
 	public static WM_DZ_DLCKHWZM CreateWM_DZ_DLCKHWZM(String _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, String _datastatus, DateTime _ysbrq, DateTime _zssbrq, String _hgqydm, String _sbny, String _pc, String _sbxh, String _tsjgdm, String _wt_qydm, String _wt_qymc, String _wt_nsrsbh, String _xh, String _bgdh, Nullable<DateTime> _ljrq, String _hxdh, String _spdm, String _spmc, String _jldw_mc, String _jldw, decimal _sl, String _jYPH, String _wSDW, String _cKGJDQ, decimal _mylaj, String _wtckhth, String _dzbqbz, String _yqshzmh, String _bz, String _blzd1, String _blzd2, decimal _blzd3, decimal _blzd4, String _fk_hzb_id, String _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
 	{
-		WM_DZ_DLCKHWZM newObj = new WM_DZ_DLCKHWZM();
-		newObj.id = _id;
-		newObj.adder = _adder;
-		newObj.addtime = _addtime;
-		newObj.moder = _moder;
-		newObj.modtime = _modtime;
-		newObj.delstatus = _delstatus;
-		newObj.datastatus = _datastatus;
-		newObj.ysbrq = _ysbrq;
-		newObj.zssbrq = _zssbrq;
-		newObj.hgqydm = _hgqydm;
-		newObj.sbny = _sbny;
-		newObj.pc = _pc;
-		newObj.sbxh = _sbxh;
-		newObj.tsjgdm = _tsjgdm;
-		newObj.wt_qydm = _wt_qydm;
-		newObj.wt_qymc = _wt_qymc;
-		newObj.wt_nsrsbh = _wt_nsrsbh;
-		newObj.xh = _xh;
-		newObj.bgdh = _bgdh;
-		newObj.ljrq = _ljrq;
-		newObj.hxdh = _hxdh;
-		newObj.spdm = _spdm;
-		newObj.spmc = _spmc;
-		newObj.jldw_mc = _jldw_mc;
-		newObj.jldw = _jldw;
-		newObj.sl = _sl;
-		newObj.jYPH = _jYPH;
-		newObj.wSDW = _wSDW;
-		newObj.cKGJDQ = _cKGJDQ;
-		newObj.mylaj = _mylaj;
-		newObj.wtckhth = _wtckhth;
-		newObj.dzbqbz = _dzbqbz;
-		newObj.yqshzmh = _yqshzmh;
-		newObj.bz = _bz;
-		newObj.blzd1 = _blzd1;
-		newObj.blzd2 = _blzd2;
-		newObj.blzd3 = _blzd3;
-		newObj.blzd4 = _blzd4;
-		newObj.fk_hzb_id = _fk_hzb_id;
-		newObj.sb_hzb_id = _sb_hzb_id;
-		newObj.shrq = _shrq;
-		newObj.fkrq = _fkrq;
-		return newObj;
+		return WM_DZ_DLCKHWZM.CreateWM_DZ_DLCKHWZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _wt_qydm, _wt_qymc, _wt_nsrsbh, _xh, _bgdh, _ljrq, _hxdh, _spdm, _spmc, _jldw_mc, _jldw, _sl, _jYPH, _wSDW, _cKGJDQ, _mylaj, _wtckhth, _dzbqbz, _yqshzmh, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 	}
 	#endregion 标记为不可继承的方法
 

@@ -64,67 +64,8 @@ namespace CalvaNix.Services
         /// <returns></returns>
         public static RDXX CreateRDXX(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _hGQYDM, string _nSRSBH, string _nSRMC, string _zZJG_DM, string _dJZCLX, string _nSXYDJ, string _nSRLX, string _jYZLX, string _nSRZT, string _tSKHHDM, string _tSZH, string _fRDB, string _cWFZR, string _bSY1, string _bSY2, string _tSJSFF, string _jLDKFS, string _zSJGDM, string _zSJGMC, string _tSJGDM, string _tSJGMC, DateTime? _pZRQ, string _p_ZTTSQ, string _p_MHXD, string _p_WSHX, string _p_XBQY, string _p_XXQY, string _p_LLQY, string _p_WHGLFL, string _sFYGZ, DateTime? _yGZSBFSSJ, string _dM_QYFLGL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _sFSDQY, string _sHXYDM, string _cm_version, int? _privilegeVersion)
         {
-            // Starts from a default-constructed entity; every field is then overwritten from the
-            // arguments, so the result reflects only what the caller passed.
-            RDXX Item = new RDXX();
-            
-            // Fields are written directly rather than through properties. Parameter and field
-            // names differ in places (_addtime goes to _addTime, _privilegeVersion to
-            // _privilege_version), so keep this mapping in step if either side is renamed.
-            Item._id = _id;
-            Item._adder = _adder;
-            Item._addTime = _addtime;
-            Item._moder = _moder;
-            Item._modTime = _modtime;
-            Item._delStatus = _delstatus;
-            Item._hGQYDM = _hGQYDM;
-            Item._nSRSBH = _nSRSBH;
-            Item._nSRMC = _nSRMC;
-            Item._zZJG_DM = _zZJG_DM;
-            Item._dJZCLX = _dJZCLX;
-            Item._nSXYDJ = _nSXYDJ;
-            Item._nSRLX = _nSRLX;
-            Item._jYZLX = _jYZLX;
-            Item._nSRZT = _nSRZT;
-            Item._tSKHHDM = _tSKHHDM;
-            Item._tSZH = _tSZH;
-            Item._fRDB = _fRDB;
-            Item._cWFZR = _cWFZR;
-            Item._bSY1 = _bSY1;
-            Item._bSY2 = _bSY2;
-            Item._tSJSFF = _tSJSFF;
-            Item._jLDKFS = _jLDKFS;
-            Item._zSJGDM = _zSJGDM;
-            Item._zSJGMC = _zSJGMC;
-            Item._tSJGDM = _tSJGDM;
-            Item._tSJGMC = _tSJGMC;
-            // _pZRQ, _yGZSBFSSJ and _privilegeVersion are nullable and may arrive as null, while
-            // _bLZD3 and _bLZD4 are plain decimals and always carry a value, zero if the caller
-            // has nothing better.
-            Item._pZRQ = _pZRQ;
-            Item._p_ZTTSQ = _p_ZTTSQ;
-            Item._p_MHXD = _p_MHXD;
-            Item._p_WSHX = _p_WSHX;
-            Item._p_XBQY = _p_XBQY;
-            Item._p_XXQY = _p_XXQY;
-            Item._p_LLQY = _p_LLQY;
-            Item._p_WHGLFL = _p_WHGLFL;
-            Item._sFYGZ = _sFYGZ;
-            Item._yGZSBFSSJ = _yGZSBFSSJ;
-            Item._dM_QYFLGL = _dM_QYFLGL;
-            Item._bZ = _bZ;
-            Item._bLZD1 = _bLZD1;
-            Item._bLZD2 = _bLZD2;
-            Item._bLZD3 = _bLZD3;
-            Item._bLZD4 = _bLZD4;
-            Item._sFSDQY = _sFSDQY;
-            Item._sHXYDM = _sHXYDM;
-            Item._cm_version = _cm_version;
-            Item._privilege_version = _privilegeVersion;
-            
-            // Returns the new entity without saving it; a caller must pass it to Insert, Save or
-            // DeepSave to send it anywhere.
-            return Item;
+        	// The entity's own factory sets each property from its argument.
+        	return RDXX.CreateRDXX(_id, _adder, _addtime, _moder, _modtime, _delstatus, _hGQYDM, _nSRSBH, _nSRMC, _zZJG_DM, _dJZCLX, _nSXYDJ, _nSRLX, _jYZLX, _nSRZT, _tSKHHDM, _tSZH, _fRDB, _cWFZR, _bSY1, _bSY2, _tSJSFF, _jLDKFS, _zSJGDM, _zSJGMC, _tSJGDM, _tSJGMC, _pZRQ, _p_ZTTSQ, _p_MHXD, _p_WSHX, _p_XBQY, _p_XXQY, _p_LLQY, _p_WHGLFL, _sFYGZ, _yGZSBFSSJ, _dM_QYFLGL, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _sFSDQY, _sHXYDM, _cm_version, _privilegeVersion);
         }
 				
         /// <summary>

@@ -74,40 +74,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TS12_JTGS_SQB CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, Nullable<DateTime> _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)
 		{
-			TS12_JTGS_SQB newObj = new TS12_JTGS_SQB();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hGQYDM = _hGQYDM;
-			newObj.nSRMC = _nSRMC;
-			newObj.sBNY = _sBNY;
-			newObj.pC = _pC;
-			newObj.sBXH = _sBXH;
-			newObj.nSRSBH = _nSRSBH;
-			newObj.tSJGDM = _tSJGDM;
-			newObj.jBRQ = _jBRQ;
-			newObj.jBR = _jBR;
-			newObj.lSQY_HGQYDM = _lSQY_HGQYDM;
-			newObj.lSQY_NSRSBH = _lSQY_NSRSBH;
-			newObj.lSQY_NSRMC = _lSQY_NSRMC;
-			newObj.lSQY_SZD = _lSQY_SZD;
-			newObj.lSQY_FRDB = _lSQY_FRDB;
-			newObj.lSQY_JTGSDW = _lSQY_JTGSDW;
-			newObj.lSQY_JTGSCGBL = _lSQY_JTGSCGBL;
-			newObj.bZ = _bZ;
-			newObj.bLZD1 = _bLZD1;
-			newObj.bLZD2 = _bLZD2;
-			newObj.bLZD3 = _bLZD3;
-			newObj.bLZD4 = _bLZD4;
-			newObj.lsqy_jtgsdwmc = _lsqy_jtgsdwmc;
-			newObj.sHXYDM = _sHXYDM;
-			return newObj;
+			return TS12_JTGS_SQB.CreateTS12_JTGS_SQB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _nSRSBH, _tSJGDM, _jBRQ, _jBR, _lSQY_HGQYDM, _lSQY_NSRSBH, _lSQY_NSRMC, _lSQY_SZD, _lSQY_FRDB, _lSQY_JTGSDW, _lSQY_JTGSCGBL, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _lsqy_jtgsdwmc, _sHXYDM);
 		}
 		
 		

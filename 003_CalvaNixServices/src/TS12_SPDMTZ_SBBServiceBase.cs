@@ -51,51 +51,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static TS12_SPDMTZ_SBB CreateTS12_SPDMTZ_SBB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nSRSBH, string _nsrmc, string _hgqydm, string _tsjgdm, string _sbny, string _ssnd, string _pc, string _sbxh, Nullable<DateTime> _sqrq, string _bgdh, Nullable<DateTime> _ckrq, Nullable<DateTime> _bgd_sbrq, string _spdm_bgd, string _spmc_bgd, decimal _tsl_bgd, string _spdm, string _spmc, decimal _tsl, decimal _zssl, decimal _zSSL_BGD, string _yWZJ, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
-			// A new entity starts with its default values, and each one is then overwritten below,
-			// so every field of the record comes from an argument.
-			TS12_SPDMTZ_SBB newEntity = new TS12_SPDMTZ_SBB();
-			// The Id set here is the only value that Get and GetByid later use to find the row
-			// again.
-			newEntity.Id = _id;
-			newEntity.Adder = _adder;
-			newEntity.Addtime = _addtime;
-			newEntity.Moder = _moder;
-			newEntity.Modtime = _modtime;
-			newEntity.Delstatus = _delstatus;
-			newEntity.Datastatus = _datastatus;
-			newEntity.Ysbrq = _ysbrq;
-			newEntity.Zssbrq = _zssbrq;
-			newEntity.NSRSBH = _nSRSBH;
-			newEntity.Nsrmc = _nsrmc;
-			newEntity.Hgqydm = _hgqydm;
-			newEntity.Tsjgdm = _tsjgdm;
-			newEntity.Sbny = _sbny;
-			newEntity.Ssnd = _ssnd;
-			newEntity.Pc = _pc;
-			newEntity.Sbxh = _sbxh;
-			// Sqrq, Ckrq and Bgd_sbrq are the only Nullable<DateTime> arguments, so only these
-			// three date fields can be stored as null; the other dates must always carry a value.
-			newEntity.Sqrq = _sqrq;
-			newEntity.Bgdh = _bgdh;
-			newEntity.Ckrq = _ckrq;
-			newEntity.Bgd_sbrq = _bgd_sbrq;
-			newEntity.Spdm_bgd = _spdm_bgd;
-			newEntity.Spmc_bgd = _spmc_bgd;
-			newEntity.Tsl_bgd = _tsl_bgd;
-			newEntity.Spdm = _spdm;
-			newEntity.Spmc = _spmc;
-			newEntity.Tsl = _tsl;
-			newEntity.Zssl = _zssl;
-			newEntity.ZSSL_BGD = _zSSL_BGD;
-			newEntity.YWZJ = _yWZJ;
-			newEntity.Bz = _bz;
-			newEntity.Blzd1 = _blzd1;
-			newEntity.Blzd2 = _blzd2;
-			newEntity.Blzd3 = _blzd3;
-			newEntity.Blzd4 = _blzd4;
-			// The entity is returned without being attached to any provider or transaction.
-			return newEntity;
-
+			// The entity's own factory sets each property from its argument.
+			return TS12_SPDMTZ_SBB.CreateTS12_SPDMTZ_SBB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _nSRSBH, _nsrmc, _hgqydm, _tsjgdm, _sbny, _ssnd, _pc, _sbxh, _sqrq, _bgdh, _ckrq, _bgd_sbrq, _spdm_bgd, _spmc_bgd, _tsl_bgd, _spdm, _spmc, _tsl, _zssl, _zSSL_BGD, _yWZJ, _bz, _blzd1, _blzd2, _blzd3, _blzd4);
 		} // CreateTS12_SPDMTZ_SBB
 
 		#region Security

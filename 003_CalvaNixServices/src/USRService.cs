@@ -96,19 +96,8 @@ namespace CalvaNix.Services
 				System.String _remark
 		)
 		{
-			USR newObj = new USR();
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.deptid = _deptid;
-			newObj.chinaname = _chinaname;
-			newObj.loginname = _loginname;
-			newObj.pwd = _pwd;
-			newObj.permstring = _permstring;
-			newObj.remark = _remark;
-			return newObj;
+			// The entity's own factory sets each property from its argument.
+			return USR.CreateUSR(_adder, _addtime, _moder, _modtime, _delstatus, _deptid, _chinaname, _loginname, _pwd, _permstring, _remark);
 		}
 		#endregion
 		#region Get By Index Functions

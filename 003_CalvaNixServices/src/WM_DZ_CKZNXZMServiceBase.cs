@@ -88,65 +88,8 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 	/// <returns>A new <see cref="CalvaNix.Entities.WM_DZ_CKZNXZM"/> instance.</returns>
 	public static CalvaNix.Entities.WM_DZ_CKZNXZM CreateWM_DZ_CKZNXZM(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, System.String _tsjgdm, System.String _zsjgmc, System.String _gh_zzszyfph, System.Decimal _gh_dj, System.Decimal _gh_ghsl, System.String _gh_jldw_mc, System.String _gh_jldw, System.Decimal _gh_jsje, System.Decimal _gh_zsl, System.Decimal _gh_se, System.String _tybs_zmhm, System.Decimal _tybs_dj, System.Decimal _tybs_tysl, System.String _tybs_jldw_mc, System.String _tybs_jldw, System.Decimal _tybs_jsje, System.Decimal _tybs_zsl, System.Decimal _tybs_se, System.Nullable<System.DateTime> _kprq, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.Decimal _nxsl, System.Decimal _kdkse, System.String _nxyy, System.String _bz, System.String _blzd1, System.Nullable<System.DateTime> _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq)
 	{
-		// No field is checked or defaulted here. Every argument, including null strings, is copied
-		// onto the new entity exactly as given.
-		WM_DZ_CKZNXZM newWM_DZ_CKZNXZM = new WM_DZ_CKZNXZM();
-	
-		newWM_DZ_CKZNXZM._ID = _id;
-		newWM_DZ_CKZNXZM._ADDER = _adder;
-		newWM_DZ_CKZNXZM._ADDTIME = _addtime;
-		newWM_DZ_CKZNXZM._MODER = _moder;
-		newWM_DZ_CKZNXZM._MODTIME = _modtime;
-		newWM_DZ_CKZNXZM._DELSTATUS = _delstatus;
-		newWM_DZ_CKZNXZM._DATASTATUS = _datastatus;
-		newWM_DZ_CKZNXZM._YSBRQ = _ysbrq;
-		newWM_DZ_CKZNXZM._ZSSBRQ = _zssbrq;
-		newWM_DZ_CKZNXZM._HGQYDM = _hgqydm;
-		newWM_DZ_CKZNXZM._SBNY = _sbny;
-		newWM_DZ_CKZNXZM._PC = _pc;
-		newWM_DZ_CKZNXZM._SBXH = _sbxh;
-		newWM_DZ_CKZNXZM._TSJGDM = _tsjgdm;
-		newWM_DZ_CKZNXZM._ZSJGMC = _zsjgmc;
-		newWM_DZ_CKZNXZM._GH_ZZSZYFPH = _gh_zzszyfph;
-		newWM_DZ_CKZNXZM._GH_DJ = _gh_dj;
-		newWM_DZ_CKZNXZM._GH_GHSL = _gh_ghsl;
-		newWM_DZ_CKZNXZM._GH_JLDW_MC = _gh_jldw_mc;
-		newWM_DZ_CKZNXZM._GH_JLDW = _gh_jldw;
-		newWM_DZ_CKZNXZM._GH_JSJE = _gh_jsje;
-		newWM_DZ_CKZNXZM._GH_ZSL = _gh_zsl;
-		newWM_DZ_CKZNXZM._GH_SE = _gh_se;
-		newWM_DZ_CKZNXZM._TYBS_ZMHM = _tybs_zmhm;
-		newWM_DZ_CKZNXZM._TYBS_DJ = _tybs_dj;
-		newWM_DZ_CKZNXZM._TYBS_TYSL = _tybs_tysl;
-		newWM_DZ_CKZNXZM._TYBS_JLDW_MC = _tybs_jldw_mc;
-		newWM_DZ_CKZNXZM._TYBS_JLDW = _tybs_jldw;
-		newWM_DZ_CKZNXZM._TYBS_JSJE = _tybs_jsje;
-		newWM_DZ_CKZNXZM._TYBS_ZSL = _tybs_zsl;
-		newWM_DZ_CKZNXZM._TYBS_SE = _tybs_se;
-		// KPRQ, BLZD2, SHRQ and FKRQ are the only nullable dates, so they alone can be left empty
-		// with null. Every other date and every decimal, BLZD3 and BLZD4 included, must receive a
-		// concrete value.
-		newWM_DZ_CKZNXZM._KPRQ = _kprq;
-		newWM_DZ_CKZNXZM._SPDM = _spdm;
-		newWM_DZ_CKZNXZM._SPMC = _spmc;
-		newWM_DZ_CKZNXZM._JLDW_MC = _jldw_mc;
-		newWM_DZ_CKZNXZM._JLDW = _jldw;
-		newWM_DZ_CKZNXZM._NXSL = _nxsl;
-		newWM_DZ_CKZNXZM._KDKSE = _kdkse;
-		newWM_DZ_CKZNXZM._NXYY = _nxyy;
-		newWM_DZ_CKZNXZM._BZ = _bz;
-		newWM_DZ_CKZNXZM._BLZD1 = _blzd1;
-		newWM_DZ_CKZNXZM._BLZD2 = _blzd2;
-		newWM_DZ_CKZNXZM._BLZD3 = _blzd3;
-		newWM_DZ_CKZNXZM._BLZD4 = _blzd4;
-		newWM_DZ_CKZNXZM._FK_HZB_ID = _fk_hzb_id;
-		newWM_DZ_CKZNXZM._SB_HZB_ID = _sb_hzb_id;
-		newWM_DZ_CKZNXZM._SHRQ = _shrq;
-		newWM_DZ_CKZNXZM._FKRQ = _fkrq;
-	
-		// The entity exists only in memory at this point. Nothing reaches the data store until it
-		// is passed to Insert, Save or DeepSave.
-		return newWM_DZ_CKZNXZM;
+		// The entity's own factory sets each property from its argument.
+		return CalvaNix.Entities.WM_DZ_CKZNXZM.CreateWM_DZ_CKZNXZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _zsjgmc, _gh_zzszyfph, _gh_dj, _gh_ghsl, _gh_jldw_mc, _gh_jldw, _gh_jsje, _gh_zsl, _gh_se, _tybs_zmhm, _tybs_dj, _tybs_tysl, _tybs_jldw_mc, _tybs_jldw, _tybs_jsje, _tybs_zsl, _tybs_se, _kprq, _spdm, _spmc, _jldw_mc, _jldw, _nxsl, _kdkse, _nxyy, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 	}
 	#endregion Factory Methods
 	

@@ -89,46 +89,8 @@ namespace CalvaNix.Services
 			, String _jgdwmc
 			, String _swjgyqbsqtzl)
 		{
-			WM_DZ_DLJKHWZM newObj = new WM_DZ_DLJKHWZM();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hgqydm = _hgqydm;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.sbxh = _sbxh;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.hgjljg_sch = _hgjljg_sch;
-			newObj.wt_qydm = _wt_qydm;
-			newObj.wt_qymc = _wt_qymc;
-			newObj.wt_nsrsbh = _wt_nsrsbh;
-			newObj.bgdh = _bgdh;
-			newObj.spdm = _spdm;
-			newObj.spmc = _spmc;
-			newObj.jldw_mc = _jldw_mc;
-			newObj.jldw = _jldw;
-			newObj.sl = _sl;
-			newObj.jkljwsjg = _jkljwsjg;
-			newObj.hgszgsxfs = _hgszgsxfs;
-			newObj.wtdljkhth = _wtdljkhth;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			newObj.jgdwmc = _jgdwmc;
-			newObj.swjgyqbsqtzl = _swjgyqbsqtzl;
-			return newObj;
+			// The entity's own factory sets each property from its argument.
+			return WM_DZ_DLJKHWZM.CreateWM_DZ_DLJKHWZM(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _pc, _sbxh, _tsjgdm, _hgjljg_sch, _wt_qydm, _wt_qymc, _wt_nsrsbh, _bgdh, _spdm, _spmc, _jldw_mc, _jldw, _sl, _jkljwsjg, _hgszgsxfs, _wtdljkhth, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _jgdwmc, _swjgyqbsqtzl);
 		}
 			
 		///<summary>

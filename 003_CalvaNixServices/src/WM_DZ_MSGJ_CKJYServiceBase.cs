@@ -49,46 +49,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static WM_DZ_MSGJ_CKJY CreateWM_DZ_MSGJ_CKJY(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _tsjgdm, string _zsjgmc, string _sbny, string _pc, string _sbxh, string _wt_qydm, string _wt_qymc, string _wt_swdjh, string _wt_zsjgmc, string _spdm, string _spmc, string _jldw_mc, string _jldw, string _ph, decimal _sl, decimal _je_dj, decimal _je_zj, decimal _jnckjy_sljh, decimal _jnygjjy_sl, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, Nullable<DateTime> _shrq, Nullable<DateTime> _fkrq)
 		{
-			WM_DZ_MSGJ_CKJY newObj = new WM_DZ_MSGJ_CKJY();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hgqydm = _hgqydm;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.zsjgmc = _zsjgmc;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.sbxh = _sbxh;
-			newObj.wt_qydm = _wt_qydm;
-			newObj.wt_qymc = _wt_qymc;
-			newObj.wt_swdjh = _wt_swdjh;
-			newObj.wt_zsjgmc = _wt_zsjgmc;
-			newObj.spdm = _spdm;
-			newObj.spmc = _spmc;
-			newObj.jldw_mc = _jldw_mc;
-			newObj.jldw = _jldw;
-			newObj.ph = _ph;
-			newObj.sl = _sl;
-			newObj.je_dj = _je_dj;
-			newObj.je_zj = _je_zj;
-			newObj.jnckjy_sljh = _jnckjy_sljh;
-			newObj.jnygjjy_sl = _jnygjjy_sl;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			return newObj;
+			return WM_DZ_MSGJ_CKJY.CreateWM_DZ_MSGJ_CKJY(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _tsjgdm, _zsjgmc, _sbny, _pc, _sbxh, _wt_qydm, _wt_qymc, _wt_swdjh, _wt_zsjgmc, _spdm, _spmc, _jldw_mc, _jldw, _ph, _sl, _je_dj, _je_zj, _jnckjy_sljh, _jnygjjy_sl, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 		}
 
 

@@ -112,68 +112,8 @@ namespace CalvaNix.Services
         ///<remarks>This is a primary method to create entity</remarks>
         public static WM_TSSB_CK CreateWM_TSSB_CK(string _id, Int64 _adder, DateTime _addtime, Int64 _moder, DateTime _modtime, Int64 _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _bmdm, string _pc, string _glh, string _sbxh, string _tsjgdm, string _ckfph, string _bgdh, DateTime? _ckrq, string _hxdh, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _cksl, decimal _mylaj, decimal _ckjhje, decimal _tsl, decimal _ytzzsse, decimal _ytxfsse, string _dlzmh, string _dzbqbz, string _tztslx, string _tztslx_mc, string _yqshzmh, string _bahth, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _sbspdm)
         {
-            // Builds an entity in memory by copying each argument into the property of the same
-            // stem, in parameter order, with no checks on the values. The method itself makes no
-            // provider call, so the result must be passed to Insert or Save to be stored.
-            var b = new WM_TSSB_CK();
-            // Id is the key value: Delete(string) fills WM_TSSB_CKKey.Id from the same kind of
-            // string, and GetByid looks rows up by it.
-            b.Id = _id;
-            b.Adder = _adder;
-            // The caller supplies Addtime and Modtime as they are; this method stamps no clock
-            // value of its own.
-            b.Addtime = _addtime;
-            b.Moder = _moder;
-            b.Modtime = _modtime;
-            b.Delstatus = _delstatus;
-            b.Datastatus = _datastatus;
-            b.Ysbrq = _ysbrq;
-            b.Zssbrq = _zssbrq;
-            b.Hgqydm = _hgqydm;
-            b.Sbny = _sbny;
-            b.Bmdm = _bmdm;
-            b.Pc = _pc;
-            b.Glh = _glh;
-            b.Sbxh = _sbxh;
-            b.Tsjgdm = _tsjgdm;
-            b.Ckfph = _ckfph;
-            b.Bgdh = _bgdh;
-            // Ckrq is a nullable DateTime, so null may be passed here, unlike Ysbrq and Zssbrq,
-            // which are plain DateTime values.
-            b.Ckrq = _ckrq;
-            b.Hxdh = _hxdh;
-            b.Spdm = _spdm;
-            b.Spmc = _spmc;
-            b.Jldw_mc = _jldw_mc;
-            b.Jldw = _jldw;
-            // Cksl, Mylaj, Ckjhje, Tsl, Ytzzsse and Ytxfsse are copied as given. No amount is
-            // derived from another, so any totals must already be consistent when passed in.
-            b.Cksl = _cksl;
-            b.Mylaj = _mylaj;
-            b.Ckjhje = _ckjhje;
-            b.Tsl = _tsl;
-            b.Ytzzsse = _ytzzsse;
-            b.Ytxfsse = _ytxfsse;
-            b.Dlzmh = _dlzmh;
-            b.Dzbqbz = _dzbqbz;
-            b.Tztslx = _tztslx;
-            b.Tztslx_mc = _tztslx_mc;
-            b.Yqshzmh = _yqshzmh;
-            b.Bahth = _bahth;
-            b.Bz = _bz;
-            b.Blzd1 = _blzd1;
-            b.Blzd2 = _blzd2;
-            b.Blzd3 = _blzd3;
-            b.Blzd4 = _blzd4;
-            b.Fk_hzb_id = _fk_hzb_id;
-            b.Sb_hzb_id = _sb_hzb_id;
-            // Shrq and Fkrq are nullable like Ckrq and accept null.
-            b.Shrq = _shrq;
-            b.Fkrq = _fkrq;
-            b.Sbspdm = _sbspdm;
-            // The same object that was filled above is returned. It has not been read from or
-            // written to the data source.
-            return b;
+        	// The entity's own factory sets each property from its argument.
+        	return WM_TSSB_CK.CreateWM_TSSB_CK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _bmdm, _pc, _glh, _sbxh, _tsjgdm, _ckfph, _bgdh, _ckrq, _hxdh, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _mylaj, _ckjhje, _tsl, _ytzzsse, _ytxfsse, _dlzmh, _dzbqbz, _tztslx, _tztslx_mc, _yqshzmh, _bahth, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _sbspdm);
         }
 
         ///<summary>

@@ -107,68 +107,8 @@ namespace CalvaNix.Services
         /// <returns>A new <see cref="WM_TSSB_CK_FK"/> instance.</returns>
 		public static WM_TSSB_CK_FK CreateWM_TSSB_CK_FK(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _bmdm, System.String _pc, System.String _glh, System.String _sbxh, System.String _tsjgdm, System.String _ckfph, System.String _bgdh, System.Nullable<System.DateTime> _ckrq, System.String _hxdh, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.Decimal _cksl, System.Decimal _mylaj, System.Decimal _ckjhje, System.Decimal _tsl, System.Decimal _ytzzsse, System.Decimal _ytxfsse, System.String _dlzmh, System.String _dzbqbz, System.String _tztslx, System.String _tztslx_mc, System.String _yqshzmh, System.String _bahth, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, System.String _sbspdm)
 		{
-		
-			// No argument is validated or converted; each value is copied straight onto the
-			// property of the same name, so nulls, empty strings and default DateTime values pass
-			// through unchanged to whatever later saves the entity.
-			WM_TSSB_CK_FK newWM_TSSB_CK_FK = new WM_TSSB_CK_FK();
-			newWM_TSSB_CK_FK.Id = _id;
-			newWM_TSSB_CK_FK.Adder = _adder;
-			newWM_TSSB_CK_FK.Addtime = _addtime;
-			newWM_TSSB_CK_FK.Moder = _moder;
-			newWM_TSSB_CK_FK.Modtime = _modtime;
-			newWM_TSSB_CK_FK.Delstatus = _delstatus;
-			newWM_TSSB_CK_FK.Datastatus = _datastatus;
-			newWM_TSSB_CK_FK.Ysbrq = _ysbrq;
-			newWM_TSSB_CK_FK.Zssbrq = _zssbrq;
-			newWM_TSSB_CK_FK.Hgqydm = _hgqydm;
-			newWM_TSSB_CK_FK.Sbny = _sbny;
-			newWM_TSSB_CK_FK.Bmdm = _bmdm;
-			newWM_TSSB_CK_FK.Pc = _pc;
-			newWM_TSSB_CK_FK.Glh = _glh;
-			newWM_TSSB_CK_FK.Sbxh = _sbxh;
-			newWM_TSSB_CK_FK.Tsjgdm = _tsjgdm;
-			newWM_TSSB_CK_FK.Ckfph = _ckfph;
-			newWM_TSSB_CK_FK.Bgdh = _bgdh;
-			// Ckrq, Shrq and Fkrq are the only nullable dates; Ysbrq, Zssbrq, Addtime and Modtime
-			// always carry a DateTime value, even if it is DateTime.MinValue.
-			newWM_TSSB_CK_FK.Ckrq = _ckrq;
-			newWM_TSSB_CK_FK.Hxdh = _hxdh;
-			newWM_TSSB_CK_FK.Spdm = _spdm;
-			newWM_TSSB_CK_FK.Spmc = _spmc;
-			// The underscored parameter names map to PascalCase properties here and below:
-			// _jldw_mc to JldwMc, _tztslx_mc to TztslxMc, _fk_hzb_id to FkHzbId and _sb_hzb_id to
-			// SbHzbId.
-			newWM_TSSB_CK_FK.JldwMc = _jldw_mc;
-			newWM_TSSB_CK_FK.Jldw = _jldw;
-			// The decimal arguments (Cksl through Ytxfsse, Blzd3, Blzd4) are non-nullable
-			// System.Decimal, so whatever value is passed, including 0m, is stored; there is no
-			// way to leave these properties unset through this method.
-			newWM_TSSB_CK_FK.Cksl = _cksl;
-			newWM_TSSB_CK_FK.Mylaj = _mylaj;
-			newWM_TSSB_CK_FK.Ckjhje = _ckjhje;
-			newWM_TSSB_CK_FK.Tsl = _tsl;
-			newWM_TSSB_CK_FK.Ytzzsse = _ytzzsse;
-			newWM_TSSB_CK_FK.Ytxfsse = _ytxfsse;
-			newWM_TSSB_CK_FK.Dlzmh = _dlzmh;
-			newWM_TSSB_CK_FK.Dzbqbz = _dzbqbz;
-			newWM_TSSB_CK_FK.Tztslx = _tztslx;
-			newWM_TSSB_CK_FK.TztslxMc = _tztslx_mc;
-			newWM_TSSB_CK_FK.Yqshzmh = _yqshzmh;
-			newWM_TSSB_CK_FK.Bahth = _bahth;
-			newWM_TSSB_CK_FK.Bz = _bz;
-			newWM_TSSB_CK_FK.Blzd1 = _blzd1;
-			newWM_TSSB_CK_FK.Blzd2 = _blzd2;
-			newWM_TSSB_CK_FK.Blzd3 = _blzd3;
-			newWM_TSSB_CK_FK.Blzd4 = _blzd4;
-			newWM_TSSB_CK_FK.FkHzbId = _fk_hzb_id;
-			newWM_TSSB_CK_FK.SbHzbId = _sb_hzb_id;
-			newWM_TSSB_CK_FK.Shrq = _shrq;
-			newWM_TSSB_CK_FK.Fkrq = _fkrq;
-			newWM_TSSB_CK_FK.Sbspdm = _sbspdm;
-			// The instance is returned only populated, not inserted; a caller must pass it to
-			// Insert or Save to persist it.
-			return newWM_TSSB_CK_FK;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_CK_FK.CreateWM_TSSB_CK_FK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _bmdm, _pc, _glh, _sbxh, _tsjgdm, _ckfph, _bgdh, _ckrq, _hxdh, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _mylaj, _ckjhje, _tsl, _ytzzsse, _ytxfsse, _dlzmh, _dzbqbz, _tztslx, _tztslx_mc, _yqshzmh, _bahth, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _sbspdm);
 		}
 		
         #endregion Static Helpers

@@ -105,66 +105,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static WM_TSSB_HZB CreateWM_TSSB_HZB(String _id, Int64 _adder, DateTime _addtime, Int64 _moder, DateTime _modtime, Int64 _delstatus, String _datastatus, DateTime _ysbrq, DateTime _zssbrq, String _hgqydm, String _bmdm, String _sbny, String _pc, String _sbbh, String _tsjgdm, Decimal _ckmxsbzs, Decimal _ckmxsbjls, Decimal _ckfpzs, Decimal _ckxse_my, Decimal _ckbgdzs, Decimal _dlckzmzs, Decimal _ckhxdzs, Decimal _ckyqshzmzs, Decimal _ckqtpzzs, Decimal _jhmxsbzs, Decimal _jhmxsbjls, Decimal _zzsfpzs, Decimal _zyspzs, Decimal _qtpzzs, Decimal _zjhje, Decimal _zjhse, Decimal _zjhzzs, Decimal _zjhxfs, Decimal _bysbtse, Decimal _bysbzzs, Decimal _bysbxfs, Decimal _bcsbzlce, Decimal _bnzzstse, Decimal _bnxfstse, String _bz, String _blzd1, String _blzd2, Decimal _blzd3, Decimal _blzd4, String _fk_hzb_id, String _sb_hzb_id, System.Nullable<DateTime> _shrq, System.Nullable<DateTime> _fkrq)
 		{
-		    // A fresh service instance is built only to call GetEmptyEntity, so this static
-		    // factory needs no existing service; the instance is discarded once the entity is
-		    // returned.
-		    WM_TSSB_HZBService test = new WM_TSSB_HZBService();
-			WM_TSSB_HZB entity = test.GetEmptyEntity();
-            
-				// Every argument is copied to one matching property in the order declared, such as
-				// _ckxse_my to CkxseMy and _fk_hzb_id to FkHzbId; only _shrq and _fkrq are
-				// nullable, so every other date and amount must be supplied.
-				entity.Id = _id;
-				entity.Adder = _adder;
-				entity.Addtime = _addtime;
-				entity.Moder = _moder;
-				entity.Modtime = _modtime;
-				entity.Delstatus = _delstatus;
-				entity.Datastatus = _datastatus;
-				entity.Ysbrq = _ysbrq;
-				entity.Zssbrq = _zssbrq;
-				entity.Hgqydm = _hgqydm;
-				entity.Bmdm = _bmdm;
-				entity.Sbny = _sbny;
-				entity.Pc = _pc;
-				entity.Sbbh = _sbbh;
-				entity.Tsjgdm = _tsjgdm;
-				entity.Ckmxsbzs = _ckmxsbzs;
-				entity.Ckmxsbjls = _ckmxsbjls;
-				entity.Ckfpzs = _ckfpzs;
-				entity.CkxseMy = _ckxse_my;
-				entity.Ckbgdzs = _ckbgdzs;
-				entity.Dlckzmzs = _dlckzmzs;
-				entity.Ckhxdzs = _ckhxdzs;
-				entity.Ckyqshzmzs = _ckyqshzmzs;
-				entity.Ckqtpzzs = _ckqtpzzs;
-				entity.Jhmxsbzs = _jhmxsbzs;
-				entity.Jhmxsbjls = _jhmxsbjls;
-				entity.Zzsfpzs = _zzsfpzs;
-				entity.Zyspzs = _zyspzs;
-				entity.Qtpzzs = _qtpzzs;
-				entity.Zjhje = _zjhje;
-				entity.Zjhse = _zjhse;
-				entity.Zjhzzs = _zjhzzs;
-				entity.Zjhxfs = _zjhxfs;
-				entity.Bysbtse = _bysbtse;
-				entity.Bysbzzs = _bysbzzs;
-				entity.Bysbxfs = _bysbxfs;
-				entity.Bcsbzlce = _bcsbzlce;
-				entity.Bnzzstse = _bnzzstse;
-				entity.Bnxfstse = _bnxfstse;
-				entity.Bz = _bz;
-				entity.Blzd1 = _blzd1;
-				entity.Blzd2 = _blzd2;
-				entity.Blzd3 = _blzd3;
-				entity.Blzd4 = _blzd4;
-				entity.FkHzbId = _fk_hzb_id;
-				entity.SbHzbId = _sb_hzb_id;
-				entity.Shrq = _shrq;
-				entity.Fkrq = _fkrq;
-			// The entity is only built in memory; nothing reaches the datasource until the caller
-			// passes it to Insert or Save.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_HZB.CreateWM_TSSB_HZB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _bmdm, _sbny, _pc, _sbbh, _tsjgdm, _ckmxsbzs, _ckmxsbjls, _ckfpzs, _ckxse_my, _ckbgdzs, _dlckzmzs, _ckhxdzs, _ckyqshzmzs, _ckqtpzzs, _jhmxsbzs, _jhmxsbjls, _zzsfpzs, _zyspzs, _qtpzzs, _zjhje, _zjhse, _zjhzzs, _zjhxfs, _bysbtse, _bysbzzs, _bysbxfs, _bcsbzlce, _bnzzstse, _bnxfstse, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 		}
 		#endregion
 		

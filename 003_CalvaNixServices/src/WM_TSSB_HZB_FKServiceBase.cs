@@ -56,69 +56,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static WM_TSSB_HZB_FK CreateWM_TSSB_HZB_FK(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, long _delstatus, string _datastatus, string _hgqydm, string _bmdm, string _sbny, string _pc, string _tsjgdm, string _tSLX, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _pzrq, System.Nullable<System.DateTime> _fkrq, string _cKGS, decimal _jHJE, decimal _cKJE, decimal _zZSYTSE, decimal _jLJGDK, decimal _tZDKZZS, decimal _sTZZS, decimal _jZXQDKZZS, decimal _xFSYTSE, decimal _tZDKXFS, decimal _sTXFS, decimal _cKJE_BN, decimal _cKJE_YQ, decimal _zZSYTSE_BN, decimal _zZSYTSE_YQ, decimal _sTZZS_BN, decimal _sTZZS_YQ, decimal _xFSYTSE_BN, decimal _xFSYTSE_YQ, decimal _sTXFS_BN, decimal _sTXFS_YQ, decimal _jLJGDK_YQ, decimal _jLJGDK_BN, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id)
 		{
-			// Builds the entity in memory only and never touches the data provider, so the record
-			// is stored only after a later Insert, Save or DeepSave. Arguments are copied exactly
-			// as given, with no validation: null strings stay null, and decimal amounts keep the
-			// scale the caller passed.
-			WM_TSSB_HZB_FK entity = new WM_TSSB_HZB_FK();
-			// The assignments write straight to the entity's underscore members and follow the
-			// order of the parameter list. If a column is added to the entity, it needs both a new
-			// parameter and a new assignment here; otherwise the new member is left as the
-			// entity's own constructor sets it.
-			entity._id = _id;
-			entity._adder = _adder;
-			entity._addtime = _addtime;
-			entity._moder = _moder;
-			entity._modtime = _modtime;
-			entity._delstatus = _delstatus;
-			entity._datastatus = _datastatus;
-			entity._hgqydm = _hgqydm;
-			entity._bmdm = _bmdm;
-			entity._sbny = _sbny;
-			entity._pc = _pc;
-			entity._tsjgdm = _tsjgdm;
-			entity._tSLX = _tSLX;
-			// These three dates are nullable, unlike the add and modify times above, so callers
-			// may pass null for them and null is stored as is.
-			entity._shrq = _shrq;
-			entity._pzrq = _pzrq;
-			entity._fkrq = _fkrq;
-			entity._cKGS = _cKGS;
-			entity._jHJE = _jHJE;
-			entity._cKJE = _cKJE;
-			entity._zZSYTSE = _zZSYTSE;
-			entity._jLJGDK = _jLJGDK;
-			entity._tZDKZZS = _tZDKZZS;
-			entity._sTZZS = _sTZZS;
-			entity._jZXQDKZZS = _jZXQDKZZS;
-			entity._xFSYTSE = _xFSYTSE;
-			entity._tZDKXFS = _tZDKXFS;
-			entity._sTXFS = _sTXFS;
-			// Each _BN and _YQ amount is set on its own from its argument. No sum or consistency
-			// between these split amounts and their base amount is computed or checked here.
-			entity._cKJE_BN = _cKJE_BN;
-			entity._cKJE_YQ = _cKJE_YQ;
-			entity._zZSYTSE_BN = _zZSYTSE_BN;
-			entity._zZSYTSE_YQ = _zZSYTSE_YQ;
-			entity._sTZZS_BN = _sTZZS_BN;
-			entity._sTZZS_YQ = _sTZZS_YQ;
-			entity._xFSYTSE_BN = _xFSYTSE_BN;
-			entity._xFSYTSE_YQ = _xFSYTSE_YQ;
-			entity._sTXFS_BN = _sTXFS_BN;
-			entity._sTXFS_YQ = _sTXFS_YQ;
-			entity._jLJGDK_YQ = _jLJGDK_YQ;
-			entity._jLJGDK_BN = _jLJGDK_BN;
-			entity._bz = _bz;
-			entity._blzd1 = _blzd1;
-			entity._blzd2 = _blzd2;
-			entity._blzd3 = _blzd3;
-			entity._blzd4 = _blzd4;
-			// The two id strings are copied as plain values. Nothing here checks that they refer
-			// to existing records.
-			entity._fk_hzb_id = _fk_hzb_id;
-			entity._sb_hzb_id = _sb_hzb_id;
-			// Returns the fresh instance to the caller. This method keeps no reference to it.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_HZB_FK.CreateWM_TSSB_HZB_FK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _hgqydm, _bmdm, _sbny, _pc, _tsjgdm, _tSLX, _shrq, _pzrq, _fkrq, _cKGS, _jHJE, _cKJE, _zZSYTSE, _jLJGDK, _tZDKZZS, _sTZZS, _jZXQDKZZS, _xFSYTSE, _tZDKXFS, _sTXFS, _cKJE_BN, _cKJE_YQ, _zZSYTSE_BN, _zZSYTSE_YQ, _sTZZS_BN, _sTZZS_YQ, _xFSYTSE_BN, _xFSYTSE_YQ, _sTXFS_BN, _sTXFS_YQ, _jLJGDK_YQ, _jLJGDK_BN, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id);
 		}
 		
 		#region SecurityContext

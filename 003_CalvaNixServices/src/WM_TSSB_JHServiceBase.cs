@@ -101,63 +101,8 @@ namespace CalvaNix.Services
 		/// <returns>A new <see cref="WM_TSSB_JH"/> instance.</returns>
 		public static WM_TSSB_JH CreateWM_TSSB_JH(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, DateTime? _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _sl, decimal _jsje, decimal _zssl, decimal _zsse, decimal _tsl, decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _pzspmc, string _pzjldw_mc, decimal _pzSl)
 		{
-			// Copies each parameter into its property with no checks or defaults, so the caller
-			// supplies every value, including the Id primary key. The entity exists only in memory
-			// until it is passed to Insert or Save.
-			WM_TSSB_JH entity = new WM_TSSB_JH();
-			entity.Id = _id;
-			entity.Adder = _adder;
-			entity.Addtime = _addtime;
-			entity.Moder = _moder;
-			entity.Modtime = _modtime;
-			entity.Delstatus = _delstatus;
-			entity.Datastatus = _datastatus;
-			entity.Ysbrq = _ysbrq;
-			entity.Zssbrq = _zssbrq;
-			entity.Hgqydm = _hgqydm;
-			entity.Bmdm = _bmdm;
-			entity.Sbny = _sbny;
-			entity.Pc = _pc;
-			entity.Glh = _glh;
-			entity.Sbxh = _sbxh;
-			entity.Tsjgdm = _tsjgdm;
-			entity.Sz = _sz;
-			entity.Jhpzh = _jhpzh;
-			entity.Gfnsrsbh = _gfnsrsbh;
-			// Kprq, Shrq and Fkrq are the only nullable dates, so null passes straight through for
-			// them. The other DateTime parameters are value types and always carry a date.
-			entity.Kprq = _kprq;
-			entity.Spdm = _spdm;
-			entity.Spmc = _spmc;
-			// Underscored parameter names map to PascalCase properties without the underscore, for
-			// example _jldw_mc to JldwMc and _fk_hzb_id to FkHzbId. Keep this mapping in step when
-			// a column is added or renamed.
-			entity.JldwMc = _jldw_mc;
-			entity.Jldw = _jldw;
-			entity.Sl = _sl;
-			entity.Jsje = _jsje;
-			entity.Zssl = _zssl;
-			entity.Zsse = _zsse;
-			entity.Tsl = _tsl;
-			entity.Ytse = _ytse;
-			entity.Dzbqbz = _dzbqbz;
-			entity.Tztslx = _tztslx;
-			entity.TztslxMc = _tztslx_mc;
-			entity.Bz = _bz;
-			entity.Blzd1 = _blzd1;
-			entity.Blzd2 = _blzd2;
-			entity.Blzd3 = _blzd3;
-			entity.Blzd4 = _blzd4;
-			entity.FkHzbId = _fk_hzb_id;
-			entity.SbHzbId = _sb_hzb_id;
-			entity.Shrq = _shrq;
-			entity.Fkrq = _fkrq;
-			entity.Pzspmc = _pzspmc;
-			entity.PzjldwMc = _pzjldw_mc;
-			// PzSl is the last of the 45 values. A new column needs both a parameter and an
-			// assignment here.
-			entity.PzSl = _pzSl;
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_JH.CreateWM_TSSB_JH(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _bmdm, _sbny, _pc, _glh, _sbxh, _tsjgdm, _sz, _jhpzh, _gfnsrsbh, _kprq, _spdm, _spmc, _jldw_mc, _jldw, _sl, _jsje, _zssl, _zsse, _tsl, _ytse, _dzbqbz, _tztslx, _tztslx_mc, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _pzspmc, _pzjldw_mc, _pzSl);
 		}
 
 		/// <summary>   

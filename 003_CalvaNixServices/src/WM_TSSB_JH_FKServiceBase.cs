@@ -29,54 +29,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static CalvaNix.Entities.WM_TSSB_JH_FK CreateWM_TSSB_JH_FK(string _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _bmdm, string _sbny, string _pc, string _glh, string _sbxh, string _tsjgdm, string _sz, string _jhpzh, string _gfnsrsbh, System.Nullable<System.DateTime> _kprq, string _spdm, string _spmc, string _jldw_mc, string _jldw, System.Decimal _sl, System.Decimal _jsje, System.Decimal _zssl, System.Decimal _zsse, System.Decimal _tsl, System.Decimal _ytse, string _dzbqbz, string _tztslx, string _tztslx_mc, string _bz, string _blzd1, string _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, string _pzspmc, string _pzjldw_mc, System.Decimal _pzSl)
 		{
-		
-			WM_TSSB_JH_FK newWM_TSSB_JH_FK = new CalvaNix.Entities.WM_TSSB_JH_FK();
-			newWM_TSSB_JH_FK.Id = _id;
-			newWM_TSSB_JH_FK.Adder = _adder;			
-			newWM_TSSB_JH_FK.Addtime = _addtime;			
-			newWM_TSSB_JH_FK.Moder = _moder;			
-			newWM_TSSB_JH_FK.Modtime = _modtime;			
-			newWM_TSSB_JH_FK.Delstatus = _delstatus;			
-			newWM_TSSB_JH_FK.Datastatus = _datastatus;			
-			newWM_TSSB_JH_FK.Ysbrq = _ysbrq;			
-			newWM_TSSB_JH_FK.Zssbrq = _zssbrq;			
-			newWM_TSSB_JH_FK.Hgqydm = _hgqydm;			
-			newWM_TSSB_JH_FK.Bmdm = _bmdm;			
-			newWM_TSSB_JH_FK.Sbny = _sbny;			
-			newWM_TSSB_JH_FK.Pc = _pc;			
-			newWM_TSSB_JH_FK.Glh = _glh;			
-			newWM_TSSB_JH_FK.Sbxh = _sbxh;			
-			newWM_TSSB_JH_FK.Tsjgdm = _tsjgdm;			
-			newWM_TSSB_JH_FK.Sz = _sz;			
-			newWM_TSSB_JH_FK.Jhpzh = _jhpzh;			
-			newWM_TSSB_JH_FK.Gfnsrsbh = _gfnsrsbh;			
-			newWM_TSSB_JH_FK.Kprq = _kprq;			
-			newWM_TSSB_JH_FK.Spdm = _spdm;			
-			newWM_TSSB_JH_FK.Spmc = _spmc;			
-			newWM_TSSB_JH_FK.Jldw_mc = _jldw_mc;			
-			newWM_TSSB_JH_FK.Jldw = _jldw;			
-			newWM_TSSB_JH_FK.Sl = _sl;			
-			newWM_TSSB_JH_FK.Jsje = _jsje;			
-			newWM_TSSB_JH_FK.Zssl = _zssl;			
-			newWM_TSSB_JH_FK.Zsse = _zsse;			
-			newWM_TSSB_JH_FK.Tsl = _tsl;			
-			newWM_TSSB_JH_FK.Ytse = _ytse;			
-			newWM_TSSB_JH_FK.Dzbqbz = _dzbqbz;			
-			newWM_TSSB_JH_FK.Tztslx = _tztslx;			
-			newWM_TSSB_JH_FK.Tztslx_mc = _tztslx_mc;			
-			newWM_TSSB_JH_FK.Bz = _bz;			
-			newWM_TSSB_JH_FK.Blzd1 = _blzd1;			
-			newWM_TSSB_JH_FK.Blzd2 = _blzd2;			
-			newWM_TSSB_JH_FK.Blzd3 = _blzd3;			
-			newWM_TSSB_JH_FK.Blzd4 = _blzd4;			
-			newWM_TSSB_JH_FK.Fk_hzb_id = _fk_hzb_id;			
-			newWM_TSSB_JH_FK.Sb_hzb_id = _sb_hzb_id;			
-			newWM_TSSB_JH_FK.Shrq = _shrq;			
-			newWM_TSSB_JH_FK.Fkrq = _fkrq;			
-			newWM_TSSB_JH_FK.Pzspmc = _pzspmc;			
-			newWM_TSSB_JH_FK.Pzjldw_mc = _pzjldw_mc;			
-			newWM_TSSB_JH_FK.PzSl = _pzSl;			
-			return newWM_TSSB_JH_FK;
+			// The entity's own factory sets each property from its argument.
+			return CalvaNix.Entities.WM_TSSB_JH_FK.CreateWM_TSSB_JH_FK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _bmdm, _sbny, _pc, _glh, _sbxh, _tsjgdm, _sz, _jhpzh, _gfnsrsbh, _kprq, _spdm, _spmc, _jldw_mc, _jldw, _sl, _jsje, _zssl, _zsse, _tsl, _ytse, _dzbqbz, _tztslx, _tztslx_mc, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _pzspmc, _pzjldw_mc, _pzSl);
 		}				
 		
 		#region SecurityContext

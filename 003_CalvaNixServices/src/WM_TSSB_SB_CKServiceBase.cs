@@ -45,54 +45,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static WM_TSSB_SB_CK CreateWM_TSSB_SB_CK(String _id, Int64 _adder, DateTime _addtime, Int64 _moder, DateTime _modtime, Int64 _delstatus, String _datastatus, DateTime _ysbrq, DateTime _zssbrq, String _hgqydm, String _sbny, String _bmdm, String _pc, String _glh, String _sbxh, String _tsjgdm, String _ckfph, String _bgdh, DateTime? _ckrq, String _hxdh, String _spdm, String _spmc, String _jldw_mc, String _jldw, Decimal _cksl, Decimal _mylaj, Decimal _ckjhje, Decimal _tsl, Decimal _ytzzsse, Decimal _ytxfsse, String _dlzmh, String _dzbqbz, String _tztslx, String _tztslx_mc, String _yqshzmh, String _bahth, String _bz, String _blzd1, String _blzd2, Decimal _blzd3, Decimal _blzd4, String _fk_hzb_id, String _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, String _sbspdm)
 		{
-			WM_TSSB_SB_CK newObj = new WM_TSSB_SB_CK();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.hgqydm = _hgqydm;
-			newObj.sbny = _sbny;
-			newObj.bmdm = _bmdm;
-			newObj.pc = _pc;
-			newObj.glh = _glh;
-			newObj.sbxh = _sbxh;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.ckfph = _ckfph;
-			newObj.bgdh = _bgdh;
-			newObj.ckrq = _ckrq;
-			newObj.hxdh = _hxdh;
-			newObj.spdm = _spdm;
-			newObj.spmc = _spmc;
-			newObj.jldw_mc = _jldw_mc;
-			newObj.jldw = _jldw;
-			newObj.cksl = _cksl;
-			newObj.mylaj = _mylaj;
-			newObj.ckjhje = _ckjhje;
-			newObj.tsl = _tsl;
-			newObj.ytzzsse = _ytzzsse;
-			newObj.ytxfsse = _ytxfsse;
-			newObj.dlzmh = _dlzmh;
-			newObj.dzbqbz = _dzbqbz;
-			newObj.tztslx = _tztslx;
-			newObj.tztslx_mc = _tztslx_mc;
-			newObj.yqshzmh = _yqshzmh;
-			newObj.bahth = _bahth;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			newObj.sbspdm = _sbspdm;
-			return newObj;
+			return WM_TSSB_SB_CK.CreateWM_TSSB_SB_CK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _bmdm, _pc, _glh, _sbxh, _tsjgdm, _ckfph, _bgdh, _ckrq, _hxdh, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _mylaj, _ckjhje, _tsl, _ytzzsse, _ytxfsse, _dlzmh, _dzbqbz, _tztslx, _tztslx_mc, _yqshzmh, _bahth, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _sbspdm);
 		}
 
 		#endregion

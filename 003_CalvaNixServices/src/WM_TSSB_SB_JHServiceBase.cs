@@ -87,59 +87,8 @@ namespace CalvaNix.Services
 		/// <param name="_pzSl"></param>
 		public static WM_TSSB_SB_JH CreateWM_TSSB_SB_JH(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _bmdm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, System.String _tsjgdm, System.String _sz, System.String _jhpzh, System.String _gfnsrsbh, Nullable<System.DateTime> _kprq, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.Decimal _sl, System.Decimal _jsje, System.Decimal _zssl, System.Decimal _zsse, System.Decimal _tsl, System.Decimal _ytse, System.String _dzbqbz, System.String _tztslx, System.String _tztslx_mc, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, Nullable<System.DateTime> _shrq, Nullable<System.DateTime> _fkrq, System.String _pzspmc, System.String _pzjldw_mc, System.Decimal _pzSl) 
 		{
-			// Only builds the object in memory; there is no provider call here, so the caller must
-			// still pass it to Insert, Save or DeepSave to store it. Only _kprq, _shrq and _fkrq
-			// may be null; every other DateTime and Decimal argument must carry a real value.
-			WM_TSSB_SB_JH entity = new WM_TSSB_SB_JH();
-			entity.Id = _id;
-			entity.Adder = _adder;
-			entity.Addtime = _addtime;
-			entity.Moder = _moder;
-			entity.Modtime = _modtime;
-			entity.Delstatus = _delstatus;
-			entity.Datastatus = _datastatus;
-			entity.Ysbrq = _ysbrq;
-			entity.Zssbrq = _zssbrq;
-			entity.Hgqydm = _hgqydm;
-			entity.Bmdm = _bmdm;
-			entity.Sbny = _sbny;
-			entity.Pc = _pc;
-			entity.Glh = _glh;
-			entity.Sbxh = _sbxh;
-			entity.Tsjgdm = _tsjgdm;
-			entity.Sz = _sz;
-			entity.Jhpzh = _jhpzh;
-			entity.Gfnsrsbh = _gfnsrsbh;
-			entity.Kprq = _kprq;
-			entity.Spdm = _spdm;
-			entity.Spmc = _spmc;
-			entity.JldwMc = _jldw_mc;
-			entity.Jldw = _jldw;
-			entity.Sl = _sl;
-			entity.Jsje = _jsje;
-			entity.Zssl = _zssl;
-			entity.Zsse = _zsse;
-			entity.Tsl = _tsl;
-			entity.Ytse = _ytse;
-			entity.Dzbqbz = _dzbqbz;
-			entity.Tztslx = _tztslx;
-			entity.TztslxMc = _tztslx_mc;
-			entity.Bz = _bz;
-			entity.Blzd1 = _blzd1;
-			entity.Blzd2 = _blzd2;
-			entity.Blzd3 = _blzd3;
-			entity.Blzd4 = _blzd4;
-			entity.FkHzbId = _fk_hzb_id;
-			entity.SbHzbId = _sb_hzb_id;
-			entity.Shrq = _shrq;
-			entity.Fkrq = _fkrq;
-			entity.PzJldwMc = _pzjldw_mc;
-			entity.PzSpmc = _pzspmc;
-			entity.PzSl = _pzSl;
-
-			// Always returns a new instance, with each property set from its matching argument and
-			// nothing else changed.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_SB_JH.CreateWM_TSSB_SB_JH(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _bmdm, _sbny, _pc, _glh, _sbxh, _tsjgdm, _sz, _jhpzh, _gfnsrsbh, _kprq, _spdm, _spmc, _jldw_mc, _jldw, _sl, _jsje, _zssl, _zsse, _tsl, _ytse, _dzbqbz, _tztslx, _tztslx_mc, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _pzspmc, _pzjldw_mc, _pzSl);
 		}
 	
 		#endregion Custom Service MethodCall

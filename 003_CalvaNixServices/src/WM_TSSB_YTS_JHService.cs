@@ -136,71 +136,8 @@ namespace CalvaNix.Services
 			string _pzjldw_mc,
 			decimal _pzSl)
 		{
-			// Builds a new entity in memory and copies each argument into its property, with no
-			// validation. The "Required" notes in the parameter docs are not enforced here, so
-			// null strings pass through unchanged. Nothing is written to the database; the caller
-			// must hand the result to Insert or Save.
-			WM_TSSB_YTS_JH entity = new WM_TSSB_YTS_JH();
-			// Id later decides Save's path: a null or empty Id makes Save insert, and any other
-			// value makes it update.
-			entity.Id = _id;
-			entity.Adder = _adder;
-			entity.Addtime = _addtime;
-			entity.Moder = _moder;
-			entity.Modtime = _modtime;
-			// The value is stored exactly as given. The filter-collection Find overloads only
-			// return rows whose DELSTATUS equals 0, so a record built with any other value will
-			// not show up in them.
-			entity.Delstatus = _delstatus;
-			entity.Datastatus = _datastatus;
-			entity.Ysbrq = _ysbrq;
-			entity.Zssbrq = _zssbrq;
-			entity.Hgqydm = _hgqydm;
-			entity.Bmdm = _bmdm;
-			entity.Sbny = _sbny;
-			entity.Pc = _pc;
-			entity.Glh = _glh;
-			entity.Sbxh = _sbxh;
-			entity.Tsjgdm = _tsjgdm;
-			entity.Sz = _sz;
-			entity.Jhpzh = _jhpzh;
-			entity.Gfnsrsbh = _gfnsrsbh;
-			// Kprq, Shrq and Fkrq are nullable, so a null argument stays null. The other date
-			// properties take a plain DateTime and cannot be left empty this way.
-			entity.Kprq = _kprq;
-			entity.Spdm = _spdm;
-			entity.Spmc = _spmc;
-			// Parameters whose names contain an underscore go into properties named without it,
-			// for example _jldw_mc into JldwMc, _tztslx_mc into TztslxMc and _fk_hzb_id into
-			// FkHzbId. Keep this pairing when a column is added.
-			entity.JldwMc = _jldw_mc;
-			entity.Jldw = _jldw;
-			// The decimal values are assigned as they are, with no rounding or range check done in
-			// this method.
-			entity.Sl = _sl;
-			entity.Jsje = _jsje;
-			entity.Zssl = _zssl;
-			entity.Zsse = _zsse;
-			entity.Tsl = _tsl;
-			entity.Ytse = _ytse;
-			entity.Dzbqbz = _dzbqbz;
-			entity.Tztslx = _tztslx;
-			entity.TztslxMc = _tztslx_mc;
-			entity.Bz = _bz;
-			entity.Blzd1 = _blzd1;
-			entity.Blzd2 = _blzd2;
-			entity.Blzd3 = _blzd3;
-			entity.Blzd4 = _blzd4;
-			entity.FkHzbId = _fk_hzb_id;
-			entity.SbHzbId = _sb_hzb_id;
-			entity.Shrq = _shrq;
-			entity.Fkrq = _fkrq;
-			entity.Pzspmc = _pzspmc;
-			entity.PzjldwMc = _pzjldw_mc;
-			entity.PzSl = _pzSl;
-			// Every call returns a new, independent instance, so two calls with the same arguments
-			// give two separate objects.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_YTS_JH.CreateWM_TSSB_YTS_JH(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _bmdm, _sbny, _pc, _glh, _sbxh, _tsjgdm, _sz, _jhpzh, _gfnsrsbh, _kprq, _spdm, _spmc, _jldw_mc, _jldw, _sl, _jsje, _zssl, _zsse, _tsl, _ytse, _dzbqbz, _tztslx, _tztslx_mc, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _pzspmc, _pzjldw_mc, _pzSl);
 		}
 
 		#endregion CreateEntity

@@ -59,7 +59,7 @@ namespace CalvaNix.Services
 string _iD, string _bgd_no, System.Nullable<int> _spxh, string _baxh, string _spbh, string _fjbh, string _spmc, string _ggxh, System.Nullable<decimal> _sl, string _dw, System.Nullable<decimal> _fdsl, string _fddw, System.Nullable<decimal> _desl, string _dedw, string _mdd, string _bz, System.Nullable<decimal> _dj, System.Nullable<decimal> _cjzj, System.Nullable<decimal> _tjmyj, string _sccj, string _zmfs, string _hh, string _bbh, System.Nullable<decimal> _rmbPrice 		)
 		{
 			CalvaNix.Entities.XX_CKBGDSUB newObj = new CalvaNix.Entities.XX_CKBGDSUB();
-			newObj.iD = _iD;
+			newObj.ID = _iD;
 			newObj.bgd_no = _bgd_no;
 			newObj.spxh = _spxh;
 			newObj.baxh = _baxh;

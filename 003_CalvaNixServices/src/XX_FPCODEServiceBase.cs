@@ -120,56 +120,8 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public static XX_FPCODE CreateXX_FPCODE(string _fpcode_ID, string _fp_no, string _fp_dm, string _sjbm, string _dsbm, string _qxbm, string _fpzl_dm, System.Nullable<System.Decimal> _je, System.Nullable<System.Decimal> _sl, System.Nullable<System.Decimal> _se, string _xfswsbh, string _gfswsbh, string _ssyf, System.Nullable<System.DateTime> _kprq, string _zsswjgbm, System.Nullable<System.DateTime> _jhrq, string _jhyf, string _xjbm, string _jb, string _sjlyd, string _sb_ym_no, string _cx_flag, string _fj_flag, System.Nullable<System.Decimal> _yzjs_amt, string _rsv_flag, string _nx_flag, System.Nullable<System.DateTime> _readin_da, System.Nullable<System.DateTime> _expired_d, string _note, string _addUserID, string _addTime, string _updateUserID, string _updateTime)
 		{
-			// Builds the entity in memory only; nothing reaches the datasource until it is passed
-			// to Insert, Save or DeepSave. No argument is checked, so nulls and empty strings are
-			// stored exactly as given.
-			XX_FPCODE entity = new XX_FPCODE();
-			// Get(key), Delete(entity) and Delete(key) each read only this value to find or remove
-			// the row, so it must be set before the entity is used with those calls.
-			entity.FpcodeID = _fpcode_ID;
-			// Together with FpDm below, this forms the pair that GetByfp_nofp_dm and
-			// DeepLoadByfp_nofp_dm search on.
-			entity.FpNo = _fp_no;
-			entity.FpDm = _fp_dm;
-			entity.Sjbm = _sjbm;
-			entity.Dsbm = _dsbm;
-			entity.Qxbm = _qxbm;
-			entity.FpzlDm = _fpzl_dm;
-			// Je, Sl and Se are nullable decimals. Passing null leaves the property without a
-			// value, and no default amount is substituted.
-			entity.Je = _je;
-			entity.Sl = _sl;
-			entity.Se = _se;
-			entity.Xfswsbh = _xfswsbh;
-			entity.Gfswsbh = _gfswsbh;
-			entity.Ssyf = _ssyf;
-			// Kprq, Jhrq, ReadinDa and ExpiredD are nullable dates and are copied without any
-			// range or ordering check between them.
-			entity.Kprq = _kprq;
-			entity.Zsswjgbm = _zsswjgbm;
-			entity.Jhrq = _jhrq;
-			entity.Jhyf = _jhyf;
-			entity.Xjbm = _xjbm;
-			entity.Jb = _jb;
-			entity.Sjlyd = _sjlyd;
-			entity.SbYmNo = _sb_ym_no;
-			entity.CxFlag = _cx_flag;
-			entity.FjFlag = _fj_flag;
-			entity.YzjsAmt = _yzjs_amt;
-			entity.RsvFlag = _rsv_flag;
-			entity.NxFlag = _nx_flag;
-			entity.ReadinDa = _readin_da;
-			entity.ExpiredD = _expired_d;
-			entity.Note = _note;
-			// The audit fields are plain strings, including AddTime and UpdateTime, so this
-			// factory does no date parsing and stamps no current time or user.
-			entity.AddUserid = _addUserID;
-			entity.AddTime = _addTime;
-			entity.UpdateUserid = _updateUserID;
-			entity.UpdateTime = _updateTime;
-			// Each call returns a new instance, so two calls with the same arguments give two
-			// separate objects.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return XX_FPCODE.CreateXX_FPCODE(_fpcode_ID, _fp_no, _fp_dm, _sjbm, _dsbm, _qxbm, _fpzl_dm, _je, _sl, _se, _xfswsbh, _gfswsbh, _ssyf, _kprq, _zsswjgbm, _jhrq, _jhyf, _xjbm, _jb, _sjlyd, _sb_ym_no, _cx_flag, _fj_flag, _yzjs_amt, _rsv_flag, _nx_flag, _readin_da, _expired_d, _note, _addUserID, _addTime, _updateUserID, _updateTime);
 		}
 		
 				

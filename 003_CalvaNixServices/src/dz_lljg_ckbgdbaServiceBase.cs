@@ -94,51 +94,8 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public static dz_lljg_ckbgdba Createdz_lljg_ckbgdba(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, string _hgqydm, string _sbny, string _pc, string _sbxh, string _nsrsbh, string _tsjgdm, string _lldjsch, string _ckbgdh, DateTime _ckrq, string _dlckzmh, string _ckfph, string _spdm, string _spmc, string _jldw, string _jldwdm, decimal _sl, string _hgdm, string _hgmc, decimal _ckxse_my, decimal _ckxse_rmb, decimal _jgfje, string _stqysh, string _stqymc, string _bz, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, DateTime _ysbrq, DateTime _zssbrq)
 		{
-			// Copies all 37 arguments one-to-one onto a new entity, with no validation or
-			// defaulting. String arguments may be null and are stored as given. The item is
-			// neither added to List nor saved here, so a caller must pass it to Insert or a save
-			// method to keep it.
-			dz_lljg_ckbgdba item = new dz_lljg_ckbgdba();
-			item.id = _id;
-			item.adder = _adder;
-			item.addtime = _addtime;
-			item.moder = _moder;
-			item.modtime = _modtime;
-			item.datastatus = _datastatus;
-			item.delstatus = _delstatus;
-			item.hgqydm = _hgqydm;
-			item.sbny = _sbny;
-			item.pc = _pc;
-			item.sbxh = _sbxh;
-			item.nsrsbh = _nsrsbh;
-			item.tsjgdm = _tsjgdm;
-			item.lldjsch = _lldjsch;
-			item.ckbgdh = _ckbgdh;
-			item.ckrq = _ckrq;
-			item.dlckzmh = _dlckzmh;
-			item.ckfph = _ckfph;
-			item.spdm = _spdm;
-			item.spmc = _spmc;
-			item.jldw = _jldw;
-			item.jldwdm = _jldwdm;
-			item.sl = _sl;
-			item.hgdm = _hgdm;
-			item.hgmc = _hgmc;
-			item.ckxse_my = _ckxse_my;
-			item.ckxse_rmb = _ckxse_rmb;
-			item.jgfje = _jgfje;
-			item.stqysh = _stqysh;
-			item.stqymc = _stqymc;
-			item.bz = _bz;
-			item.bLZD1 = _bLZD1;
-			item.bLZD2 = _bLZD2;
-			item.bLZD3 = _bLZD3;
-			item.bLZD4 = _bLZD4;
-			item.ysbrq = _ysbrq;
-			item.zssbrq = _zssbrq;
-			// A new object is returned on every call, so two calls with the same _id give two
-			// separate entities.
-			return item;
+			// The entity's own factory sets each property from its argument.
+			return dz_lljg_ckbgdba.Createdz_lljg_ckbgdba(_id, _adder, _addtime, _moder, _modtime, _datastatus, _delstatus, _hgqydm, _sbny, _pc, _sbxh, _nsrsbh, _tsjgdm, _lldjsch, _ckbgdh, _ckrq, _dlckzmh, _ckfph, _spdm, _spmc, _jldw, _jldwdm, _sl, _hgdm, _hgmc, _ckxse_my, _ckxse_rmb, _jgfje, _stqysh, _stqymc, _bz, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _ysbrq, _zssbrq);
 		}
 
 		/// <summary>

@@ -42,43 +42,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static dz_txxxsqb Createdz_txxxsqb(string _id, long _adder, System.DateTime _addtime, long _moder, System.DateTime _modtime, string _datastatus, long _delstatus, Nullable<System.DateTime> _ysbrq, Nullable<System.DateTime> _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _dJR1, string _dJR1_ZW, string _dJR1_SJHM, string _dJR1_DZYX, string _dJR2, string _dJR2_ZW, string _dJR2_SJHM, string _dJR2_DZYX, string _sFTX, string _sFTXMC, string _tXNR, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
 		{
-			// Builds a detached entity by copying each argument into the property of the same
-			// name, with no validation and no database access. ysbrq and zssbrq may be null, and
-			// the result must still be passed to Insert or Save to be stored.
-			dz_txxxsqb newdz_txxxsqb = new dz_txxxsqb();
-			newdz_txxxsqb.id = _id;
-			newdz_txxxsqb.adder = _adder;
-			newdz_txxxsqb.addtime = _addtime;
-			newdz_txxxsqb.moder = _moder;
-			newdz_txxxsqb.modtime = _modtime;
-			newdz_txxxsqb.datastatus = _datastatus;
-			newdz_txxxsqb.delstatus = _delstatus;
-			newdz_txxxsqb.ysbrq = _ysbrq;
-			newdz_txxxsqb.zssbrq = _zssbrq;
-			newdz_txxxsqb.nSRSBH = _nSRSBH;
-			newdz_txxxsqb.hGQYDM = _hGQYDM;
-			newdz_txxxsqb.nSRMC = _nSRMC;
-			newdz_txxxsqb.sBNY = _sBNY;
-			newdz_txxxsqb.pC = _pC;
-			newdz_txxxsqb.sBXH = _sBXH;
-			newdz_txxxsqb.tSJGDM = _tSJGDM;
-			newdz_txxxsqb.dJR1 = _dJR1;
-			newdz_txxxsqb.dJR1_ZW = _dJR1_ZW;
-			newdz_txxxsqb.dJR1_SJHM = _dJR1_SJHM;
-			newdz_txxxsqb.dJR1_DZYX = _dJR1_DZYX;
-			newdz_txxxsqb.dJR2 = _dJR2;
-			newdz_txxxsqb.dJR2_ZW = _dJR2_ZW;
-			newdz_txxxsqb.dJR2_SJHM = _dJR2_SJHM;
-			newdz_txxxsqb.dJR2_DZYX = _dJR2_DZYX;
-			newdz_txxxsqb.sFTX = _sFTX;
-			newdz_txxxsqb.sFTXMC = _sFTXMC;
-			newdz_txxxsqb.tXNR = _tXNR;
-			newdz_txxxsqb.bZ = _bZ;
-			newdz_txxxsqb.bLZD1 = _bLZD1;
-			newdz_txxxsqb.bLZD2 = _bLZD2;
-			newdz_txxxsqb.bLZD3 = _bLZD3;
-			newdz_txxxsqb.bLZD4 = _bLZD4;
-			return newdz_txxxsqb;
+			// The entity's own factory sets each property from its argument.
+			return dz_txxxsqb.Createdz_txxxsqb(_id, _adder, _addtime, _moder, _modtime, _datastatus, _delstatus, _ysbrq, _zssbrq, _nSRSBH, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _tSJGDM, _dJR1, _dJR1_ZW, _dJR1_SJHM, _dJR1_DZYX, _dJR2, _dJR2_ZW, _dJR2_SJHM, _dJR2_DZYX, _sFTX, _sFTXMC, _tXNR, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4);
 		}
         
 		#endregion Load Default Values

@@ -67,39 +67,7 @@ using System.Security.Permissions;
 			decimal _blzd3,
 			decimal _blzd4)
 		{
-			dz_wtckhwzm newObj = new dz_wtckhwzm();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.ysbrq = _ysbrq;
-			newObj.zssbrq = _zssbrq;
-			newObj.nsrsbh = _nsrsbh;
-			newObj.hgqydm = _hgqydm;
-			newObj.qymc = _qymc;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.sbxh = _sbxh;
-			newObj.tsjgdm = _tsjgdm;
-			newObj.st_qydm = _st_qydm;
-			newObj.st_qymc = _st_qymc;
-			newObj.st_nsrsbh = _st_nsrsbh;
-			newObj.dlckxyh = _dlckxyh;
-			newObj.bgdh = _bgdh;
-			newObj.spdm = _spdm;
-			newObj.spmc = _spmc;
-			newObj.bb = _bb;
-			newObj.je = _je;
-			newObj.st_swjgmc = _st_swjgmc;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			return newObj;
+			return dz_wtckhwzm.Createdz_wtckhwzm(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _nsrsbh, _hgqydm, _qymc, _sbny, _pc, _sbxh, _tsjgdm, _st_qydm, _st_qymc, _st_nsrsbh, _dlckxyh, _bgdh, _spdm, _spmc, _bb, _je, _st_swjgmc, _bz, _blzd1, _blzd2, _blzd3, _blzd4);
 		}
 		
 		

@@ -105,48 +105,8 @@ namespace CalvaNix.Services
 		///</remarks>
 		public static dz_zftmszm Createdz_zftmszm(string _id, Int64 _adder, DateTime _addtime, Int64 _moder, DateTime _modtime, string _datastatus, Int64 _delstatus, DateTime? _ysbrq, DateTime? _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _tSJGMC, string _zMDM, string _zMMC, string _zMBH, DateTime? _cJRQ, string _zFYY, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
 		{
-			// Builds a new entity in memory and assigns every column through its Set_ methods in
-			// parameter order; nothing touches the database, so the result must still be passed to
-			// Insert to be stored. Per the remarks, _id, the primary key, has to be supplied here
-			// because the insert depends on it.
-			dz_zftmszm entity = new dz_zftmszm();
-			// The key is set first, but the order of the Set_ calls otherwise follows the
-			// parameter list and no setter reads another field.
-			entity.Set_Id(_id);
-			entity.Set_Adder(_adder);
-			entity.Set_Addtime(_addtime);
-			entity.Set_Moder(_moder);
-			entity.Set_Modtime(_modtime);
-			entity.Set_Datastatus(_datastatus);
-			entity.Set_Delstatus(_delstatus);
-			// The DateTime? arguments _ysbrq, _zssbrq and _cJRQ may be null, while _addtime and
-			// _modtime are non-nullable and always carry a value.
-			entity.Set_Ysbrq(_ysbrq);
-			entity.Set_Zssbrq(_zssbrq);
-			// The string arguments are passed to their setters as received, so null or empty
-			// strings reach the entity unchanged by this method.
-			entity.Set_Nsrsbh(_nSRSBH);
-			entity.Set_Hgqydm(_hGQYDM);
-			entity.Set_Nsrmc(_nSRMC);
-			entity.Set_Sbny(_sBNY);
-			entity.Set_Pc(_pC);
-			entity.Set_Sbxh(_sBXH);
-			entity.Set_Tsjgdm(_tSJGDM);
-			entity.Set_Tsjgmc(_tSJGMC);
-			entity.Set_Zmdm(_zMDM);
-			entity.Set_Zmmc(_zMMC);
-			entity.Set_Zmbh(_zMBH);
-			entity.Set_Cjrq(_cJRQ);
-			entity.Set_Zfyy(_zFYY);
-			entity.Set_Bz(_bZ);
-			entity.Set_Blzd1(_bLZD1);
-			entity.Set_Blzd2(_bLZD2);
-			// _bLZD3 and _bLZD4 are non-nullable decimals, so a caller with nothing to store must
-			// still pass a value, for example 0.
-			entity.Set_Blzd3(_bLZD3);
-			entity.Set_Blzd4(_bLZD4);
-			// Each call returns a new instance; no entity is cached or shared between calls.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return dz_zftmszm.Createdz_zftmszm(_id, _adder, _addtime, _moder, _modtime, _datastatus, _delstatus, _ysbrq, _zssbrq, _nSRSBH, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _tSJGDM, _tSJGMC, _zMDM, _zMMC, _zMBH, _cJRQ, _zFYY, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4);
 		}
 		
 		#endregion Factory Method

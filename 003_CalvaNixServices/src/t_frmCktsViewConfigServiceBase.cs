@@ -80,11 +80,11 @@ namespace CalvaNix.Services
 		public static t_frmCktsViewConfig Createt_frmCktsViewConfig(String _iD, System.String _controlName, System.Nullable<System.Boolean> _isShow, System.Nullable<System.Int32> _tssbStatus, System.String _memo)
 		{
 			t_frmCktsViewConfig newObj = new t_frmCktsViewConfig();
-			newObj.iD = _iD;
-			newObj.controlName = _controlName;
-			newObj.isShow = _isShow;
-			newObj.tssbStatus = _tssbStatus;
-			newObj.memo = _memo;
+			newObj.ID = _iD;
+			newObj.ControlName = _controlName;
+			newObj.IsShow = _isShow;
+			newObj.TssbStatus = _tssbStatus;
+			newObj.Memo = _memo;
 			return newObj;
 		}
 
