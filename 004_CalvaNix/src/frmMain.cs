@@ -18,7 +18,7 @@ namespace CalvaNix {
             // LoginRegister references this program, so its register window is loaded by name.
             this.AddWindow("企业注册", delegate {
                 Type type = Type.GetType("LoginRegister.frmRegister, LoginRegister", true);
-                return (Form)Activator.CreateInstance(type, string.Empty);
+                return (Form)Activator.CreateInstance(type, CalvaNix.Common.Global.AgentCode ?? string.Empty);
             });
         }
 

@@ -329,7 +329,11 @@ namespace CalvaNix
         /// </summary>
         private void InitColExplainCollcition()
         { 
-            // TEMP until 005's Global builds: Global.ColumnExplainList is read here.
+            if (columnExplainCollcition == null && Global.ColumnExplainList != null)
+            {
+                // The hints of this window are those whose TableName is the window's Name.
+                columnExplainCollcition = Global.ColumnExplainList.Find(x => x.TableName == this.Name);
+            }
         }
         /// <summary>
         /// This private auto-property starts as null and stays null until something assigns it.
