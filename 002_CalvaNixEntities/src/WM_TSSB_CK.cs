@@ -16,7 +16,7 @@ namespace CalvaNix.Entities
 	/// </remarks>
 	[Serializable]
 	[System.CLSCompliant(true)]
-	public class WM_TSSB_CK : WM_TSSB_CKBase
+	public partial class WM_TSSB_CK : WM_TSSB_CKBase
 	{
 		private bool _IsChecked = true;
 		/// <summary>

@@ -30,7 +30,7 @@ namespace CalvaNix
     /// Derives from frmWinBase; InitializeComponent sizes that base's pvgox1BDHp member and orders
     /// it with the button panel and layout control.
     /// </summary>
-    public class frmCKTS_TSSB : frmWinBase
+    public partial class frmCKTS_TSSB : frmWinBase
     {
         /// <summary>
         /// The record shown and edited. It is a public field, so the copy methods change the same

@@ -11,6 +11,13 @@ namespace CalvaNix {
 
         public frmMain() {
             this.InitializeComponent();
+            // A new breeding archive record of the current filing month's first batch.
+            this.AddWindow("种养档案", delegate {
+                return new frmCKTS_TSSB {
+                    tTssbInfo = new CalvaNix.Entities.WM_TSSB_CK { SBNY = DateTime.Now.ToString("yyyyMM"), PC = "001" },
+                    tssbStatus = CalvaNix.Common.TssbStatus.ADD
+                };
+            });
             // The submission of the current filing month's declaration package.
             this.AddWindow("提交商报", delegate {
                 return new frmGenerateSb { YmPcList = new System.Collections.Generic.List<string> { DateTime.Now.ToString("yyyyMM") } };

@@ -43,6 +43,11 @@ namespace CalvaNix.Tests.Ui {
         }
 
         [Fact]
+        public void ArchiveWindowOpensFromMainWindow() {
+            Assert.Equal("frmCKTS_TSSB", OpenFromMain("种养档案"));
+        }
+
+        [Fact]
         public void GenerateWindowOpensFromMainWindow() {
             Assert.Equal("frmGenerateSb", OpenFromMain("提交商报"));
         }
