@@ -27,6 +27,9 @@ namespace CalvaNix
             InitializeComponent();
             this.cboSource = new List<CATEGORYVALUE>();
             this.JcjgGridControl.DataSource = this.cboSource;
+            this.JcjgComboBoxEdit.TextChanged += this.JcjgComboBoxEdit_CodeChanged;
+            this.JcjgComboBoxEdit.QueryPopUp += this.JcjgComboBoxEdit_QueryPopUp;
+            this.JcjgGridView.CellValueChanged += this.JcjgGridView_CellValueChanged;
 
         }
         #endregion
@@ -47,7 +50,9 @@ namespace CalvaNix
         {
             get
             {
-                return ((string)null);
+                // The name of the ticked value.
+                CATEGORYVALUE selected = this.cboSource.Find(t => t.IsSelected);
+                return selected == null ? null : selected.ItemName;
             }
         }
 

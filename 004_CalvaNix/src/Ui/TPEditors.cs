@@ -14,9 +14,23 @@ namespace CalvaNix
 
     public class TPGridControl : DevExpress.XtraGrid.GridControl
     {
+        /// <summary>
+        /// The grid's view.
+        /// </summary>
+        public TPGridView Grid
+        {
+            get { return MainView as TPGridView; }
+        }
     }
 
     public class TPGridView : DevExpress.XtraGrid.Views.Grid.GridView
     {
+        /// <summary>
+        /// The record of the grid's current row (null when there is none).
+        /// </summary>
+        public object SelectedRecords
+        {
+            get { return GridControl == null || GridControl.CurrentRow == null ? null : GridControl.CurrentRow.DataBoundItem; }
+        }
     }
 }
