@@ -1932,14 +1932,19 @@ namespace CalvaNix.Entities
 
 			this._backup = null;
 			// For an Added entity, every CheckableEntity10 in Parent's child collection is set to
-			// Unchanged, not only this entity. Parent must be set, or the loop throws
-			// NullReferenceException.
+			// Unchanged, not only this entity; without a Parent, this entity alone.
+
 			if (this.EntityState == EntityState.Added)
 			{
 				// The flag stays true for the whole loop and is set false only after it ends
 				// normally.
 				_inAcceptChanges = true;
+				// Without a Parent only this entity is accepted.
+				if (this.Parent == null)
+					this.EntityState = EntityState.Unchanged;
+				else
 				for (int i = 0; i < this.Parent.ChildEntityCollection.Count; i++)
+
 				{
                     if (this.Parent.ChildEntityCollection[i] is WM_TSSB_CK)
                     {

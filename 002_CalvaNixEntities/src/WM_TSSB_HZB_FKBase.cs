@@ -2167,7 +2167,7 @@ namespace CalvaNix.Entities {
                 // The type is looked up by its full name; Type.GetType without an assembly name
                 // only searches the calling assembly and mscorlib, so it returns null if
                 // ForeignKeyEntity lives elsewhere.
-                WM_TSSB_HZB_FK _tmp = (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
+                WM_TSSB_HZB_FK _tmp = (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.WM_TSSB_HZB_FK"));
                 return _tmp;
 			}
 			else
@@ -2283,7 +2283,7 @@ namespace CalvaNix.Entities {
 				IDictionary existingCopies = new Hashtable();
 				
 				// The Type.GetType lookup has the same assembly limits as in Copy(existingCopies).
-				return (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
+				return (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.WM_TSSB_HZB_FK"));
 			}
 			else
 				throw new NotSupportedException("This method requires that the Entity class implement ICloneableEx.");

@@ -39,11 +39,12 @@ namespace CalvaNix.Entities
 		
 	    /// <summary>
 	    /// Backing store for the kprq, shrq and fkrq properties, whose getters and setters
-	    /// dereference it directly with no null check, so it must hold a WM_TSSB_JHEntityData
-	    /// instance before any of those properties is read or written. It has no NonSerialized
+	    /// dereference it directly with no null check; it holds a WM_TSSB_JHEntityData from
+	    /// construction on. It has no NonSerialized
+
 	    /// mark, so binary serialization carries it with the entity.
 	    /// </summary>
-	    private WM_TSSB_JHEntityData _innerData;
+	    private WM_TSSB_JHEntityData _innerData = new WM_TSSB_JHEntityData();
 		private string _entityTrackingKey;
 		/// <summary>
 		/// NonSerialized keeps the owning collection out of binary serialization, so it is null on

@@ -1847,9 +1847,9 @@ namespace CalvaNix.Entities
 			// Does nothing unless a setter has recorded a change since the last call.
 			if (_hasTrackingChanges)
 			{
-				// A tracked change requires both data objects. With _original still null, as both
-				// constructors leave it, a call after any change throws NullReferenceException and
-				// leaves the flag set.
+				// A tracked change requires both data objects (AcceptChanges takes _original
+				// first); without them it throws NullReferenceException and leaves the flag set.
+
 				if (_original == null || _current == null)
 					throw new NullReferenceException(@"WM_TSSB_YTS_CK object is corrupt. Unknown error.");
 	
@@ -2038,9 +2038,11 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void AcceptChanges()
 		{
-			// Does not copy _current into _original, so afterwards IsPropertyChanged still
-			// compares against whatever _original held before.
+			// The current values become the original ones that IsPropertyChanged compares with.
+			this._original = (WM_TSSB_YTS_CKEntityData)((ICloneable)this._current).Clone();
 			RaiseWM_TSSB_YTS_CKEvents();
+			base.AcceptChanges();
+
 		}
 
 		/// <summary>
