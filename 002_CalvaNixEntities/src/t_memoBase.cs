@@ -106,10 +106,12 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public t_memoBase()
 		{
-			// Starts with an empty value snapshot; _original stays null, so call AcceptChanges
-			// before using IsPropertyChanged or HasDataChanged.
+			// Starts as a new (Added) entity with an empty value snapshot; _original stays null,
+			// so call AcceptChanges before using IsPropertyChanged or HasDataChanged.
 			_current = new t_memoBase.t_memoEntityData();
+			this.EntityState = EntityState.Added;
 		}
+
 
 		/// <summary>
 		///		Initializes a new instance of the <see cref="t_memoBase"/> class.
@@ -117,10 +119,11 @@ namespace CalvaNix.Entities
 		public t_memoBase(System.String _memo_ID, System.Nullable<System.Int32> _type, System.String _yw_no, System.String _memos, System.Nullable<System.DateTime> _addTime, System.Nullable<System.DateTime> _updateTime)
 		{
 			// Values go through the property setters, so change events fire and length checks
-			// apply; the memo_ID setter throws ReadOnlyException unless EntityState is Added at
-			// this point.
+			// apply; the entity is Added, which the memo_ID setter requires.
 			_current = new t_memoBase.t_memoEntityData();
+			this.EntityState = EntityState.Added;
 			this.memo_ID = _memo_ID;
+
 			this.type = _type;
 			this.yw_no = _yw_no;
 			this.memos = _memos;
