@@ -1722,11 +1722,13 @@ return newDM_SPDM;
 		/// </summary>
 		public override void AcceptChanges()
 		{
-			// Only drops the snapshot, which makes the current values the new baseline for
-			// IsPropertyChanged, HasDataChanged and GetOriginalEntity. EntityState and any open
-			// edit backup are left as they are.
+			// Drops the snapshot, which makes the current values the new baseline for
+			// IsPropertyChanged, HasDataChanged and GetOriginalEntity, and marks the entity
+			// Unchanged. Any open edit backup is left as it is.
 			_originalData = null;
+			base.AcceptChanges();
 		}
+
 		#endregion
 
 		#region HasChanged Methods

@@ -135,7 +135,7 @@ namespace CalvaNix.Entities
         /// All three references have the nested holder type, so a complete set of column values is
         /// kept as one unit per reference.
         /// </summary>
-        private DM_TSSH_YDEntityData _dMTSSHYD;
+        private DM_TSSH_YDEntityData _dMTSSHYD = new DM_TSSH_YDEntityData();
         private DM_TSSH_YDEntityData _dMTSSHYDPristine;
         private String _entityTrackingKey;
         /// <summary>
@@ -262,8 +262,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string id
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.id; }
+            set { if (object.Equals(this._dMTSSHYD.id, value)) return; this._dMTSSHYD.id = value; SetModifiedState(); OnPropertyChanged("id"); }
         }
 
         /// <summary>
@@ -273,8 +273,8 @@ namespace CalvaNix.Entities
         [Browsable(false)]
         public virtual string Originalid
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.Originalid; }
+            set { if (object.Equals(this._dMTSSHYD.Originalid, value)) return; this._dMTSSHYD.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
         }
 
         /// <summary>
@@ -287,8 +287,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual Int64 adder
         {
-            get { return 0; }
-            set { }
+            get { return this._dMTSSHYD.adder; }
+            set { if (object.Equals(this._dMTSSHYD.adder, value)) return; this._dMTSSHYD.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
         }
 
         /// <summary>
@@ -301,8 +301,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual DateTime addtime
         {
-            get { return default(DateTime); }
-            set { }
+            get { return this._dMTSSHYD.addtime; }
+            set { if (object.Equals(this._dMTSSHYD.addtime, value)) return; this._dMTSSHYD.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
         }
 
         [DataObjectField(false, false, false)]
@@ -311,8 +311,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual Int64 moder
         {
-            get { return 0; }
-            set { }
+            get { return this._dMTSSHYD.moder; }
+            set { if (object.Equals(this._dMTSSHYD.moder, value)) return; this._dMTSSHYD.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
         }
 
         [DataObjectField(false, false, false)]
@@ -321,8 +321,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual DateTime modtime
         {
-            get { return default(DateTime); }
-            set { }
+            get { return this._dMTSSHYD.modtime; }
+            set { if (object.Equals(this._dMTSSHYD.modtime, value)) return; this._dMTSSHYD.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
         }
 
         [DataObjectField(false, false, false)]
@@ -331,8 +331,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual Int64 delstatus
         {
-            get { return 0; }
-            set { }
+            get { return this._dMTSSHYD.delstatus; }
+            set { if (object.Equals(this._dMTSSHYD.delstatus, value)) return; this._dMTSSHYD.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
         }
 
         /// <summary>
@@ -346,8 +346,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string ydlb
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.ydlb; }
+            set { if (object.Equals(this._dMTSSHYD.ydlb, value)) return; this._dMTSSHYD.ydlb = value; SetModifiedState(); OnPropertyChanged("ydlb"); }
         }
 
         /// <summary>
@@ -360,8 +360,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string yddm
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.yddm; }
+            set { if (object.Equals(this._dMTSSHYD.yddm, value)) return; this._dMTSSHYD.yddm = value; SetModifiedState(); OnPropertyChanged("yddm"); }
         }
 
         [DataObjectField(false, false, false, 30)]
@@ -370,8 +370,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string yd_tablename
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.yd_tablename; }
+            set { if (object.Equals(this._dMTSSHYD.yd_tablename, value)) return; this._dMTSSHYD.yd_tablename = value; SetModifiedState(); OnPropertyChanged("yd_tablename"); }
         }
 
         [DataObjectField(false, false, false, 30)]
@@ -380,8 +380,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string mapping_tablename
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.mapping_tablename; }
+            set { if (object.Equals(this._dMTSSHYD.mapping_tablename, value)) return; this._dMTSSHYD.mapping_tablename = value; SetModifiedState(); OnPropertyChanged("mapping_tablename"); }
         }
 
         [DataObjectField(false, false, false, 30)]
@@ -390,8 +390,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string mapping_colname
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.mapping_colname; }
+            set { if (object.Equals(this._dMTSSHYD.mapping_colname, value)) return; this._dMTSSHYD.mapping_colname = value; SetModifiedState(); OnPropertyChanged("mapping_colname"); }
         }
 
         /// <summary>
@@ -404,8 +404,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string jcgz
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.jcgz; }
+            set { if (object.Equals(this._dMTSSHYD.jcgz, value)) return; this._dMTSSHYD.jcgz = value; SetModifiedState(); OnPropertyChanged("jcgz"); }
         }
 
         [DataObjectField(false, false, false, 30)]
@@ -414,8 +414,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string yddx
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.yddx; }
+            set { if (object.Equals(this._dMTSSHYD.yddx, value)) return; this._dMTSSHYD.yddx = value; SetModifiedState(); OnPropertyChanged("yddx"); }
         }
 
         [DataObjectField(false, false, false, 30)]
@@ -424,8 +424,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string shxm
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.shxm; }
+            set { if (object.Equals(this._dMTSSHYD.shxm, value)) return; this._dMTSSHYD.shxm = value; SetModifiedState(); OnPropertyChanged("shxm"); }
         }
 
         /// <summary>
@@ -438,8 +438,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string ydms
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.ydms; }
+            set { if (object.Equals(this._dMTSSHYD.ydms, value)) return; this._dMTSSHYD.ydms = value; SetModifiedState(); OnPropertyChanged("ydms"); }
         }
 
         [DataObjectField(false, false, false, 2)]
@@ -448,8 +448,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string cwjb
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.cwjb; }
+            set { if (object.Equals(this._dMTSSHYD.cwjb, value)) return; this._dMTSSHYD.cwjb = value; SetModifiedState(); OnPropertyChanged("cwjb"); }
         }
 
         [DataObjectField(false, false, false, 2)]
@@ -458,8 +458,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string rgtgbz
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.rgtgbz; }
+            set { if (object.Equals(this._dMTSSHYD.rgtgbz, value)) return; this._dMTSSHYD.rgtgbz = value; SetModifiedState(); OnPropertyChanged("rgtgbz"); }
         }
 
         [DataObjectField(false, false, false, 2)]
@@ -468,8 +468,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string bdshbz
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.bdshbz; }
+            set { if (object.Equals(this._dMTSSHYD.bdshbz, value)) return; this._dMTSSHYD.bdshbz = value; SetModifiedState(); OnPropertyChanged("bdshbz"); }
         }
 
         /// <summary>
@@ -483,8 +483,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string bz
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.bz; }
+            set { if (object.Equals(this._dMTSSHYD.bz, value)) return; this._dMTSSHYD.bz = value; SetModifiedState(); OnPropertyChanged("bz"); }
         }
 
         [DataObjectField(false, false, false, 100)]
@@ -493,8 +493,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string blbz1
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.blbz1; }
+            set { if (object.Equals(this._dMTSSHYD.blbz1, value)) return; this._dMTSSHYD.blbz1 = value; SetModifiedState(); OnPropertyChanged("blbz1"); }
         }
 
         /// <summary>
@@ -507,8 +507,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual string blbz2
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.blbz2; }
+            set { if (object.Equals(this._dMTSSHYD.blbz2, value)) return; this._dMTSSHYD.blbz2 = value; SetModifiedState(); OnPropertyChanged("blbz2"); }
         }
 
         /// <summary>
@@ -522,8 +522,8 @@ namespace CalvaNix.Entities
         [Description("")]
         public virtual Int64? version
         {
-            get { return null; }
-            set { }
+            get { return this._dMTSSHYD.version; }
+            set { if (object.Equals(this._dMTSSHYD.version, value)) return; this._dMTSSHYD.version = value; SetModifiedState(); OnPropertyChanged("version"); }
         }
         protected override void AddValidationRules()
         { }

@@ -39,7 +39,7 @@ namespace CalvaNix.Entities
 		/// NonSerialized attribute, so binary serialization writes every non-null holder together
 		/// with the entity; that is why the nested holder class must be Serializable too.
 		/// </summary>
-		private DZ_LLJG_MSHXEntityData _entityData;
+		private DZ_LLJG_MSHXEntityData _entityData = new DZ_LLJG_MSHXEntityData();
 		/// <summary>
 		/// The parameterised constructor assigns null here, so right after construction only
 		/// _entityData refers to a holder and this slot stays empty until something else assigns
@@ -177,13 +177,10 @@ namespace CalvaNix.Entities
 			// the value has to be supplied by the caller. Required rejects null, an empty string
 			// and a whitespace-only string unless AllowEmptyStrings is set.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.id; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
- 
-			}
+			{ if (object.Equals(this._entityData.id, value)) return; this._entityData.id = value; SetModifiedState(); OnPropertyChanged("id"); }
 		}
 		
 		///<summary>
@@ -198,11 +195,10 @@ namespace CalvaNix.Entities
 			// attributes ignore it. The nested holder keeps it in its own field next to id, so
 			// copying the holder copies both values.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.Originalid; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.Originalid, value)) return; this._entityData.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
 		}
 		
 		///<summary>
@@ -219,11 +215,10 @@ namespace CalvaNix.Entities
 			// initial value, passes validation. The same holds for every Required Int64, DateTime
 			// and Decimal column in this class.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (long)0; }
+			get { return this._entityData.adder; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.adder, value)) return; this._entityData.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
 		}
 		
 		///<summary>
@@ -240,12 +235,10 @@ namespace CalvaNix.Entities
 			// set reads as DateTime.MinValue, so any store whose date range starts after year 1
 			// must be given a real time before saving.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return default(DateTime); }
+			get { return this._entityData.addtime; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.addtime, value)) return; this._entityData.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
 		}
 		
 		///<summary>
@@ -259,11 +252,10 @@ namespace CalvaNix.Entities
 		public virtual System.Int64 moder
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (long)0; }
+			get { return this._entityData.moder; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.moder, value)) return; this._entityData.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
 		}
 		
 		///<summary>
@@ -277,13 +269,10 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime modtime
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return default(DateTime); }
+			get { return this._entityData.modtime; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
- 
-			}
+			{ if (object.Equals(this._entityData.modtime, value)) return; this._entityData.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
 		}
 		
 		///<summary>
@@ -300,11 +289,10 @@ namespace CalvaNix.Entities
 			// declared. It also marks the column as neither key nor identity and not nullable,
 			// which holds for every numeric and date column declared this way.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (long)0; }
+			get { return this._entityData.delstatus; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.delstatus, value)) return; this._entityData.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
 		}
 		
 		///<summary>
@@ -320,12 +308,10 @@ namespace CalvaNix.Entities
 			// Length 20 is declared, and Required still counts any single non-blank character as a
 			// present value.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.datastatus; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.datastatus, value)) return; this._entityData.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
 		}
 		
 		///<summary>
@@ -341,12 +327,10 @@ namespace CalvaNix.Entities
 			// ysbrq and zssbrq are both required dates. No attribute relates the two, so a zssbrq
 			// earlier than ysbrq passes every attribute shown here.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return default(DateTime); }
+			get { return this._entityData.ysbrq; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.ysbrq, value)) return; this._entityData.ysbrq = value; SetModifiedState(); OnPropertyChanged("ysbrq"); }
 		}
 		
 		///<summary>
@@ -360,11 +344,10 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime zssbrq
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return default(DateTime); }
+			get { return this._entityData.zssbrq; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.zssbrq, value)) return; this._entityData.zssbrq = value; SetModifiedState(); OnPropertyChanged("zssbrq"); }
 		}
 		
 		///<summary>
@@ -381,13 +364,10 @@ namespace CalvaNix.Entities
 			// tooling. The attribute neither truncates nor rejects a longer string, so a
 			// 17-character value passes every attribute on this property.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.hgqydm; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
- 
-			}
+			{ if (object.Equals(this._entityData.hgqydm, value)) return; this._entityData.hgqydm = value; SetModifiedState(); OnPropertyChanged("hgqydm"); }
 		}
 		
 		///<summary>
@@ -401,11 +381,10 @@ namespace CalvaNix.Entities
 		public virtual System.String sbny
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.sbny; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.sbny, value)) return; this._entityData.sbny = value; SetModifiedState(); OnPropertyChanged("sbny"); }
 		}
 		
 		///<summary>
@@ -421,11 +400,10 @@ namespace CalvaNix.Entities
 			// Width 2 is the narrowest declared column. Required treats a one-character non-blank
 			// string as present, so "1" and "01" both pass.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.pc; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.pc, value)) return; this._entityData.pc = value; SetModifiedState(); OnPropertyChanged("pc"); }
 		}
 		
 		///<summary>
@@ -439,11 +417,10 @@ namespace CalvaNix.Entities
 		public virtual System.String sbxh
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.sbxh; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.sbxh, value)) return; this._entityData.sbxh = value; SetModifiedState(); OnPropertyChanged("sbxh"); }
 		}
 		
 		///<summary>
@@ -457,11 +434,10 @@ namespace CalvaNix.Entities
 		public virtual System.String tsjgdm
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.tsjgdm; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.tsjgdm, value)) return; this._entityData.tsjgdm = value; SetModifiedState(); OnPropertyChanged("tsjgdm"); }
 		}
 		
 		///<summary>
@@ -479,11 +455,10 @@ namespace CalvaNix.Entities
 			// empty element carrying xsi:nil="true" rather than omitting it, and read such an
 			// element back as null. Every property declared this way behaves the same.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.zsjgmc; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.zsjgmc, value)) return; this._entityData.zsjgmc = value; SetModifiedState(); OnPropertyChanged("zsjgmc"); }
 		}
 		
 		///<summary>
@@ -497,11 +472,10 @@ namespace CalvaNix.Entities
 		public virtual System.String lldjsch
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.lldjsch; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.lldjsch, value)) return; this._entityData.lldjsch = value; SetModifiedState(); OnPropertyChanged("lldjsch"); }
 		}
 		
 		///<summary>
@@ -515,11 +489,10 @@ namespace CalvaNix.Entities
 		public virtual System.String lljg_mszmbh
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.lljg_mszmbh; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.lljg_mszmbh, value)) return; this._entityData.lljg_mszmbh = value; SetModifiedState(); OnPropertyChanged("lljg_mszmbh"); }
 		}
 		
 		///<summary>
@@ -533,11 +506,10 @@ namespace CalvaNix.Entities
 		public virtual System.String jgqy_nsrsbh
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.jgqy_nsrsbh; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.jgqy_nsrsbh, value)) return; this._entityData.jgqy_nsrsbh = value; SetModifiedState(); OnPropertyChanged("jgqy_nsrsbh"); }
 		}
 		
 		///<summary>
@@ -551,11 +523,10 @@ namespace CalvaNix.Entities
 		public virtual System.String jgqy_mc
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.jgqy_mc; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.jgqy_mc, value)) return; this._entityData.jgqy_mc = value; SetModifiedState(); OnPropertyChanged("jgqy_mc"); }
 		}
 		
 		///<summary>
@@ -569,11 +540,10 @@ namespace CalvaNix.Entities
 		public virtual System.String fphm
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.fphm; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.fphm, value)) return; this._entityData.fphm = value; SetModifiedState(); OnPropertyChanged("fphm"); }
 		}
 		
 		///<summary>
@@ -590,11 +560,10 @@ namespace CalvaNix.Entities
 			// 0m, which Required accepts, so an amount that was never set cannot be told apart
 			// from an amount of zero.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (decimal)0; }
+			get { return this._entityData.jgfje; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.jgfje, value)) return; this._entityData.jgfje = value; SetModifiedState(); OnPropertyChanged("jgfje"); }
 		}
 		
 		///<summary>
@@ -608,11 +577,10 @@ namespace CalvaNix.Entities
 		public virtual System.String ykjzm_jldw
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.ykjzm_jldw; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.ykjzm_jldw, value)) return; this._entityData.ykjzm_jldw = value; SetModifiedState(); OnPropertyChanged("ykjzm_jldw"); }
 		}
 		
 		///<summary>
@@ -628,11 +596,10 @@ namespace CalvaNix.Entities
 			// This quantity is mandatory, but its unit field ykjzm_jldw above is optional. A
 			// quantity of 5 with a null unit therefore passes every attribute shown.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (decimal)0; }
+			get { return this._entityData.ykjzm_sl; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.ykjzm_sl, value)) return; this._entityData.ykjzm_sl = value; SetModifiedState(); OnPropertyChanged("ykjzm_sl"); }
 		}
 		
 		///<summary>
@@ -646,11 +613,10 @@ namespace CalvaNix.Entities
 		public virtual System.String ckfph
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.ckfph; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.ckfph, value)) return; this._entityData.ckfph = value; SetModifiedState(); OnPropertyChanged("ckfph"); }
 		}
 		
 		///<summary>
@@ -664,11 +630,10 @@ namespace CalvaNix.Entities
 		public virtual System.String bgdh
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.bgdh; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.bgdh, value)) return; this._entityData.bgdh = value; SetModifiedState(); OnPropertyChanged("bgdh"); }
 		}
 		
 		///<summary>
@@ -685,11 +650,10 @@ namespace CalvaNix.Entities
 			// required dates, which start at DateTime.MinValue. Code reading it must check
 			// HasValue before using Value.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.ckrq; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.ckrq, value)) return; this._entityData.ckrq = value; SetModifiedState(); OnPropertyChanged("ckrq"); }
 		}
 		
 		///<summary>
@@ -703,12 +667,10 @@ namespace CalvaNix.Entities
 		public virtual System.String cpspdm
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.cpspdm; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.cpspdm, value)) return; this._entityData.cpspdm = value; SetModifiedState(); OnPropertyChanged("cpspdm"); }
 		}
 		
 		///<summary>
@@ -722,11 +684,10 @@ namespace CalvaNix.Entities
 		public virtual System.String cpspmc
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.cpspmc; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.cpspmc, value)) return; this._entityData.cpspmc = value; SetModifiedState(); OnPropertyChanged("cpspmc"); }
 		}
 		
 		///<summary>
@@ -740,11 +701,10 @@ namespace CalvaNix.Entities
 		public virtual System.String cpjldw_mc
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.cpjldw_mc; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.cpjldw_mc, value)) return; this._entityData.cpjldw_mc = value; SetModifiedState(); OnPropertyChanged("cpjldw_mc"); }
 		}
 		
 		///<summary>
@@ -760,11 +720,10 @@ namespace CalvaNix.Entities
 			// Declared width 8, the same as ykjzm_jldw, while the companion name column cpjldw_mc
 			// allows 50.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.cpjldw; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.cpjldw, value)) return; this._entityData.cpjldw = value; SetModifiedState(); OnPropertyChanged("cpjldw"); }
 		}
 		
 		///<summary>
@@ -780,11 +739,10 @@ namespace CalvaNix.Entities
 			// Required like jgfje, so the product quantity always carries a number. It is 0 when
 			// it was never set, with no attribute here requiring it to be positive.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (decimal)0; }
+			get { return this._entityData.cpsl; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.cpsl, value)) return; this._entityData.cpsl = value; SetModifiedState(); OnPropertyChanged("cpsl"); }
 		}
 		
 		///<summary>
@@ -798,13 +756,10 @@ namespace CalvaNix.Entities
 		public virtual System.String hxdh
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.hxdh; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
- 
-			}
+			{ if (object.Equals(this._entityData.hxdh, value)) return; this._entityData.hxdh = value; SetModifiedState(); OnPropertyChanged("hxdh"); }
 		}
 		
 		///<summary>
@@ -818,11 +773,10 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal mylaj
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (decimal)0; }
+			get { return this._entityData.mylaj; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.mylaj, value)) return; this._entityData.mylaj = value; SetModifiedState(); OnPropertyChanged("mylaj"); }
 		}
 		
 		///<summary>
@@ -836,11 +790,10 @@ namespace CalvaNix.Entities
 		public virtual System.String bz
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.bz; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.bz, value)) return; this._entityData.bz = value; SetModifiedState(); OnPropertyChanged("bz"); }
 		}
 		
 		///<summary>
@@ -854,11 +807,10 @@ namespace CalvaNix.Entities
 		public virtual System.String blzd1
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.blzd1; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.blzd1, value)) return; this._entityData.blzd1 = value; SetModifiedState(); OnPropertyChanged("blzd1"); }
 		}
 		
 		///<summary>
@@ -872,11 +824,10 @@ namespace CalvaNix.Entities
 		public virtual System.String blzd2
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.blzd2; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.blzd2, value)) return; this._entityData.blzd2 = value; SetModifiedState(); OnPropertyChanged("blzd2"); }
 		}
 		
 		///<summary>
@@ -892,11 +843,10 @@ namespace CalvaNix.Entities
 			// blzd1 and blzd2 are optional strings, but blzd3 and blzd4 are required decimals, so
 			// this numeric pair always holds a value, 0 by default.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (decimal)0; }
+			get { return this._entityData.blzd3; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.blzd3, value)) return; this._entityData.blzd3 = value; SetModifiedState(); OnPropertyChanged("blzd3"); }
 		}
 		
 		///<summary>
@@ -910,11 +860,10 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal blzd4
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return (decimal)0; }
+			get { return this._entityData.blzd4; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.blzd4, value)) return; this._entityData.blzd4 = value; SetModifiedState(); OnPropertyChanged("blzd4"); }
 		}
 		
 		///<summary>
@@ -930,12 +879,10 @@ namespace CalvaNix.Entities
 			// Width 40 matches the id key column, so any id value fits here. Both this column and
 			// sb_hzb_id may be null.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.fk_hzb_id; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.fk_hzb_id, value)) return; this._entityData.fk_hzb_id = value; SetModifiedState(); OnPropertyChanged("fk_hzb_id"); }
 		}
 		
 		///<summary>
@@ -949,12 +896,10 @@ namespace CalvaNix.Entities
 		public virtual System.String sb_hzb_id
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.sb_hzb_id; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.sb_hzb_id, value)) return; this._entityData.sb_hzb_id = value; SetModifiedState(); OnPropertyChanged("sb_hzb_id"); }
 		}
 		
 		///<summary>
@@ -969,11 +914,10 @@ namespace CalvaNix.Entities
 		{
 			// shrq and fkrq are both optional nullable dates and start as null in a fresh holder.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.shrq; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
-			}
+			{ if (object.Equals(this._entityData.shrq, value)) return; this._entityData.shrq = value; SetModifiedState(); OnPropertyChanged("shrq"); }
 		}
 		
 		///<summary>
@@ -987,12 +931,10 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime? fkrq
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return null; }
+			get { return this._entityData.fkrq; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{
- 
-			}
+			{ if (object.Equals(this._entityData.fkrq, value)) return; this._entityData.fkrq = value; SetModifiedState(); OnPropertyChanged("fkrq"); }
 		}
 		
 

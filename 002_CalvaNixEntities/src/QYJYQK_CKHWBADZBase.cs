@@ -37,7 +37,7 @@ namespace CalvaNix.Entities
 		/// type implements ICloneable, so one slot's record can be cloned into another.
 		/// </summary>
 		private QYJYQK_CKHWBADZBase.CargoRecordEntityData _original;
-		private QYJYQK_CKHWBADZBase.CargoRecordEntityData _current;
+		private QYJYQK_CKHWBADZBase.CargoRecordEntityData _current = new CargoRecordEntityData();
 		private QYJYQK_CKHWBADZBase.CargoRecordEntityData _backup;
 		/// <summary>
 		/// Plain string key held beside the typed _entityId; it is not marked NonSerialized, so it
@@ -176,14 +176,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.Id; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.Id, value)) return; this._current.Id = value; SetModifiedState(); OnPropertyChanged("id"); }
 		}		
 
 		/// <summary>
@@ -196,14 +193,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.Originalid; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.Originalid, value)) return; this._current.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
 		}		
 
 		/// <summary>
@@ -218,14 +212,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return default(System.Int64);
-			}
+			{ return this._current.adder; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.adder, value)) return; this._current.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
 		}		
 
 		/// <summary>
@@ -240,14 +231,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return default(System.DateTime);
-			}
+			{ return this._current.addtime; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.addtime, value)) return; this._current.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
 		}		
 
 		[DataObjectField(false, false, false)]		
@@ -258,14 +246,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return default(System.Int64);
-			}
+			{ return this._current.moder; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.moder, value)) return; this._current.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
 		}		
 
 		[DataObjectField(false, false, false)]		
@@ -276,14 +261,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return default(System.DateTime);
-			}
+			{ return this._current.modtime; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.modtime, value)) return; this._current.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
 		}		
 
 		[DataObjectField(false, false, false)]		
@@ -294,14 +276,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return default(System.Int64);
-			}
+			{ return this._current.delstatus; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.delstatus, value)) return; this._current.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
 		}		
 
 		/// <summary>
@@ -316,14 +295,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.datastatus; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.datastatus, value)) return; this._current.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
 		}		
 
 		/// <summary>
@@ -380,14 +356,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.DeclarationSerialNo; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.DeclarationSerialNo, value)) return; this._current.DeclarationSerialNo = value; SetModifiedState(); OnPropertyChanged("DeclarationSerialNo"); }
 		}		
 
 		/// <summary>
@@ -446,14 +419,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.ExportGoodsDetail; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.ExportGoodsDetail, value)) return; this._current.ExportGoodsDetail = value; SetModifiedState(); OnPropertyChanged("ExportGoodsDetail"); }
 		}		
 
 		/// <summary>
@@ -490,14 +460,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.ckysd; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.ckysd, value)) return; this._current.ckysd = value; SetModifiedState(); OnPropertyChanged("ckysd"); }
 		}		
 
 		[DataObjectField(false, false, true, 30)]		
@@ -508,14 +475,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.OtherAddress; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.OtherAddress, value)) return; this._current.OtherAddress = value; SetModifiedState(); OnPropertyChanged("OtherAddress"); }
 		}		
 
 		/// <summary>
@@ -530,14 +494,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.ExportInvoiceNo; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.ExportInvoiceNo, value)) return; this._current.ExportInvoiceNo = value; SetModifiedState(); OnPropertyChanged("ExportInvoiceNo"); }
 		}		
 
 		[DataObjectField(false, false, true, 30)]		
@@ -632,14 +593,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.Quantity; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.Quantity, value)) return; this._current.Quantity = value; SetModifiedState(); OnPropertyChanged("Quantity"); }
 		}		
 
 		/// <summary>
@@ -653,14 +611,11 @@ namespace CalvaNix.Entities
 		{
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
-			{ 
-				return null;
-			}
+			{ return this._current.Remark; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			set
-			{
-			}
+			{ if (object.Equals(this._current.Remark, value)) return; this._current.Remark = value; SetModifiedState(); OnPropertyChanged("Remark"); }
 		}		
 
 		/// <summary>

@@ -81,7 +81,7 @@ namespace CalvaNix.Entities
 		/// Current column values for this record, typed as the nested data class so that all
 		/// columns travel together as one object.
 		/// </summary>
-		private ts47_qyfqlsv_sbBase.ts47_qyfqlsv_sbEntityData _entityData;
+		private ts47_qyfqlsv_sbBase.ts47_qyfqlsv_sbEntityData _entityData = new ts47_qyfqlsv_sbEntityData();
 		/// <summary>
 		/// A separate data object of the same shape as _entityData. The two references must never
 		/// point at the same instance, or a write through one would show through the other.
@@ -224,13 +224,11 @@ namespace CalvaNix.Entities
 			// a base reference reaches the override.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.id; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.id, value)) return; this._entityData.id = value; SetModifiedState(); OnPropertyChanged("id"); }
 
 		} // end property 
 		
@@ -245,13 +243,11 @@ namespace CalvaNix.Entities
 			// next to id.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.Originalid; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.Originalid, value)) return; this._entityData.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
 
 		} // end property 
 				
@@ -272,13 +268,11 @@ namespace CalvaNix.Entities
 			// passes validation like any other number.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return 0;
-			}
+			{ return this._entityData.adder; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.adder, value)) return; this._entityData.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
 		} // end property
 				
 		/// <summary> 
@@ -298,13 +292,11 @@ namespace CalvaNix.Entities
 			// present. The nested data class seeds addtime with DateTime.Now, not MinValue.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return default(System.DateTime);
-			}
+			{ return this._entityData.addtime; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.addtime, value)) return; this._entityData.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
 		} // end property
 				
 		/// <summary> 
@@ -324,13 +316,11 @@ namespace CalvaNix.Entities
 			// is recorded for this Int64 column.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return 0;
-			}
+			{ return this._entityData.moder; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.moder, value)) return; this._entityData.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
 		} // end property
 				
 		/// <summary> 
@@ -350,13 +340,11 @@ namespace CalvaNix.Entities
 			// always writes a modtime element.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return default(System.DateTime);
-			}
+			{ return this._entityData.modtime; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.modtime, value)) return; this._entityData.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
 		} // end property
 				
 		/// <summary> 
@@ -376,13 +364,11 @@ namespace CalvaNix.Entities
 			// nothing on this property limits which codes are allowed.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return 0;
-			}
+			{ return this._entityData.delstatus; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.delstatus, value)) return; this._entityData.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
 		} // end property
 				
 		/// <summary> 
@@ -403,13 +389,11 @@ namespace CalvaNix.Entities
 			// of writing a nil element.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.datastatus; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.datastatus, value)) return; this._entityData.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
 		} // end property
 				
 		/// <summary> 
@@ -429,13 +413,11 @@ namespace CalvaNix.Entities
 			// already holds the local creation time in this column.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return default(System.DateTime);
-			}
+			{ return this._entityData.ysbrq; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.ysbrq, value)) return; this._entityData.ysbrq = value; SetModifiedState(); OnPropertyChanged("ysbrq"); }
 		} // end property
 				
 		/// <summary> 
@@ -456,13 +438,11 @@ namespace CalvaNix.Entities
 			// compared for exact equality.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return default(System.DateTime);
-			}
+			{ return this._entityData.zssbrq; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.zssbrq, value)) return; this._entityData.zssbrq = value; SetModifiedState(); OnPropertyChanged("zssbrq"); }
 		} // end property
 				
 		/// <summary> 
@@ -484,13 +464,11 @@ namespace CalvaNix.Entities
 			// from an absent element.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.SSND; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.SSND, value)) return; this._entityData.SSND = value; SetModifiedState(); OnPropertyChanged("SSND"); }
 		} // end property
 				
 		/// <summary> 
@@ -511,13 +489,11 @@ namespace CalvaNix.Entities
 			// the table.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.HGQYDM; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.HGQYDM, value)) return; this._entityData.HGQYDM = value; SetModifiedState(); OnPropertyChanged("HGQYDM"); }
 		} // end property
 				
 		/// <summary> 
@@ -537,13 +513,11 @@ namespace CalvaNix.Entities
 			// XML element name is SBNY, in the same case as the property.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.SBNY; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.SBNY, value)) return; this._entityData.SBNY = value; SetModifiedState(); OnPropertyChanged("SBNY"); }
 		} // end property
 				
 		/// <summary> 
@@ -563,13 +537,11 @@ namespace CalvaNix.Entities
 			// passes attribute validation, since no StringLength attribute is present.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.PC; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.PC, value)) return; this._entityData.PC = value; SetModifiedState(); OnPropertyChanged("PC"); }
 		} // end property
 				
 		/// <summary> 
@@ -588,13 +560,11 @@ namespace CalvaNix.Entities
 			// Same shape as SBNY: nullable, length 6, and written as a nil element when null.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.SBXH; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.SBXH, value)) return; this._entityData.SBXH = value; SetModifiedState(); OnPropertyChanged("SBXH"); }
 		} // end property
 				
 		/// <summary> 
@@ -614,13 +584,11 @@ namespace CalvaNix.Entities
 			// 20-length column that may be null.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.NSRSBH; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.NSRSBH, value)) return; this._entityData.NSRSBH = value; SetModifiedState(); OnPropertyChanged("NSRSBH"); }
 		} // end property
 				
 		/// <summary> 
@@ -640,13 +608,11 @@ namespace CalvaNix.Entities
 			// 100-length text columns.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.NSRMC; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.NSRMC, value)) return; this._entityData.NSRMC = value; SetModifiedState(); OnPropertyChanged("NSRMC"); }
 		} // end property
 				
 		/// <summary> 
@@ -666,13 +632,11 @@ namespace CalvaNix.Entities
 			// metadata.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.TSJGDM; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.TSJGDM, value)) return; this._entityData.TSJGDM = value; SetModifiedState(); OnPropertyChanged("TSJGDM"); }
 		} // end property
 				
 		/// <summary> 
@@ -692,13 +656,11 @@ namespace CalvaNix.Entities
 			// record.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.ZGSWMC; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.ZGSWMC, value)) return; this._entityData.ZGSWMC = value; SetModifiedState(); OnPropertyChanged("ZGSWMC"); }
 		} // end property
 				
 		/// <summary> 
@@ -718,13 +680,11 @@ namespace CalvaNix.Entities
 			// DataObjectField metadata should allow for it.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.FQMSQYY; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.FQMSQYY, value)) return; this._entityData.FQMSQYY = value; SetModifiedState(); OnPropertyChanged("FQMSQYY"); }
 		} // end property
 				
 		/// <summary> 
@@ -744,13 +704,11 @@ namespace CalvaNix.Entities
 			// storage.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.YSLX; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.YSLX, value)) return; this._entityData.YSLX = value; SetModifiedState(); OnPropertyChanged("YSLX"); }
 		} // end property
 				
 		/// <summary> 
@@ -770,13 +728,11 @@ namespace CalvaNix.Entities
 			// while the property above writes <YSLX>. Renaming either changes the XML shape.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.yslx_mc; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.yslx_mc, value)) return; this._entityData.yslx_mc = value; SetModifiedState(); OnPropertyChanged("yslx_mc"); }
 		} // end property
 				
 		/// <summary> 
@@ -796,13 +752,11 @@ namespace CalvaNix.Entities
 			// other optional strings.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.FDDBR; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.FDDBR, value)) return; this._entityData.FDDBR = value; SetModifiedState(); OnPropertyChanged("FDDBR"); }
 		} // end property
 				
 		/// <summary> 
@@ -823,13 +777,11 @@ namespace CalvaNix.Entities
 			// length.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.SMRQ; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.SMRQ, value)) return; this._entityData.SMRQ = value; SetModifiedState(); OnPropertyChanged("SMRQ"); }
 		} // end property
 				
 		/// <summary> 
@@ -849,13 +801,11 @@ namespace CalvaNix.Entities
 			// string.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.BZ; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.BZ, value)) return; this._entityData.BZ = value; SetModifiedState(); OnPropertyChanged("BZ"); }
 		} // end property
 				
 		/// <summary> 
@@ -875,13 +825,11 @@ namespace CalvaNix.Entities
 			// required decimals. The shared prefix does not imply a shared type.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.BLZD1; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.BLZD1, value)) return; this._entityData.BLZD1 = value; SetModifiedState(); OnPropertyChanged("BLZD1"); }
 		} // end property
 				
 		/// <summary> 
@@ -900,13 +848,11 @@ namespace CalvaNix.Entities
 			// Same metadata as BLZD1, so both serialize and validate identically.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return null;
-			}
+			{ return this._entityData.BLZD2; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.BLZD2, value)) return; this._entityData.BLZD2 = value; SetModifiedState(); OnPropertyChanged("BLZD2"); }
 		} // end property
 				
 		/// <summary> 
@@ -922,17 +868,14 @@ namespace CalvaNix.Entities
 		[Description(@"")]
 		public virtual  System.Decimal BLZD3
 		{
-			// A decimal cannot be null, so Required here always passes. Convert.ToDecimal(0)
-			// yields decimal zero, the same value as 0m.
+			// A decimal cannot be null, so Required here always passes.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return Convert.ToDecimal(0);
-			}
+			{ return this._entityData.BLZD3; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.BLZD3, value)) return; this._entityData.BLZD3 = value; SetModifiedState(); OnPropertyChanged("BLZD3"); }
 		} // end property
 				
 		/// <summary> 
@@ -952,13 +895,11 @@ namespace CalvaNix.Entities
 			// valid value.
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get 
-			{
-				return Convert.ToDecimal(0);
-			}
+			{ return this._entityData.BLZD4; }
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set 
-			{ }
+			{ if (object.Equals(this._entityData.BLZD4, value)) return; this._entityData.BLZD4 = value; SetModifiedState(); OnPropertyChanged("BLZD4"); }
 		} // end property
 
 

@@ -1960,14 +1960,18 @@ namespace CalvaNix.Entities
 				// _current do not reach _original and IsPropertyChanged compares against the
 				// values accepted here. EntityState is not changed in this branch.
 				_original = (WM_TSSB_CKEntityData)this._data.Clone();
+				if (this.Parent != null)
+				{
 				if (!this.StackTrace.Contains("ApplyChanges_AddtoCache(TransactionManager transactionManager, List`1[] validEntities, Int32 bookmark)") 
 					|| this.StackTrace.Contains("ApplyChanges_AddtoCache")
 					|| this.StackTrace.Contains("TransactionManager") )
 					this.Parent.Remove(this as WM_TSSB_CK);
-				// After the membership step above, the entity is added to Parent again, so this
-				// branch also needs a non-null Parent.
+				// After the membership step above, the entity is added to Parent again (when it
+				// has a Parent).
 				this.Parent.Add(this as WM_TSSB_CK);
+				}
 			}
+
 
 		}
 		/// <summary>

@@ -3,9 +3,10 @@
  * validation metadata for each column of one purchase-line record: key flag, nullability, maximum
  * length and whether a value is required. A nested serializable holder class keeps the same
  * columns as public fields. The full constructor pushes every argument through its property setter
- * in a fixed order. The three nullable date properties read and write the holder referenced by
- * _innerData, raising OnColumnChanging with the old value before the write and OnColumnChanged
- * with the new value after it, so _innerData must be set before any of them is used.
+ * in a fixed order. The column properties read and write the holder referenced by _innerData
+ * (the three nullable dates also raise OnColumnChanging with the old value before the write and
+ * OnColumnChanged with the new value after it).
+
  */
 #region Using Directives
 using System;
@@ -276,8 +277,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual string id
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.id; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.id, value)) return; this._innerData.id = value; SetModifiedState(); OnPropertyChanged("id"); }
 		}
 		///<summary>
 		/// Original string id  (PrimaryKey).
@@ -285,8 +286,8 @@ namespace CalvaNix.Entities
 		[Browsable(false)]
 		public virtual string Originalid
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.Originalid; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.Originalid, value)) return; this._innerData.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
 		}
 		
 		/// <summary>
@@ -300,8 +301,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual long adder
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(long);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.adder; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.adder, value)) return; this._innerData.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
 		}
 		
 		/// <summary>
@@ -314,8 +315,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual DateTime addtime
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(DateTime);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.addtime; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.addtime, value)) return; this._innerData.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
 		}
 		
 		/// <summary>
@@ -327,8 +328,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual long moder
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(long);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.moder; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.moder, value)) return; this._innerData.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
 		}
 		
 		/// <summary>
@@ -340,8 +341,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual DateTime modtime
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(DateTime);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.modtime; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.modtime, value)) return; this._innerData.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
 		}
 		
 		[Required(ErrorMessage = "delstatus is required")]
@@ -350,8 +351,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual long delstatus
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(long);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.delstatus; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.delstatus, value)) return; this._innerData.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
 		}
 		
 		/// <summary>
@@ -365,8 +366,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual string datastatus
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.datastatus; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.datastatus, value)) return; this._innerData.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
 		}
 		
 		/// <summary>
@@ -379,8 +380,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual DateTime ysbrq
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(DateTime);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.ysbrq; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.ysbrq, value)) return; this._innerData.ysbrq = value; SetModifiedState(); OnPropertyChanged("ysbrq"); }
 		}
 		
 		[Required(ErrorMessage = "zssbrq is required")]
@@ -389,8 +390,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual DateTime zssbrq
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(DateTime);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.zssbrq; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.zssbrq, value)) return; this._innerData.zssbrq = value; SetModifiedState(); OnPropertyChanged("zssbrq"); }
 		}
 		
 		/// <summary>
@@ -404,8 +405,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual string hgqydm
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.hgqydm; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.hgqydm, value)) return; this._innerData.hgqydm = value; SetModifiedState(); OnPropertyChanged("hgqydm"); }
 		}
 		
 		/// <summary>
@@ -418,8 +419,8 @@ namespace CalvaNix.Entities
 		public virtual string bmdm
 		{
 			// The declared maximum length for this required code is 4 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.bmdm; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.bmdm, value)) return; this._innerData.bmdm = value; SetModifiedState(); OnPropertyChanged("bmdm"); }
 		}
 		
 		[Required(ErrorMessage = "sbny is required")]
@@ -429,8 +430,8 @@ namespace CalvaNix.Entities
 		public virtual string sbny
 		{
 			// A required string with a declared length of 6 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.sbny; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.sbny, value)) return; this._innerData.sbny = value; SetModifiedState(); OnPropertyChanged("sbny"); }
 		}
 		
 		/// <summary>
@@ -443,8 +444,8 @@ namespace CalvaNix.Entities
 		public virtual string pc
 		{
 			// A required string with a declared length of 2 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.pc; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.pc, value)) return; this._innerData.pc = value; SetModifiedState(); OnPropertyChanged("pc"); }
 		}
 		
 		/// <summary>
@@ -457,8 +458,8 @@ namespace CalvaNix.Entities
 		public virtual string glh
 		{
 			// A required string with a declared length of 15 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.glh; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.glh, value)) return; this._innerData.glh = value; SetModifiedState(); OnPropertyChanged("glh"); }
 		}
 		
 		/// <summary>
@@ -471,8 +472,8 @@ namespace CalvaNix.Entities
 		public virtual string sbxh
 		{
 			// A required string with a declared length of 6 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.sbxh; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.sbxh, value)) return; this._innerData.sbxh = value; SetModifiedState(); OnPropertyChanged("sbxh"); }
 		}
 		
 		[Required(ErrorMessage = "tsjgdm is required")]
@@ -482,8 +483,8 @@ namespace CalvaNix.Entities
 		public virtual string tsjgdm
 		{
 			// A required string with a declared length of 6 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.tsjgdm; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.tsjgdm, value)) return; this._innerData.tsjgdm = value; SetModifiedState(); OnPropertyChanged("tsjgdm"); }
 		}
 		
 		/// <summary>
@@ -498,8 +499,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual string sz
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.sz; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.sz, value)) return; this._innerData.sz = value; SetModifiedState(); OnPropertyChanged("sz"); }
 		}
 		
 		/// <summary>
@@ -512,8 +513,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual string jhpzh
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.jhpzh; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.jhpzh, value)) return; this._innerData.jhpzh = value; SetModifiedState(); OnPropertyChanged("jhpzh"); }
 		}
 		
 		/// <summary>
@@ -526,8 +527,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]
 		public virtual string gfnsrsbh
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.gfnsrsbh; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.gfnsrsbh, value)) return; this._innerData.gfnsrsbh = value; SetModifiedState(); OnPropertyChanged("gfnsrsbh"); }
 		}
 		
 		/// <summary>
@@ -571,8 +572,8 @@ namespace CalvaNix.Entities
 		public virtual string spdm
 		{
 			// An optional code of up to 12 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.spdm; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.spdm, value)) return; this._innerData.spdm = value; SetModifiedState(); OnPropertyChanged("spdm"); }
 		}
 		
 		/// <summary>
@@ -586,8 +587,8 @@ namespace CalvaNix.Entities
 		{
 			// An optional name of up to 50 characters. The separately stored pzspmc, by contrast,
 			// is required.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.spmc; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.spmc, value)) return; this._innerData.spmc = value; SetModifiedState(); OnPropertyChanged("spmc"); }
 		}
 		
 		/// <summary>
@@ -600,8 +601,8 @@ namespace CalvaNix.Entities
 		public virtual string jldw_mc
 		{
 			// An optional unit name of up to 50 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.jldw_mc; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.jldw_mc, value)) return; this._innerData.jldw_mc = value; SetModifiedState(); OnPropertyChanged("jldw_mc"); }
 		}
 		
 		/// <summary>
@@ -614,8 +615,8 @@ namespace CalvaNix.Entities
 		public virtual string jldw
 		{
 			// An optional unit code of up to 8 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.jldw; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.jldw, value)) return; this._innerData.jldw = value; SetModifiedState(); OnPropertyChanged("jldw"); }
 		}
 		
 		/// <summary>
@@ -629,8 +630,8 @@ namespace CalvaNix.Entities
 		{
 			// A decimal cannot be null, so Required always passes; a quantity of 0 or a negative
 			// quantity is accepted by validation.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.sl; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.sl, value)) return; this._innerData.sl = value; SetModifiedState(); OnPropertyChanged("sl"); }
 		}
 		
 		/// <summary>
@@ -644,8 +645,8 @@ namespace CalvaNix.Entities
 		{
 			// This is a non-nullable decimal with no range attribute, so any value, including 0,
 			// passes validation.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.jsje; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.jsje, value)) return; this._innerData.jsje = value; SetModifiedState(); OnPropertyChanged("jsje"); }
 		}
 		
 		/// <summary>
@@ -659,8 +660,8 @@ namespace CalvaNix.Entities
 		{
 			// There is no range restriction, so the rate's scale (for example 0.13 versus 13) is
 			// not enforced here.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.zssl; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.zssl, value)) return; this._innerData.zssl = value; SetModifiedState(); OnPropertyChanged("zssl"); }
 		}
 		
 		/// <summary>
@@ -674,8 +675,8 @@ namespace CalvaNix.Entities
 		{
 			// The stored value is independent of sl, jsje and zssl; nothing here recomputes it
 			// when those change.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.zsse; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.zsse, value)) return; this._innerData.zsse = value; SetModifiedState(); OnPropertyChanged("zsse"); }
 		}
 		
 		/// <summary>
@@ -689,8 +690,8 @@ namespace CalvaNix.Entities
 		{
 			// Like the other decimals, this is required in the schema, yet any value passes
 			// validation.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.tsl; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.tsl, value)) return; this._innerData.tsl = value; SetModifiedState(); OnPropertyChanged("tsl"); }
 		}
 		
 		[Required(ErrorMessage = "ytse is required")]
@@ -700,8 +701,8 @@ namespace CalvaNix.Entities
 		public virtual decimal ytse
 		{
 			// This is stored as given, not derived from jsje and tsl in this class.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.ytse; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.ytse, value)) return; this._innerData.ytse = value; SetModifiedState(); OnPropertyChanged("ytse"); }
 		}
 		
 		[XmlElement(IsNullable=true)]
@@ -711,8 +712,8 @@ namespace CalvaNix.Entities
 		public virtual string dzbqbz
 		{
 			// An optional string of up to 2 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.dzbqbz; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.dzbqbz, value)) return; this._innerData.dzbqbz = value; SetModifiedState(); OnPropertyChanged("dzbqbz"); }
 		}
 		
 		[XmlElement(IsNullable=true)]
@@ -723,8 +724,8 @@ namespace CalvaNix.Entities
 		{
 			// An optional code of up to 6 characters, held alongside its 100-character name in
 			// tztslx_mc; the two are not kept in step by this class.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.tztslx; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.tztslx, value)) return; this._innerData.tztslx = value; SetModifiedState(); OnPropertyChanged("tztslx"); }
 		}
 		
 		[XmlElement(IsNullable=true)]
@@ -734,8 +735,8 @@ namespace CalvaNix.Entities
 		public virtual string tztslx_mc
 		{
 			// An optional text of up to 100 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.tztslx_mc; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.tztslx_mc, value)) return; this._innerData.tztslx_mc = value; SetModifiedState(); OnPropertyChanged("tztslx_mc"); }
 		}
 		
 		/// <summary>
@@ -748,8 +749,8 @@ namespace CalvaNix.Entities
 		public virtual string bz
 		{
 			// An optional free text of up to 100 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.bz; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.bz, value)) return; this._innerData.bz = value; SetModifiedState(); OnPropertyChanged("bz"); }
 		}
 		
 		/// <summary>
@@ -762,8 +763,8 @@ namespace CalvaNix.Entities
 		public virtual string blzd1
 		{
 			// An optional string of up to 100 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.blzd1; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.blzd1, value)) return; this._innerData.blzd1 = value; SetModifiedState(); OnPropertyChanged("blzd1"); }
 		}
 		
 		/// <summary>
@@ -776,8 +777,8 @@ namespace CalvaNix.Entities
 		public virtual string blzd2
 		{
 			// An optional string of up to 100 characters.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.blzd2; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.blzd2, value)) return; this._innerData.blzd2 = value; SetModifiedState(); OnPropertyChanged("blzd2"); }
 		}
 		
 		/// <summary>
@@ -791,8 +792,8 @@ namespace CalvaNix.Entities
 		{
 			// Although named as spare, this decimal column is declared required and not nullable,
 			// so every construction must supply it; 0 is valid.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.blzd3; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.blzd3, value)) return; this._innerData.blzd3 = value; SetModifiedState(); OnPropertyChanged("blzd3"); }
 		}
 		
 		/// <summary>
@@ -805,8 +806,8 @@ namespace CalvaNix.Entities
 		public virtual decimal blzd4
 		{
 			// The same required, non-nullable decimal declaration as blzd3.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.blzd4; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.blzd4, value)) return; this._innerData.blzd4 = value; SetModifiedState(); OnPropertyChanged("blzd4"); }
 		}
 		
 		[XmlElement(IsNullable=true)]
@@ -816,8 +817,8 @@ namespace CalvaNix.Entities
 		public virtual string fk_hzb_id
 		{
 			// An optional reference string of up to 40 characters, the same declared length as id.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.fk_hzb_id; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.fk_hzb_id, value)) return; this._innerData.fk_hzb_id = value; SetModifiedState(); OnPropertyChanged("fk_hzb_id"); }
 		}
 		
 		[XmlElement(IsNullable=true)]
@@ -827,8 +828,8 @@ namespace CalvaNix.Entities
 		public virtual string sb_hzb_id
 		{
 			// An optional reference string of up to 40 characters, matching the length of id.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.sb_hzb_id; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.sb_hzb_id, value)) return; this._innerData.sb_hzb_id = value; SetModifiedState(); OnPropertyChanged("sb_hzb_id"); }
 		}
 		
 		[XmlElement(IsNullable=true)]
@@ -892,8 +893,8 @@ namespace CalvaNix.Entities
 		{
 			// A required string of up to 50 characters; null, empty or whitespace-only values fail
 			// validation.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.pzspmc; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.pzspmc, value)) return; this._innerData.pzspmc = value; SetModifiedState(); OnPropertyChanged("pzspmc"); }
 		}
 		
 		[Required(ErrorMessage = "pzjldw_mc is required")]
@@ -904,8 +905,8 @@ namespace CalvaNix.Entities
 		{
 			// A required string whose declared length, 20, is shorter than the 50 declared for
 			// jldw_mc.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(string);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.pzjldw_mc; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.pzjldw_mc, value)) return; this._innerData.pzjldw_mc = value; SetModifiedState(); OnPropertyChanged("pzjldw_mc"); }
 		}
 		
 		/// <summary>
@@ -918,8 +919,8 @@ namespace CalvaNix.Entities
 		public virtual decimal pzSl
 		{
 			// A required decimal that accepts 0 during validation because it can never be null.
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(decimal);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get{ return this._innerData.pzSl; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set{ if (object.Equals(this._innerData.pzSl, value)) return; this._innerData.pzSl = value; SetModifiedState(); OnPropertyChanged("pzSl"); }
 		}
 		
 		#endregion

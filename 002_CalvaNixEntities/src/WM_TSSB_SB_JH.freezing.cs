@@ -30,7 +30,7 @@ namespace CalvaNix.Entities
 		/// receives.
 		/// </summary>
 		private WM_TSSB_SB_JHBase.WM_TSSB_SB_JHEntityData _original;
-		private WM_TSSB_SB_JHBase.WM_TSSB_SB_JHEntityData _entityData;
+		private WM_TSSB_SB_JHBase.WM_TSSB_SB_JHEntityData _entityData = new WM_TSSB_SB_JHEntityData();
 		private WM_TSSB_SB_JHBase.WM_TSSB_SB_JHEntityData _backupData;
 		private string _entityTrackingKey;
 		/// <summary>
@@ -237,8 +237,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="id is required")]
 			public virtual string id
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.id; }
+				set { if (object.Equals(this._entityData.id, value)) return; this._entityData.id = value; SetModifiedState(); OnPropertyChanged("id"); }
 			}
 			
 			/// <summary>
@@ -248,8 +248,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Browsable(false)]
 			public virtual string Originalid
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.Originalid; }
+				set { if (object.Equals(this._entityData.Originalid, value)) return; this._entityData.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
 			}
 			#endregion id
 
@@ -265,8 +265,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="adder is required")]
 			public virtual long adder
 			{
-				get { return 0L; }
-				set { }
+				get { return this._entityData.adder; }
+				set { if (object.Equals(this._entityData.adder, value)) return; this._entityData.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
 			}
 			
 			#endregion adder
@@ -282,8 +282,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="addtime is required")]
 			public virtual DateTime addtime
 			{
-				get { return default(DateTime); }
-				set { }
+				get { return this._entityData.addtime; }
+				set { if (object.Equals(this._entityData.addtime, value)) return; this._entityData.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
 			}
 			
 			#endregion addtime
@@ -299,8 +299,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="moder is required")]
 			public virtual long moder
 			{
-				get { return 0L; }
-				set { }
+				get { return this._entityData.moder; }
+				set { if (object.Equals(this._entityData.moder, value)) return; this._entityData.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
 			}
 			
 			#endregion moder
@@ -316,8 +316,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="modtime is required")]
 			public virtual DateTime modtime
 			{
-				get { return default(DateTime); }
-				set { }
+				get { return this._entityData.modtime; }
+				set { if (object.Equals(this._entityData.modtime, value)) return; this._entityData.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
 			}
 			
 			#endregion modtime
@@ -333,8 +333,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="delstatus is required")]
 			public virtual long delstatus
 			{
-				get { return 0L; }
-				set { }
+				get { return this._entityData.delstatus; }
+				set { if (object.Equals(this._entityData.delstatus, value)) return; this._entityData.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
 			}
 			
 			#endregion delstatus
@@ -351,8 +351,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="datastatus is required")]
 			public virtual string datastatus
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.datastatus; }
+				set { if (object.Equals(this._entityData.datastatus, value)) return; this._entityData.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
 			}
 			
 			#endregion datastatus
@@ -369,8 +369,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="ysbrq is required")]
 			public virtual DateTime ysbrq
 			{
-				get { return default(DateTime); }
-				set { }
+				get { return this._entityData.ysbrq; }
+				set { if (object.Equals(this._entityData.ysbrq, value)) return; this._entityData.ysbrq = value; SetModifiedState(); OnPropertyChanged("ysbrq"); }
 			}
 			
 			#endregion ysbrq
@@ -382,8 +382,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="zssbrq is required")]
 			public virtual DateTime zssbrq
 			{
-				get { return default(DateTime); }
-				set { }
+				get { return this._entityData.zssbrq; }
+				set { if (object.Equals(this._entityData.zssbrq, value)) return; this._entityData.zssbrq = value; SetModifiedState(); OnPropertyChanged("zssbrq"); }
 			}
 			
 			#endregion zssbrq
@@ -400,8 +400,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="hgqydm is required")]
 			public virtual string hgqydm
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.hgqydm; }
+				set { if (object.Equals(this._entityData.hgqydm, value)) return; this._entityData.hgqydm = value; SetModifiedState(); OnPropertyChanged("hgqydm"); }
 			}
 			
 			#endregion hgqydm
@@ -413,8 +413,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="bmdm is required")]
 			public virtual string bmdm
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.bmdm; }
+				set { if (object.Equals(this._entityData.bmdm, value)) return; this._entityData.bmdm = value; SetModifiedState(); OnPropertyChanged("bmdm"); }
 			}
 			
 			#endregion bmdm
@@ -430,8 +430,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="sbny is required")]
 			public virtual string sbny
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.sbny; }
+				set { if (object.Equals(this._entityData.sbny, value)) return; this._entityData.sbny = value; SetModifiedState(); OnPropertyChanged("sbny"); }
 			}
 			
 			#endregion sbny
@@ -446,8 +446,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="pc is required")]
 			public virtual string pc
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.pc; }
+				set { if (object.Equals(this._entityData.pc, value)) return; this._entityData.pc = value; SetModifiedState(); OnPropertyChanged("pc"); }
 			}
 			
 			#endregion pc
@@ -459,8 +459,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="glh is required")]
 			public virtual string glh
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.glh; }
+				set { if (object.Equals(this._entityData.glh, value)) return; this._entityData.glh = value; SetModifiedState(); OnPropertyChanged("glh"); }
 			}
 			
 			#endregion glh
@@ -472,8 +472,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="sbxh is required")]
 			public virtual string sbxh
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.sbxh; }
+				set { if (object.Equals(this._entityData.sbxh, value)) return; this._entityData.sbxh = value; SetModifiedState(); OnPropertyChanged("sbxh"); }
 			}
 			
 			#endregion sbxh
@@ -485,8 +485,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="tsjgdm is required")]
 			public virtual string tsjgdm
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.tsjgdm; }
+				set { if (object.Equals(this._entityData.tsjgdm, value)) return; this._entityData.tsjgdm = value; SetModifiedState(); OnPropertyChanged("tsjgdm"); }
 			}
 			
 			#endregion tsjgdm
@@ -504,8 +504,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string sz
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.sz; }
+				set { if (object.Equals(this._entityData.sz, value)) return; this._entityData.sz = value; SetModifiedState(); OnPropertyChanged("sz"); }
 			}
 			
 			#endregion sz
@@ -521,8 +521,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string jhpzh
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.jhpzh; }
+				set { if (object.Equals(this._entityData.jhpzh, value)) return; this._entityData.jhpzh = value; SetModifiedState(); OnPropertyChanged("jhpzh"); }
 			}
 			
 			#endregion jhpzh
@@ -534,8 +534,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string gfnsrsbh
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.gfnsrsbh; }
+				set { if (object.Equals(this._entityData.gfnsrsbh, value)) return; this._entityData.gfnsrsbh = value; SetModifiedState(); OnPropertyChanged("gfnsrsbh"); }
 			}
 			
 			#endregion gfnsrsbh
@@ -567,8 +567,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string spdm
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.spdm; }
+				set { if (object.Equals(this._entityData.spdm, value)) return; this._entityData.spdm = value; SetModifiedState(); OnPropertyChanged("spdm"); }
 			}
 			
 			#endregion spdm
@@ -580,8 +580,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string spmc
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.spmc; }
+				set { if (object.Equals(this._entityData.spmc, value)) return; this._entityData.spmc = value; SetModifiedState(); OnPropertyChanged("spmc"); }
 			}
 			
 			#endregion spmc
@@ -597,8 +597,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string jldw_mc
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.jldw_mc; }
+				set { if (object.Equals(this._entityData.jldw_mc, value)) return; this._entityData.jldw_mc = value; SetModifiedState(); OnPropertyChanged("jldw_mc"); }
 			}
 			
 			#endregion jldw_mc
@@ -610,8 +610,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string jldw
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.jldw; }
+				set { if (object.Equals(this._entityData.jldw, value)) return; this._entityData.jldw = value; SetModifiedState(); OnPropertyChanged("jldw"); }
 			}
 			
 			#endregion jldw
@@ -629,8 +629,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="sl is required")]
 			public virtual decimal sl
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.sl; }
+				set { if (object.Equals(this._entityData.sl, value)) return; this._entityData.sl = value; SetModifiedState(); OnPropertyChanged("sl"); }
 			}
 			
 			#endregion sl
@@ -642,8 +642,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="jsje is required")]
 			public virtual decimal jsje
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.jsje; }
+				set { if (object.Equals(this._entityData.jsje, value)) return; this._entityData.jsje = value; SetModifiedState(); OnPropertyChanged("jsje"); }
 			}
 			
 			#endregion jsje
@@ -659,8 +659,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="zssl is required")]
 			public virtual decimal zssl
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.zssl; }
+				set { if (object.Equals(this._entityData.zssl, value)) return; this._entityData.zssl = value; SetModifiedState(); OnPropertyChanged("zssl"); }
 			}
 			
 			#endregion zssl
@@ -672,8 +672,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="zsse is required")]
 			public virtual decimal zsse
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.zsse; }
+				set { if (object.Equals(this._entityData.zsse, value)) return; this._entityData.zsse = value; SetModifiedState(); OnPropertyChanged("zsse"); }
 			}
 			
 			#endregion zsse
@@ -685,8 +685,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="tsl is required")]
 			public virtual decimal tsl
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.tsl; }
+				set { if (object.Equals(this._entityData.tsl, value)) return; this._entityData.tsl = value; SetModifiedState(); OnPropertyChanged("tsl"); }
 			}
 			
 			#endregion tsl
@@ -698,8 +698,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="ytse is required")]
 			public virtual decimal ytse
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.ytse; }
+				set { if (object.Equals(this._entityData.ytse, value)) return; this._entityData.ytse = value; SetModifiedState(); OnPropertyChanged("ytse"); }
 			}
 			
 			#endregion ytse
@@ -715,8 +715,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string dzbqbz
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.dzbqbz; }
+				set { if (object.Equals(this._entityData.dzbqbz, value)) return; this._entityData.dzbqbz = value; SetModifiedState(); OnPropertyChanged("dzbqbz"); }
 			}
 			
 			#endregion dzbqbz
@@ -732,8 +732,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string tztslx
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.tztslx; }
+				set { if (object.Equals(this._entityData.tztslx, value)) return; this._entityData.tztslx = value; SetModifiedState(); OnPropertyChanged("tztslx"); }
 			}
 			
 			#endregion tztslx
@@ -745,8 +745,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string tztslx_mc
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.tztslx_mc; }
+				set { if (object.Equals(this._entityData.tztslx_mc, value)) return; this._entityData.tztslx_mc = value; SetModifiedState(); OnPropertyChanged("tztslx_mc"); }
 			}
 			
 			#endregion tztslx_mc
@@ -761,8 +761,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string bz
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.bz; }
+				set { if (object.Equals(this._entityData.bz, value)) return; this._entityData.bz = value; SetModifiedState(); OnPropertyChanged("bz"); }
 			}
 			
 			#endregion bz
@@ -779,8 +779,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string blzd1
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.blzd1; }
+				set { if (object.Equals(this._entityData.blzd1, value)) return; this._entityData.blzd1 = value; SetModifiedState(); OnPropertyChanged("blzd1"); }
 			}
 			
 			#endregion blzd1
@@ -792,8 +792,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string blzd2
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.blzd2; }
+				set { if (object.Equals(this._entityData.blzd2, value)) return; this._entityData.blzd2 = value; SetModifiedState(); OnPropertyChanged("blzd2"); }
 			}
 			
 			#endregion blzd2
@@ -809,8 +809,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="blzd3 is required")]
 			public virtual decimal blzd3
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.blzd3; }
+				set { if (object.Equals(this._entityData.blzd3, value)) return; this._entityData.blzd3 = value; SetModifiedState(); OnPropertyChanged("blzd3"); }
 			}
 			
 			#endregion blzd3
@@ -822,8 +822,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="blzd4 is required")]
 			public virtual decimal blzd4
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.blzd4; }
+				set { if (object.Equals(this._entityData.blzd4, value)) return; this._entityData.blzd4 = value; SetModifiedState(); OnPropertyChanged("blzd4"); }
 			}
 			
 			#endregion blzd4
@@ -839,8 +839,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string fk_hzb_id
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.fk_hzb_id; }
+				set { if (object.Equals(this._entityData.fk_hzb_id, value)) return; this._entityData.fk_hzb_id = value; SetModifiedState(); OnPropertyChanged("fk_hzb_id"); }
 			}
 			
 			#endregion fk_hzb_id
@@ -852,8 +852,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual string sb_hzb_id
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.sb_hzb_id; }
+				set { if (object.Equals(this._entityData.sb_hzb_id, value)) return; this._entityData.sb_hzb_id = value; SetModifiedState(); OnPropertyChanged("sb_hzb_id"); }
 			}
 			
 			#endregion sb_hzb_id
@@ -895,8 +895,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="pzspmc is required")]
 			public virtual string pzspmc
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.pzspmc; }
+				set { if (object.Equals(this._entityData.pzspmc, value)) return; this._entityData.pzspmc = value; SetModifiedState(); OnPropertyChanged("pzspmc"); }
 			}
 			
 			#endregion pzspmc
@@ -908,8 +908,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="pzjldw_mc is required")]
 			public virtual string pzjldw_mc
 			{
-				get { return null; }
-				set { }
+				get { return this._entityData.pzjldw_mc; }
+				set { if (object.Equals(this._entityData.pzjldw_mc, value)) return; this._entityData.pzjldw_mc = value; SetModifiedState(); OnPropertyChanged("pzjldw_mc"); }
 			}
 			
 			#endregion pzjldw_mc
@@ -925,8 +925,8 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.DataAnnotations.Required(ErrorMessage="pzSl is required")]
 			public virtual decimal pzSl
 			{
-				get { return default(decimal); }
-				set { }
+				get { return this._entityData.pzSl; }
+				set { if (object.Equals(this._entityData.pzSl, value)) return; this._entityData.pzSl = value; SetModifiedState(); OnPropertyChanged("pzSl"); }
 			}
 			
 			#endregion pzSl

@@ -2,8 +2,9 @@
  * Declares an abstract, serializable entity base whose members satisfy data-object, editing,
  * cloning, comparison, component and change-notification interfaces. Its properties carry binding,
  * key, length, nullability and required-value metadata that designers, XmlSerializer and
- * DataAnnotations validators read by reflection. At run time every getter returns null, zero or
- * default(DateTime), and every setter discards its value. Events accept and drop handlers, and
+ * DataAnnotations validators read by reflection. Each column property reads and writes the
+ * current holder, a write marking the entity changed. Events accept and drop handlers, and
+
  * factory, copy, comparison and change-tracking members return fixed results without reading any
  * field. The nested dz_txxxsqbEntityData class declares one public field per data column, named as
  * in the constructor parameters and the Required error messages.
@@ -45,7 +46,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		private dz_txxxsqbEntityData _original_data;
 		private dz_txxxsqbEntityData _backup_data;
-		private dz_txxxsqbEntityData _entityData;
+		private dz_txxxsqbEntityData _entityData = new dz_txxxsqbEntityData();
 
         private string _entityTrackingKey;
 		/// <summary>
@@ -137,8 +138,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="id is required")]	
 		public virtual string Id
 		{
-            get{ return null; }
-			set { }
+            get{ return this._entityData.id; }
+			set { if (object.Equals(this._entityData.id, value)) return; this._entityData.id = value; SetModifiedState(); OnPropertyChanged("Id"); }
 		}
 		
 		/// <summary>
@@ -147,8 +148,8 @@ namespace CalvaNix.Entities
 		[Browsable(false)]
 		public virtual string Originalid
 		{
-			get { return null; }
-			set { }
+			get { return this._entityData.Originalid; }
+			set { if (object.Equals(this._entityData.Originalid, value)) return; this._entityData.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
 		}
 
 		/// <summary>
@@ -161,8 +162,8 @@ namespace CalvaNix.Entities
 		[System.ComponentModel.Description("")]
 		public virtual long adder
 		{
-            get{ return 0L; }
-			set { }
+            get{ return this._entityData.adder; }
+			set { if (object.Equals(this._entityData.adder, value)) return; this._entityData.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
 		}
 	
 		/// <summary>
@@ -175,8 +176,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="addtime is required")]	
 		public virtual DateTime addtime
 		{
-            get{ return default(DateTime); }
-			set { }
+            get{ return this._entityData.addtime; }
+			set { if (object.Equals(this._entityData.addtime, value)) return; this._entityData.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
 		}
 	
 		[Bindable(true)]
@@ -185,8 +186,8 @@ namespace CalvaNix.Entities
 		[System.ComponentModel.Description("")]
 		public virtual long moder
 		{
-            get{ return 0L; }
-			set { }
+            get{ return this._entityData.moder; }
+			set { if (object.Equals(this._entityData.moder, value)) return; this._entityData.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
 		}
 	
 		[System.ComponentModel.Description("")]
@@ -195,8 +196,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="modtime is required")]	
 		public virtual DateTime modtime
 		{
-            get{ return default(DateTime); }
-			set { }
+            get{ return this._entityData.modtime; }
+			set { if (object.Equals(this._entityData.modtime, value)) return; this._entityData.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -205,8 +206,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="datastatus is required")]	
 		public virtual string datastatus
 		{
-            get{ return null; }
-			set { }
+            get{ return this._entityData.datastatus; }
+			set { if (object.Equals(this._entityData.datastatus, value)) return; this._entityData.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
 		}
 	
 		[System.ComponentModel.Description("")]
@@ -215,8 +216,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="delstatus is required")]	
 		public virtual long delstatus
 		{
-            get{ return 0L; }
-			set { }
+            get{ return this._entityData.delstatus; }
+			set { if (object.Equals(this._entityData.delstatus, value)) return; this._entityData.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
 		}
 	
 		/// <summary>
@@ -648,7 +649,9 @@ namespace CalvaNix.Entities
 
 		public override void AcceptChanges()
 		{
+			base.AcceptChanges();
 		}
+
 		
 		/// <summary>
 		/// Reports every column as changed, whatever column is passed.
@@ -865,13 +868,14 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// Returns the zero value of EntityState and discards writes.
+		/// The entity's state, as EntityBase keeps it.
 		/// </summary>
 		[Browsable(false)]
 		public override EntityState EntityState
 		{
-			get { return default(EntityState); }
-			set { }
+			get { return base.EntityState; }
+			set { base.EntityState = value; }
+
 		}
 
         /// <summary>

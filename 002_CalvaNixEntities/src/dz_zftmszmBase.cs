@@ -100,7 +100,7 @@ namespace CalvaNix.Entities
 		/// Row of column values named as the current state. It has the same type as the other two
 		/// rows, so any one of them can hold a complete set of columns in a single reference.
 		/// </summary>
-		private dz_zftmszmEntityData _current;
+		private dz_zftmszmEntityData _current = new dz_zftmszmEntityData();
 		
 		/// <summary>
 		/// Third full row of the same type, named as a backup. Because it is a separate object, a
@@ -236,8 +236,8 @@ namespace CalvaNix.Entities
 			// column, not nullable, at most 40 characters. A caller therefore supplies the key
 			// itself. Required rejects null, empty and whitespace-only text: "  " fails and "A1"
 			// passes.
-			set{}
-			get { return null; }
+			set{ if (object.Equals(this._current.id, value)) return; this._current.id = value; SetModifiedState(); OnPropertyChanged("id"); }
+			get { return this._current.id; }
 		}
 
 		/// <summary>
@@ -247,8 +247,8 @@ namespace CalvaNix.Entities
 		[Browsable(false)]
 		public virtual string Originalid 
 		{
-			set { }
-			get { return null; }
+			set { if (object.Equals(this._current.Originalid, value)) return; this._current.Originalid = value; SetModifiedState(); OnPropertyChanged("Originalid"); }
+			get { return this._current.Originalid; }
 		}
 
 		/// <summary>
@@ -263,8 +263,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Non-key, non-identity, non-nullable Int64. Required can only fail on null, which a
 			// long cannot hold, so validation accepts every value of adder including 0.
-			set{}
-			get { return (long)0; }
+			set{ if (object.Equals(this._current.adder, value)) return; this._current.adder = value; SetModifiedState(); OnPropertyChanged("adder"); }
+			get { return this._current.adder; }
 		}
 
 		/// <summary>
@@ -279,8 +279,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Non-nullable DateTime. As with adder, Required can never fail here, so an unassigned
 			// default(DateTime) still passes annotation validation.
-			set{}
-			get { return default(DateTime); }
+			set{ if (object.Equals(this._current.addtime, value)) return; this._current.addtime = value; SetModifiedState(); OnPropertyChanged("addtime"); }
+			get { return this._current.addtime; }
 		}
 
 		/// <summary>
@@ -295,8 +295,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Same shape as adder: a non-nullable Int64 whose Required check always passes, so
 			// zero is valid to the validator.
-			set{}
-			get { return (long)0; }
+			set{ if (object.Equals(this._current.moder, value)) return; this._current.moder = value; SetModifiedState(); OnPropertyChanged("moder"); }
+			get { return this._current.moder; }
 		}
 
 		/// <summary>
@@ -311,8 +311,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Same shape as addtime. Nothing in the attributes forces modtime to be later than
 			// addtime; any ordering rule has to be checked elsewhere.
-			set{}
-			get { return default(DateTime); }
+			set{ if (object.Equals(this._current.modtime, value)) return; this._current.modtime = value; SetModifiedState(); OnPropertyChanged("modtime"); }
+			get { return this._current.modtime; }
 		}
 
 		/// <summary>
@@ -328,8 +328,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Non-nullable string of at most 20 characters. Unlike the Int64 columns, Required
 			// here does fail: a null, empty or whitespace-only datastatus is rejected.
-			set{}
-			get { return null; }
+			set{ if (object.Equals(this._current.datastatus, value)) return; this._current.datastatus = value; SetModifiedState(); OnPropertyChanged("datastatus"); }
+			get { return this._current.datastatus; }
 		}
 
 		/// <summary>
@@ -343,8 +343,8 @@ namespace CalvaNix.Entities
 		public virtual System.Int64 delstatus 
 		{ 
 			// Non-nullable Int64 like adder, so the Required check always passes for delstatus.
-			set{}
-			get { return (long)0; }
+			set{ if (object.Equals(this._current.delstatus, value)) return; this._current.delstatus = value; SetModifiedState(); OnPropertyChanged("delstatus"); }
+			get { return this._current.delstatus; }
 		}
 
 		/// <summary>
