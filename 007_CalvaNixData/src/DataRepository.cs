@@ -225,8 +225,10 @@ namespace CalvaNix.Data
 
 					// The as cast treats a section of another type as absent. The second path is
 					// tried only when the first yields nothing. Outside a web host,
-					// WebConfigurationManager reads the application's own configuration file.
-					var o = (WebConfigurationManager.GetSection(section) as NetTiersServiceSection) ?? (WebConfigurationManager.GetSection("CalvaNix/netTiersService") as NetTiersServiceSection);
+					// WebConfigurationManager reads the application's own configuration file; where
+					// it finds nothing (an application domain without an entry assembly, as a test
+					// host makes), the file is opened as the domain's configuration file.
+					var o = (WebConfigurationManager.GetSection(section) as NetTiersServiceSection) ?? (WebConfigurationManager.GetSection("CalvaNix/netTiersService") as NetTiersServiceSection) ?? (ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("CalvaNix/netTiersService") as NetTiersServiceSection);
 
 					_section = o;
 				}

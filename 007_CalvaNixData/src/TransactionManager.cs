@@ -152,7 +152,7 @@ namespace CalvaNix.Data
             this.m_providerInvariantName = providerInvariantName;
 
             // Create a new database
-            this.m_database = new GenericDatabase(connectionString, DbProviderFactories.GetFactory(providerInvariantName));
+            this.m_database = new GenericDatabase(connectionString, DatabaseProviderFactory.GetFactory(providerInvariantName));
         }
 
         /// <summary>

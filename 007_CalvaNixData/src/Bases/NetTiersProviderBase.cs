@@ -286,8 +286,8 @@ namespace CalvaNix.Data.Bases
 
 			// The connection comes from the connectionStrings entry the provider names; a value
 			// that names no entry is taken as the connection string itself.
-			string connectionStringName = config["connectionStringName"];
-			System.Configuration.ConnectionStringSettings settings = System.Configuration.ConfigurationManager.ConnectionStrings[connectionStringName ?? ""];
+			string connectionStringName = config["connectionStringName"] ?? "";
+			System.Configuration.ConnectionStringSettings settings = DatabaseProviderFactory.FindConnectionString(connectionStringName);
 			_connectionString = settings != null ? settings.ConnectionString : connectionStringName;
 			if (String.IsNullOrEmpty(_connectionString))
 				throw new System.Configuration.Provider.ProviderException("The provider " + name + " names no connection string (connectionStringName).");
@@ -297,7 +297,7 @@ namespace CalvaNix.Data.Bases
 			_connectionStrings = new System.Configuration.ConnectionStringSettingsCollection();
 			_connectionStrings.Add(new System.Configuration.ConnectionStringSettings(settings != null ? settings.Name : name, _connectionString, _providerInvariantName));
 			_providerSpecifications = config["providerSpecifications"] ?? _providerInvariantName;
-			_database = new GenericDatabase(_connectionString, DbProviderFactories.GetFactory(_providerInvariantName));
+			_database = new GenericDatabase(_connectionString, DatabaseProviderFactory.GetFactory(_providerInvariantName));
 
 			_enableEntityTracking = ReadFlag(config, "enableEntityTracking", true);
 			_enableListTracking = ReadFlag(config, "enableListTracking", true);

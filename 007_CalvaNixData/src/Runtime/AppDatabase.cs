@@ -17,7 +17,7 @@ namespace CalvaNix.Data
 	public class AppDatabase : GenericDatabase
 	{
 		public AppDatabase()
-			: base(DataRepository.Provider.ConnectionString, DbProviderFactories.GetFactory(DataRepository.Provider.ProviderInvariantName))
+			: base(DataRepository.Provider.ConnectionString, DatabaseProviderFactory.GetFactory(DataRepository.Provider.ProviderInvariantName))
 		{
 		}
 
