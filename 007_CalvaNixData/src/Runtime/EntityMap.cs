@@ -84,7 +84,7 @@ namespace CalvaNix.Data.Bases
 					column.DbType = args.Count > 2 ? (DbType)Convert.ToInt32(args[2].Value) : DbType.String;
 					column.IsPrimaryKey = args.Count > 3 && (bool)args[3].Value;
 					column.IsIdentity = args.Count > 4 && (bool)args[4].Value;
-					column.Property = FindProperty(entityType, field.Name) ?? FindProperty(entityType, column.Name);
+					column.Property = FindProperty(entityType, field.Name) ?? FindProperty(entityType, column.Name) ?? PropertyReading(entityType, column.Name) ?? PropertyNaming(entityType, columnEnum, column.Name);
 					Columns.Add(column);
 				}
 			}
@@ -116,6 +116,129 @@ namespace CalvaNix.Data.Bases
 				if (string.Equals(property.Name, name, StringComparison.OrdinalIgnoreCase) && property.GetIndexParameters().Length == 0)
 					return property;
 			return null;
+		}
+
+		Dictionary<string, List<PropertyInfo>> readers;
+
+		/// <summary>
+		/// The property whose getter reads a field named as the column (properties renamed from
+		/// their column, such as DeclarationDate returning _rowData.ysbrq); a writable property
+		/// with [DataObjectField] is preferred where several read it.
+		/// </summary>
+		PropertyInfo PropertyReading(Type entityType, string columnName)
+		{
+			if (readers == null)
+			{
+				readers = new Dictionary<string, List<PropertyInfo>>(StringComparer.OrdinalIgnoreCase);
+				foreach (PropertyInfo property in entityType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+				{
+					string field = LastFieldRead(property);
+					if (field == null) continue;
+					List<PropertyInfo> list;
+					if (!readers.TryGetValue(field, out list)) readers[field] = list = new List<PropertyInfo>();
+					list.Add(property);
+				}
+			}
+			List<PropertyInfo> candidates;
+			if (!readers.TryGetValue(columnName, out candidates)) return null;
+			PropertyInfo best = null;
+			foreach (PropertyInfo candidate in candidates)
+				if (best == null || Rank(candidate) > Rank(best)) best = candidate;
+			return best;
+		}
+
+		/// <summary>
+		/// The property that names the column itself: in its [Required] message ("X is required")
+		/// or in the column enum value its setter passes to OnColumnChanging.
+		/// </summary>
+		static PropertyInfo PropertyNaming(Type entityType, Type columnEnum, string columnName)
+		{
+			foreach (PropertyInfo property in entityType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				foreach (Attribute attribute in property.GetCustomAttributes(true))
+				{
+					if (attribute.GetType().Name != "RequiredAttribute") continue;
+					PropertyInfo message = attribute.GetType().GetProperty("ErrorMessage");
+					string text = message == null ? null : message.GetValue(attribute, null) as string;
+					if (text != null && string.Equals(text, columnName + " is required", StringComparison.OrdinalIgnoreCase))
+						return property;
+				}
+				if (columnEnum != null && string.Equals(ColumnChangedBySetter(property, columnEnum), columnName, StringComparison.OrdinalIgnoreCase))
+					return property;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The column (by its ColumnEnum name) whose enum value the setter loads just before calling
+		/// OnColumnChanging, or null.
+		/// </summary>
+		static string ColumnChangedBySetter(PropertyInfo property, Type columnEnum)
+		{
+			MethodInfo setter = property.GetSetMethod();
+			MethodBody body = setter == null ? null : setter.GetMethodBody();
+			byte[] il = body == null ? null : body.GetILAsByteArray();
+			if (il == null) return null;
+			int? value = null;
+			for (int i = 0; i < il.Length; i++)
+			{
+				byte op = il[i];
+				if (op >= 0x16 && op <= 0x1E) value = op - 0x16;
+				else if (op == 0x1F && i + 1 < il.Length) { value = (sbyte)il[i + 1]; i += 1; }
+				else if (op == 0x20 && i + 4 < il.Length) { value = BitConverter.ToInt32(il, i + 1); i += 4; }
+				else if ((op == 0x28 || op == 0x6F) && i + 4 < il.Length && value.HasValue)
+				{
+					try
+					{
+						MethodBase called = setter.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1));
+						if (called.Name == "OnColumnChanging")
+						{
+							object member = Enum.ToObject(columnEnum, value.Value);
+							FieldInfo field = columnEnum.GetField(member.ToString());
+							if (field == null) return null;
+							foreach (CustomAttributeData attribute in CustomAttributeData.GetCustomAttributes(field))
+								if (attribute.Constructor.DeclaringType.Name == "ColumnEnumAttribute")
+									return (string)attribute.ConstructorArguments[0].Value;
+							return null;
+						}
+					}
+					catch (ArgumentException) { }
+					i += 4;
+				}
+			}
+			return null;
+		}
+
+		static int Rank(PropertyInfo property)
+		{
+			return (property.CanWrite ? 2 : 0) + (property.IsDefined(typeof(DataObjectFieldAttribute), true) ? 1 : 0);
+		}
+
+		/// <summary>The name of the last field the property's getter loads (IL ldfld), or null.</summary>
+		static string LastFieldRead(PropertyInfo property)
+		{
+			MethodInfo getter = property.GetGetMethod();
+			if (getter == null || property.GetIndexParameters().Length > 0) return null;
+			MethodBody body = getter.GetMethodBody();
+			byte[] il = body == null ? null : body.GetILAsByteArray();
+			if (il == null) return null;
+			string name = null;
+			for (int i = 0; i + 4 < il.Length; i++)
+			{
+				if (il[i] != 0x7B) continue;
+				int token = BitConverter.ToInt32(il, i + 1);
+				int table = token >> 24;
+				if (table != 0x04 && table != 0x0A) continue;
+				try
+				{
+					Type[] typeArguments = getter.DeclaringType.IsGenericType ? getter.DeclaringType.GetGenericArguments() : null;
+					FieldInfo field = getter.Module.ResolveField(token, typeArguments, null);
+					name = field.Name;
+					i += 4;
+				}
+				catch (ArgumentException) { }
+			}
+			return name;
 		}
 
 		public EntityColumnMap Find(string name)
