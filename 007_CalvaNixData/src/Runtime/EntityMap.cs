@@ -2,8 +2,10 @@
  * What the generic provider knows of a table: its name (the entity type's name) and its columns,
  * read from the [ColumnEnum(name, type, dbType, isPrimaryKey, isIdentity, allowDbNull[, length])]
  * attributes of the "<Table>Column" enum beside the entity, each joined to the entity property of
- * the enum member's name (or, failing that, the column's name). Entities without such an enum fall
- * back on their [DataObjectField] properties. Values are read from and written to the entity
+ * the enum member's name, else of the column's name, else the property renamed from the column
+ * (its getter reads a field of the column's name, its [Required] message names the column, or its
+ * setter reports the column to OnColumnChanging). Entities without such an enum fall back on their
+ * [DataObjectField] properties. Values are read from and written to the entity
  * through those properties, converted to the property's type.
  */
 using System;
