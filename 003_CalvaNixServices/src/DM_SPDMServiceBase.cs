@@ -533,10 +533,10 @@ namespace CalvaNix.Services
 			{
 				this.OnUpdated(entity);
 								
-				// A write happens when any column changed or when EntityManager.IdentifyEntity
+				// A write happens when the entity has changes or when EntityManager.IdentifyEntity
 				// returns null for this entity; otherwise no transaction is created and the entity
 				// counts as saved, with a true result.
-				if (entity.IsAnyColumnUpdated || EntityManager.IdentifyEntity(entity) == null)
+				if (entity.IsDirty || EntityManager.IdentifyEntity(entity) == null)
 				{
 					// update the row
 					// create a new transaction for this Execute
@@ -665,9 +665,6 @@ namespace CalvaNix.Services
 			bool returnResult = false;
 			try
 			{
-				// The inherited DeleteChildren runs before this method creates its transaction, so
-				// that step is outside the transaction used for the row itself.
-				this.DeleteChildren(entity);
 				// create a new transaction for this Execute
 				transactionManager = ConnectionScope.CreateTransaction();
 				// Deletes the row for this entity inside the transaction just created.

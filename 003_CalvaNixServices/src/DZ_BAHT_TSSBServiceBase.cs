@@ -119,7 +119,7 @@ namespace CalvaNix.Services
 		{
 			// Only the key's Id is used, and the lookup goes through GetByid. A change to how ids
 			// are fetched therefore also changes Get and Delete(key).
-			return GetByid(key.Id);
+			return GetByid(key.id);
 		}
 		
 		#endregion
@@ -889,7 +889,7 @@ namespace CalvaNix.Services
 						// one transaction. The loop does not stop on a false result: with three
 						// records where the second returns false, the third is still saved, then
 						// everything is rolled back and false is returned.
-						if (!DeepSave(txScope.TransactionManager, entity, DeepSaveType.Inclusive, typeof(CalvaNix.Entities.DZ_BAHT_TSSB)))
+						if (!DeepSave(txScope, entity, DeepSaveType.Inclusive, typeof(CalvaNix.Entities.DZ_BAHT_TSSB)))
 							allSaved = false;
 					}	
 					
@@ -942,7 +942,7 @@ namespace CalvaNix.Services
 					
 					foreach(DZ_BAHT_TSSB entity in entityCollection)
 					{
-						if (!DeepSave(txScope.TransactionManager, entity, deepSaveType, childTypes))
+						if (!DeepSave(txScope, entity, deepSaveType, childTypes))
 							allSaved = false;
 					}	
 					

@@ -128,14 +128,14 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			// A null Id adds no condition, so the clause stays "()" and the method returns null
 			// without reaching the provider.
-			if (key.Id != null)
+			if (key.id != null)
 			{
 				#region " id "
 				
 				whereClauseBuilder.Append(DZ_HWTYYBJZMColumn.Id.ToString());
 				whereClauseBuilder.Append("=");
 				whereClauseBuilder.Append("@id" + count.ToString());
-				filter.Add(new CalvaNix.Data.FilterParameter("@id" + count.ToString(), key.Id));
+				filter.Add(new CalvaNix.Data.FilterParameter("@id" + count.ToString(), key.id));
 				count++;
 				
 				#endregion

@@ -79,7 +79,7 @@ namespace CalvaNix.Services
 		{
 			// Only the Id of the key is read, so the key itself must not be null; the lookup then
 			// goes through the text-filter path of GetByid rather than a separate key read.
-			return GetByid(key.Id);
+			return GetByid(key.id);
 		}
 		
 		/// <summary>
@@ -513,7 +513,7 @@ namespace CalvaNix.Services
 		public bool Delete(DZ_PZZCBKey key)
 		{
 			// Only the Id of the key identifies the row, and the key must not be null.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 
 		/// <summary>

@@ -84,7 +84,7 @@ namespace CalvaNix.Services
 		public override DZ_YQSBBA Get(DZ_YQSBBAKey key)
         {		
 			// Get member and return it if not null
-			return this.GetByid(key.Id);
+			return this.GetByid(key.id);
             
         }
 		
@@ -625,7 +625,7 @@ namespace CalvaNix.Services
 		{
 			// Uses only the Id from the key, then goes through Delete(string), so overriding that
 			// overload also changes this one.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 		
 		/// <summary>

@@ -35,13 +35,13 @@ namespace CalvaNix.Services
 			QYJYQK_CKHWBADZ newQYJYQK_CKHWBADZ = new QYJYQK_CKHWBADZ();
 			// Each argument is assigned to the property of the same stem without checks, so null
 			// strings and default DateTime values are stored exactly as received.
-			newQYJYQK_CKHWBADZ.Id = _id;
-			newQYJYQK_CKHWBADZ.Adder = _adder;
-			newQYJYQK_CKHWBADZ.Addtime = _addtime;
-			newQYJYQK_CKHWBADZ.Moder = _moder;
-			newQYJYQK_CKHWBADZ.Modtime = _modtime;
-			newQYJYQK_CKHWBADZ.DelStatus = _delstatus;
-			newQYJYQK_CKHWBADZ.Datastatus = _datastatus;
+			newQYJYQK_CKHWBADZ.id = _id;
+			newQYJYQK_CKHWBADZ.adder = _adder;
+			newQYJYQK_CKHWBADZ.addtime = _addtime;
+			newQYJYQK_CKHWBADZ.moder = _moder;
+			newQYJYQK_CKHWBADZ.modtime = _modtime;
+			newQYJYQK_CKHWBADZ.delstatus = _delstatus;
+			newQYJYQK_CKHWBADZ.datastatus = _datastatus;
 			newQYJYQK_CKHWBADZ.Hgqydm = _hgqydm;
 			newQYJYQK_CKHWBADZ.Sbny = _sbny;
 			newQYJYQK_CKHWBADZ.Sbxh = _sbxh;
@@ -49,7 +49,7 @@ namespace CalvaNix.Services
 			newQYJYQK_CKHWBADZ.Ghhth = _ghhth;
 			newQYJYQK_CKHWBADZ.Ckhwmx = _ckhwmx;
 			newQYJYQK_CKHWBADZ.Ckzhd = _ckzhd;
-			newQYJYQK_CKHWBADZ.Ckysd = _ckysd;
+			newQYJYQK_CKHWBADZ.ckysd = _ckysd;
 			newQYJYQK_CKHWBADZ.Qtdz = _qtdz;
 			newQYJYQK_CKHWBADZ.Ckfph = _ckfph;
 			newQYJYQK_CKHWBADZ.Zzckfp = _zzckfp;
@@ -114,7 +114,7 @@ namespace CalvaNix.Services
 			// -1 is only an initial value; the out argument of GetByid overwrites it.
 			int totalCount = -1;
 			// Call to GetByid
-			return GetByid(key.Id, start, pageLength, out totalCount);
+			return GetByid(key.id, start, pageLength, out totalCount);
 
 		}
 		
@@ -516,7 +516,7 @@ namespace CalvaNix.Services
 		{
 			// key must not be null, since key.Id is read here. The work is done by the string
 			// overload.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 		
 		/// <summary>

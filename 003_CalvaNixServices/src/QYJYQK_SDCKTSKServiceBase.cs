@@ -593,7 +593,7 @@ namespace CalvaNix.Services
 		public bool Delete(QYJYQK_SDCKTSKKey key)
 		{
 			// Unwraps the key's Id and goes to the string overload.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 
 		/// <summary>

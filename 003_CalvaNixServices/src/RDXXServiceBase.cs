@@ -99,7 +99,7 @@ namespace CalvaNix.Services
         {
             // The key holds only the _id column, so a lookup by key is the same as GetByid on that
             // id; changing the key's columns means changing this line too.
-            return this.GetByid(key._id);
+            return this.GetByid(key.id);
         }
 
 		///<summary>
@@ -521,7 +521,7 @@ namespace CalvaNix.Services
 		public override bool Delete(RDXX entity)
 		{
             // Pass the delete off to the other method
-            return this.Delete(entity._id);
+            return this.Delete(entity.id);
 		}
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace CalvaNix.Services
 		{
 			// Converts the key to its _id so that deletes by key, by entity and by id all end in
 			// the same Delete(string).
-			return Delete(key._id);
+			return Delete(key.id);
 		}
 
 		///<summary>

@@ -141,7 +141,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override SYS_CONFIG Get(SYS_CONFIGKey key)
 		{
-			return GetBysyscfg_ID(key.SYSCFGID);
+			return GetBysyscfg_ID(key.syscfg_ID);
 		}
 		#endregion
 
@@ -446,7 +446,7 @@ namespace CalvaNix.Services
 		{
 			// Unwraps SYSCFGID and calls the string overload. That overload is virtual, so an
 			// override of Delete(string) also controls key-based deletes.
-			return Delete(key.SYSCFGID);
+			return Delete(key.syscfg_ID);
 		}
 		
 		/// <summary>
@@ -459,7 +459,7 @@ namespace CalvaNix.Services
 		{
 			// Goes straight to the provider's index-based delete with no try/catch, so unlike
 			// Delete(entity) an exception here reaches the caller.
-			return CalvaNixProvider.DeleteBysyscfg_ID(_syscfg_ID);
+			return CalvaNixProvider.Delete(_syscfg_ID);
 		}
 
 		#endregion

@@ -596,7 +596,7 @@ namespace CalvaNix.Services
 				{
 				    // Six of the entity's own properties are the proc arguments, and the proc's
 				    // result replaces the whole collection on the entity.
-				    entity.TS12_QYZC_RZB_NW_Select_ResultCollection = DataRepository.Provider.TS12_QYZC_RZB_NW_Select_Proc(entity.ID,entity.NSRMC,entity.NSRSBH,entity.SBNY,entity.TSJGDM,entity.YWZJ);
+				    entity.TS12_QYZC_RZB_NW_Select_ResultCollection = DataRepository.Provider.TS12_QYZC_RZB_NW_Select_Proc(entity.Id,entity.NSRMC,entity.NSRSBH,entity.SBNY,entity.TSJGDM,entity.YWZJ);
 				}
 				// SetIndex pairs with the GetIndex call just above, using the same type name, and
 				// runs whether or not the fetch took place.

@@ -79,7 +79,7 @@ namespace CalvaNix.Services
 		{
 			// Uses only the key's Id, so any other state in the key is ignored; a null key throws
 			// NullReferenceException before the provider is reached.
-			return GetByid(key.Id);
+			return GetByid(key.id);
 		}
 
 		#region GetByid
@@ -394,11 +394,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public virtual TList<TS12_SPDMTZ_SBB> Insert(TList<TS12_SPDMTZ_SBB> entityCollection)
 		{
-			// Only entities whose HasLocalData is true are inserted; the rest are skipped with no
-			// error. For example, with three items where only the first and third have local data,
-			// two inserts run.
+			// Only entities not stored yet (IsNew) are inserted; the rest are skipped with no
+			// error.
 			foreach (TS12_SPDMTZ_SBB src in entityCollection)
-				if (src.HasLocalData)
+				if (src.IsNew)
 					Insert(src);
 			// Returns the same list instance whatever happened, so the caller cannot see from the
 			// return value which items were inserted or whether any insert returned false.
@@ -512,7 +511,7 @@ namespace CalvaNix.Services
 		public virtual TList<TS12_SPDMTZ_SBB> Delete(TList<TS12_SPDMTZ_SBB> entityCollection)
 		{
 			// The global provider flag decides the mode for the whole call.
-			if(!DataRepository.Provider.UseTransactions)
+			if(!DataRepository.Provider.IsTransactionSupported)
 			{
 				// In the non-transactional branch each item goes through the single Delete above,
 				// and each bool result is ignored.
@@ -588,7 +587,7 @@ namespace CalvaNix.Services
 		{
 			
 			// Uses only the key's Id; a null key throws NullReferenceException here.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 		
 		///<summary>

@@ -577,7 +577,7 @@ namespace CalvaNix.Services
                 return false;
 
             // Uses only the key's Hlcode_ID, through the same base overload as Delete(entity).
-            return Delete(null, key.Hlcode_ID);
+            return Delete(null, key.hlcode_ID);
 		}
 
 		

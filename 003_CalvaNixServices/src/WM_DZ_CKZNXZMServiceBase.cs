@@ -928,7 +928,7 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 			tmpWM_KC_RCPBRK_YS_CKZNXZM = entity._WM_KC_RCPBRK_YS_CKZNXZMCollection[i];
 			// Each child's foreign key is set to the parent's _ID before it is saved. A child
 			// built in code, or one that pointed at another record, ends up linked to this record.
-			tmpWM_KC_RCPBRK_YS_CKZNXZM.FK_WM_KC_RCPBRK_YS_WM_DZ_ID = entity._ID;
+			tmpWM_KC_RCPBRK_YS_CKZNXZM.FK_WM_KC_RCPBRK_YS_WM_DZ_ID = entity.id;
 			// The first child save that returns false ends the method with false. Children at
 			// lower indexes are then left unsaved, while those already saved stay written.
 			if (!DataRepository.WM_KC_RCPBRK_YS_CKZNXZMProvider.Save(tmpWM_KC_RCPBRK_YS_CKZNXZM))

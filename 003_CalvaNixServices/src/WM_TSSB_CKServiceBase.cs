@@ -577,7 +577,7 @@ namespace CalvaNix.Services
             // Only Id is set on the new key, which is enough here because the key's Id is the only
             // value this delete fills in.
             var key = new WM_TSSB_CKKey();
-	        key.Id = _id;
+	        key.id = _id;
 		    // The provider's bool is returned as it is, so a call that removes no row reports
 		    // whatever the provider reports for that case.
 		    return WM_TSSB_CKProvider.Delete(null, key);

@@ -156,7 +156,7 @@ namespace CalvaNix.Services
 		{
 			// The key carries only Id, so lookup by key is the same as lookup by id; a null key
 			// throws before any data access because key.Id is dereferenced.
-			return GetByid(key.Id);
+			return GetByid(key.id);
 		}
 		
 		/// <summary>
@@ -604,13 +604,12 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete)]
 		public override bool Delete(WM_TSSB_HZB entity)
 		{
-			// The Delete assertion runs before the key is built; a null entity throws at the later
-			// CreateKey call if Assert itself does not throw first.
+			// The Delete assertion runs before the key is read; a null entity throws in Assert.
 			EntityAccess.Assert(entity, SecurityContext.PrincipleInfo, SecurityActions.Delete);
 				
-			// Control passes on from entity to key to id: CreateKey builds a WM_TSSB_HZBKey, and
-			// Delete(key) forwards its Id to Delete(string).
-			return this.Delete(entity.CreateKey());
+			// Control passes on from entity to its key (EntityId), and Delete(key) forwards its
+			// id to Delete(string).
+			return this.Delete(entity.EntityId);
 		}
 		
 		/// <summary>
@@ -641,7 +640,7 @@ namespace CalvaNix.Services
 		public bool Delete(WM_TSSB_HZBKey key)
 		{
 			// Deleting by key reduces to deleting by Id, so a null key throws here just as in Get.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 
 		/// <summary>
@@ -718,7 +717,7 @@ namespace CalvaNix.Services
 			// The custom load runs only when the provider reports it is not using stored
 			// procedures; otherwise this method loads nothing. The property is spelled
 			// UseStoredProdures as declared on the provider.
-			if(DataRepository.Provider.UseStoredProdures == false)
+			if(DataRepository.Provider.UseStoredProcedure == false)
 			{
 				// Custom deep load
 				OnDeepLoad(entity, deep, deepLoadType, childTypes);
@@ -768,7 +767,7 @@ namespace CalvaNix.Services
 		{				
 			// The same stored-procedure check as the single-entity overload, but this collection
 			// path makes no EntityAccess.Assert call before or after loading.
-			if (DataRepository.Provider.UseStoredProdures == false)
+			if (DataRepository.Provider.UseStoredProcedure == false)
 			{
 				// Custom deep load
 				OnDeepLoad(entityCollection, deep, deepLoadType, childTypes);
@@ -845,7 +844,7 @@ namespace CalvaNix.Services
             // Nothing is saved when the provider reports stored-procedure use; otherwise the
             // collection goes through Save(collection), including its combined Create, Update and
             // Delete assertion.
-            if(DataRepository.Provider.UseStoredProdures == false)
+            if(DataRepository.Provider.UseStoredProcedure == false)
 			{
                     // call Save since this is a simple Load with no child objects
                     Save(entityCollection);

@@ -725,7 +725,7 @@ namespace CalvaNix.Services
 			// Unwraps the key to its Id string and dispatches to the virtual Delete(string), so an
 			// override of that method also governs key-based deletes. A null key throws
 			// NullReferenceException here.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 
 		/// <summary>

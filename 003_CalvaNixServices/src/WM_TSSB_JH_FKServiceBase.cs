@@ -56,7 +56,7 @@ namespace CalvaNix.Services
 			
 						
 			WM_TSSB_JH_FK entity = null;
-			entity = GetByid(key.Id);
+			entity = GetByid(key.id);
 			if (entity != null)
 				return entity;
 
@@ -485,7 +485,7 @@ namespace CalvaNix.Services
 		/// <param name="key">The unique identifier of the <see cref="CalvaNix.Entities.WM_TSSB_JH_FK"/>.</param>
 		public bool Delete(WM_TSSB_JH_FKKey key)
 		{
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 
  		// unique index delete methods

@@ -93,7 +93,7 @@ namespace CalvaNix.Services
 			// and page length int.MaxValue. The null-key check above runs first, so a null key
 			// fails with ArgumentNullException rather than with a NullReferenceException on
 			// key.Id.
-			return GetByid(key.Id);
+			return GetByid(key.id);
 		}
 
 		/// <summary>
@@ -853,7 +853,7 @@ namespace CalvaNix.Services
 
 			#region Use JsProperty Bind
 			// Deletes by entity.Id, and only through DataRepository.Provider.
-			bool retVal = DataRepository.WM_TSSB_SB_CKProvider.Delete(entity.Id);
+			bool retVal = DataRepository.WM_TSSB_SB_CKProvider.Delete(entity.id);
 
 			// OnDeleted fires whether or not the provider reported a deletion. Unlike insert and
 			// update, this method makes no cache call.

@@ -127,7 +127,7 @@ namespace CalvaNix.Services
 		{
 			// A lookup by key uses only key.Id and goes through GetByid, so any override of
 			// GetByid also changes Get.
-			return GetByid(key.Id);		
+			return GetByid(key.id);		
 		}		
 
 		/// <summary>
@@ -623,7 +623,7 @@ namespace CalvaNix.Services
 		{			
 			// A key is reduced to its Id, so deleting by key and deleting by id string go through
 			// the same provider call.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 		
 		/// <summary>

@@ -500,7 +500,7 @@ namespace CalvaNix.Services
 			// Only the key's Id reaches the provider, so this ends the same as Delete(string), and
 			// a null key throws NullReferenceException here. It is neither virtual nor marked with
 			// DataObjectMethod, so data-bound pages use the entity or string forms.
-			return DataRepository.WM_TSSB_YTS_CKProvider.Delete(key.Id);
+			return DataRepository.WM_TSSB_YTS_CKProvider.Delete(key.id);
 		}
 
 		/// <summary>

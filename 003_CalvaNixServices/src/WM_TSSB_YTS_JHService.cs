@@ -583,7 +583,7 @@ namespace CalvaNix.Services
 			// A null or empty Id marks a record that has not been stored yet. Example: an entity
 			// built by CreateWM_TSSB_YTS_JH with a null Id is inserted, while one with a non-empty
 			// Id is updated.
-			if (string.IsNullOrEmpty(entity.Id))
+			if (string.IsNullOrEmpty(entity.id))
 			{
 				// If Insert returns false, control does not return here but falls through to
 				// Update with the same entity.

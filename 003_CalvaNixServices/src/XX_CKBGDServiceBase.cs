@@ -147,8 +147,8 @@ namespace CalvaNix.Services
 			// AddTime is copied as passed and is not filled in from the clock. A caller that wants
 			// a creation time must supply one, or the column stays null.
 			newXX_CKBGD.AddTime = _addTime;
-			newXX_CKBGD.remark = _remark;
-			newXX_CKBGD.bgdType = _bgdType;
+			newXX_CKBGD.Remark = _remark;
+			newXX_CKBGD.BgdType = _bgdType;
 			newXX_CKBGD.tybh = _tybh;
 			newXX_CKBGD.bah = _bah;
 			newXX_CKBGD.sbdhg = _sbdhg;
@@ -193,16 +193,16 @@ namespace CalvaNix.Services
 			newXX_CKBGD.bz = _bz;
 			newXX_CKBGD.nsfs = _nsfs;
 			newXX_CKBGD.xs = _xs;
-			newXX_CKBGD.Item46 = _item46;
-			newXX_CKBGD.IsQygts = _isqygts;
+			newXX_CKBGD.item46 = _item46;
+			newXX_CKBGD.isqygts = _isqygts;
 			newXX_CKBGD.hc = _hc;
 			newXX_CKBGD.jzxh = _jzxh;
-			newXX_CKBGD.lxbz = _lxbz;
-			newXX_CKBGD.memo = _memo;
+			newXX_CKBGD.Lxbz = _lxbz;
+			newXX_CKBGD.Memo = _memo;
 			// The parameter order matches the assignment order one for one. If a column is added
 			// to the entity, it needs a new parameter here and a new line here, or the property
 			// keeps its default value.
-			newXX_CKBGD.status = _status;
+			newXX_CKBGD.Status = _status;
 			return newXX_CKBGD;
 		}
 		
@@ -219,7 +219,7 @@ namespace CalvaNix.Services
 		{
 			// Unwraps the key object and uses only its bgd_no. If key is null, reading key.bgd_no
 			// throws NullReferenceException before any data access.
-			return GetBybgd_no(key.bgd_no);
+			return GetBybgd_no(key.BgdNo);
 		}
 
 		/// <summary>
@@ -658,7 +658,7 @@ namespace CalvaNix.Services
 		public bool Delete(XX_CKBGDKey key)
 		{
 			// Reads only bgd_no from the key. A null key throws NullReferenceException here.
-			return Delete(key.bgd_no);
+			return Delete(key.BgdNo);
 		}
 		
 	  	/// <summary>

@@ -636,7 +636,7 @@ namespace CalvaNix.Services
 		{
 			// Reduces the entity to its FpcodeID and deletes by that value alone, so the other
 			// fields play no part. A null entity throws NullReferenceException here.
-			return Delete(entity.FpcodeID);
+			return Delete(entity.fpcode_ID);
 						
 		}
 		
@@ -677,7 +677,7 @@ namespace CalvaNix.Services
 		{
 			// Like Delete(entity), this reduces to the string overload, so every single-row delete
 			// ends in the provider's Delete.
-			return Delete(key.FpcodeID);
+			return Delete(key.fpcode_ID);
 		}
 		/// <summary>
 		/// Deletes a <see cref="CalvaNix.Entities.XX_FPCODE"/> instance from the datasource.

@@ -400,8 +400,8 @@ namespace CalvaNix.Services
 		public override dz_txxxsqb Save(dz_txxxsqb entity)
 		{
 			//insert
-			if ((!string.IsNullOrEmpty(entity.id)) 
-					&& (DataRepository.dz_txxxsqbProvider.GetByid(entity.id) == null
+			if ((!string.IsNullOrEmpty(entity.Id)) 
+					&& (DataRepository.dz_txxxsqbProvider.GetByid(entity.Id) == null
 				))
 			{
 				// Reached only when id is non-empty and Exists finds no row with that id; for

@@ -149,7 +149,7 @@ namespace CalvaNix.Services
 			// Reads Id from the key, so a null key throws NullReferenceException before any
 			// database call is made; the lookup then follows GetByid(string) and its paging
 			// overload.
-			return GetByid( key.Id );
+			return GetByid( key.id );
 		}
 		
 		/// <summary>
@@ -438,7 +438,7 @@ namespace CalvaNix.Services
 		{
 			// Returns the caller's own collection instance on success and null on failure, and
 			// raises no OnInserted hook for its items.
-			return DataRepository.dz_zftmszmProvider.Insert( null, entityCollection ) == true ? entityCollection : null;
+			return DataRepository.dz_zftmszmProvider.Insert( null, entityCollection ) == entityCollection.Count ? entityCollection : null;
 		}
 	
 		#endregion
@@ -474,7 +474,7 @@ namespace CalvaNix.Services
 		{
 			// Same instance back on success, null on failure, and no OnUpdated hook for the items
 			// in the collection.
-			return DataRepository.dz_zftmszmProvider.Update(null, entityCollection) == true ? entityCollection : null;
+			return DataRepository.dz_zftmszmProvider.Update(null, entityCollection) == entityCollection.Count ? entityCollection : null;
 		}
 		#endregion Update Methods
 
@@ -549,7 +549,7 @@ namespace CalvaNix.Services
 		{
 			// Same instance back on success and null on failure; no OnDeleted hook is raised for
 			// the deleted items.
-			return DataRepository.dz_zftmszmProvider.Delete(null, entityCollection) == true ? entityCollection : null;
+			return DataRepository.dz_zftmszmProvider.Delete(null, entityCollection) == entityCollection.Count ? entityCollection : null;
 		}
 				
 		///<summary>
@@ -561,7 +561,7 @@ namespace CalvaNix.Services
 		{
 			// Routes through Delete(string), so unlike Delete(entity) no OnDeleted hook runs; a
 			// null key throws NullReferenceException before the provider is reached.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 		
 		///<summary>

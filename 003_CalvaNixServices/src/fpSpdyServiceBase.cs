@@ -457,7 +457,7 @@ namespace CalvaNix.Services
 			// Goes through key.Entity and then Delete(fpSpdy), which reads that entity's Key, so
 			// the delete depends on the key holding an entity; a null key throws
 			// NullReferenceException.
-			return Delete(key.Entity);
+			return Delete((fpSpdy)key.Entity);
 		}
 		
 		/// <summary>
