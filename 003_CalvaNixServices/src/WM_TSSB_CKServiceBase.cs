@@ -308,12 +308,11 @@ namespace CalvaNix.Services
         /// <returns></returns>
         public int GetTotalItems(string whereClause, out int totalCount)
         {
-            // totalCount is set to -1 here and not changed afterward; the count comes back as the
-            // return value instead.
+            // totalCount is set to -1 here; the provider sets it and returns the same count.
             totalCount = -1;
             // The count is read from the provider with null as the first argument and the caller's
             // WHERE text. No ORDER BY or paging values are involved.
-            return WM_TSSB_CKProvider.GetTotalItems(null, whereClause);
+            return WM_TSSB_CKProvider.GetTotalItems(null, whereClause, out totalCount);
         }
 
         #endregion
@@ -366,9 +365,9 @@ namespace CalvaNix.Services
 		///<param name="parameters">The filter parameters passed for searching</param> 
 		public virtual TList<WM_TSSB_CK> Find(IFilterParameterCollection parameters)
 		{
-            // The parameter-object finders construct a new TransactionManager for every call
-            // instead of passing null, and this class keeps no reference to it afterward.
-            var transactionManager = new TransactionManager();
+            // The parameter-object finders run in the current connection scope's transaction,
+            // or in none.
+            var transactionManager = CreateContext();
 			// The filter collection is handed to the inherited overload as it is, with no sort
 			// columns and no paging.
 			return Find(transactionManager, parameters);
@@ -382,9 +381,9 @@ namespace CalvaNix.Services
 		///<param name="sortColumns">The sort columns passed for sorting</param>		
 		public virtual TList<WM_TSSB_CK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns) 
 		{
-            // A fresh TransactionManager is built for each call, as in the other parameter-object
+            // Runs in the current connection scope's transaction, as the other parameter-object
             // finders.
-            var transactionManager = new TransactionManager();
+            var transactionManager = CreateContext();
 			// Sort columns travel with the filters to the inherited three-argument overload.
 			return Find(transactionManager, parameters, sortColumns);
 		}
@@ -413,9 +412,8 @@ namespace CalvaNix.Services
 		///<param name="count">The number of items specified.</param>
         public virtual TList<WM_TSSB_CK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-            // A new TransactionManager is created for each paged search and is not stored on the
-            // service.
-            var transactionManager = new TransactionManager();
+            // Runs in the current connection scope's transaction, or in none.
+            var transactionManager = CreateContext();
 			// The inherited overload assigns count through its own out parameter, so nothing is
 			// assigned to it before this call.
 			return Find(transactionManager, parameters, sortColumns, start, pageLength, out count);
@@ -434,9 +432,9 @@ namespace CalvaNix.Services
         {
             // The out parameter is preset to -1 and then overwritten by the callee's out value.
             count = -1;
-            // A new TransactionManager is built for this call, following the pattern of the other
-            // parameter-object finders.
-            var transactionManager = new TransactionManager();
+            // Runs in the current connection scope's transaction, following the pattern of the
+            // other parameter-object finders.
+            var transactionManager = CreateContext();
             // The ORDER BY text and the paging window pass through unchanged. For example, start 0
             // with pageLength 25 asks for the first 25 ordered matches.
             return Find(transactionManager, parameters, orderBy, start, pageLength, out count);		
@@ -669,7 +667,7 @@ namespace CalvaNix.Services
         {
             // Only the deep flag is added, and the provider's defaults decide DeepLoadType and
             // child types.
-            WM_TSSB_CKProvider.DeepLoad(null, entity, deep);
+            WM_TSSB_CKProvider.DeepLoad(entity, deep);
         }
 		
 		///<summary>
@@ -699,7 +697,7 @@ namespace CalvaNix.Services
         public virtual void DeepLoad(TList<WM_TSSB_CK> entityCollection)
         {
             // The whole collection is handed to the provider in one call, not entity by entity.
-            WM_TSSB_CKProvider.DeepLoad(null, entityCollection);
+            WM_TSSB_CKProvider.DeepLoad(entityCollection);
         }
 		
 		///<summary>
@@ -716,7 +714,7 @@ namespace CalvaNix.Services
         {
             // The deep flag applies to every entity in the collection, because the provider
             // receives the list and the flag together.
-            WM_TSSB_CKProvider.DeepLoad(null, entityCollection, deep);
+            WM_TSSB_CKProvider.DeepLoad(entityCollection, deep);
         }
 		
 		///<summary>

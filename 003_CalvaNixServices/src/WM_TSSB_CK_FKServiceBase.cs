@@ -565,9 +565,9 @@ namespace CalvaNix.Services
 		    if (entityCollection.Count == 0)
 			return entityCollection;
 
-			// Begins a transaction on the shared provider; it must be ended by one of the
-			// CommitTransaction or RollbackTransaction calls below.
-			DataRepository.Provider.BeginTransaction();
+			// Begins a transaction in the connection scope; it must be ended by one of the
+			// Complete or Close calls below.
+			ConnectionScope.CreateTransaction();
 
 			try
 			{
@@ -581,7 +581,7 @@ namespace CalvaNix.Services
 				}
 			    // Commits only after every entity in the list has been processed, so the whole
 			    // batch is written as one unit.
-			    DataRepository.Provider.CommitTransaction();
+			    ConnectionScope.Complete();
 
 			    // Returns the same list instance the caller passed in, not a copy.
 			    return entityCollection;
@@ -591,7 +591,7 @@ namespace CalvaNix.Services
 			{
 			    // Any exception from any entity rolls back the whole batch, including entities
 			    // already inserted earlier in the loop, and the exception itself is swallowed.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 				// Null signals a failed batch, so callers must test the result for null rather
 				// than catch an exception.
 				return null;
@@ -632,7 +632,7 @@ namespace CalvaNix.Services
 				
 			// Every Update call in the loop runs between this begin and the commit or rollback
 			// below.
-			DataRepository.Provider.BeginTransaction();
+			ConnectionScope.CreateTransaction();
 
 			try
 			{
@@ -644,7 +644,7 @@ namespace CalvaNix.Services
 				}
 				
 			    // Reached only when no entity threw, so the updates are committed together.
-			    DataRepository.Provider.CommitTransaction();
+			    ConnectionScope.Complete();
 
 			    return entityCollection;
 
@@ -653,7 +653,7 @@ namespace CalvaNix.Services
 			{
 			    // Rolls back all updates in the batch on the first exception and hides it, so
 			    // callers must check the result for null.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 				return null;
 			}
 		}
@@ -698,7 +698,7 @@ namespace CalvaNix.Services
 				
 		    // The whole list is saved inside one transaction, so mixed inserts and updates succeed
 		    // or fail together.
-		    DataRepository.Provider.BeginTransaction();
+		    ConnectionScope.CreateTransaction();
 
 		    try
 		    {
@@ -710,7 +710,7 @@ namespace CalvaNix.Services
 				}
 			
 			    // Commit happens only once the loop has finished without any exception.
-			    DataRepository.Provider.CommitTransaction();
+			    ConnectionScope.Complete();
 			
 			    return entityCollection;
 			}
@@ -719,7 +719,7 @@ namespace CalvaNix.Services
 		    {
 			    // On any exception every save in the batch is rolled back, the exception is
 			    // dropped, and null is returned.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 			    return null;
 		    }
 		}
@@ -754,7 +754,7 @@ namespace CalvaNix.Services
 				return entityCollection;
 				
 			// All deletions in the list share this one transaction.
-			DataRepository.Provider.BeginTransaction();
+			ConnectionScope.CreateTransaction();
 
 			try
 			{
@@ -766,7 +766,7 @@ namespace CalvaNix.Services
 				}				
 				
 		        // Reached only if no deletion threw; commits all of them together.
-		        DataRepository.Provider.CommitTransaction();
+		        ConnectionScope.Complete();
 
 				// The same list is returned even though its records have been deleted from the
 				// store; the entity objects themselves stay in the list.
@@ -776,7 +776,7 @@ namespace CalvaNix.Services
 			{
 			    // The first exception rolls back every deletion in the batch and is swallowed, so
 			    // a null result is the only sign of failure.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 				return null;
 			}
 				

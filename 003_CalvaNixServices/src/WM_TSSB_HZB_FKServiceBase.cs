@@ -105,11 +105,11 @@ namespace CalvaNix.Services
 		public override TList<WM_TSSB_HZB_FK> GetAll()
 		{
 			int count = -1;
-			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find((string)null, 0, int.MaxValue, out count);
 		}
 		public virtual TList<WM_TSSB_HZB_FK> GetAll(int start, int pageLength, out int totalCount)
 		{
-			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find((string)null, start, pageLength, out totalCount);
 		}
 	
 		#endregion
@@ -117,11 +117,11 @@ namespace CalvaNix.Services
 		#region GetPaged
 		public virtual TList<WM_TSSB_HZB_FK> GetPaged(out int totalCount)
 		{
-			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, 0, int.MaxValue, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find((string)null, 0, int.MaxValue, out totalCount);
 		}
 		public virtual TList<WM_TSSB_HZB_FK> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			return DataRepository.WM_TSSB_HZB_FKProvider.Find(null, start, pageLength, out totalCount);		
+			return DataRepository.WM_TSSB_HZB_FKProvider.Find((string)null, start, pageLength, out totalCount);		
 		}
 		public override TList<WM_TSSB_HZB_FK> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{		
@@ -390,10 +390,9 @@ namespace CalvaNix.Services
 		public virtual WM_TSSB_HZB_FK DeepLoadByid(string _id, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			int count = -1;
-			// A single provider Get both fetches the record by key and deep-loads it, using the
-			// unbounded range. The deep flag, load type and child types are passed through
-			// unchanged, and the count is dropped.
-			return DataRepository.WM_TSSB_HZB_FKProvider.Get(new WM_TSSB_HZB_FKKey(_id), 0, int.MaxValue, out count, deep, deepLoadType, childTypes);				
+			// The provider fetches the record by key, then deep-loads it with the deep flag, load
+			// type and child types passed through unchanged.
+			return DeepLoaded(DataRepository.WM_TSSB_HZB_FKProvider.Get(new WM_TSSB_HZB_FKKey(_id)), deep, deepLoadType, childTypes);				
 		}
 
 		#endregion	
@@ -534,7 +533,7 @@ namespace CalvaNix.Services
 			// typeof(Object). The overload that takes a deepSaveType passes true instead, along
 			// with the caller's type and list. What each combination saves is decided by the
 			// provider.
-			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entity, false, DeepSaveType.Exclude, typeof(Object));
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entity, DeepSaveType.Exclude, typeof(Object));
 		}
 
 		/// <summary>
@@ -551,7 +550,7 @@ namespace CalvaNix.Services
 		{
 			// Passes true as the provider's second argument, along with the caller's save type and
 			// child types, whereas the one-argument DeepSave passes false.
-			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entity, true, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -570,7 +569,7 @@ namespace CalvaNix.Services
 		{
 			// The generic argument is named explicitly for the collection call. The values match
 			// the single-entity default: false, DeepSaveType.Exclude and typeof(Object).
-			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave<WM_TSSB_HZB_FK>(entityCollection, false, DeepSaveType.Exclude, typeof(Object));
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entityCollection, DeepSaveType.Exclude, typeof(Object));
 		}
 		
 		/// <summary>
@@ -587,7 +586,7 @@ namespace CalvaNix.Services
 		{
 			// Collection counterpart of the typed single-entity DeepSave: it passes true, with the
 			// caller's save type and child types, to the provider.
-			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entityCollection, true, deepSaveType, childTypes);
+			return DataRepository.WM_TSSB_HZB_FKProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#region Helper Functions

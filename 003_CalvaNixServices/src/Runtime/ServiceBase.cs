@@ -1,6 +1,7 @@
 /*
  * The base of every table's service: the members the services override or call on their base,
- * each forwarding to the table's provider on DataRepository (DataRepository.<Entity>Provider).
+ * each forwarding to the table's provider on DataRepository (DataRepository.<Entity>Provider),
+ * inside the transaction of the current ConnectionScope when there is one.
  */
 using System;
 using System.Collections.Generic;
@@ -76,7 +77,7 @@ namespace CalvaNix.Services
 		/// <summary>Gets the record with the key, or null.</summary>
 		public virtual Entity Get(EntityKey key)
 		{
-			return Provider.Get(key);
+			return Provider.Get(CurrentTransaction, key);
 		}
 
 		/// <summary>Gets every record.</summary>
@@ -89,7 +90,7 @@ namespace CalvaNix.Services
 		/// <summary>Gets a page of the records matching the where clause, in the given order.</summary>
 		public virtual TList<Entity> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			return Provider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+			return Provider.GetPaged(CurrentTransaction, whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>Counts the records matching the where clause.</summary>
@@ -102,7 +103,7 @@ namespace CalvaNix.Services
 		/// <summary>Gets a page of the records matching the where clause.</summary>
 		public virtual TList<Entity> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			return Provider.Find(whereClause, start, pageLength, out totalCount);
+			return Provider.Find(CurrentTransaction, whereClause, start, pageLength, out totalCount);
 		}
 
 		/// <summary>Gets the record with the key within the page; totalCount is 1 when it was found, else 0.</summary>
@@ -146,13 +147,13 @@ namespace CalvaNix.Services
 		/// <summary>Inserts the record.</summary>
 		public virtual bool Insert(Entity entity)
 		{
-			return Provider.Insert(entity);
+			return Provider.Insert(CurrentTransaction, entity);
 		}
 
 		/// <summary>Updates the record.</summary>
 		public virtual bool Update(Entity entity)
 		{
-			return Provider.Update(entity);
+			return Provider.Update(CurrentTransaction, entity);
 		}
 
 		/// <summary>Inserts every record of the list.</summary>
@@ -190,18 +191,18 @@ namespace CalvaNix.Services
 		/// <summary>Inserts, updates or deletes the record as its state says.</summary>
 		public virtual Entity Save(Entity entity)
 		{
-			return Provider.Save(entity);
+			return Provider.Save(CurrentTransaction, entity);
 		}
 
 		/// <summary>Deletes the record.</summary>
 		public virtual bool Delete(Entity entity)
 		{
-			return Provider.Delete(entity);
+			return Provider.Delete(CurrentTransaction, entity);
 		}
 		/// <summary>Deletes the record with the key.</summary>
 		public virtual bool Delete(EntityKey key)
 		{
-			return Provider.Delete(key);
+			return Provider.Delete(CurrentTransaction, key);
 		}
 		#endregion
 
