@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
 using CalvaNix.Data.Bases;
 using CalvaNix.Entities;
 

@@ -18,7 +18,6 @@ using Microsoft.Practices.EnterpriseLibrary.Logging;
 
 using CalvaNix.Data;
 using CalvaNix.Entities;
-using CalvaNix.Data.Common;
 
 #endregion
 

@@ -11,9 +11,7 @@
 #region Using Directives
 
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
 using CalvaNix.Data.Bases;
-using CalvaNix.Data.Bases.Security;
 using CalvaNix.Entities;
 
 using Microsoft.Practices.EnterpriseLibrary.Logging;

@@ -6,7 +6,6 @@ using System.Data.Common;
 using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
-using CalvaNix.Data.Common;
 using CalvaNix.Entities;
 
 namespace CalvaNix.Services

@@ -19,7 +19,6 @@ using System.ComponentModel;
 using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
-using CalvaNix.Data.Common;
 using CalvaNix.Entities;
 
 namespace CalvaNix.Services

@@ -24,7 +24,6 @@ using Microsoft.Practices.EnterpriseLibrary.Security;
 using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
-using CalvaNix.Data.Validation;
 
 namespace CalvaNix.Services
 {

@@ -12,7 +12,6 @@ using System.Data;
 using System.ComponentModel;
 using CalvaNix.Data;
 using CalvaNix.Entities;
-using CalvaNix.Data.Common;
 
 namespace CalvaNix.Services
 {

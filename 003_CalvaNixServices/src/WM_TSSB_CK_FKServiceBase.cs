@@ -17,7 +17,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Web;
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Security;
 using CalvaNix.Entities;
 

@@ -3,8 +3,6 @@
 using CalvaNix;
 using CalvaNix.Entities;
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
-using CalvaNix.Data.Validation;
 using CalvaNix.Services;
 using System;
 using System.Data.SqlTypes;

@@ -12,8 +12,6 @@
 using CalvaNix.Services;
 using CalvaNix.Entities;
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
-using CalvaNix.Data.Validation;
 using System;
 using System.Collections.ObjectModel;
 using System.Data;

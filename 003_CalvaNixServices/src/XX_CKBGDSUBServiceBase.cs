@@ -17,7 +17,6 @@ using CalvaNix.Entities;
 using CalvaNix.Data;
 using CalvaNix.Services;
 using CalvaNix.Data.Bases;
-using CalvaNix.Data.Factories;
 
 
 using Microsoft.Practices.EnterpriseLibrary.Logging;

@@ -16,7 +16,6 @@ using System.Data.Common;
 
 using CalvaNix.Data;
 using CalvaNix.Entities;
-using CalvaNix.Data.Common;
 using CalvaNix.Common;
 
 namespace CalvaNix.Services
