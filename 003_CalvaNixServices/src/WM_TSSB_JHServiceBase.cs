@@ -236,9 +236,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_TSSB_JH GetByid(string _id, int start, int pageLength, out int totalCount)
 		{				
-			// The data layer reports the count as a nullable int, while this method's out
-			// parameter is a plain int, which is why the conversion below is needed.
-			int? countOut;
+			// The data layer reports the count as an int, copied to this method's out parameter.
+			int countOut;
 			
 			// Returns a single entity, not a list, because the lookup is by primary key. The
 			// paging values still go through to the data layer unchanged.
