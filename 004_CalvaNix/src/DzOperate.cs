@@ -491,15 +491,15 @@ namespace CalvaNix
         /// </summary> 
         public void SetColumnValue(CalvaNix.Common.DZColumnInfoJs colInfo, object value)
         {
-            // A primary-key value is first converted to the runtime type given by a new
-            // EntityKey's RealType and stored in CurrentEntityId. A null value clears the key
+            // A primary-key value is first converted to the key type EntityKey and stored in
+            // CurrentEntityId. A null value clears the key
             // instead. In both cases the value is then written to the service.
             if (colInfo.ColumnData.IsPrimaryKey == true)
             {
                 if (value == null)
                     CurrentEntityId.SetPrimaryKeyValue(null);
                 else
-                    CurrentEntityId.SetPrimaryKeyValue(Convert.ChangeType(value,new EntityKey().RealType )as IEntityKey );//数据库查出来的出来不是实体 的类型要做相应的转换
+                    CurrentEntityId.SetPrimaryKeyValue(Convert.ChangeType(value,typeof(EntityKey) )as IEntityKey );//数据库查出来的出来不是实体 的类型要做相应的转换
             }
             // Every column, key or not, is written to the service along with its data type, key
             // flag and Dmlx.

@@ -2,7 +2,7 @@
  * Helpers of the data-entry window (DzOperate, frmt_dz_info, PrintDz): the entry kind's settings
  * (BGZDAL.MethodHelp.GetDzType), the cache of code-list tables with their default values
  * (BGZDAL.SysCache, MethodHelper.YSKM_ColObjKey), loading a column's default list into a lookup
- * editor, and the window's field container (initialContainer).
+ * editor, and setting a record's key.
  */
 using System.Collections.Generic;
 using System.Data;
@@ -54,6 +54,17 @@ namespace CalvaNix.Common
 
 namespace CalvaNix
 {
+    public static class EntityIdExtensions
+    {
+        /// <summary>
+        /// Sets the record's key (DzOperate's primary-key column); null gives it an empty key.
+        /// </summary>
+        public static void SetPrimaryKeyValue<K>(this CalvaNix.Entities.IEntityId<K> entity, CalvaNix.Entities.IEntityKey key) where K : CalvaNix.Entities.IEntityKey, new()
+        {
+            entity.EntityId = key == null ? new K() : (K)key;
+        }
+    }
+
     public static class LookUpEditExtensions
     {
         /// <summary>
