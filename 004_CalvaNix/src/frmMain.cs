@@ -3,7 +3,12 @@
  * dialog over this one.
  */
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
+using CalvaNix.Common;
+using CalvaNix.Entities;
+using CalvaNix.Services;
 
 namespace CalvaNix {
     public class frmMain : Form {
@@ -21,6 +26,23 @@ namespace CalvaNix {
             // The submission of the current filing month's declaration package.
             this.AddWindow("提交商报", delegate {
                 return new frmGenerateSb { YmPcList = new System.Collections.Generic.List<string> { DateTime.Now.ToString("yyyyMM") } };
+            });
+            // The data-entry and print windows of one table's service (补办出口货物报关单申请, dz_ckwtszm).
+            this.AddWindow("单证录入", delegate {
+                return new frmt_dz_info<DZ_CKWTSZMService, DZ_CKWTSZM, DZ_CKWTSZMKey> {
+                    Service = new DZ_CKWTSZMService(),
+                    CurrentEntityId = new DZ_CKWTSZM(),
+                    Dztype = DzType.BCKBGD,
+                    TableInfo = TableInfoOf(typeof(DZ_CKWTSZMColumn), "dz_ckwtszm")
+                };
+            });
+            this.AddWindow("单证打印", delegate {
+                return new PrintDz<DZ_CKWTSZMService, DZ_CKWTSZM, DZ_CKWTSZMKey> {
+                    Service = new DZ_CKWTSZMService(),
+                    DzType = DzType.BCKBGD,
+                    SqlWhere = string.Empty,
+                    OrderField = string.Empty
+                };
             });
             // LoginRegister references this program, so its register window is loaded by name.
             this.AddWindow("企业注册", delegate {
@@ -41,6 +63,29 @@ namespace CalvaNix {
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "CalvaNix";
             this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// The entry settings of a table: one plain text field per column of its column enum, one
+        /// under the other.
+        /// </summary>
+        private static DZTableInfoJs TableInfoOf(Type columnEnum, string tableName) {
+            List<DZColumnInfoJs> columns = new List<DZColumnInfoJs>();
+            foreach (string name in Enum.GetNames(columnEnum)) {
+                DZColumnInfoJs column = new DZColumnInfoJs {
+                    TableName = tableName,
+                    ColName = name,
+                    Visable = true,
+                    Dzitem = DzEditType.dzedtbase,
+                    EditName = name,
+                    ColumnData = new DZColumnData { Name = name, ColumnName = name }
+                };
+                column.ColSize.EditControlSize = new Size(200, 20);
+                column.ColSize.ColControlSize = new Size(320, 24);
+                column.ColSize.LabelLocation = new Point(0, 24 * columns.Count);
+                columns.Add(column);
+            }
+            return new DZTableInfoJs { TableName = tableName, Columns = columns, DZFormInfo = new DZFormInfo() };
         }
 
         /// <summary>

@@ -48,6 +48,16 @@ namespace CalvaNix.Tests.Ui {
         }
 
         [Fact]
+        public void TableEntryWindowOpensFromMainWindow() {
+            Assert.Equal("frmt_dz_info`3", OpenFromMain("单证录入"));
+        }
+
+        [Fact]
+        public void PrintWindowOpensFromMainWindow() {
+            Assert.Equal("PrintDz`3", OpenFromMain("单证打印"));
+        }
+
+        [Fact]
         public void GenerateWindowOpensFromMainWindow() {
             Assert.Equal("frmGenerateSb", OpenFromMain("提交商报"));
         }
