@@ -7,6 +7,7 @@ namespace CalvaNix.Tests.Ui {
     /// <summary>
     /// Each window opens from the main window's button (as a dialog) and closes again.
     /// </summary>
+    [Collection("Windows")]
     public class WindowTests {
         /// <summary>
         /// Clicks the main window's button with the given text and closes the dialog it opens;
@@ -52,8 +53,16 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal("frmt_dz_info`3", OpenFromMain("单证录入"));
         }
 
+        /// <summary>
+        /// The program's tables, whatever an earlier test did to the database file.
+        /// </summary>
+        internal static void EnsureTables() {
+            CalvaNix.Data.DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, CalvaNix.Data.SchemaInstaller.Script);
+        }
+
         [Fact]
         public void PrintWindowOpensFromMainWindow() {
+            EnsureTables();
             Assert.Equal("PrintDz`3", OpenFromMain("单证打印"));
         }
 
