@@ -10,6 +10,8 @@ using Xunit;
 
 namespace CalvaNix.Tests.Services
 {
+	/// <summary>Runs apart from the other tests on the program's database file (CalvaNix.db).</summary>
+	[Collection("CalvaNix.db")]
 	public class ServiceRoundTripTests
 	{
 		/// <summary>Every concrete service of a table, found in the services assembly.</summary>
@@ -33,7 +35,6 @@ namespace CalvaNix.Tests.Services
 		[MemberData(nameof(Services))]
 		public void ServiceInsertsGetsFindsPagesUpdatesAndDeletesARecord(string serviceName)
 		{
-			File.Delete(Path.Combine(Environment.CurrentDirectory, "CalvaNix.db"));
 			Type serviceType = typeof(ServiceBase<,>).Assembly.GetTypes().First(t => t.Name == serviceName);
 			Type entityType = BaseOf(serviceType).GetGenericArguments()[0];
 			MethodInfo run = typeof(ServiceRoundTripTests).GetMethod(nameof(RoundTrip), BindingFlags.NonPublic | BindingFlags.Static)
