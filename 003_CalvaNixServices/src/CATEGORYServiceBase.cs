@@ -101,7 +101,7 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]			
 		public virtual CATEGORY GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			return CalvaNix.Data.DataRepository.CATEGORYProvider.GetByid(_id, start, pageLength, out totalCount);
+			return CalvaNix.Data.DataRepository.CATEGORYProvider.GetByid(null, _id, start, pageLength, out totalCount);
 		}
 		#endregion
 		

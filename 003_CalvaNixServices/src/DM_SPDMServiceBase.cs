@@ -482,7 +482,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();
 				
 				// The whole list is written in one provider call inside a single transaction.
-				if(DataRepository.DM_SPDMProvider.Insert(transactionManager, entityCollection))
+				if(DataRepository.DM_SPDMProvider.Insert(transactionManager, entityCollection) == entityCollection.Count)
 				{
 					// Commits only when the batch reported success and the transaction is still
 					// open; in any other case the scope is closed below without Complete.
@@ -541,7 +541,7 @@ namespace CalvaNix.Services
 					// create a new transaction for this Execute
 					transactionManager = ConnectionScope.CreateTransaction();
 					// The provider receives the entity through its IEntity interface.
-					returnResult =  DataRepository.DM_SPDMProvider.Update(transactionManager, entity as IEntity);
+					returnResult =  DataRepository.DM_SPDMProvider.Update(transactionManager, entity);
 				}
 				else
 					returnResult = true;
@@ -587,7 +587,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();
 				// UpdateBatch handles the whole list in one call, and the commit needs both a true
 				// result and an open transaction.
-				if (DataRepository.DM_SPDMProvider.Update(transactionManager, entityCollection))
+				if (DataRepository.DM_SPDMProvider.Update(transactionManager, entityCollection) == entityCollection.Count)
 				{
 					if (transactionManager.IsOpen)
 					{

@@ -117,7 +117,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new CalvaNix.Data.FilterParameterCollection();
 
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			// Brackets the clause so that a key with no Id yields exactly "()", which the check
@@ -186,7 +186,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new CalvaNix.Data.FilterParameterCollection();
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");
 			
@@ -331,7 +331,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new CalvaNix.Data.FilterParameterCollection();
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");
 			
@@ -822,7 +822,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new CalvaNix.Data.FilterParameterCollection();
 
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");
@@ -948,7 +948,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			
 			string whereSqlClause = String.Empty;
 			
-			CalvaNix.Data.FilterParameterCollection filter = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection filter = new CalvaNix.Data.FilterParameterCollection();
 
 			StringBuilder whereClauseBuilder = new StringBuilder();
 			whereClauseBuilder.Append("(");

@@ -1,7 +1,7 @@
 /*
  * Wraps the data provider for the DZ_PZZCB table in a service object that reads by Id, pages,
  * filters, inserts, updates, saves, deletes, and deep-loads or deep-saves its records. Almost
- * every read ends in the five-argument GetPaged or in the provider's GetSome, so all the provider
+ * every read ends in the five-argument GetPaged or in the provider's FindSome, so all the provider
  * receives is a where clause, an optional order by, and, when paging, a start and a page length.
  * The shorter overloads pass 0 and int.MaxValue to ask for every row. Writes go straight to the
  * provider, and the single-entity Insert, Update and Delete then raise the base service's OnSaved
@@ -278,9 +278,9 @@ namespace CalvaNix.Services
 		/// </remarks>
 		public override TList<DZ_PZZCB> FindSome(string whereClause, string orderBy)
 		{
-			// Uses the provider's GetSome, which takes no start, page length or count, unlike the
+			// Uses the provider's FindSome, which takes no start, page length or count, unlike the
 			// GetPaged path the text-based Find overloads use.
-			return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy);
+			return DataRepository.DZ_PZZCBProvider.FindSome(whereClause, orderBy);
 		}
 		/// <summary>
 		/// 	Find records paged and ordered.
@@ -288,9 +288,9 @@ namespace CalvaNix.Services
 		public virtual TList<DZ_PZZCB> Find(IFilterParameterCollection parameters)
 		{
 			// FilterParameterCollection turns the parameter set into one where clause. No sort is
-			// applied, and nothing is paged, because GetSome has no start or length.
+			// applied, and nothing is paged, because FindSome has no start or length.
 			string whereClause = CreateWhereClause(parameters); 
-            return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, null) ;
+            return DataRepository.DZ_PZZCBProvider.FindSome(whereClause, null) ;
 		}
 
 		/// <summary>
@@ -299,10 +299,10 @@ namespace CalvaNix.Services
 		public virtual TList<DZ_PZZCB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
 			// The filters and the sort columns are each turned into text first, and both then go
-			// to GetSome in one unpaged query.
+			// to FindSome in one unpaged query.
 			string whereClause = CreateWhereClause(parameters); 
             string orderBy = CreateOrderByClause(sortColumns); 
-            return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy) ;
+            return DataRepository.DZ_PZZCBProvider.FindSome(whereClause, orderBy) ;
 		}
 
 		/// <summary>
@@ -314,10 +314,10 @@ namespace CalvaNix.Services
 		/// <returns>A <c>TList&lt;DZ_PZZCB&gt;</c> class instance.</returns> 
 		public virtual TList<DZ_PZZCB> Find(IFilterParameterCollection parameters, string orderBy)
 		{
-			// Only the filters are converted; the order by string is passed through to GetSome as
+			// Only the filters are converted; the order by string is passed through to FindSome as
 			// given.
 			string whereClause = CreateWhereClause(parameters);
-			return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy);
+			return DataRepository.DZ_PZZCBProvider.FindSome(whereClause, orderBy);
 		}
 
 		/// <summary>
@@ -374,7 +374,7 @@ namespace CalvaNix.Services
 			// run whether the insert reported true or false.
 			bool ret = DataRepository.DZ_PZZCBProvider.Insert(entity);
 			// save current object identity.
-			DZ_PZZCBKey key = entity.CreateKey();
+			DZ_PZZCBKey key = entity.EntityId;
 			// re-retrieve to get a faithful copy
 			entity = Get(key);
 			// The copy that Get reads back replaces only the local variable, so OnSaved receives
@@ -488,7 +488,7 @@ namespace CalvaNix.Services
 		{
 			// Deletes by the key built from the entity, then raises OnDeleted whatever the delete
 			// returned.
-			bool retVal = Delete(entity.CreateKey());
+			bool retVal = Delete(entity.EntityId);
 			OnDeleted(entity, EventArgs.Empty);
 			return retVal;
 		}
@@ -502,7 +502,7 @@ namespace CalvaNix.Services
 			// Calls the key overload directly, so no OnDeleted is raised for these entities. The
 			// input collection is returned whatever each delete returned.
 			foreach (DZ_PZZCB entity in entityCollection) {	
-				Delete(entity.CreateKey());
+				Delete(entity.EntityId);
 			}
 			return entityCollection;
 		}
@@ -573,7 +573,7 @@ namespace CalvaNix.Services
 		{
 			// Uses whatever DeepLoadType the provider currently holds. Because no child types are
 			// given, the params array is empty rather than null.
-			DeepLoad(entity, deep, DataRepository.DZ_PZZCBProvider.DeepLoadType);
+			DeepLoad(entity, deep, DeepLoadType.IncludeChildren);
 		}
 		
 		/// <summary>
@@ -611,7 +611,7 @@ namespace CalvaNix.Services
 		{
 			// Takes the provider's current DeepLoadType and an empty child-type list, the same as
 			// the single-entity overload.
-			DeepLoad(entityCollection, deep, DataRepository.DZ_PZZCBProvider.DeepLoadType);	
+			DeepLoad(entityCollection, deep, DeepLoadType.IncludeChildren);	
 		}
 		
 		/// <summary>

@@ -777,7 +777,7 @@ namespace CalvaNix.Services
 		{
 			// The collection is deep-saved in a single provider call that returns one bool for the
 			// whole list.
-			return WM_TSSB_CKProvider.DeepSave(null, entityCollection);
+			return WM_TSSB_CKProvider.DeepSave(entityCollection);
 		}
 		
 		///<summary>

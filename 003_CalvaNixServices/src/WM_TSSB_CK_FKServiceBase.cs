@@ -229,7 +229,7 @@ namespace CalvaNix.Services
 			
 			// Each of the five values becomes one filter entry keyed by its column name, so the
 			// result holds rows that match all five fields together.
-			FilterParameterCollection parameters = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters = new CalvaNix.Data.FilterParameterCollection();
 			// A null argument is replaced by DBNull.Value rather than skipped, so the filter still
 			// gets an entry for that column; the same substitution is done for all five fields.
 			parameters.Add(WM_TSSB_CK_FKColumn.Hgqydm.ToString(), _hgqydm ?? (object)DBNull.Value);
@@ -299,7 +299,7 @@ namespace CalvaNix.Services
 			
 			// Unlike the five-field lookup, the id is added without DBNull substitution, so a null
 			// _id goes into the filter as a plain null.
-			FilterParameterCollection parameters = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters = new CalvaNix.Data.FilterParameterCollection();
 			parameters.Add(WM_TSSB_CK_FKColumn.Id.ToString(), _id);
 			// With the defaults from the one-argument overload (start 0, page length int.MaxValue)
 			// all matching rows are read, and totalCount reports how many matched, even though

@@ -3,7 +3,7 @@
  * call, and entity security is applied to whatever list comes back. Each convenience overload
  * fills in defaults (start 0, page length int.MaxValue, null filter or ordering) and forwards to a
  * fuller overload, so every where-clause query passes through GetPaged(whereClause, orderBy,
- * start, pageLength, out totalCount). Filter-parameter queries use the provider's FindPaged
+ * start, pageLength, out totalCount). Filter-parameter queries use the provider's Find
  * instead. Writes go to the generic base class, most of them after an EntityAccess.Assert against
  * the principal held in the one static SecurityContext shared by every instance. The deep load and
  * deep save overloads only do work when the provider reports that it is not using stored
@@ -382,7 +382,7 @@ namespace CalvaNix.Services
 			// out argument before it returns.
 			int count = 0;
 			// A null sort collection selects the ISortColumnCollection overload, which sends no
-			// explicit sorting to FindPaged.
+			// explicit sorting to the provider's Find.
 			return Find(parameters, (ISortColumnCollection)null, 0, int.MaxValue, out count);
 		}
 		
@@ -431,9 +431,9 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_TSSB_HZB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// Filter-parameter queries go to FindPaged rather than GetPaged, but they still end
+			// Filter-parameter queries go to the provider's Find rather than GetPaged, but they still end
 			// with the same entity-security step, so both query paths treat their results alike.
-			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.FindPaged(null, parameters, sortColumns, start, pageLength, out count);
+			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.Find(null, parameters, sortColumns, start, pageLength, out count);
 			
 			// The count comes from the provider before this step, exactly as in GetPaged.
 			ApplyEntitySecurity(results, SecurityContext);
@@ -455,7 +455,7 @@ namespace CalvaNix.Services
 		{
 			// Apart from the type of the ordering argument, this matches the sort-column overload
 			// step for step.
-			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.FindPaged(null, parameters, orderBy, start, pageLength, out count);
+			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.Find(null, parameters, orderBy, start, pageLength, out count);
 			
 			// Security is applied to the returned list before it is handed back, so callers never
 			// see the raw provider list.

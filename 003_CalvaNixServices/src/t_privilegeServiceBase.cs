@@ -115,7 +115,7 @@ namespace CalvaNix.Services
 			int pageLength = 0;
 			int count = -1;
 			ISortColumnCollection sortColumns=(ISortColumnCollection)null;
-			FilterParameterCollection parameters= new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters= new CalvaNix.Data.FilterParameterCollection();
 			
 			
 			// The lookup is a single equality filter on the ID column taken from the key; a null
@@ -153,7 +153,7 @@ namespace CalvaNix.Services
 			int pageLength = 0;
 			int count = -1;
 			ISortColumnCollection sortColumns=(ISortColumnCollection)null;
-			FilterParameterCollection parameters= new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters= new CalvaNix.Data.FilterParameterCollection();
 			
 			
 			parameters.Add(FilterParameter.CreateEqualParameter(t_privilegeColumn.ID, _iD));
@@ -185,7 +185,7 @@ namespace CalvaNix.Services
 			// Unlike the overload above, start and page length come from the caller, and the
 			// provider's total count flows out unchanged through totalCount.
 			ISortColumnCollection sortColumns=(ISortColumnCollection)null;
-			FilterParameterCollection parameters= new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters= new CalvaNix.Data.FilterParameterCollection();
 			
 			
 			parameters.Add(FilterParameter.CreateEqualParameter(t_privilegeColumn.ID, _iD));
@@ -329,7 +329,7 @@ namespace CalvaNix.Services
 			// The string reaches the provider as is, with no empty-string check unlike the paged
 			// Find below. The (string)null cast selects the provider overload that takes an
 			// order-by string.
-			return DataRepository.t_privilegeProvider.Find(whereClause, (string)null);
+			return DataRepository.t_privilegeProvider.FindSome(whereClause, (string)null);
 		}
 		
 		/// <summary>
@@ -382,7 +382,7 @@ namespace CalvaNix.Services
 		{
 			// Both strings pass through untouched, and parsing of the where and order-by text is
 			// left entirely to the provider.
-			return DataRepository.t_privilegeProvider.Find(whereClause, orderBy);
+			return DataRepository.t_privilegeProvider.FindSome(whereClause, orderBy);
 		}
 	
 		/// <summary>
@@ -581,7 +581,7 @@ namespace CalvaNix.Services
 		{
 			// The collection goes to the provider in one call and the provider's returned list is
 			// passed back; no OnInserted hook is raised for these entities.
-			return DataRepository.t_privilegeProvider.Insert(entityCollection);
+			return DataRepository.t_privilegeProvider.Insert(entityCollection) == entityCollection.Count ? entityCollection : null;
 		}
 		#endregion
 		 
@@ -613,7 +613,7 @@ namespace CalvaNix.Services
 		{
 			// Bulk form without the OnUpdated hook and without a security check; it returns the
 			// provider's list.
-			return DataRepository.t_privilegeProvider.Update(entityCollection);
+			return DataRepository.t_privilegeProvider.Update(entityCollection) == entityCollection.Count ? entityCollection : null;
 		}
 		
 		
