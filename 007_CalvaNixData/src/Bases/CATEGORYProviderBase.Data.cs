@@ -39,6 +39,12 @@ namespace CalvaNix.Data.Bases
 		}
 
 		/// <summary>The row with the given id, or null; count is the number of rows found.</summary>
+		public CalvaNix.Entities.CATEGORY GetByid(string _id, int start, int pageLength, out int count)
+		{
+			return GetByid(null, _id, start, pageLength, out count);
+		}
+
+		/// <summary>The row with the given id, or null; count is the number of rows found.</summary>
 		public abstract CalvaNix.Entities.CATEGORY GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
 	}
 

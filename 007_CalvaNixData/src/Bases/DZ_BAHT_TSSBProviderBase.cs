@@ -1,6 +1,6 @@
 /*
  * The provider layer for DZ_BAHT_TSSB records: DataRepository and NetTiersProvider hand it out and the
- * services call its CRUD, but no file declared it. It adds nothing to EntityProviderBase. The
+ * services call its CRUD, but no file declared it. It adds the two lookups its service calls. The
  * filter and parameter builders its Filters and Query classes derive from stand beside it.
  */
 using CalvaNix.Entities;
@@ -12,6 +12,11 @@ namespace CalvaNix.Data.Bases
 	///</summary>
 	public abstract class DZ_BAHT_TSSBProviderBase : EntityProviderBase<CalvaNix.Entities.DZ_BAHT_TSSB, CalvaNix.Entities.DZ_BAHT_TSSBKey>
 	{
+		/// <summary>The rows of the filing (enterprise code, period, batch, serial number).</summary>
+		public abstract TList<CalvaNix.Entities.DZ_BAHT_TSSB> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count);
+
+		/// <summary>The row with the given id, or null.</summary>
+		public abstract CalvaNix.Entities.DZ_BAHT_TSSB GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count);
 	}
 
 	/// <summary>Builds WHERE text on DZ_BAHT_TSSB columns.</summary>

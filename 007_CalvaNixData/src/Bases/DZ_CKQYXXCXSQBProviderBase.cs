@@ -214,7 +214,84 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public static CalvaNix.Entities.TList<DZ_CKQYXXCXSQB> Fill(System.Data.IDataReader reader, CalvaNix.Entities.TList<DZ_CKQYXXCXSQB> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Holds the entity being built for the current row; a new instance is assigned on
+			// every pass of the loop below.
+			CalvaNix.Entities.DZ_CKQYXXCXSQB c = null;
+			
+			// Offset added to each column enum value before indexing the reader, so each property
+			// is read at its DZ_CKQYXXCXSQBColumn value minus one; for example, a column whose
+			// enum value is 1 is read at reader index 0.
+			int iStartColumn = -1;
+			
+			// The ValueList wraps the caller's rows collection; entities are added through it and
+			// rows itself is what is returned, so a caller can pass a list that already holds
+			// entities and have new ones appended.
+			using (var values = new ValueList<DZ_CKQYXXCXSQB>(rows))
+			{
+				// Skips the first start rows without building entities; the loop also stops early
+				// if the reader runs out, and then the while loop below reads nothing. Example:
+				// start 2 on a five-row result leaves the reader positioned to return row three
+				// next.
+				for (int i=0; i < start && reader.Read(); i++) {}
+				
+				// Reads until pageLength entities have been added or the reader is exhausted; a
+				// pageLength of 0 or below returns rows unchanged, and int.MaxValue in practice
+				// means all remaining rows.
+				while (pageLength > 0 && reader.Read())
+				{
+					// A fresh entity per row, so each element added to the collection is a
+					// distinct object.
+					c = new CalvaNix.Entities.DZ_CKQYXXCXSQB();
+					// The id column is cast without a null check, so a database null there makes
+					// the cast throw InvalidCastException rather than produce a default value.
+					c.CKQYXXCXSQBID = (System.Int64)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID];
+					// Nullable string and date columns become null when the reader reports DBNull;
+					// the same pattern repeats for each following string and DateTime? column.
+					c._id = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn._id) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn._id];
+					c.SHR = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SHR) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SHR];
+					c.SHRQ = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SHRQ) ? null : (System.DateTime?)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SHRQ];
+					c.SHZT = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SHZT) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SHZT];
+					c.CJR = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.CJR) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.CJR];
+					c.QYDW = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.QYDW) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.QYDW];
+					c.XYDM = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.XYDM) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.XYDM];
+					c.SQLX = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SQLX) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.SQLX];
+					c.CJSJ = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.CJSJ) ? null : (System.DateTime?)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.CJSJ];
+					// ZXBS and PX are non-nullable integers, so a database null is read as 0 and
+					// cannot be told apart from a stored 0; PX on the next line follows the same
+					// rule.
+					c.ZXBS = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.ZXBS) ? (int)0 : (System.Int32)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.ZXBS];
+					c.PX = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.PX) ? (int)0 : (System.Int32)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.PX];
+					c.XGR = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.XGR) ? null : (System.String)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.XGR];
+					c.XGSJ = reader.IsDBNull(iStartColumn + (int)DZ_CKQYXXCXSQBColumn.XGSJ) ? null : (System.DateTime?)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.XGSJ];
+					// IDSource is checked for DBNull by column name, while its value is read by
+					// enum index with the offset; a null yields 0.
+					c.IDSource = Convert.IsDBNull(reader[("IDSource")]) ? (System.Int64)0 : (System.Int64)reader[iStartColumn + (int)DZ_CKQYXXCXSQBColumn.IDSource];
+					// Marks the entity as loaded from the data source rather than newly created,
+					// before it is added to the collection.
+					c.IsNew = false;
+					
+					// Rows whose entity the ValueList already contains are not added and do not
+					// reduce pageLength, so duplicates make the loop read further rows to fill the
+					// page. Example: pageLength 3 over rows A, A, B, C adds A, B and C after
+					// reading four rows.
+					if (!values.Contains(c))
+					{
+						// Adding through the wrapper is the only way entities reach rows in this
+						// method.
+						values.Add(c);
+						// Counts only rows actually added, and this count is what ends the loop.
+						pageLength--;
+					}
+				}
+			}
+			
+			// Returns the same collection instance the caller passed in, now holding any appended
+			// entities.
+			return rows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 		
 		#endregion
@@ -230,7 +307,34 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public static void RefreshEntity(System.Data.IDataReader reader, CalvaNix.Entities.DZ_CKQYXXCXSQB entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Reads only the reader's current row, so the caller must already have called Read and
+			// received true. Unlike Fill, columns are indexed by the enum value directly with no
+			// offset.
+			entity.CKQYXXCXSQBID = (System.Int64)reader[(int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID];
+			// Database nulls become null for string and date columns; the lines below keep the
+			// same rule, with 0 for ZXBS, PX and IDSource.
+			entity._id = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn._id) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn._id];
+			entity.SHR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHR) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SHR];
+			entity.SHRQ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHRQ) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.SHRQ];
+			entity.SHZT = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHZT) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SHZT];
+			entity.CJR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.CJR) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.CJR];
+			entity.QYDW = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.QYDW) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.QYDW];
+			entity.XYDM = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XYDM) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.XYDM];
+			entity.SQLX = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SQLX) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SQLX];
+			entity.CJSJ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.CJSJ) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.CJSJ];
+			entity.ZXBS = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.ZXBS) ? (int)0 : (System.Int32)reader[(int)DZ_CKQYXXCXSQBColumn.ZXBS];
+			entity.PX = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.PX) ? (int)0 : (System.Int32)reader[(int)DZ_CKQYXXCXSQBColumn.PX];
+			entity.XGR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XGR) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.XGR];
+			entity.XGSJ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XGSJ) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.XGSJ];
+			// IDSource is both checked and read by enum index here, with 0 for a database null.
+			entity.IDSource = Convert.IsDBNull(reader[(int)DZ_CKQYXXCXSQBColumn.IDSource]) ? (System.Int64)0 : (System.Int64)reader[(int)DZ_CKQYXXCXSQBColumn.IDSource];
+			// Called only after every property has been set, so the values assigned above are the
+			// ones it accepts.
+			entity.AcceptChanges();
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		
 		/// <summary>
@@ -242,7 +346,45 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public static void RefreshEntity(System.Data.DataSet dataSet, CalvaNix.Entities.DZ_CKQYXXCXSQB entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only the first table's first row is used; an empty data set or empty table throws
+			// when indexed, and any extra rows are ignored.
+			System.Data.DataTable dataTable = dataSet.Tables[0];
+		
+			//CKQYXXCXSQBID
+			entity.CKQYXXCXSQBID = (System.Int64)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID];
+			//_id
+			entity._id = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn._id]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn._id];
+			//SHR
+			entity.SHR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHR]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHR];
+			//SHRQ
+			entity.SHRQ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHRQ]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHRQ];
+			//SHZT
+			entity.SHZT = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHZT]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHZT];
+			//CJR
+			entity.CJR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJR]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJR];
+			//QYDW
+			entity.QYDW = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.QYDW]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.QYDW];
+			//XYDM
+			entity.XYDM = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XYDM]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XYDM];
+			//SQLX
+			entity.SQLX = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SQLX]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SQLX];
+			//CJSJ
+			entity.CJSJ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJSJ]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJSJ];
+			//ZXBS
+			entity.ZXBS = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.ZXBS]) ? (int)0 : (System.Int32)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.ZXBS];
+			//PX
+			entity.PX = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.PX]) ? (int)0 : (System.Int32)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.PX];
+			//XGR
+			entity.XGR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGR]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGR];
+			//XGSJ
+			entity.XGSJ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGSJ]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGSJ];
+			// This overload ends after the last assignment without calling AcceptChanges, unlike
+			// the reader overload.
+			entity.IDSource = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.IDSource]) ? (System.Int64)0 : (System.Int64)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.IDSource];
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		
 		#endregion
@@ -323,7 +465,28 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKQYXXCXSQB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// A null entity yields false without touching the data source.
+			if (entity == null)
+				return false;
+
+			// Ensures a session exists when none is supplied; with no child types, the single save
+			// below is the whole graph.
+			if (innerList == null)
+				innerList = new DeepSession();
+				
+			// Saves only the entity itself, through the provider registered on DataRepository and
+			// within the caller's transaction manager; a false result is passed straight back to
+			// the caller.
+			if(!DataRepository.DZ_CKQYXXCXSQBProvider.Save(transactionManager, entity))
+				return false;
+			
+			// Reaching here means that single save succeeded; deepSaveType and childTypes do not
+			// change what is saved.
+			return true;
+#else
 			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
+#endif
 		}
 		
 		#endregion

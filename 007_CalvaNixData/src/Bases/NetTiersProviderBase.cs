@@ -304,6 +304,7 @@ namespace CalvaNix.Data.Bases
 			_useEntityFactory = ReadFlag(config, "useEntityFactory", false);
 			_enableMethodAuthorization = ReadFlag(config, "enableMethodAuthorization", false);
 			_enableLazyLoad = ReadFlag(config, "enableLazyLoad", false);
+			_useStoredProcedure = ReadFlag(config, "useStoredProcedure", false);
 			int timeout;
 			_defaultCommandTimeout = Int32.TryParse(config["defaultCommandTimeout"], out timeout) ? timeout : 30;
 			string factoryType = config["entityFactoryType"];
@@ -353,6 +354,14 @@ namespace CalvaNix.Data.Bases
 		public virtual string ProviderSpecifications
 		{
 			get { return _providerSpecifications; }
+		}
+
+		private bool _useStoredProcedure;
+
+		/// <summary>Whether the provider runs stored procedures (configured; the SQL client runs SQL text).</summary>
+		public virtual bool UseStoredProcedure
+		{
+			get { return _useStoredProcedure; }
 		}
 
 		/// <summary>Whether child collections are loaded when first read.</summary>

@@ -289,7 +289,46 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of <see cref="WM_DZ_CKZNXZM"/> objects.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_CKZNXZM> Fill(System.Data.IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_CKZNXZM> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// seek to the start row
+			for (int i = 0; i < start; i++)
+			{
+				// Skips start rows without building entities; if the reader runs out first, rows
+				// is returned untouched, so start 10 against a 4-row result adds nothing.
+				if (!reader.Read())
+					return rows;
+			}
+
+			// fill the collection
+			for (int i = 0; pageLength == 0 || i < pageLength; i++)
+			{
+				// A pageLength of 0 means no limit, so the loop ends only when Read returns false;
+				// otherwise at most pageLength rows are added. For example, start 2 and pageLength
+				// 3 over 10 rows adds the rows at zero-based positions 2, 3 and 4.
+				if (!reader.Read())
+					break;
+
+				WM_DZ_CKZNXZM c = new WM_DZ_CKZNXZM();
+				// Entity events stay suppressed while Id is assigned and AcceptChanges runs, and
+				// are switched back on before the entity is added to the list.
+				c.SuppressEntityEvents = true;
+
+				// Only the id column is read; a database null becomes a null Id, and any other
+				// value is cast directly to string, so a value of another type would fail the cast
+				// with InvalidCastException.
+				c.Id = reader.IsDBNull(reader.GetOrdinal("id"))?null:(System.String)reader["id"];
+				c.AcceptChanges();
+				c.SuppressEntityEvents = false;
+
+				// Entities are appended to the list the caller supplied, so anything already in it
+				// is kept, and that same list is returned.
+				rows.Add(c);
+			}
+
+			return rows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 		
 		#region RefreshEntity
@@ -300,7 +339,18 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <see cref="CalvaNix.Entities.WM_DZ_CKZNXZM"/> object.</param>
 		public static void RefreshEntity(System.Data.IDataReader reader, CalvaNix.Entities.WM_DZ_CKZNXZM entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Advances the reader one row before reading, so the caller must leave it just before
+			// the wanted row; if no row is left, the entity stays as it was and AcceptChanges is
+			// not called.
+			if (!reader.Read()) return;
+			
+			// Unlike Fill, this path does not change SuppressEntityEvents while assigning Id.
+			entity.Id = (reader.IsDBNull(reader.GetOrdinal("id")))?null:(System.String)reader["id"];
+			entity.AcceptChanges();
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		#endregion
 		
@@ -312,7 +362,17 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <see cref="CalvaNix.Entities.WM_DZ_CKZNXZM"/> object.</param>
 		public static void RefreshEntity(System.Data.DataSet dataSet, CalvaNix.Entities.WM_DZ_CKZNXZM entity)
 		{
+#if SOURCE_SCHEMA			
+			// Reads only the first row of the first table, so the data set must hold at least one
+			// table with at least one row or the indexers throw; any further rows are ignored.
+			System.Data.DataRow dataRow = dataSet.Tables[0].Rows[0];
+
+			// DBNull.Value maps to a null Id, matching the reader-based refresh.
+			entity.Id = (dataRow["id"] == System.DBNull.Value) ? null : (System.String)dataRow["id"];
+			entity.AcceptChanges();
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		#endregion
 

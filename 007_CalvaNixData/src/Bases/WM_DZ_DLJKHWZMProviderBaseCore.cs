@@ -293,7 +293,80 @@ namespace CalvaNix.Data.Bases
 		///<returns>List full of a particular type of object.</returns>
 		public static TList<WM_DZ_DLJKHWZM> Fill(IDataReader reader, TList<WM_DZ_DLJKHWZM> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// A fresh list is built and returned on every call, so the result is not the list the
+			// caller passed in.
+			TList<WM_DZ_DLJKHWZM> resultRows = new TList<WM_DZ_DLJKHWZM>();
+            
+            // Each Read advances the reader by one row and the loop stops when Read returns false;
+            // a reader with no rows therefore yields an empty list instead of null.
+            while ( reader.Read() )
+			{
+				WM_DZ_DLJKHWZM c = new WM_DZ_DLJKHWZM();
+				// Column positions come from the enum value minus one, because the enum is
+				// one-based and reader ordinals start at zero; a member with value 1 reads ordinal
+				// 0. Id is cast without a null check, so a DBNull there throws
+				// InvalidCastException.
+				c.Id = (System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Id - 1)];
+				// Nullable columns are tested with IsDBNull before the cast, because casting
+				// DBNull.Value to string throws; a database NULL therefore becomes a null
+				// property. The same pattern repeats for every column below except BeUsedSize.
+				c.Hgqydm = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Hgqydm - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Hgqydm - 1)];
+				c.Sbny = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Sbny - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Sbny - 1)];
+				c.Pc = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Pc - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Pc - 1)];
+				c.Sbxh = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Sbxh - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Sbxh - 1)];
+				c.Hgybh = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Hgybh - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Hgybh - 1)];
+				c.Xh = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Xh - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Xh - 1)];
+				c.Hpmc = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Hpmc - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Hpmc - 1)];
+				c.Zwm = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Zwm - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Zwm - 1)];
+				c.Ywm = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Ywm - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Ywm - 1)];
+				c.Mcysl = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Mcysl - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Mcysl - 1)];
+				c.Mcyslunit = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Mcyslunit - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Mcyslunit - 1)];
+				c.Yhydsl = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Yhydsl - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Yhydsl - 1)];
+				c.Yhydslunit = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Yhydslunit - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Yhydslunit - 1)];
+				c.ChecksumID = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.ChecksumID - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.ChecksumID - 1)];
+				// The boxed value is unboxed straight to DateTime?, which C# allows when the box
+				// holds a DateTime; if the provider returned any other type for this column, the
+				// cast would throw InvalidCastException.
+				c.InputTime = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.InputTime - 1)))?null:(System.DateTime?)reader[((int)WM_DZ_DLJKHWZMColumn.InputTime - 1)];
+				c.Czpc = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Czpc - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Czpc - 1)];
+				c.CzpcType = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.CzpcType - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.CzpcType - 1)];
+				// BeUsedSize is the one column whose NULL becomes string.Empty rather than null.
+				// Code reading a loaded entity should therefore test this property for empty,
+				// because a null check will not catch a missing value here.
+				c.BeUsedSize = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.BeUsedSize - 1)))?string.Empty:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.BeUsedSize - 1)];
+				c.Spare1 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare1 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare1 - 1)];
+				c.Spare2 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare2 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare2 - 1)];
+				c.Spare3 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare3 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare3 - 1)];
+				c.Spare4 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare4 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare4 - 1)];
+				c.Spare5 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare5 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare5 - 1)];
+				c.Spare6 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare6 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare6 - 1)];
+				c.Spare7 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare7 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare7 - 1)];
+				c.Spare8 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare8 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare8 - 1)];
+				// Spare9 and Spare10 are read as dates while Spare1 to Spare8 are strings.
+				// Changing a column's type in the table means changing its cast here and in both
+				// RefreshEntity methods, or loading will throw.
+				c.Spare9 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare9 - 1)))?null:(System.DateTime?)reader[((int)WM_DZ_DLJKHWZMColumn.Spare9 - 1)];
+				c.Spare10 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare10 - 1)))?null:(System.DateTime?)reader[((int)WM_DZ_DLJKHWZMColumn.Spare10 - 1)];
+				// The state is set only after every property has been assigned, so it describes
+				// the fully loaded row rather than a half-filled entity.
+				c.EntityState = EntityState.Unchanged;
+				
+				// AcceptChanges runs last, after the state is set, so the values just read from
+				// the database become the entity's baseline before it is added to the list.
+				c.AcceptChanges();
+				// Rows are appended in the order the reader returns them, so the list keeps
+				// whatever ordering the query applied.
+				resultRows.Add(c);
+				
+             }//End While	
+             
+			// The caller receives only entities built in this loop; the reader is not closed here
+			// and remains the caller's to dispose.
+			return resultRows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 		
 		///<summary>
@@ -303,7 +376,50 @@ namespace CalvaNix.Data.Bases
 		///<param name="entity">CalvaNix.Entities.WM_DZ_DLJKHWZM object.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
+#if SOURCE_SCHEMA	
+            // Reads the reader's current row only, so the caller must already have called Read and
+            // received true. The entity passed in is updated in place and its reference is kept.
+            // As in Fill, Id is cast without a DBNull check.
+            entity.Id = (System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Id - 1)];
+            entity.Hgqydm = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Hgqydm - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Hgqydm - 1)];
+            entity.Sbny = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Sbny - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Sbny - 1)];
+            entity.Pc = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Pc - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Pc - 1)];
+            entity.Sbxh = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Sbxh - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Sbxh - 1)];
+            entity.Hgybh = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Hgybh - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Hgybh - 1)];
+            entity.Xh = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Xh - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Xh - 1)];
+            entity.Hpmc = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Hpmc - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Hpmc - 1)];
+            entity.Zwm = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Zwm - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Zwm - 1)];
+            entity.Ywm = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Ywm - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Ywm - 1)];
+            entity.Mcysl = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Mcysl - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Mcysl - 1)];
+            entity.Mcyslunit = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Mcyslunit - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Mcyslunit - 1)];
+            entity.Yhydsl = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Yhydsl - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Yhydsl - 1)];
+            entity.Yhydslunit = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Yhydslunit - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Yhydslunit - 1)];
+            entity.ChecksumID = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.ChecksumID - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.ChecksumID - 1)];
+            // Uses the same unboxing to DateTime? as Fill, so this column must hold a DateTime or
+            // be NULL.
+            entity.InputTime = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.InputTime - 1)))?null:(System.DateTime?)reader[((int)WM_DZ_DLJKHWZMColumn.InputTime - 1)];
+            entity.Czpc = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Czpc - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Czpc - 1)];
+            entity.CzpcType = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.CzpcType - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.CzpcType - 1)];
+            // Matches Fill by mapping NULL to string.Empty, so an entity refreshed here and one
+            // built by Fill agree on this property.
+            entity.BeUsedSize = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.BeUsedSize - 1)))?string.Empty:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.BeUsedSize - 1)];
+            entity.Spare1 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare1 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare1 - 1)];
+            entity.Spare2 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare2 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare2 - 1)];
+            entity.Spare3 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare3 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare3 - 1)];
+            entity.Spare4 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare4 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare4 - 1)];
+            entity.Spare5 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare5 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare5 - 1)];
+            entity.Spare6 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare6 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare6 - 1)];
+            entity.Spare7 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare7 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare7 - 1)];
+            entity.Spare8 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare8 - 1)))?null:(System.String)reader[((int)WM_DZ_DLJKHWZMColumn.Spare8 - 1)];
+            entity.Spare9 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare9 - 1)))?null:(System.DateTime?)reader[((int)WM_DZ_DLJKHWZMColumn.Spare9 - 1)];
+            entity.Spare10 = (reader.IsDBNull(((int)WM_DZ_DLJKHWZMColumn.Spare10 - 1)))?null:(System.DateTime?)reader[((int)WM_DZ_DLJKHWZMColumn.Spare10 - 1)];
+            // Unlike Fill, this method does not set EntityState and only calls AcceptChanges after
+            // the assignments, so whatever state the entity already had is left for AcceptChanges
+            // to handle.
+            entity.AcceptChanges();
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		
 		///<summary>
@@ -313,7 +429,50 @@ namespace CalvaNix.Data.Bases
 		///<param name="entity">CalvaNix.Entities.WM_DZ_DLJKHWZM object.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
+#if SOURCE_SCHEMA	
+            // Only the first row of the first table is read; further rows and tables are ignored.
+            // An empty first table makes Rows[0] throw IndexOutOfRangeException, so the caller
+            // must ensure at least one row. Id is cast without a null check.
+            entity.Id = (System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Id - 1)];
+            // A DataRow holds DBNull.Value for database NULLs, so Convert.IsDBNull performs the
+            // test that reader.IsDBNull performs in the reader version. Each column is indexed
+            // twice, once for the test and once for the value.
+            entity.Hgqydm = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Hgqydm - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Hgqydm - 1)];
+            entity.Sbny = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Sbny - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Sbny - 1)];
+            entity.Pc = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Pc - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Pc - 1)];
+            entity.Sbxh = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Sbxh - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Sbxh - 1)];
+            entity.Hgybh = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Hgybh - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Hgybh - 1)];
+            entity.Xh = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Xh - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Xh - 1)];
+            entity.Hpmc = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Hpmc - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Hpmc - 1)];
+            entity.Zwm = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Zwm - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Zwm - 1)];
+            entity.Ywm = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Ywm - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Ywm - 1)];
+            entity.Mcysl = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Mcysl - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Mcysl - 1)];
+            entity.Mcyslunit = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Mcyslunit - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Mcyslunit - 1)];
+            entity.Yhydsl = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Yhydsl - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Yhydsl - 1)];
+            entity.Yhydslunit = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Yhydslunit - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Yhydslunit - 1)];
+            entity.ChecksumID = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.ChecksumID - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.ChecksumID - 1)];
+            entity.InputTime = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.InputTime - 1)]))?null:(System.DateTime?)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.InputTime - 1)];
+            entity.Czpc = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Czpc - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Czpc - 1)];
+            entity.CzpcType = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.CzpcType - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.CzpcType - 1)];
+            // Mirrors the reader paths: a NULL in BeUsedSize becomes string.Empty here as well,
+            // keeping all three mapping routes consistent.
+            entity.BeUsedSize = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.BeUsedSize - 1)]))?string.Empty:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.BeUsedSize - 1)];
+            entity.Spare1 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare1 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare1 - 1)];
+            entity.Spare2 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare2 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare2 - 1)];
+            entity.Spare3 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare3 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare3 - 1)];
+            entity.Spare4 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare4 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare4 - 1)];
+            entity.Spare5 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare5 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare5 - 1)];
+            entity.Spare6 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare6 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare6 - 1)];
+            entity.Spare7 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare7 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare7 - 1)];
+            entity.Spare8 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare8 - 1)]))?null:(System.String)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare8 - 1)];
+            entity.Spare9 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare9 - 1)]))?null:(System.DateTime?)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare9 - 1)];
+            entity.Spare10 = (Convert.IsDBNull(dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare10 - 1)]))?null:(System.DateTime?)dataSet.Tables[0].Rows[0][((int)WM_DZ_DLJKHWZMColumn.Spare10 - 1)];
+            // As in the reader-based refresh, only AcceptChanges is called after the copy and
+            // EntityState is not assigned.
+            entity.AcceptChanges();
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		
 		#endregion
@@ -328,6 +487,35 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_DLJKHWZM entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// A null entity returns at once without an exception or any database call, so callers
+			// can pass a possibly empty lookup result straight in.
+			if (entity == null)
+				return;
+
+			#region WM_DZ_DLJKHWZMPHGTable
+				
+			// Deep load child collections
+			if (deepLoadType == DeepLoadType.IncludeChildren && (childTypes == null || System.Array.IndexOf(childTypes, typeof(TList<WM_DZ_DLJKHWZMPHGTable>)) != -1))
+			{
+				// The child collection property is replaced wholesale with rows matching this
+				// entity's Hgqydm, Sbny, Pc and Sbxh, passed as they are even when null. The same
+				// transaction manager is reused so the child query runs under the caller's
+				// transaction, if any.
+				entity.ChildWM_DZ_DLJKHWZMPHGTableCollection = DataRepository.WM_DZ_DLJKHWZMPHGTableProvider.GetByhgqydmsbnypcsbxh(transactionManager, entity.Hgqydm, entity.Sbny, entity.Pc, entity.Sbxh);
+				// Without deep, only the immediate children are loaded and their own children are
+				// not touched.
+				if (deep)
+				{
+					// Recursion goes through the child provider's collection DeepLoad with the
+					// same deep flag, childTypes filter and innerList, so the filter chosen at the
+					// top applies at every level.
+					DataRepository.WM_DZ_DLJKHWZMPHGTableProvider.DeepLoad(transactionManager, entity.ChildWM_DZ_DLJKHWZMPHGTableCollection, deep, deepLoadType, childTypes, innerList);
+				}
+			}
+			#endregion
+#else
+#endif
 		}
 	
 		#endregion

@@ -269,7 +269,56 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_HZB entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Enum values are taken as 1-based column positions, and 1 is subtracted to get the
+			// 0-based reader ordinal. The reader's columns must therefore come in the same order
+			// as WM_TSSB_HZBColumn. Id turns DBNull into null.
+			entity.Id = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.Id-1)))?null:(System.String)reader[((int)WM_TSSB_HZBColumn.Id-1)];
+			// These string columns have no DBNull test, so each row must hold a real string value
+			// in them for the cast to succeed.
+			entity.JSonId = (System.String)reader[((int)WM_TSSB_HZBColumn.JSonId-1)];
+			entity.ShiBen_YunMao = (System.String)reader[((int)WM_TSSB_HZBColumn.ShiBen_YunMao-1)];
+			entity.ShiBen_PiCi = (System.String)reader[((int)WM_TSSB_HZBColumn.ShiBen_PiCi-1)];
+			entity.ShiBen_DanWeiMingCheng = (System.String)reader[((int)WM_TSSB_HZBColumn.ShiBen_DanWeiMingCheng-1)];
+			entity.Unit_Id = (System.String)reader[((int)WM_TSSB_HZBColumn.Unit_Id-1)];
+			entity.Unit = (System.String)reader[((int)WM_TSSB_HZBColumn.Unit-1)];
+			// DBNull turns into null; any other value is passed through
+			// SqlDateTimeUtil.ExecuteDateTimeUtilType with a null second argument before the cast
+			// to a nullable DateTime.
+			entity.ZuiJingPiCiBuZhangShiJian = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.ZuiJingPiCiBuZhangShiJian-1)))?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(reader[((int)WM_TSSB_HZBColumn.ZuiJingPiCiBuZhangShiJian-1)], null);
+			entity.PersonID = (System.String)reader[((int)WM_TSSB_HZBColumn.PersonID-1)];
+			entity.Person = (System.String)reader[((int)WM_TSSB_HZBColumn.Person-1)];
+			entity.DateCreated = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.DateCreated-1)))?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(reader[((int)WM_TSSB_HZBColumn.DateCreated-1)], null);
+			entity.Date = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.Date-1)))?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(reader[((int)WM_TSSB_HZBColumn.Date-1)], null);
+			entity.DateModified = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.DateModified-1)))?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(reader[((int)WM_TSSB_HZBColumn.DateModified-1)], null);
+			// Casting object to decimal? is an unboxing, which does no numeric conversion, so the
+			// column must come back boxed as System.Decimal; DBNull becomes null.
+			entity.TongJiShuLiang = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.TongJiShuLiang-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.TongJiShuLiang-1)];
+			entity.YiShouChuDan = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.YiShouChuDan-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.YiShouChuDan-1)];
+			entity.CaiGouRuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.CaiGouRuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.CaiGouRuKu-1)];
+			entity.DiaoJiRuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.DiaoJiRuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.DiaoJiRuKu-1)];
+			entity.QiTaRuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.QiTaRuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.QiTaRuKu-1)];
+			entity.TuiHuoRuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.TuiHuoRuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.TuiHuoRuKu-1)];
+			entity.YiShouChuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.YiShouChuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.YiShouChuKu-1)];
+			entity.DiaoXieChuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.DiaoXieChuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.DiaoXieChuKu-1)];
+			entity.QiTaChuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.QiTaChuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.QiTaChuKu-1)];
+			entity.TuiHuoChuKu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.TuiHuoChuKu-1)))?null:(System.Decimal?)reader[((int)WM_TSSB_HZBColumn.TuiHuoChuKu-1)];
+			// Like the decimal columns, this unboxing needs the value to be boxed as System.Int32
+			// exactly.
+			entity.Del = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.Del-1)))?null:(System.Int32?)reader[((int)WM_TSSB_HZBColumn.Del-1)];
+			entity.BeiZhu = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.BeiZhu-1)))?null:(System.String)reader[((int)WM_TSSB_HZBColumn.BeiZhu-1)];
+			entity.CreatedBy = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.CreatedBy-1)))?null:(System.Int32?)reader[((int)WM_TSSB_HZBColumn.CreatedBy-1)];
+			entity.ModifiedBy = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.ModifiedBy-1)))?null:(System.Int32?)reader[((int)WM_TSSB_HZBColumn.ModifiedBy-1)];
+			entity.CreatedByName = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.CreatedByName-1)))?null:(System.String)reader[((int)WM_TSSB_HZBColumn.CreatedByName-1)];
+			entity.ModifiedByName = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.ModifiedByName-1)))?null:(System.String)reader[((int)WM_TSSB_HZBColumn.ModifiedByName-1)];
+			// Needs a boxed System.Int64 value, with DBNull turned into null.
+			entity.Timestamp = (reader.IsDBNull(((int)WM_TSSB_HZBColumn.Timestamp-1)))?null:(System.Int64?)reader[((int)WM_TSSB_HZBColumn.Timestamp-1)];
+			// Runs after every assignment so that the accepted state covers all loaded values;
+			// calling it earlier would leave the later assignments recorded as changes.
+			entity.AcceptChanges();
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 				
 		/// <summary>
@@ -280,7 +329,77 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_HZB entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only the first table and its first row are read; any further rows are ignored. An
+			// empty table makes Rows[0] throw. Columns are found by the same enum position minus
+			// one as in the reader version.
+			DataTable dataTable = dataSet.Tables[0];
+			//Character Type //Text Type
+			entity.Id = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Id-1)])?null:(System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Id-1)];
+			//Character Type //Text Type
+			entity.JSonId = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.JSonId-1)];
+			//Character Type //Text Type
+			entity.ShiBen_YunMao = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ShiBen_YunMao-1)];
+			//Character Type //Text Type
+			entity.ShiBen_PiCi = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ShiBen_PiCi-1)];
+			//Character Type //Text Type
+			entity.ShiBen_DanWeiMingCheng = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ShiBen_DanWeiMingCheng-1)];
+			//Character Type //Text Type
+			entity.Unit_Id = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Unit_Id-1)];
+			//Character Type //Text Type
+			entity.Unit = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Unit-1)];
+			//DateTime Type
+			entity.ZuiJingPiCiBuZhangShiJian = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ZuiJingPiCiBuZhangShiJian-1)])?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ZuiJingPiCiBuZhangShiJian-1)], null);
+			//Character Type //Text Type
+			entity.PersonID = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.PersonID-1)];
+			//Character Type //Text Type
+			entity.Person = (System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Person-1)];
+			//DateTime Type
+			entity.DateCreated = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DateCreated-1)])?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DateCreated-1)], null);
+			//DateTime Type
+			entity.Date = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Date-1)])?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Date-1)], null);
+			//DateTime Type
+			entity.DateModified = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DateModified-1)])?null:(System.DateTime?)SqlDateTimeUtil.ExecuteDateTimeUtilType(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DateModified-1)], null);
+			//Decimal Type
+			entity.TongJiShuLiang = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.TongJiShuLiang-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.TongJiShuLiang-1)];
+			//Decimal Type
+			entity.YiShouChuDan = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.YiShouChuDan-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.YiShouChuDan-1)];
+			//Decimal Type
+			entity.CaiGouRuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.CaiGouRuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.CaiGouRuKu-1)];
+			//Decimal Type
+			entity.DiaoJiRuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DiaoJiRuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DiaoJiRuKu-1)];
+			//Decimal Type
+			entity.QiTaRuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.QiTaRuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.QiTaRuKu-1)];
+			//Decimal Type
+			entity.TuiHuoRuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.TuiHuoRuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.TuiHuoRuKu-1)];
+			//Decimal Type
+			entity.YiShouChuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.YiShouChuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.YiShouChuKu-1)];
+			//Decimal Type
+			entity.DiaoXieChuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DiaoXieChuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.DiaoXieChuKu-1)];
+			//Decimal Type
+			entity.QiTaChuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.QiTaChuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.QiTaChuKu-1)];
+			//Decimal Type
+			entity.TuiHuoChuKu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.TuiHuoChuKu-1)])?null:(System.Decimal?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.TuiHuoChuKu-1)];
+			//Int32 Type
+			entity.Del = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Del-1)])?null:(System.Int32?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Del-1)];
+			//Character Type //Text Type
+			entity.BeiZhu = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.BeiZhu-1)])?null:(System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.BeiZhu-1)];
+			//Int32 Type
+			entity.CreatedBy = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.CreatedBy-1)])?null:(System.Int32?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.CreatedBy-1)];
+			//Int32 Type
+			entity.ModifiedBy = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ModifiedBy-1)])?null:(System.Int32?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ModifiedBy-1)];
+			//Character Type //Text Type
+			entity.CreatedByName = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.CreatedByName-1)])?null:(System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.CreatedByName-1)];
+			//Character Type //Text Type
+			entity.ModifiedByName = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ModifiedByName-1)])?null:(System.String)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.ModifiedByName-1)];
+			//Int64 Type
+			entity.Timestamp = Convert.IsDBNull(dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Timestamp-1)])?null:(System.Int64?)dataTable.Rows[0][((int)WM_TSSB_HZBColumn.Timestamp-1)];
+			// As in the reader version, this comes last so that all values just loaded count as
+			// the unchanged state.
+			entity.AcceptChanges();
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		#endregion 
 		
@@ -303,6 +422,33 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// A null entity is a no-op, with nothing fetched.
+			if (entity == null)
+				return;
+	
+			#region WM_TSSB_MXCollection
+			// The detail lines load only when CanDeepLoad allows this property under the given
+			// deepLoadType and session, and only while the collection is still null. A collection
+			// that is already loaded is neither fetched again nor replaced.
+			if (CanDeepLoad(entity, "TList<WM_TSSB_MX>|WM_TSSB_MXCollection", deepLoadType, innerList) 
+				&& entity.WM_TSSB_MXCollection == null)
+			{
+				// Detail lines are fetched by this summary's Id through GetByhzid, on the same
+				// transaction manager as the caller.
+				entity.WM_TSSB_MXCollection = DataRepository.WM_TSSB_MXProvider.GetByhzid(transactionManager, entity.Id);
+		
+				// Recursion happens only when deep is true and the fetch gave a collection. The
+				// same childTypes and innerList are passed down, so the whole graph shares one
+				// DeepSession.
+				if (deep && entity.WM_TSSB_MXCollection != null)
+				{
+					DataRepository.WM_TSSB_MXProvider.DeepLoad(transactionManager, entity.WM_TSSB_MXCollection, deep, deepLoadType, childTypes, innerList);
+				}
+			}
+			#endregion WM_TSSB_MXCollection
+#else
+#endif
 		}		
 		#endregion
 		
@@ -322,7 +468,52 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// A null entity returns false before any save is attempted.
+			if (entity == null)
+				return false;
+
+			// Because retval starts false, the following test always passes and the root entity is
+			// always saved.
+			bool retval = false;
+			
+			// Save Root Entity through Provider, if not already saved in delete mode
+			if (!retval)
+				retval = this.Save(transactionManager, entity);
+
+			// If deep saves are not requested, return without saving children
+			if (deepSaveType == DeepSaveType.None)
+				return retval;
+
+
+			// Children are saved only after the root save succeeds. This test comes after the None
+			// check, so with DeepSaveType.None the root save result is returned as it is.
+			if (retval == false)
+			{
+				return false;
+			}
+
+			#region List<WM_TSSB_MX>
+				// CanDeepSave decides, from deepSaveType, the key string and the session, whether
+				// the detail collection is part of this save.
+				if (CanDeepSave(entity, "List<WM_TSSB_MX>", deepSaveType, innerList))
+				{
+					// A null collection, for example one never deep-loaded, is skipped, so its
+					// rows in the database are left untouched.
+					if (entity.WM_TSSB_MXCollection != null)
+					{
+						// Deep Save child collection
+						DataRepository.WM_TSSB_MXProvider.DeepSave(transactionManager, entity.WM_TSSB_MXCollection, deepSaveType, childTypes, innerList);
+					}
+					}		
+			#endregion 
+				
+			// Reflects only the root save. The result of the child DeepSave is not checked, so
+			// true can be returned even when the detail lines were not saved.
+			return retval;
+#else
 			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
+#endif
 		}
 		#endregion
 	} // end class

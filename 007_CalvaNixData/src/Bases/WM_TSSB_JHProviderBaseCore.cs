@@ -273,7 +273,97 @@ namespace CalvaNix.Data.Bases
 		///	<returns>A <see cref="TList"/> of <see cref="CalvaNix.Entities.WM_TSSB_JH"/> class.</returns>	
 		public static TList<WM_TSSB_JH> Fill(IDataReader reader, TList<WM_TSSB_JH> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+		
+			// advance to the starting row
+			for (int i = 0; i < start; i++)
+			{
+				// The skip loop reads and drops the first start rows. If the reader ends early,
+				// the loop breaks and the next Read in the page loop also returns false, so
+				// nothing is added. For example, start 5 on a reader with 3 rows consumes all 3
+				// and returns the list unchanged. A start of zero or less skips nothing.
+				if (!reader.Read())
+					break;
+			}
+
+			// At most pageLength entities are added, and a page length of zero or less adds none.
+			// Example: start 10, pageLength 5 and 12 rows add rows 11 and 12, and the loop stops
+			// at its third Read.
+			for (int i = 0; i < pageLength; i++)
+			{
+			
+				// A false Read ends the page early rather than failing, so a short last page is
+				// normal.
+				if (!reader.Read())
+					break;
+
+				// A fresh entity is created for each row and is never matched against entities
+				// already in the list, so the same record read twice is added twice.
+				WM_TSSB_JH c = new WM_TSSB_JH();
+				// Each column is found by name with GetOrdinal, which throws
+				// IndexOutOfRangeException if the query did not return it, so every column named
+				// below must be in the select list. A DBNull becomes null. Any other value is cast
+				// directly, so it must be boxed as exactly the CLR type in the cast.
+				c.Id = (reader.IsDBNull(reader.GetOrdinal("id")))?null:(System.String)reader["id"];
+				c.Hgqydm = (reader.IsDBNull(reader.GetOrdinal("hgqydm")))?null:(System.String)reader["hgqydm"];
+				c.Sbny = (reader.IsDBNull(reader.GetOrdinal("sbny")))?null:(System.String)reader["sbny"];
+				c.Pc = (reader.IsDBNull(reader.GetOrdinal("pc")))?null:(System.String)reader["pc"];
+				c.Bq = (reader.IsDBNull(reader.GetOrdinal("bq")))?null:(System.String)reader["bq"];
+				// The cast to decimal? unboxes rather than converts, so hdzl must come back as a
+				// decimal. A float or integer column would throw InvalidCastException here.
+				c.Hdzl = (reader.IsDBNull(reader.GetOrdinal("hdzl")))?null:(System.Decimal?)reader["hdzl"];
+				// Integer columns follow the same rule: a smallint or bigint column arrives as
+				// Int16 or Int64 and fails this unboxing cast to Int32.
+				c.Grs = (reader.IsDBNull(reader.GetOrdinal("grs")))?null:(System.Int32?)reader["grs"];
+				c.Glh = (reader.IsDBNull(reader.GetOrdinal("glh")))?null:(System.String)reader["glh"];
+				c.Gzh = (reader.IsDBNull(reader.GetOrdinal("gzh")))?null:(System.String)reader["gzh"];
+				// Date columns must arrive as DateTime; a date stored as text would fail this cast
+				// rather than be parsed.
+				c.Rksj = (reader.IsDBNull(reader.GetOrdinal("rksj")))?null:(System.DateTime?)reader["rksj"];
+				c.Rkr = (reader.IsDBNull(reader.GetOrdinal("rkr")))?null:(System.String)reader["rkr"];
+				c.Sbzt = (reader.IsDBNull(reader.GetOrdinal("sbzt")))?null:(System.String)reader["sbzt"];
+				c.Jhbs = (reader.IsDBNull(reader.GetOrdinal("jhbs")))?null:(System.String)reader["jhbs"];
+				c.Sbxh = (reader.IsDBNull(reader.GetOrdinal("sbxh")))?null:(System.String)reader["sbxh"];
+				c.Fplx = (reader.IsDBNull(reader.GetOrdinal("fplx")))?null:(System.Int32?)reader["fplx"];
+				c.Zyfpno = (reader.IsDBNull(reader.GetOrdinal("zyfpno")))?null:(System.String)reader["zyfpno"];
+				c.Zyfpzl = (reader.IsDBNull(reader.GetOrdinal("zyfpzl")))?null:(System.Decimal?)reader["zyfpzl"];
+				c.Syzt = (reader.IsDBNull(reader.GetOrdinal("syzt")))?null:(System.Int32?)reader["syzt"];
+				c.Upload = (reader.IsDBNull(reader.GetOrdinal("upload")))?null:(System.String)reader["upload"];
+				c.Updater = (reader.IsDBNull(reader.GetOrdinal("updater")))?null:(System.String)reader["updater"];
+				c.Updatetime = (reader.IsDBNull(reader.GetOrdinal("updatetime")))?null:(System.DateTime?)reader["updatetime"];
+				c.Uploadtimegxs = (reader.IsDBNull(reader.GetOrdinal("uploadtimegxs")))?null:(DateTime?)reader["uploadtimegxs"];
+				c.Uploadgxs = (reader.IsDBNull(reader.GetOrdinal("uploadgxs")))?null:(System.String)reader["uploadgxs"];
+				c.Uploadmancodegxs = (reader.IsDBNull(reader.GetOrdinal("uploadmancodegxs")))?null:(System.String)reader["uploadmancodegxs"];
+				c.Datatimegxs = (reader.IsDBNull(reader.GetOrdinal("datatimegxs")))?null:(DateTime?)reader["datatimegxs"];
+				// The ten kzzd columns are all read as strings. Adding or removing a column means
+				// editing this block and both RefreshEntity methods in step.
+				c.Kzzd1 = (reader.IsDBNull(reader.GetOrdinal("kzzd1")))?null:(System.String)reader["kzzd1"];
+				c.Kzzd2 = (reader.IsDBNull(reader.GetOrdinal("kzzd2")))?null:(System.String)reader["kzzd2"];
+				c.Kzzd3 = (reader.IsDBNull(reader.GetOrdinal("kzzd3")))?null:(System.String)reader["kzzd3"];
+				c.Kzzd4 = (reader.IsDBNull(reader.GetOrdinal("kzzd4")))?null:(System.String)reader["kzzd4"];
+				c.Kzzd5 = (reader.IsDBNull(reader.GetOrdinal("kzzd5")))?null:(System.String)reader["kzzd5"];
+				c.Kzzd6 = (reader.IsDBNull(reader.GetOrdinal("kzzd6")))?null:(System.String)reader["kzzd6"];
+				c.Kzzd7 = (reader.IsDBNull(reader.GetOrdinal("kzzd7")))?null:(System.String)reader["kzzd7"];
+				c.Kzzd8 = (reader.IsDBNull(reader.GetOrdinal("kzzd8")))?null:(System.String)reader["kzzd8"];
+				c.Kzzd9 = (reader.IsDBNull(reader.GetOrdinal("kzzd9")))?null:(System.String)reader["kzzd9"];
+				c.Kzzd10 = (reader.IsDBNull(reader.GetOrdinal("kzzd10")))?null:(System.String)reader["kzzd10"];
+				c.Shzt = (reader.IsDBNull(reader.GetOrdinal("shzt")))?null:(System.Int32?)reader["shzt"];
+				c.Hgjkbz = (reader.IsDBNull(reader.GetOrdinal("hgjkbz")))?null:(System.Int32?)reader["hgjkbz"];
+				c.Isdelete = (reader.IsDBNull(reader.GetOrdinal("isdelete")))?null:(System.Int32?)reader["isdelete"];
+				c.Jgbj = (reader.IsDBNull(reader.GetOrdinal("jgbj")))?null:(System.String)reader["jgbj"];
+				// The entity is appended to the caller's list, which may already hold rows from
+				// earlier calls. A null list throws here, but only once a row has actually been
+				// read.
+				rows.Add(c);
+			}
+			
+			// Returns the same list instance that was passed in, now longer by the number of rows
+			// read in the page loop. Fill never closes the reader, so disposing it stays with the
+			// caller.
+			return rows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 		
         ///	<summary>
@@ -286,7 +376,57 @@ namespace CalvaNix.Data.Bases
 		///	<param name="entity">A <see cref="CalvaNix.Entities.WM_TSSB_JH"/> object.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_JH entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only the first row is read. With no row the entity keeps every value it had, and any
+			// further rows stay unread on the reader.
+			if (reader.Read())
+			{
+				// Every property, Id included, is overwritten from the row, so values set on the
+				// entity before the refresh are replaced. A DBNull column clears its property to
+				// null. The same name lookups and exact-type casts as in Fill apply.
+				entity.Id = (reader.IsDBNull(reader.GetOrdinal("id")))?null:(System.String)reader["id"];
+				entity.Hgqydm = (reader.IsDBNull(reader.GetOrdinal("hgqydm")))?null:(System.String)reader["hgqydm"];
+				entity.Sbny = (reader.IsDBNull(reader.GetOrdinal("sbny")))?null:(System.String)reader["sbny"];
+				entity.Pc = (reader.IsDBNull(reader.GetOrdinal("pc")))?null:(System.String)reader["pc"];
+				entity.Bq = (reader.IsDBNull(reader.GetOrdinal("bq")))?null:(System.String)reader["bq"];
+				entity.Hdzl = (reader.IsDBNull(reader.GetOrdinal("hdzl")))?null:(System.Decimal?)reader["hdzl"];
+				entity.Grs = (reader.IsDBNull(reader.GetOrdinal("grs")))?null:(System.Int32?)reader["grs"];
+				entity.Glh = (reader.IsDBNull(reader.GetOrdinal("glh")))?null:(System.String)reader["glh"];
+				entity.Gzh = (reader.IsDBNull(reader.GetOrdinal("gzh")))?null:(System.String)reader["gzh"];
+				entity.Rksj = (reader.IsDBNull(reader.GetOrdinal("rksj")))?null:(System.DateTime?)reader["rksj"];
+				entity.Rkr = (reader.IsDBNull(reader.GetOrdinal("rkr")))?null:(System.String)reader["rkr"];
+				entity.Sbzt = (reader.IsDBNull(reader.GetOrdinal("sbzt")))?null:(System.String)reader["sbzt"];
+				entity.Jhbs = (reader.IsDBNull(reader.GetOrdinal("jhbs")))?null:(System.String)reader["jhbs"];
+				entity.Sbxh = (reader.IsDBNull(reader.GetOrdinal("sbxh")))?null:(System.String)reader["sbxh"];
+				entity.Fplx = (reader.IsDBNull(reader.GetOrdinal("fplx")))?null:(System.Int32?)reader["fplx"];
+				entity.Zyfpno = (reader.IsDBNull(reader.GetOrdinal("zyfpno")))?null:(System.String)reader["zyfpno"];
+				entity.Zyfpzl = (reader.IsDBNull(reader.GetOrdinal("zyfpzl")))?null:(System.Decimal?)reader["zyfpzl"];
+				entity.Syzt = (reader.IsDBNull(reader.GetOrdinal("syzt")))?null:(System.Int32?)reader["syzt"];
+				entity.Upload = (reader.IsDBNull(reader.GetOrdinal("upload")))?null:(System.String)reader["upload"];
+				entity.Updater = (reader.IsDBNull(reader.GetOrdinal("updater")))?null:(System.String)reader["updater"];
+				entity.Updatetime = (reader.IsDBNull(reader.GetOrdinal("updatetime")))?null:(System.DateTime?)reader["updatetime"];
+				entity.Uploadtimegxs = (reader.IsDBNull(reader.GetOrdinal("uploadtimegxs")))?null:(System.DateTime?)reader["uploadtimegxs"];
+				entity.Uploadgxs = (reader.IsDBNull(reader.GetOrdinal("uploadgxs")))?null:(System.String)reader["uploadgxs"];
+				entity.Uploadmancodegxs = (reader.IsDBNull(reader.GetOrdinal("uploadmancodegxs")))?null:(System.String)reader["uploadmancodegxs"];
+				entity.Datatimegxs = (reader.IsDBNull(reader.GetOrdinal("datatimegxs")))?null:(System.DateTime?)reader["datatimegxs"];
+				entity.Kzzd1 = (reader.IsDBNull(reader.GetOrdinal("kzzd1")))?null:(System.String)reader["kzzd1"];
+				entity.Kzzd2 = (reader.IsDBNull(reader.GetOrdinal("kzzd2")))?null:(System.String)reader["kzzd2"];
+				entity.Kzzd3 = (reader.IsDBNull(reader.GetOrdinal("kzzd3")))?null:(System.String)reader["kzzd3"];
+				entity.Kzzd4 = (reader.IsDBNull(reader.GetOrdinal("kzzd4")))?null:(System.String)reader["kzzd4"];
+				entity.Kzzd5 = (reader.IsDBNull(reader.GetOrdinal("kzzd5")))?null:(System.String)reader["kzzd5"];
+				entity.Kzzd6 = (reader.IsDBNull(reader.GetOrdinal("kzzd6")))?null:(System.String)reader["kzzd6"];
+				entity.Kzzd7 = (reader.IsDBNull(reader.GetOrdinal("kzzd7")))?null:(System.String)reader["kzzd7"];
+				entity.Kzzd8 = (reader.IsDBNull(reader.GetOrdinal("kzzd8")))?null:(System.String)reader["kzzd8"];
+				entity.Kzzd9 = (reader.IsDBNull(reader.GetOrdinal("kzzd9")))?null:(System.String)reader["kzzd9"];
+				entity.Kzzd10 = (reader.IsDBNull(reader.GetOrdinal("kzzd10")))?null:(System.String)reader["kzzd10"];
+				entity.Shzt = (reader.IsDBNull(reader.GetOrdinal("shzt")))?null:(System.Int32?)reader["shzt"];
+				entity.Hgjkbz = (reader.IsDBNull(reader.GetOrdinal("hgjkbz")))?null:(System.Int32?)reader["hgjkbz"];
+				entity.Isdelete = (reader.IsDBNull(reader.GetOrdinal("isdelete")))?null:(System.Int32?)reader["isdelete"];
+				entity.Jgbj = (reader.IsDBNull(reader.GetOrdinal("jgbj")))?null:(System.String)reader["jgbj"];
+			}
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		
         ///	<summary>
@@ -299,7 +439,64 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_JH entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// The DataSet must contain a table named WM_TSSB_JH. A missing table makes the Tables
+			// indexer return null, so this line throws NullReferenceException. An empty table
+			// returns early and leaves the entity untouched.
+			if (dataSet.Tables["WM_TSSB_JH"].Rows.Count == 0)
+				return;
+				
+			// Only the first row is used; any further rows in the table are ignored.
+			DataRow dataRow = dataSet.Tables["WM_TSSB_JH"].Rows[0];
+			
+			// Each value is compared with DBNull.Value, a single shared instance, so the reference
+			// comparison that == performs on object values finds nulls reliably. A missing column
+			// makes the DataRow indexer throw ArgumentException. The direct casts need each
+			// DataColumn's type to match the CLR type named here.
+			entity.Id = (dataRow["id"] == DBNull.Value) ? null : (System.String)dataRow["id"];
+			entity.Hgqydm = (dataRow["hgqydm"] == DBNull.Value) ? null : (System.String)dataRow["hgqydm"];
+			entity.Sbny = (dataRow["sbny"] == DBNull.Value) ? null : (System.String)dataRow["sbny"];
+			entity.Pc = (dataRow["pc"] == DBNull.Value) ? null : (System.String)dataRow["pc"];
+			entity.Bq = (dataRow["bq"] == DBNull.Value) ? null : (System.String)dataRow["bq"];
+			// As in Fill, hdzl is unboxed, so a column typed as double in the DataTable would
+			// throw InvalidCastException instead of being converted.
+			entity.Hdzl = (dataRow["hdzl"] == DBNull.Value) ? null : (System.Decimal?)dataRow["hdzl"];
+			entity.Grs = (dataRow["grs"] == DBNull.Value) ? null : (System.Int32?)dataRow["grs"];
+			entity.Glh = (dataRow["glh"] == DBNull.Value) ? null : (System.String)dataRow["glh"];
+			entity.Gzh = (dataRow["gzh"] == DBNull.Value) ? null : (System.String)dataRow["gzh"];
+			entity.Rksj = (dataRow["rksj"] == DBNull.Value) ? null : (System.DateTime?)dataRow["rksj"];
+			entity.Rkr = (dataRow["rkr"] == DBNull.Value) ? null : (System.String)dataRow["rkr"];
+			entity.Sbzt = (dataRow["sbzt"] == DBNull.Value) ? null : (System.String)dataRow["sbzt"];
+			entity.Jhbs = (dataRow["jhbs"] == DBNull.Value) ? null : (System.String)dataRow["jhbs"];
+			entity.Sbxh = (dataRow["sbxh"] == DBNull.Value) ? null : (System.String)dataRow["sbxh"];
+			entity.Fplx = (dataRow["fplx"] == DBNull.Value) ? null : (System.Int32?)dataRow["fplx"];
+			entity.Zyfpno = (dataRow["zyfpno"] == DBNull.Value) ? null : (System.String)dataRow["zyfpno"];
+			entity.Zyfpzl = (dataRow["zyfpzl"] == DBNull.Value) ? null : (System.Decimal?)dataRow["zyfpzl"];
+			entity.Syzt = (dataRow["syzt"] == DBNull.Value) ? null : (System.Int32?)dataRow["syzt"];
+			entity.Upload = (dataRow["upload"] == DBNull.Value) ? null : (System.String)dataRow["upload"];
+			entity.Updater = (dataRow["updater"] == DBNull.Value) ? null : (System.String)dataRow["updater"];
+			entity.Updatetime = (dataRow["updatetime"] == DBNull.Value) ? null : (System.DateTime?)dataRow["updatetime"];
+			entity.Uploadtimegxs = (dataRow["uploadtimegxs"] == DBNull.Value) ? null : (System.DateTime?)dataRow["uploadtimegxs"];
+			entity.Uploadgxs = (dataRow["uploadgxs"] == DBNull.Value) ? null : (System.String)dataRow["uploadgxs"];
+			entity.Uploadmancodegxs = (dataRow["uploadmancodegxs"] == DBNull.Value) ? null : (System.String)dataRow["uploadmancodegxs"];
+			entity.Datatimegxs = (dataRow["datatimegxs"] == DBNull.Value) ? null : (System.DateTime?)dataRow["datatimegxs"];
+			entity.Kzzd1 = (dataRow["kzzd1"] == DBNull.Value) ? null : (System.String)dataRow["kzzd1"];
+			entity.Kzzd2 = (dataRow["kzzd2"] == DBNull.Value) ? null : (System.String)dataRow["kzzd2"];
+			entity.Kzzd3 = (dataRow["kzzd3"] == DBNull.Value) ? null : (System.String)dataRow["kzzd3"];
+			entity.Kzzd4 = (dataRow["kzzd4"] == DBNull.Value) ? null : (System.String)dataRow["kzzd4"];
+			entity.Kzzd5 = (dataRow["kzzd5"] == DBNull.Value) ? null : (System.String)dataRow["kzzd5"];
+			entity.Kzzd6 = (dataRow["kzzd6"] == DBNull.Value) ? null : (System.String)dataRow["kzzd6"];
+			entity.Kzzd7 = (dataRow["kzzd7"] == DBNull.Value) ? null : (System.String)dataRow["kzzd7"];
+			entity.Kzzd8 = (dataRow["kzzd8"] == DBNull.Value) ? null : (System.String)dataRow["kzzd8"];
+			entity.Kzzd9 = (dataRow["kzzd9"] == DBNull.Value) ? null : (System.String)dataRow["kzzd9"];
+			entity.Kzzd10 = (dataRow["kzzd10"] == DBNull.Value) ? null : (System.String)dataRow["kzzd10"];
+			entity.Shzt = (dataRow["shzt"] == DBNull.Value) ? null : (System.Int32?)dataRow["shzt"];
+			entity.Hgjkbz = (dataRow["hgjkbz"] == DBNull.Value) ? null : (System.Int32?)dataRow["hgjkbz"];
+			entity.Isdelete = (dataRow["isdelete"] == DBNull.Value) ? null : (System.Int32?)dataRow["isdelete"];
+			entity.Jgbj = (dataRow["jgbj"] == DBNull.Value) ? null : (System.String)dataRow["jgbj"];
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		
 		#endregion

@@ -330,7 +330,120 @@ namespace CalvaNix.Data.Bases
 		/// <returns>The filled collection.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_YTS_CK> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_YTS_CK> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// advance to the starting row
+			for (int i = 0; i < start; i++)
+			{
+				// Skipping consumes rows from the reader without building entities; if the result
+				// has fewer than start rows, the collection comes back exactly as it was passed
+				// in. Example: start 20 on a 15-row result returns when the 16th Read fails,
+				// adding nothing. A start of 0 or less skips no rows.
+				if (!reader.Read())
+					return rows; // not enough rows, just return
+				
+
+			}
+			// At most pageLength rows are read after the skipped ones, and a pageLength of 0 or
+			// less adds nothing. Example: start 20, pageLength 10 over 25 rows reads rows 21 to 25
+			// and stops when the sixth Read in this loop fails, adding 5 entities.
+			for (int i = 0; i < pageLength; i++)
+			{
+				// Running out of rows ends the page early without error, which is what lets
+				// int.MaxValue stand for all remaining rows.
+				if (!reader.Read())
+					break; // we are done
+				
+
+				// A new entity is created per row and appended; items already in rows are kept, so
+				// passing a non-empty collection accumulates results.
+				CalvaNix.Entities.WM_TSSB_YTS_CK c = new CalvaNix.Entities.WM_TSSB_YTS_CK();
+				// The flag is switched on before any property is assigned and switched off only
+				// after AcceptChanges, so every assignment and the state reset below run with it
+				// set.
+				c.SuppressEntityEvents = true;
+				// Id is read with no DBNull check, so the query must return a non-null id column;
+				// GetString on a null value throws.
+				c.Id = reader.GetString(reader.GetOrdinal("id"));
+				// Every nullable column follows this pattern: a DBNull cell becomes null, anything
+				// else is read with the typed getter. Columns are found by name through
+				// GetOrdinal, so column order does not matter but every listed column must be
+				// present in the result set or the lookup throws.
+				c.Qyid = (reader.IsDBNull(reader.GetOrdinal("qyid"))) ? null : (string)reader.GetString(reader.GetOrdinal("qyid"));
+				c.Sbny = (reader.IsDBNull(reader.GetOrdinal("sbny"))) ? null : (string)reader.GetString(reader.GetOrdinal("sbny"));
+				c.Pc = (reader.IsDBNull(reader.GetOrdinal("pc"))) ? null : (string)reader.GetString(reader.GetOrdinal("pc"));
+				c.Glh = (reader.IsDBNull(reader.GetOrdinal("glh"))) ? null : (string)reader.GetString(reader.GetOrdinal("glh"));
+				c.Sbxh = (reader.IsDBNull(reader.GetOrdinal("sbxh"))) ? null : (string)reader.GetString(reader.GetOrdinal("sbxh"));
+				c.Ggxh = (reader.IsDBNull(reader.GetOrdinal("ggxh"))) ? null : (string)reader.GetString(reader.GetOrdinal("ggxh"));
+				c.Dw = (reader.IsDBNull(reader.GetOrdinal("dw"))) ? null : (string)reader.GetString(reader.GetOrdinal("dw"));
+				// Numeric columns are read with GetDecimal, so the database type must be one the
+				// provider returns as decimal; for example a stored 12.50 becomes 12.50m and a
+				// NULL becomes a null decimal?.
+				c.Pzcyl = (reader.IsDBNull(reader.GetOrdinal("pzcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("pzcyl"));
+				c.Sbjg = (reader.IsDBNull(reader.GetOrdinal("sbjg"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("sbjg"));
+				c.Xssl = (reader.IsDBNull(reader.GetOrdinal("xssl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("xssl"));
+				c.Grchjg = (reader.IsDBNull(reader.GetOrdinal("grchjg"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("grchjg"));
+				c.Xfcyl = (reader.IsDBNull(reader.GetOrdinal("xfcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("xfcyl"));
+				c.Gzcyl = (reader.IsDBNull(reader.GetOrdinal("gzcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("gzcyl"));
+				c.Clsyl = (reader.IsDBNull(reader.GetOrdinal("clsyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("clsyl"));
+				c.Shcyl = (reader.IsDBNull(reader.GetOrdinal("shcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("shcyl"));
+				c.Dbcyl = (reader.IsDBNull(reader.GetOrdinal("dbcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("dbcyl"));
+				c.Xsje = (reader.IsDBNull(reader.GetOrdinal("xsje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("xsje"));
+				c.Clsje = (reader.IsDBNull(reader.GetOrdinal("clsje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("clsje"));
+				c.Shcje = (reader.IsDBNull(reader.GetOrdinal("shcje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("shcje"));
+				c.Dbcje = (reader.IsDBNull(reader.GetOrdinal("dbcje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("dbcje"));
+				c.Cddd = (reader.IsDBNull(reader.GetOrdinal("cddd"))) ? null : (string)reader.GetString(reader.GetOrdinal("cddd"));
+				c.Py = (reader.IsDBNull(reader.GetOrdinal("py"))) ? null : (string)reader.GetString(reader.GetOrdinal("py"));
+				c.Dy = (reader.IsDBNull(reader.GetOrdinal("dy"))) ? null : (string)reader.GetString(reader.GetOrdinal("dy"));
+				c.Pk = (reader.IsDBNull(reader.GetOrdinal("pk"))) ? null : (string)reader.GetString(reader.GetOrdinal("pk"));
+				c.Zml = (reader.IsDBNull(reader.GetOrdinal("zml"))) ? null : (string)reader.GetString(reader.GetOrdinal("zml"));
+				c.Zb = (reader.IsDBNull(reader.GetOrdinal("zb"))) ? null : (string)reader.GetString(reader.GetOrdinal("zb"));
+				c.Zc = (reader.IsDBNull(reader.GetOrdinal("zc"))) ? null : (string)reader.GetString(reader.GetOrdinal("zc"));
+				c.Zempc = (reader.IsDBNull(reader.GetOrdinal("zempc"))) ? null : (string)reader.GetString(reader.GetOrdinal("zempc"));
+				c.Zla = (reader.IsDBNull(reader.GetOrdinal("zla"))) ? null : (string)reader.GetString(reader.GetOrdinal("zla"));
+				c.Xch = (reader.IsDBNull(reader.GetOrdinal("xch"))) ? null : (string)reader.GetString(reader.GetOrdinal("xch"));
+				c.Ych = (reader.IsDBNull(reader.GetOrdinal("ych"))) ? null : (string)reader.GetString(reader.GetOrdinal("ych"));
+				c.Ychj = (reader.IsDBNull(reader.GetOrdinal("ychj"))) ? null : (string)reader.GetString(reader.GetOrdinal("ychj"));
+				c.Czlx = (reader.IsDBNull(reader.GetOrdinal("czlx"))) ? null : (string)reader.GetString(reader.GetOrdinal("czlx"));
+				// czsj is the only date column; it is read with GetDateTime and becomes null on
+				// DBNull.
+				c.Czsj = (reader.IsDBNull(reader.GetOrdinal("czsj"))) ? null : (System.DateTime?)reader.GetDateTime(reader.GetOrdinal("czsj"));
+				c.AddressMac = (reader.IsDBNull(reader.GetOrdinal("AddressMac"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressMac"));
+				c.AddressIp = (reader.IsDBNull(reader.GetOrdinal("AddressIp"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressIp"));
+				c.AddressNetMac = (reader.IsDBNull(reader.GetOrdinal("AddressNetMac"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressNetMac"));
+				c.AddressName = (reader.IsDBNull(reader.GetOrdinal("AddressName"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressName"));
+				c.AddressPc = (reader.IsDBNull(reader.GetOrdinal("AddressPc"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressPc"));
+				c.Sfbz = (reader.IsDBNull(reader.GetOrdinal("sfbz"))) ? null : (string)reader.GetString(reader.GetOrdinal("sfbz"));
+				c.Zpnp = (reader.IsDBNull(reader.GetOrdinal("zpnp"))) ? null : (string)reader.GetString(reader.GetOrdinal("zpnp"));
+				// The reader column is looked up as TON, in upper case, and mapped to the Ton
+				// property.
+				c.Ton = (reader.IsDBNull(reader.GetOrdinal("TON"))) ? null : (string)reader.GetString(reader.GetOrdinal("TON"));
+				// Set after all column values are in place, so whatever state the property setters
+				// recorded is overwritten with Unchanged before AcceptChanges runs.
+				c.EntityState = EntityState.Unchanged;
+
+				// Copies the id as read into OriginalId, a property separate from Id, so the key
+				// value the row was loaded with is still available if Id is later changed.
+				if (!reader.IsDBNull(reader.GetOrdinal("id")))
+					c.OriginalId = reader.GetString(reader.GetOrdinal("id"));
+
+				// Called after every value and OriginalId are set, so the values just read become
+				// the accepted state of the entity.
+				c.AcceptChanges();
+				// Re-enables the flag only once the entity is complete, leaving it in its normal
+				// state for callers.
+				c.SuppressEntityEvents = false;
+				
+				// Added only after full population; an exception in any column read keeps the
+				// partly built entity out of the collection, while rows added earlier stay.
+				rows.Add(c);
+			}
+
+			// Returns the same collection instance that was passed in, now holding the appended
+			// page.
+			return rows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 		
 		
@@ -341,7 +454,70 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_YTS_CK"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, WM_TSSB_YTS_CK entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+		
+				// Advances to the first row and uses only that one; the result of Read is not
+				// checked, so the caller must pass a reader positioned before a row that exists.
+				// Any later rows are left unread.
+				reader.Read();
+
+				// Overwrites the fields of the existing entity in place rather than creating one,
+				// so references the caller already holds see the refreshed values; as in Fill, id
+				// must be non-null.
+				entity.Id = reader.GetString(reader.GetOrdinal("id"));
+				// Same DBNull-to-null mapping and by-name lookup as Fill, column for column, so a
+				// column added to one method needs adding to the others too.
+				entity.Qyid = (reader.IsDBNull(reader.GetOrdinal("qyid"))) ? null : (string)reader.GetString(reader.GetOrdinal("qyid"));
+				entity.Sbny = (reader.IsDBNull(reader.GetOrdinal("sbny"))) ? null : (string)reader.GetString(reader.GetOrdinal("sbny"));
+				entity.Pc = (reader.IsDBNull(reader.GetOrdinal("pc"))) ? null : (string)reader.GetString(reader.GetOrdinal("pc"));
+				entity.Glh = (reader.IsDBNull(reader.GetOrdinal("glh"))) ? null : (string)reader.GetString(reader.GetOrdinal("glh"));
+				entity.Sbxh = (reader.IsDBNull(reader.GetOrdinal("sbxh"))) ? null : (string)reader.GetString(reader.GetOrdinal("sbxh"));
+				entity.Ggxh = (reader.IsDBNull(reader.GetOrdinal("ggxh"))) ? null : (string)reader.GetString(reader.GetOrdinal("ggxh"));
+				entity.Dw = (reader.IsDBNull(reader.GetOrdinal("dw"))) ? null : (string)reader.GetString(reader.GetOrdinal("dw"));
+				entity.Pzcyl = (reader.IsDBNull(reader.GetOrdinal("pzcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("pzcyl"));
+				entity.Sbjg = (reader.IsDBNull(reader.GetOrdinal("sbjg"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("sbjg"));
+				entity.Xssl = (reader.IsDBNull(reader.GetOrdinal("xssl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("xssl"));
+				entity.Grchjg = (reader.IsDBNull(reader.GetOrdinal("grchjg"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("grchjg"));
+				entity.Xfcyl = (reader.IsDBNull(reader.GetOrdinal("xfcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("xfcyl"));
+				entity.Gzcyl = (reader.IsDBNull(reader.GetOrdinal("gzcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("gzcyl"));
+				entity.Clsyl = (reader.IsDBNull(reader.GetOrdinal("clsyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("clsyl"));
+				entity.Shcyl = (reader.IsDBNull(reader.GetOrdinal("shcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("shcyl"));
+				entity.Dbcyl = (reader.IsDBNull(reader.GetOrdinal("dbcyl"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("dbcyl"));
+				entity.Xsje = (reader.IsDBNull(reader.GetOrdinal("xsje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("xsje"));
+				entity.Clsje = (reader.IsDBNull(reader.GetOrdinal("clsje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("clsje"));
+				entity.Shcje = (reader.IsDBNull(reader.GetOrdinal("shcje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("shcje"));
+				entity.Dbcje = (reader.IsDBNull(reader.GetOrdinal("dbcje"))) ? null : (decimal?)reader.GetDecimal(reader.GetOrdinal("dbcje"));
+				entity.Cddd = (reader.IsDBNull(reader.GetOrdinal("cddd"))) ? null : (string)reader.GetString(reader.GetOrdinal("cddd"));
+				entity.Py = (reader.IsDBNull(reader.GetOrdinal("py"))) ? null : (string)reader.GetString(reader.GetOrdinal("py"));
+				entity.Dy = (reader.IsDBNull(reader.GetOrdinal("dy"))) ? null : (string)reader.GetString(reader.GetOrdinal("dy"));
+				entity.Pk = (reader.IsDBNull(reader.GetOrdinal("pk"))) ? null : (string)reader.GetString(reader.GetOrdinal("pk"));
+				entity.Zml = (reader.IsDBNull(reader.GetOrdinal("zml"))) ? null : (string)reader.GetString(reader.GetOrdinal("zml"));
+				entity.Zb = (reader.IsDBNull(reader.GetOrdinal("zb"))) ? null : (string)reader.GetString(reader.GetOrdinal("zb"));
+				entity.Zc = (reader.IsDBNull(reader.GetOrdinal("zc"))) ? null : (string)reader.GetString(reader.GetOrdinal("zc"));
+				entity.Zempc = (reader.IsDBNull(reader.GetOrdinal("zempc"))) ? null : (string)reader.GetString(reader.GetOrdinal("zempc"));
+				entity.Zla = (reader.IsDBNull(reader.GetOrdinal("zla"))) ? null : (string)reader.GetString(reader.GetOrdinal("zla"));
+				entity.Xch = (reader.IsDBNull(reader.GetOrdinal("xch"))) ? null : (string)reader.GetString(reader.GetOrdinal("xch"));
+				entity.Ych = (reader.IsDBNull(reader.GetOrdinal("ych"))) ? null : (string)reader.GetString(reader.GetOrdinal("ych"));
+				entity.Ychj = (reader.IsDBNull(reader.GetOrdinal("ychj"))) ? null : (string)reader.GetString(reader.GetOrdinal("ychj"));
+				entity.Czlx = (reader.IsDBNull(reader.GetOrdinal("czlx"))) ? null : (string)reader.GetString(reader.GetOrdinal("czlx"));
+				entity.Czsj = (reader.IsDBNull(reader.GetOrdinal("czsj"))) ? null : (System.DateTime?)reader.GetDateTime(reader.GetOrdinal("czsj"));
+				entity.AddressMac = (reader.IsDBNull(reader.GetOrdinal("AddressMac"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressMac"));
+				entity.AddressIp = (reader.IsDBNull(reader.GetOrdinal("AddressIp"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressIp"));
+				entity.AddressNetMac = (reader.IsDBNull(reader.GetOrdinal("AddressNetMac"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressNetMac"));
+				entity.AddressName = (reader.IsDBNull(reader.GetOrdinal("AddressName"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressName"));
+				entity.AddressPc = (reader.IsDBNull(reader.GetOrdinal("AddressPc"))) ? null : (string)reader.GetString(reader.GetOrdinal("AddressPc"));
+				entity.Sfbz = (reader.IsDBNull(reader.GetOrdinal("sfbz"))) ? null : (string)reader.GetString(reader.GetOrdinal("sfbz"));
+				entity.Zpnp = (reader.IsDBNull(reader.GetOrdinal("zpnp"))) ? null : (string)reader.GetString(reader.GetOrdinal("zpnp"));
+				entity.Ton = (reader.IsDBNull(reader.GetOrdinal("TON"))) ? null : (string)reader.GetString(reader.GetOrdinal("TON"));
+				// Unlike Fill, this path does not toggle SuppressEntityEvents, set EntityState or
+				// touch OriginalId; it sets the tracking key from the id string instead.
+				// Convert.ToString of a string returns that same string value.
+				entity.EntityTrackingKey = Convert.ToString(reader.GetString(reader.GetOrdinal("id")));
+				// Makes the refreshed values the entity's accepted state.
+				entity.AcceptChanges();
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		
 		/// <summary>
@@ -351,7 +527,70 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_YTS_CK"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, WM_TSSB_YTS_CK entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only the first row of the first table is used; an empty dataset or table makes this
+			// indexer throw before any field of the entity is changed.
+			DataRow dataRow = dataSet.Tables[0].Rows[0];
+			
+			// Unlike the reader path, id is DBNull-checked here, so a null id yields a null Id
+			// instead of an exception.
+			entity.Id = (dataRow["id"] == DBNull.Value) ? null : (string)dataRow["id"];
+			entity.Qyid = (dataRow["qyid"] == DBNull.Value) ? null : (string)dataRow["qyid"];
+			entity.Sbny = (dataRow["sbny"] == DBNull.Value) ? null : (string)dataRow["sbny"];
+			entity.Pc = (dataRow["pc"] == DBNull.Value) ? null : (string)dataRow["pc"];
+			entity.Glh = (dataRow["glh"] == DBNull.Value) ? null : (string)dataRow["glh"];
+			entity.Sbxh = (dataRow["sbxh"] == DBNull.Value) ? null : (string)dataRow["sbxh"];
+			entity.Ggxh = (dataRow["ggxh"] == DBNull.Value) ? null : (string)dataRow["ggxh"];
+			entity.Dw = (dataRow["dw"] == DBNull.Value) ? null : (string)dataRow["dw"];
+			// The (decimal?) cast unboxes the cell, which succeeds only if the boxed value is
+			// exactly a decimal; a column typed as double, for example, would throw
+			// InvalidCastException instead of converting.
+			entity.Pzcyl = (dataRow["pzcyl"] == DBNull.Value) ? null : (decimal?)dataRow["pzcyl"];
+			entity.Sbjg = (dataRow["sbjg"] == DBNull.Value) ? null : (decimal?)dataRow["sbjg"];
+			entity.Xssl = (dataRow["xssl"] == DBNull.Value) ? null : (decimal?)dataRow["xssl"];
+			entity.Grchjg = (dataRow["grchjg"] == DBNull.Value) ? null : (decimal?)dataRow["grchjg"];
+			entity.Xfcyl = (dataRow["xfcyl"] == DBNull.Value) ? null : (decimal?)dataRow["xfcyl"];
+			entity.Gzcyl = (dataRow["gzcyl"] == DBNull.Value) ? null : (decimal?)dataRow["gzcyl"];
+			entity.Clsyl = (dataRow["clsyl"] == DBNull.Value) ? null : (decimal?)dataRow["clsyl"];
+			entity.Shcyl = (dataRow["shcyl"] == DBNull.Value) ? null : (decimal?)dataRow["shcyl"];
+			entity.Dbcyl = (dataRow["dbcyl"] == DBNull.Value) ? null : (decimal?)dataRow["dbcyl"];
+			entity.Xsje = (dataRow["xsje"] == DBNull.Value) ? null : (decimal?)dataRow["xsje"];
+			entity.Clsje = (dataRow["clsje"] == DBNull.Value) ? null : (decimal?)dataRow["clsje"];
+			entity.Shcje = (dataRow["shcje"] == DBNull.Value) ? null : (decimal?)dataRow["shcje"];
+			entity.Dbcje = (dataRow["dbcje"] == DBNull.Value) ? null : (decimal?)dataRow["dbcje"];
+			entity.Cddd = (dataRow["cddd"] == DBNull.Value) ? null : (string)dataRow["cddd"];
+			entity.Py = (dataRow["py"] == DBNull.Value) ? null : (string)dataRow["py"];
+			entity.Dy = (dataRow["dy"] == DBNull.Value) ? null : (string)dataRow["dy"];
+			entity.Pk = (dataRow["pk"] == DBNull.Value) ? null : (string)dataRow["pk"];
+			entity.Zml = (dataRow["zml"] == DBNull.Value) ? null : (string)dataRow["zml"];
+			entity.Zb = (dataRow["zb"] == DBNull.Value) ? null : (string)dataRow["zb"];
+			entity.Zc = (dataRow["zc"] == DBNull.Value) ? null : (string)dataRow["zc"];
+			entity.Zempc = (dataRow["zempc"] == DBNull.Value) ? null : (string)dataRow["zempc"];
+			entity.Zla = (dataRow["zla"] == DBNull.Value) ? null : (string)dataRow["zla"];
+			entity.Xch = (dataRow["xch"] == DBNull.Value) ? null : (string)dataRow["xch"];
+			entity.Ych = (dataRow["ych"] == DBNull.Value) ? null : (string)dataRow["ych"];
+			entity.Ychj = (dataRow["ychj"] == DBNull.Value) ? null : (string)dataRow["ychj"];
+			entity.Czlx = (dataRow["czlx"] == DBNull.Value) ? null : (string)dataRow["czlx"];
+			// The czsj cell must likewise hold a boxed DateTime for the cast to succeed.
+			entity.Czsj = (dataRow["czsj"] == DBNull.Value) ? null : (System.DateTime?)dataRow["czsj"];
+			entity.AddressMac = (dataRow["AddressMac"] == DBNull.Value) ? null : (string)dataRow["AddressMac"];
+			entity.AddressIp = (dataRow["AddressIp"] == DBNull.Value) ? null : (string)dataRow["AddressIp"];
+			entity.AddressNetMac = (dataRow["AddressNetMac"] == DBNull.Value) ? null : (string)dataRow["AddressNetMac"];
+			entity.AddressName = (dataRow["AddressName"] == DBNull.Value) ? null : (string)dataRow["AddressName"];
+			entity.AddressPc = (dataRow["AddressPc"] == DBNull.Value) ? null : (string)dataRow["AddressPc"];
+			entity.Sfbz = (dataRow["sfbz"] == DBNull.Value) ? null : (string)dataRow["sfbz"];
+			entity.Zpnp = (dataRow["zpnp"] == DBNull.Value) ? null : (string)dataRow["zpnp"];
+			// Reads the upper-case TON column, matching the reader-based methods.
+			entity.Ton = (dataRow["TON"] == DBNull.Value) ? null : (string)dataRow["TON"];
+			// The tracking key comes from ToString on the raw id cell, so it is set even on the
+			// DBNull branch that left Id null.
+			entity.EntityTrackingKey = dataRow["id"].ToString();
+			// Accepts the refreshed values; as in the reader overload, EntityState and OriginalId
+			// are left as they were.
+			entity.AcceptChanges();
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		#endregion Fill Methods
 

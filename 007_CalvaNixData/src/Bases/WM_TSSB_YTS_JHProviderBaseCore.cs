@@ -295,7 +295,80 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public static TList<WM_TSSB_YTS_JH> Fill(IDataReader reader, TList<WM_TSSB_YTS_JH> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA		
+			// add the result into container			
+			// NOTE: this must return TList<Entity> instead of TList<DataRow>
+			// as WM_TSSB_YTS_JH child property collections require it.
+			TList<WM_TSSB_YTS_JH> newRows = rows ?? new TList<WM_TSSB_YTS_JH>();
+
+			// advance to the starting row
+			for (int i = 0; i < start; i++)
+			{
+				// Skipping consumes rows one at a time. If the reader runs out first, the list is
+				// returned untouched: with start 10 and only 4 rows, the fifth Read fails and
+				// nothing is added.
+				if (!reader.Read())
+					return newRows;
+			}
+
+			// iterate until page end
+			for (int i = 0; i < pageLength && reader.Read(); i++)
+			{
+				// In the loop condition, i < pageLength is tested before reader.Read(), so the row
+				// after the page is never consumed. With start 2 and pageLength 3 over 10 rows,
+				// rows 3 to 5 are added; with pageLength 0 nothing is read.
+				WM_TSSB_YTS_JH c;				
+				c = new WM_TSSB_YTS_JH();
+				// SuppressEntityEvents is set before any property is assigned, so all twelve
+				// assignments below run with it on.
+				c.SuppressEntityEvents = true;
+				
+				// ID is cast without a DBNull check, so every row must carry a non-null string ID
+				// or the cast throws InvalidCastException.
+				c.Id = (System.String)reader["ID"];
+				// Each nullable column is looked up by name through GetOrdinal, which throws if
+				// the result set lacks that column. The query feeding this reader must therefore
+				// return all twelve columns.
+				c.Hgqydm = (reader.IsDBNull(reader.GetOrdinal("HGQYDM"))) ? null : (System.String)reader["HGQYDM"];
+				c.Sbny = (reader.IsDBNull(reader.GetOrdinal("SBNY"))) ? null : (System.String)reader["SBNY"];
+				c.Pc = (reader.IsDBNull(reader.GetOrdinal("PC"))) ? null : (System.String)reader["PC"];
+				c.Glh = (reader.IsDBNull(reader.GetOrdinal("GLH"))) ? null : (System.String)reader["GLH"];
+				c.Sbxh = (reader.IsDBNull(reader.GetOrdinal("SBXH"))) ? null : (System.String)reader["SBXH"];
+				// The boxed JH value is unboxed to Int32?, which only succeeds when the provider
+				// returns a boxed int; a long or decimal column value would throw
+				// InvalidCastException.
+				c.Jh = (reader.IsDBNull(reader.GetOrdinal("JH"))) ? null : (System.Int32?)reader["JH"];
+				// The date columns must come back as DateTime values for these casts to succeed.
+				c.Sbksrq = (reader.IsDBNull(reader.GetOrdinal("SBKSRQ"))) ? null : (System.DateTime?)reader["SBKSRQ"];
+				// The Sbjsrrq property is filled from column SBJSRQ; the two spellings differ, so
+				// a rename on either side must keep this pairing.
+				c.Sbjsrrq = (reader.IsDBNull(reader.GetOrdinal("SBJSRQ"))) ? null : (System.DateTime?)reader["SBJSRQ"];
+				c.Slh = (reader.IsDBNull(reader.GetOrdinal("SLH"))) ? null : (System.String)reader["SLH"];
+				c.Yt = (reader.IsDBNull(reader.GetOrdinal("YT"))) ? null : (System.String)reader["YT"];
+				c.Jhbs = (reader.IsDBNull(reader.GetOrdinal("JHBS"))) ? null : (System.String)reader["JHBS"];
+				// Rows just read are marked Unchanged, so they start out matching the data source.
+				c.EntityState = EntityState.Unchanged;
+
+				// enableEntityTracking is read here as a field, so the state DeepLoad temporarily
+				// sets also affects entities filled while it is off.
+				if(enableEntityTracking)
+				{
+					// The original values are cloned only after every column and the Unchanged
+					// state are set, so the clone holds exactly the loaded values.
+					c.CloneOriginalValues();
+				}
+							
+				// Rows are appended, so a caller-supplied list keeps its existing items and grows
+				// across repeated calls.
+				newRows.Add(c);
+			}
+			
+			// Returns the same instance passed in as rows when it was non-null, otherwise the new
+			// list.
+			return newRows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 		#endregion
 			
@@ -317,7 +390,34 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(IDataReader reader, WM_TSSB_YTS_JH entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only the next row is consumed. When the reader has no row, the entity keeps its
+			// current values and the caller gets no signal; any rows after the first stay unread.
+			if (!reader.Read())
+				return;
+			
+			// The column mapping matches Fill, including the non-null requirement on ID and the
+			// exact-type casts for JH and the dates.
+			entity.Id = (System.String)reader["ID"];
+			entity.Hgqydm = (reader.IsDBNull(reader.GetOrdinal("HGQYDM"))) ? null : (System.String)reader["HGQYDM"];
+			entity.Sbny = (reader.IsDBNull(reader.GetOrdinal("SBNY"))) ? null : (System.String)reader["SBNY"];
+			entity.Pc = (reader.IsDBNull(reader.GetOrdinal("PC"))) ? null : (System.String)reader["PC"];
+			entity.Glh = (reader.IsDBNull(reader.GetOrdinal("GLH"))) ? null : (System.String)reader["GLH"];
+			entity.Sbxh = (reader.IsDBNull(reader.GetOrdinal("SBXH"))) ? null : (System.String)reader["SBXH"];
+			// The same unboxing rule applies as in Fill: JH must be a boxed int.
+			entity.Jh = (reader.IsDBNull(reader.GetOrdinal("JH"))) ? null : (System.Int32?)reader["JH"];
+			entity.Sbksrq = (reader.IsDBNull(reader.GetOrdinal("SBKSRQ"))) ? null : (System.DateTime?)reader["SBKSRQ"];
+			// The Sbjsrrq property again takes the SBJSRQ column.
+			entity.Sbjsrrq = (reader.IsDBNull(reader.GetOrdinal("SBJSRQ"))) ? null : (System.DateTime?)reader["SBJSRQ"];
+			entity.Slh = (reader.IsDBNull(reader.GetOrdinal("SLH"))) ? null : (System.String)reader["SLH"];
+			entity.Yt = (reader.IsDBNull(reader.GetOrdinal("YT"))) ? null : (System.String)reader["YT"];
+			entity.Jhbs = (reader.IsDBNull(reader.GetOrdinal("JHBS"))) ? null : (System.String)reader["JHBS"];
+			// Changes are accepted only after all twelve properties are assigned, so the refreshed
+			// values become the entity's committed baseline and earlier edits are dropped.
+			entity.AcceptChanges();
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		#endregion
 		
@@ -340,7 +440,32 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, WM_TSSB_YTS_JH entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// The first row of the first table is taken with no checks, so an empty DataSet or
+			// table throws; any further rows are ignored.
+			DataRow dataRow = dataSet.Tables[0].Rows[0];
+			
+			// ID must be a non-null string here too, or the cast throws.
+			entity.Id = (System.String)dataRow["ID"];
+			// The comparison with DBNull.Value works because DBNull has a single shared instance.
+			entity.Hgqydm = (dataRow["HGQYDM"] == DBNull.Value) ? null : (System.String)dataRow["HGQYDM"];
+			entity.Sbny = (dataRow["SBNY"] == DBNull.Value) ? null : (System.String)dataRow["SBNY"];
+			entity.Pc = (dataRow["PC"] == DBNull.Value) ? null : (System.String)dataRow["PC"];
+			entity.Glh = (dataRow["GLH"] == DBNull.Value) ? null : (System.String)dataRow["GLH"];
+			entity.Sbxh = (dataRow["SBXH"] == DBNull.Value) ? null : (System.String)dataRow["SBXH"];
+			// The boxed JH value must again be an int for the unboxing to succeed.
+			entity.Jh = (dataRow["JH"] == DBNull.Value) ? null : (System.Int32?)dataRow["JH"];
+			entity.Sbksrq = (dataRow["SBKSRQ"] == DBNull.Value) ? null : (System.DateTime?)dataRow["SBKSRQ"];
+			// Sbjsrrq takes column SBJSRQ here as well.
+			entity.Sbjsrrq = (dataRow["SBJSRQ"] == DBNull.Value) ? null : (System.DateTime?)dataRow["SBJSRQ"];
+			entity.Slh = (dataRow["SLH"] == DBNull.Value) ? null : (System.String)dataRow["SLH"];
+			entity.Yt = (dataRow["YT"] == DBNull.Value) ? null : (System.String)dataRow["YT"];
+			// Unlike the reader overload, this one ends without AcceptChanges or a state change,
+			// so the entity's tracking state stays whatever the property setters leave.
+			entity.Jhbs = (dataRow["JHBS"] == DBNull.Value) ? null : (System.String)dataRow["JHBS"];
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 		#endregion
 		#endregion Helper Functions
@@ -366,6 +491,45 @@ namespace CalvaNix.Data.Bases
 		///</param>
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_YTS_JH entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// The DeepLoad path changes only when childTypes has exactly one element and that
+			// element is the DeepLoadPropertyCollection type. A null or longer array falls through
+			// to the tracking logic below.
+			if (childTypes != null && childTypes.Length == 1 
+				&& childTypes[0] == typeof(DeepLoadPropertyCollection))
+			{
+				// The entity's own DeepLoadProperties collection is handed to DeepLoadProperty, so
+				// per-property load settings replace the type array in this case.
+				DeepLoadProperty(transactionManager, entity, deep, deepLoadType, entity.DeepLoadProperties);
+				// This early return happens before enableEntityTracking is touched, so no restore
+				// is needed on this path.
+				return;
+			}
+
+			// Suspends Entity Tracking
+			bool enabledEntityTracking = enableEntityTracking;
+			// The flag is saved and cleared so the steps below run with the field off; every exit
+			// path after this must restore the saved value.
+			enableEntityTracking = false;
+
+			// An entity in the Deleted state is left alone.
+			if(entity.EntityState == EntityState.Deleted)
+			{
+				// The flag is restored before the early return so a deleted entity does not leave
+				// tracking switched off for later Fill calls.
+				enableEntityTracking = enabledEntityTracking;
+				return; // Cannot load, its Deleted.
+			}
+			
+			// AcceptChanges runs only when base.EnableEntityTracking is true, and it clears the
+			// entity's pending changes.
+			if (base.EnableEntityTracking)
+				entity.AcceptChanges();
+					
+			// The value saved on entry is restored on the normal exit path.
+			enableEntityTracking = enabledEntityTracking;
+#else
+#endif
 		}
 
 		#endregion DeepLoad Methods

@@ -231,7 +231,104 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static TList<CalvaNix.Entities.t_memo> Fill(IDataReader reader, TList<CalvaNix.Entities.t_memo> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// advance to the starting row
+			for (int i = 0; i < start; i++)
+			{
+				// Skipped rows are consumed one Read at a time, because a forward-only reader
+				// cannot seek, so skipping costs time in proportion to start. Example: start 2 on
+				// a five-row reader discards rows 0 and 1 before any entity is built.
+				if (!reader.Read())
+				{
+					// When the reader holds fewer than start rows, the skip ends early. The while
+					// loop's Read then returns false at once, so rows comes back with nothing
+					// added.
+					break; // we are done
+				}
+			}
+				 	
+			// pageLength is tested before Read, and && short-circuits, so once the page is full no
+			// extra row is pulled from the reader. Example: start 2, pageLength 2, five rows: rows
+			// 2 and 3 are added, pageLength reaches 0, and row 4 stays unread. A pageLength of 0
+			// or less adds nothing.
+			while (pageLength > 0 && reader.Read())
+			{
+                // A new entity is built for each row and appended. Nothing checks rows for an
+                // existing memo with the same key, so a reused list can end up holding two copies
+                // of one record.
+                CalvaNix.Entities.t_memo c = new CalvaNix.Entities.t_memo();
+				// Every nullable column follows the same pattern. GetOrdinal finds the column by
+				// name and throws if the result set lacks it. IsDBNull turns a database NULL into
+				// a C# null. Any other value is cast exactly, so Memo_ID must arrive as a string.
+				c.Memo_ID = (reader.IsDBNull(reader.GetOrdinal("Memo_ID")))?null:(System.String)reader["Memo_ID"];
+				// Subject is plain text and may come back null.
+				c.Subject = (reader.IsDBNull(reader.GetOrdinal("Subject")))?null:(System.String)reader["Subject"];
+				c.RecTime = (reader.IsDBNull(reader.GetOrdinal("RecTime")))?null:(System.String)reader["RecTime"];
+				// Unboxing to System.Int32? succeeds only when the boxed value is an Int32. If
+				// RecPerson arrives as Int16, Int64 or decimal, the cast throws
+				// InvalidCastException instead of converting.
+				c.RecPerson = (reader.IsDBNull(reader.GetOrdinal("RecPerson")))?null:(System.Int32?)reader["RecPerson"];
+				// Type is read as a string; no check against a fixed set of values happens here.
+				c.Type = (reader.IsDBNull(reader.GetOrdinal("Type")))?null:(System.String)reader["Type"];
+				// DetailTask follows the same exact Int32 unboxing rule as RecPerson.
+				c.DetailTask = (reader.IsDBNull(reader.GetOrdinal("DetailTask")))?null:(System.Int32?)reader["DetailTask"];
+				// MemoTime is read as a string, as are RecTime, ReviewedTime and ModifyTime. No
+				// date parsing happens here, so whatever text the column holds passes through
+				// unchanged.
+				c.MemoTime = (reader.IsDBNull(reader.GetOrdinal("MemoTime")))?null:(System.String)reader["MemoTime"];
+				c.TaskID = (reader.IsDBNull(reader.GetOrdinal("TaskID")))?null:(System.String)reader["TaskID"];
+				// ReviewedBy and ModifyPerson are nullable Int32 values, so a NULL stays null
+				// rather than becoming 0.
+				c.ReviewedBy = (reader.IsDBNull(reader.GetOrdinal("ReviewedBy")))?null:(System.Int32?)reader["ReviewedBy"];
+				c.ReviewedTime = (reader.IsDBNull(reader.GetOrdinal("ReviewedTime")))?null:(System.String)reader["ReviewedTime"];
+				c.ModifyTime = (reader.IsDBNull(reader.GetOrdinal("ModifyTime")))?null:(System.String)reader["ModifyTime"];
+				c.ModifyPerson = (reader.IsDBNull(reader.GetOrdinal("ModifyPerson")))?null:(System.Int32?)reader["ModifyPerson"];
+				// DisplayOrder is nullable too. Code that orders by this property therefore meets
+				// null wherever the column is NULL.
+				c.DisplayOrder = (reader.IsDBNull(reader.GetOrdinal("DisplayOrder")))?null:(System.Int32?)reader["DisplayOrder"];
+				// TaskGUID is cast to System.String, so a column returned as a Guid value would
+				// fail this cast.
+				c.TaskGUID = (reader.IsDBNull(reader.GetOrdinal("TaskGUID")))?null:(System.String)reader["TaskGUID"];
+				// id is the only column read without an IsDBNull check and is cast to a
+				// non-nullable Int32, so every row must carry a non-null integer id or the cast
+				// throws. Its lookup name is lowercase, while the property is ID.
+				c.ID = (System.Int32)reader["id"];
+                // The Original values are copied from the properties just set, so after loading
+                // each Original twin equals its current value and records the row exactly as read.
+                c.OriginalMemo_ID  = c.Memo_ID;
+                c.OriginalSubject  = c.Subject;
+                c.OriginalRecTime  = c.RecTime;
+                c.OriginalRecPerson  = c.RecPerson;
+                c.OriginalType  = c.Type;
+                c.OriginalDetailTask  = c.DetailTask;
+                c.OriginalMemoTime  = c.MemoTime;
+                c.OriginalTaskID  = c.TaskID;
+                c.OriginalReviewedBy  = c.ReviewedBy;
+                c.OriginalReviewedTime  = c.ReviewedTime;
+                c.OriginalModifyTime  = c.ModifyTime;
+                c.OriginalModifyPerson  = c.ModifyPerson;
+                c.OriginalDisplayOrder  = c.DisplayOrder;
+                c.OriginalTaskGUID  = c.TaskGUID;
+                c.OriginalID  = c.ID;
+				// AcceptChanges is called only after every current and Original property has been
+				// assigned, so the entity is accepted in its fully loaded state before it joins
+				// the list.
+				c.AcceptChanges();
+		   		
+				// The caller's list is changed in place and is also the value returned, so the
+				// rows argument and the result are the same object.
+				rows.Add(c);
+                // Counting down once per added row is what stops the loop at the page size. With
+                // int.MaxValue the counter only falls, so it cannot overflow.
+                pageLength--;
+			}
+
+			// The reader is not closed here. It is left just past the last row taken, and closing
+			// it stays with the caller.
+			return rows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}		
 		
 		/// <summary>
@@ -245,7 +342,59 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.t_memo entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			 // Only one Read is made, so only the first row of the reader refreshes the entity;
+			 // any further rows stay unread.
+			 if(!reader.Read())
+			 {
+				 // With an empty reader the entity keeps every old value and no error is raised,
+				 // so this method alone cannot tell a caller whether a row was found.
+				 return;
+			 }			
+			
+            // Properties are overwritten on the caller's own entity, the key Memo_ID included.
+            // Refreshing from a row with a different key therefore changes which record this
+            // entity represents.
+            entity.Memo_ID = (reader.IsDBNull(reader.GetOrdinal("Memo_ID")))?null:(System.String)reader["Memo_ID"];
+			entity.Subject = (reader.IsDBNull(reader.GetOrdinal("Subject")))?null:(System.String)reader["Subject"];
+			entity.RecTime = (reader.IsDBNull(reader.GetOrdinal("RecTime")))?null:(System.String)reader["RecTime"];
+			// Integer columns follow the same exact Int32 unboxing rule as in Fill.
+			entity.RecPerson = (reader.IsDBNull(reader.GetOrdinal("RecPerson")))?null:(System.Int32?)reader["RecPerson"];
+			entity.Type = (reader.IsDBNull(reader.GetOrdinal("Type")))?null:(System.String)reader["Type"];
+			entity.DetailTask = (reader.IsDBNull(reader.GetOrdinal("DetailTask")))?null:(System.Int32?)reader["DetailTask"];
+			entity.MemoTime = (reader.IsDBNull(reader.GetOrdinal("MemoTime")))?null:(System.String)reader["MemoTime"];
+			entity.TaskID = (reader.IsDBNull(reader.GetOrdinal("TaskID")))?null:(System.String)reader["TaskID"];
+			entity.ReviewedBy = (reader.IsDBNull(reader.GetOrdinal("ReviewedBy")))?null:(System.Int32?)reader["ReviewedBy"];
+			entity.ReviewedTime = (reader.IsDBNull(reader.GetOrdinal("ReviewedTime")))?null:(System.String)reader["ReviewedTime"];
+			entity.ModifyTime = (reader.IsDBNull(reader.GetOrdinal("ModifyTime")))?null:(System.String)reader["ModifyTime"];
+			entity.ModifyPerson = (reader.IsDBNull(reader.GetOrdinal("ModifyPerson")))?null:(System.Int32?)reader["ModifyPerson"];
+			entity.DisplayOrder = (reader.IsDBNull(reader.GetOrdinal("DisplayOrder")))?null:(System.Int32?)reader["DisplayOrder"];
+			entity.TaskGUID = (reader.IsDBNull(reader.GetOrdinal("TaskGUID")))?null:(System.String)reader["TaskGUID"];
+			// As in Fill, id has no DBNull check and must be a non-null Int32.
+			entity.ID = (System.Int32)reader["id"];
+            // The Original values are read from the reader a second time instead of being copied
+            // from the properties above. Both reads come from the same current row, so each
+            // Original matches its current value.
+            entity.OriginalMemo_ID = reader.IsDBNull(reader.GetOrdinal("Memo_ID"))?null:(System.String)reader["Memo_ID"];
+            entity.OriginalSubject = reader.IsDBNull(reader.GetOrdinal("Subject"))?null:(System.String)reader["Subject"];
+            entity.OriginalRecTime = reader.IsDBNull(reader.GetOrdinal("RecTime"))?null:(System.String)reader["RecTime"];
+            entity.OriginalRecPerson = reader.IsDBNull(reader.GetOrdinal("RecPerson"))?null:(System.Int32?)reader["RecPerson"];
+            entity.OriginalType = reader.IsDBNull(reader.GetOrdinal("Type"))?null:(System.String)reader["Type"];
+            entity.OriginalDetailTask = reader.IsDBNull(reader.GetOrdinal("DetailTask"))?null:(System.Int32?)reader["DetailTask"];
+            entity.OriginalMemoTime = reader.IsDBNull(reader.GetOrdinal("MemoTime"))?null:(System.String)reader["MemoTime"];
+            entity.OriginalTaskID = reader.IsDBNull(reader.GetOrdinal("TaskID"))?null:(System.String)reader["TaskID"];
+            entity.OriginalReviewedBy = reader.IsDBNull(reader.GetOrdinal("ReviewedBy"))?null:(System.Int32?)reader["ReviewedBy"];
+            entity.OriginalReviewedTime = reader.IsDBNull(reader.GetOrdinal("ReviewedTime"))?null:(System.String)reader["ReviewedTime"];
+            entity.OriginalModifyTime = reader.IsDBNull(reader.GetOrdinal("ModifyTime"))?null:(System.String)reader["ModifyTime"];
+            entity.OriginalModifyPerson = reader.IsDBNull(reader.GetOrdinal("ModifyPerson"))?null:(System.Int32?)reader["ModifyPerson"];
+            entity.OriginalDisplayOrder = reader.IsDBNull(reader.GetOrdinal("DisplayOrder"))?null:(System.Int32?)reader["DisplayOrder"];
+            entity.OriginalTaskGUID = reader.IsDBNull(reader.GetOrdinal("TaskGUID"))?null:(System.String)reader["TaskGUID"];
+            // Unlike Fill, no AcceptChanges call follows, so whatever change state the property
+            // setters leave on the entity is kept.
+            entity.OriginalID = (System.Int32)reader["id"];
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		
 		/// <summary>
@@ -259,7 +408,58 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.t_memo entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only Tables[0] is consulted. A DataSet with no tables throws at this index, while an
+			// empty first table returns with the entity unchanged.
+			if (dataSet.Tables[0].Rows.Count == 0)
+			{
+				return;
+			}
+
+			// Rows after the first are ignored, matching the single Read of the reader overload.
+			System.Data.DataRow dataRow = dataSet.Tables[0].Rows[0];
+
+            // Convert.IsDBNull detects DBNull.Value in the row. The DataRow indexer throws
+            // ArgumentException if the table has no column by that name.
+            entity.Memo_ID = (Convert.IsDBNull(dataRow["Memo_ID"]))?null:(System.String)dataRow["Memo_ID"];
+			entity.Subject = (Convert.IsDBNull(dataRow["Subject"]))?null:(System.String)dataRow["Subject"];
+			entity.RecTime = (Convert.IsDBNull(dataRow["RecTime"]))?null:(System.String)dataRow["RecTime"];
+			// DataRow values go through the same exact unboxing, so RecPerson and the other
+			// integer columns must be typed Int32 in the DataTable.
+			entity.RecPerson = (Convert.IsDBNull(dataRow["RecPerson"]))?null:(System.Int32?)dataRow["RecPerson"];
+			entity.Type = (Convert.IsDBNull(dataRow["Type"]))?null:(System.String)dataRow["Type"];
+			entity.DetailTask = (Convert.IsDBNull(dataRow["DetailTask"]))?null:(System.Int32?)dataRow["DetailTask"];
+			entity.MemoTime = (Convert.IsDBNull(dataRow["MemoTime"]))?null:(System.String)dataRow["MemoTime"];
+			entity.TaskID = (Convert.IsDBNull(dataRow["TaskID"]))?null:(System.String)dataRow["TaskID"];
+			entity.ReviewedBy = (Convert.IsDBNull(dataRow["ReviewedBy"]))?null:(System.Int32?)dataRow["ReviewedBy"];
+			entity.ReviewedTime = (Convert.IsDBNull(dataRow["ReviewedTime"]))?null:(System.String)dataRow["ReviewedTime"];
+			entity.ModifyTime = (Convert.IsDBNull(dataRow["ModifyTime"]))?null:(System.String)dataRow["ModifyTime"];
+			entity.ModifyPerson = (Convert.IsDBNull(dataRow["ModifyPerson"]))?null:(System.Int32?)dataRow["ModifyPerson"];
+			entity.DisplayOrder = (Convert.IsDBNull(dataRow["DisplayOrder"]))?null:(System.Int32?)dataRow["DisplayOrder"];
+			entity.TaskGUID = (Convert.IsDBNull(dataRow["TaskGUID"]))?null:(System.String)dataRow["TaskGUID"];
+			// id again skips the DBNull check and must hold an Int32 in the first row.
+			entity.ID = (System.Int32)dataRow["id"];
+            // The Originals are re-read from the same DataRow, so they equal the current values
+            // just assigned.
+            entity.OriginalMemo_ID = (Convert.IsDBNull(dataRow["Memo_ID"]))?null:(System.String)dataRow["Memo_ID"];
+            entity.OriginalSubject = (Convert.IsDBNull(dataRow["Subject"]))?null:(System.String)dataRow["Subject"];
+            entity.OriginalRecTime = (Convert.IsDBNull(dataRow["RecTime"]))?null:(System.String)dataRow["RecTime"];
+            entity.OriginalRecPerson = (Convert.IsDBNull(dataRow["RecPerson"]))?null:(System.Int32?)dataRow["RecPerson"];
+            entity.OriginalType = (Convert.IsDBNull(dataRow["Type"]))?null:(System.String)dataRow["Type"];
+            entity.OriginalDetailTask = (Convert.IsDBNull(dataRow["DetailTask"]))?null:(System.Int32?)dataRow["DetailTask"];
+            entity.OriginalMemoTime = (Convert.IsDBNull(dataRow["MemoTime"]))?null:(System.String)dataRow["MemoTime"];
+            entity.OriginalTaskID = (Convert.IsDBNull(dataRow["TaskID"]))?null:(System.String)dataRow["TaskID"];
+            entity.OriginalReviewedBy = (Convert.IsDBNull(dataRow["ReviewedBy"]))?null:(System.Int32?)dataRow["ReviewedBy"];
+            entity.OriginalReviewedTime = (Convert.IsDBNull(dataRow["ReviewedTime"]))?null:(System.String)dataRow["ReviewedTime"];
+            entity.OriginalModifyTime = (Convert.IsDBNull(dataRow["ModifyTime"]))?null:(System.String)dataRow["ModifyTime"];
+            entity.OriginalModifyPerson = (Convert.IsDBNull(dataRow["ModifyPerson"]))?null:(System.Int32?)dataRow["ModifyPerson"];
+            entity.OriginalDisplayOrder = (Convert.IsDBNull(dataRow["DisplayOrder"]))?null:(System.Int32?)dataRow["DisplayOrder"];
+            entity.OriginalTaskGUID = (Convert.IsDBNull(dataRow["TaskGUID"]))?null:(System.String)dataRow["TaskGUID"];
+            // No AcceptChanges call follows here either, matching the reader overload.
+            entity.OriginalID = (System.Int32)dataRow["id"];
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}
 
 		#endregion Fill Methods

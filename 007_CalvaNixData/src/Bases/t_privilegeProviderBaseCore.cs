@@ -222,7 +222,79 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static TList<t_privilege> Fill(IDataReader reader, TList<t_privilege> rows, int start, int pageLength)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// advance to the starting row
+			for ( int i = 0; i < start; i++ )
+			{
+				// Skips start rows without building entities; if the reader runs out first, rows
+				// is returned as it came in, so a start past the end adds nothing rather than
+				// failing.
+				if ( !reader.Read() )
+					return rows;
+			}
+
+			// A pageLength of -1 means no limit; any other value caps rows.Count, which includes
+			// entries already in the list, so with 2 existing entries and pageLength 5 only 3 are
+			// added. A pageLength of 0, or any negative other than -1, adds nothing. Example:
+			// start 2 and pageLength 3 over 10 rows into an empty list skips rows 1 and 2 and adds
+			// rows 3, 4 and 5.
+			while ( pageLength == -1 || rows.Count < pageLength )
+			{
+				// Running out of rows ends the loop early, so the list can end up shorter than
+				// pageLength.
+				if ( !reader.Read() )
+					break;
+
+				// A fresh entity per row, so no two list entries share an instance.
+				t_privilege entity = new t_privilege();
+				// Set before any field is written and cleared in the finally below, so the flag
+				// covers exactly the column copies and AcceptChanges.
+				entity.SuppressEntityEvents = true;
+				try
+				{
+					// Columns are read by name, so the query must return these column names;
+					// DBNull becomes null, and any other value is cast straight to string, so a
+					// non-string column throws InvalidCastException and the entity is never added.
+					entity._iD = (System.String)(reader["_ID"] == DBNull.Value ? null : (System.String)reader["_ID"]);
+					entity._agentID = (System.String)(reader["_AGENTID"] == DBNull.Value ? null : (System.String)reader["_AGENTID"]);
+					entity._rUserID = (System.String)(reader["_RUSERID"] == DBNull.Value ? null : (System.String)reader["_RUSERID"]);
+					// A DateTime field cannot hold null, so DBNull maps to DateTime.MinValue; a
+					// stored null and a stored DateTime.MinValue therefore read back identically.
+					entity._rDatetime = (System.DateTime)(reader["_RDATETIME"] == DBNull.Value ? System.DateTime.MinValue : (System.DateTime)reader["_RDATETIME"]);
+					entity._cUserID = (System.String)(reader["_CUSERID"] == DBNull.Value ? null : (System.String)reader["_CUSERID"]);
+					entity._cDatetime = (System.DateTime)(reader["_CDATETIME"] == DBNull.Value ? System.DateTime.MinValue : (System.DateTime)reader["_CDATETIME"]);
+					entity._deleteFlag = (System.String)(reader["_DELETEFLAG"] == DBNull.Value ? null : (System.String)reader["_DELETEFLAG"]);
+					entity._cKbn = (System.String)(reader["_CKBN"] == DBNull.Value ? null : (System.String)reader["_CKBN"]);
+					entity._rGroupID1 = (System.String)(reader["_RGROUPID1"] == DBNull.Value ? null : (System.String)reader["_RGROUPID1"]);
+					entity._cGroupID1 = (System.String)(reader["_CGROUPID1"] == DBNull.Value ? null : (System.String)reader["_CGROUPID1"]);
+					entity._rGroupID2 = (System.String)(reader["_RGROUPID2"] == DBNull.Value ? null : (System.String)reader["_RGROUPID2"]);
+					entity._cGroupID2 = (System.String)(reader["_CGROUPID2"] == DBNull.Value ? null : (System.String)reader["_CGROUPID2"]);
+					entity._rGroupID3 = (System.String)(reader["_RGROUPID3"] == DBNull.Value ? null : (System.String)reader["_RGROUPID3"]);
+					entity._cGroupID3 = (System.String)(reader["_CGROUPID3"] == DBNull.Value ? null : (System.String)reader["_CGROUPID3"]);
+					entity._rGroupID4 = (System.String)(reader["_RGROUPID4"] == DBNull.Value ? null : (System.String)reader["_RGROUPID4"]);
+					entity._cGroupID4 = (System.String)(reader["_CGROUPID4"] == DBNull.Value ? null : (System.String)reader["_CGROUPID4"]);
+					entity._rGroupID5 = (System.String)(reader["_RGROUPID5"] == DBNull.Value ? null : (System.String)reader["_RGROUPID5"]);
+					entity._cGroupID5 = (System.String)(reader["_CGROUPID5"] == DBNull.Value ? null : (System.String)reader["_CGROUPID5"]);
+					// Called once, after all eighteen columns have been copied into the entity.
+					entity.AcceptChanges();
+				}
+				finally
+				{
+					// The finally clears the flag even when a cast throws; the exception still
+					// propagates out of Fill, and the half-filled entity is discarded.
+					entity.SuppressEntityEvents = false;
+				}
+				// Reached only after every column copied without error, so the list never holds a
+				// partly loaded entity.
+				rows.Add(entity);
+			}
+			
+			// Returns the same list instance that was passed in, now extended, so callers can pass
+			// in a list and use the result directly.
+			return rows;
+#else
 			return FillRows(reader, rows, start, pageLength);
+#endif
 		}
 	
 		/// <summary>
@@ -232,7 +304,42 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.t_privilege"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.t_privilege entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Consumes exactly one row from the reader; if there is none, the entity is left
+			// unchanged and nothing tells the caller that no row was found.
+			if (!reader.Read())
+				return;
+			
+			// Events stay suppressed for the whole block of copies below and are re-enabled only
+			// at the end of the method.
+			entity.SuppressEntityEvents = true;
+			
+			// Every field, including the key _iD, is overwritten from the current row, using the
+			// same null-to-null and null-to-MinValue mapping as Fill.
+			entity._iD = (System.String)(reader["_ID"] == DBNull.Value ? null : (System.String)reader["_ID"]);
+			entity._agentID = (System.String)(reader["_AGENTID"] == DBNull.Value ? null : (System.String)reader["_AGENTID"]);
+			entity._rUserID = (System.String)(reader["_RUSERID"] == DBNull.Value ? null : (System.String)reader["_RUSERID"]);
+			entity._rDatetime = (System.DateTime)(reader["_RDATETIME"] == DBNull.Value ? System.DateTime.MinValue : (System.DateTime)reader["_RDATETIME"]);
+			entity._cUserID = (System.String)(reader["_CUSERID"] == DBNull.Value ? null : (System.String)reader["_CUSERID"]);
+			entity._cDatetime = (System.DateTime)(reader["_CDATETIME"] == DBNull.Value ? System.DateTime.MinValue : (System.DateTime)reader["_CDATETIME"]);
+			entity._deleteFlag = (System.String)(reader["_DELETEFLAG"] == DBNull.Value ? null : (System.String)reader["_DELETEFLAG"]);
+			entity._cKbn = (System.String)(reader["_CKBN"] == DBNull.Value ? null : (System.String)reader["_CKBN"]);
+			entity._rGroupID1 = (System.String)(reader["_RGROUPID1"] == DBNull.Value ? null : (System.String)reader["_RGROUPID1"]);
+			entity._cGroupID1 = (System.String)(reader["_CGROUPID1"] == DBNull.Value ? null : (System.String)reader["_CGROUPID1"]);
+			entity._rGroupID2 = (System.String)(reader["_RGROUPID2"] == DBNull.Value ? null : (System.String)reader["_RGROUPID2"]);
+			entity._cGroupID2 = (System.String)(reader["_CGROUPID2"] == DBNull.Value ? null : (System.String)reader["_CGROUPID2"]);
+			entity._rGroupID3 = (System.String)(reader["_RGROUPID3"] == DBNull.Value ? null : (System.String)reader["_RGROUPID3"]);
+			entity._cGroupID3 = (System.String)(reader["_CGROUPID3"] == DBNull.Value ? null : (System.String)reader["_CGROUPID3"]);
+			entity._rGroupID4 = (System.String)(reader["_RGROUPID4"] == DBNull.Value ? null : (System.String)reader["_RGROUPID4"]);
+			entity._cGroupID4 = (System.String)(reader["_CGROUPID4"] == DBNull.Value ? null : (System.String)reader["_CGROUPID4"]);
+			entity._rGroupID5 = (System.String)(reader["_RGROUPID5"] == DBNull.Value ? null : (System.String)reader["_RGROUPID5"]);
+			entity._cGroupID5 = (System.String)(reader["_CGROUPID5"] == DBNull.Value ? null : (System.String)reader["_CGROUPID5"]);
+			// Runs after all columns from the row have been written to the entity.
+			entity.AcceptChanges();
+			entity.SuppressEntityEvents = false;
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 		
 		/// <summary>
@@ -242,7 +349,106 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.t_privilege"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.t_privilege entity)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// Only the first table is used; if it has no rows, the entity is left exactly as it
+			// was.
+			if (dataSet.Tables[0].Rows.Count == 0)
+				return;
+			
+			// Only the first row is read; any further rows in the table are ignored.
+			System.Data.DataRow dataRow = dataSet.Tables[0].Rows[0];
+
+			// Held on through the conditional copies below and released after AcceptChanges at the
+			// end.
+			entity.SuppressEntityEvents = true;
+			
+			#region t_privilege
+			// Each copy is guarded by Columns.Contains, so a table carrying only some columns
+			// updates just those fields and leaves the rest at their prior values; a table with
+			// only _ID and _DELETEFLAG changes two fields.
+			if (dataSet.Tables[0].Columns.Contains("_ID"))
+			{
+				entity._iD = (System.String)(dataRow["_ID"] == DBNull.Value ? null : (System.String)dataRow["_ID"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_AGENTID"))
+			{
+				entity._agentID = (System.String)(dataRow["_AGENTID"] == DBNull.Value ? null : (System.String)dataRow["_AGENTID"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RUSERID"))
+			{
+				entity._rUserID = (System.String)(dataRow["_RUSERID"] == DBNull.Value ? null : (System.String)dataRow["_RUSERID"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RDATETIME"))
+			{
+				// Same DateTime.MinValue substitution for DBNull as in Fill.
+				entity._rDatetime = (System.DateTime)(dataRow["_RDATETIME"] == DBNull.Value ? System.DateTime.MinValue : (System.DateTime)dataRow["_RDATETIME"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CUSERID"))
+			{
+				entity._cUserID = (System.String)(dataRow["_CUSERID"] == DBNull.Value ? null : (System.String)dataRow["_CUSERID"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CDATETIME"))
+			{
+				entity._cDatetime = (System.DateTime)(dataRow["_CDATETIME"] == DBNull.Value ? System.DateTime.MinValue : (System.DateTime)dataRow["_CDATETIME"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_DELETEFLAG"))
+			{
+				entity._deleteFlag = (System.String)(dataRow["_DELETEFLAG"] == DBNull.Value ? null : (System.String)dataRow["_DELETEFLAG"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CKBN"))
+			{
+				entity._cKbn = (System.String)(dataRow["_CKBN"] == DBNull.Value ? null : (System.String)dataRow["_CKBN"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RGROUPID1"))
+			{
+				entity._rGroupID1 = (System.String)(dataRow["_RGROUPID1"] == DBNull.Value ? null : (System.String)dataRow["_RGROUPID1"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CGROUPID1"))
+			{
+				entity._cGroupID1 = (System.String)(dataRow["_CGROUPID1"] == DBNull.Value ? null : (System.String)dataRow["_CGROUPID1"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RGROUPID2"))
+			{
+				entity._rGroupID2 = (System.String)(dataRow["_RGROUPID2"] == DBNull.Value ? null : (System.String)dataRow["_RGROUPID2"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CGROUPID2"))
+			{
+				entity._cGroupID2 = (System.String)(dataRow["_CGROUPID2"] == DBNull.Value ? null : (System.String)dataRow["_CGROUPID2"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RGROUPID3"))
+			{
+				entity._rGroupID3 = (System.String)(dataRow["_RGROUPID3"] == DBNull.Value ? null : (System.String)dataRow["_RGROUPID3"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CGROUPID3"))
+			{
+				entity._cGroupID3 = (System.String)(dataRow["_CGROUPID3"] == DBNull.Value ? null : (System.String)dataRow["_CGROUPID3"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RGROUPID4"))
+			{
+				entity._rGroupID4 = (System.String)(dataRow["_RGROUPID4"] == DBNull.Value ? null : (System.String)dataRow["_RGROUPID4"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CGROUPID4"))
+			{
+				entity._cGroupID4 = (System.String)(dataRow["_CGROUPID4"] == DBNull.Value ? null : (System.String)dataRow["_CGROUPID4"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_RGROUPID5"))
+			{
+				entity._rGroupID5 = (System.String)(dataRow["_RGROUPID5"] == DBNull.Value ? null : (System.String)dataRow["_RGROUPID5"]);
+			}
+			if (dataSet.Tables[0].Columns.Contains("_CGROUPID5"))
+			{
+				entity._cGroupID5 = (System.String)(dataRow["_CGROUPID5"] == DBNull.Value ? null : (System.String)dataRow["_CGROUPID5"]);
+			}
+			#endregion
+			
+			// Called whether all or only some fields were copied, so it also covers a partial
+			// refresh.
+			entity.AcceptChanges();
+			// Released only after AcceptChanges, matching the order used in the reader overload.
+			entity.SuppressEntityEvents = false;
+#else
 			ReadEntity(dataSet, entity);
+#endif
 		}		
 		#endregion 
 		

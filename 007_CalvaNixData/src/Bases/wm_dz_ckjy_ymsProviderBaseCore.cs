@@ -317,7 +317,68 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public static void RefreshEntity(IDataReader reader, wm_dz_ckjy_yms entity)
         {
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+            // Id is unboxed straight to Int64 with no DBNull test, so a null in this column throws
+            // instead of leaving a default value.
+            entity.Id = (System.Int64)reader[((int)wm_dz_ckjy_ymsColumn.Id)];
+			// Every column from here on maps DBNull to null and otherwise takes the reader value
+			// as it is.
+			entity._id = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn._id)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn._id)];
+			// times is the only date column; a boxed DateTime unboxes directly to DateTime?.
+			entity.times = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.times)))?null:(System.DateTime?)reader[((int)wm_dz_ckjy_ymsColumn.times)];
+			entity.ip = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.ip)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.ip)];
+			entity.link = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.link)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.link)];
+			entity.r1 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r1)];
+			entity.r2 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r2)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r2)];
+			entity.r3 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r3)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r3)];
+			entity.r4 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r4)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r4)];
+			entity.r5 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r5)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r5)];
+			entity.r6 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r6)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r6)];
+			entity.r7 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r7)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r7)];
+			entity.r8 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r8)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r8)];
+			entity.r9 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r9)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r9)];
+			entity.r10 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r10)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r10)];
+			entity.r11 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r11)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r11)];
+			entity.r12 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r12)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r12)];
+			entity.r13 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r13)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r13)];
+			entity.r14 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r14)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r14)];
+			entity.r15 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r15)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r15)];
+			entity.r16 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r16)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r16)];
+			entity.r17 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r17)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r17)];
+			entity.r18 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r18)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r18)];
+			// The amount columns are decimals. The order of these assignments does not matter,
+			// because each value is fetched by its own ordinal and not by reader position.
+			entity.Tmp1 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp1)];
+			entity.r1Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r1Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r1Mage)];
+			entity.r11Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r11Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r11Mage)];
+			entity.Tmp2 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp2)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp2)];
+			entity.r2Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r2Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r2Mage)];
+			entity.r12Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r12Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r12Mage)];
+			entity.Tmp3 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp3)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp3)];
+			entity.r3Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r3Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r3Mage)];
+			entity.r13Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r13Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r13Mage)];
+			entity.Tmp4 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp4)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp4)];
+			entity.r4Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r4Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r4Mage)];
+			entity.r14Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r14Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r14Mage)];
+			entity.Tmp5 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp5)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp5)];
+			entity.r5Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r5Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r5Mage)];
+			entity.r15Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r15Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r15Mage)];
+			entity.Tmp6 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp6)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp6)];
+			entity.r6Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r6Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r6Mage)];
+			entity.r16Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r16Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r16Mage)];
+			entity.Tmp7 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp7)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp7)];
+			entity.r7Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r7Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r7Mage)];
+			entity.r17Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r17Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r17Mage)];
+			entity.Tmp8 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp8)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp8)];
+			entity.r8Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r8Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r8Mage)];
+			entity.r18Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r18Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r18Mage)];
+			entity.Tmp9 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp9)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp9)];
+			entity.r9Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r9Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r9Mage)];
+			entity.Tmp10 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp10)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp10)];
+			entity.r10Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r10Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r10Mage)];
+#else
 			ReadEntity(reader, entity);
+#endif
 		}
 
 		public static void RefreshEntity(DataSet dataSet, wm_dz_ckjy_yms entity)
@@ -349,6 +410,26 @@ namespace CalvaNix.Data.Bases
 		/// <param name="innerList"><see cref="DeepSession"/> Object for tracking instances of entites that were already deep loaded, prevents infinite recursion.</param>
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.wm_dz_ckjy_yms entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// With deep set to false nothing is loaded, not even the first level of children.
+			if (!deep)
+				return;
+			#region Composite Parent Properties
+		
+			#endregion Composite Parent Properties
+
+
+			// The inherited check decides from deepLoadType, the DeepSession and the collection
+			// type whether to go on. The wm_dz_ckjy_ymsEx collection is the only child relation
+			// handled here.
+			if (CheckDeepLoadItemConditional(deepLoadType, innerList, typeof(TList<wm_dz_ckjy_ymsEx>), new TList<wm_dz_ckjy_ymsEx>(), entity.wm_dz_ckjy_ymsExCollection))
+			{
+				// The child provider gets the same transaction, flags, child-type filter and
+				// session, so nested loads stay in one transaction and one session.
+				DataRepository.wm_dz_ckjy_ymsExProvider.DeepLoad(transactionManager, entity.wm_dz_ckjy_ymsExCollection, deep, deepLoadType, childTypes, innerList);
+			}
+#else
+#endif
 		}
 		#endregion
 		
@@ -379,7 +460,39 @@ namespace CalvaNix.Data.Bases
 		/// <param name="innerList"><see cref="DeepSession"/> Object for tracking instances of entites that were already deep save, prevents infinite recursion.</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.wm_dz_ckjy_yms entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
+#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+			// A null entity yields false without any provider being called.
+			if (entity == null)
+				return false;
+			
+			#region Composite Children
+
+			#endregion Composite Children
+
+			#region Properties Related By Key(s)
+			#endregion
+			
+			// wm_dz_ckjy_ymsEx is the only child collection saved, and whether it is saved depends
+			// on deepSaveType and the session.
+			if (CheckDeepSaveCollectionConditional(deepSaveType, innerList, typeof(TList<wm_dz_ckjy_ymsEx>), entity.wm_dz_ckjy_ymsExCollection))
+			{	
+				// Its return value is not checked, so the outcome of the child save does not
+				// change what this method returns.
+				DataRepository.wm_dz_ckjy_ymsExProvider.DeepSave(transactionManager, entity.wm_dz_ckjy_ymsExCollection, deepSaveType, childTypes, innerList);
+				
+			}
+			
+			
+			#region Composite Parent
+
+			#endregion Composite Parent
+
+			// true is returned for any non-null entity, including when the child collection was
+			// skipped.
+			return true;
+#else
 			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
+#endif
 		}
 			#endregion
 

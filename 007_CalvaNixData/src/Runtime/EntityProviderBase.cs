@@ -347,6 +347,18 @@ namespace CalvaNix.Data.Bases
 			return Find((TransactionManager)null, whereClause, start, pageLength, out count);
 		}
 
+		public TList<Entity> Find(string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			return GetPaged(null, whereClause, orderBy, start, pageLength, out count);
+		}
+
+		/// <summary>All rows of a where clause, in the given order.</summary>
+		public TList<Entity> FindSome(string whereClause, string orderBy)
+		{
+			int count;
+			return GetPaged(null, whereClause, orderBy, 0, int.MaxValue, out count);
+		}
+
 		public virtual TList<Entity> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			return Select(transactionManager, whereClause, null, start, pageLength, out count);
@@ -626,6 +638,11 @@ namespace CalvaNix.Data.Bases
 		public void DeepLoad(TList<Entity> entities)
 		{
 			DeepLoad(null, entities, false, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+		}
+
+		public void DeepLoad(TList<Entity> entities, bool deep)
+		{
+			DeepLoad(null, entities, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 
 		public void DeepLoad(TList<Entity> entities, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)

@@ -88,6 +88,15 @@ namespace CalvaNix.Data.SqlClient
 	/// <summary>The DZ_BAHT_TSSB table on the configured database.</summary>
 	public class SqlDZ_BAHT_TSSBProvider : DZ_BAHT_TSSBProviderBase
 	{
+		public override TList<CalvaNix.Entities.DZ_BAHT_TSSB> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_BAHT_TSSB GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
 	}
 
 	/// <summary>The dz_ckhwlwfqtmssm table on the configured database.</summary>
@@ -140,6 +149,15 @@ namespace CalvaNix.Data.SqlClient
 	/// <summary>The DZ_HWTYYBJZM table on the configured database.</summary>
 	public class SqlDZ_HWTYYBJZMProvider : DZ_HWTYYBJZMProviderBase
 	{
+		public override TList<CalvaNix.Entities.DZ_HWTYYBJZM> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
+		{
+			return GetByColumns(transactionManager, new string[] { "hgqydm", "sbny", "pc", "sbxh" }, new object[] { _hgqydm, _sbny, _pc, _sbxh }, start, pageLength, out count);
+		}
+
+		public override CalvaNix.Entities.DZ_HWTYYBJZM GetByid(TransactionManager transactionManager, string _id, int start, int pageLength, out int count)
+		{
+			return GetOneByColumns(transactionManager, new string[] { "id" }, new object[] { _id }, start, pageLength, out count);
+		}
 	}
 
 	/// <summary>The dz_lljg_ckbgdba table on the configured database.</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
 using CalvaNix.Data.SqlClient;
@@ -8,13 +7,14 @@ using Xunit;
 
 namespace CalvaNix.Tests.Data
 {
+	[Collection("CalvaNix.db")]
 	public class DataRepositoryTests
 	{
 		[Fact]
 		public void ConfiguredProviderWritesReadsAndDeletesRecords()
 		{
-			// The program's configuration points at CalvaNix.db beside the program: start from a fresh file.
-			File.Delete(Path.Combine(Environment.CurrentDirectory, "CalvaNix.db"));
+			// The program's configuration points at CalvaNix.db beside the program, made with its
+			// tables on first use; the record's new id keeps the test apart from other rows.
 			DM_SPDMProviderBase provider = DataRepository.DM_SPDMProvider;
 			Assert.IsType<SqlDM_SPDMProvider>(provider);
 
