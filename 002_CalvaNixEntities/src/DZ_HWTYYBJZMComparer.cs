@@ -10,14 +10,14 @@ using System.Collections.Generic;
 
 namespace CalvaNix.Entities
 {
-	public class DZ_HWTYYBJZMComparer : IComparer<CheckableEntity>
+	public class DZ_HWTYYBJZMComparer : IComparer<DZ_HWTYYBJZM>
 	{
 		#region Variables Locales
 		/// <summary>
 		/// The parameterless constructor leaves this at default(ImportGoodsColumn), so Compare
 		/// works only if that default is Id or the property is set afterwards.
 		/// </summary>
-		private ImportGoodsColumn whichComparison;
+		private DZ_HWTYYBJZMColumn whichComparison;
 		#endregion Variables Locales
 		
 		#region Constructores / Destructores
@@ -32,7 +32,7 @@ namespace CalvaNix.Entities
 		/// Creates a new instance of the <see cref="DZ_HWTYYBJZMComparer"/> class.
 		/// </summary>
 		/// <param name="column">The column.</param>
-		public DZ_HWTYYBJZMComparer(ImportGoodsColumn column) 
+		public DZ_HWTYYBJZMComparer(DZ_HWTYYBJZMColumn column) 
 		{
 			this.whichComparison = column;
 		}
@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">First entity.</param>
 		/// <param name="b">Second entity.</param>
-		public bool Equals(CheckableEntity a, CheckableEntity b)
+		public bool Equals(DZ_HWTYYBJZM a, DZ_HWTYYBJZM b)
         {
 		    return true;
         }
@@ -54,13 +54,13 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="entity">The <see cref="CheckableEntity"/>.</param>
 		/// <returns>Hash code for the <paramref name="entity"/>.</returns>
-        public int GetHashCode(CheckableEntity entity) 
+        public int GetHashCode(DZ_HWTYYBJZM entity) 
         {
 		    int hashCode = 0;
 		    unchecked {
 		        // The multiplication runs unchecked so overflow wraps instead of throwing. A null
 		        // Id leaves the hash at 0.
-		        if (!object.ReferenceEquals(entity.Id, null)) hashCode += 1000000007 * entity.Id.GetHashCode();	    
+		        if (!object.ReferenceEquals(entity.id, null)) hashCode += 1000000007 * entity.id.GetHashCode();	    
 		    }
 		    return hashCode;
         }
@@ -70,14 +70,15 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">First <see cref="CheckableEntity"/> to compare.</param>
 		/// <param name="b">Second <see cref="CheckableEntity"/> to compare.</param>
-		public int Compare(CheckableEntity a, CheckableEntity b)
+		public int Compare(DZ_HWTYYBJZM a, DZ_HWTYYBJZM b)
 		{
 			switch ( WhichComparison ) {
-				case ImportGoodsColumn.Id:
+				case DZ_HWTYYBJZMColumn.Id:
 					// Ordinal comparison orders by UTF-16 code units, so "B" sorts before "a".
 					// string.Compare places a null Id before any non-null Id and treats two null
 					// Ids as equal.
-					return string.Compare(a.Id, b.Id, StringComparison.Ordinal);
+					return string.Compare(a.id, b.id, StringComparison.Ordinal);
+
 			}
 
 			// Reached for every column other than Id, including the default value when Id isn't
@@ -91,7 +92,7 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets or sets the column for comparison.
 		/// </summary>
-		public ImportGoodsColumn WhichComparison
+		public DZ_HWTYYBJZMColumn WhichComparison
 		{
 			get { return whichComparison; }
 			set { whichComparison = value; }

@@ -1,7 +1,7 @@
 /*
  * Orders CheckableItem2 objects by the column set through the constructor or WhichComparison, as
- * an IComparer<CheckableItem2>. Only AI3 is actually compared; any other column makes every pair
- * compare equal. Equals is built on Compare, and GetHashCode gives the same value for every item.
+ * an IComparer<CheckableItem2>. The chosen column is compared by its value (ColumnComparison).
+ * Equals is built on Compare, and GetHashCode gives the same value for every item.
  */
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// This class is used to compare <see cref="CheckableItem2"/> objects.
 	/// </summary>
-	public class DZ_LLJG_MSHXComparer : IComparer<CheckableItem2>
+	public class DZ_LLJG_MSHXComparer : IComparer<DZ_LLJG_MSHX>
 	{
 		//=============== ** Private Members ** ================\\
 		#region Private Members
@@ -48,7 +48,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">The a.</param>
 		/// <param name="b">The b.</param>
-		public bool Equals(CheckableItem2 a, CheckableItem2 b)
+		public bool Equals(DZ_LLJG_MSHX a, DZ_LLJG_MSHX b)
 		{
     		return ( Compare(a, b) == 0 ? true:false );
 		}
@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		/// Gets the hash code.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public int GetHashCode(CheckableItem2 entity)
+		public int GetHashCode(DZ_LLJG_MSHX entity)
 		{
 			// A constant result means any two items that Equals treats as equal also hash alike,
 			// whatever column is selected.
@@ -69,19 +69,11 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <param name="a">The a.</param>
 		/// <param name="b">The b.</param>
-		public int Compare(CheckableItem2 a, CheckableItem2 b)
+		public int Compare(DZ_LLJG_MSHX a, DZ_LLJG_MSHX b)
 		{
-			switch (_whichComparison)
-			{
-            	case DZ_LLJG_MSHXColumn.AI3:
-            		// Calls CompareTo on a's AI3, so a null a throws; when a's AI3 sorts before
-            		// b's, the result is negative and a comes first.
-            		return ( a.AI3.CompareTo(b.AI3) );
-			}
-			
-			// Reached for every column other than AI3, including whatever column the parameterless
-			// constructor leaves in place; returning 0 imposes no order.
-			return 0;
+			// Orders by the value of the chosen column.
+			return ColumnComparison.Compare(a, b, _whichComparison);
+
 		}
 		#endregion
 		

@@ -38,17 +38,17 @@ namespace CalvaNix.Entities
 		/// _current, and change detection, CancelChanges, GetOriginalEntity and Copy(IDictionary)
 		/// all read from it.
 		/// </summary>
-		TS12_JTGS_SQBEntityData _original;
+		TS12_JTGS_SQBEntityData _original = new TS12_JTGS_SQBEntityData();
 		/// <summary>
 		/// Receives every property write and serves every property read while base.IsDeserializing
 		/// is true, so values restored during deserialization land here instead of in _current.
 		/// </summary>
-		TS12_JTGS_SQBEntityData _backup;
+		TS12_JTGS_SQBEntityData _backup = new TS12_JTGS_SQBEntityData();
 		/// <summary>
 		/// Live values returned by the getters outside deserialization. Each setter compares
 		/// against it first, so assigning an unchanged value runs no column hooks.
 		/// </summary>
-		TS12_JTGS_SQBEntityData _current;
+		TS12_JTGS_SQBEntityData _current = new TS12_JTGS_SQBEntityData();
 
 		/// <summary>
 		/// Key the entity is tracked under. The id setter, Originalid and AcceptChanges all reset
@@ -61,7 +61,7 @@ namespace CalvaNix.Entities
 		/// serialization and is null on a deserialized instance.
 		/// </summary>
 		[NonSerialized]
-		private TList<CheckableEntity5> parent_id_JTGS_SQBMX_Collection;
+		private TList<TS12_JTGS_SQB> parent_id_JTGS_SQBMX_Collection;
 
 		private bool isDeserializing = false;
 		#endregion
@@ -70,9 +70,9 @@ namespace CalvaNix.Entities
 
 		public TS12_JTGS_SQBBase()
 		{
-			// OnCreated is the only step of this constructor. Unless that hook or a derived
-			// constructor assigns them, the snapshot fields and EntityId keep their default null
-			// here.
+			// OnCreated is the only step of this constructor; the snapshot fields start empty and
+			// EntityId is made on first use.
+
 			OnCreated();
 		}
 		
@@ -96,9 +96,9 @@ namespace CalvaNix.Entities
 		/// values. It forwards the 32 values, in the same order, to the CheckableEntity5
 		/// constructor.
 		/// </summary>
-		public static CheckableEntity5 CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, DateTime? _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)
+		public static TS12_JTGS_SQB CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, DateTime? _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)
 		{
-			return new CheckableEntity5(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _nSRSBH, _tSJGDM, _jBRQ, _jBR, _lSQY_HGQYDM, _lSQY_NSRSBH, _lSQY_NSRMC, _lSQY_SZD, _lSQY_FRDB, _lSQY_JTGSDW, _lSQY_JTGSCGBL, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _lsqy_jtgsdwmc, _sHXYDM);
+			return new TS12_JTGS_SQB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hGQYDM, _nSRMC, _sBNY, _pC, _sBXH, _nSRSBH, _tSJGDM, _jBRQ, _jBR, _lSQY_HGQYDM, _lSQY_NSRSBH, _lSQY_NSRMC, _lSQY_SZD, _lSQY_FRDB, _lSQY_JTGSDW, _lSQY_JTGSCGBL, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4, _lsqy_jtgsdwmc, _sHXYDM);
 		}
 		#endregion
 		
@@ -138,9 +138,9 @@ namespace CalvaNix.Entities
 						// OnColumnChanging and OnColumnChanged are empty virtual methods in this
 						// class. The bracket around the assignment only has an effect when a
 						// derived type overrides them, and the same holds for every setter below.
-						OnColumnChanging(TS12_JTGS_SQBColumn.id);
+						OnColumnChanging(TS12_JTGS_SQBColumn.Id);
 						this._current.id = value;
-						OnColumnChanged(TS12_JTGS_SQBColumn.id);
+						OnColumnChanged(TS12_JTGS_SQBColumn.Id);
 					}
 					// For any entity not in the Added state, a new id is also written into
 					// _original and the tracking key. For example, an unchanged entity with id X1
@@ -1399,7 +1399,7 @@ namespace CalvaNix.Entities
 			get { return parent_id_JTGS_SQBMX_Collection; }
 			// Casts the incoming object, so any value other than null or a TList<CheckableEntity5>
 			// throws InvalidCastException.
-			set { parent_id_JTGS_SQBMX_Collection = (TList<CheckableEntity5>)value; }
+			set { parent_id_JTGS_SQBMX_Collection = (TList<TS12_JTGS_SQB>)value; }
 		}
 		
 		#endregion Parent Entity Property
@@ -1407,7 +1407,7 @@ namespace CalvaNix.Entities
 		#region Copy Methods
 
 		//// <remarks>Returns a new instance of the type.</remarks>
-		protected virtual CheckableEntity5 Copy(IDictionary existingCopies)
+		protected virtual TS12_JTGS_SQB Copy(IDictionary existingCopies)
 		{
 			// A copy is refused for an entity marked dead: the framework exception is logged and
 			// null is returned. Callers that recurse through object graphs must expect null.
@@ -1418,10 +1418,10 @@ namespace CalvaNix.Entities
 			}
 			//Check if there is already a copy returning that.
 			if (existingCopies.Contains(this))
-				return (CheckableEntity5)existingCopies[this];
+				return (TS12_JTGS_SQB)existingCopies[this];
 
 			// local instance to copy to
-			CheckableEntity5 copy = new CheckableEntity5();
+			TS12_JTGS_SQB copy = new TS12_JTGS_SQB();
 			// The empty copy is registered before its fields are filled. Any recursive copy that
 			// reaches this same entity again gets this instance instead of looping, and a second
 			// call with the same dictionary returns the first copy.
@@ -1471,12 +1471,12 @@ namespace CalvaNix.Entities
 		}
 		
 		//// <remarks>Returns a new instance of the type.</remarks>
-		public virtual CheckableEntity5 Copy()
+		public virtual TS12_JTGS_SQB Copy()
 		{
 			// Reads through the public getters, so this copy takes the live values including
 			// unsaved edits, or the _backup values during deserialization. Copy(IDictionary), by
 			// contrast, takes _original.
-			CheckableEntity5 copiedObject = new CheckableEntity5();			
+			TS12_JTGS_SQB copiedObject = new TS12_JTGS_SQB();			
 			copiedObject.id = this.id;
 			// Originalid is set to the live id, so the copy treats the current id as its original
 			// even when the source's id was edited.
@@ -1537,22 +1537,22 @@ namespace CalvaNix.Entities
 			// object of another type throws InvalidCastException.
 			if (x == null)
 				return null;
-			return ((CheckableEntity5) x).Clone();
+			return ((TS12_JTGS_SQB) x).Clone();
 		}
 
 		public static object MakeCopyOf(object x, IDictionary existingCopies)
 		{
 			if (x == null)
 				return null;
-			return ((CheckableEntity5) x).Clone(existingCopies);
+			return ((TS12_JTGS_SQB) x).Clone(existingCopies);
 		}
 
 		//// <summary> Returns a new instance of the type with all mapped fields copied by value.</summary>
-		public virtual CheckableEntity5 DeepCopy()
+		public virtual TS12_JTGS_SQB DeepCopy()
 		{
 			// Delegates the whole copy to DeepCopyHelper.Copy. The as-cast passes null when this
 			// instance is not a CheckableEntity5.
-			return DeepCopyHelper.Copy(this as CheckableEntity5);
+			return DeepCopyHelper.Copy(this as TS12_JTGS_SQB);
 		}
 
 
@@ -1598,7 +1598,7 @@ namespace CalvaNix.Entities
 			bool retvalue = false;
 			switch(column)
 			{
-				case TS12_JTGS_SQBColumn.id:
+				case TS12_JTGS_SQBColumn.Id:
 					// Only id uses the culture-aware String.Compare. The other string columns
 					// below use ordinal != comparison.
 					if (String.Compare(_original.id, id, StringComparison.CurrentCulture) != 0)
@@ -1746,9 +1746,9 @@ namespace CalvaNix.Entities
 		
 		public override bool IsPropertyChanged(string columnName)
 		{
-			// Converts the column name with EntityHelper.ToTableSchema and passes the result to
+			// Converts the column name to its TS12_JTGS_SQBColumn member and passes the result to
 			// the enum overload, so once the name converts, both overloads give the same answer.
-			return this.IsPropertyChanged(EntityHelper.ToTableSchema(columnName));
+			return this.IsPropertyChanged(EntityHelper.GetEntityColumn<TS12_JTGS_SQBColumn>(columnName));
 		}
 
 		public bool HasDataChanged()
@@ -1756,7 +1756,7 @@ namespace CalvaNix.Entities
 			// Checks the columns in table order and stops at the first change. It returns false
 			// only when all 32 columns match _original.
 			return
-			(IsPropertyChanged(TS12_JTGS_SQBColumn.id)
+			(IsPropertyChanged(TS12_JTGS_SQBColumn.Id)
 		||  IsPropertyChanged(TS12_JTGS_SQBColumn.adder)
 		||  IsPropertyChanged(TS12_JTGS_SQBColumn.addtime)
 		||  IsPropertyChanged(TS12_JTGS_SQBColumn.moder)
@@ -1792,7 +1792,7 @@ namespace CalvaNix.Entities
 			);
 		}
 
-		public CheckableEntity5 GetOriginalEntity()
+		public TS12_JTGS_SQB GetOriginalEntity()
 		{
 			// Builds a separate entity from the _original snapshot, so it shows the state at the
 			// last AcceptChanges without pending edits. The values are passed individually, so
@@ -1957,15 +1957,15 @@ namespace CalvaNix.Entities
 		
 		#region IEntityKey Members
 		/// <summary>
-		/// Key object that every column setter writes into, so it must be assigned before the first
-		/// property set.
+		/// Key object that every column setter writes into; made on first use.
 		/// </summary>
 		private TS12_JTGS_SQBKey _entityId;
 
 		[XmlIgnore]
 		public virtual TS12_JTGS_SQBKey EntityId
 		{
-			get { return _entityId; }
+			get { return _entityId ?? (_entityId = new TS12_JTGS_SQBKey()); }
+
 			set { _entityId = value; }
 		}
 		

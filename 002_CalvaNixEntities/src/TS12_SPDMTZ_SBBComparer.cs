@@ -1,7 +1,7 @@
 /*
  * Orders and equates CheckableRecord instances for sorting and lookups; the column in
- * WhichComparison selects the rule, but Compare has only a default branch, so every ordering goes
- * by Rowguid.
+ * WhichComparison selects the rule, Compare has only a default branch, which orders
+ * by the value of that column.
  */
 using System;
 using System.Collections.Generic;
@@ -13,7 +13,7 @@ namespace CalvaNix.Entities
 	/// <summary>
 	/// IComparer for CheckableRecord
 	/// </summary>
-    public class TS12_SPDMTZ_SBBComparer : IComparer<CheckableRecord>
+    public class TS12_SPDMTZ_SBBComparer : IComparer<TS12_SPDMTZ_SBB>
     {
         TS12_SPDMTZ_SBBColumn whichComparison;
 
@@ -23,7 +23,7 @@ namespace CalvaNix.Entities
         /// </summary>
         public TS12_SPDMTZ_SBBComparer()
         {
-            WhichComparison = TS12_SPDMTZ_SBBColumn.Rowguid;
+            WhichComparison = TS12_SPDMTZ_SBBColumn.id;
         }
 
         /// <summary>
@@ -34,29 +34,29 @@ namespace CalvaNix.Entities
             WhichComparison = column;
         }
 
-        public bool Equals(CheckableRecord a, CheckableRecord b)
+        public bool Equals(TS12_SPDMTZ_SBB a, TS12_SPDMTZ_SBB b)
         {
             // Two records count as equal exactly when Compare ranks them the same, so equality
             // also follows Rowguid.
             return (Compare(a, b) == 0) ? true : false;
         }
 
-        public int GetHashCode(CheckableRecord entity)
+        public int GetHashCode(TS12_SPDMTZ_SBB entity)
         {
             // Hashes the entity's string form rather than a single column.
             return (entity.ToString()).GetHashCode();
         }
 
-        public int Compare(CheckableRecord a, CheckableRecord b)
+        public int Compare(TS12_SPDMTZ_SBB a, TS12_SPDMTZ_SBB b)
         {
             int retval;
 
             switch (WhichComparison)
             {
-                // Whatever column WhichComparison names falls here; neither a nor b may be null,
-                // since Rowguid is read from both.
+                // Whatever column WhichComparison names falls here and is compared by value.
                 default:
-                    retval = a.Rowguid.CompareTo(b.Rowguid);
+                    retval = ColumnComparison.Compare(a, b, WhichComparison);
+
                    break;
             }
 

@@ -270,7 +270,7 @@ namespace CalvaNix.Entities {
 		/// again.
 		/// </summary>
 		[NonSerialized]
-		private TList<ForeignKeyEntity> parentCollection;
+		private TList<WM_TSSB_HZB_FK> parentCollection;
 		/// <summary>
 		/// Set by Dispose(bool) so the Disposed event is raised at most once.
 		/// </summary>
@@ -354,12 +354,12 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <returns>A new instance of the <see cref="ForeignKeyEntity"/> class.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static ForeignKeyEntity CreateWM_TSSB_HZB_FK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, string _hgqydm, string _bmdm, string _sbny, string _pc, string _tsjgdm, string _tSLX, DateTime? _shrq, DateTime? _pzrq, DateTime? _fkrq, string _cKGS, decimal _jHJE, decimal _cKJE, decimal _zZSYTSE, decimal _jLJGDK, decimal _tZDKZZS, decimal _sTZZS, decimal _jZXQDKZZS, decimal _xFSYTSE, decimal _tZDKXFS, decimal _sTXFS, decimal _cKJE_BN, decimal _cKJE_YQ, decimal _zZSYTSE_BN, decimal _zZSYTSE_YQ, decimal _sTZZS_BN, decimal _sTZZS_YQ, decimal _xFSYTSE_BN, decimal _xFSYTSE_YQ, decimal _sTXFS_BN, decimal _sTXFS_YQ, decimal _jLJGDK_YQ, decimal _jLJGDK_BN, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id)
+		public static WM_TSSB_HZB_FK CreateWM_TSSB_HZB_FK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, string _hgqydm, string _bmdm, string _sbny, string _pc, string _tsjgdm, string _tSLX, DateTime? _shrq, DateTime? _pzrq, DateTime? _fkrq, string _cKGS, decimal _jHJE, decimal _cKJE, decimal _zZSYTSE, decimal _jLJGDK, decimal _tZDKZZS, decimal _sTZZS, decimal _jZXQDKZZS, decimal _xFSYTSE, decimal _tZDKXFS, decimal _sTXFS, decimal _cKJE_BN, decimal _cKJE_YQ, decimal _zZSYTSE_BN, decimal _zZSYTSE_YQ, decimal _sTZZS_BN, decimal _sTZZS_YQ, decimal _xFSYTSE_BN, decimal _xFSYTSE_YQ, decimal _sTXFS_BN, decimal _sTXFS_YQ, decimal _jLJGDK_YQ, decimal _jLJGDK_BN, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id)
 		{
 			// The instance comes from EntityBase.CreateInstance keyed by Constants.WM_TSSB_HZB_FK
 			// and is cast to ForeignKeyEntity; the cast throws InvalidCastException if that call
 			// yields another type.
-			ForeignKeyEntity newInstance = (ForeignKeyEntity) EntityBase.CreateInstance(Constants.WM_TSSB_HZB_FK);
+			WM_TSSB_HZB_FK newInstance = (WM_TSSB_HZB_FK) EntityBase.CreateInstance(Constants.WM_TSSB_HZB_FK);
 			
 			// Unlike the constructor, these assignments go through the setters, so each value that
 			// differs from the default raises the column and property events and marks the new
@@ -2146,7 +2146,7 @@ namespace CalvaNix.Entities {
 			set
 			{
 				// The as cast turns any other collection type into null instead of throwing.
-				this.parentCollection = value as TList<ForeignKeyEntity>;
+				this.parentCollection = value as TList<WM_TSSB_HZB_FK>;
 			}
 		}
 
@@ -2156,7 +2156,7 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <param name="existingCopies"></param>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected virtual ForeignKeyEntity Copy(IDictionary existingCopies)
+		protected virtual WM_TSSB_HZB_FK Copy(IDictionary existingCopies)
 		{
 			// The class itself declares ICloneableEx, so this test always passes for instances of
 			// this class and the exception branch is never reached.
@@ -2167,7 +2167,7 @@ namespace CalvaNix.Entities {
                 // The type is looked up by its full name; Type.GetType without an assembly name
                 // only searches the calling assembly and mscorlib, so it returns null if
                 // ForeignKeyEntity lives elsewhere.
-                ForeignKeyEntity _tmp = (ForeignKeyEntity)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
+                WM_TSSB_HZB_FK _tmp = (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
                 return _tmp;
 			}
 			else
@@ -2178,7 +2178,7 @@ namespace CalvaNix.Entities {
 		/// Makes a copy of this instance and all nested child objects.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual ForeignKeyEntity Copy()
+		public virtual WM_TSSB_HZB_FK Copy()
 		{
 			// Same ICloneableEx test as the overload above, always true here.
 			if (this is ICloneableEx)
@@ -2187,7 +2187,7 @@ namespace CalvaNix.Entities {
 
                 // The no-argument overload of CreateCopyIncludingChildren is used, so no copy map
                 // or target type is passed in.
-                ForeignKeyEntity _tmp = (ForeignKeyEntity)cloneableEx.CreateCopyIncludingChildren();
+                WM_TSSB_HZB_FK _tmp = (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren();
 				
 				return _tmp;	
 
@@ -2270,7 +2270,7 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <returns>A new ForeignKeyEntity object with the same values as the current instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public virtual ForeignKeyEntity DeepCopy()
+		public virtual WM_TSSB_HZB_FK DeepCopy()
 		{	
 			// Differs from Copy by always starting with a fresh map and naming the
 			// ForeignKeyEntity type explicitly.
@@ -2283,7 +2283,7 @@ namespace CalvaNix.Entities {
 				IDictionary existingCopies = new Hashtable();
 				
 				// The Type.GetType lookup has the same assembly limits as in Copy(existingCopies).
-				return (ForeignKeyEntity)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
+				return (WM_TSSB_HZB_FK)cloneableEx.CreateCopyIncludingChildren(existingCopies, Type.GetType("CalvaNix.Entities.ForeignKeyEntity"));
 			}
 			else
 				throw new NotSupportedException("This method requires that the Entity class implement ICloneableEx.");
@@ -2377,11 +2377,11 @@ namespace CalvaNix.Entities {
 		/// Gets a reference to the original value of this entity.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ForeignKeyEntity GetOriginalEntity()
+		public WM_TSSB_HZB_FK GetOriginalEntity()
 		{
 			// Delegates to the inherited GetOriginalEntity with the entities namespace and casts
 			// the result to ForeignKeyEntity.
-			return (ForeignKeyEntity) this.GetOriginalEntity("CalvaNix.Entities");
+			return (WM_TSSB_HZB_FK) this.GetOriginalEntity("CalvaNix.Entities");
 		}			
 
         #endregion Source Based Methods
@@ -2580,7 +2580,7 @@ namespace CalvaNix.Entities {
 				// Goes through the id setter, so change events fire and the entity becomes dirty
 				// when Id1 differs; a null value throws NullReferenceException here before
 				// anything is cached.
-				id = value.Id1;
+				id = value.id;
 				// The supplied key object replaces any cached one.
 				_entityId = value;
 			}
@@ -2789,42 +2789,6 @@ namespace CalvaNix.Entities {
 	/// </summary>
 	public delegate void WM_TSSB_HZB_FKEventHandler(object sender, WM_TSSB_HZB_FKEventArgs e);
 
-	///<summary>
-	/// ForeignKeyEntity Event Arguments class
-	///</summary>
-	public class WM_TSSB_HZB_FKEventArgs : System.EventArgs
-	{
-		/// <summary>
-		/// Set once in the constructor and exposed read-only, so handlers cannot change which
-		/// column an event reports.
-		/// </summary>
-		private WM_TSSB_HZB_FKColumn column;
-		
-		/// <summary>
-		/// Initializes a new instance of the <see cref="WM_TSSB_HZB_FKEventArgs"/> class.
-		/// </summary>
-		/// <param name="column"><see cref="WM_TSSB_HZB_FKColumn" /> that is associated with this event.</param>
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		public WM_TSSB_HZB_FKEventArgs(WM_TSSB_HZB_FKColumn column)
-		{
-			// Stores the column unchanged; no check is made on the enum value.
-			this.column = column;
-		}
-		
-		/// <summary>
-		/// Gets the <see cref="WM_TSSB_HZB_FKColumn">column</see> associated with this event.
-		/// </summary>
-		/// <returns><see cref="WM_TSSB_HZB_FKColumn" />.</returns>
-		public WM_TSSB_HZB_FKColumn Column
-		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			get
-			{
-				// Returns the column passed to the constructor.
-				return this.column;
-			}
-		}
-	}
 	
 	#endregion
 }
@@ -2832,69 +2796,3 @@ namespace CalvaNix.Entities {
 
 
 
-#region IWM_TSSB_HZB_FK Interface
-namespace CalvaNix.Entities
-{
-	/// <summary>
-	///  This is the interface for ForeignKeyEntity class.
-	/// </summary>
-	/// <remarks>
-	///  This Interface is useful to create proxy classes for remoting, webservices or if you just want to implement your own class.
-	/// </remarks>
-	public interface IWM_TSSB_HZB_FK : IEntity
-	{
-		#region Properties
-		/// <summary>
-		/// Contract listing the same column properties as the base class, without Originalid or any
-		/// tracking members, so implementers only need the column values.
-		/// </summary>
-		string id { get; set; }
-		long adder { get; set; }
-		DateTime addtime { get; set; }
-		long moder { get; set; }
-		DateTime modtime { get; set; }
-		long delstatus { get; set; }
-		string datastatus { get; set; }
-		string hgqydm { get; set; }
-		string bmdm { get; set; }
-		string sbny { get; set; }
-		string pc { get; set; }
-		string tsjgdm { get; set; }
-		string TSLX { get; set; }
-		DateTime? shrq { get; set; }
-		DateTime? pzrq { get; set; }
-		DateTime? fkrq { get; set; }
-		string CKGS { get; set; }
-		decimal JHJE { get; set; }
-		decimal CKJE { get; set; }
-		decimal ZZSYTSE { get; set; }
-		decimal JLJGDK { get; set; }
-		decimal TZDKZZS { get; set; }
-		decimal STZZS { get; set; }
-		decimal JZXQDKZZS { get; set; }
-		decimal XFSYTSE { get; set; }
-		decimal TZDKXFS { get; set; }
-		decimal STXFS { get; set; }
-		decimal CKJE_BN { get; set; }
-		decimal CKJE_YQ { get; set; }
-		decimal ZZSYTSE_BN { get; set; }
-		decimal ZZSYTSE_YQ { get; set; }
-		decimal STZZS_BN { get; set; }
-		decimal STZZS_YQ { get; set; }
-		decimal XFSYTSE_BN { get; set; }
-		decimal XFSYTSE_YQ { get; set; }
-		decimal STXFS_BN { get; set; }
-		decimal STXFS_YQ { get; set; }
-		decimal JLJGDK_YQ { get; set; }
-		decimal JLJGDK_BN { get; set; }
-		string bz { get; set; }
-		string blzd1 { get; set; }
-		string blzd2 { get; set; }
-		decimal blzd3 { get; set; }
-		decimal blzd4 { get; set; }
-		string fk_hzb_id { get; set; }
-		string sb_hzb_id { get; set; }
-		#endregion
-	}
-}
-#endregion
