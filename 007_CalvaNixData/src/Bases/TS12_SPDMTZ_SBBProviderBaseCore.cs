@@ -3,10 +3,11 @@
  * EntityProviderBase with TS12_SPDMTZ_SBBKey as the key type. Every GetByid overload fills in
  * whatever the caller left out (a null transaction manager, the window 0 to int.MaxValue, or a
  * count) and then calls the one abstract five-argument GetByid, so a concrete provider writes the
- * lookup only once. Delete by string id with a transaction manager is also abstract. The key-based
- * Delete, Get, Fill and DeepSave return fixed values, and RefreshEntity and DeepLoad have empty
- * bodies. The class holds no fields, so instances share no state and the calls need no particular
- * order.
+ * lookup only once. Delete by string id with a transaction manager is also abstract. The class
+ * holds no fields, so instances share no state and the calls need no particular order. The key-
+ * based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 using System;
 using System.Data;
@@ -41,9 +42,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.TS12_SPDMTZ_SBBKey key)
 		{
-			// Reports success for any key, including null, without issuing a command or using the
-			// transaction manager, so the result does not tell the caller whether a row existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		///<summary>
@@ -54,10 +53,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			// Returns true for any _id, including null or empty. It does not forward to the
-			// abstract Delete(TransactionManager, string) overload, so a derived implementation of
-			// that overload is never reached through this one.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		///<summary>
@@ -82,9 +78,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TS12_SPDMTZ_SBB Get(TransactionManager transactionManager, CalvaNix.Entities.TS12_SPDMTZ_SBBKey key, int start, int pageLength)
 		{
-			// Returns null for every key and every start and pageLength, so callers of this
-			// overload must handle a null entity.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		#endregion
 				
@@ -214,10 +208,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<TS12_SPDMTZ_SBB> Fill(IDataReader reader, TList<TS12_SPDMTZ_SBB> rows, int start, int pageLength)
 		{
-    	    // Returns null whatever reader, rows, start and pageLength are given. The reader is
-    	    // not read and the rows list is not returned, so code that uses Fill's return value
-    	    // gets null.
-    	    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 	
 		/// <summary>
@@ -229,6 +220,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, TS12_SPDMTZ_SBB entity)
 		{
+			ReadEntity(reader, entity);
 		}
 
 		/// <summary>
@@ -240,6 +232,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, TS12_SPDMTZ_SBB entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion 
 		
@@ -283,9 +276,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, TS12_SPDMTZ_SBB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, save type and child types without writing anything, so
-			// neither the entity nor its child collections are persisted through this base method.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 		

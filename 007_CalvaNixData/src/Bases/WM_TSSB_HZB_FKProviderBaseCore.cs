@@ -1,11 +1,11 @@
 /*
  * Sets out the data-access contract for WM_TSSB_HZB_FK records on top of EntityProviderBase.
  * Subclasses must supply two abstract members: a delete by _id within a transaction, and a paged
- * GetByid that also reports a total count. The concrete overloads here return fixed results and
- * never call those abstract members. The delete and deep-save members report true, the lookup and
- * fill members return null, and the refresh and deep-load members leave the entity unchanged. The
- * three builder classes pass their case and AND/OR options straight to generic bases keyed by
- * WM_TSSB_HZB_FKColumn, and they share no state.
+ * GetByid that also reports a total count. The three builder classes pass their case and AND/OR
+ * options straight to generic bases keyed by WM_TSSB_HZB_FKColumn, and they share no state. The
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 using System;
 using System.Data;
@@ -67,10 +67,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FKKey key)
 		{
-			// The result is true for every key, null included, whether or not a transactionManager
-			// is given, and no command is sent to any data source. The key is never read, so
-			// neither a missing row nor a duplicate key changes the answer.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		///<summary>
@@ -81,11 +78,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			// This overload does not forward to the abstract Delete(TransactionManager, string). A
-			// subclass override of that member is therefore reached only when callers use the
-			// transactional signature directly. Here true is returned for any _id, including null
-			// or an empty string.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		
@@ -99,11 +92,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_HZB_FK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FKKey key, int start, int pageLength)
 		{
-			// Null comes back whatever key, start and pageLength are passed, even with a zero or
-			// negative page length. Callers must therefore treat null as "no entity" on every
-			// call. The transactionManager is not consulted, so running inside a transaction
-			// changes nothing.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		/// <summary>
@@ -113,10 +102,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id)
 		{
-			// This overload takes no transaction or paging arguments and does not delegate to the
-			// other GetByid overloads. Its result is null for any _id, so code that dereferences
-			// the returned entity without a null check will throw.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -128,10 +115,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength)
 		{
-			// The start and pageLength values are not passed on to anything. For example, start 10
-			// with pageLength 20 gives the same null as start 0 with pageLength 0. The abstract
-			// paged overload that also reports a count is not called from here.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		///	<summary>
@@ -145,10 +130,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id)
 		{
-			// Even with a live transactionManager the result is null, and no work is enlisted in
-			// that transaction. Committing or rolling it back therefore has no effect on anything
-			// this call did.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		///	<summary>
@@ -164,10 +147,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of the Entity class.</returns>
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// This overload has the same signature as the abstract member except for the out
-			// count. It does not call that member, so a subclass implementation of the counted
-			// version is not reached through here. The result is null for any input.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		///<summary>
@@ -213,12 +194,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TList<CalvaNix.Entities.WM_TSSB_HZB_FK> Fill(IDataReader reader, TList<CalvaNix.Entities.WM_TSSB_HZB_FK> rows, int start, int pageLength)
 		{
-			// The reader is neither read nor closed here, so it stays open and remains the
-			// caller's to dispose. The rows collection passed in is left exactly as given. The
-			// return value is null rather than that collection, so callers should keep their own
-			// reference to rows instead of using the result. The start and pageLength values have
-			// no effect, including the zero/zero case.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 			
@@ -230,6 +206,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_HZB_FK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 			
@@ -241,6 +218,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_HZB_FK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion
@@ -280,11 +258,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB_FK entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// True is reported for any entity, deepSaveType and childTypes, null included. Neither
-			// the entity nor any child collection is written, and the innerList session is not
-			// updated. A caller that relies on child types being recorded in innerList to avoid
-			// saving them twice will therefore see none recorded after this call.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

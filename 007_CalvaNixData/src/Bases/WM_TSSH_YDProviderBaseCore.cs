@@ -1,12 +1,13 @@
 /*
  * Defines the abstract data provider for WM_TSSH_YD records, keyed by WM_TSSH_YDKey through
- * EntityProviderBase, plus filter, parameter and sort builders over WM_TSSH_YDColumn. The concrete
- * delete, lookup, fill and deep save members here return fixed results. They neither read their
- * arguments nor touch any data source, and none of them forwards to another member. Only
- * Delete(TransactionManager, string) and the five-argument GetByid with its count output are
+ * EntityProviderBase, plus filter, parameter and sort builders over WM_TSSH_YDColumn. They neither
+ * read their arguments nor touch any data source, and none of them forwards to another member.
+ * Only Delete(TransactionManager, string) and the five-argument GetByid with its count output are
  * abstract, so a derived provider must supply those two, and only they can reach real data. The
  * builders hold no state of their own; each constructor passes its case and And/Or options
- * straight to the generic base.
+ * straight to the generic base. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run
+ * through the column-driven code of EntityProviderBase, and the convenience overloads end in the
+ * abstract members that the SqlClient provider implements.
  */
 #region Using Directives
 
@@ -41,12 +42,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YDKey key)
-		{		
-			// Returns true for any key, null included, without deleting anything, so a true result
-			// here doesn't show that a row existed or was removed. It doesn't call the abstract
-			// Delete(TransactionManager, string), so overriding that member leaves this result
-			// unchanged.
-			return true;
+		{
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -58,10 +55,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="_id"></param>
 		public bool Delete(string _id)
 		{
-			// Also yields true for every _id, null or empty included. It doesn't pass _id on to
-			// the abstract transactional overload, so a subclass's real delete logic is never
-			// reached through this method and callers can't use its result as proof of deletion.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -87,12 +81,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of Entity class.</returns>
 		public override CalvaNix.Entities.WM_TSSH_YD Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YDKey key, int start, int pageLength)
 		{
-		
-			// Yields null for every key and paging window. start and pageLength aren't checked, so
-			// negative or zero values raise no error. Callers of this override must handle null as
-			// its only result, for example with start 0 and pageLength 1 just as with start 100
-			// and pageLength 50.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		/// <summary>
 		/// <p>Gets rows from the datasource based on the DeepLoad specifications.</p>
@@ -101,12 +90,8 @@ namespace CalvaNix.Data.Bases
 		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id)
 		{
-		
-			// Returns null for any _id and doesn't hand the value to the abstract GetByid with a
-			// default window. A subclass that fills that abstract overload still gets null from
-			// this single-argument form, so code needing a real lookup has to call the abstract
-			// one directly.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -118,11 +103,8 @@ namespace CalvaNix.Data.Bases
 		/// <remarks>Use the <see cref="DeepLoad(TransactionManager, IEntity, DeepLoadType, System.Type[], DeepSession)"/> method instead.</remarks>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id, int start, int pageLength)
 		{
-		
-			// start and pageLength are ignored here: start 0 with pageLength 10 returns the same
-			// null as start 5 with pageLength 0, and no range check or exception occurs for
-			// out-of-range values.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -133,10 +115,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="_id"></param>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id)
 		{
-		
-			// The transactionManager argument isn't used, so no transaction is opened, joined or
-			// committed by this call, and the lookup result is always null whatever _id is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -149,11 +129,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-		
-			// Has the same parameters as the abstract five-argument GetByid except for the count
-			// output, but it doesn't call it. The result therefore stays null even when a derived
-			// provider implements that overload.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -198,11 +175,8 @@ namespace CalvaNix.Data.Bases
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static TList<CalvaNix.Entities.WM_TSSH_YD> Fill(IDataReader reader, TList<CalvaNix.Entities.WM_TSSH_YD> rows, int start, int pageLength)
-		{			
-			// The reader is neither read nor advanced, and rows isn't filled or handed back. The
-			// caller gets null in place of the passed list, so code that assigns the return value
-			// over its own rows variable loses that list and must handle null.
-			return null;
+		{
+			return FillRows(reader, rows, start, pageLength);
 		}
 				
 		/// <summary>
@@ -212,6 +186,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <c>WM_TSSH_YD</c> object.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSH_YD entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -221,6 +196,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <c>WM_TSSH_YD</c> object.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSH_YD entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		/// <summary>
@@ -251,10 +227,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation succeeded.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSH_YD entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for any entity and any deepSaveType without writing the entity or
-			// its child collections. childTypes and innerList aren't consulted, so repeated calls
-			// on the same object graph, or with null arguments, always yield true.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion
