@@ -45,6 +45,7 @@ namespace CalvaNix.Services
         
         private static readonly String SECURITY_ID = System.Configuration.ConfigurationManager.AppSettings["Security.SecurityId"];
         private static readonly bool TRANSACTED_SCOPE = false;
+        private static CalvaNix.Data.Bases.RDXXProviderBase RDXXProvider { get { return DataRepository.RDXXProvider; } }
 
         #endregion
 
@@ -438,8 +439,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
        public override bool Insert(RDXX entity)
 		{
-			return true;
-		}
+       	return CalvaNix.Data.DataRepository.RDXXProvider.Insert(entity);
+       }
 
         /// <summary>
 		/// Insert a collection of <see cref="RDXX"/> objects.
@@ -487,9 +488,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
         public override bool Update(RDXX entity)
 		{
-			return true;
-            
-		}
+        	return CalvaNix.Data.DataRepository.RDXXProvider.Update(entity);
+        }
 
         /// <summary>
 		/// Update a collection of <see cref="RDXX"/> objects.
@@ -625,7 +625,7 @@ namespace CalvaNix.Services
 		public virtual bool Delete(string _id)
 		{
                 // Every delete path reaches this single provider call with the record id.
-                int intResult = RDXXProvider.DeleteRdxxTable(_id);
+                int intResult = RDXXProvider.Delete(_id) ? 1 : 0;
                 // Any non-zero result counts as success. A result of 1 gives true, and 0, meaning
                 // the provider reports nothing for that id, gives false.
                 return (intResult != 0);
@@ -724,6 +724,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(RDXX entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.RDXXProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		#endregion		

@@ -18,7 +18,6 @@ using System.Web.UI.WebControls;
 
 using CalvaNix.Data;
 using CalvaNix.Data.Bases;
-using AT = CalvaNix.Data.AutoPropertyNameAttribute;
 using CalvaNix.Entities;
 #endregion
 
@@ -318,7 +317,7 @@ namespace CalvaNix.Services
 		{
 			// Passes a null second argument, so no ordering is supplied with the filter
 			// parameters.
-			return Find(parameters, null);
+			return Find(parameters, (ISortColumnCollection)null);
 		}
 		///<summary>
 		/// Find rows using dynamic where clause.
@@ -539,7 +538,7 @@ namespace CalvaNix.Services
 		{
 			// Forwards the five lookup values together with the deep-load options. When a caller
 			// names no child types, C# passes childTypes as an empty array, not null.
-			return DataRepository.WM_TSSB_YTS_CKProvider.DeepLoadByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, deep, deepLoadType, childTypes); 
+			return DeepLoaded(DataRepository.WM_TSSB_YTS_CKProvider.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh), deep, deepLoadType, childTypes); 
 		}
 			
 		/// <summary>
@@ -556,7 +555,7 @@ namespace CalvaNix.Services
 		{
 			// Single-entity deep load by id; deepLoadType says whether childTypes lists the types
 			// to include or to exclude.
-			return DataRepository.WM_TSSB_YTS_CKProvider.DeepLoadByid(_id, deep, deepLoadType, childTypes); 
+			return DeepLoaded(DataRepository.WM_TSSB_YTS_CKProvider.GetByid(_id), deep, deepLoadType, childTypes); 
 		}
 		
 		/// <summary>

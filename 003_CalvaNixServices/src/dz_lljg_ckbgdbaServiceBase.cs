@@ -437,7 +437,7 @@ namespace CalvaNix.Services
 			if (parameters == null || parameters.Count == 0)
 				return List.GetPaged(null, start, pageLength, out count);
 			else
-				return List.Find(FilterParameterCollection.ParametersToWhere(parameters.ParameterList), SortColumns.ColumnsToSortExpression(sortColumns.SortColumnList), start, pageLength, out count);
+				return List.Find(CreateWhereClause(parameters), CreateOrderByClause(sortColumns), start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -460,7 +460,7 @@ namespace CalvaNix.Services
 			// FilterParameterCollection.ParametersToWhere turns the parameter list into the
 			// where-clause string that List.Find takes. Every filter rule is therefore decided by
 			// that conversion.
-			return List.Find(FilterParameterCollection.ParametersToWhere(parameters.ParameterList), orderBy, start, pageLength, out count);
+			return List.Find(CreateWhereClause(parameters), orderBy, start, pageLength, out count);
 		}
 
 		#endregion Custom Methods
@@ -511,7 +511,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Update(dz_lljg_ckbgdba entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_lljg_ckbgdbaProvider.Update(entity);
 		}
 
 		/// <summary>
@@ -602,7 +602,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(dz_lljg_ckbgdbaKey key)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_lljg_ckbgdbaProvider.Delete(key);
 		}
 
 		/// <summary>
@@ -614,7 +614,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool Delete(string _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.dz_lljg_ckbgdbaProvider.Delete(_id);
 		}
 		#endregion Delete Methods
 
