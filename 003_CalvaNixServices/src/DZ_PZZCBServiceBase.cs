@@ -146,11 +146,10 @@ namespace CalvaNix.Services
 			// it with the count it receives from the provider.
 			totalCount = -1;
 
-			// The Id is quoted by Util.SQLStrQuote and placed where {0} stands, so the lookup
-			// becomes a where clause sent through Find and GetPaged. The result has the form ([Id]
-			// = quoted value), with whatever text SQLStrQuote returns for the given Id.
+			// The Id is quoted as an SQL string literal and placed where {0} stands, so the lookup
+			// becomes a where clause sent through Find and GetPaged: ([Id] = 'value').
 			string whereClauseFmt = " ([Id] = {0})";
-			string whereClause = String.Format(whereClauseFmt, Util.SQLStrQuote(_id));
+			string whereClause = String.Format(whereClauseFmt, "'" + (_id ?? string.Empty).Replace("'", "''") + "'");
 			TList<DZ_PZZCB> results = Find(whereClause, start, pageLength, out totalCount);
 				
 			// An entity comes back only when exactly one row is returned. No rows, several rows,
@@ -319,7 +318,7 @@ namespace CalvaNix.Services
 		{
 			// FilterParameterCollection turns the parameter set into one where clause. No sort is
 			// applied, and nothing is paged, because GetSome has no start or length.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
+			string whereClause = CreateWhereClause(parameters); 
             return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, null) ;
 		}
 
@@ -330,8 +329,8 @@ namespace CalvaNix.Services
 		{
 			// The filters and the sort columns are each turned into text first, and both then go
 			// to GetSome in one unpaged query.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
-            string orderBy = SortColumnCollection.GetAllSortExpressions(sortColumns); 
+			string whereClause = CreateWhereClause(parameters); 
+            string orderBy = CreateOrderByClause(sortColumns); 
             return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy) ;
 		}
 
@@ -346,7 +345,7 @@ namespace CalvaNix.Services
 		{
 			// Only the filters are converted; the order by string is passed through to GetSome as
 			// given.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters);
+			string whereClause = CreateWhereClause(parameters);
 			return DataRepository.DZ_PZZCBProvider.GetSome(whereClause, orderBy);
 		}
 
@@ -366,8 +365,8 @@ namespace CalvaNix.Services
 			// Converts the filters and sorts to text in the same way as the unpaged overload, but
 			// goes through the provider's GetPaged, so count receives the provider's total rather
 			// than the length of the returned page.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
-            string orderBy = SortColumnCollection.GetAllSortExpressions(sortColumns); 
+			string whereClause = CreateWhereClause(parameters); 
+            string orderBy = CreateOrderByClause(sortColumns); 
 			return DataRepository.DZ_PZZCBProvider.GetPaged(whereClause, orderBy, start, pageLength, out count);
 		}
 
@@ -386,7 +385,7 @@ namespace CalvaNix.Services
 		{
 			// Same as the overload above, except the order by text is given directly instead of
 			// being built from sort columns.
-			string whereClause = FilterParameterCollection.GetAllConditions(parameters); 
+			string whereClause = CreateWhereClause(parameters); 
 			return DataRepository.DZ_PZZCBProvider.GetPaged(whereClause, orderBy, start, pageLength, out count);
 		}
 		
@@ -574,7 +573,7 @@ namespace CalvaNix.Services
 		{
 			// Loads the record by Id and fills its child collections in one provider call. Deep,
 			// deepLoadType and childTypes decide which child collections are followed.
-			return DataRepository.DZ_PZZCBProvider.DeepLoadByid(_id, deep, deepLoadType, childTypes);
+			return DeepLoaded(DataRepository.DZ_PZZCBProvider.GetByid(_id), deep, deepLoadType, childTypes);
 		}
 
 		#region DeepLoad By Methods
@@ -616,10 +615,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(DZ_PZZCB entity, bool deep, DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			// Every entity deep load in this class runs against
-			// DataSourceHelper.GetDefaultDataSource(), so callers cannot choose another data
-			// source through this service.
-			DataRepository.DZ_PZZCBProvider.DeepLoad(entity, deep, deepLoadType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			DataRepository.DZ_PZZCBProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -659,7 +655,7 @@ namespace CalvaNix.Services
 		{
 			// The whole collection goes to the provider in one call against the default data
 			// source.
-			DataRepository.DZ_PZZCBProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			DataRepository.DZ_PZZCBProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 		#endregion
 		
@@ -674,7 +670,7 @@ namespace CalvaNix.Services
 		{
 			// Passes IncludeChildren and a null childTypes array to the provider against the
 			// default data source. Unlike Save, no OnSaved event is raised here.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, DeepSaveType.IncludeChildren, null, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, DeepSaveType.IncludeChildren, null);
 		}
 		
 		/// <summary>
@@ -688,7 +684,7 @@ namespace CalvaNix.Services
 		{
 			// The caller's save type and child types go to the provider unchanged, and the
 			// provider's boolean is returned as it is.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, deepSaveType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		/// <summary>
@@ -700,7 +696,7 @@ namespace CalvaNix.Services
 		{
 			// The collection form of the default deep save: IncludeChildren, a null childTypes
 			// array, the default data source, and no event.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, null, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, null);
 		}
 		
 		/// <summary>
@@ -714,7 +710,7 @@ namespace CalvaNix.Services
 		{
 			// The whole collection is deep-saved in one provider call, and a single boolean stands
 			// for the outcome of all of it.
-			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, deepSaveType, childTypes, DataSourceHelper.GetDefaultDataSource());
+			return DataRepository.DZ_PZZCBProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#endregion

@@ -30,6 +30,7 @@ namespace CalvaNix.Services
         /// constructor creates it. It is read only through the SecurityContext property.
         /// </summary>
         static SecurityContext<WM_TSSB_CK> _securityContext;
+        static CalvaNix.Data.Bases.WM_TSSB_CKProviderBase WM_TSSB_CKProvider { get { return DataRepository.WM_TSSB_CKProvider; } }
         static readonly string BlankHash = @"ceEiYfHCx3%_.?~Tsb4M9g==";
         /// <summary>
         /// Because this is a constant false, the second test in the static constructor always
@@ -246,7 +247,7 @@ namespace CalvaNix.Services
 		    // A typed local is used instead of a bare null so that overload resolution picks the
 		    // inherited form whose first parameter is a TransactionManager.
 		    TransactionManager transactionManager = null;
-			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
+			return WM_TSSB_CKProvider.GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
 		}
 		
 		///<summary>
@@ -281,7 +282,7 @@ namespace CalvaNix.Services
 		    // The typed null local steers the call to the inherited GetByid overload that takes a
 		    // TransactionManager as its first argument.
 		    TransactionManager transactionManager = null;
-			return GetByid(transactionManager, _id, start, pageLength, out totalCount);
+			return WM_TSSB_CKProvider.GetByid(transactionManager, _id, start, pageLength, out totalCount);
 		}
 		
 		///<summary>

@@ -95,16 +95,9 @@ namespace CalvaNix.Services
 		#endregion
 		
 		#region Get Methods
-		
-		/// <summary>
-		/// 	Gets an <see cref="WM_TSSB_JH_FK"/> object from the datasource.
-		/// </summary>
-		/// <param name="key">The unique identifier of the <see cref="CalvaNix.Entities.WM_TSSB_JH_FK"/>.</param>
-		/// <returns>Returns an intance of the <see cref="CalvaNix.Entities.WM_TSSB_JH_FK"/> class.</returns>
         [DataObjectMethod(DataObjectMethodType.Select)]
 		public override WM_TSSB_JH_FK Get(WM_TSSB_JH_FKKey key)
 		{	
-			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Get");
 			
 						
@@ -729,7 +722,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(WM_TSSB_JH_FK entity)
         {
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, DeepSaveType.IncludeChildren, typeof(TList<EntityNavigation>), new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, DeepSaveType.IncludeChildren);
         }
 		
 		/// <summary>
@@ -742,7 +735,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(WM_TSSB_JH_FK entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, deepSaveType, childTypes, new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 		/// <summary>
         /// Deep Save the entire object graph of the TList&lt;WM_TSSB_JH_FK&gt; collection with criteria based of a child
@@ -753,7 +746,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public virtual bool DeepSave(TList<WM_TSSB_JH_FK> entityCollection)
         {
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, typeof(TList<EntityNavigation>), new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren);
         }
         
 		/// <summary>
@@ -766,7 +759,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override bool DeepSave(TList<WM_TSSB_JH_FK> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, deepSaveType, childTypes, new EntityNavigation[]{});
+			return DataRepository.WM_TSSB_JH_FKProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion		
 	} // end class
