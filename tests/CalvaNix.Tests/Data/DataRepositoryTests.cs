@@ -33,7 +33,7 @@ namespace CalvaNix.Tests.Data
 			Assert.Equal(1, count);
 
 			row.bzspmc = "green tea";
-			Assert.True(provider.Update(row));
+			Assert.Same(row, provider.Save(row));
 			Assert.Equal("green tea", provider.GetByid(id).bzspmc);
 			Assert.True(provider.Delete(id));
 			Assert.Null(provider.GetByid(id));
