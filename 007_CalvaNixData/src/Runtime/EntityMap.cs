@@ -263,6 +263,11 @@ namespace CalvaNix.Data.Bases
 				if (property == null)
 					throw new DataAccessException("The key " + key.GetType().Name + " has no value for column " + Keys[i].Name + ".");
 				values[i] = property.GetValue(key, null);
+				// A key made from its entity may hold only the entity: read the column there.
+				PropertyInfo owner = values[i] == null ? key.GetType().GetProperty("Entity") : null;
+				object entity = owner == null ? null : owner.GetValue(key, null);
+				if (entity != null && Keys[i].Property != null && Keys[i].Property.DeclaringType.IsInstanceOfType(entity))
+					values[i] = Keys[i].GetValue(entity);
 			}
 			return values;
 		}

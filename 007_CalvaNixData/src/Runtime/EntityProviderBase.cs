@@ -573,7 +573,10 @@ namespace CalvaNix.Data.Bases
 			return Save(null, entity);
 		}
 
-		/// <summary>Inserts a new entity, updates a changed one, deletes one marked deleted.</summary>
+		/// <summary>
+		/// Inserts a new entity, updates a changed one (inserting it when no row has its key yet: an
+		/// entity made with new and then filled in reports Changed), deletes one marked deleted.
+		/// </summary>
 		public virtual Entity Save(TransactionManager transactionManager, Entity entity)
 		{
 			string state = entity.EntityState.ToString();
@@ -581,8 +584,8 @@ namespace CalvaNix.Data.Bases
 				Delete(transactionManager, entity);
 			else if (entity.IsNew || state == "Added" || state == "New")
 				Insert(transactionManager, entity);
-			else if (entity.IsDirty || state == "Changed" || state == "Modified")
-				Update(transactionManager, entity);
+			else if ((entity.IsDirty || state == "Changed" || state == "Modified") && !Update(transactionManager, entity))
+				Insert(transactionManager, entity);
 			return entity;
 		}
 
