@@ -210,7 +210,7 @@ namespace CalvaNix.Entities
 						// that is the old value. Changing id from "A" to "B" passes "A" here and
 						// "B" to OnColumnChanged.
 						OnColumnChanging(CATEGORYColumn.id, this._data.id);
-						this._data.id = value;
+						this._data.id = value; SetModifiedState();
 						// Raised after the assignment, so handlers that read the property see the
 						// new value.
 						OnColumnChanged(CATEGORYColumn.id, this._data.id);
@@ -252,7 +252,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("adder");
 						OnColumnChanging(CATEGORYColumn.adder, this._data.adder);
-						this._data.adder = value;
+						this._data.adder = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.adder, this._data.adder);
 						OnPropertyChanged("adder");
 					}
@@ -279,7 +279,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("addtime");
 						OnColumnChanging(CATEGORYColumn.addtime, this._data.addtime);
-						this._data.addtime = value;
+						this._data.addtime = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.addtime, this._data.addtime);
 						OnPropertyChanged("addtime");
 					}
@@ -304,7 +304,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("moder");
 						OnColumnChanging(CATEGORYColumn.moder, this._data.moder);
-						this._data.moder = value;
+						this._data.moder = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.moder, this._data.moder);
 						OnPropertyChanged("moder");
 					}
@@ -329,7 +329,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("modtime");
 						OnColumnChanging(CATEGORYColumn.modtime, this._data.modtime);
-						this._data.modtime = value;
+						this._data.modtime = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.modtime, this._data.modtime);
 						OnPropertyChanged("modtime");
 					}
@@ -354,7 +354,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("delstatus");
 						OnColumnChanging(CATEGORYColumn.delstatus, this._data.delstatus);
-						this._data.delstatus = value;
+						this._data.delstatus = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.delstatus, this._data.delstatus);
 						OnPropertyChanged("delstatus");
 					}
@@ -379,7 +379,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("constname");
 						OnColumnChanging(CATEGORYColumn.constname, this._data.constname);
-						this._data.constname = value;
+						this._data.constname = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.constname, this._data.constname);
 						OnPropertyChanged("constname");
 					}
@@ -404,7 +404,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("displayname");
 						OnColumnChanging(CATEGORYColumn.displayname, this._data.displayname);
-						this._data.displayname = value;
+						this._data.displayname = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.displayname, this._data.displayname);
 						OnPropertyChanged("displayname");
 					}
@@ -429,7 +429,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("visible");
 						OnColumnChanging(CATEGORYColumn.visible, this._data.visible);
-						this._data.visible = value;
+						this._data.visible = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.visible, this._data.visible);
 						OnPropertyChanged("visible");
 					}
@@ -454,7 +454,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("writable");
 						OnColumnChanging(CATEGORYColumn.writable, this._data.writable);
-						this._data.writable = value;
+						this._data.writable = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.writable, this._data.writable);
 						OnPropertyChanged("writable");
 					}
@@ -479,7 +479,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("indexid");
 						OnColumnChanging(CATEGORYColumn.indexid, this._data.indexid);
-						this._data.indexid = value;
+						this._data.indexid = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.indexid, this._data.indexid);
 						OnPropertyChanged("indexid");
 					}
@@ -506,7 +506,7 @@ namespace CalvaNix.Entities
 					{
 						OnPropertyChanging("remark");
 						OnColumnChanging(CATEGORYColumn.remark, this._data.remark);
-						this._data.remark = value;
+						this._data.remark = value; SetModifiedState();
 						OnColumnChanged(CATEGORYColumn.remark, this._data.remark);
 						OnPropertyChanged("remark");
 					}
@@ -753,7 +753,7 @@ namespace CalvaNix.Entities
 			// Nothing is accepted when either holder is missing, and in that case the entity state
 			// is left as it was.
 			if (this._originalData == null || this._data == null)
-				return;
+				{ base.AcceptChanges(); return; }
 			this.CopyData
 				(
 				ref this._data,
@@ -765,6 +765,7 @@ namespace CalvaNix.Entities
 			// The notification carries the name of the EntityTrackingKey column and fires only
 			// when _keepChanges is set.
 			if (_keepChanges) OnPropertyChanged("EntityTrackingKey");
+			base.AcceptChanges();
 		}		
 
         

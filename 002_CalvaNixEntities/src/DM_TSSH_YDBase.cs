@@ -615,7 +615,9 @@ namespace CalvaNix.Entities
         /// Apply changes that have been made to the current record.
         /// </summary>
         public override void AcceptChanges()
-        { }
+        {
+			base.AcceptChanges();
+		}
 
         /// <summary>
         /// Determines whether the specific DataRecord object's 
@@ -734,8 +736,8 @@ namespace CalvaNix.Entities
         [Browsable(false)]
         public override EntityState EntityState
         {
-            get { return default(EntityState); }
-            set { }
+            get { return base.EntityState; }
+            set { base.EntityState = value; }
         }
 
         /// <summary>

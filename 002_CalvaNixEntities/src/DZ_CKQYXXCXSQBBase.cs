@@ -189,7 +189,7 @@ namespace CalvaNix.Entities
 				// checks a result, so only an exception from a handler stops the write.
 				this.OnPropertyChanging("id");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.id, value);				
-				this._rowData.id = value;
+				this._rowData.id = value; SetModifiedState();
 				this.OnPropertyChanged("id");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.id, value);
 				
@@ -242,7 +242,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("adder");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.adder, value);				
-				this._rowData.adder = value;
+				this._rowData.adder = value; SetModifiedState();
 				this.OnPropertyChanged("adder");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.adder, value);
 				
@@ -271,7 +271,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("addtime");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.addtime, value);				
-				this._rowData.addtime = value;
+				this._rowData.addtime = value; SetModifiedState();
 				this.OnPropertyChanged("addtime");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.addtime, value);
 				
@@ -298,7 +298,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("moder");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.moder, value);				
-				this._rowData.moder = value;
+				this._rowData.moder = value; SetModifiedState();
 				this.OnPropertyChanged("moder");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.moder, value);
 				
@@ -325,7 +325,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("modtime");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.modtime, value);				
-				this._rowData.modtime = value;
+				this._rowData.modtime = value; SetModifiedState();
 				this.OnPropertyChanged("modtime");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.modtime, value);
 				
@@ -352,7 +352,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("delstatus");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.delstatus, value);				
-				this._rowData.delstatus = value;
+				this._rowData.delstatus = value; SetModifiedState();
 				this.OnPropertyChanged("delstatus");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.delstatus, value);
 				
@@ -379,7 +379,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("datastatus");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.datastatus, value);				
-				this._rowData.datastatus = value;
+				this._rowData.datastatus = value; SetModifiedState();
 				this.OnPropertyChanged("datastatus");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.datastatus, value);
 				

@@ -295,7 +295,7 @@ namespace CalvaNix.Entities
 				// instance changes nothing and raises no notification.
 				if(this.entityData.id != value)
 				{
-					this.entityData.id = value;
+					this.entityData.id = value; SetModifiedState();
 					// Raised after the holder already contains the new value, so a listener
 					// reading id sees the updated one.
 					this.OnPropertyChanged("id");
@@ -341,7 +341,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.adder != value)
 				{
-					this.entityData.adder = value;
+					this.entityData.adder = value; SetModifiedState();
 					this.OnPropertyChanged("adder");
 				}
 			}
@@ -365,7 +365,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.addtime != value)
 				{
-					this.entityData.addtime = value;
+					this.entityData.addtime = value; SetModifiedState();
 					this.OnPropertyChanged("addtime");
 				}
 			}
@@ -385,7 +385,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.moder != value)
 				{
-					this.entityData.moder = value;
+					this.entityData.moder = value; SetModifiedState();
 					this.OnPropertyChanged("moder");
 				}
 			}
@@ -405,7 +405,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.modtime != value)
 				{
-					this.entityData.modtime = value;
+					this.entityData.modtime = value; SetModifiedState();
 					this.OnPropertyChanged("modtime");
 				}
 			}
@@ -425,7 +425,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.delstatus != value)
 				{
-					this.entityData.delstatus = value;
+					this.entityData.delstatus = value; SetModifiedState();
 					this.OnPropertyChanged("delstatus");
 				}
 			}
@@ -449,7 +449,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.datastatus != value)
 				{
-					this.entityData.datastatus = value;
+					this.entityData.datastatus = value; SetModifiedState();
 					this.OnPropertyChanged("datastatus");
 				}
 			}
@@ -469,7 +469,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ysbrq != value)
 				{
-					this.entityData.ysbrq = value;
+					this.entityData.ysbrq = value; SetModifiedState();
 					this.OnPropertyChanged("ysbrq");
 				}
 			}
@@ -489,7 +489,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.zssbrq != value)
 				{
-					this.entityData.zssbrq = value;
+					this.entityData.zssbrq = value; SetModifiedState();
 					this.OnPropertyChanged("zssbrq");
 				}
 			}
@@ -509,7 +509,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.hgqydm != value)
 				{
-					this.entityData.hgqydm = value;
+					this.entityData.hgqydm = value; SetModifiedState();
 					this.OnPropertyChanged("hgqydm");
 				}
 			}
@@ -529,7 +529,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.sbny != value)
 				{
-					this.entityData.sbny = value;
+					this.entityData.sbny = value; SetModifiedState();
 					this.OnPropertyChanged("sbny");
 				}
 			}
@@ -549,7 +549,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.pc != value)
 				{
-					this.entityData.pc = value;
+					this.entityData.pc = value; SetModifiedState();
 					this.OnPropertyChanged("pc");
 				}
 			}
@@ -569,7 +569,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.sbxh != value)
 				{
-					this.entityData.sbxh = value;
+					this.entityData.sbxh = value; SetModifiedState();
 					this.OnPropertyChanged("sbxh");
 				}
 			}
@@ -589,7 +589,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.tsjgdm != value)
 				{
-					this.entityData.tsjgdm = value;
+					this.entityData.tsjgdm = value; SetModifiedState();
 					this.OnPropertyChanged("tsjgdm");
 				}
 			}
@@ -614,7 +614,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.hgdm != value)
 				{
-					this.entityData.hgdm = value;
+					this.entityData.hgdm = value; SetModifiedState();
 					this.OnPropertyChanged("hgdm");
 				}
 			}
@@ -634,7 +634,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.hgmc != value)
 				{
-					this.entityData.hgmc = value;
+					this.entityData.hgmc = value; SetModifiedState();
 					this.OnPropertyChanged("hgmc");
 				}
 			}
@@ -654,7 +654,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.bgdh != value)
 				{
-					this.entityData.bgdh = value;
+					this.entityData.bgdh = value; SetModifiedState();
 					this.OnPropertyChanged("bgdh");
 				}
 			}
@@ -674,7 +674,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.dlzmh != value)
 				{
-					this.entityData.dlzmh = value;
+					this.entityData.dlzmh = value; SetModifiedState();
 					this.OnPropertyChanged("dlzmh");
 				}
 			}
@@ -698,7 +698,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ckrq != value)
 				{
-					this.entityData.ckrq = value;
+					this.entityData.ckrq = value; SetModifiedState();
 					this.OnPropertyChanged("ckrq");
 				}
 			}
@@ -718,7 +718,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.hxdh != value)
 				{
-					this.entityData.hxdh = value;
+					this.entityData.hxdh = value; SetModifiedState();
 					this.OnPropertyChanged("hxdh");
 				}
 			}
@@ -738,7 +738,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ckfph != value)
 				{
-					this.entityData.ckfph = value;
+					this.entityData.ckfph = value; SetModifiedState();
 					this.OnPropertyChanged("ckfph");
 				}
 			}
@@ -758,7 +758,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.spdm != value)
 				{
-					this.entityData.spdm = value;
+					this.entityData.spdm = value; SetModifiedState();
 					this.OnPropertyChanged("spdm");
 				}
 			}
@@ -778,7 +778,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.spmc != value)
 				{
-					this.entityData.spmc = value;
+					this.entityData.spmc = value; SetModifiedState();
 					this.OnPropertyChanged("spmc");
 				}
 			}
@@ -798,7 +798,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.jldw_mc != value)
 				{
-					this.entityData.jldw_mc = value;
+					this.entityData.jldw_mc = value; SetModifiedState();
 					this.OnPropertyChanged("jldw_mc");
 				}
 			}
@@ -818,7 +818,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.jldw != value)
 				{
-					this.entityData.jldw = value;
+					this.entityData.jldw = value; SetModifiedState();
 					this.OnPropertyChanged("jldw");
 				}
 			}
@@ -842,7 +842,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.cksl != value)
 				{
-					this.entityData.cksl = value;
+					this.entityData.cksl = value; SetModifiedState();
 					this.OnPropertyChanged("cksl");
 				}
 			}
@@ -862,7 +862,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.mylaj != value)
 				{
-					this.entityData.mylaj = value;
+					this.entityData.mylaj = value; SetModifiedState();
 					this.OnPropertyChanged("mylaj");
 				}
 			}
@@ -882,7 +882,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.jsje != value)
 				{
-					this.entityData.jsje = value;
+					this.entityData.jsje = value; SetModifiedState();
 					this.OnPropertyChanged("jsje");
 				}
 			}
@@ -902,7 +902,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.wh_rmbpj != value)
 				{
-					this.entityData.wh_rmbpj = value;
+					this.entityData.wh_rmbpj = value; SetModifiedState();
 					this.OnPropertyChanged("wh_rmbpj");
 				}
 			}
@@ -922,7 +922,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytse_zzs != value)
 				{
-					this.entityData.ytse_zzs = value;
+					this.entityData.ytse_zzs = value; SetModifiedState();
 					this.OnPropertyChanged("ytse_zzs");
 				}
 			}
@@ -942,7 +942,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytse_xfs != value)
 				{
-					this.entityData.ytse_xfs = value;
+					this.entityData.ytse_xfs = value; SetModifiedState();
 					this.OnPropertyChanged("ytse_xfs");
 				}
 			}
@@ -962,7 +962,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytse_hj != value)
 				{
-					this.entityData.ytse_hj = value;
+					this.entityData.ytse_hj = value; SetModifiedState();
 					this.OnPropertyChanged("ytse_hj");
 				}
 			}
@@ -982,7 +982,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.thsl != value)
 				{
-					this.entityData.thsl = value;
+					this.entityData.thsl = value; SetModifiedState();
 					this.OnPropertyChanged("thsl");
 				}
 			}
@@ -1002,7 +1002,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.th_jsje != value)
 				{
-					this.entityData.th_jsje = value;
+					this.entityData.th_jsje = value; SetModifiedState();
 					this.OnPropertyChanged("th_jsje");
 				}
 			}
@@ -1022,7 +1022,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.tsl != value)
 				{
-					this.entityData.tsl = value;
+					this.entityData.tsl = value; SetModifiedState();
 					this.OnPropertyChanged("tsl");
 				}
 			}
@@ -1042,7 +1042,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytzmdtse != value)
 				{
-					this.entityData.ytzmdtse = value;
+					this.entityData.ytzmdtse = value; SetModifiedState();
 					this.OnPropertyChanged("ytzmdtse");
 				}
 			}
@@ -1062,7 +1062,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ythytse_zzs != value)
 				{
-					this.entityData.ythytse_zzs = value;
+					this.entityData.ythytse_zzs = value; SetModifiedState();
 					this.OnPropertyChanged("ythytse_zzs");
 				}
 			}
@@ -1082,7 +1082,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ythytse_xfs != value)
 				{
-					this.entityData.ythytse_xfs = value;
+					this.entityData.ythytse_xfs = value; SetModifiedState();
 					this.OnPropertyChanged("ythytse_xfs");
 				}
 			}
@@ -1102,7 +1102,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ythytse_hj != value)
 				{
-					this.entityData.ythytse_hj = value;
+					this.entityData.ythytse_hj = value; SetModifiedState();
 					this.OnPropertyChanged("ythytse_hj");
 				}
 			}
@@ -1122,7 +1122,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytzmdts_jkshm != value)
 				{
-					this.entityData.ytzmdts_jkshm = value;
+					this.entityData.ytzmdts_jkshm = value; SetModifiedState();
 					this.OnPropertyChanged("ytzmdts_jkshm");
 				}
 			}
@@ -1142,7 +1142,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytzmdts_jkshm_rkrq != value)
 				{
-					this.entityData.ytzmdts_jkshm_rkrq = value;
+					this.entityData.ytzmdts_jkshm_rkrq = value; SetModifiedState();
 					this.OnPropertyChanged("ytzmdts_jkshm_rkrq");
 				}
 			}
@@ -1162,7 +1162,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytzzs_jkshm != value)
 				{
-					this.entityData.ytzzs_jkshm = value;
+					this.entityData.ytzzs_jkshm = value; SetModifiedState();
 					this.OnPropertyChanged("ytzzs_jkshm");
 				}
 			}
@@ -1182,7 +1182,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytzzs_jkshm_rkrq != value)
 				{
-					this.entityData.ytzzs_jkshm_rkrq = value;
+					this.entityData.ytzzs_jkshm_rkrq = value; SetModifiedState();
 					this.OnPropertyChanged("ytzzs_jkshm_rkrq");
 				}
 			}
@@ -1202,7 +1202,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytxfs_jkshm != value)
 				{
-					this.entityData.ytxfs_jkshm = value;
+					this.entityData.ytxfs_jkshm = value; SetModifiedState();
 					this.OnPropertyChanged("ytxfs_jkshm");
 				}
 			}
@@ -1222,7 +1222,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.ytxfs_jkshm_rkrq != value)
 				{
-					this.entityData.ytxfs_jkshm_rkrq = value;
+					this.entityData.ytxfs_jkshm_rkrq = value; SetModifiedState();
 					this.OnPropertyChanged("ytxfs_jkshm_rkrq");
 				}
 			}
@@ -1242,7 +1242,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.bz != value)
 				{
-					this.entityData.bz = value;
+					this.entityData.bz = value; SetModifiedState();
 					this.OnPropertyChanged("bz");
 				}
 			}
@@ -1262,7 +1262,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.blzd1 != value)
 				{
-					this.entityData.blzd1 = value;
+					this.entityData.blzd1 = value; SetModifiedState();
 					this.OnPropertyChanged("blzd1");
 				}
 			}
@@ -1282,7 +1282,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.blzd2 != value)
 				{
-					this.entityData.blzd2 = value;
+					this.entityData.blzd2 = value; SetModifiedState();
 					this.OnPropertyChanged("blzd2");
 				}
 			}
@@ -1306,7 +1306,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.blzd3 != value)
 				{
-					this.entityData.blzd3 = value;
+					this.entityData.blzd3 = value; SetModifiedState();
 					this.OnPropertyChanged("blzd3");
 				}
 			}
@@ -1326,7 +1326,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.blzd4 != value)
 				{
-					this.entityData.blzd4 = value;
+					this.entityData.blzd4 = value; SetModifiedState();
 					this.OnPropertyChanged("blzd4");
 				}
 			}
@@ -1346,7 +1346,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.fk_hzb_id != value)
 				{
-					this.entityData.fk_hzb_id = value;
+					this.entityData.fk_hzb_id = value; SetModifiedState();
 					this.OnPropertyChanged("fk_hzb_id");
 				}
 			}
@@ -1366,7 +1366,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.sb_hzb_id != value)
 				{
-					this.entityData.sb_hzb_id = value;
+					this.entityData.sb_hzb_id = value; SetModifiedState();
 					this.OnPropertyChanged("sb_hzb_id");
 				}
 			}
@@ -1386,7 +1386,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.shrq != value)
 				{
-					this.entityData.shrq = value;
+					this.entityData.shrq = value; SetModifiedState();
 					this.OnPropertyChanged("shrq");
 				}
 			}
@@ -1406,7 +1406,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.fkrq != value)
 				{
-					this.entityData.fkrq = value;
+					this.entityData.fkrq = value; SetModifiedState();
 					this.OnPropertyChanged("fkrq");
 				}
 			}
@@ -1426,7 +1426,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.jhpzh != value)
 				{
-					this.entityData.jhpzh = value;
+					this.entityData.jhpzh = value; SetModifiedState();
 					this.OnPropertyChanged("jhpzh");
 				}
 			}
@@ -1450,7 +1450,7 @@ namespace CalvaNix.Entities
 			{
 				if(this.entityData.zmlx != value)
 				{
-					this.entityData.zmlx = value;
+					this.entityData.zmlx = value; SetModifiedState();
 					this.OnPropertyChanged("zmlx");
 				}
 			}
@@ -1967,6 +1967,7 @@ namespace CalvaNix.Entities
 			this.RemoveState(EntityState.Added);
 			this.RemoveState(EntityState.Changed);
 			this.RemoveState(EntityState.Deleted);
+			base.AcceptChanges();
 		}
 		
 		#region Changed Properties

@@ -1142,6 +1142,7 @@ namespace CalvaNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void AcceptChanges()
         {
+        	base.AcceptChanges();
         }
 				
 		/// <summary>
@@ -1337,12 +1338,9 @@ namespace CalvaNix.Entities
             // Overrides the EntityBase member and is hidden from property grids. The nested holder
             // declares its own EntityState property and a private _entityState field.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return default(EntityState); }
+            get { return base.EntityState; }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            set 
-			{
- 
-			}
+            set { base.EntityState = value; }
         }
 
 		

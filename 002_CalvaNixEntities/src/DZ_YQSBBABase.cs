@@ -463,7 +463,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnidChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).id = value;
+					((DZ_YQSBBAEntityData)Data).id = value; SetModifiedState();
 	
 					// A hook that throws before the write stops the setter with Data unchanged. A
 					// hook that throws after the write leaves the new value stored, and the
@@ -534,7 +534,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnadderChanging((System.Int64)value);
 	
-					((DZ_YQSBBAEntityData)Data).adder = value;
+					((DZ_YQSBBAEntityData)Data).adder = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnadderChanged((System.Int64)value);
@@ -571,7 +571,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnaddtimeChanging((System.DateTime)value);
 	
-					((DZ_YQSBBAEntityData)Data).addtime = value;
+					((DZ_YQSBBAEntityData)Data).addtime = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnaddtimeChanged((System.DateTime)value);
@@ -603,7 +603,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnmoderChanging((System.Int64)value);
 	
-					((DZ_YQSBBAEntityData)Data).moder = value;
+					((DZ_YQSBBAEntityData)Data).moder = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnmoderChanged((System.Int64)value);
@@ -637,7 +637,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnmodtimeChanging((System.DateTime)value);
 	
-					((DZ_YQSBBAEntityData)Data).modtime = value;
+					((DZ_YQSBBAEntityData)Data).modtime = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnmodtimeChanged((System.DateTime)value);
@@ -671,7 +671,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OndelstatusChanging((System.Int64)value);
 	
-					((DZ_YQSBBAEntityData)Data).delstatus = value;
+					((DZ_YQSBBAEntityData)Data).delstatus = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OndelstatusChanged((System.Int64)value);
@@ -705,7 +705,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OndatastatusChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).datastatus = value;
+					((DZ_YQSBBAEntityData)Data).datastatus = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OndatastatusChanged((System.String)value);
@@ -1417,7 +1417,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onckxse_myChanging((System.Decimal)value);
 	
-					((DZ_YQSBBAEntityData)Data).ckxse_my = value;
+					((DZ_YQSBBAEntityData)Data).ckxse_my = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onckxse_myChanged((System.Decimal)value);
@@ -1451,7 +1451,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onsqyy_sblyChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).sqyy_sbly = value;
+					((DZ_YQSBBAEntityData)Data).sqyy_sbly = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onsqyy_sblyChanged((System.String)value);

@@ -909,7 +909,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
-		{		
+		{
+			base.AcceptChanges();
 		}
 
 		/// <summary>
@@ -1107,15 +1108,10 @@ namespace CalvaNix.Entities
 			// Overrides the base state property; the nested data record starts in
 			// EntityState.Added.
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			get
-			{
-				return default(EntityState);
-			}
+			get { return base.EntityState; }
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			set
-			{
-			}
+			set { base.EntityState = value; }
 		}
 		#endregion
 

@@ -241,7 +241,7 @@ namespace CalvaNix.Entities
 						 _current = CloneEntityData(_original);						
 					// The new value goes only into the current copy, and any original snapshot
 					// keeps the old value, which is what IsPropertyChanged compares against.
-					this._current.id = value;
+					this._current.id = value; SetModifiedState();
 					
 					// The base OnColumnChanged only copies EntityState onto the under-change copy;
 					// it does not mark the entity as modified, so EntityState stays as it was
@@ -310,7 +310,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.adder = value;
+					this._current.adder = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.adder);
 				}
@@ -350,7 +350,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.addtime = value;
+					this._current.addtime = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.addtime);
 				}
@@ -389,7 +389,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.moder = value;
+					this._current.moder = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.moder);
 				}
@@ -427,7 +427,7 @@ namespace CalvaNix.Entities
 						 _current = CloneEntityData(_original);						
 					// Writing other columns never updates modtime or moder, so these audit columns
 					// change only when a caller sets them.
-					this._current.modtime = value;
+					this._current.modtime = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.modtime);
 				}
@@ -465,7 +465,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.delstatus = value;
+					this._current.delstatus = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.delstatus);
 				}
@@ -503,7 +503,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.datastatus = value;
+					this._current.datastatus = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.datastatus);
 				}
@@ -1308,9 +1308,10 @@ namespace CalvaNix.Entities
 
             // The current copy is kept as it is and only the snapshot is dropped. Until a new
             // snapshot is set, IsPropertyChanged then returns false for every column.
-            if (this._original == null) return;
+            if (this._original == null) { base.AcceptChanges(); return; }
 
-			this._original = null;			
+			this._original = null;
+			base.AcceptChanges();
 		}
 		
 		/// <summary>

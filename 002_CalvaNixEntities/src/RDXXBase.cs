@@ -352,7 +352,7 @@ namespace CalvaNix.Entities
 				// value still raises both events. It also leaves EntityState unchanged; every
 				// other setter below follows this same pattern.
 				this.OnColumnChanging(RDXXColumn.id);
-				this._entityData.id = value;
+				this._entityData.id = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.id);
 			}
 		}
@@ -392,7 +392,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.adder);
-				this._entityData.adder = value;
+				this._entityData.adder = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.adder);
 			}
 		}
@@ -415,7 +415,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.addtime);
-				this._entityData.addtime = value;
+				this._entityData.addtime = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.addtime);
 			}
 		}
@@ -438,7 +438,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.moder);
-				this._entityData.moder = value;
+				this._entityData.moder = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.moder);
 			}
 		}
@@ -461,7 +461,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.modtime);
-				this._entityData.modtime = value;
+				this._entityData.modtime = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.modtime);
 			}
 		}
@@ -484,7 +484,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.delstatus);
-				this._entityData.delstatus = value;
+				this._entityData.delstatus = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.delstatus);
 			}
 		}
@@ -1400,7 +1400,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.cm_version);
-				this._entityData.cm_version = value;
+				this._entityData.cm_version = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.cm_version);
 			}
 		}
@@ -1423,7 +1423,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.PrivilegeVersion);
-				this._entityData.PrivilegeVersion = value;
+				this._entityData.PrivilegeVersion = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.PrivilegeVersion);
 			}
 		}
@@ -1794,6 +1794,7 @@ namespace CalvaNix.Entities
 			// _entityData, so a later CancelChanges restores that state too. Example: set
 			// TaxpayerName to "X", call AcceptChanges, and IsPropertyChanged(NSRMC) becomes false.
 			this._original = (RDXXEntityData)this._entityData.Clone();
+			base.AcceptChanges();
 		}
 		#endregion
 		

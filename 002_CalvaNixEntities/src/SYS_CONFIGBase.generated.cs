@@ -502,7 +502,7 @@ namespace CalvaNix.Entities
 					// Changing handlers run before the write. If one throws, the old value stays
 					// in place, because the exception leaves the setter before the assignment.
 					OnColumnChanging(SYS_CONFIGColumn.syscfg_ID);
-					this._entityData.syscfg_ID = value;
+					this._entityData.syscfg_ID = value; SetModifiedState();
 					// Changed handlers are invoked twice: this call passes args with only the
 					// column, and the next passes the change-event object as the value argument. A
 					// handler that throws on the first call prevents the second.
@@ -557,7 +557,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.bell_set, this._entityData.bell_set, value);
 					OnColumnChanging(SYS_CONFIGColumn.bell_set);
-					this._entityData.bell_set = value;
+					this._entityData.bell_set = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.bell_set);
 					OnColumnChanged(SYS_CONFIGColumn.bell_set, e); 
 				}
@@ -586,7 +586,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.current_ym, this._entityData.current_ym, value);
 					OnColumnChanging(SYS_CONFIGColumn.current_ym);
-					this._entityData.current_ym = value;
+					this._entityData.current_ym = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.current_ym);
 					OnColumnChanged(SYS_CONFIGColumn.current_ym, e); 
 				}
@@ -614,7 +614,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.fk_path, this._entityData.fk_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.fk_path);
-					this._entityData.fk_path = value;
+					this._entityData.fk_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.fk_path);
 					OnColumnChanged(SYS_CONFIGColumn.fk_path, e); 
 				}
@@ -642,7 +642,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.have_tooltip, this._entityData.have_tooltip, value);
 					OnColumnChanging(SYS_CONFIGColumn.have_tooltip);
-					this._entityData.have_tooltip = value;
+					this._entityData.have_tooltip = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.have_tooltip);
 					OnColumnChanged(SYS_CONFIGColumn.have_tooltip, e); 
 				}
@@ -670,7 +670,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.net_data_path, this._entityData.net_data_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.net_data_path);
-					this._entityData.net_data_path = value;
+					this._entityData.net_data_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.net_data_path);
 					OnColumnChanged(SYS_CONFIGColumn.net_data_path, e); 
 				}
@@ -698,7 +698,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.sb_path, this._entityData.sb_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.sb_path);
-					this._entityData.sb_path = value;
+					this._entityData.sb_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.sb_path);
 					OnColumnChanged(SYS_CONFIGColumn.sb_path, e); 
 				}
@@ -753,7 +753,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.dzsq_month, this._entityData.dzsq_month, value);
 					OnColumnChanging(SYS_CONFIGColumn.dzsq_month);
-					this._entityData.dzsq_month = value;
+					this._entityData.dzsq_month = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.dzsq_month);
 					OnColumnChanged(SYS_CONFIGColumn.dzsq_month, e); 
 				}
@@ -781,7 +781,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.jl_have, this._entityData.jl_have, value);
 					OnColumnChanging(SYS_CONFIGColumn.jl_have);
-					this._entityData.jl_have = value;
+					this._entityData.jl_have = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.jl_have);
 					OnColumnChanged(SYS_CONFIGColumn.jl_have, e); 
 				}
@@ -808,7 +808,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.jl_kj_mode, this._entityData.jl_kj_mode, value);
 					OnColumnChanging(SYS_CONFIGColumn.jl_kj_mode);
-					this._entityData.jl_kj_mode = value;
+					this._entityData.jl_kj_mode = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.jl_kj_mode);
 					OnColumnChanged(SYS_CONFIGColumn.jl_kj_mode, e); 
 				}
@@ -835,7 +835,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.mdt_js_mode, this._entityData.mdt_js_mode, value);
 					OnColumnChanging(SYS_CONFIGColumn.mdt_js_mode);
-					this._entityData.mdt_js_mode = value;
+					this._entityData.mdt_js_mode = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.mdt_js_mode);
 					OnColumnChanged(SYS_CONFIGColumn.mdt_js_mode, e); 
 				}
@@ -863,7 +863,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.mdt_js_mode_a, this._entityData.mdt_js_mode_a, value);
 					OnColumnChanging(SYS_CONFIGColumn.mdt_js_mode_a);
-					this._entityData.mdt_js_mode_a = value;
+					this._entityData.mdt_js_mode_a = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.mdt_js_mode_a);
 					OnColumnChanged(SYS_CONFIGColumn.mdt_js_mode_a, e); 
 				}
@@ -890,7 +890,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.chk_cmcode, this._entityData.chk_cmcode, value);
 					OnColumnChanging(SYS_CONFIGColumn.chk_cmcode);
-					this._entityData.chk_cmcode = value;
+					this._entityData.chk_cmcode = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.chk_cmcode);
 					OnColumnChanged(SYS_CONFIGColumn.chk_cmcode, e); 
 				}
@@ -917,7 +917,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.telenet_address, this._entityData.telenet_address, value);
 					OnColumnChanging(SYS_CONFIGColumn.telenet_address);
-					this._entityData.telenet_address = value;
+					this._entityData.telenet_address = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.telenet_address);
 					OnColumnChanged(SYS_CONFIGColumn.telenet_address, e); 
 				}
@@ -945,7 +945,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.jzsb_path, this._entityData.jzsb_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.jzsb_path);
-					this._entityData.jzsb_path = value;
+					this._entityData.jzsb_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.jzsb_path);
 					OnColumnChanged(SYS_CONFIGColumn.jzsb_path, e); 
 				}
@@ -972,7 +972,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.jzfk_path, this._entityData.jzfk_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.jzfk_path);
-					this._entityData.jzfk_path = value;
+					this._entityData.jzfk_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.jzfk_path);
 					OnColumnChanged(SYS_CONFIGColumn.jzfk_path, e); 
 				}
@@ -999,7 +999,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.jz_sb_ym, this._entityData.jz_sb_ym, value);
 					OnColumnChanging(SYS_CONFIGColumn.jz_sb_ym);
-					this._entityData.jz_sb_ym = value;
+					this._entityData.jz_sb_ym = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.jz_sb_ym);
 					OnColumnChanged(SYS_CONFIGColumn.jz_sb_ym, e); 
 				}
@@ -1027,7 +1027,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.qs_mode, this._entityData.qs_mode, value);
 					OnColumnChanging(SYS_CONFIGColumn.qs_mode);
-					this._entityData.qs_mode = value;
+					this._entityData.qs_mode = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.qs_mode);
 					OnColumnChanged(SYS_CONFIGColumn.qs_mode, e); 
 				}
@@ -1055,7 +1055,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.qsfk_path, this._entityData.qsfk_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.qsfk_path);
-					this._entityData.qsfk_path = value;
+					this._entityData.qsfk_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.qsfk_path);
 					OnColumnChanged(SYS_CONFIGColumn.qsfk_path, e); 
 				}
@@ -1082,7 +1082,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.qssb_path, this._entityData.qssb_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.qssb_path);
-					this._entityData.qssb_path = value;
+					this._entityData.qssb_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.qssb_path);
 					OnColumnChanged(SYS_CONFIGColumn.qssb_path, e); 
 				}
@@ -1109,7 +1109,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.cbjc_Max, this._entityData.cbjc_Max, value);
 					OnColumnChanging(SYS_CONFIGColumn.cbjc_Max);
-					this._entityData.cbjc_Max = value;
+					this._entityData.cbjc_Max = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.cbjc_Max);
 					OnColumnChanged(SYS_CONFIGColumn.cbjc_Max, e); 
 				}
@@ -1136,7 +1136,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.cbjc_Min, this._entityData.cbjc_Min, value);
 					OnColumnChanging(SYS_CONFIGColumn.cbjc_Min);
-					this._entityData.cbjc_Min = value;
+					this._entityData.cbjc_Min = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.cbjc_Min);
 					OnColumnChanged(SYS_CONFIGColumn.cbjc_Min, e); 
 				}
@@ -1163,7 +1163,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.sb_month, this._entityData.sb_month, value);
 					OnColumnChanging(SYS_CONFIGColumn.sb_month);
-					this._entityData.sb_month = value;
+					this._entityData.sb_month = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.sb_month);
 					OnColumnChanged(SYS_CONFIGColumn.sb_month, e); 
 				}
@@ -1190,7 +1190,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.hxd_month, this._entityData.hxd_month, value);
 					OnColumnChanging(SYS_CONFIGColumn.hxd_month);
-					this._entityData.hxd_month = value;
+					this._entityData.hxd_month = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.hxd_month);
 					OnColumnChanged(SYS_CONFIGColumn.hxd_month, e); 
 				}
@@ -1217,7 +1217,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.ycsb_set, this._entityData.ycsb_set, value);
 					OnColumnChanging(SYS_CONFIGColumn.ycsb_set);
-					this._entityData.ycsb_set = value;
+					this._entityData.ycsb_set = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.ycsb_set);
 					OnColumnChanged(SYS_CONFIGColumn.ycsb_set, e); 
 				}
@@ -1244,7 +1244,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.set_zsl, this._entityData.set_zsl, value);
 					OnColumnChanging(SYS_CONFIGColumn.set_zsl);
-					this._entityData.set_zsl = value;
+					this._entityData.set_zsl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.set_zsl);
 					OnColumnChanged(SYS_CONFIGColumn.set_zsl, e); 
 				}
@@ -1272,7 +1272,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.baqnt_fdbl, this._entityData.baqnt_fdbl, value);
 					OnColumnChanging(SYS_CONFIGColumn.baqnt_fdbl);
-					this._entityData.baqnt_fdbl = value;
+					this._entityData.baqnt_fdbl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.baqnt_fdbl);
 					OnColumnChanged(SYS_CONFIGColumn.baqnt_fdbl, e); 
 				}
@@ -1299,7 +1299,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.baamt_fdbl, this._entityData.baamt_fdbl, value);
 					OnColumnChanging(SYS_CONFIGColumn.baamt_fdbl);
-					this._entityData.baamt_fdbl = value;
+					this._entityData.baamt_fdbl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.baamt_fdbl);
 					OnColumnChanged(SYS_CONFIGColumn.baamt_fdbl, e); 
 				}
@@ -1326,7 +1326,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.chk_notice, this._entityData.chk_notice, value);
 					OnColumnChanging(SYS_CONFIGColumn.chk_notice);
-					this._entityData.chk_notice = value;
+					this._entityData.chk_notice = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.chk_notice);
 					OnColumnChanged(SYS_CONFIGColumn.chk_notice, e); 
 				}
@@ -1353,7 +1353,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.notice_port, this._entityData.notice_port, value);
 					OnColumnChanging(SYS_CONFIGColumn.notice_port);
-					this._entityData.notice_port = value;
+					this._entityData.notice_port = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.notice_port);
 					OnColumnChanged(SYS_CONFIGColumn.notice_port, e); 
 				}
@@ -1380,7 +1380,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.ycsb_pass, this._entityData.ycsb_pass, value);
 					OnColumnChanging(SYS_CONFIGColumn.ycsb_pass);
-					this._entityData.ycsb_pass = value;
+					this._entityData.ycsb_pass = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.ycsb_pass);
 					OnColumnChanged(SYS_CONFIGColumn.ycsb_pass, e); 
 				}
@@ -1407,7 +1407,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.login_port, this._entityData.login_port, value);
 					OnColumnChanging(SYS_CONFIGColumn.login_port);
-					this._entityData.login_port = value;
+					this._entityData.login_port = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.login_port);
 					OnColumnChanged(SYS_CONFIGColumn.login_port, e); 
 				}
@@ -1434,7 +1434,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.up_set, this._entityData.up_set, value);
 					OnColumnChanging(SYS_CONFIGColumn.up_set);
-					this._entityData.up_set = value;
+					this._entityData.up_set = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.up_set);
 					OnColumnChanged(SYS_CONFIGColumn.up_set, e); 
 				}
@@ -1461,7 +1461,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.is_firstlogin, this._entityData.is_firstlogin, value);
 					OnColumnChanging(SYS_CONFIGColumn.is_firstlogin);
-					this._entityData.is_firstlogin = value;
+					this._entityData.is_firstlogin = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.is_firstlogin);
 					OnColumnChanged(SYS_CONFIGColumn.is_firstlogin, e); 
 				}
@@ -1488,7 +1488,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.sz_path, this._entityData.sz_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.sz_path);
-					this._entityData.sz_path = value;
+					this._entityData.sz_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.sz_path);
 					OnColumnChanged(SYS_CONFIGColumn.sz_path, e); 
 				}
@@ -1515,7 +1515,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.cq_month, this._entityData.cq_month, value);
 					OnColumnChanging(SYS_CONFIGColumn.cq_month);
-					this._entityData.cq_month = value;
+					this._entityData.cq_month = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.cq_month);
 					OnColumnChanged(SYS_CONFIGColumn.cq_month, e); 
 				}
@@ -1542,7 +1542,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.bgdtz_date, this._entityData.bgdtz_date, value);
 					OnColumnChanging(SYS_CONFIGColumn.bgdtz_date);
-					this._entityData.bgdtz_date = value;
+					this._entityData.bgdtz_date = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.bgdtz_date);
 					OnColumnChanged(SYS_CONFIGColumn.bgdtz_date, e); 
 				}
@@ -1569,7 +1569,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.carry_bgd_no, this._entityData.carry_bgd_no, value);
 					OnColumnChanging(SYS_CONFIGColumn.carry_bgd_no);
-					this._entityData.carry_bgd_no = value;
+					this._entityData.carry_bgd_no = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.carry_bgd_no);
 					OnColumnChanged(SYS_CONFIGColumn.carry_bgd_no, e); 
 				}
@@ -1595,7 +1595,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.tssb_date, this._entityData.tssb_date, value);
 					OnColumnChanging(SYS_CONFIGColumn.tssb_date);
-					this._entityData.tssb_date = value;
+					this._entityData.tssb_date = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.tssb_date);
 					OnColumnChanged(SYS_CONFIGColumn.tssb_date, e); 
 				}
@@ -1622,7 +1622,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.background, this._entityData.background, value);
 					OnColumnChanging(SYS_CONFIGColumn.background);
-					this._entityData.background = value;
+					this._entityData.background = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.background);
 					OnColumnChanged(SYS_CONFIGColumn.background, e); 
 				}
@@ -1649,7 +1649,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.chk_news, this._entityData.chk_news, value);
 					OnColumnChanging(SYS_CONFIGColumn.chk_news);
-					this._entityData.chk_news = value;
+					this._entityData.chk_news = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.chk_news);
 					OnColumnChanged(SYS_CONFIGColumn.chk_news, e); 
 				}
@@ -1676,7 +1676,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.chk_ciftofob, this._entityData.chk_ciftofob, value);
 					OnColumnChanging(SYS_CONFIGColumn.chk_ciftofob);
-					this._entityData.chk_ciftofob = value;
+					this._entityData.chk_ciftofob = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.chk_ciftofob);
 					OnColumnChanged(SYS_CONFIGColumn.chk_ciftofob, e); 
 				}
@@ -1703,7 +1703,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.chk_bl, this._entityData.chk_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.chk_bl);
-					this._entityData.chk_bl = value;
+					this._entityData.chk_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.chk_bl);
 					OnColumnChanged(SYS_CONFIGColumn.chk_bl, e); 
 				}
@@ -1730,7 +1730,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.txt_bl, this._entityData.txt_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.txt_bl);
-					this._entityData.txt_bl = value;
+					this._entityData.txt_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.txt_bl);
 					OnColumnChanged(SYS_CONFIGColumn.txt_bl, e); 
 				}
@@ -1757,7 +1757,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.chk_zsbl, this._entityData.chk_zsbl, value);
 					OnColumnChanging(SYS_CONFIGColumn.chk_zsbl);
-					this._entityData.chk_zsbl = value;
+					this._entityData.chk_zsbl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.chk_zsbl);
 					OnColumnChanged(SYS_CONFIGColumn.chk_zsbl, e); 
 				}
@@ -1784,7 +1784,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.txt_yf_bl, this._entityData.txt_yf_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.txt_yf_bl);
-					this._entityData.txt_yf_bl = value;
+					this._entityData.txt_yf_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.txt_yf_bl);
 					OnColumnChanged(SYS_CONFIGColumn.txt_yf_bl, e); 
 				}
@@ -1811,7 +1811,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.txt_bf_bl, this._entityData.txt_bf_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.txt_bf_bl);
-					this._entityData.txt_bf_bl = value;
+					this._entityData.txt_bf_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.txt_bf_bl);
 					OnColumnChanged(SYS_CONFIGColumn.txt_bf_bl, e); 
 				}
@@ -1838,7 +1838,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.txt_zf_bl, this._entityData.txt_zf_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.txt_zf_bl);
-					this._entityData.txt_zf_bl = value;
+					this._entityData.txt_zf_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.txt_zf_bl);
 					OnColumnChanged(SYS_CONFIGColumn.txt_zf_bl, e); 
 				}
@@ -1865,7 +1865,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.txt_bgd_cardnum, this._entityData.txt_bgd_cardnum, value);
 					OnColumnChanging(SYS_CONFIGColumn.txt_bgd_cardnum);
-					this._entityData.txt_bgd_cardnum = value;
+					this._entityData.txt_bgd_cardnum = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.txt_bgd_cardnum);
 					OnColumnChanged(SYS_CONFIGColumn.txt_bgd_cardnum, e); 
 				}
@@ -1892,7 +1892,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.txt_bgd_pwd, this._entityData.txt_bgd_pwd, value);
 					OnColumnChanging(SYS_CONFIGColumn.txt_bgd_pwd);
-					this._entityData.txt_bgd_pwd = value;
+					this._entityData.txt_bgd_pwd = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.txt_bgd_pwd);
 					OnColumnChanged(SYS_CONFIGColumn.txt_bgd_pwd, e); 
 				}
@@ -1918,7 +1918,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.opt_yf_bl, this._entityData.opt_yf_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.opt_yf_bl);
-					this._entityData.opt_yf_bl = value;
+					this._entityData.opt_yf_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.opt_yf_bl);
 					OnColumnChanged(SYS_CONFIGColumn.opt_yf_bl, e); 
 				}
@@ -1945,7 +1945,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.opt_bf_bl, this._entityData.opt_bf_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.opt_bf_bl);
-					this._entityData.opt_bf_bl = value;
+					this._entityData.opt_bf_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.opt_bf_bl);
 					OnColumnChanged(SYS_CONFIGColumn.opt_bf_bl, e); 
 				}
@@ -1972,7 +1972,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.opt_zf_bl, this._entityData.opt_zf_bl, value);
 					OnColumnChanging(SYS_CONFIGColumn.opt_zf_bl);
-					this._entityData.opt_zf_bl = value;
+					this._entityData.opt_zf_bl = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.opt_zf_bl);
 					OnColumnChanged(SYS_CONFIGColumn.opt_zf_bl, e); 
 				}
@@ -1999,7 +1999,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.read_dialog, this._entityData.read_dialog, value);
 					OnColumnChanging(SYS_CONFIGColumn.read_dialog);
-					this._entityData.read_dialog = value;
+					this._entityData.read_dialog = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.read_dialog);
 					OnColumnChanged(SYS_CONFIGColumn.read_dialog, e); 
 				}
@@ -2026,7 +2026,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.opt_ldlp_no, this._entityData.opt_ldlp_no, value);
 					OnColumnChanging(SYS_CONFIGColumn.opt_ldlp_no);
-					this._entityData.opt_ldlp_no = value;
+					this._entityData.opt_ldlp_no = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.opt_ldlp_no);
 					OnColumnChanged(SYS_CONFIGColumn.opt_ldlp_no, e); 
 				}
@@ -2052,7 +2052,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.websb_address, this._entityData.websb_address, value);
 					OnColumnChanging(SYS_CONFIGColumn.websb_address);
-					this._entityData.websb_address = value;
+					this._entityData.websb_address = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.websb_address);
 					OnColumnChanged(SYS_CONFIGColumn.websb_address, e); 
 				}
@@ -2079,7 +2079,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.UpdateUserID, this._entityData.UpdateUserID, value);
 					OnColumnChanging(SYS_CONFIGColumn.UpdateUserID);
-					this._entityData.UpdateUserID = value;
+					this._entityData.UpdateUserID = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.UpdateUserID);
 					OnColumnChanged(SYS_CONFIGColumn.UpdateUserID, e); 
 				}
@@ -2107,7 +2107,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.UpdateTime, this._entityData.UpdateTime, value);
 					OnColumnChanging(SYS_CONFIGColumn.UpdateTime);
-					this._entityData.UpdateTime = value;
+					this._entityData.UpdateTime = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.UpdateTime);
 					OnColumnChanged(SYS_CONFIGColumn.UpdateTime, e); 
 				}
@@ -2135,7 +2135,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.firstRun, this._entityData.firstRun, value);
 					OnColumnChanging(SYS_CONFIGColumn.firstRun);
-					this._entityData.firstRun = value;
+					this._entityData.firstRun = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.firstRun);
 					OnColumnChanged(SYS_CONFIGColumn.firstRun, e); 
 				}
@@ -2162,7 +2162,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.patchVersion, this._entityData.patchVersion, value);
 					OnColumnChanging(SYS_CONFIGColumn.patchVersion);
-					this._entityData.patchVersion = value;
+					this._entityData.patchVersion = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.patchVersion);
 					OnColumnChanged(SYS_CONFIGColumn.patchVersion, e); 
 				}
@@ -2189,7 +2189,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.ycfw_flag, this._entityData.ycfw_flag, value);
 					OnColumnChanging(SYS_CONFIGColumn.ycfw_flag);
-					this._entityData.ycfw_flag = value;
+					this._entityData.ycfw_flag = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.ycfw_flag);
 					OnColumnChanged(SYS_CONFIGColumn.ycfw_flag, e); 
 				}
@@ -2216,7 +2216,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.cptype, this._entityData.cptype, value);
 					OnColumnChanging(SYS_CONFIGColumn.cptype);
-					this._entityData.cptype = value;
+					this._entityData.cptype = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.cptype);
 					OnColumnChanged(SYS_CONFIGColumn.cptype, e); 
 				}
@@ -2243,7 +2243,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.vpdn_flag, this._entityData.vpdn_flag, value);
 					OnColumnChanging(SYS_CONFIGColumn.vpdn_flag);
-					this._entityData.vpdn_flag = value;
+					this._entityData.vpdn_flag = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.vpdn_flag);
 					OnColumnChanged(SYS_CONFIGColumn.vpdn_flag, e); 
 				}
@@ -2269,7 +2269,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.vpdnPath, this._entityData.vpdnPath, value);
 					OnColumnChanging(SYS_CONFIGColumn.vpdnPath);
-					this._entityData.vpdnPath = value;
+					this._entityData.vpdnPath = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.vpdnPath);
 					OnColumnChanged(SYS_CONFIGColumn.vpdnPath, e); 
 				}
@@ -2296,7 +2296,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.vpdnUser, this._entityData.vpdnUser, value);
 					OnColumnChanging(SYS_CONFIGColumn.vpdnUser);
-					this._entityData.vpdnUser = value;
+					this._entityData.vpdnUser = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.vpdnUser);
 					OnColumnChanged(SYS_CONFIGColumn.vpdnUser, e); 
 				}
@@ -2322,7 +2322,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.vpdnPwd, this._entityData.vpdnPwd, value);
 					OnColumnChanging(SYS_CONFIGColumn.vpdnPwd);
-					this._entityData.vpdnPwd = value;
+					this._entityData.vpdnPwd = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.vpdnPwd);
 					OnColumnChanged(SYS_CONFIGColumn.vpdnPwd, e); 
 				}
@@ -2349,7 +2349,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.sbcmcode_flag, this._entityData.sbcmcode_flag, value);
 					OnColumnChanging(SYS_CONFIGColumn.sbcmcode_flag);
-					this._entityData.sbcmcode_flag = value;
+					this._entityData.sbcmcode_flag = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.sbcmcode_flag);
 					OnColumnChanged(SYS_CONFIGColumn.sbcmcode_flag, e); 
 				}
@@ -2376,7 +2376,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.fklx, this._entityData.fklx, value);
 					OnColumnChanging(SYS_CONFIGColumn.fklx);
-					this._entityData.fklx = value;
+					this._entityData.fklx = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.fklx);
 					OnColumnChanged(SYS_CONFIGColumn.fklx, e); 
 				}
@@ -2403,7 +2403,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.fkym, this._entityData.fkym, value);
 					OnColumnChanging(SYS_CONFIGColumn.fkym);
-					this._entityData.fkym = value;
+					this._entityData.fkym = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.fkym);
 					OnColumnChanged(SYS_CONFIGColumn.fkym, e); 
 				}
@@ -2430,7 +2430,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.ca_pwd, this._entityData.ca_pwd, value);
 					OnColumnChanging(SYS_CONFIGColumn.ca_pwd);
-					this._entityData.ca_pwd = value;
+					this._entityData.ca_pwd = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.ca_pwd);
 					OnColumnChanged(SYS_CONFIGColumn.ca_pwd, e); 
 				}
@@ -2459,7 +2459,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.productid, this._entityData.productid, value);
 					OnColumnChanging(SYS_CONFIGColumn.productid);
-					this._entityData.productid = value;
+					this._entityData.productid = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.productid);
 					OnColumnChanged(SYS_CONFIGColumn.productid, e); 
 				}

@@ -139,7 +139,7 @@ namespace CalvaNix.Entities
 						// class. The bracket around the assignment only has an effect when a
 						// derived type overrides them, and the same holds for every setter below.
 						OnColumnChanging(TS12_JTGS_SQBColumn.Id);
-						this._current.id = value;
+						this._current.id = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.Id);
 					}
 					// For any entity not in the Added state, a new id is also written into
@@ -212,7 +212,7 @@ namespace CalvaNix.Entities
 					if (this._current.adder != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.adder);
-						this._current.adder = value;
+						this._current.adder = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.adder);
 					}
 									}
@@ -247,7 +247,7 @@ namespace CalvaNix.Entities
 					if (this._current.addtime != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.addtime);
-						this._current.addtime = value;
+						this._current.addtime = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.addtime);
 					}
 									}
@@ -282,7 +282,7 @@ namespace CalvaNix.Entities
 					if (this._current.moder != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.moder);
-						this._current.moder = value;
+						this._current.moder = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.moder);
 					}
 									}
@@ -315,7 +315,7 @@ namespace CalvaNix.Entities
 					if (this._current.modtime != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.modtime);
-						this._current.modtime = value;
+						this._current.modtime = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.modtime);
 					}
 									}
@@ -350,7 +350,7 @@ namespace CalvaNix.Entities
 					if (this._current.delstatus != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.delstatus);
-						this._current.delstatus = value;
+						this._current.delstatus = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.delstatus);
 					}
 									}
@@ -385,7 +385,7 @@ namespace CalvaNix.Entities
 					if (this._current.datastatus != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.datastatus);
-						this._current.datastatus = value;
+						this._current.datastatus = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.datastatus);
 					}
 									}
@@ -1588,6 +1588,7 @@ namespace CalvaNix.Entities
 			this.Dirty = false;
 
 			OnAcceptedChanges();
+			base.AcceptChanges();
 		}
 
 		public bool IsPropertyChanged(TS12_JTGS_SQBColumn column)

@@ -444,7 +444,7 @@ namespace CalvaNix.Entities
 					// id drives Equals, GetHashCode, CompareTo and EntityId, so changing it while
 					// the entity sits in a hash-based collection leaves it filed under its old
 					// hash code.
-					this._current.id = value;
+					this._current.id = value; SetModifiedState();
 					this.OnPropertyChanged("id");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.id);
 				}
@@ -488,7 +488,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("adder");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.adder);
-					this._current.adder = value;
+					this._current.adder = value; SetModifiedState();
 					this.OnPropertyChanged("adder");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.adder);
 				}
@@ -514,7 +514,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("addtime");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.addtime);
-					this._current.addtime = value;
+					this._current.addtime = value; SetModifiedState();
 					this.OnPropertyChanged("addtime");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.addtime);
 				}
@@ -538,7 +538,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("moder");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.moder);
-					this._current.moder = value;
+					this._current.moder = value; SetModifiedState();
 					this.OnPropertyChanged("moder");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.moder);
 				}
@@ -562,7 +562,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("modtime");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.modtime);
-					this._current.modtime = value;
+					this._current.modtime = value; SetModifiedState();
 					this.OnPropertyChanged("modtime");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.modtime);
 				}
@@ -586,7 +586,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("delstatus");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.delstatus);
-					this._current.delstatus = value;
+					this._current.delstatus = value; SetModifiedState();
 					this.OnPropertyChanged("delstatus");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.delstatus);
 				}
@@ -614,7 +614,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("datastatus");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.datastatus);
-					this._current.datastatus = value;
+					this._current.datastatus = value; SetModifiedState();
 					this.OnPropertyChanged("datastatus");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.datastatus);
 				}

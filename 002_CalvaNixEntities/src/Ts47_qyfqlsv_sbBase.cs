@@ -1122,6 +1122,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{
+			base.AcceptChanges();
 		}
 
 		/// <summary>
@@ -1332,9 +1333,9 @@ namespace CalvaNix.Entities
 			// Browsable(false) hides the state from grids. The nested data class keeps its own
 			// _EntityState, which starts at EntityState.New.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return default(EntityState); }
+			get { return base.EntityState; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { }
+			set { base.EntityState = value; }
 		}
 		#endregion
 

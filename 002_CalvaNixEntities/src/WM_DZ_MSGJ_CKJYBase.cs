@@ -382,7 +382,7 @@ namespace CalvaNix.Entities
 					// The event is raised before the write, so a handler that throws leaves
 					// _current.id as it was and ColumnChanged never fires.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.id, this._current.id);
-					this._current.id = value;
+					this._current.id = value; SetModifiedState();
 					// Neither this setter nor the routers it calls change EntityState, and an
 					// EntityTrackingKey already cached from the old id stays as it was.
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.id,this._original.id);
@@ -436,7 +436,7 @@ namespace CalvaNix.Entities
 				if (this._current.adder != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.adder, this._current.adder);
-					this._current.adder = value;
+					this._current.adder = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.adder,this._original.adder);
 				}
 			}
@@ -470,7 +470,7 @@ namespace CalvaNix.Entities
 				if (this._current.addtime != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.addtime, this._current.addtime);
-					this._current.addtime = value;
+					this._current.addtime = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.addtime,this._original.addtime);
 				}
 			}
@@ -502,7 +502,7 @@ namespace CalvaNix.Entities
 				if (this._current.moder != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.moder, this._current.moder);
-					this._current.moder = value;
+					this._current.moder = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.moder,this._original.moder);
 				}
 			}
@@ -536,7 +536,7 @@ namespace CalvaNix.Entities
 					// Nothing stamps modtime automatically; writing any other property leaves it
 					// as it was.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.modtime, this._current.modtime);
-					this._current.modtime = value;
+					this._current.modtime = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.modtime,this._original.modtime);
 				}
 			}
@@ -571,7 +571,7 @@ namespace CalvaNix.Entities
 					// the parent collection happens through the EntityState setter when it
 					// receives Deleted.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.delstatus, this._current.delstatus);
-					this._current.delstatus = value;
+					this._current.delstatus = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.delstatus,this._original.delstatus);
 				}
 			}
@@ -606,7 +606,7 @@ namespace CalvaNix.Entities
 					// stored as given. When DataAnnotations validation runs, Required rejects
 					// null, empty and whitespace-only strings.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.datastatus, this._current.datastatus);
-					this._current.datastatus = value;
+					this._current.datastatus = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.datastatus,this._original.datastatus);
 				}
 			}

@@ -1928,7 +1928,7 @@ namespace CalvaNix.Entities
 			// An entity whose values were never read or written has nothing to accept, so nothing
 			// changes.
 			if (this._current == null)
-				return;
+				{ base.AcceptChanges(); return; }
 
 			this._backup = null;
 			// For an Added entity, every CheckableEntity10 in Parent's child collection is set to
@@ -1971,6 +1971,9 @@ namespace CalvaNix.Entities
 				this.Parent.Add(this as WM_TSSB_CK);
 				}
 			}
+
+
+			base.AcceptChanges();
 
 
 		}

@@ -435,7 +435,7 @@ namespace CalvaNix.Entities
                 // id is the key column (DataObjectField primary key flag true, length 40). The
                 // setter does not check the length, and EntityTrackingKey keeps whatever id it saw
                 // first.
-                _working_data.id = value;
+                _working_data.id = value; SetModifiedState();
             }
         }
 
@@ -484,7 +484,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.adder);
                 
-                _working_data.adder = value;
+                _working_data.adder = value; SetModifiedState();
             }
         }
 
@@ -512,7 +512,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.addtime);
                 
-                _working_data.addtime = value;
+                _working_data.addtime = value; SetModifiedState();
             }
         }
 
@@ -537,7 +537,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.moder);
                 
-                _working_data.moder = value;
+                _working_data.moder = value; SetModifiedState();
             }
         }
 
@@ -562,7 +562,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.modtime);
                 
-                _working_data.modtime = value;
+                _working_data.modtime = value; SetModifiedState();
             }
         }
 
@@ -587,7 +587,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.delstatus);
                 
-                _working_data.delstatus = value;
+                _working_data.delstatus = value; SetModifiedState();
             }
         }
 
@@ -612,7 +612,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.datastatus);
                 
-                _working_data.datastatus = value;
+                _working_data.datastatus = value; SetModifiedState();
             }
         }
 
@@ -639,7 +639,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ysbrq);
                 
-                _working_data.ysbrq = value;
+                _working_data.ysbrq = value; SetModifiedState();
             }
         }
 
@@ -664,7 +664,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.zssbrq);
                 
-                _working_data.zssbrq = value;
+                _working_data.zssbrq = value; SetModifiedState();
             }
         }
 
@@ -691,7 +691,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Hgqydm);
                 
-                _working_data.hgqydm = value;
+                _working_data.hgqydm = value; SetModifiedState();
             }
         }
 
@@ -719,7 +719,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Sbny);
                 
-                _working_data.sbny = value;
+                _working_data.sbny = value; SetModifiedState();
             }
         }
 
@@ -744,7 +744,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bmdm);
                 
-                _working_data.bmdm = value;
+                _working_data.bmdm = value; SetModifiedState();
             }
         }
 
@@ -770,7 +770,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Pc);
                 
-                _working_data.pc = value;
+                _working_data.pc = value; SetModifiedState();
             }
         }
 
@@ -795,7 +795,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Glh);
                 
-                _working_data.glh = value;
+                _working_data.glh = value; SetModifiedState();
             }
         }
 
@@ -820,7 +820,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Sbxh);
                 
-                _working_data.sbxh = value;
+                _working_data.sbxh = value; SetModifiedState();
             }
         }
 
@@ -845,7 +845,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tsjgdm);
                 
-                _working_data.tsjgdm = value;
+                _working_data.tsjgdm = value; SetModifiedState();
             }
         }
 
@@ -873,7 +873,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckfph);
                 
-                _working_data.ckfph = value;
+                _working_data.ckfph = value; SetModifiedState();
             }
         }
 
@@ -898,7 +898,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bgdh);
                 
-                _working_data.bgdh = value;
+                _working_data.bgdh = value; SetModifiedState();
             }
         }
 
@@ -926,7 +926,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckrq);
                 
-                _working_data.ckrq = value;
+                _working_data.ckrq = value; SetModifiedState();
             }
         }
 
@@ -951,7 +951,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.hxdh);
                 
-                _working_data.hxdh = value;
+                _working_data.hxdh = value; SetModifiedState();
             }
         }
 
@@ -976,7 +976,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.spdm);
                 
-                _working_data.spdm = value;
+                _working_data.spdm = value; SetModifiedState();
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.spmc);
                 
-                _working_data.spmc = value;
+                _working_data.spmc = value; SetModifiedState();
             }
         }
 
@@ -1026,7 +1026,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.jldw_mc);
                 
-                _working_data.jldw_mc = value;
+                _working_data.jldw_mc = value; SetModifiedState();
             }
         }
 
@@ -1051,7 +1051,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.jldw);
                 
-                _working_data.jldw = value;
+                _working_data.jldw = value; SetModifiedState();
             }
         }
 
@@ -1078,7 +1078,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.cksl);
                 
-                _working_data.cksl = value;
+                _working_data.cksl = value; SetModifiedState();
             }
         }
 
@@ -1103,7 +1103,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.mylaj);
                 
-                _working_data.mylaj = value;
+                _working_data.mylaj = value; SetModifiedState();
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckjhje);
                 
-                _working_data.ckjhje = value;
+                _working_data.ckjhje = value; SetModifiedState();
             }
         }
 
@@ -1156,7 +1156,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tsl);
                 
-                _working_data.tsl = value;
+                _working_data.tsl = value; SetModifiedState();
             }
         }
 
@@ -1183,7 +1183,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ytzzsse);
                 
-                _working_data.ytzzsse = value;
+                _working_data.ytzzsse = value; SetModifiedState();
             }
         }
 
@@ -1208,7 +1208,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ytxfsse);
                 
-                _working_data.ytxfsse = value;
+                _working_data.ytxfsse = value; SetModifiedState();
             }
         }
 
@@ -1233,7 +1233,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.dlzmh);
                 
-                _working_data.dlzmh = value;
+                _working_data.dlzmh = value; SetModifiedState();
             }
         }
 
@@ -1258,7 +1258,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.dzbqbz);
                 
-                _working_data.dzbqbz = value;
+                _working_data.dzbqbz = value; SetModifiedState();
             }
         }
 
@@ -1283,7 +1283,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tztslx);
                 
-                _working_data.tztslx = value;
+                _working_data.tztslx = value; SetModifiedState();
             }
         }
 
@@ -1308,7 +1308,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tztslx_mc);
                 
-                _working_data.tztslx_mc = value;
+                _working_data.tztslx_mc = value; SetModifiedState();
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.yqshzmh);
                 
-                _working_data.yqshzmh = value;
+                _working_data.yqshzmh = value; SetModifiedState();
             }
         }
 
@@ -1358,7 +1358,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bahth);
                 
-                _working_data.bahth = value;
+                _working_data.bahth = value; SetModifiedState();
             }
         }
 
@@ -1383,7 +1383,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bz);
                 
-                _working_data.bz = value;
+                _working_data.bz = value; SetModifiedState();
             }
         }
 
@@ -1408,7 +1408,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd1);
                 
-                _working_data.blzd1 = value;
+                _working_data.blzd1 = value; SetModifiedState();
             }
         }
 
@@ -1433,7 +1433,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd2);
                 
-                _working_data.blzd2 = value;
+                _working_data.blzd2 = value; SetModifiedState();
             }
         }
 
@@ -1460,7 +1460,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd3);
                 
-                _working_data.blzd3 = value;
+                _working_data.blzd3 = value; SetModifiedState();
             }
         }
 
@@ -1485,7 +1485,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd4);
                 
-                _working_data.blzd4 = value;
+                _working_data.blzd4 = value; SetModifiedState();
             }
         }
 
@@ -1512,7 +1512,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.fk_hzb_id);
                 
-                _working_data.fk_hzb_id = value;
+                _working_data.fk_hzb_id = value; SetModifiedState();
             }
         }
 
@@ -1537,7 +1537,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.sb_hzb_id);
                 
-                _working_data.sb_hzb_id = value;
+                _working_data.sb_hzb_id = value; SetModifiedState();
             }
         }
 
@@ -1564,7 +1564,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.shrq);
                 
-                _working_data.shrq = value;
+                _working_data.shrq = value; SetModifiedState();
             }
         }
 
@@ -1589,7 +1589,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.fkrq);
                 
-                _working_data.fkrq = value;
+                _working_data.fkrq = value; SetModifiedState();
             }
         }
 
@@ -1616,7 +1616,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.sbspdm);
                 
-                _working_data.sbspdm = value;
+                _working_data.sbspdm = value; SetModifiedState();
             }
         }
         #endregion
@@ -1976,6 +1976,7 @@ namespace CalvaNix.Entities
             // The working EntityState is copied into the baseline along with the values, so after
             // accepting a Changed entity both snapshots hold Changed until the state is set again.
             this._original_data = this._working_data.Clone() as WM_TSSB_CK_FKEntityData;
+        	base.AcceptChanges();
         }
 
         public bool IsPropertyChanged(WM_TSSB_CK_FKColumn column)

@@ -418,7 +418,7 @@ namespace CalvaNix.Entities
 				if (entityData.id != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.Id);
-					entityData.id = value;
+					entityData.id = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.Id, entityData.id);
 				}
 			}
@@ -467,7 +467,7 @@ namespace CalvaNix.Entities
 				if (entityData.adder != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.adder);
-					entityData.adder = value;
+					entityData.adder = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.adder, entityData.adder);
 				}
 			}
@@ -496,7 +496,7 @@ namespace CalvaNix.Entities
 				if (entityData.addtime != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.addtime);
-					entityData.addtime = value;
+					entityData.addtime = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.addtime, entityData.addtime);
 				}
 			}
@@ -522,7 +522,7 @@ namespace CalvaNix.Entities
 				if (entityData.moder != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.moder);
-					entityData.moder = value;
+					entityData.moder = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.moder, entityData.moder);
 				}
 			}
@@ -548,7 +548,7 @@ namespace CalvaNix.Entities
 				if (entityData.modtime != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.modtime);
-					entityData.modtime = value;
+					entityData.modtime = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.modtime, entityData.modtime);
 				}
 			}
@@ -576,7 +576,7 @@ namespace CalvaNix.Entities
 				if (entityData.delstatus != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.delstatus);
-					entityData.delstatus = value;
+					entityData.delstatus = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.delstatus, entityData.delstatus);
 				}
 			}
@@ -604,7 +604,7 @@ namespace CalvaNix.Entities
 				if (entityData.datastatus != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.datastatus);
-					entityData.datastatus = value;
+					entityData.datastatus = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.datastatus, entityData.datastatus);
 				}
 			}
@@ -630,7 +630,7 @@ namespace CalvaNix.Entities
 				if (entityData.ysbrq != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ysbrq);
-					entityData.ysbrq = value;
+					entityData.ysbrq = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ysbrq, entityData.ysbrq);
 				}
 			}
@@ -656,7 +656,7 @@ namespace CalvaNix.Entities
 				if (entityData.zssbrq != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zssbrq);
-					entityData.zssbrq = value;
+					entityData.zssbrq = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zssbrq, entityData.zssbrq);
 				}
 			}
@@ -685,7 +685,7 @@ namespace CalvaNix.Entities
 				if (entityData.hgqydm != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.hgqydm);
-					entityData.hgqydm = value;
+					entityData.hgqydm = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.hgqydm, entityData.hgqydm);
 				}
 			}
@@ -712,7 +712,7 @@ namespace CalvaNix.Entities
 				if (entityData.bmdm != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bmdm);
-					entityData.bmdm = value;
+					entityData.bmdm = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bmdm, entityData.bmdm);
 				}
 			}
@@ -740,7 +740,7 @@ namespace CalvaNix.Entities
 				if (entityData.sbny != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.sbny);
-					entityData.sbny = value;
+					entityData.sbny = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.sbny, entityData.sbny);
 				}
 			}
@@ -769,7 +769,7 @@ namespace CalvaNix.Entities
 				if (entityData.pc != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.pc);
-					entityData.pc = value;
+					entityData.pc = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.pc, entityData.pc);
 				}
 			}
@@ -798,7 +798,7 @@ namespace CalvaNix.Entities
 				if (entityData.sbbh != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.sbbh);
-					entityData.sbbh = value;
+					entityData.sbbh = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.sbbh, entityData.sbbh);
 				}
 			}
@@ -825,7 +825,7 @@ namespace CalvaNix.Entities
 				if (entityData.tsjgdm != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.tsjgdm);
-					entityData.tsjgdm = value;
+					entityData.tsjgdm = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.tsjgdm, entityData.tsjgdm);
 				}
 			}
@@ -855,7 +855,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckmxsbzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckmxsbzs);
-					entityData.ckmxsbzs = value;
+					entityData.ckmxsbzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckmxsbzs, entityData.ckmxsbzs);
 				}
 			}
@@ -881,7 +881,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckmxsbjls != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckmxsbjls);
-					entityData.ckmxsbjls = value;
+					entityData.ckmxsbjls = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckmxsbjls, entityData.ckmxsbjls);
 				}
 			}
@@ -907,7 +907,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckfpzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckfpzs);
-					entityData.ckfpzs = value;
+					entityData.ckfpzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckfpzs, entityData.ckfpzs);
 				}
 			}
@@ -933,7 +933,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckxse_my != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckxse_my);
-					entityData.ckxse_my = value;
+					entityData.ckxse_my = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckxse_my, entityData.ckxse_my);
 				}
 			}
@@ -959,7 +959,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckbgdzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckbgdzs);
-					entityData.ckbgdzs = value;
+					entityData.ckbgdzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckbgdzs, entityData.ckbgdzs);
 				}
 			}
@@ -985,7 +985,7 @@ namespace CalvaNix.Entities
 				if (entityData.dlckzmzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.dlckzmzs);
-					entityData.dlckzmzs = value;
+					entityData.dlckzmzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.dlckzmzs, entityData.dlckzmzs);
 				}
 			}
@@ -1011,7 +1011,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckhxdzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckhxdzs);
-					entityData.ckhxdzs = value;
+					entityData.ckhxdzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckhxdzs, entityData.ckhxdzs);
 				}
 			}
@@ -1037,7 +1037,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckyqshzmzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckyqshzmzs);
-					entityData.ckyqshzmzs = value;
+					entityData.ckyqshzmzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckyqshzmzs, entityData.ckyqshzmzs);
 				}
 			}
@@ -1063,7 +1063,7 @@ namespace CalvaNix.Entities
 				if (entityData.ckqtpzzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.ckqtpzzs);
-					entityData.ckqtpzzs = value;
+					entityData.ckqtpzzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.ckqtpzzs, entityData.ckqtpzzs);
 				}
 			}
@@ -1089,7 +1089,7 @@ namespace CalvaNix.Entities
 				if (entityData.jhmxsbzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.jhmxsbzs);
-					entityData.jhmxsbzs = value;
+					entityData.jhmxsbzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.jhmxsbzs, entityData.jhmxsbzs);
 				}
 			}
@@ -1115,7 +1115,7 @@ namespace CalvaNix.Entities
 				if (entityData.jhmxsbjls != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.jhmxsbjls);
-					entityData.jhmxsbjls = value;
+					entityData.jhmxsbjls = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.jhmxsbjls, entityData.jhmxsbjls);
 				}
 			}
@@ -1141,7 +1141,7 @@ namespace CalvaNix.Entities
 				if (entityData.zzsfpzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zzsfpzs);
-					entityData.zzsfpzs = value;
+					entityData.zzsfpzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zzsfpzs, entityData.zzsfpzs);
 				}
 			}
@@ -1167,7 +1167,7 @@ namespace CalvaNix.Entities
 				if (entityData.zyspzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zyspzs);
-					entityData.zyspzs = value;
+					entityData.zyspzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zyspzs, entityData.zyspzs);
 				}
 			}
@@ -1193,7 +1193,7 @@ namespace CalvaNix.Entities
 				if (entityData.qtpzzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.qtpzzs);
-					entityData.qtpzzs = value;
+					entityData.qtpzzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.qtpzzs, entityData.qtpzzs);
 				}
 			}
@@ -1222,7 +1222,7 @@ namespace CalvaNix.Entities
 				if (entityData.zjhje != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zjhje);
-					entityData.zjhje = value;
+					entityData.zjhje = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zjhje, entityData.zjhje);
 				}
 			}
@@ -1249,7 +1249,7 @@ namespace CalvaNix.Entities
 				if (entityData.zjhse != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zjhse);
-					entityData.zjhse = value;
+					entityData.zjhse = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zjhse, entityData.zjhse);
 				}
 			}
@@ -1275,7 +1275,7 @@ namespace CalvaNix.Entities
 				if (entityData.zjhzzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zjhzzs);
-					entityData.zjhzzs = value;
+					entityData.zjhzzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zjhzzs, entityData.zjhzzs);
 				}
 			}
@@ -1301,7 +1301,7 @@ namespace CalvaNix.Entities
 				if (entityData.zjhxfs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.zjhxfs);
-					entityData.zjhxfs = value;
+					entityData.zjhxfs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.zjhxfs, entityData.zjhxfs);
 				}
 			}
@@ -1329,7 +1329,7 @@ namespace CalvaNix.Entities
 				if (entityData.bysbtse != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bysbtse);
-					entityData.bysbtse = value;
+					entityData.bysbtse = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bysbtse, entityData.bysbtse);
 				}
 			}
@@ -1355,7 +1355,7 @@ namespace CalvaNix.Entities
 				if (entityData.bysbzzs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bysbzzs);
-					entityData.bysbzzs = value;
+					entityData.bysbzzs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bysbzzs, entityData.bysbzzs);
 				}
 			}
@@ -1381,7 +1381,7 @@ namespace CalvaNix.Entities
 				if (entityData.bysbxfs != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bysbxfs);
-					entityData.bysbxfs = value;
+					entityData.bysbxfs = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bysbxfs, entityData.bysbxfs);
 				}
 			}
@@ -1407,7 +1407,7 @@ namespace CalvaNix.Entities
 				if (entityData.bcsbzlce != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bcsbzlce);
-					entityData.bcsbzlce = value;
+					entityData.bcsbzlce = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bcsbzlce, entityData.bcsbzlce);
 				}
 			}
@@ -1433,7 +1433,7 @@ namespace CalvaNix.Entities
 				if (entityData.bnzzstse != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bnzzstse);
-					entityData.bnzzstse = value;
+					entityData.bnzzstse = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bnzzstse, entityData.bnzzstse);
 				}
 			}
@@ -1459,7 +1459,7 @@ namespace CalvaNix.Entities
 				if (entityData.bnxfstse != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bnxfstse);
-					entityData.bnxfstse = value;
+					entityData.bnxfstse = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bnxfstse, entityData.bnxfstse);
 				}
 			}
@@ -1485,7 +1485,7 @@ namespace CalvaNix.Entities
 				if (entityData.bz != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.bz);
-					entityData.bz = value;
+					entityData.bz = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.bz, entityData.bz);
 				}
 			}
@@ -1513,7 +1513,7 @@ namespace CalvaNix.Entities
 				if (entityData.blzd1 != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.blzd1);
-					entityData.blzd1 = value;
+					entityData.blzd1 = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.blzd1, entityData.blzd1);
 				}
 			}
@@ -1539,7 +1539,7 @@ namespace CalvaNix.Entities
 				if (entityData.blzd2 != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.blzd2);
-					entityData.blzd2 = value;
+					entityData.blzd2 = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.blzd2, entityData.blzd2);
 				}
 			}
@@ -1567,7 +1567,7 @@ namespace CalvaNix.Entities
 				if (entityData.blzd3 != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.blzd3);
-					entityData.blzd3 = value;
+					entityData.blzd3 = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.blzd3, entityData.blzd3);
 				}
 			}
@@ -1593,7 +1593,7 @@ namespace CalvaNix.Entities
 				if (entityData.blzd4 != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.blzd4);
-					entityData.blzd4 = value;
+					entityData.blzd4 = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.blzd4, entityData.blzd4);
 				}
 			}
@@ -1620,7 +1620,7 @@ namespace CalvaNix.Entities
 				if (entityData.fk_hzb_id != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.fk_hzb_id);
-					entityData.fk_hzb_id = value;
+					entityData.fk_hzb_id = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.fk_hzb_id, entityData.fk_hzb_id);
 				}
 			}
@@ -1646,7 +1646,7 @@ namespace CalvaNix.Entities
 				if (entityData.sb_hzb_id != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.sb_hzb_id);
-					entityData.sb_hzb_id = value;
+					entityData.sb_hzb_id = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.sb_hzb_id, entityData.sb_hzb_id);
 				}
 			}
@@ -1675,7 +1675,7 @@ namespace CalvaNix.Entities
 				if (entityData.shrq != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.shrq);
-					entityData.shrq = value;
+					entityData.shrq = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.shrq, entityData.shrq);
 				}
 			}
@@ -1701,7 +1701,7 @@ namespace CalvaNix.Entities
 				if (entityData.fkrq != value)
 				{
 					OnColumnChanging(WM_TSSB_HZBColumn.fkrq);
-					entityData.fkrq = value;
+					entityData.fkrq = value; SetModifiedState();
 					OnColumnChanged(WM_TSSB_HZBColumn.fkrq, entityData.fkrq);
 				}
 			}
@@ -2139,6 +2139,7 @@ namespace CalvaNix.Entities
 			// Called after the snapshot is stored, so the snapshot already exists by the time
 			// TrackingChanged receives this entity.
 			EntityManager.TrackingChanged(this);
+			base.AcceptChanges();
 		}
 		#endregion AcceptChanges Methods
 

@@ -1088,6 +1088,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{
+			base.AcceptChanges();
 		}
 
 	    /// <summary>
@@ -1249,8 +1250,8 @@ namespace CalvaNix.Entities
 		[Browsable(false)]
 		public override EntityState EntityState
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]get{return default(EntityState);}
-			[MethodImpl(MethodImplOptions.NoInlining)]set{}
+			[MethodImpl(MethodImplOptions.NoInlining)]get { return base.EntityState; }
+			[MethodImpl(MethodImplOptions.NoInlining)]set { base.EntityState = value; }
 		}
 		#endregion
 

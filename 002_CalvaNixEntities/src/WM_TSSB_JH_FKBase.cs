@@ -306,7 +306,7 @@ namespace CalvaNix.Entities
 				// leaves the old id in place and skips OnPropertyChanged.
 				if(OnPropertyChanging("id", value))
 				{
-					_entityData.id = value;
+					_entityData.id = value; SetModifiedState();
 					// The changed notice is raised after the store, so a handler that reads id
 					// already sees the new value.
 					OnPropertyChanged("id");
@@ -338,7 +338,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("adder", value))
 				{
-					_entityData.adder = value;
+					_entityData.adder = value; SetModifiedState();
 					OnPropertyChanged("adder");
 				}
 			}
@@ -354,7 +354,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("addtime", value))
 				{
-					_entityData.addtime = value;
+					_entityData.addtime = value; SetModifiedState();
 					OnPropertyChanged("addtime");
 				}
 			}
@@ -370,7 +370,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("moder", value))
 				{
-					_entityData.moder = value;
+					_entityData.moder = value; SetModifiedState();
 					OnPropertyChanged("moder");
 				}
 			}
@@ -386,7 +386,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("modtime", value))
 				{
-					_entityData.modtime = value;
+					_entityData.modtime = value; SetModifiedState();
 					OnPropertyChanged("modtime");
 				}
 			}
@@ -402,7 +402,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("delstatus", value))
 				{
-					_entityData.delstatus = value;
+					_entityData.delstatus = value; SetModifiedState();
 					OnPropertyChanged("delstatus");
 				}
 			}
@@ -422,7 +422,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("datastatus", value))
 				{
-					_entityData.datastatus = value;
+					_entityData.datastatus = value; SetModifiedState();
 					OnPropertyChanged("datastatus");
 				}
 			}
@@ -442,7 +442,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("ysbrq", value))
 				{
-					_entityData.ysbrq = value;
+					_entityData.ysbrq = value; SetModifiedState();
 					OnPropertyChanged("ysbrq");
 				}
 			}
@@ -458,7 +458,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("zssbrq", value))
 				{
-					_entityData.zssbrq = value;
+					_entityData.zssbrq = value; SetModifiedState();
 					OnPropertyChanged("zssbrq");
 				}
 			}
@@ -478,7 +478,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("hgqydm", value))
 				{
-					_entityData.hgqydm = value;
+					_entityData.hgqydm = value; SetModifiedState();
 					OnPropertyChanged("hgqydm");
 				}
 			}
@@ -494,7 +494,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("bmdm", value))
 				{
-					_entityData.bmdm = value;
+					_entityData.bmdm = value; SetModifiedState();
 					OnPropertyChanged("bmdm");
 				}
 			}
@@ -514,7 +514,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("sbny", value))
 				{
-					_entityData.sbny = value;
+					_entityData.sbny = value; SetModifiedState();
 					OnPropertyChanged("sbny");
 				}
 			}
@@ -530,7 +530,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("pc", value))
 				{
-					_entityData.pc = value;
+					_entityData.pc = value; SetModifiedState();
 					OnPropertyChanged("pc");
 				}
 			}
@@ -546,7 +546,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("glh", value))
 				{
-					_entityData.glh = value;
+					_entityData.glh = value; SetModifiedState();
 					OnPropertyChanged("glh");
 				}
 			}
@@ -562,7 +562,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("sbxh", value))
 				{
-					_entityData.sbxh = value;
+					_entityData.sbxh = value; SetModifiedState();
 					OnPropertyChanged("sbxh");
 				}
 			}
@@ -578,7 +578,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("tsjgdm", value))
 				{
-					_entityData.tsjgdm = value;
+					_entityData.tsjgdm = value; SetModifiedState();
 					OnPropertyChanged("tsjgdm");
 				}
 			}
@@ -599,7 +599,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("sz", value))
 				{
-					_entityData.sz = value;
+					_entityData.sz = value; SetModifiedState();
 					OnPropertyChanged("sz");
 				}
 			}
@@ -615,7 +615,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("jhpzh", value))
 				{
-					_entityData.jhpzh = value;
+					_entityData.jhpzh = value; SetModifiedState();
 					OnPropertyChanged("jhpzh");
 				}
 			}
@@ -634,7 +634,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("gfnsrsbh", value))
 				{
-					_entityData.gfnsrsbh = value;
+					_entityData.gfnsrsbh = value; SetModifiedState();
 					OnPropertyChanged("gfnsrsbh");
 				}
 			}
@@ -656,7 +656,7 @@ namespace CalvaNix.Entities
 				// OnPropertyChanging before it is stored.
 				if(OnPropertyChanging("kprq", value))
 				{
-					_entityData.kprq = value;
+					_entityData.kprq = value; SetModifiedState();
 					OnPropertyChanged("kprq");
 				}
 			}
@@ -672,7 +672,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("spdm", value))
 				{
-					_entityData.spdm = value;
+					_entityData.spdm = value; SetModifiedState();
 					OnPropertyChanged("spdm");
 				}
 			}
@@ -692,7 +692,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("spmc", value))
 				{
-					_entityData.spmc = value;
+					_entityData.spmc = value; SetModifiedState();
 					OnPropertyChanged("spmc");
 				}
 			}
@@ -708,7 +708,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("jldw_mc", value))
 				{
-					_entityData.jldw_mc = value;
+					_entityData.jldw_mc = value; SetModifiedState();
 					OnPropertyChanged("jldw_mc");
 				}
 			}
@@ -724,7 +724,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("jldw", value))
 				{
-					_entityData.jldw = value;
+					_entityData.jldw = value; SetModifiedState();
 					OnPropertyChanged("jldw");
 				}
 			}
@@ -744,7 +744,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("sl", value))
 				{
-					_entityData.sl = value;
+					_entityData.sl = value; SetModifiedState();
 					OnPropertyChanged("sl");
 				}
 			}
@@ -764,7 +764,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("jsje", value))
 				{
-					_entityData.jsje = value;
+					_entityData.jsje = value; SetModifiedState();
 					OnPropertyChanged("jsje");
 				}
 			}
@@ -780,7 +780,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("zssl", value))
 				{
-					_entityData.zssl = value;
+					_entityData.zssl = value; SetModifiedState();
 					OnPropertyChanged("zssl");
 				}
 			}
@@ -796,7 +796,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("zsse", value))
 				{
-					_entityData.zsse = value;
+					_entityData.zsse = value; SetModifiedState();
 					OnPropertyChanged("zsse");
 				}
 			}
@@ -812,7 +812,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("tsl", value))
 				{
-					_entityData.tsl = value;
+					_entityData.tsl = value; SetModifiedState();
 					OnPropertyChanged("tsl");
 				}
 			}
@@ -828,7 +828,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("ytse", value))
 				{
-					_entityData.ytse = value;
+					_entityData.ytse = value; SetModifiedState();
 					OnPropertyChanged("ytse");
 				}
 			}
@@ -847,7 +847,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("dzbqbz", value))
 				{
-					_entityData.dzbqbz = value;
+					_entityData.dzbqbz = value; SetModifiedState();
 					OnPropertyChanged("dzbqbz");
 				}
 			}
@@ -863,7 +863,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("tztslx", value))
 				{
-					_entityData.tztslx = value;
+					_entityData.tztslx = value; SetModifiedState();
 					OnPropertyChanged("tztslx");
 				}
 			}
@@ -882,7 +882,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("tztslx_mc", value))
 				{
-					_entityData.tztslx_mc = value;
+					_entityData.tztslx_mc = value; SetModifiedState();
 					OnPropertyChanged("tztslx_mc");
 				}
 			}
@@ -898,7 +898,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("bz", value))
 				{
-					_entityData.bz = value;
+					_entityData.bz = value; SetModifiedState();
 					OnPropertyChanged("bz");
 				}
 			}
@@ -914,7 +914,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("blzd1", value))
 				{
-					_entityData.blzd1 = value;
+					_entityData.blzd1 = value; SetModifiedState();
 					OnPropertyChanged("blzd1");
 				}
 			}
@@ -930,7 +930,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("blzd2", value))
 				{
-					_entityData.blzd2 = value;
+					_entityData.blzd2 = value; SetModifiedState();
 					OnPropertyChanged("blzd2");
 				}
 			}
@@ -950,7 +950,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("blzd3", value))
 				{
-					_entityData.blzd3 = value;
+					_entityData.blzd3 = value; SetModifiedState();
 					OnPropertyChanged("blzd3");
 				}
 			}
@@ -966,7 +966,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("blzd4", value))
 				{
-					_entityData.blzd4 = value;
+					_entityData.blzd4 = value; SetModifiedState();
 					OnPropertyChanged("blzd4");
 				}
 			}
@@ -986,7 +986,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("fk_hzb_id", value))
 				{
-					_entityData.fk_hzb_id = value;
+					_entityData.fk_hzb_id = value; SetModifiedState();
 					OnPropertyChanged("fk_hzb_id");
 				}
 			}
@@ -1002,7 +1002,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("sb_hzb_id", value))
 				{
-					_entityData.sb_hzb_id = value;
+					_entityData.sb_hzb_id = value; SetModifiedState();
 					OnPropertyChanged("sb_hzb_id");
 				}
 			}
@@ -1022,7 +1022,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("shrq", value))
 				{
-					_entityData.shrq = value;
+					_entityData.shrq = value; SetModifiedState();
 					OnPropertyChanged("shrq");
 				}
 			}
@@ -1038,7 +1038,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("fkrq", value))
 				{
-					_entityData.fkrq = value;
+					_entityData.fkrq = value; SetModifiedState();
 					OnPropertyChanged("fkrq");
 				}
 			}
@@ -1058,7 +1058,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("pzspmc", value))
 				{
-					_entityData.pzspmc = value;
+					_entityData.pzspmc = value; SetModifiedState();
 					OnPropertyChanged("pzspmc");
 				}
 			}
@@ -1074,7 +1074,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("pzjldw_mc", value))
 				{
-					_entityData.pzjldw_mc = value;
+					_entityData.pzjldw_mc = value; SetModifiedState();
 					OnPropertyChanged("pzjldw_mc");
 				}
 			}
@@ -1090,7 +1090,7 @@ namespace CalvaNix.Entities
 			{
 				if(OnPropertyChanging("pzSl", value))
 				{
-					_entityData.pzSl = value;
+					_entityData.pzSl = value; SetModifiedState();
 					OnPropertyChanged("pzSl");
 				}
 			}
@@ -1326,6 +1326,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void AcceptChanges()
 		{
+			base.AcceptChanges();
 		}
 		
 		/// <summary>

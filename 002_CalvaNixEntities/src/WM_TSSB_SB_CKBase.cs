@@ -458,7 +458,7 @@ namespace CalvaNix.Entities
 					// The value is stored only after ColumnChanging subscribers have seen the old
 					// one. If a subscriber throws, the assignment is skipped and the old value
 					// stays.
-					this._entity.id = value;
+					this._entity.id = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.id);
@@ -496,7 +496,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.adder, this._entity.adder);
 					
-					this._entity.adder = value;
+					this._entity.adder = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.adder);
@@ -523,7 +523,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.addtime, this._entity.addtime);
 					
-					this._entity.addtime = value;
+					this._entity.addtime = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.addtime);
@@ -550,7 +550,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.moder, this._entity.moder);
 					
-					this._entity.moder = value;
+					this._entity.moder = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.moder);
@@ -575,7 +575,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.modtime, this._entity.modtime);
 					
-					this._entity.modtime = value;
+					this._entity.modtime = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.modtime);
@@ -600,7 +600,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.delstatus, this._entity.delstatus);
 					
-					this._entity.delstatus = value;
+					this._entity.delstatus = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.delstatus);
@@ -629,7 +629,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.datastatus, this._entity.datastatus);
 					
-					this._entity.datastatus = value;
+					this._entity.datastatus = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.datastatus);
@@ -657,7 +657,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DueDeclarationDate, this._entity.ysbrq);
 					
-					this._entity.ysbrq = value;
+					this._entity.ysbrq = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DueDeclarationDate);
@@ -684,7 +684,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.ActualDeclarationDate, this._entity.zssbrq);
 					
-					this._entity.zssbrq = value;
+					this._entity.zssbrq = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.ActualDeclarationDate);
@@ -711,7 +711,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.CertifyingRegionCode, this._entity.hgqydm);
 					
-					this._entity.hgqydm = value;
+					this._entity.hgqydm = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.CertifyingRegionCode);
@@ -740,7 +740,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DeclarationPeriod, this._entity.sbny);
 					
-					this._entity.sbny = value;
+					this._entity.sbny = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DeclarationPeriod);
@@ -765,7 +765,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DepartmentCode, this._entity.bmdm);
 					
-					this._entity.bmdm = value;
+					this._entity.bmdm = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DepartmentCode);
@@ -791,7 +791,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.BatchNo, this._entity.pc);
 					
-					this._entity.pc = value;
+					this._entity.pc = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.BatchNo);
@@ -816,7 +816,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.ManagementNo, this._entity.glh);
 					
-					this._entity.glh = value;
+					this._entity.glh = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.ManagementNo);
@@ -842,7 +842,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DeclarationSerial, this._entity.sbxh);
 					
-					this._entity.sbxh = value;
+					this._entity.sbxh = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DeclarationSerial);
@@ -867,7 +867,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.TaxAuthorityCode, this._entity.tsjgdm);
 					
-					this._entity.tsjgdm = value;
+					this._entity.tsjgdm = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.TaxAuthorityCode);
@@ -897,7 +897,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.OutboundInvoiceNo, this._entity.ckfph);
 					
-					this._entity.ckfph = value;
+					this._entity.ckfph = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.OutboundInvoiceNo);
@@ -924,7 +924,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.ChangeNo, this._entity.bgdh);
 					
-					this._entity.bgdh = value;
+					this._entity.bgdh = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.ChangeNo);
@@ -951,7 +951,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.OutboundDate, this._entity.ckrq);
 					
-					this._entity.ckrq = value;
+					this._entity.ckrq = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.OutboundDate);
@@ -976,7 +976,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.WriteOffNo, this._entity.hxdh);
 					
-					this._entity.hxdh = value;
+					this._entity.hxdh = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.WriteOffNo);
@@ -1003,7 +1003,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.GoodsCode, this._entity.spdm);
 					
-					this._entity.spdm = value;
+					this._entity.spdm = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.GoodsCode);
@@ -1028,7 +1028,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.GoodsName, this._entity.spmc);
 					
-					this._entity.spmc = value;
+					this._entity.spmc = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.GoodsName);
@@ -1053,7 +1053,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.UnitName, this._entity.jldw_mc);
 					
-					this._entity.jldw_mc = value;
+					this._entity.jldw_mc = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.UnitName);
@@ -1080,7 +1080,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.Unit, this._entity.jldw);
 					
-					this._entity.jldw = value;
+					this._entity.jldw = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.Unit);
@@ -1110,7 +1110,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.OutboundQuantity, this._entity.cksl);
 					
-					this._entity.cksl = value;
+					this._entity.cksl = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.OutboundQuantity);
@@ -1135,7 +1135,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.ExemptAmount, this._entity.mylaj);
 					
-					this._entity.mylaj = value;
+					this._entity.mylaj = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.ExemptAmount);
@@ -1160,7 +1160,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.OutboundPlanAmount, this._entity.ckjhje);
 					
-					this._entity.ckjhje = value;
+					this._entity.ckjhje = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.OutboundPlanAmount);
@@ -1187,7 +1187,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.TaxRate, this._entity.tsl);
 					
-					this._entity.tsl = value;
+					this._entity.tsl = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.TaxRate);
@@ -1214,7 +1214,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DeductedVatAmount, this._entity.ytzzsse);
 					
-					this._entity.ytzzsse = value;
+					this._entity.ytzzsse = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DeductedVatAmount);
@@ -1240,7 +1240,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DeductedConsumptionTax, this._entity.ytxfsse);
 					
-					this._entity.ytxfsse = value;
+					this._entity.ytxfsse = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DeductedConsumptionTax);
@@ -1265,7 +1265,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.AgencyLicenseNo, this._entity.dlzmh);
 					
-					this._entity.dlzmh = value;
+					this._entity.dlzmh = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.AgencyLicenseNo);
@@ -1290,7 +1290,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.ElectronicMark, this._entity.dzbqbz);
 					
-					this._entity.dzbqbz = value;
+					this._entity.dzbqbz = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.ElectronicMark);
@@ -1317,7 +1317,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.AdjustmentType, this._entity.tztslx);
 					
-					this._entity.tztslx = value;
+					this._entity.tztslx = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.AdjustmentType);
@@ -1342,7 +1342,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.AdjustmentTypeName, this._entity.tztslx_mc);
 					
-					this._entity.tztslx_mc = value;
+					this._entity.tztslx_mc = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.AdjustmentTypeName);
@@ -1367,7 +1367,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.ImportCertNo, this._entity.yqshzmh);
 					
-					this._entity.yqshzmh = value;
+					this._entity.yqshzmh = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.ImportCertNo);
@@ -1394,7 +1394,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.bahth, this._entity.bahth);
 					
-					this._entity.bahth = value;
+					this._entity.bahth = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.bahth);
@@ -1420,7 +1420,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.Remark, this._entity.bz);
 					
-					this._entity.bz = value;
+					this._entity.bz = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.Remark);
@@ -1445,7 +1445,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.SpareText1, this._entity.blzd1);
 					
-					this._entity.blzd1 = value;
+					this._entity.blzd1 = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.SpareText1);
@@ -1470,7 +1470,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.SpareText2, this._entity.blzd2);
 					
-					this._entity.blzd2 = value;
+					this._entity.blzd2 = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.SpareText2);
@@ -1497,7 +1497,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.SpareAmount3, this._entity.blzd3);
 					
-					this._entity.blzd3 = value;
+					this._entity.blzd3 = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.SpareAmount3);
@@ -1522,7 +1522,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.SpareAmount4, this._entity.blzd4);
 					
-					this._entity.blzd4 = value;
+					this._entity.blzd4 = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.SpareAmount4);
@@ -1549,7 +1549,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.InvoiceRefId, this._entity.fk_hzb_id);
 					
-					this._entity.fk_hzb_id = value;
+					this._entity.fk_hzb_id = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.InvoiceRefId);
@@ -1575,7 +1575,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DeclarationRefId, this._entity.sb_hzb_id);
 					
-					this._entity.sb_hzb_id = value;
+					this._entity.sb_hzb_id = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DeclarationRefId);
@@ -1602,7 +1602,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.AuditDate, this._entity.shrq);
 					
-					this._entity.shrq = value;
+					this._entity.shrq = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.AuditDate);
@@ -1628,7 +1628,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.PaymentDate, this._entity.fkrq);
 					
-					this._entity.fkrq = value;
+					this._entity.fkrq = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.PaymentDate);
@@ -1654,7 +1654,7 @@ namespace CalvaNix.Entities
 					// set the original value,  before change it
 					OnColumnChanging(WM_TSSB_SB_CKColumn.DeclaredGoodsCode, this._entity.sbspdm);
 					
-					this._entity.sbspdm = value;
+					this._entity.sbspdm = value; SetModifiedState();
 
 					// invoke the OnColumnChanged method
 					OnColumnChanged(WM_TSSB_SB_CKColumn.DeclaredGoodsCode);

@@ -1103,6 +1103,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		public override void AcceptChanges()
 		{
+			base.AcceptChanges();
 		} //end: AcceptChanges
 		
 		/// <summary>
@@ -1291,8 +1292,8 @@ namespace CalvaNix.Entities
 		[System.ComponentModel.Browsable(false)]
 		public override EntityState EntityState
 		{
-			get { return default(EntityState); }
-			set { }
+			get { return base.EntityState; }
+			set { base.EntityState = value; }
 		}
 
 		#endregion	

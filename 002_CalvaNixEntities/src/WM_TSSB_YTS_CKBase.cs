@@ -403,7 +403,7 @@ namespace CalvaNix.Entities
 				// receive the old id, and _hasTrackingChanges is already true when the new id
 				// lands.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.id, _value.id);
-				_value.id = value;
+				_value.id = value; SetModifiedState();
 				// Creates the key only for an entity with no original snapshot and no key yet, and
 				// only after the new id is stored, so the key is built from an instance that
 				// already holds it. This branch never replaces an existing key.
@@ -464,7 +464,7 @@ namespace CalvaNix.Entities
 				// The enum member here has the same name as the property, so the column-level and
 				// property-level notifications both say 'adder'.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.adder, _value.adder);
-				_value.adder = value;
+				_value.adder = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.adder, _value.adder);
 				OnPropertyChanged("adder", oldvalue, value);
 			}
@@ -492,7 +492,7 @@ namespace CalvaNix.Entities
 			{
 				DateTime oldvalue = _value.addtime;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.addtime, _value.addtime);
-				_value.addtime = value;
+				_value.addtime = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.addtime, _value.addtime);
 				OnPropertyChanged("addtime", oldvalue, value);
 			}
@@ -520,7 +520,7 @@ namespace CalvaNix.Entities
 				// the next line but one. OnPropertyChanged needs both values.
 				long oldvalue = _value.moder;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.moder, _value.moder);
-				_value.moder = value;
+				_value.moder = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.moder, _value.moder);
 				OnPropertyChanged("moder", oldvalue, value);
 			}
@@ -548,7 +548,7 @@ namespace CalvaNix.Entities
 			{
 				DateTime oldvalue = _value.modtime;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.modtime, _value.modtime);
-				_value.modtime = value;
+				_value.modtime = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.modtime, _value.modtime);
 				OnPropertyChanged("modtime", oldvalue, value);
 			}
@@ -576,7 +576,7 @@ namespace CalvaNix.Entities
 				// Changing delstatus does not touch EntityState; the two are held and set
 				// separately.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.delstatus, _value.delstatus);
-				_value.delstatus = value;
+				_value.delstatus = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.delstatus, _value.delstatus);
 				OnPropertyChanged("delstatus", oldvalue, value);
 			}
@@ -604,7 +604,7 @@ namespace CalvaNix.Entities
 			{
 				string oldvalue = _value.datastatus;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.datastatus, _value.datastatus);
-				_value.datastatus = value;
+				_value.datastatus = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.datastatus, _value.datastatus);
 				OnPropertyChanged("datastatus", oldvalue, value);
 			}
@@ -634,7 +634,7 @@ namespace CalvaNix.Entities
 				// while OnPropertyChanged carries 'ysbrq', so a listener filtering by name sees
 				// this change under both.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DueDeclarationDate, _value.ysbrq);
-				_value.ysbrq = value;
+				_value.ysbrq = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DueDeclarationDate, _value.ysbrq);
 				OnPropertyChanged("ysbrq", oldvalue, value);
 			}
@@ -662,7 +662,7 @@ namespace CalvaNix.Entities
 				// Tracked under the enum member ActualDeclarationDate. GetOriginalValue and
 				// GetCurrentValue look up this column by that member.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.ActualDeclarationDate, _value.zssbrq);
-				_value.zssbrq = value;
+				_value.zssbrq = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.ActualDeclarationDate, _value.zssbrq);
 				OnPropertyChanged("zssbrq", oldvalue, value);
 			}
@@ -690,7 +690,7 @@ namespace CalvaNix.Entities
 				// IsPropertyChanged(string) parses enum member names, so this column is queried as
 				// CertifyingRegionCode, with the letter case ignored.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.CertifyingRegionCode, _value.hgqydm);
-				_value.hgqydm = value;
+				_value.hgqydm = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.CertifyingRegionCode, _value.hgqydm);
 				OnPropertyChanged("hgqydm", oldvalue, value);
 			}
@@ -718,7 +718,7 @@ namespace CalvaNix.Entities
 				// Reported to column-level listeners as DeclarationPeriod. The setter does not
 				// check the text's length or format.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DeclarationPeriod, _value.sbny);
-				_value.sbny = value;
+				_value.sbny = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DeclarationPeriod, _value.sbny);
 				OnPropertyChanged("sbny", oldvalue, value);
 			}
@@ -746,7 +746,7 @@ namespace CalvaNix.Entities
 				// Reported as DepartmentCode. The DataObjectField length is metadata only; a
 				// longer string is stored unchanged.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DepartmentCode, _value.bmdm);
-				_value.bmdm = value;
+				_value.bmdm = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DepartmentCode, _value.bmdm);
 				OnPropertyChanged("bmdm", oldvalue, value);
 			}
@@ -773,7 +773,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.pc;
 				// Reported as BatchNo in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.BatchNo, _value.pc);
-				_value.pc = value;
+				_value.pc = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.BatchNo, _value.pc);
 				OnPropertyChanged("pc", oldvalue, value);
 			}
@@ -800,7 +800,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.glh;
 				// Reported as ManagementNo in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.ManagementNo, _value.glh);
-				_value.glh = value;
+				_value.glh = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.ManagementNo, _value.glh);
 				OnPropertyChanged("glh", oldvalue, value);
 			}
@@ -827,7 +827,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.sbxh;
 				// Reported as DeclarationSerial in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DeclarationSerial, _value.sbxh);
-				_value.sbxh = value;
+				_value.sbxh = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DeclarationSerial, _value.sbxh);
 				OnPropertyChanged("sbxh", oldvalue, value);
 			}
@@ -855,7 +855,7 @@ namespace CalvaNix.Entities
 				// Like adder through sbxh, tsjgdm is not among the columns that Equals, CompareTo
 				// and ToString read, although Copy and IsPropertyChanged do cover it.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.TaxAuthorityCode, _value.tsjgdm);
-				_value.tsjgdm = value;
+				_value.tsjgdm = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.TaxAuthorityCode, _value.tsjgdm);
 				OnPropertyChanged("tsjgdm", oldvalue, value);
 			}
@@ -883,7 +883,7 @@ namespace CalvaNix.Entities
 			{
 				string oldvalue = _value.ckfph;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.OutboundInvoiceNo, _value.ckfph);
-				_value.ckfph = value;
+				_value.ckfph = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.OutboundInvoiceNo, _value.ckfph);
 				OnPropertyChanged("ckfph", oldvalue, value);
 			}
@@ -910,7 +910,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.bgdh;
 				// Reported as ChangeNo in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.ChangeNo, _value.bgdh);
-				_value.bgdh = value;
+				_value.bgdh = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.ChangeNo, _value.bgdh);
 				OnPropertyChanged("bgdh", oldvalue, value);
 			}
@@ -939,7 +939,7 @@ namespace CalvaNix.Entities
 			{
 				Nullable<DateTime> oldvalue = _value.ckrq;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.OutboundDate, _value.ckrq);
-				_value.ckrq = value;
+				_value.ckrq = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.OutboundDate, _value.ckrq);
 				OnPropertyChanged("ckrq", oldvalue, value);
 			}
@@ -966,7 +966,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.hxdh;
 				// Reported as WriteOffNo in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.WriteOffNo, _value.hxdh);
-				_value.hxdh = value;
+				_value.hxdh = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.WriteOffNo, _value.hxdh);
 				OnPropertyChanged("hxdh", oldvalue, value);
 			}
@@ -994,7 +994,7 @@ namespace CalvaNix.Entities
 				// Reported as GoodsCode. It is separate from sbspdm, and setting one never updates
 				// the other.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.GoodsCode, _value.spdm);
-				_value.spdm = value;
+				_value.spdm = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.GoodsCode, _value.spdm);
 				OnPropertyChanged("spdm", oldvalue, value);
 			}
@@ -1021,7 +1021,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.spmc;
 				// Reported as GoodsName in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.GoodsName, _value.spmc);
-				_value.spmc = value;
+				_value.spmc = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.GoodsName, _value.spmc);
 				OnPropertyChanged("spmc", oldvalue, value);
 			}
@@ -1049,7 +1049,7 @@ namespace CalvaNix.Entities
 				// Reported as UnitName. It is stored independently of jldw; nothing here keeps the
 				// name and the code in step.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.UnitName, _value.jldw_mc);
-				_value.jldw_mc = value;
+				_value.jldw_mc = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.UnitName, _value.jldw_mc);
 				OnPropertyChanged("jldw_mc", oldvalue, value);
 			}
@@ -1076,7 +1076,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.jldw;
 				// Reported as Unit in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.Unit, _value.jldw);
-				_value.jldw = value;
+				_value.jldw = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.Unit, _value.jldw);
 				OnPropertyChanged("jldw", oldvalue, value);
 			}
@@ -1105,7 +1105,7 @@ namespace CalvaNix.Entities
 			{
 				decimal oldvalue = _value.cksl;
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.OutboundQuantity, _value.cksl);
-				_value.cksl = value;
+				_value.cksl = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.OutboundQuantity, _value.cksl);
 				OnPropertyChanged("cksl", oldvalue, value);
 			}
@@ -1133,7 +1133,7 @@ namespace CalvaNix.Entities
 				// Reported as ExemptAmount. Like every amount here, the value is stored without
 				// rounding or range checks.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.ExemptAmount, _value.mylaj);
-				_value.mylaj = value;
+				_value.mylaj = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.ExemptAmount, _value.mylaj);
 				OnPropertyChanged("mylaj", oldvalue, value);
 			}
@@ -1160,7 +1160,7 @@ namespace CalvaNix.Entities
 				decimal oldvalue = _value.ckjhje;
 				// Reported as OutboundPlanAmount in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.OutboundPlanAmount, _value.ckjhje);
-				_value.ckjhje = value;
+				_value.ckjhje = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.OutboundPlanAmount, _value.ckjhje);
 				OnPropertyChanged("ckjhje", oldvalue, value);
 			}
@@ -1188,7 +1188,7 @@ namespace CalvaNix.Entities
 				// Reported as TaxRate. The setter applies no range check, so any decimal, negative
 				// or above 1, is stored as given.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.TaxRate, _value.tsl);
-				_value.tsl = value;
+				_value.tsl = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.TaxRate, _value.tsl);
 				OnPropertyChanged("tsl", oldvalue, value);
 			}
@@ -1216,7 +1216,7 @@ namespace CalvaNix.Entities
 				// The old value is boxed to object for the WM_TSSB_YTS_CKEventArgs, so handlers
 				// unbox it as decimal.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DeductedVatAmount, _value.ytzzsse);
-				_value.ytzzsse = value;
+				_value.ytzzsse = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DeductedVatAmount, _value.ytzzsse);
 				OnPropertyChanged("ytzzsse", oldvalue, value);
 			}
@@ -1243,7 +1243,7 @@ namespace CalvaNix.Entities
 				decimal oldvalue = _value.ytxfsse;
 				// Reported as DeductedConsumptionTax in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DeductedConsumptionTax, _value.ytxfsse);
-				_value.ytxfsse = value;
+				_value.ytxfsse = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DeductedConsumptionTax, _value.ytxfsse);
 				OnPropertyChanged("ytxfsse", oldvalue, value);
 			}
@@ -1270,7 +1270,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.dlzmh;
 				// Reported as AgencyLicenseNo in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.AgencyLicenseNo, _value.dlzmh);
-				_value.dlzmh = value;
+				_value.dlzmh = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.AgencyLicenseNo, _value.dlzmh);
 				OnPropertyChanged("dlzmh", oldvalue, value);
 			}
@@ -1297,7 +1297,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.dzbqbz;
 				// Reported as ElectronicMark in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.ElectronicMark, _value.dzbqbz);
-				_value.dzbqbz = value;
+				_value.dzbqbz = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.ElectronicMark, _value.dzbqbz);
 				OnPropertyChanged("dzbqbz", oldvalue, value);
 			}
@@ -1324,7 +1324,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.tztslx;
 				// Reported as AdjustmentType. Setting it leaves tztslx_mc unchanged.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.AdjustmentType, _value.tztslx);
-				_value.tztslx = value;
+				_value.tztslx = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.AdjustmentType, _value.tztslx);
 				OnPropertyChanged("tztslx", oldvalue, value);
 			}
@@ -1351,7 +1351,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.tztslx_mc;
 				// Reported as AdjustmentTypeName in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.AdjustmentTypeName, _value.tztslx_mc);
-				_value.tztslx_mc = value;
+				_value.tztslx_mc = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.AdjustmentTypeName, _value.tztslx_mc);
 				OnPropertyChanged("tztslx_mc", oldvalue, value);
 			}
@@ -1378,7 +1378,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.yqshzmh;
 				// Reported as ImportCertNo in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.ImportCertNo, _value.yqshzmh);
-				_value.yqshzmh = value;
+				_value.yqshzmh = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.ImportCertNo, _value.yqshzmh);
 				OnPropertyChanged("yqshzmh", oldvalue, value);
 			}
@@ -1406,7 +1406,7 @@ namespace CalvaNix.Entities
 				// One of the few columns whose enum member shares the property name, so every
 				// notification says 'bahth'.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.bahth, _value.bahth);
-				_value.bahth = value;
+				_value.bahth = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.bahth, _value.bahth);
 				OnPropertyChanged("bahth", oldvalue, value);
 			}
@@ -1433,7 +1433,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.bz;
 				// Reported as Remark in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.Remark, _value.bz);
-				_value.bz = value;
+				_value.bz = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.Remark, _value.bz);
 				OnPropertyChanged("bz", oldvalue, value);
 			}
@@ -1460,7 +1460,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.blzd1;
 				// Reported as SpareText1 in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.SpareText1, _value.blzd1);
-				_value.blzd1 = value;
+				_value.blzd1 = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.SpareText1, _value.blzd1);
 				OnPropertyChanged("blzd1", oldvalue, value);
 			}
@@ -1487,7 +1487,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.blzd2;
 				// Reported as SpareText2 in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.SpareText2, _value.blzd2);
-				_value.blzd2 = value;
+				_value.blzd2 = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.SpareText2, _value.blzd2);
 				OnPropertyChanged("blzd2", oldvalue, value);
 			}
@@ -1515,7 +1515,7 @@ namespace CalvaNix.Entities
 				// Unlike the spare text columns, this spare column is a required non-null decimal
 				// whose initial value is 0.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.SpareAmount3, _value.blzd3);
-				_value.blzd3 = value;
+				_value.blzd3 = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.SpareAmount3, _value.blzd3);
 				OnPropertyChanged("blzd3", oldvalue, value);
 			}
@@ -1542,7 +1542,7 @@ namespace CalvaNix.Entities
 				decimal oldvalue = _value.blzd4;
 				// Reported as SpareAmount4 in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.SpareAmount4, _value.blzd4);
-				_value.blzd4 = value;
+				_value.blzd4 = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.SpareAmount4, _value.blzd4);
 				OnPropertyChanged("blzd4", oldvalue, value);
 			}
@@ -1569,7 +1569,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.fk_hzb_id;
 				// Holds only an id string. Setting it neither loads nor checks any related record.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.InvoiceRefId, _value.fk_hzb_id);
-				_value.fk_hzb_id = value;
+				_value.fk_hzb_id = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.InvoiceRefId, _value.fk_hzb_id);
 				OnPropertyChanged("fk_hzb_id", oldvalue, value);
 			}
@@ -1596,7 +1596,7 @@ namespace CalvaNix.Entities
 				string oldvalue = _value.sb_hzb_id;
 				// Reported as DeclarationRefId in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DeclarationRefId, _value.sb_hzb_id);
-				_value.sb_hzb_id = value;
+				_value.sb_hzb_id = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DeclarationRefId, _value.sb_hzb_id);
 				OnPropertyChanged("sb_hzb_id", oldvalue, value);
 			}
@@ -1624,7 +1624,7 @@ namespace CalvaNix.Entities
 				// Nullable like ckrq, so assigning null over a set date is a change, and null over
 				// null is not.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.AuditDate, _value.shrq);
-				_value.shrq = value;
+				_value.shrq = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.AuditDate, _value.shrq);
 				OnPropertyChanged("shrq", oldvalue, value);
 			}
@@ -1651,7 +1651,7 @@ namespace CalvaNix.Entities
 				Nullable<DateTime> oldvalue = _value.fkrq;
 				// Reported as PaymentDate in the column events and base notification.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.PaymentDate, _value.fkrq);
-				_value.fkrq = value;
+				_value.fkrq = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.PaymentDate, _value.fkrq);
 				OnPropertyChanged("fkrq", oldvalue, value);
 			}
@@ -1679,7 +1679,7 @@ namespace CalvaNix.Entities
 				// Reported as DeclaredGoodsCode. It is the last column in TableColumns, ToString,
 				// Equals and CompareTo.
 				OnColumnChanging(WM_TSSB_YTS_CKColumn.DeclaredGoodsCode, _value.sbspdm);
-				_value.sbspdm = value;
+				_value.sbspdm = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_YTS_CKColumn.DeclaredGoodsCode, _value.sbspdm);
 				OnPropertyChanged("sbspdm", oldvalue, value);
 			}

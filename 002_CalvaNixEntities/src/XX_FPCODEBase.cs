@@ -1504,6 +1504,7 @@ namespace CalvaNix.Entities
 			this._workingData1 = this._originalData.Clone() as XX_FPCODEEntityData;
 			this._workingData2 = null;
 			this.EntityState = EntityState.Unchanged;
+			base.AcceptChanges();
 		}
 		#endregion
 

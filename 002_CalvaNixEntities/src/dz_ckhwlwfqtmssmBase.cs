@@ -207,7 +207,7 @@ namespace CalvaNix.Entities
 					// The per-column hook runs before the store, so an override still sees the old
 					// value in the holder and the new one in the argument.
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.id, value);
-					_currentCopy.id = value;
+					_currentCopy.id = value; SetModifiedState();
 					// Both branches raise the same notification with the property name, so a bound
 					// control refreshes whatever the OnlyUpdateChangedProperties or deserialising
 					// state is.
@@ -253,7 +253,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.adder != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.adder, value);
-					_currentCopy.adder = value;
+					_currentCopy.adder = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("adder");
@@ -282,7 +282,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.addtime != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.addtime, value);
-					_currentCopy.addtime = value;
+					_currentCopy.addtime = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("addtime");
@@ -311,7 +311,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.moder != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.moder, value);
-					_currentCopy.moder = value;
+					_currentCopy.moder = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("moder");
@@ -340,7 +340,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.modtime != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.modtime, value);
-					_currentCopy.modtime = value;
+					_currentCopy.modtime = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("modtime");
@@ -368,7 +368,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.delstatus != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.delstatus, value);
-					_currentCopy.delstatus = value;
+					_currentCopy.delstatus = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("delstatus");
@@ -397,7 +397,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.datastatus != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.datastatus, value);
-					_currentCopy.datastatus = value;
+					_currentCopy.datastatus = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("datastatus");
@@ -427,7 +427,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.ysbrq != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.DeclarationDate, value);
-					_currentCopy.ysbrq = value;
+					_currentCopy.ysbrq = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("ysbrq");
@@ -456,7 +456,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.zssbrq != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.FinalDeclareDate, value);
-					_currentCopy.zssbrq = value;
+					_currentCopy.zssbrq = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("zssbrq");
@@ -485,7 +485,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.nsrsbh != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.TaxpayerId, value);
-					_currentCopy.nsrsbh = value;
+					_currentCopy.nsrsbh = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("nsrsbh");
@@ -513,7 +513,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.hgqydm != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.EnterpriseCode, value);
-					_currentCopy.hgqydm = value;
+					_currentCopy.hgqydm = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("hgqydm");
@@ -543,7 +543,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.qymc != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.EnterpriseName, value);
-					_currentCopy.qymc = value;
+					_currentCopy.qymc = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("qymc");
@@ -572,7 +572,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.sbny != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.DeclarationMonth, value);
-					_currentCopy.sbny = value;
+					_currentCopy.sbny = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("sbny");
@@ -601,7 +601,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.pc != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.BatchNo, value);
-					_currentCopy.pc = value;
+					_currentCopy.pc = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("pc");
@@ -629,7 +629,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.sbxh != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.DeclarationSerial, value);
-					_currentCopy.sbxh = value;
+					_currentCopy.sbxh = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("sbxh");
@@ -657,7 +657,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.tsjgdm != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.SupervisorCode, value);
-					_currentCopy.tsjgdm = value;
+					_currentCopy.tsjgdm = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("tsjgdm");
@@ -688,7 +688,7 @@ namespace CalvaNix.Entities
 				if( this.fqksrq != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.StartDate, value);
-					_currentCopy.fqksrq = value;
+					_currentCopy.fqksrq = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("fqksrq");
@@ -716,7 +716,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.syzc != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ItemCategory, value);
-					_currentCopy.syzc = value;
+					_currentCopy.syzc = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("syzc");
@@ -745,7 +745,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.syzcmc != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ItemCategoryName, value);
-					_currentCopy.syzcmc = value;
+					_currentCopy.syzcmc = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("syzcmc");
@@ -774,7 +774,7 @@ namespace CalvaNix.Entities
 				if( this.smrq != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ScanDate, value);
-					_currentCopy.smrq = value;
+					_currentCopy.smrq = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("smrq");
@@ -802,7 +802,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.bz != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.Remark, value);
-					_currentCopy.bz = value;
+					_currentCopy.bz = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("bz");
@@ -831,7 +831,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.blzd1 != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ReserveField1, value);
-					_currentCopy.blzd1 = value;
+					_currentCopy.blzd1 = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("blzd1");
@@ -860,7 +860,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.blzd2 != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ReserveField2, value);
-					_currentCopy.blzd2 = value;
+					_currentCopy.blzd2 = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("blzd2");
@@ -889,7 +889,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.blzd3 != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ReserveAmount1, value);
-					_currentCopy.blzd3 = value;
+					_currentCopy.blzd3 = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("blzd3");
@@ -917,7 +917,7 @@ namespace CalvaNix.Entities
 				if( _currentCopy.blzd4 != value )
 				{
 					OnColumnChanging(dz_ckhwlwfqtmssmColumn.ReserveAmount2, value);
-					_currentCopy.blzd4 = value;
+					_currentCopy.blzd4 = value; SetModifiedState();
 					if( !OnlyUpdateChangedProperties || _isDeserializing )
 					{
 						OnPropertyChanged("blzd4");

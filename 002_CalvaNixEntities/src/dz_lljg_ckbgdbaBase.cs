@@ -351,7 +351,7 @@ namespace CalvaNix.Entities
 				// through the getter. The setter ignores anything the handlers do, so they cannot
 				// veto the assignment, though an exception thrown by one stops the store.
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.id, value);
-				this._current.id = value;
+				this._current.id = value; SetModifiedState();
 				// ColumnChanged fires after the store, so handlers read the new value; the
 				// property-changed notification comes last.
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.id, value);
@@ -393,7 +393,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.adder, value);
-				this._current.adder = value;
+				this._current.adder = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.adder, value);
 				OnPropertyChanged("adder");
 			}
@@ -419,7 +419,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.addtime, value);
-				this._current.addtime = value;
+				this._current.addtime = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.addtime, value);
 				OnPropertyChanged("addtime");
 			}
@@ -442,7 +442,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.moder, value);
-				this._current.moder = value;
+				this._current.moder = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.moder, value);
 				OnPropertyChanged("moder");
 			}
@@ -465,7 +465,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.modtime, value);
-				this._current.modtime = value;
+				this._current.modtime = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.modtime, value);
 				OnPropertyChanged("modtime");
 			}
@@ -492,7 +492,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.datastatus, value);
-				this._current.datastatus = value;
+				this._current.datastatus = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.datastatus, value);
 				OnPropertyChanged("datastatus");
 			}
@@ -515,7 +515,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.delstatus, value);
-				this._current.delstatus = value;
+				this._current.delstatus = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.delstatus, value);
 				OnPropertyChanged("delstatus");
 			}
@@ -541,7 +541,7 @@ namespace CalvaNix.Entities
 				// (EnterpriseCode for hgqydm). IsPropertyChanged(column) must keep the same
 				// pairing, or a changed column would be looked up under the wrong name.
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.EnterpriseCode, value);
-				this._current.hgqydm = value;
+				this._current.hgqydm = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.EnterpriseCode, value);
 				OnPropertyChanged("hgqydm");
 			}
@@ -564,7 +564,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.DeclarationMonth, value);
-				this._current.sbny = value;
+				this._current.sbny = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.DeclarationMonth, value);
 				OnPropertyChanged("sbny");
 			}
@@ -590,7 +590,7 @@ namespace CalvaNix.Entities
 				// notification carries the name pc, so code listening to both must map between
 				// them.
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.BatchNo, value);
-				this._current.pc = value;
+				this._current.pc = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.BatchNo, value);
 				OnPropertyChanged("pc");
 			}
@@ -613,7 +613,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.DeclarationSerial, value);
-				this._current.sbxh = value;
+				this._current.sbxh = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.DeclarationSerial, value);
 				OnPropertyChanged("sbxh");
 			}
@@ -636,7 +636,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.TaxpayerId, value);
-				this._current.nsrsbh = value;
+				this._current.nsrsbh = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.TaxpayerId, value);
 				OnPropertyChanged("nsrsbh");
 			}
@@ -659,7 +659,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.SupervisorCode, value);
-				this._current.tsjgdm = value;
+				this._current.tsjgdm = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.SupervisorCode, value);
 				OnPropertyChanged("tsjgdm");
 			}
@@ -682,7 +682,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.FlowRegisterNo, value);
-				this._current.lldjsch = value;
+				this._current.lldjsch = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.FlowRegisterNo, value);
 				OnPropertyChanged("lldjsch");
 			}
@@ -705,7 +705,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ExportReportNo, value);
-				this._current.ckbgdh = value;
+				this._current.ckbgdh = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ExportReportNo, value);
 				OnPropertyChanged("ckbgdh");
 			}
@@ -732,7 +732,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ExportDate, value);
-				this._current.ckrq = value;
+				this._current.ckrq = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ExportDate, value);
 				OnPropertyChanged("ckrq");
 			}
@@ -755,7 +755,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.CustomsCertNo, value);
-				this._current.dlckzmh = value;
+				this._current.dlckzmh = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.CustomsCertNo, value);
 				OnPropertyChanged("dlckzmh");
 			}
@@ -783,7 +783,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ExportInvoiceNo, value);
-				this._current.ckfph = value;
+				this._current.ckfph = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ExportInvoiceNo, value);
 				OnPropertyChanged("ckfph");
 			}
@@ -806,7 +806,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.GoodsCode, value);
-				this._current.spdm = value;
+				this._current.spdm = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.GoodsCode, value);
 				OnPropertyChanged("spdm");
 			}
@@ -829,7 +829,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.GoodsName, value);
-				this._current.spmc = value;
+				this._current.spmc = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.GoodsName, value);
 				OnPropertyChanged("spmc");
 			}
@@ -852,7 +852,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.MeasureUnit, value);
-				this._current.jldw = value;
+				this._current.jldw = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.MeasureUnit, value);
 				OnPropertyChanged("jldw");
 			}
@@ -875,7 +875,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.MeasureUnitCode, value);
-				this._current.jldwdm = value;
+				this._current.jldwdm = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.MeasureUnitCode, value);
 				OnPropertyChanged("jldwdm");
 			}
@@ -902,7 +902,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.Quantity, value);
-				this._current.sl = value;
+				this._current.sl = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.Quantity, value);
 				OnPropertyChanged("sl");
 			}
@@ -925,7 +925,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.CustomsCode, value);
-				this._current.hgdm = value;
+				this._current.hgdm = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.CustomsCode, value);
 				OnPropertyChanged("hgdm");
 			}
@@ -948,7 +948,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.CustomsName, value);
-				this._current.hgmc = value;
+				this._current.hgmc = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.CustomsName, value);
 				OnPropertyChanged("hgmc");
 			}
@@ -973,7 +973,7 @@ namespace CalvaNix.Entities
 				// Here the column enum member shares the property name, unlike most of the renamed
 				// columns around it.
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ckxse_my, value);
-				this._current.ckxse_my = value;
+				this._current.ckxse_my = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ckxse_my, value);
 				OnPropertyChanged("ckxse_my");
 			}
@@ -996,7 +996,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ckxse_rmb, value);
-				this._current.ckxse_rmb = value;
+				this._current.ckxse_rmb = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ckxse_rmb, value);
 				OnPropertyChanged("ckxse_rmb");
 			}
@@ -1019,7 +1019,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.SettlementAmount, value);
-				this._current.jgfje = value;
+				this._current.jgfje = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.SettlementAmount, value);
 				OnPropertyChanged("jgfje");
 			}
@@ -1042,7 +1042,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ShareholderTaxId, value);
-				this._current.stqysh = value;
+				this._current.stqysh = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ShareholderTaxId, value);
 				OnPropertyChanged("stqysh");
 			}
@@ -1065,7 +1065,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ShareholderName, value);
-				this._current.stqymc = value;
+				this._current.stqymc = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ShareholderName, value);
 				OnPropertyChanged("stqymc");
 			}
@@ -1088,7 +1088,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.Remark, value);
-				this._current.bz = value;
+				this._current.bz = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.Remark, value);
 				OnPropertyChanged("bz");
 			}
@@ -1111,7 +1111,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ReserveField1, value);
-				this._current.BLZD1 = value;
+				this._current.BLZD1 = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ReserveField1, value);
 				OnPropertyChanged("BLZD1");
 			}
@@ -1134,7 +1134,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ReserveField2, value);
-				this._current.BLZD2 = value;
+				this._current.BLZD2 = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ReserveField2, value);
 				OnPropertyChanged("BLZD2");
 			}
@@ -1161,7 +1161,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ReserveAmount1, value);
-				this._current.BLZD3 = value;
+				this._current.BLZD3 = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ReserveAmount1, value);
 				OnPropertyChanged("BLZD3");
 			}
@@ -1184,7 +1184,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.ReserveAmount2, value);
-				this._current.BLZD4 = value;
+				this._current.BLZD4 = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.ReserveAmount2, value);
 				OnPropertyChanged("BLZD4");
 			}
@@ -1207,7 +1207,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.DeclarationDate, value);
-				this._current.ysbrq = value;
+				this._current.ysbrq = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.DeclarationDate, value);
 				OnPropertyChanged("ysbrq");
 			}
@@ -1230,7 +1230,7 @@ namespace CalvaNix.Entities
 					return;
 				
 				OnColumnChanging(dz_lljg_ckbgdbaColumn.FinalDeclareDate, value);
-				this._current.zssbrq = value;
+				this._current.zssbrq = value; SetModifiedState();
 				OnColumnChanged(dz_lljg_ckbgdbaColumn.FinalDeclareDate, value);
 				OnPropertyChanged("zssbrq");
 			}

@@ -264,7 +264,7 @@ namespace CalvaNix.Entities
 					// OnColumnChanged, which reads the field back and so receives the new value.
 					OnPropertyChange("id");
 					OnColumnChanging(dz_tmswxxsbbColumn.id,_entityData.id);
-					_entityData.id = value;
+					_entityData.id = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.id,_entityData.id);
 				}
 			}
@@ -306,7 +306,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("adder");
 					OnColumnChanging(dz_tmswxxsbbColumn.adder,_entityData.adder);
-					_entityData.adder = value;
+					_entityData.adder = value; SetModifiedState();
 					// As with id, the changed hook receives the value just stored, not the
 					// argument itself.
 					OnColumnChanged(dz_tmswxxsbbColumn.adder,_entityData.adder);
@@ -335,7 +335,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("addtime");
 					OnColumnChanging(dz_tmswxxsbbColumn.addtime,_entityData.addtime);
-					_entityData.addtime = value;
+					_entityData.addtime = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.addtime,_entityData.addtime);
 				}
 			}
@@ -360,7 +360,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("moder");
 					OnColumnChanging(dz_tmswxxsbbColumn.moder,_entityData.moder);
-					_entityData.moder = value;
+					_entityData.moder = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.moder,_entityData.moder);
 				}
 			}
@@ -385,7 +385,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("modtime");
 					OnColumnChanging(dz_tmswxxsbbColumn.modtime,_entityData.modtime);
-					_entityData.modtime = value;
+					_entityData.modtime = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.modtime,_entityData.modtime);
 				}
 			}
@@ -412,7 +412,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("delstatus");
 					OnColumnChanging(dz_tmswxxsbbColumn.delstatus,_entityData.delstatus);
-					_entityData.delstatus = value;
+					_entityData.delstatus = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.delstatus,_entityData.delstatus);
 				}
 			}
@@ -439,7 +439,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("datastatus");
 					OnColumnChanging(dz_tmswxxsbbColumn.datastatus,_entityData.datastatus);
-					_entityData.datastatus = value;
+					_entityData.datastatus = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.datastatus,_entityData.datastatus);
 				}
 			}
@@ -467,7 +467,7 @@ namespace CalvaNix.Entities
 					// name to the other.
 					OnPropertyChange("ysbrq");
 					OnColumnChanging(dz_tmswxxsbbColumn.DeclarationDate,_entityData.ysbrq);
-					_entityData.ysbrq = value;
+					_entityData.ysbrq = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.DeclarationDate,_entityData.ysbrq);
 				}
 			}
@@ -494,7 +494,7 @@ namespace CalvaNix.Entities
 					// zssbrq reports to the column hooks as TaxReportColumn.FinalDeclareDate, not
 					// under its own name.
 					OnColumnChanging(dz_tmswxxsbbColumn.FinalDeclareDate,_entityData.zssbrq);
-					_entityData.zssbrq = value;
+					_entityData.zssbrq = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.FinalDeclareDate,_entityData.zssbrq);
 				}
 			}
@@ -522,7 +522,7 @@ namespace CalvaNix.Entities
 					// declared length only; nothing in this setter truncates or rejects a longer
 					// string.
 					OnColumnChanging(dz_tmswxxsbbColumn.TaxpayerId,_entityData.nsrsbh);
-					_entityData.nsrsbh = value;
+					_entityData.nsrsbh = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.TaxpayerId,_entityData.nsrsbh);
 				}
 			}
@@ -548,7 +548,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("hgqydm");
 					// hgqydm reports to the column hooks as TaxReportColumn.EnterpriseCode.
 					OnColumnChanging(dz_tmswxxsbbColumn.EnterpriseCode,_entityData.hgqydm);
-					_entityData.hgqydm = value;
+					_entityData.hgqydm = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.EnterpriseCode,_entityData.hgqydm);
 				}
 			}
@@ -574,7 +574,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("qymc");
 					// qymc reports to the column hooks as TaxReportColumn.EnterpriseName.
 					OnColumnChanging(dz_tmswxxsbbColumn.EnterpriseName,_entityData.qymc);
-					_entityData.qymc = value;
+					_entityData.qymc = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.EnterpriseName,_entityData.qymc);
 				}
 			}
@@ -601,7 +601,7 @@ namespace CalvaNix.Entities
 					// sbny reports as TaxReportColumn.DeclarationMonth; its declared length of 6
 					// is not checked here.
 					OnColumnChanging(dz_tmswxxsbbColumn.DeclarationMonth,_entityData.sbny);
-					_entityData.sbny = value;
+					_entityData.sbny = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.DeclarationMonth,_entityData.sbny);
 				}
 			}
@@ -627,7 +627,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("pc");
 					// pc reports to the column hooks as TaxReportColumn.BatchNo.
 					OnColumnChanging(dz_tmswxxsbbColumn.BatchNo,_entityData.pc);
-					_entityData.pc = value;
+					_entityData.pc = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.BatchNo,_entityData.pc);
 				}
 			}
@@ -653,7 +653,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("sbxh");
 					// sbxh reports to the column hooks as TaxReportColumn.DeclarationSerial.
 					OnColumnChanging(dz_tmswxxsbbColumn.DeclarationSerial,_entityData.sbxh);
-					_entityData.sbxh = value;
+					_entityData.sbxh = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.DeclarationSerial,_entityData.sbxh);
 				}
 			}
@@ -679,7 +679,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("tsjgdm");
 					// tsjgdm reports to the column hooks as TaxReportColumn.SupervisorCode.
 					OnColumnChanging(dz_tmswxxsbbColumn.SupervisorCode,_entityData.tsjgdm);
-					_entityData.tsjgdm = value;
+					_entityData.tsjgdm = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.SupervisorCode,_entityData.tsjgdm);
 				}
 			}
@@ -705,7 +705,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("dzzl");
 					// dzzl reports to the column hooks as TaxReportColumn.ElectronicType.
 					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicType,_entityData.dzzl);
-					_entityData.dzzl = value;
+					_entityData.dzzl = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicType,_entityData.dzzl);
 				}
 			}
@@ -731,7 +731,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("dzmc");
 					// dzmc reports to the column hooks as TaxReportColumn.ElectronicName.
 					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicName,_entityData.dzmc);
-					_entityData.dzmc = value;
+					_entityData.dzmc = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicName,_entityData.dzmc);
 				}
 			}
@@ -757,7 +757,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("dzhm");
 					// dzhm reports to the column hooks as TaxReportColumn.ElectronicNo.
 					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicNo,_entityData.dzhm);
-					_entityData.dzhm = value;
+					_entityData.dzhm = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicNo,_entityData.dzhm);
 				}
 			}
@@ -787,7 +787,7 @@ namespace CalvaNix.Entities
 					// The hooks take the value as object, so an empty dzrq arrives as a null
 					// reference after boxing.
 					OnColumnChanging(dz_tmswxxsbbColumn.ElectronicDate,_entityData.dzrq);
-					_entityData.dzrq = value;
+					_entityData.dzrq = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ElectronicDate,_entityData.dzrq);
 				}
 			}
@@ -813,7 +813,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("bz");
 					// bz reports to the column hooks as TaxReportColumn.Remark.
 					OnColumnChanging(dz_tmswxxsbbColumn.Remark,_entityData.bz);
-					_entityData.bz = value;
+					_entityData.bz = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.Remark,_entityData.bz);
 				}
 			}
@@ -839,7 +839,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("blzd1");
 					// blzd1 reports to the column hooks as TaxReportColumn.ReserveField1.
 					OnColumnChanging(dz_tmswxxsbbColumn.ReserveField1,_entityData.blzd1);
-					_entityData.blzd1 = value;
+					_entityData.blzd1 = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ReserveField1,_entityData.blzd1);
 				}
 			}
@@ -865,7 +865,7 @@ namespace CalvaNix.Entities
 					OnPropertyChange("blzd2");
 					// blzd2 reports to the column hooks as TaxReportColumn.ReserveField2.
 					OnColumnChanging(dz_tmswxxsbbColumn.ReserveField2,_entityData.blzd2);
-					_entityData.blzd2 = value;
+					_entityData.blzd2 = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ReserveField2,_entityData.blzd2);
 				}
 			}
@@ -895,7 +895,7 @@ namespace CalvaNix.Entities
 					// blzd3 reports as TaxReportColumn.ReserveAmount1; blzd4 below uses the same
 					// decimal comparison and reports as ReserveAmount2.
 					OnColumnChanging(dz_tmswxxsbbColumn.ReserveAmount1,_entityData.blzd3);
-					_entityData.blzd3 = value;
+					_entityData.blzd3 = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ReserveAmount1,_entityData.blzd3);
 				}
 			}
@@ -920,7 +920,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChange("blzd4");
 					OnColumnChanging(dz_tmswxxsbbColumn.ReserveAmount2,_entityData.blzd4);
-					_entityData.blzd4 = value;
+					_entityData.blzd4 = value; SetModifiedState();
 					OnColumnChanged(dz_tmswxxsbbColumn.ReserveAmount2,_entityData.blzd4);
 				}
 			}
@@ -1272,6 +1272,7 @@ namespace CalvaNix.Entities
 			// Replacing this snapshot discards any Originalid assigned since the previous
 			// AcceptChanges and resets it to the current id.
 			this._OriginalCopy = (dz_tmswxxsbbBase.dz_tmswxxsbbEntityData)this._entityData.Clone();
+			base.AcceptChanges();
 		}
 		#endregion
 		

@@ -307,7 +307,7 @@ namespace CalvaNix.Entities
 					// line. Moving this call after the assignment would hand handlers the new
 					// value instead.
 					OnColumnChanging(dz_wtckhwzmColumn.id, _entityData.id);
-					_entityData.id = value;
+					_entityData.id = value; SetModifiedState();
 					// PropertyChanged is raised after the store, so a bound control that reads the
 					// property back sees the new value. Unlike the two column events, it is
 					// suppressed while _inTxn is true.
@@ -364,7 +364,7 @@ namespace CalvaNix.Entities
 				if (_entityData.adder != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.adder, _entityData.adder);
-					_entityData.adder = value;
+					_entityData.adder = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("adder");}
 					OnColumnChanged(dz_wtckhwzmColumn.adder, _entityData.adder);
 				}						
@@ -397,7 +397,7 @@ namespace CalvaNix.Entities
 				if (_entityData.addtime != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.addtime, _entityData.addtime);
-					_entityData.addtime = value;
+					_entityData.addtime = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("addtime");}
 					OnColumnChanged(dz_wtckhwzmColumn.addtime, _entityData.addtime);
 				}						
@@ -427,7 +427,7 @@ namespace CalvaNix.Entities
 				if (_entityData.moder != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.moder, _entityData.moder);
-					_entityData.moder = value;
+					_entityData.moder = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("moder");}
 					OnColumnChanged(dz_wtckhwzmColumn.moder, _entityData.moder);
 				}						
@@ -457,7 +457,7 @@ namespace CalvaNix.Entities
 				if (_entityData.modtime != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.modtime, _entityData.modtime);
-					_entityData.modtime = value;
+					_entityData.modtime = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("modtime");}
 					OnColumnChanged(dz_wtckhwzmColumn.modtime, _entityData.modtime);
 				}						
@@ -489,7 +489,7 @@ namespace CalvaNix.Entities
 				if (_entityData.delstatus != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.delstatus, _entityData.delstatus);
-					_entityData.delstatus = value;
+					_entityData.delstatus = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("delstatus");}
 					OnColumnChanged(dz_wtckhwzmColumn.delstatus, _entityData.delstatus);
 				}						
@@ -519,7 +519,7 @@ namespace CalvaNix.Entities
 				if (_entityData.datastatus != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.datastatus, _entityData.datastatus);
-					_entityData.datastatus = value;
+					_entityData.datastatus = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("datastatus");}
 					OnColumnChanged(dz_wtckhwzmColumn.datastatus, _entityData.datastatus);
 				}						
@@ -553,7 +553,7 @@ namespace CalvaNix.Entities
 					// data-binding listeners therefore see different identifiers for the same
 					// change.
 					OnColumnChanging(dz_wtckhwzmColumn.PreDeclareDate, _entityData.ysbrq);
-					_entityData.ysbrq = value;
+					_entityData.ysbrq = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("ysbrq");}
 					OnColumnChanged(dz_wtckhwzmColumn.PreDeclareDate, _entityData.ysbrq);
 				}						
@@ -583,7 +583,7 @@ namespace CalvaNix.Entities
 				if (_entityData.zssbrq != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.ActualDeclareDate, _entityData.zssbrq);
-					_entityData.zssbrq = value;
+					_entityData.zssbrq = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("zssbrq");}
 					OnColumnChanged(dz_wtckhwzmColumn.ActualDeclareDate, _entityData.zssbrq);
 				}						
@@ -613,7 +613,7 @@ namespace CalvaNix.Entities
 				if (_entityData.nsrsbh != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.TaxpayerId, _entityData.nsrsbh);
-					_entityData.nsrsbh = value;
+					_entityData.nsrsbh = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("nsrsbh");}
 					OnColumnChanged(dz_wtckhwzmColumn.TaxpayerId, _entityData.nsrsbh);
 				}						
@@ -643,7 +643,7 @@ namespace CalvaNix.Entities
 				if (_entityData.hgqydm != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.CustomsEnterpriseCode, _entityData.hgqydm);
-					_entityData.hgqydm = value;
+					_entityData.hgqydm = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("hgqydm");}
 					OnColumnChanged(dz_wtckhwzmColumn.CustomsEnterpriseCode, _entityData.hgqydm);
 				}						
@@ -675,7 +675,7 @@ namespace CalvaNix.Entities
 				if (_entityData.qymc != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.EnterpriseName, _entityData.qymc);
-					_entityData.qymc = value;
+					_entityData.qymc = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("qymc");}
 					OnColumnChanged(dz_wtckhwzmColumn.EnterpriseName, _entityData.qymc);
 				}						
@@ -707,7 +707,7 @@ namespace CalvaNix.Entities
 				if (_entityData.sbny != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.DeclareYearMonth, _entityData.sbny);
-					_entityData.sbny = value;
+					_entityData.sbny = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("sbny");}
 					OnColumnChanged(dz_wtckhwzmColumn.DeclareYearMonth, _entityData.sbny);
 				}						
@@ -737,7 +737,7 @@ namespace CalvaNix.Entities
 				if (_entityData.pc != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.BatchNo, _entityData.pc);
-					_entityData.pc = value;
+					_entityData.pc = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("pc");}
 					OnColumnChanged(dz_wtckhwzmColumn.BatchNo, _entityData.pc);
 				}						
@@ -767,7 +767,7 @@ namespace CalvaNix.Entities
 				if (_entityData.sbxh != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.DeclareSerialNo, _entityData.sbxh);
-					_entityData.sbxh = value;
+					_entityData.sbxh = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("sbxh");}
 					OnColumnChanged(dz_wtckhwzmColumn.DeclareSerialNo, _entityData.sbxh);
 				}						
@@ -797,7 +797,7 @@ namespace CalvaNix.Entities
 				if (_entityData.tsjgdm != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.SupervisionAgencyCode, _entityData.tsjgdm);
-					_entityData.tsjgdm = value;
+					_entityData.tsjgdm = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("tsjgdm");}
 					OnColumnChanged(dz_wtckhwzmColumn.SupervisionAgencyCode, _entityData.tsjgdm);
 				}						
@@ -827,7 +827,7 @@ namespace CalvaNix.Entities
 				if (_entityData.st_qydm != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.StEnterpriseCode, _entityData.st_qydm);
-					_entityData.st_qydm = value;
+					_entityData.st_qydm = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("st_qydm");}
 					OnColumnChanged(dz_wtckhwzmColumn.StEnterpriseCode, _entityData.st_qydm);
 				}						
@@ -857,7 +857,7 @@ namespace CalvaNix.Entities
 				if (_entityData.st_qymc != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.StEnterpriseName, _entityData.st_qymc);
-					_entityData.st_qymc = value;
+					_entityData.st_qymc = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("st_qymc");}
 					OnColumnChanged(dz_wtckhwzmColumn.StEnterpriseName, _entityData.st_qymc);
 				}						
@@ -887,7 +887,7 @@ namespace CalvaNix.Entities
 				if (_entityData.st_nsrsbh != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.StTaxpayerId, _entityData.st_nsrsbh);
-					_entityData.st_nsrsbh = value;
+					_entityData.st_nsrsbh = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("st_nsrsbh");}
 					OnColumnChanged(dz_wtckhwzmColumn.StTaxpayerId, _entityData.st_nsrsbh);
 				}						
@@ -917,7 +917,7 @@ namespace CalvaNix.Entities
 				if (_entityData.dlckxyh != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.AgentCustomsCreditNo, _entityData.dlckxyh);
-					_entityData.dlckxyh = value;
+					_entityData.dlckxyh = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("dlckxyh");}
 					OnColumnChanged(dz_wtckhwzmColumn.AgentCustomsCreditNo, _entityData.dlckxyh);
 				}						
@@ -949,7 +949,7 @@ namespace CalvaNix.Entities
 					// A handler that filters on GoodsDeclarationColumn must test for DeclarationNo
 					// here, not the property name bgdh that PropertyChanged reports.
 					OnColumnChanging(dz_wtckhwzmColumn.DeclarationNo, _entityData.bgdh);
-					_entityData.bgdh = value;
+					_entityData.bgdh = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("bgdh");}
 					OnColumnChanged(dz_wtckhwzmColumn.DeclarationNo, _entityData.bgdh);
 				}						
@@ -979,7 +979,7 @@ namespace CalvaNix.Entities
 				if (_entityData.spdm != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.GoodsCode, _entityData.spdm);
-					_entityData.spdm = value;
+					_entityData.spdm = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("spdm");}
 					OnColumnChanged(dz_wtckhwzmColumn.GoodsCode, _entityData.spdm);
 				}						
@@ -1009,7 +1009,7 @@ namespace CalvaNix.Entities
 				if (_entityData.spmc != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.GoodsName, _entityData.spmc);
-					_entityData.spmc = value;
+					_entityData.spmc = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("spmc");}
 					OnColumnChanged(dz_wtckhwzmColumn.GoodsName, _entityData.spmc);
 				}						
@@ -1039,7 +1039,7 @@ namespace CalvaNix.Entities
 				if (_entityData.bb != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.Version, _entityData.bb);
-					_entityData.bb = value;
+					_entityData.bb = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("bb");}
 					OnColumnChanged(dz_wtckhwzmColumn.Version, _entityData.bb);
 				}						
@@ -1072,7 +1072,7 @@ namespace CalvaNix.Entities
 				if (_entityData.je != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.Amount, _entityData.je);
-					_entityData.je = value;
+					_entityData.je = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("je");}
 					OnColumnChanged(dz_wtckhwzmColumn.Amount, _entityData.je);
 				}						
@@ -1102,7 +1102,7 @@ namespace CalvaNix.Entities
 				if (_entityData.st_swjgmc != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.StTaxAuthorityName, _entityData.st_swjgmc);
-					_entityData.st_swjgmc = value;
+					_entityData.st_swjgmc = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("st_swjgmc");}
 					OnColumnChanged(dz_wtckhwzmColumn.StTaxAuthorityName, _entityData.st_swjgmc);
 				}						
@@ -1132,7 +1132,7 @@ namespace CalvaNix.Entities
 				if (_entityData.bz != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.Remark, _entityData.bz);
-					_entityData.bz = value;
+					_entityData.bz = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("bz");}
 					OnColumnChanged(dz_wtckhwzmColumn.Remark, _entityData.bz);
 				}						
@@ -1165,7 +1165,7 @@ namespace CalvaNix.Entities
 					// GoodsDeclarationColumn member passed to the events differs, ReservedField1
 					// here.
 					OnColumnChanging(dz_wtckhwzmColumn.ReservedField1, _entityData.blzd1);
-					_entityData.blzd1 = value;
+					_entityData.blzd1 = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("blzd1");}
 					OnColumnChanged(dz_wtckhwzmColumn.ReservedField1, _entityData.blzd1);
 				}						
@@ -1195,7 +1195,7 @@ namespace CalvaNix.Entities
 				if (_entityData.blzd2 != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.ReservedField2, _entityData.blzd2);
-					_entityData.blzd2 = value;
+					_entityData.blzd2 = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("blzd2");}
 					OnColumnChanged(dz_wtckhwzmColumn.ReservedField2, _entityData.blzd2);
 				}						
@@ -1225,7 +1225,7 @@ namespace CalvaNix.Entities
 				if (_entityData.blzd3 != value)
 				{
 					OnColumnChanging(dz_wtckhwzmColumn.ReservedField3, _entityData.blzd3);
-					_entityData.blzd3 = value;
+					_entityData.blzd3 = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("blzd3");}
 					OnColumnChanged(dz_wtckhwzmColumn.ReservedField3, _entityData.blzd3);
 				}						
@@ -1257,7 +1257,7 @@ namespace CalvaNix.Entities
 					// The setter applies no rounding or range check, so a value such as 123.456m
 					// is stored exactly as given.
 					OnColumnChanging(dz_wtckhwzmColumn.ReservedField4, _entityData.blzd4);
-					_entityData.blzd4 = value;
+					_entityData.blzd4 = value; SetModifiedState();
 					if (!_inTxn)  {this.OnPropertyChanged("blzd4");}
 					OnColumnChanged(dz_wtckhwzmColumn.ReservedField4, _entityData.blzd4);
 				}						
@@ -1567,6 +1567,8 @@ namespace CalvaNix.Entities
 				// cleared; in any other state this method does nothing.
 				CommitTransactionInternal();
 			}
+
+			base.AcceptChanges();
 
 		}
 		

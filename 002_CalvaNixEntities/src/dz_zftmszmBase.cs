@@ -938,6 +938,7 @@ namespace CalvaNix.Entities
 		/// <seealso cref="CancelChanges()"/>
 		public override void AcceptChanges()
 		{
+			base.AcceptChanges();
 		}
 		
 		/// <summary>
@@ -1140,10 +1141,8 @@ namespace CalvaNix.Entities
 		{
 			// Overrides EntityBase's tracking state. Browsable(false) keeps it out of property
 			// grids so users cannot edit the state directly.
-			get { return default(EntityState); }
-			set
-			{
-			}
+			get { return base.EntityState; }
+			set { base.EntityState = value; }
 		}
 
 		/// <summary>

@@ -139,7 +139,7 @@ namespace CalvaNix.Entities
 				if ((entityData.id == null) || (value != entityData.id))
 				{
 					OnColumnChanging(fpSpdyColumn.id);
-					entityData.id = value;
+					entityData.id = value; SetModifiedState();
 					OnColumnChanged(fpSpdyColumn.id);
 					// Dropping the cached key after the new id is stored makes EntityId rebuild
 					// from the current id on its next read.
@@ -186,7 +186,7 @@ namespace CalvaNix.Entities
 				if ((entityData.cmcode == null) || (value != entityData.cmcode))
 				{
 					OnColumnChanging(fpSpdyColumn.cmcode);
-					entityData.cmcode = value;
+					entityData.cmcode = value; SetModifiedState();
 					OnColumnChanged(fpSpdyColumn.cmcode);
 					
 				}
@@ -211,7 +211,7 @@ namespace CalvaNix.Entities
 					// The column raised here is InvoiceItemName, which is also the name
 					// IsPropertyChanged matches for this field.
 					OnColumnChanging(fpSpdyColumn.InvoiceItemName);
-					entityData.fpcmname = value;
+					entityData.fpcmname = value; SetModifiedState();
 					OnColumnChanged(fpSpdyColumn.InvoiceItemName);
 					
 				}
@@ -236,7 +236,7 @@ namespace CalvaNix.Entities
 					// Raises the InvoiceUnitCode column, which IsPropertyChanged matches for this
 					// field.
 					OnColumnChanging(fpSpdyColumn.InvoiceUnitCode);
-					entityData.fpdwcode = value;
+					entityData.fpdwcode = value; SetModifiedState();
 					OnColumnChanged(fpSpdyColumn.InvoiceUnitCode);
 					
 				}
@@ -533,6 +533,7 @@ namespace CalvaNix.Entities
 			// Taken after the state is set to Unchanged, so GetOriginalEntity later hands back an
 			// Unchanged entity.
 			this._originalData = (fpSpdyEntityData)this.entityData.Clone();
+			base.AcceptChanges();
 		}
 		#endregion		
 

@@ -195,7 +195,7 @@ namespace CalvaNix.Entities
 						
 						// Only _current changes here; EntityState, _original and Originalmemo_ID
 						// are left to other code.
-						this._current.memo_ID = value;
+						this._current.memo_ID = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.memo_ID,value);
 	                }
                     finally
@@ -242,7 +242,7 @@ namespace CalvaNix.Entities
 						this.OnColumnChanging(t_memoColumn.type, value);
 						
 						
-						this._current.type = value;
+						this._current.type = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.type,value);
 	                }
                     finally
@@ -284,7 +284,7 @@ namespace CalvaNix.Entities
 						throw new ArgumentOutOfRangeException("value", value, Resources.ExceptionMessages.LengthIsNotValid);
 						}
 						
-						this._current.yw_no = value;
+						this._current.yw_no = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.BusinessNo,value);
 	                }
                     finally
@@ -324,7 +324,7 @@ namespace CalvaNix.Entities
 						throw new ArgumentOutOfRangeException("value", value, Resources.ExceptionMessages.LengthIsNotValid);
 						}
 						
-						this._current.memos = value;
+						this._current.memos = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.memos,value);
 	                }
                     finally
@@ -359,7 +359,7 @@ namespace CalvaNix.Entities
 						this.OnColumnChanging(t_memoColumn.AddTime, value);
 						
 						
-						this._current.AddTime = value;
+						this._current.AddTime = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.AddTime,value);
 	                }
                     finally
@@ -392,7 +392,7 @@ namespace CalvaNix.Entities
 						this.OnColumnChanging(t_memoColumn.UpdateTime, value);
 						
 						
-						this._current.UpdateTime = value;
+						this._current.UpdateTime = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.UpdateTime,value);
 	                }
                     finally

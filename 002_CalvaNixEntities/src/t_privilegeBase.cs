@@ -170,7 +170,7 @@ namespace CalvaNix.Entities
 					// The value passed here is read before the assignment, so it is the old value;
 					// the matching OnColumnChanged two lines down receives the new one.
 					OnColumnChanging(t_privilegeColumn.ID, _data.ID);
-					_data.ID = value;
+					_data.ID = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.ID, _data.ID);
 					OnPropertyChanged("ID");
 				}
@@ -223,7 +223,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("FormName");
 					OnColumnChanging(t_privilegeColumn.FormName, _data.FormName);
-					_data.FormName = value;
+					_data.FormName = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.FormName, _data.FormName);
 					OnPropertyChanged("FormName");
 				}
@@ -255,7 +255,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("FormControlName");
 					OnColumnChanging(t_privilegeColumn.FormControlName, _data.FormControlName);
-					_data.FormControlName = value;
+					_data.FormControlName = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.FormControlName, _data.FormControlName);
 					OnPropertyChanged("FormControlName");
 				}
@@ -287,7 +287,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("ValidationType");
 					OnColumnChanging(t_privilegeColumn.ValidationType, _data.ValidationType);
-					_data.ValidationType = value;
+					_data.ValidationType = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.ValidationType, _data.ValidationType);
 					OnPropertyChanged("ValidationType");
 				}
@@ -319,7 +319,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("IsPrivilege");
 					OnColumnChanging(t_privilegeColumn.IsPrivilege, _data.IsPrivilege);
-					_data.IsPrivilege = value;
+					_data.IsPrivilege = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.IsPrivilege, _data.IsPrivilege);
 					OnPropertyChanged("IsPrivilege");
 				}
@@ -353,7 +353,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("ValidationControlName");
 					OnColumnChanging(t_privilegeColumn.ValidationControlName, _data.ValidationControlName);
-					_data.ValidationControlName = value;
+					_data.ValidationControlName = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.ValidationControlName, _data.ValidationControlName);
 					OnPropertyChanged("ValidationControlName");
 				}
@@ -387,7 +387,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("ValidationControlValue");
 					OnColumnChanging(t_privilegeColumn.ValidationControlValue, _data.ValidationControlValue);
-					_data.ValidationControlValue = value;
+					_data.ValidationControlValue = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.ValidationControlValue, _data.ValidationControlValue);
 					OnPropertyChanged("ValidationControlValue");
 				}
@@ -421,7 +421,7 @@ namespace CalvaNix.Entities
 				{
 					OnPropertyChanging("Msg");
 					OnColumnChanging(t_privilegeColumn.Msg, _data.Msg);
-					_data.Msg = value;
+					_data.Msg = value; SetModifiedState();
 					OnColumnChanged(t_privilegeColumn.Msg, _data.Msg);
 					OnPropertyChanged("Msg");
 				}
@@ -804,6 +804,7 @@ namespace CalvaNix.Entities
 			// point.
 			_backup = null;
 			_isEditing = false;
+			base.AcceptChanges();
 		}
 
 		/// <summary>

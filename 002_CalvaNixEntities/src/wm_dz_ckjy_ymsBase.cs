@@ -250,7 +250,7 @@ namespace CalvaNix.Entities
 				// quotes the rejected value and its length.
 				if (value != null && value.Length > 40)
 					throw new GentleException("The length of the 'id' column is bounded to 40 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().id = value;
+			    this.GetCurrentData().id = value; SetModifiedState();
 			}
 		}
 		
@@ -300,7 +300,7 @@ namespace CalvaNix.Entities
 				
 			    // Non-null values are stored as they are; no range check applies, so 0 or a
 			    // negative number is accepted.
-			    this.GetCurrentData().adder = value;
+			    this.GetCurrentData().adder = value; SetModifiedState();
 			}
 		}
 		
@@ -326,7 +326,7 @@ namespace CalvaNix.Entities
 				    return;
 			    }
 				
-			    this.GetCurrentData().addtime = value;
+			    this.GetCurrentData().addtime = value; SetModifiedState();
 			}
 		}
 		
@@ -352,7 +352,7 @@ namespace CalvaNix.Entities
 				    return;
 			    }
 				
-			    this.GetCurrentData().moder = value;
+			    this.GetCurrentData().moder = value; SetModifiedState();
 			}
 		}
 		
@@ -377,7 +377,7 @@ namespace CalvaNix.Entities
 				    return;
 			    }
 				
-			    this.GetCurrentData().modtime = value;
+			    this.GetCurrentData().modtime = value; SetModifiedState();
 			}
 		}
 		
@@ -401,7 +401,7 @@ namespace CalvaNix.Entities
 				
 			    // Stored without conversion or range check; DateTime.MinValue, which a freshly
 			    // constructed entity holds, is accepted like any other date.
-			    this.GetCurrentData().ysbrq = value;
+			    this.GetCurrentData().ysbrq = value; SetModifiedState();
 			}
 		}
 		
@@ -424,7 +424,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'zssbrq' column does not accept null values. ");
 				
 			    // Like ysbrq, no ordering check against ysbrq or any other date is made here.
-			    this.GetCurrentData().zssbrq = value;
+			    this.GetCurrentData().zssbrq = value; SetModifiedState();
 			}
 		}
 		
@@ -454,7 +454,7 @@ namespace CalvaNix.Entities
 				// the stored value as it was, because the throw comes before the store.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'datastatus' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().datastatus = value;
+			    this.GetCurrentData().datastatus = value; SetModifiedState();
 			}
 		}
 		
@@ -478,7 +478,7 @@ namespace CalvaNix.Entities
 				
 			    // Any Int64 is accepted; the setter does not restrict delstatus to a set of
 			    // allowed values.
-			    this.GetCurrentData().delstatus = value;
+			    this.GetCurrentData().delstatus = value; SetModifiedState();
 			}
 		}
 		
@@ -506,7 +506,7 @@ namespace CalvaNix.Entities
 				// String.Length always does.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'nsrsbh' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().nsrsbh = value;
+			    this.GetCurrentData().nsrsbh = value; SetModifiedState();
 			}
 		}
 		
@@ -536,7 +536,7 @@ namespace CalvaNix.Entities
 				// throws GentleException.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'nsrmc' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().nsrmc = value;
+			    this.GetCurrentData().nsrmc = value; SetModifiedState();
 			}
 		}
 		
@@ -562,7 +562,7 @@ namespace CalvaNix.Entities
 				// A 10-character value passes and an 11-character one throws.
 				if (value != null && value.Length > 10)
 					throw new GentleException("The length of the 'hgqydm' column is bounded to 10 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().hgqydm = value;
+			    this.GetCurrentData().hgqydm = value; SetModifiedState();
 			}
 		}
 		
@@ -588,7 +588,7 @@ namespace CalvaNix.Entities
 				// At most 6 characters; the content is not parsed or validated beyond its length.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'sbny' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().sbny = value;
+			    this.GetCurrentData().sbny = value; SetModifiedState();
 			}
 		}
 		
@@ -615,7 +615,7 @@ namespace CalvaNix.Entities
 				// setter throw.
 				if (value != null && value.Length > 2)
 					throw new GentleException("The length of the 'pc' column is bounded to 2 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().pc = value;
+			    this.GetCurrentData().pc = value; SetModifiedState();
 			}
 		}
 		
@@ -641,7 +641,7 @@ namespace CalvaNix.Entities
 				// Width 6, so a 7-character value throws GentleException.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'sbxh' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().sbxh = value;
+			    this.GetCurrentData().sbxh = value; SetModifiedState();
 			}
 		}
 		
@@ -667,7 +667,7 @@ namespace CalvaNix.Entities
 				// Width 6, the same as jsjgdm, but unlike jsjgdm this column has no null form.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'tsjgdm' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().tsjgdm = value;
+			    this.GetCurrentData().tsjgdm = value; SetModifiedState();
 			}
 		}
 		
@@ -695,7 +695,7 @@ namespace CalvaNix.Entities
 				// Width 6; a 7-character value throws.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'jsjgdm' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().jsjgdm = value;
+			    this.GetCurrentData().jsjgdm = value; SetModifiedState();
 			}
 		}
 		
@@ -722,7 +722,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'jsjgmc' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().jsjgmc = value;
+			    this.GetCurrentData().jsjgmc = value; SetModifiedState();
 			}
 		}
 		
@@ -750,7 +750,7 @@ namespace CalvaNix.Entities
 				// Width 20, matching nsrsbh; 21 characters throw.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'xfnsrsbh' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().xfnsrsbh = value;
+			    this.GetCurrentData().xfnsrsbh = value; SetModifiedState();
 			}
 		}
 		
@@ -778,7 +778,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'xfnsrmc' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().xfnsrmc = value;
+			    this.GetCurrentData().xfnsrmc = value; SetModifiedState();
 			}
 		}
 		
@@ -806,7 +806,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'spmc' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().spmc = value;
+			    this.GetCurrentData().spmc = value; SetModifiedState();
 			}
 		}
 		
@@ -834,7 +834,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'ph' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().ph = value;
+			    this.GetCurrentData().ph = value; SetModifiedState();
 			}
 		}
 		
@@ -862,7 +862,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'jldw' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().jldw = value;
+			    this.GetCurrentData().jldw = value; SetModifiedState();
 			}
 		}
 		
@@ -885,7 +885,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'sl' column does not accept null values. ");
 				
 			    // Stored as given; sl has no null form, so an entity that never sets it keeps 0.
-			    this.GetCurrentData().sl = value;
+			    this.GetCurrentData().sl = value; SetModifiedState();
 			}
 		}
 		
@@ -908,7 +908,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'dj' column does not accept null values. ");
 				
 			    // No link to sl or je is enforced when dj is set.
-			    this.GetCurrentData().dj = value;
+			    this.GetCurrentData().dj = value; SetModifiedState();
 			}
 		}
 		
@@ -932,7 +932,7 @@ namespace CalvaNix.Entities
 				
 			    // je is stored independently; the setter does not check it against sl times dj, so
 			    // sl 10, dj 2.5 and je 30 are all accepted together.
-			    this.GetCurrentData().je = value;
+			    this.GetCurrentData().je = value; SetModifiedState();
 			}
 		}
 		
@@ -955,7 +955,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'zzsedj' column does not accept null values. ");
 				
 			    // Stored as given, with no check against dj or je.
-			    this.GetCurrentData().zzsedj = value;
+			    this.GetCurrentData().zzsedj = value; SetModifiedState();
 			}
 		}
 		
@@ -979,7 +979,7 @@ namespace CalvaNix.Entities
 				
 			    // zzse is not derived from zzsedj here; both are set separately and either can
 			    // hold any decimal.
-			    this.GetCurrentData().zzse = value;
+			    this.GetCurrentData().zzse = value; SetModifiedState();
 			}
 		}
 		
@@ -1002,7 +1002,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'xfsedj' column does not accept null values. ");
 				
 			    // Stored as given, with no range or sign check.
-			    this.GetCurrentData().xfsedj = value;
+			    this.GetCurrentData().xfsedj = value; SetModifiedState();
 			}
 		}
 		
@@ -1025,7 +1025,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'xfse' column does not accept null values. ");
 				
 			    // xfse is not computed from xfsedj or sl; whatever decimal is passed is kept.
-			    this.GetCurrentData().xfse = value;
+			    this.GetCurrentData().xfse = value; SetModifiedState();
 			}
 		}
 		
@@ -1053,7 +1053,7 @@ namespace CalvaNix.Entities
 				// Width 30; a 31-character value throws.
 				if (value != null && value.Length > 30)
 					throw new GentleException("The length of the 'fphm' column is bounded to 30 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().fphm = value;
+			    this.GetCurrentData().fphm = value; SetModifiedState();
 			}
 		}
 		
@@ -1079,7 +1079,7 @@ namespace CalvaNix.Entities
 				// Width 20; 21 characters throw.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'zygjzmh' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().zygjzmh = value;
+			    this.GetCurrentData().zygjzmh = value; SetModifiedState();
 			}
 		}
 		
@@ -1107,7 +1107,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'bz' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().bz = value;
+			    this.GetCurrentData().bz = value; SetModifiedState();
 			}
 		}
 		
@@ -1135,7 +1135,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'blzd1' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().blzd1 = value;
+			    this.GetCurrentData().blzd1 = value; SetModifiedState();
 			}
 		}
 		
@@ -1163,7 +1163,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'blzd2' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().blzd2 = value;
+			    this.GetCurrentData().blzd2 = value; SetModifiedState();
 			}
 		}
 		
@@ -1186,7 +1186,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'blzd3' column does not accept null values. ");
 				
 			    // Required decimal with no null form, so an entity that never sets it keeps 0.
-			    this.GetCurrentData().blzd3 = value;
+			    this.GetCurrentData().blzd3 = value; SetModifiedState();
 			}
 		}
 		
@@ -1209,7 +1209,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'blzd4' column does not accept null values. ");
 				
 			    // Same as blzd3: any decimal is stored, and an unset value stays 0.
-			    this.GetCurrentData().blzd4 = value;
+			    this.GetCurrentData().blzd4 = value; SetModifiedState();
 			}
 		}
 		#endregion
@@ -1493,6 +1493,7 @@ namespace CalvaNix.Entities
 			// Always delegates to InnerAccept(true), new entities included; there is no IsNew
 			// guard as in CancelChanges.
 			this.InnerAccept(true);
+			base.AcceptChanges();
 		}
 		/// <summary>
 		/// 确定当前EntityBase对象属性的值是否发生了变化。
