@@ -106,10 +106,12 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public t_memoBase()
 		{
-			// Starts with an empty value snapshot; _original stays null, so call AcceptChanges
-			// before using IsPropertyChanged or HasDataChanged.
+			// Starts as a new (Added) entity with an empty value snapshot; _original stays null,
+			// so call AcceptChanges before using IsPropertyChanged or HasDataChanged.
 			_current = new t_memoBase.t_memoEntityData();
+			this.EntityState = EntityState.Added;
 		}
+
 
 		/// <summary>
 		///		Initializes a new instance of the <see cref="t_memoBase"/> class.
@@ -117,10 +119,11 @@ namespace CalvaNix.Entities
 		public t_memoBase(System.String _memo_ID, System.Nullable<System.Int32> _type, System.String _yw_no, System.String _memos, System.Nullable<System.DateTime> _addTime, System.Nullable<System.DateTime> _updateTime)
 		{
 			// Values go through the property setters, so change events fire and length checks
-			// apply; the memo_ID setter throws ReadOnlyException unless EntityState is Added at
-			// this point.
+			// apply; the entity is Added, which the memo_ID setter requires.
 			_current = new t_memoBase.t_memoEntityData();
+			this.EntityState = EntityState.Added;
 			this.memo_ID = _memo_ID;
+
 			this.type = _type;
 			this.yw_no = _yw_no;
 			this.memos = _memos;
@@ -192,7 +195,7 @@ namespace CalvaNix.Entities
 						
 						// Only _current changes here; EntityState, _original and Originalmemo_ID
 						// are left to other code.
-						this._current.memo_ID = value;
+						this._current.memo_ID = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.memo_ID,value);
 	                }
                     finally
@@ -239,7 +242,7 @@ namespace CalvaNix.Entities
 						this.OnColumnChanging(t_memoColumn.type, value);
 						
 						
-						this._current.type = value;
+						this._current.type = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.type,value);
 	                }
                     finally
@@ -281,7 +284,7 @@ namespace CalvaNix.Entities
 						throw new ArgumentOutOfRangeException("value", value, Resources.ExceptionMessages.LengthIsNotValid);
 						}
 						
-						this._current.yw_no = value;
+						this._current.yw_no = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.BusinessNo,value);
 	                }
                     finally
@@ -321,7 +324,7 @@ namespace CalvaNix.Entities
 						throw new ArgumentOutOfRangeException("value", value, Resources.ExceptionMessages.LengthIsNotValid);
 						}
 						
-						this._current.memos = value;
+						this._current.memos = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.memos,value);
 	                }
                     finally
@@ -356,7 +359,7 @@ namespace CalvaNix.Entities
 						this.OnColumnChanging(t_memoColumn.AddTime, value);
 						
 						
-						this._current.AddTime = value;
+						this._current.AddTime = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.AddTime,value);
 	                }
                     finally
@@ -389,7 +392,7 @@ namespace CalvaNix.Entities
 						this.OnColumnChanging(t_memoColumn.UpdateTime, value);
 						
 						
-						this._current.UpdateTime = value;
+						this._current.UpdateTime = value; SetModifiedState();
 						this.OnColumnChanged(t_memoColumn.UpdateTime,value);
 	                }
                     finally
