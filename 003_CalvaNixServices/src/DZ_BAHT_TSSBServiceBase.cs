@@ -506,7 +506,7 @@ namespace CalvaNix.Services
         {
 			// One transaction covers the whole collection. Either every insert is committed
 			// together, or, if any insert throws, none of them are.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -562,7 +562,7 @@ namespace CalvaNix.Services
         {
 			// Works like the collection insert: one transaction, each element updated in order,
 			// and the first exception rolls back every update already made.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -608,7 +608,7 @@ namespace CalvaNix.Services
         {
 			// Saves every element in one transaction. The first exception stops the loop, rolls
 			// back the saves already made and is rethrown wrapped.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -667,7 +667,7 @@ namespace CalvaNix.Services
 			// Calls the single-entity Delete for each element, so OnBeforeDelete runs once per
 			// record. A record it refuses is skipped, and the remaining deletes are still
 			// committed.
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -785,6 +785,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void DeepLoad(DZ_BAHT_TSSB entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.DZ_BAHT_TSSBProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -898,7 +899,7 @@ namespace CalvaNix.Services
         {
             // Uses the service's transactionManager with DeepSaveType.Inclusive, passing the
             // record's own type as the only child type.
-            return DeepSave(transactionManager, entity, DeepSaveType.Inclusive, typeof(CalvaNix.Entities.DZ_BAHT_TSSB));
+            return DeepSave(CurrentTransaction, entity, DeepSaveType.Inclusive, typeof(CalvaNix.Entities.DZ_BAHT_TSSB));
         }
         
         /// <summary>
@@ -941,7 +942,7 @@ namespace CalvaNix.Services
 			// make the whole call return false.
 			bool allSaved = true;
 
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{
@@ -997,7 +998,7 @@ namespace CalvaNix.Services
 			// Follows the same flow as the collection DeepSave above, except that the caller
 			// chooses the DeepSaveType and child types, which apply unchanged to every entity.
 			bool allSaved = true;
-			using(TransactionScope txScope = DataRepository.Provider.CreateTransaction())
+			using(TransactionManager txScope = DataRepository.Provider.CreateTransaction())
 			{
 				try
 				{

@@ -30,6 +30,7 @@ namespace CalvaNix.Services
 	[DataObject]
 	public class WM_DZ_DLJKHWZMServiceBase: ServiceBase<WM_DZ_DLJKHWZM, WM_DZ_DLJKHWZMKey>
 	{	
+		private static CalvaNix.Data.Bases.WM_DZ_DLJKHWZMProviderBase SqlDataProvider { get { return DataRepository.WM_DZ_DLJKHWZMProvider; } }
 		///<summary>
 		/// The current <see cref="SecurityContext"/>.
 		///</summary>
@@ -88,7 +89,46 @@ namespace CalvaNix.Services
 			, String _jgdwmc
 			, String _swjgyqbsqtzl)
 		{
-			return null;
+			WM_DZ_DLJKHWZM newObj = new WM_DZ_DLJKHWZM();
+			newObj.id = _id;
+			newObj.adder = _adder;
+			newObj.addtime = _addtime;
+			newObj.moder = _moder;
+			newObj.modtime = _modtime;
+			newObj.delstatus = _delstatus;
+			newObj.datastatus = _datastatus;
+			newObj.ysbrq = _ysbrq;
+			newObj.zssbrq = _zssbrq;
+			newObj.hgqydm = _hgqydm;
+			newObj.sbny = _sbny;
+			newObj.pc = _pc;
+			newObj.sbxh = _sbxh;
+			newObj.tsjgdm = _tsjgdm;
+			newObj.hgjljg_sch = _hgjljg_sch;
+			newObj.wt_qydm = _wt_qydm;
+			newObj.wt_qymc = _wt_qymc;
+			newObj.wt_nsrsbh = _wt_nsrsbh;
+			newObj.bgdh = _bgdh;
+			newObj.spdm = _spdm;
+			newObj.spmc = _spmc;
+			newObj.jldw_mc = _jldw_mc;
+			newObj.jldw = _jldw;
+			newObj.sl = _sl;
+			newObj.jkljwsjg = _jkljwsjg;
+			newObj.hgszgsxfs = _hgszgsxfs;
+			newObj.wtdljkhth = _wtdljkhth;
+			newObj.bz = _bz;
+			newObj.blzd1 = _blzd1;
+			newObj.blzd2 = _blzd2;
+			newObj.blzd3 = _blzd3;
+			newObj.blzd4 = _blzd4;
+			newObj.fk_hzb_id = _fk_hzb_id;
+			newObj.sb_hzb_id = _sb_hzb_id;
+			newObj.shrq = _shrq;
+			newObj.fkrq = _fkrq;
+			newObj.jgdwmc = _jgdwmc;
+			newObj.swjgyqbsqtzl = _swjgyqbsqtzl;
+			return newObj;
 		}
 			
 		///<summary>
@@ -114,7 +154,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override CalvaNix.Entities.WM_DZ_DLJKHWZM Get(WM_DZ_DLJKHWZMKey key)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Get(key);
 		}
 		
 		/// <summary>
@@ -241,11 +281,8 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> GetAll(int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
-			
-			// Get the Entities from the Sql datastore
-			return SqlDataProvider.GetAll(start,pageLength);
+			// Get the Entities and the total count from the Sql datastore
+			return SqlDataProvider.GetAll(start, pageLength, out count);
 		}
 		
 		#endregion GetAll
@@ -280,11 +317,9 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> GetPaged(int start, int pageLength, out int totalCount)
 		{
-    		totalCount = 24;
-			
 			// Reads rows through the same provider call that GetAll uses, so GetPaged and GetAll
 			// return the same rows for the same start and pageLength.
-			return SqlDataProvider.GetAll(start, pageLength);
+			return SqlDataProvider.GetAll(start, pageLength, out totalCount);
 		}
 
 		#endregion GetPaged
@@ -303,9 +338,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			totalCount = 24;
-			
-			return SqlDataProvider.GetPaged(start, pageLength);
+			return SqlDataProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		///<summary>
@@ -317,8 +350,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			totalCount = 24;
-			return totalCount;
+			return SqlDataProvider.GetTotalItems(whereClause, out totalCount);
 		}
 		
 
@@ -350,12 +382,10 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Find(string whereClause, int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
 			// The caller's where clause text and paging window reach the provider together and
 			// unchanged. Whatever text the caller supplies is what the provider filters on, so
 			// this method does no checking of its own.
-			return SqlDataProvider.Find(whereClause, start, pageLength);
+			return SqlDataProvider.Find(whereClause, start, pageLength, out count);
 
 		}
 		#endregion Find
@@ -371,7 +401,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> FindSome(string whereClause, string orderBy)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.FindSome(whereClause, orderBy);
 		}
 
 		#endregion
@@ -389,7 +419,7 @@ namespace CalvaNix.Services
 			// Filtering by a parameter collection goes through the shared DataRepository.Provider,
 			// not SqlDataProvider. The collection is passed on as given, with no sort and no
 			// paging.
-			return DataRepository.Provider.Find(parameters);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters);
 		}
 		
 		///<summary>
@@ -406,7 +436,7 @@ namespace CalvaNix.Services
 		{
 			// Same filter path as the overload above, but the sort columns travel with the filter
 			// so the provider returns the rows already ordered.
-			return DataRepository.Provider.Find(parameters, sortColumns);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, sortColumns);
 		}
 		
 		/// <summary>
@@ -419,7 +449,7 @@ namespace CalvaNix.Services
 		{
 			// Takes the sort order as text instead of a column collection and passes it on
 			// unchanged alongside the filter.
-			return DataRepository.Provider.Find(parameters, orderBy);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, orderBy);
 		}
 		
 		///<summary>
@@ -434,11 +464,9 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
 			// Filter, sort columns and paging window all reach the provider in one call, so the
 			// returned list holds at most pageLength rows starting at row start.
-			return DataRepository.Provider.Find(parameters, sortColumns, start, pageLength);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 		
 		///<summary>
@@ -453,11 +481,9 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// get total count 
-			count = 24;
 			// Text-ordered version of the paged parameter search: filter, orderBy, start and
 			// pageLength go to the provider unchanged in a single call.
-			return DataRepository.Provider.Find(parameters, orderBy, start, pageLength);
+			return DataRepository.WM_DZ_DLJKHWZMProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion Find By Parameters
@@ -473,7 +499,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public override bool Insert(WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Insert(entity);
 		}
 		///<summary>
 		/// Inserts a collection of <see cref="WM_DZ_DLJKHWZM"/> instances into the datasource using the ICslaSqlProvider.
@@ -483,7 +509,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Insert(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Insert(entity);
+			return entityCollection;
 		}		
 		#endregion Insert Methods
 		
@@ -498,7 +527,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool Update(WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Update(entity);
 		}
 
 		///<summary>
@@ -509,7 +538,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Update(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection)
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Update(entity);
+			return entityCollection;
 		}
 
 		#endregion
@@ -524,7 +556,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override CalvaNix.Entities.WM_DZ_DLJKHWZM Save(WM_DZ_DLJKHWZM entity)
 		{
-			return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Save(entity);
 		}
 		
 		///<summary>
@@ -535,7 +567,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Save(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection) 
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}
 		#endregion
 		
@@ -551,7 +586,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public override bool Delete(CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Delete(entity);
 		}
 		///<summary>
 		/// Deletes a collection of <see cref="WM_DZ_DLJKHWZM"/> instances from the datasource.
@@ -562,7 +597,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> Delete(CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entityCollection) 
 		{
-			return null;
+			if (entityCollection == null) return entityCollection;
+			foreach (WM_DZ_DLJKHWZM entity in entityCollection)
+				Delete(entity);
+			return entityCollection;
 		}
 
 		///<summary>
@@ -573,7 +611,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(WM_DZ_DLJKHWZMKey key)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Delete(key);
 		}
 
 
@@ -586,7 +624,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(String _id)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.Delete(_id);
 		}
 
 		#endregion Delete Methods
@@ -609,7 +647,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> DeepLoadByhgqydmsbnypcsbxh(String _hgqydm, String _sbny, String _pc, String _sbxh, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			return null;
+			CalvaNix.Entities.TList<WM_DZ_DLJKHWZM> entity = GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		/// <summary>
@@ -623,7 +664,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual CalvaNix.Entities.WM_DZ_DLJKHWZM DeepLoadByid(String _id, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
-			return null;
+			CalvaNix.Entities.WM_DZ_DLJKHWZM entity = GetByid(_id);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
 		
 		#endregion 
@@ -637,6 +681,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entity);
 		}
 
 		
@@ -649,6 +694,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CalvaNix.Entities.WM_DZ_DLJKHWZM entity, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entity, deep);
 		}
 
 		
@@ -662,7 +708,8 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(CalvaNix.Entities.WM_DZ_DLJKHWZM entity, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
-		{	
+		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
@@ -673,6 +720,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entityCollection);
 		}
 		
 		/// <summary>
@@ -684,6 +732,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection, bool deep)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entityCollection, deep);
 		}
 		
 		/// <summary>
@@ -697,6 +746,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection, bool deep, CalvaNix.Data.DeepLoadType deepLoadType, params System.Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 
 		#endregion
@@ -710,7 +760,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entity);
 		}
 
 		
@@ -724,7 +774,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(CalvaNix.Entities.WM_DZ_DLJKHWZM entity, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entity, deepSaveType, childTypes);
 		}
 
 		/// <summary>
@@ -735,7 +785,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual bool DeepSave(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entityCollection);
 		}
 
 		
@@ -749,7 +799,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TList<CalvaNix.Entities.WM_DZ_DLJKHWZM> entityCollection, CalvaNix.Data.DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
-			return true;
+			return CalvaNix.Data.DataRepository.WM_DZ_DLJKHWZMProvider.DeepSave(entityCollection, deepSaveType, childTypes);
 		}
 		#endregion
 		#endregion

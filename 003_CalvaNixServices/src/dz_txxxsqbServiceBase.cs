@@ -5,7 +5,7 @@
  * and hands it to DataRepository.dz_txxxsqbProvider along with order, start and page length.
  * Deletes likewise end in Delete(string), and deep saves end in the provider's DeepSave.
  * Collection variants loop over the single-item methods inside a scope from
- * Connection.CreateTransaction. Save chooses Insert or Update per record from its id and an
+ * ConnectionScope.CreateTransaction. Save chooses Insert or Update per record from its id and an
  * existence check, and the only state is a static security context shared by all instances.
  */
 #region Using Directives
@@ -342,9 +342,7 @@ namespace CalvaNix.Services
 		/// <returns>Returns a typed collection of dz_txxxsqb objects.</returns>
 		public virtual TList<dz_txxxsqb> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// The explicit cast throws InvalidCastException when the filter does not implement
-			// IDbFilterParameterCollection. A null filter passes the cast unchanged.
-			IDbFilterParameterCollection sqlFilter = (IDbFilterParameterCollection) parameters;
+			IFilterParameterCollection sqlFilter = parameters;
 			
 			// Every read in this class that is not by key ends in this provider call. It receives
 			// the filter, the order text, start and pageLength, and it fills count.
@@ -378,7 +376,7 @@ namespace CalvaNix.Services
 			// result of each call is not checked. The scope object is disposed when the block
 			// exits, whether the loop finishes or a call throws, and the same collection object is
 			// returned.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -417,7 +415,7 @@ namespace CalvaNix.Services
 		{
 			// Updates are issued one at a time in collection order inside the scope, and the
 			// return value of each Update is not checked.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -438,7 +436,7 @@ namespace CalvaNix.Services
 		{
 			//insert
 			if ((!string.IsNullOrEmpty(entity.id)) 
-					&& (!Exists(entity.id)
+					&& (DataRepository.dz_txxxsqbProvider.GetByid(entity.id) == null
 				))
 			{
 				// Reached only when id is non-empty and Exists finds no row with that id; for
@@ -469,7 +467,7 @@ namespace CalvaNix.Services
 		{
 			// Save is applied to each entity in turn, so one collection can mix inserts and
 			// updates, and each entity gets its own Exists check.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{			
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -512,7 +510,7 @@ namespace CalvaNix.Services
 		{
 			// Each entity is deleted through the single Delete, so null entries are skipped with a
 			// false result that is not checked. The same collection is returned unchanged.
-			using (TransactionScope transaction = Connection.CreateTransaction())
+			using (TransactionManager transaction = ConnectionScope.CreateTransaction())
 			{			
 				foreach (dz_txxxsqb entity in entityCollection)
 				{
@@ -592,6 +590,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(dz_txxxsqb entity, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			CalvaNix.Data.DataRepository.dz_txxxsqbProvider.DeepLoad(entity, deep, deepLoadType, childTypes);
 		}
 	    
 	    /// <summary>
@@ -620,6 +619,7 @@ namespace CalvaNix.Services
 	    [DataObjectMethod(DataObjectMethodType.Select, false)]
 	    public override void DeepLoad(TList<dz_txxxsqb> entityCollection, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 	    {
+	    	CalvaNix.Data.DataRepository.dz_txxxsqbProvider.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 	    }
         #endregion
         

@@ -2,11 +2,9 @@
  * Declares the abstract provider for category value records, built on a generic entity provider
  * keyed by a separate key type. Subclasses must supply the two abstract members: Delete by string
  * identifier, and the full GetByid that takes a transaction manager, paging bounds and an out
- * count. Every other overload and override here returns a fixed value without calling those
- * abstract members. Deletes and deep save give true, lookups and Fill give null, and the count
- * gives zero. No reader, data set or transaction manager passed in is ever read. DeepLoad and both
- * RefreshEntity methods have empty bodies, so the entity a caller passes in comes back exactly as
- * it was sent.
+ * count. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-
+ * driven code of EntityProviderBase, and the convenience overloads end in the abstract members
+ * that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -44,9 +42,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key)
 		{
-			// Ignores both arguments and reports success, so a null key or a key with no matching
-			// row also yields true. Callers cannot use this result to learn whether a row existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -64,10 +60,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true.</returns>
 		public bool Delete(string _id)
 		{
-			// Returns true without forwarding _id to the abstract Delete overload, so a subclass's
-			// implementation is never reached through this shorter call. This holds for any _id,
-			// including null.
-			return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 		
@@ -83,9 +76,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public override CalvaNix.Entities.CATEGORYVALUE Get(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key, int start, int pageLength)
 		{
-			// Returns null for every key. The start and pageLength values are not checked, so
-			// negative or zero paging bounds behave exactly like valid ones.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		/// <summary>
@@ -95,9 +86,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id)
 		{
-			// Does not delegate to the five-argument abstract GetByid, so a subclass's lookup is
-			// not reached from here. Every _id, including null, gives null.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -109,9 +99,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id, int start, int pageLength)
 		{
-			// Paging bounds are accepted but unused. For example, start 10 with pageLength 5
-			// returns the same null as start 0 with pageLength 1.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -122,9 +111,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id)
 		{
-			// The transaction manager is neither read nor checked for null, and the result is null
-			// whatever _id is passed.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -137,9 +125,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Takes the same arguments as the abstract overload except for the out count, yet
-			// returns null itself rather than calling that overload.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -184,10 +171,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return for this reader.</param>
 		public static CalvaNix.Entities.TList<CATEGORYVALUE> Fill(IDataReader reader, CalvaNix.Entities.TList<CATEGORYVALUE> rows, int start, int pageLength)
 		{
-			// Reads nothing from reader and returns null instead of the rows list it was given. A
-			// caller that replaces its own list reference with the return value ends up holding
-			// null, while the list it passed in stays unchanged.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion
 		
@@ -220,6 +204,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"></param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.CATEGORYVALUE entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -228,6 +213,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity"></param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.CATEGORYVALUE entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -244,10 +230,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUE entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-			// Reports success for any entity, save type and child type array. Nothing is written,
-			// and innerList is neither read nor updated, so callers tracking child entities
-			// through it see no change.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	}

@@ -1,11 +1,10 @@
 /*
  * Declares the abstract provider base for DZ_LLJG_SCDJ records, built on EntityProviderBase and
- * keyed by DZ_LLJG_SCDJKey. The concrete overloads of Delete, Get, GetByid and
- * GetByhgqydmsbnypcsbxh return fixed results (true, null, or null with count 0) and never reach a
- * data source. The fullest overloads, which take a TransactionManager, paging values and an out
- * count, are abstract and are left to derived providers. The static Fill and RefreshEntity helpers
- * and the DeepLoad and DeepSave overrides return at once. No member keeps or shares state, and no
- * call order is required.
+ * keyed by DZ_LLJG_SCDJKey. The fullest overloads, which take a TransactionManager, paging values
+ * and an out count, are abstract and are left to derived providers. No member keeps or shares
+ * state, and no call order is required. The key-based Get and Delete, Fill, RefreshEntity and
+ * DeepSave run through the column-driven code of EntityProviderBase, and the convenience overloads
+ * end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -48,9 +47,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key)
 		{
-				// Returns true for every key, null included, and touches no data, so a true result
-				// does not show that any row was removed.
-				return true;
+			return base.Delete(transactionManager, key);
 		}
 				
 		
@@ -65,9 +62,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public bool Delete(string _id)
 		{
-			// Gives true for any _id, null or empty included, and leaves the row as it was.
-			// Derived providers implement the transactional overload declared below.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -91,9 +86,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override CalvaNix.Entities.DZ_LLJG_SCDJ Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJKey key, int start, int pageLength)
 		{
-			// Always returns null whatever key, start and pageLength are passed, so callers must
-			// check for null before using the entity.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion Get Functions
@@ -108,7 +101,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -118,7 +112,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -128,7 +123,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -138,7 +134,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByhgqydmsbnypcsbxh(transactionManager, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 
 		
@@ -171,7 +168,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		
@@ -181,7 +179,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -190,7 +189,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -199,7 +199,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -230,7 +231,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public static TList<DZ_LLJG_SCDJ> Fill(IDataReader reader, TList<DZ_LLJG_SCDJ> rows, int start, int pageLength)
 		{
-		    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion Fill Methods
 		#region Refresh Methods
@@ -277,7 +278,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJ entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)			
 		{
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

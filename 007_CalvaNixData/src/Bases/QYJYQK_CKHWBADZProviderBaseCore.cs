@@ -1,11 +1,9 @@
 /*
  * Declares the delete, lookup, fill, refresh, deep-load and deep-save operations for the
  * QYJYQK_CKHWBADZ record on top of the generic entity provider base, with lookups keyed by a
- * string _id. The concrete members here answer with fixed values and read no data. Deletes and
- * deep saves report true, lookups and fills return null, and the counting lookup sets its count to
- * 0. Both refresh methods and the deep load leave the entity as it was. The two abstract
- * overloads, the transactional Delete and the counting transactional GetByid, are what a derived
- * provider must supply; none of the concrete methods here call them.
+ * string _id. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the
+ * column-driven code of EntityProviderBase, and the convenience overloads end in the abstract
+ * members that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -34,10 +32,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZKey key)
 		{
-			
-		    // Neither the key nor the transaction manager is read, so the result is true for every
-		    // key, a null key included.
-		    return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -50,9 +45,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(string _id)
 		{
-			// This overload does not forward to the abstract transactional Delete below; it
-			// reports true for any _id, null or empty included.
-			return true;
+			return Delete(null, _id);
 		}
 
         /// <summary>
@@ -76,9 +69,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns an instance of the Entity class that corresponds to the specified primary key values.</returns>
 		public override CalvaNix.Entities.QYJYQK_CKHWBADZ Get(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZKey key, int start, int pageLength)
 		{
-			// Null comes back for every key, start and pageLength; the paging values are not
-			// checked, so zero or negative values give the same result.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 
@@ -90,9 +81,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id)
 		{
-			// This overload does not forward to the transactional or paged overloads. It yields
-			// null for every _id, so a caller that uses the result must check it for null first.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		
@@ -104,8 +94,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id)
 		{
-			// The transactionManager is not read; the result is null whatever _id is.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -119,9 +109,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id, int start, int pageLength)
 		{
-			// start and pageLength are ignored; for example, GetByid("x", 0, 1) and GetByid("x",
-			// 5, 100) both give null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -136,9 +125,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// The result matches the overload without a transaction: null for any _id, start or
-			// pageLength.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -182,10 +170,7 @@ namespace CalvaNix.Data.Bases
         /// <returns>TList&lt;QYJYQK_CKHWBADZ&gt;.</returns>
         public static TList<QYJYQK_CKHWBADZ> Fill(IDataReader reader, TList<QYJYQK_CKHWBADZ> rows, int start, int pageLength)
         {
-            // The reader is not advanced and rows is not filled. Null is returned rather than the
-            // rows list passed in, so a caller that keeps working with the returned value must
-            // handle null, while its own rows instance is left untouched.
-            return null;
+			return FillRows(reader, rows, start, pageLength);
         }
         #endregion
 
@@ -199,6 +184,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.QYJYQK_CKHWBADZ entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -209,6 +195,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.QYJYQK_CKHWBADZ entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -245,9 +232,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.QYJYQK_CKHWBADZ entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Nothing is written for the entity or any child type, and true is returned for every
-			// deepSaveType, childTypes and innerList, null ones included.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	}

@@ -1,9 +1,10 @@
 /*
- * Declares the key-based delete and get members of the same partial provider base. The
- * identifier-based Delete and the five-argument GetByid are left abstract, so each concrete
- * provider supplies the actual data access for them. Every GetByid convenience overload in the
- * companion declaration ends in that abstract lookup. The key-based Delete and Get overrides and
- * the single-argument Delete return fixed results and call no abstract member.
+ * Declares the key-based delete and get members of the same partial provider base. The identifier-
+ * based Delete and the five-argument GetByid are left abstract, so each concrete provider supplies
+ * the actual data access for them. Every GetByid convenience overload in the companion declaration
+ * ends in that abstract lookup. The key-based Get and Delete, Fill, RefreshEntity and DeepSave run
+ * through the column-driven code of EntityProviderBase, and the convenience overloads end in the
+ * abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data.SqlClient;
@@ -31,10 +32,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.TS12_JTGS_SQBKey key)
 		{
-			// Returns true for any key and transactionManager, including null. It never calls the
-			// abstract Delete(TransactionManager, string), so the identifier carried by key is not
-			// used here.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 
 		/// <summary>
@@ -47,10 +45,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public bool Delete(System.String _id)
 		{
-			// Reports true without forwarding _id to the abstract Delete(TransactionManager,
-			// string), so an implementation of that method is not reached through this overload.
-			// Callers wanting the implemented delete must call the two-argument form.
-			return true;
+			return Delete(null, _id);
 		}
 
 		/// <summary>
@@ -78,10 +73,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public override CalvaNix.Entities.TS12_JTGS_SQB Get(TransactionManager transactionManager, CalvaNix.Entities.TS12_JTGS_SQBKey key, int start, int pageLength)
 		{
-			// Returns null for every key, start and pageLength. Unlike the GetByid overloads, it
-			// does not route through the abstract lookup, so a concrete provider's GetByid is not
-			// used when callers go through Get.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 
 		#endregion

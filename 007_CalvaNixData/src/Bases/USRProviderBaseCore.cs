@@ -1,11 +1,10 @@
 /*
  * Declares the abstract provider base for USR entities keyed by USRKey, built on
  * EntityProviderBase. Subclasses must supply the two abstract members: a transactional delete by
- * Int64 id, and a paged lookup by id that also reports a total count. The concrete overloads here
- * do not call those abstract members or one another, and they share no state. Each one returns a
- * fixed result: true for the deletes and the deep save, and null for every lookup and for Fill.
- * The refresh and deep load methods leave their arguments untouched, so callers get the same
- * answer whatever key, range or transaction they pass.
+ * Int64 id, and a paged lookup by id that also reports a total count. The key-based Get and
+ * Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 #region Using Directives
 using System;
@@ -61,10 +60,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.USRKey key)
 		{
-		    // Overrides the base delete by composite key and returns true for any key and any
-		    // transaction manager, null included, without reading either. No row is removed, and a
-		    // record that does not exist raises no exception.
-		    return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		/// <summary>
@@ -76,11 +72,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(System.Int64 _id)
 		{
-		    // This overload takes no transaction manager and does not forward to the abstract
-		    // Delete(TransactionManager, Int64). It returns true for every id, including zero and
-		    // negative values, so a subclass override of the abstract delete is never reached
-		    // through this entry point.
-		    return true;
+			return Delete(null, _id);
 		}
 		#endregion Delete Methods
 		
@@ -97,10 +89,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.USR Get(TransactionManager transactionManager, CalvaNix.Entities.USRKey key, int start, int pageLength)
 		{
-		    // Returns null for every key and paging window, and start and pageLength are never
-		    // checked. A caller that uses the result without a null test will throw
-		    // NullReferenceException.
-		    return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#endregion
@@ -116,9 +105,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id)
 		{
-		    // Lookup by the Int64 id alone. It returns null whatever id is passed, so this result
-		    // cannot tell a caller that a particular id is absent.
-		    return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -131,9 +119,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id, int start, int pageLength)
 		{
-		    // The paged variant ignores start and pageLength, so start 0 with pageLength 10
-		    // returns null just as start 5 with pageLength 0 does.
-		    return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -145,9 +132,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id)
 		{
-		    // Accepts a transaction manager but neither uses it nor passes it on, so the result is
-		    // null for any id inside or outside a transaction.
-		    return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -161,10 +147,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(TransactionManager transactionManager, System.Int64 _id, int start, int pageLength)
 		{
-		    // Gives the same null result as the other GetByid overloads. It does not delegate to
-		    // the abstract paged GetByid that takes a count, so subclass logic written there is
-		    // bypassed when callers use this signature.
-		    return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -205,10 +189,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static TList<CalvaNix.Entities.USR> Fill(IDataReader reader, TList<CalvaNix.Entities.USR> rows, int start, int pageLength)
 		{
-		    // Static, so it can run without a provider instance. It neither reads from nor
-		    // advances the reader, and it returns null rather than the rows collection passed in,
-		    // even when rows is not null, so a caller must not expect its own list back.
-		    return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		#endregion 
 		
@@ -222,6 +203,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.USR entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -232,6 +214,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.USR entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 			
@@ -265,10 +248,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.USR entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-		    // Reports success for any entity, deepSaveType and childTypes without inserting,
-		    // updating or deleting the entity or its children, and without adding anything to
-		    // innerList, so repeated calls on the same entity return true each time.
-		    return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 
 		#endregion

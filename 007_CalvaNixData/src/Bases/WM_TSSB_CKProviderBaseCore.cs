@@ -3,9 +3,10 @@
  * three builder classes typed over WM_TSSB_CKColumn. The core has overload families for lookup by
  * the five-field combination (_hgqydm, _sbny, _pc, _glh, _sbxh) and by _id, plus delete, fill,
  * refresh, deep-load and deep-save members. In each lookup or delete family the only abstract
- * member is the overload taking a TransactionManager, and a subclass must supply it. The concrete
- * overloads in this class never call that abstract member; each returns a fixed value of its own.
- * No member holds or shares state, and no call order is required between them.
+ * member is the overload taking a TransactionManager, and a subclass must supply it. No member
+ * holds or shares state, and no call order is required between them. The key-based Get and Delete,
+ * Fill, RefreshEntity and DeepSave run through the column-driven code of EntityProviderBase, and
+ * the convenience overloads end in the abstract members that the SqlClient provider implements.
  */
 using System;
 using System.Data;
@@ -35,9 +36,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CKKey key)
 		{
-			// Returns true for any key, including null, without reading transactionManager, so a
-			// caller that tests the result always sees success from this override.
-			return true;
+			return base.Delete(transactionManager, key);
 		}
 		
 		#endregion 
@@ -51,9 +50,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.WM_TSSB_CK Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CKKey key, int start, int pageLength)
 		{
-			// Returns null for every key and paging pair, and reads neither start nor pageLength,
-			// so a caller must treat null as the normal result here rather than as an error.
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		#endregion 
@@ -77,10 +74,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-			// Returns null whatever the five filter strings hold, even when all are null or empty.
-			// The result is null rather than an empty TList, so a caller that enumerates it must
-			// check for null first.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -97,9 +92,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-			// Accepts start and pageLength but reads neither, so out-of-range values such as
-			// negative numbers raise no exception here and the result is still null.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -115,9 +109,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-			// Takes a TransactionManager but neither uses it nor forwards to the abstract overload
-			// that also takes one; the result is null whatever the arguments.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -135,9 +128,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-			// Gives the same null result as the other concrete overloads in this family; the
-			// transaction, the filter strings and the paging bounds are all ignored.
-			return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -190,9 +182,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(string _id)
 		{
-			// Returns null for any _id, including null or empty, so this overload gives a caller
-			// no way to tell a missing row from any other case.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -205,9 +196,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(string _id, int start, int pageLength)
 		{
-			// Accepts paging arguments, as the filter family does, but never reads them on this
-			// primary-key lookup; the result is null.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -219,9 +209,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(TransactionManager transactionManager, string _id)
 		{
-			// Returns null without touching transactionManager, like the other concrete
-			// transaction overloads in this class.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 
 		/// <summary>
@@ -235,8 +224,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-			// Returns null for every combination of transaction, _id, start and pageLength.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -284,10 +273,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{
-			// Reports success for any _id, including null or a value that matches no row. It does
-			// not delegate to the abstract Delete(TransactionManager, string) below, which a
-			// subclass must implement on its own.
-			return true;
+			return Delete(null, _id);
 		}
 		
 		/// <summary>
@@ -319,9 +305,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> rows, int start, int pageLength)
 		{
-			// Returns null, not the rows argument, and never advances or closes the reader, so the
-			// reader's position and its disposal stay with the caller.
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
@@ -334,6 +318,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_CK entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -346,6 +331,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_CK entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		
 		#endregion
@@ -416,9 +402,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_CK entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, deepSaveType and childTypes, and performs no save here,
-			// so a caller that checks the result sees success even for a null entity.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

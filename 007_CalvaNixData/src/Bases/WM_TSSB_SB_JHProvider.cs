@@ -11,6 +11,7 @@
  */
 using System;
 using System.Data;
+using CalvaNix.Entities;
 
 namespace CalvaNix.Data.Bases
 {
@@ -35,7 +36,7 @@ namespace CalvaNix.Data.Bases
 		/// <seealso cref="CalvaNix.Data.DataRepository.WM_TSSB_SB_JHProvider.Delete(TransactionManager, CalvaNix.Entities.WM_TSSB_SB_JH)"/>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_SB_JHKey key)
 		{
-            return true;
+			return base.Delete(transactionManager, key);
 		}
 
 
@@ -50,7 +51,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(string _id)
 		{
-			return true;
+			return Delete(null, _id);
 		}
 
 		///<summary>
@@ -73,7 +74,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns an instance of the Entity class.</returns>
 		public override CalvaNix.Entities.WM_TSSB_SB_JH Get(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_SB_JHKey key, int start, int pageLength)
 		{
-            return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}
 		
 		/// <summary>
@@ -88,7 +89,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -105,7 +107,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -121,7 +124,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -139,7 +143,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByhgqydmsbnypcglhsbxh(transactionManager, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -188,7 +193,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(string _id)
 		{
-            return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -201,7 +207,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(string _id, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -213,7 +220,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(TransactionManager transactionManager, string _id)
 		{
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -227,7 +235,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
 		{
-            return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -272,7 +281,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>A <see cref="TList&lt;WM_TSSB_SB_JH&gt;"/>.</returns>
         public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> rows, int start, int pageLength)
 		{
-			return null;
+			return FillRows(reader, rows, start, pageLength);
 		}	// Fill
 
 		/// <summary>
@@ -282,6 +291,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> object to refresh.</param>
         public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_SB_JH entity)
 		{
+			ReadEntity(reader, entity);
 		}
 		
 		/// <summary>
@@ -291,6 +301,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> object.</param>
         public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_SB_JH entity)
 		{
+			ReadEntity(dataSet, entity);
 		}
 		#endregion
 		
@@ -343,7 +354,7 @@ namespace CalvaNix.Data.Bases
 		/// <seealso cref="DeepSaveType"/>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_SB_JH entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-            return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		#endregion
 	} // End Class

@@ -1,11 +1,10 @@
 /*
  * Defines the abstract provider core for one entity type on top of EntityProviderBase, keyed by
- * that entity's key type. The overridden Delete, Get, DeepLoad and DeepSave members and the public
- * Delete and GetByid overloads each return a fixed value (true, null, or a count of zero) without
- * reading the key, id, transaction, reader or dataset they receive, and none of the overloads
- * forwards to another. Only Delete(TransactionManager, string) and the five-argument GetByid are
- * abstract, so a concrete subclass must implement those two before it can be instantiated. The
- * static RefreshEntity and Fill helpers likewise leave their entity and list arguments untouched.
+ * that entity's key type. Only Delete(TransactionManager, string) and the five-argument GetByid
+ * are abstract, so a concrete subclass must implement those two before it can be instantiated. The
+ * key-based Get and Delete, Fill, RefreshEntity and DeepSave run through the column-driven code of
+ * EntityProviderBase, and the convenience overloads end in the abstract members that the SqlClient
+ * provider implements.
  */
 #region Using Directives
 using System;
@@ -41,10 +40,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, dz_ckhwlwfqtmssmKey key)
 		{
-			// Returns true for any key, null included, before the transactionManager or key is
-			// looked at, so a caller checking the result cannot tell whether a matching row
-			// existed.
-			return true;
+			return base.Delete(transactionManager, key);
 		} // end Delete.
 
 
@@ -56,10 +52,7 @@ namespace CalvaNix.Data.Bases
 	/// <param name="_id"></param>
 	public bool Delete(string _id)
 	{
-		// Does not route to the abstract Delete(TransactionManager, string) overload declared
-		// below; it returns true for every _id, null or empty included, so a subclass's
-		// implementation of that overload is never reached through this call.
-		return true;
+			return Delete(null, _id);
 	}
 
 	/// <summary>
@@ -81,10 +74,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class if found; otherwise, a null reference (<b>Nothing</b> in Visual Basic).</returns>
 		public override dz_ckhwlwfqtmssm Get(TransactionManager transactionManager, dz_ckhwlwfqtmssmKey key, int start, int pageLength)
 		{
-			// The start and pageLength arguments are accepted to match the base signature but are
-			// not used; every key yields null, which the summary's contract reads as "row not
-			// found".
-			return null;
+			return base.Get(transactionManager, key, start, pageLength);
 		}// end method
 
 		/// <summary>
@@ -94,9 +84,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of dz_ckhwlwfqtmssm objects.</returns>
         public dz_ckhwlwfqtmssm GetByid(string _id)	
 		{
-			// Returns null for any _id instead of delegating to the longer GetByid overloads, so
-			// callers must treat null as the not-found result described in the summary.
-			return null;
+			int count;
+			return GetByid(null, _id, 0, int.MaxValue, out count);
 		} // end method
 
 
@@ -110,9 +99,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(string _id, int start, int pageLength)	
 		{
-			// start and pageLength are ignored, so a request such as start 0, pageLength 10
-			// returns the same null as the single-argument form.
-			return null;
+			int count;
+			return GetByid(null, _id, start, pageLength, out count);
 		}  // end method
 		/// <summary>
 		/// 	Gets rows from the dz_ckhwlwfqtmssm table through an existing stored procedure.
@@ -122,9 +110,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(TransactionManager transactionManager, string _id)	
 		{
-			// The transactionManager is neither opened nor checked, so passing null here behaves
-			// the same as passing a live transaction.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, 0, int.MaxValue, out count);
 		} // end method
 
 
@@ -139,10 +126,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)	
 		{
-			// Even with a transaction and paging supplied, this overload does not call the
-			// abstract five-argument GetByid that a subclass implements; that implementation is
-			// reached only by calling it directly.
-			return null;
+			int count;
+			return GetByid(transactionManager, _id, start, pageLength, out count);
 		}    // end method
 
 
@@ -222,10 +207,7 @@ namespace CalvaNix.Data.Bases
 		///	<param name="innerList">A list of child types for easy access.</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_ckhwlwfqtmssm entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns true for any entity, deepSaveType and childTypes without writing the entity
-			// or its children and without adding to innerList, so a DeepSession shared across a
-			// graph save comes back as it went in.
-			return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		} // end DeepSave
 
      
@@ -249,7 +231,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">An entity to fill.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.dz_ckhwlwfqtmssm entity)
 		{
-
+			ReadEntity(reader, entity);
 		} // end Method
 		
 		#endregion
@@ -263,7 +245,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A dz_ckhwlwfqtmssm to Refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.dz_ckhwlwfqtmssm entity)
 		{
-
+			ReadEntity(dataSet, entity);
 		} // end Method
 
 		#endregion
@@ -274,10 +256,7 @@ namespace CalvaNix.Data.Bases
         /// </summary>
         public static TList<dz_ckhwlwfqtmssm> Fill(IDataReader reader, TList<dz_ckhwlwfqtmssm> rows, int start, int pageLength)
         {
-				// Returns null rather than the rows list passed in, so a caller that writes rows =
-				// Fill(reader, rows, 0, 10) replaces its own list with null; the reader is neither
-				// advanced nor closed here.
-				return null;	
+			return FillRows(reader, rows, start, pageLength);	
         }
 		#endregion
 
