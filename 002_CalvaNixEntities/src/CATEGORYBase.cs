@@ -734,7 +734,7 @@ namespace CalvaNix.Entities
 			// Reverting is skipped in four cases: changes are being kept, there is no accepted
 			// data, no backup has been stored, or the entity is in the Added state.
 			if (this.KeepChanges || _originalData == null || _backupData == null || this.EntityState == EntityState.Added)
-				return;
+				{ base.CancelChanges(); return; }
 
             // The backup is the source and the current holder the destination. Both are passed by
             // ref, so CopyData may also replace the holder references themselves.
@@ -743,6 +743,7 @@ namespace CalvaNix.Entities
 				        ref this._backupData,
 				     ref this._data
 				);
+			base.CancelChanges();
 		}
 		
 		/// <summary>

@@ -461,6 +461,7 @@ this._current.remark = _remark;
 			}
 			
 			_inAccept = false;
+			base.CancelChanges();
 		}
 		
 		#endregion CancelChanges

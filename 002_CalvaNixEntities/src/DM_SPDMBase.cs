@@ -1698,7 +1698,7 @@ return newDM_SPDM;
 		{
 			//if nothing to cancel, just return
 			if (_originalData == null)
-				return;
+				{ base.CancelChanges(); return; }
 				
 			//restore the data as it was before the changes
 			entityData = _originalData;
@@ -1710,6 +1710,7 @@ return newDM_SPDM;
 			// back over the restored values.
 			backupData = null;
 			inTxn = false;
+			base.CancelChanges();
 		}
 		#endregion
 

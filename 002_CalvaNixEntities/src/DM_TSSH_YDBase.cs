@@ -113,7 +113,7 @@ namespace CalvaNix.Entities
 
             public object Clone()
             {
-                return null;
+                return this.MemberwiseClone();
             }
 
             public object Clone(IDictionary existingCopies)
@@ -579,19 +579,19 @@ namespace CalvaNix.Entities
         }
 
         protected virtual DM_TSSH_YD Copy(IDictionary existingCopies)
-        { return null; }
+        { return (DM_TSSH_YD)CopyCore(); }
 
         /// <summary>
         /// Creates a deep copy of the current entity.
         /// </summary>
         public virtual DM_TSSH_YD Copy()
-        { return null; }
+        { return (DM_TSSH_YD)CopyCore(); }
 
         public object Clone()
-        { return null; }
+        { return CopyCore(); }
 
         public object Clone(IDictionary existingCopies)
-        { return null; }
+        { return CopyCore(); }
 
         public static object MakeCopyOf(object x) {  return null; }
 
@@ -603,19 +603,23 @@ namespace CalvaNix.Entities
         /// If there are child objects, the child objects are copied as well.
         /// </summary>
         public virtual DM_TSSH_YD DeepCopy()
-        { return null; }
+        { return (DM_TSSH_YD)CopyCore(); }
 
         /// <summary>
         /// Cancel all changes made to the current record since the last AcceptChanges() call.
         /// </summary>
         public override void CancelChanges()
-        { }
+        {
+			if (this._dMTSSHYDOriginal != null) this._dMTSSHYD = (DM_TSSH_YDEntityData)((ICloneable)this._dMTSSHYDOriginal).Clone();
+			base.CancelChanges();
+		}
 
         /// <summary>
         /// Apply changes that have been made to the current record.
         /// </summary>
         public override void AcceptChanges()
         {
+			this._dMTSSHYDOriginal = (DM_TSSH_YDEntityData)((ICloneable)this._dMTSSHYD).Clone();
 			base.AcceptChanges();
 		}
 
@@ -767,6 +771,20 @@ namespace CalvaNix.Entities
         public virtual void OnColumnChanged(DM_TSSH_YDColumn column, object value) { }
 
         #endregion
-    }
+    
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private DM_TSSH_YD CopyCore()
+		{
+			DM_TSSH_YD copy = new DM_TSSH_YD();
+			DM_TSSH_YDBase target = copy;
+			target._dMTSSHYD = (DM_TSSH_YDEntityData)((ICloneable)this._dMTSSHYD).Clone();
+			if (this._dMTSSHYDOriginal != null)
+				target._dMTSSHYDOriginal = (DM_TSSH_YDEntityData)((ICloneable)this._dMTSSHYDOriginal).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
+	}
 
 }

@@ -2122,15 +2122,15 @@ return x;
 		public override void CancelChanges()
 		{
 			// A new entity has no loaded values to return to, so the method leaves it as it is.
-			if(this.IsNew) return; //cannot do this - need defaults
+			if(this.IsNew) { base.CancelChanges(); return; } //cannot do this - need defaults
 			// A clean entity has nothing to revert, and this early return means no events fire.
-			if (!this.IsDirty) return;
+			if (!this.IsDirty) { base.CancelChanges(); return; }
 
-			if (entityData == null) return;//cannot do this
+			if (entityData == null) { base.CancelChanges(); return; }//cannot do this
 			DZ_CKWTSZMEntityData _original = this._originalData;
 			// Without a snapshot from AcceptChanges there is nothing to revert to, so the method
 			// returns quietly.
-			if (_original == null) return;//cannot do this
+			if (_original == null) { base.CancelChanges(); return; }//cannot do this
 
 			//Cancel each property
 			this.id = _original.id;
@@ -2180,6 +2180,7 @@ return x;
 			this.sb_hzb_id = _original.sb_hzb_id;
 			this.shrq = _original.shrq;
 			this.fkrq = _original.fkrq;
+			base.CancelChanges();
 		}
 		
 		/// <summary>

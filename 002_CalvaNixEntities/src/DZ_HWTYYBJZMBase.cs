@@ -1885,6 +1885,7 @@ namespace CalvaNix.Entities
 
             // Changed is cleared in every case, whether or not the row had been deleted.
             this.RemoveState(EntityState.Changed);
+        	base.CancelChanges();
         }
 
 		/// <summary>

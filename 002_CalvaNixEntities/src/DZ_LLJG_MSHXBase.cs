@@ -1057,44 +1057,28 @@ namespace CalvaNix.Entities
 		/// <returns>A new <see cref="CheckableItem2" /> instance that is a copy of this instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual CalvaNix.Entities.DZ_LLJG_MSHX Copy(System.Collections.IDictionary existingCopies)
-		{
-			// Protected and virtual, so only this class and derived classes call it, and a derived
-			// type may override it. Public callers copy through Copy(), Clone or DeepCopy.
-			return null;
-		}
+		{ return (CalvaNix.Entities.DZ_LLJG_MSHX)CopyCore(); }
 		
 		/// <summary>
 		/// Copy Method that makes a new copy of the object.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.DZ_LLJG_MSHX Copy()
-		{
-			// Returns CheckableItem2, so no cast is needed, unlike the object-typed Clone
-			// overloads below.
-			return null;
-		}
+		{ return (CalvaNix.Entities.DZ_LLJG_MSHX)CopyCore(); }
 		
 		///<summary>
 		/// Performs a deep copy where expensive local values won't be copied.
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Clone()
-		{
-			// Clone() satisfies ICloneable and is typed object, so callers must cast the result to
-			// the entity type they expect.
-			return null;
-		}
+		{ return CopyCore(); }
 
 		/// <summary>
 		/// Performs a deep copy of the entity.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Clone(IDictionary existingCopies)
-		{
-			// This overload carries the IDictionary parameter declared by ICloneableEx; the nested
-			// holder class provides the same pair of Clone signatures.
-			return null;
-		}
+		{ return CopyCore(); }
 		
 		///<summary>
 		/// Performs a deep copy of the object.
@@ -1119,11 +1103,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.DZ_LLJG_MSHX DeepCopy()
-		{
-			// Typed CheckableItem2 like Copy(). Its summary says reference-valued properties are
-			// copied too, as opposed to Clone(), which its summary says skips costly local values.
-			return null;
-		}
+		{ return (CalvaNix.Entities.DZ_LLJG_MSHX)CopyCore(); }
 		#endregion
                 
         #region Changed and Changing Methods
@@ -1134,6 +1114,8 @@ namespace CalvaNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void CancelChanges()
         {
+        	if (this._original != null) this._entityData = (DZ_LLJG_MSHXEntityData)((ICloneable)this._original).Clone();
+        	base.CancelChanges();
         }
 
         /// <summary>
@@ -1142,6 +1124,7 @@ namespace CalvaNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void AcceptChanges()
         {
+        	this._original = (DZ_LLJG_MSHXEntityData)((ICloneable)this._entityData).Clone();
         	base.AcceptChanges();
         }
 				
@@ -1502,7 +1485,7 @@ namespace CalvaNix.Entities
 			{
 				// Clone() satisfies ICloneable for the holder and returns object, so a caller must
 				// cast it back to DZ_LLJG_MSHXEntityData.
-				return null;
+				return this.MemberwiseClone();
 			}
 
 			/// <summary>
@@ -1537,5 +1520,19 @@ namespace CalvaNix.Entities
 			}
 			#endregion
 		}
-    }
+    
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private DZ_LLJG_MSHX CopyCore()
+		{
+			DZ_LLJG_MSHX copy = new DZ_LLJG_MSHX();
+			DZ_LLJG_MSHXBase target = copy;
+			target._entityData = (DZ_LLJG_MSHXEntityData)((ICloneable)this._entityData).Clone();
+			if (this._original != null)
+				target._original = (DZ_LLJG_MSHXEntityData)((ICloneable)this._original).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
+	}
 }

@@ -2036,6 +2036,7 @@ namespace CalvaNix.Entities
 			// MarkOld runs after the holder swap, so any state it sets through EntityState lands
 			// on the restored holder, not on the discarded one.
 			MarkOld();
+			base.CancelChanges();
 		}
 
 		#region accept changes

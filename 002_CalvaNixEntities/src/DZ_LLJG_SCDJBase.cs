@@ -213,6 +213,7 @@ namespace CalvaNix.Entities
 			// back too.
 			if (_original != null)
 				this._current = (DZ_LLJG_SCDJEntityData)_original.Clone();
+			base.CancelChanges();
 		}
 
 		

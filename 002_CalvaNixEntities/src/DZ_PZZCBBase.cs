@@ -1148,6 +1148,7 @@ namespace CalvaNix.Entities
             // An empty property name is the INotifyPropertyChanged convention for telling bound
             // controls that every property may have changed.
             OnPropertyChanged(string.Empty);
+        	base.CancelChanges();
         }
 
         /// <summary>

@@ -842,30 +842,22 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		protected virtual CalvaNix.Entities.QYJYQK_CKHWBADZ Copy(IDictionary existingCopies)
-		{
-			return null;
-		}
+		{ return (CalvaNix.Entities.QYJYQK_CKHWBADZ)CopyCore(); }
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public virtual CalvaNix.Entities.QYJYQK_CKHWBADZ Copy()
-		{
-			return null;
-		}
+		{ return (CalvaNix.Entities.QYJYQK_CKHWBADZ)CopyCore(); }
 
 		/// <summary>
 		/// ICloneable's Clone returns object, so callers must cast the result to the entity type.
 		/// </summary>
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public object Clone()
-		{
-			return null;
-		}
+		{ return CopyCore(); }
 
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public object Clone(IDictionary existingCopies)
-		{
-			return null;
-		}
+		{ return CopyCore(); }
 
 		/// <summary>
 		/// Static helpers accepting any object, with and without a copies dictionary, mirroring the
@@ -891,10 +883,7 @@ namespace CalvaNix.Entities
 		/// <returns>Returns deep copy of current instance.</returns>
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public virtual QYJYQK_CKHWBADZ DeepCopy()
-		{
-			// Virtual, so derived entity classes can widen what a deep copy includes.
-			return null;
-		}
+		{ return (QYJYQK_CKHWBADZ)CopyCore(); }
 		
 		/// <summary>
 		/// Cancels changes.
@@ -902,6 +891,8 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public override void CancelChanges()
 		{
+			if (this._original != null) this._current = (CargoRecordEntityData)((ICloneable)this._original).Clone();
+			base.CancelChanges();
 		}
 		
 		/// <summary>
@@ -910,6 +901,7 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{
+			this._original = (CargoRecordEntityData)((ICloneable)this._current).Clone();
 			base.AcceptChanges();
 		}
 
@@ -1216,7 +1208,7 @@ namespace CalvaNix.Entities
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			public object Clone()
 			{
-				return null;
+				return this.MemberwiseClone();
 			}
 			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -1291,5 +1283,19 @@ namespace CalvaNix.Entities
 			public System.Decimal ReservedAmount2 = (decimal)0.0;			
 		}
 		#endregion
+	
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private QYJYQK_CKHWBADZ CopyCore()
+		{
+			QYJYQK_CKHWBADZ copy = new QYJYQK_CKHWBADZ();
+			QYJYQK_CKHWBADZBase target = copy;
+			target._current = (CargoRecordEntityData)((ICloneable)this._current).Clone();
+			if (this._original != null)
+				target._original = (CargoRecordEntityData)((ICloneable)this._original).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
 	}
 }

@@ -1284,7 +1284,9 @@ namespace CalvaNix.Entities
 				&& this.ParentCollection is TList<QYJYQK_SDCKTSK>)//this is a child instance added to parent by default.
 			{
 				((TList<QYJYQK_SDCKTSK>)this.ParentCollection).Remove((QYJYQK_SDCKTSK)this);//equality operator tests ids only
-			}                       
+			}
+			
+			base.CancelChanges();
 			
 		}
 		

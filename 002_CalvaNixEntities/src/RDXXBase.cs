@@ -1778,6 +1778,7 @@ namespace CalvaNix.Entities
 			// then cancelling gives back "A", and _original then becomes a clone of
 			// _original_RDXX_entityData or null.
 			OnPropertyChanged(string.Empty);
+			base.CancelChanges();
 		}
 		#endregion
 

@@ -2879,6 +2879,7 @@ namespace CalvaNix.Entities
 		{
 			//If in an Edit Transaction, discard pending changes and then exit Edit Mode
 			((IEditableObject)this).CancelEdit();
+			base.CancelChanges();
 		}
 		
 		/// <summary>

@@ -1569,6 +1569,7 @@ namespace CalvaNix.Entities
 			// to restore the accepted values. Every edit since the last AcceptChanges is
 			// discarded.
 			Initialize(this._original.id, this._original.adder, this._original.addtime, this._original.moder, this._original.modtime, this._original.delstatus, this._original.datastatus, this._original.ysbrq, this._original.zssbrq, this._original.HGQYDM, this._original.NSRMC, this._original.SBNY, this._original.PC, this._original.SBXH, this._original.NSRSBH, this._original.TSJGDM, this._original.JBRQ, this._original.JBR, this._original.LSQY_HGQYDM, this._original.LSQY_NSRSBH, this._original.LSQY_NSRMC, this._original.LSQY_SZD, this._original.LSQY_FRDB, this._original.LSQY_JTGSDW, this._original.LSQY_JTGSCGBL, this._original.BZ, this._original.BLZD1, this._original.BLZD2, this._original.BLZD3, this._original.BLZD4, this._original.lsqy_jtgsdwmc, this._original.SHXYDM);
+			base.CancelChanges();
 		}
 		
 		public override void AcceptChanges()

@@ -1430,6 +1430,7 @@ namespace CalvaNix.Entities
 			
 			// Child changes are cancelled whether or not a transaction was open.
 			this.CancelChildChanges();
+			base.CancelChanges();
 		}
 
 		/// <summary>

@@ -719,6 +719,7 @@ namespace CalvaNix.Entities
 			// Setting Unchanged also clears the backup, so a second CancelChanges restores from
 			// the original snapshot.
 			EntityState = EntityState.Unchanged;
+			base.CancelChanges();
 		}
 		
 		/// <summary>

@@ -1029,12 +1029,7 @@ namespace CalvaNix.Entities
 		/// </returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual ts47_qyfqlsv_sb Copy(IDictionary existingCopies)
-		{
-			// When one entity is reachable twice in a graph, the dictionary maps the original to
-			// its copy. The second visit can then reuse the first copy instead of recursing around
-			// a cycle.
-			return null;
-		}
+		{ return (ts47_qyfqlsv_sb)CopyCore(); }
 
 		///<summary>
 		/// Creates and returns a deep copy of the current <see cref="CheckItem"/> instance.
@@ -1042,11 +1037,7 @@ namespace CalvaNix.Entities
 		///<returns>A copy of this instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ts47_qyfqlsv_sb Copy()
-		{
-			// Returns CheckItem, so callers get the concrete type. Clone below returns object to
-			// satisfy System.ICloneable and needs a cast.
-			return null;
-		}
+		{ return (ts47_qyfqlsv_sb)CopyCore(); }
 
 		///<summary>
 		/// Creates and returns a deep copy of the current <see cref="CheckItem"/> instance.
@@ -1054,21 +1045,13 @@ namespace CalvaNix.Entities
 		///<returns>A copy of this instance</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Clone()
-		{
-			// System.ICloneable member. Its result is typed object, so a caller writes
-			// (CheckItem)item.Clone().
-			return null;
-		}
+		{ return CopyCore(); }
 
 		///<summary>
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Clone(IDictionary existingCopies)
-		{
-			// ICloneableEx member that takes the shared copy map, so one map can be threaded
-			// through a whole graph copy.
-			return null;
-		}
+		{ return CopyCore(); }
 
 		///<summary>
 		/// Creates a copy of the specified Object.
@@ -1101,10 +1084,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual ts47_qyfqlsv_sb DeepCopy()
-		{
-			// Returns CheckItem, like Copy, and is virtual so the concrete class can override it.
-			return null;
-		}
+		{ return (ts47_qyfqlsv_sb)CopyCore(); }
 
 		#endregion
 
@@ -1114,6 +1094,8 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void CancelChanges()
 		{
+			if (this._original_data != null) this._entityData = (ts47_qyfqlsv_sbEntityData)((ICloneable)this._original_data).Clone();
+			base.CancelChanges();
 		}
 
 		/// <summary>
@@ -1122,6 +1104,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{
+			this._original_data = (ts47_qyfqlsv_sbEntityData)((ICloneable)this._entityData).Clone();
 			base.AcceptChanges();
 		}
 
@@ -1470,7 +1453,7 @@ namespace CalvaNix.Entities
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object Clone()
 			{
-				return null;
+				return this.MemberwiseClone();
 			}
 
 			/// <summary>
@@ -1513,6 +1496,20 @@ namespace CalvaNix.Entities
 			}
 		}
 		#endregion
+	
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private ts47_qyfqlsv_sb CopyCore()
+		{
+			ts47_qyfqlsv_sb copy = new ts47_qyfqlsv_sb();
+			ts47_qyfqlsv_sbBase target = copy;
+			target._entityData = (ts47_qyfqlsv_sbEntityData)((ICloneable)this._entityData).Clone();
+			if (this._original_data != null)
+				target._original_data = (ts47_qyfqlsv_sbEntityData)((ICloneable)this._original_data).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
 	}
 	#endregion
 }

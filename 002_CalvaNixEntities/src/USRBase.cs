@@ -876,6 +876,7 @@ namespace CalvaNix.Entities
 			// baseline.
 			this.USRChanged = (USREntityData)this.USROriginal.Clone();
 			this.DisableChangedEvent = false;
+			base.CancelChanges();
 		}
 		
 		public override void AcceptChanges()

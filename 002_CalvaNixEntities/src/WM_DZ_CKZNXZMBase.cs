@@ -1946,6 +1946,7 @@ namespace CalvaNix.Entities
 		{
 			if (_originalData != null)
 				_entityData = (WM_DZ_CKZNXZMEntityData)_originalData.Clone();
+			base.CancelChanges();
 		}
 		
 		/// <summary>

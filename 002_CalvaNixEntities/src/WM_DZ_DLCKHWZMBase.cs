@@ -1829,6 +1829,7 @@ namespace CalvaNix.Entities
 				// snapshot.
 				this._current = (WM_DZ_DLCKHWZMEntityData)this._original.Clone();
 			}
+			base.CancelChanges();
 		}
 
 		/// <summary>

@@ -1956,7 +1956,7 @@ namespace CalvaNix.Entities
 			// A reference test. After a Changed entity has been cancelled both fields point to one
 			// holder, so a second call returns at once.
 			if (_original == this._current)
-				return;
+				{ base.CancelChanges(); return; }
 			// For a New entity, each column is written back from the baseline through the setters,
 			// raising events for every column that differs; the state itself is not touched. For
 			// example, a new entity with Quantity 5 and an untouched baseline goes back to 0. For
@@ -2008,6 +2008,7 @@ namespace CalvaNix.Entities
 			}
 			else if (this.EntityState == EntityState.Changed)
 				this._current = this._original;
+			base.CancelChanges();
 		}
 		
         /// <summary>

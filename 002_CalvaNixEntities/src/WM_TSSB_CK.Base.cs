@@ -1901,7 +1901,7 @@ namespace CalvaNix.Entities
 		{
 			// A detached entity is left untouched, including its parent membership.
 			if (this.EntityState == EntityState.Detached)
-				return;
+				{ base.CancelChanges(); return; }
 
 			// Restoring the backup also restores the EntityState stored inside it, and the backup
 			// is consumed, so a second cancel finds no backup.
@@ -1921,6 +1921,7 @@ namespace CalvaNix.Entities
 				this._parent.Remove(this as WM_TSSB_CK);
 				this._parent.Add(this as WM_TSSB_CK);
 			}
+			base.CancelChanges();
 		}
 		
 		public override void AcceptChanges()

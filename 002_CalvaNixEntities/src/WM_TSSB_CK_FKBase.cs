@@ -1965,6 +1965,7 @@ namespace CalvaNix.Entities
             // EntityState stored in the baseline comes back with it: a working state of Changed
             // over an Unchanged baseline becomes Unchanged again.
             _working_data = _original_data.Clone() as WM_TSSB_CK_FKEntityData;
+        	base.CancelChanges();
         }
 
         /// <summary>

@@ -2121,6 +2121,7 @@ namespace CalvaNix.Entities
 			// saved in the snapshot replaces the current one.
 			if (_originalData != null)
 				entityData = (WM_TSSB_HZBEntityData)_originalData.Clone();
+			base.CancelChanges();
 		}
 		#endregion Cancel Methods
 

@@ -2315,6 +2315,7 @@ namespace CalvaNix.Entities {
 			}
 			// Raised in both branches with an empty name, making every bound property refresh.
 			OnPropertyChanged(string.Empty);
+			base.CancelChanges();
 		}
 		
 		/// <summary>

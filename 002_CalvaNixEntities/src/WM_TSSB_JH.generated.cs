@@ -1014,28 +1014,21 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual WM_TSSB_JH Copy(IDictionary existingCopies)
-		{
-			return default(WM_TSSB_JH);
-		}
+		{ return (WM_TSSB_JH)CopyCore(); }
 		
 		/// <summary>
 		///  Creates a new <see cref="CheckableEntity11"/> object that is a copy of the current instance.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual WM_TSSB_JH Copy()
-		{
-			return default(WM_TSSB_JH);
-		}
+		{ return (WM_TSSB_JH)CopyCore(); }
 		
 		/// <summary>
 		/// Create a clone of the entity.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public object Clone()
-		{
-			return default(object);
-
-        }
+		{ return CopyCore(); }
 
         /// <summary>
         /// Create a clone of the entity and it's underlying collection and referenced objects down the hierarchy.
@@ -1043,10 +1036,7 @@ namespace CalvaNix.Entities
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public object Clone(IDictionary existingCopies)
-		{
-			return default(object);
-
-        }
+		{ return CopyCore(); }
 
         /// <summary>
         /// Create a clone of the entity and it's underlying collection and child collections.
@@ -1070,9 +1060,7 @@ namespace CalvaNix.Entities
 		/// <returns>A strongly-typed <see cref="CheckableEntity11"/> instance.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual WM_TSSB_JH DeepCopy()
-		{
-			return default(WM_TSSB_JH);
-		}
+		{ return (WM_TSSB_JH)CopyCore(); }
 		
         /// <summary>
 		/// Discards changes made and rollback to original.
@@ -1080,6 +1068,8 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void CancelChanges()
 		{
+			if (this._original != null) this._innerData = (WM_TSSB_JHEntityData)((ICloneable)this._original).Clone();
+			base.CancelChanges();
 		}
 		
         /// <summary>
@@ -1088,6 +1078,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{
+			this._original = (WM_TSSB_JHEntityData)((ICloneable)this._innerData).Clone();
 			base.AcceptChanges();
 		}
 
@@ -1325,7 +1316,7 @@ namespace CalvaNix.Entities
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object Clone()
 			{
-				return default(object);
+				return this.MemberwiseClone();
 			}
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1411,6 +1402,20 @@ namespace CalvaNix.Entities
 		public decimal pzSl;
 		}
 		#endregion
+	
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private WM_TSSB_JH CopyCore()
+		{
+			WM_TSSB_JH copy = new WM_TSSB_JH();
+			WM_TSSB_JHBase target = copy;
+			target._innerData = (WM_TSSB_JHEntityData)((ICloneable)this._innerData).Clone();
+			if (this._original != null)
+				target._original = (WM_TSSB_JHEntityData)((ICloneable)this._original).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
 	}
 	#endregion
 }

@@ -1318,6 +1318,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			base.CancelChanges();
 		}
 		
 		/// <summary>

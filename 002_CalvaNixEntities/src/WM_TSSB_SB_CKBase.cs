@@ -1908,7 +1908,8 @@ namespace CalvaNix.Entities
 			// isLoading comes from the base class. While loading, or when the state is anything
 			// but Changed, the state is left as it is.
 			if (!this.isLoading && this.EntityState == EntityState.Changed)
-				this.EntityState = EntityState.Unchanged;			
+				this.EntityState = EntityState.Unchanged;
+			base.CancelChanges();
 		}
 		
 		/// <summary>

@@ -1029,25 +1029,19 @@ namespace CalvaNix.Entities
         /// </summary>
         /// <param name="existingCopies">HashTable of existing copies, this is used to avoid circular reference problem..</param>
         protected virtual WM_TSSB_SB_JH Copy(IDictionary existingCopies)
-        {
-            return null;
-        }
+        { return (WM_TSSB_SB_JH)CopyCore(); }
 
 		///<summary>
 		/// Creates a new copy of object.
 		///</summary>
 		public virtual WM_TSSB_SB_JH Copy()
-		{
-			return null;
-		}
+		{ return (WM_TSSB_SB_JH)CopyCore(); }
 			
         /// <summary>
 		/// Implements ICloneable.Clone
 		/// </summary>
         public object Clone()
-        {
-            return null;
-        }
+        { return CopyCore(); }
 
 		#region Helper Methods 
 		/// <summary>
@@ -1055,9 +1049,7 @@ namespace CalvaNix.Entities
 		///</summary>
         /// <param name="existingCopies">HashTable of existing copies, this is used to avoid circular reference problem.</param>
         public object Clone(IDictionary existingCopies)
-        {
-			return null;
-        }
+        { return CopyCore(); }
         
         /// <summary>
 		/// Make a clone of the object.
@@ -1083,9 +1075,7 @@ namespace CalvaNix.Entities
         /// Make a deep copy of WM_TSSB_SB_JH 
 		///</summary>
 		public virtual WM_TSSB_SB_JH DeepCopy()
-		{
-			return null;
-		}
+		{ return (WM_TSSB_SB_JH)CopyCore(); }
 		#endregion
 		#endregion 
 
@@ -1096,6 +1086,8 @@ namespace CalvaNix.Entities
 		///</summary>
 		public override void CancelChanges()
 		{
+			if (this._original != null) this._entityData = (WM_TSSB_SB_JHEntityData)((ICloneable)this._original).Clone();
+			base.CancelChanges();
 		} //end: CancelChanges
 		
 		///<summary>
@@ -1103,6 +1095,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		public override void AcceptChanges()
 		{
+			this._original = (WM_TSSB_SB_JHEntityData)((ICloneable)this._entityData).Clone();
 			base.AcceptChanges();
 		} //end: AcceptChanges
 		
@@ -1424,7 +1417,7 @@ namespace CalvaNix.Entities
 			/// </summary>
 			public Object Clone()
 			{
-			    return null;
+			    return this.MemberwiseClone();
 			}
 			
 			public Object Clone(IDictionary existingCopies)
@@ -1453,5 +1446,19 @@ namespace CalvaNix.Entities
 		#region IDeepCloneable Members
 
         #endregion
+	
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private WM_TSSB_SB_JH CopyCore()
+		{
+			WM_TSSB_SB_JH copy = new WM_TSSB_SB_JH();
+			WM_TSSB_SB_JHBase target = copy;
+			target._entityData = (WM_TSSB_SB_JHEntityData)((ICloneable)this._entityData).Clone();
+			if (this._original != null)
+				target._original = (WM_TSSB_SB_JHEntityData)((ICloneable)this._original).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
 	}
 }

@@ -2031,6 +2031,7 @@ namespace CalvaNix.Entities
 			// Runs the same routine as AcceptChanges: _value is pointed at _current and the flag
 			// is cleared. No field value is restored from _original.
 			RaiseWM_TSSB_YTS_CKEvents();
+			base.CancelChanges();
 		}
 
 		/// <summary>

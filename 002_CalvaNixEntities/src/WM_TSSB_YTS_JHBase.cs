@@ -939,6 +939,7 @@ namespace CalvaNix.Entities
 			// do not alter the snapshot and a second CancelChanges restores the same values again.
 			// The snapshot also carries EntityState, so the state reverts along with the data.
 			_usedDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)_cancelDataWM_TSSB_YTS_JH.Clone();
+			base.CancelChanges();
 		}
 		
 		/// <summary>

@@ -1296,6 +1296,7 @@ namespace CalvaNix.Entities
 				// been cleared.
 				this._current = (WM_TSSH_YDEntityData)this._original.Clone();
 			}
+			base.CancelChanges();
 		}		
 		
 		/// <summary>

@@ -1238,12 +1238,13 @@ namespace CalvaNix.Entities
 		{
 		    // With no accepted snapshot there is nothing to restore, so new rows and rows never
 		    // accepted keep their current values.
-		    if(IsNew || _originalData == null)return;
+		    if(IsNew || _originalData == null){ base.CancelChanges(); return; }
 		
 			// Cloning keeps the snapshot intact, so the restored values can be edited and restored
 			// again; no column events are raised for the reverted values.
 			_data = (XX_CKBGDSUBEntityData)_originalData.Clone();
 			_data.EntityState = EntityState.Unchanged;
+			base.CancelChanges();
 		}
 
 		///<summary>

@@ -1493,6 +1493,7 @@ namespace CalvaNix.Entities
 			this._workingData2 = null;
 			if (this.EntityState == EntityState.Changed)
 				this.EntityState = EntityState.Unchanged;
+			base.CancelChanges();
 		}
 
 		/// <summary>

@@ -1185,6 +1185,7 @@ namespace CalvaNix.Entities
 			// A clone is stored rather than the baseline reference, so later edits to the current
 			// holder cannot alter the baseline used for IsPropertyChanged.
 			_currentCopy = (dz_ckhwlwfqtmssmEntityData) rollbackCopy.Clone();
+			base.CancelChanges();
 		}
 
 		/// <summary>

@@ -1530,6 +1530,7 @@ namespace CalvaNix.Entities
 			// Any backup from an open edit is dropped as well, so a later CancelEdit has nothing
 			// from before this call to return to.
 			this._backup = null;
+			base.CancelChanges();
 		}
 
 		/// <summary>

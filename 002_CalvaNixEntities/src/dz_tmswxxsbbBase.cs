@@ -1249,13 +1249,14 @@ namespace CalvaNix.Entities
 		{
 			// Nothing is restored until AcceptChanges has taken a snapshot.
 			if (this._backupData == null)
-				return;
+				{ base.CancelChanges(); return; }
 				
 			// A fresh clone of the backup, not the backup itself, becomes the live data, so edits
 			// after the cancel leave the backup intact and a later CancelChanges restores the same
 			// values again. No property or column notifications are raised, and because the data
 			// clone does not carry EntityState, the live state returns to its default.
 			this._entityData =  (dz_tmswxxsbbBase.dz_tmswxxsbbEntityData)this._backupData.Clone();
+			base.CancelChanges();
 		}
 		#endregion
 		

@@ -594,17 +594,13 @@ namespace CalvaNix.Entities
         /// handle null.
         /// </summary>
         public object Clone()
-        {
-             return null;
-        }
+        { return CopyCore(); }
 		
         /// <summary>
         /// The existingCopies dictionary is ignored; no copy is recorded in it.
         /// </summary>
         public object Clone(IDictionary existingCopies)
-        {
-            return null;
-        }
+        { return CopyCore(); }
         
         /// <summary>
         /// Both static MakeCopyOf overloads return null whatever object is passed, including null.
@@ -623,19 +619,13 @@ namespace CalvaNix.Entities
         /// DeepCopy and both Copy overloads return null instead of a CheckableEntity14 instance.
         /// </summary>
         public virtual dz_txxxsqb DeepCopy()
-        {
-            return null;
-        }
+        { return (dz_txxxsqb)CopyCore(); }
 
         protected virtual dz_txxxsqb Copy(IDictionary existingCopies)
-        {
-			return null;
-		}
+        { return (dz_txxxsqb)CopyCore(); }
 		
 		public virtual dz_txxxsqb Copy()
-        {
-			return null;
-		}
+        { return (dz_txxxsqb)CopyCore(); }
 		#endregion
         
         #region Comparision Code
@@ -645,10 +635,13 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
+			if (this._original_data != null) this._entityData = (dz_txxxsqbEntityData)((ICloneable)this._original_data).Clone();
+			base.CancelChanges();
 		}
 
 		public override void AcceptChanges()
 		{
+			this._original_data = (dz_txxxsqbEntityData)((ICloneable)this._entityData).Clone();
 			base.AcceptChanges();
 		}
 
@@ -741,7 +734,7 @@ namespace CalvaNix.Entities
             /// </summary>
             public object Clone()
             {
-				return null;
+				return this.MemberwiseClone();
 			}
 			
             public object Clone(IDictionary existingCopies)
@@ -921,5 +914,19 @@ namespace CalvaNix.Entities
 		}
 
 		#endregion
+	
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private dz_txxxsqb CopyCore()
+		{
+			dz_txxxsqb copy = new dz_txxxsqb();
+			dz_txxxsqbBase target = copy;
+			target._entityData = (dz_txxxsqbEntityData)((ICloneable)this._entityData).Clone();
+			if (this._original_data != null)
+				target._original_data = (dz_txxxsqbEntityData)((ICloneable)this._original_data).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
 	}
 }

@@ -835,12 +835,7 @@ namespace CalvaNix.Entities
 		/// <param name="existingCopies">Existing copies of the object. This is used to prevent cycles.</param>
 		/// <returns>A new <see cref="CheckableEntity16"/> instance.</returns>
 		protected virtual dz_zftmszm Copy(IDictionary existingCopies)
-		{
-			// The dictionary maps each object already copied to its copy. Passing the same
-			// dictionary into every nested copy lets a graph with cycles be copied once per object
-			// instead of looping.
-			return null;
-		}
+		{ return (dz_zftmszm)CopyCore(); }
 		
 		/// <summary>
 		/// Create a new <see cref="CheckableEntity16"/> instance and copy all property values.
@@ -848,20 +843,13 @@ namespace CalvaNix.Entities
 		/// </summary>
 		/// <returns>A copy of this instance with the primary key value assigned to the new instance.</returns>
 		public virtual dz_zftmszm Copy()
-		{
-			// Per its contract the primary key is copied as well, so the copy carries the same id
-			// as the source. Inserting it unchanged as a new row would collide on the key.
-			return null;
-		}
+		{ return (dz_zftmszm)CopyCore(); }
 		
 		/// <summary>
 		/// Retrieves an exact clone of this instance; including any Primary Key properties.
 		/// </summary>
 		public object Clone()
-		{
-			// ICloneable entry point. It returns object, so callers cast to CheckableEntity16.
-			return null;
-		}
+		{ return CopyCore(); }
 			
 		/// <summary>
 		/// Retrieves an exact clone of this instance; including any Primary Key properties.
@@ -869,12 +857,7 @@ namespace CalvaNix.Entities
 		/// <param name="existingCopies">Existing copies of the object. This is used to prevent recursive cycles.</param>
 		/// <returns>A copy of this instance with the primary key value assigned to the new instance.</returns>
 		public object Clone(IDictionary existingCopies)
-		{
-			// ICloneableEx entry point that shares the cycle-guard dictionary with
-			// Copy(IDictionary), so nested clones and copies see the same record of objects
-			// already duplicated.
-			return null;
-		}
+		{ return CopyCore(); }
 		
 		/// <summary>
 		/// Explicit interface for retrieving a deep copy of this instance.
@@ -907,11 +890,7 @@ namespace CalvaNix.Entities
 		/// <returns>A new <see cref="CheckableEntity16"/> copy of this instance. With deep property value.</returns>
 		/// <seealso cref="Copy()"/>
 		public virtual dz_zftmszm DeepCopy()
-		{
-			// Counterpart to Copy() for a deep copy. Callers choose between the two depending on
-			// whether nested property values should be shared or duplicated.
-			return null;
-		}		
+		{ return (dz_zftmszm)CopyCore(); }		
 		#endregion
 		
 		#region Changed Properties
@@ -924,6 +903,8 @@ namespace CalvaNix.Entities
 		/// <seealso cref="AcceptChanges()"/>		
 		public override void CancelChanges()
 		{
+			if (this._original != null) this._current = (dz_zftmszmEntityData)((ICloneable)this._original).Clone();
+			base.CancelChanges();
 		}
 		
 		/// <summary>
@@ -938,6 +919,7 @@ namespace CalvaNix.Entities
 		/// <seealso cref="CancelChanges()"/>
 		public override void AcceptChanges()
 		{
+			this._original = (dz_zftmszmEntityData)((ICloneable)this._current).Clone();
 			base.AcceptChanges();
 		}
 		
@@ -1439,7 +1421,7 @@ namespace CalvaNix.Entities
 				// Every field of this row is a string, a value type or a nullable value type, and
 				// all of these are immutable or copied by value. A member-wise copy therefore
 				// already yields an independent row.
-				return null;
+				return this.MemberwiseClone();
 			}
 
 			/// <summary>
@@ -1474,6 +1456,20 @@ namespace CalvaNix.Entities
 		}
 		#endregion dz_zftmszmEntityData Class
 
+	
+		/// <summary>
+		/// A copy of this entity: its own copies of the current and accepted values, and the same state.
+		/// </summary>
+		private dz_zftmszm CopyCore()
+		{
+			dz_zftmszm copy = new dz_zftmszm();
+			dz_zftmszmBase target = copy;
+			target._current = (dz_zftmszmEntityData)((ICloneable)this._current).Clone();
+			if (this._original != null)
+				target._original = (dz_zftmszmEntityData)((ICloneable)this._original).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
+		}
 	} // End Class
 	#endregion DeclarationRecordBase3 Class
 

@@ -522,6 +522,7 @@ namespace CalvaNix.Entities
 			// Runs for every state, so afterwards the entity is Unchanged and _originalData
 			// matches the current values.
 			this.AcceptChanges();
+			base.CancelChanges();
 		}
 
 		/// <summary>

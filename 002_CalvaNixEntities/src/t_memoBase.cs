@@ -670,6 +670,8 @@ namespace CalvaNix.Entities
 					break;
 			}
 			
+			base.CancelChanges();
+			
 		}
 		
 		/// <summary>

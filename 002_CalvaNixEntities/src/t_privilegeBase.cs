@@ -786,6 +786,7 @@ namespace CalvaNix.Entities
 			// nothing.
 			_backup = null;
 			_isEditing = false;
+			base.CancelChanges();
 		}
 
 		/// <summary>

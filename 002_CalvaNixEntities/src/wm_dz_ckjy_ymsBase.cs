@@ -1480,10 +1480,11 @@ namespace CalvaNix.Entities
 		{
 			// New entities return here without calling the base overload, so their current values
 			// stay as they are.
-			if (this.IsNew) return; // no action for new entities
+			if (this.IsNew) { base.CancelChanges(); return; } // no action for new entities
 
 			// Other entities hand the work to the base-class overload with true.
 			this.CancelChanges(true);
+			base.CancelChanges();
 		}
 		/// <summary>
 		/// 接受当前EntityBase对象的所有更改
