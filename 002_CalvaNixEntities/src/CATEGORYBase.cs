@@ -893,8 +893,9 @@ namespace CalvaNix.Entities
 			// A deleted row contributes only the base hash, so its hash stops depending on id.
 			if (!_rowDeleted)
 			{
-				// Throws NullReferenceException when id is null on a row that is not deleted.
-				hashCode += id.GetHashCode();
+				// A null id (a new row) adds nothing.
+				hashCode += id == null ? 0 : id.GetHashCode();
+
 			}
 
 			return hashCode;

@@ -2565,8 +2565,9 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// key=id
-			return this.id.GetHashCode();
+			// key=id (0 while it is null)
+			return this.id == null ? 0 : this.id.GetHashCode();
+
 		}
 
 		#endregion
