@@ -2031,6 +2031,7 @@ namespace CalvaNix.Entities
 			// Runs the same routine as AcceptChanges: _value is pointed at _current and the flag
 			// is cleared. No field value is restored from _original.
 			RaiseWM_TSSB_YTS_CKEvents();
+			base.CancelChanges();
 		}
 
 		/// <summary>
@@ -2564,8 +2565,9 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
 		public override int GetHashCode()
 		{
-			// key=id
-			return this.id.GetHashCode();
+			// key=id (0 while it is null)
+			return this.id == null ? 0 : this.id.GetHashCode();
+
 		}
 
 		#endregion
