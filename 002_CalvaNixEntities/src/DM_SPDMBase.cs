@@ -1698,7 +1698,7 @@ return newDM_SPDM;
 		{
 			//if nothing to cancel, just return
 			if (_originalData == null)
-				return;
+				{ base.CancelChanges(); return; }
 				
 			//restore the data as it was before the changes
 			entityData = _originalData;
@@ -1710,6 +1710,7 @@ return newDM_SPDM;
 			// back over the restored values.
 			backupData = null;
 			inTxn = false;
+			base.CancelChanges();
 		}
 		#endregion
 
@@ -1722,11 +1723,13 @@ return newDM_SPDM;
 		/// </summary>
 		public override void AcceptChanges()
 		{
-			// Only drops the snapshot, which makes the current values the new baseline for
-			// IsPropertyChanged, HasDataChanged and GetOriginalEntity. EntityState and any open
-			// edit backup are left as they are.
+			// Drops the snapshot, which makes the current values the new baseline for
+			// IsPropertyChanged, HasDataChanged and GetOriginalEntity, and marks the entity
+			// Unchanged. Any open edit backup is left as it is.
 			_originalData = null;
+			base.AcceptChanges();
 		}
+
 		#endregion
 
 		#region HasChanged Methods

@@ -1901,7 +1901,7 @@ namespace CalvaNix.Entities
 		{
 			// A detached entity is left untouched, including its parent membership.
 			if (this.EntityState == EntityState.Detached)
-				return;
+				{ base.CancelChanges(); return; }
 
 			// Restoring the backup also restores the EntityState stored inside it, and the backup
 			// is consumed, so a second cancel finds no backup.
@@ -1921,6 +1921,7 @@ namespace CalvaNix.Entities
 				this._parent.Remove(this as WM_TSSB_CK);
 				this._parent.Add(this as WM_TSSB_CK);
 			}
+			base.CancelChanges();
 		}
 		
 		public override void AcceptChanges()
@@ -1928,18 +1929,23 @@ namespace CalvaNix.Entities
 			// An entity whose values were never read or written has nothing to accept, so nothing
 			// changes.
 			if (this._current == null)
-				return;
+				{ base.AcceptChanges(); return; }
 
 			this._backup = null;
 			// For an Added entity, every CheckableEntity10 in Parent's child collection is set to
-			// Unchanged, not only this entity. Parent must be set, or the loop throws
-			// NullReferenceException.
+			// Unchanged, not only this entity; without a Parent, this entity alone.
+
 			if (this.EntityState == EntityState.Added)
 			{
 				// The flag stays true for the whole loop and is set false only after it ends
 				// normally.
 				_inAcceptChanges = true;
+				// Without a Parent only this entity is accepted.
+				if (this.Parent == null)
+					this.EntityState = EntityState.Unchanged;
+				else
 				for (int i = 0; i < this.Parent.ChildEntityCollection.Count; i++)
+
 				{
                     if (this.Parent.ChildEntityCollection[i] is WM_TSSB_CK)
                     {
@@ -1955,14 +1961,21 @@ namespace CalvaNix.Entities
 				// _current do not reach _original and IsPropertyChanged compares against the
 				// values accepted here. EntityState is not changed in this branch.
 				_original = (WM_TSSB_CKEntityData)this._data.Clone();
+				if (this.Parent != null)
+				{
 				if (!this.StackTrace.Contains("ApplyChanges_AddtoCache(TransactionManager transactionManager, List`1[] validEntities, Int32 bookmark)") 
 					|| this.StackTrace.Contains("ApplyChanges_AddtoCache")
 					|| this.StackTrace.Contains("TransactionManager") )
 					this.Parent.Remove(this as WM_TSSB_CK);
-				// After the membership step above, the entity is added to Parent again, so this
-				// branch also needs a non-null Parent.
+				// After the membership step above, the entity is added to Parent again (when it
+				// has a Parent).
 				this.Parent.Add(this as WM_TSSB_CK);
+				}
 			}
+
+
+			base.AcceptChanges();
+
 
 		}
 		/// <summary>

@@ -1493,6 +1493,7 @@ namespace CalvaNix.Entities
 			this._workingData2 = null;
 			if (this.EntityState == EntityState.Changed)
 				this.EntityState = EntityState.Unchanged;
+			base.CancelChanges();
 		}
 
 		/// <summary>
@@ -1504,6 +1505,7 @@ namespace CalvaNix.Entities
 			this._workingData1 = this._originalData.Clone() as XX_FPCODEEntityData;
 			this._workingData2 = null;
 			this.EntityState = EntityState.Unchanged;
+			base.AcceptChanges();
 		}
 		#endregion
 
