@@ -684,7 +684,7 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>A snapshot of the entity, taken at its first read after the last base AcceptChanges.</summary>
-		[XmlIgnore, Browsable(false)]
+		[XmlIgnore, Browsable(false), System.Runtime.Serialization.IgnoreDataMember]
 		public dynamic OriginalCopy
 		{
 			get { return _snapshot ?? (_snapshot = TakeSnapshot()); }
