@@ -1961,6 +1961,7 @@ namespace CalvaNix.Entities
 				// _current do not reach _original and IsPropertyChanged compares against the
 				// values accepted here. EntityState is not changed in this branch.
 				_original = (WM_TSSB_CKEntityData)this._data.Clone();
+				TList<WM_TSSB_CK> parent = this._parent;
 				if (this.Parent != null)
 				{
 				if (!this.StackTrace.Contains("ApplyChanges_AddtoCache(TransactionManager transactionManager, List`1[] validEntities, Int32 bookmark)") 
@@ -1969,7 +1970,7 @@ namespace CalvaNix.Entities
 					this.Parent.Remove(this as WM_TSSB_CK);
 				// After the membership step above, the entity is added to Parent again (when it
 				// has a Parent).
-				this.Parent.Add(this as WM_TSSB_CK);
+				parent.Add(this as WM_TSSB_CK);
 				}
 			}
 

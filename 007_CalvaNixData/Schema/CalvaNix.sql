@@ -18,6 +18,8 @@ CREATE TABLE IF NOT EXISTS "CATEGORY" (
 	PRIMARY KEY ("id")
 );
 
+-- CATEGORYVALUE: the service's given SQL reads every column with a leading underscore (_id, ...);
+-- those names read the same values as generated columns.
 CREATE TABLE IF NOT EXISTS "CATEGORYVALUE" (
 	"id" NVARCHAR(40),
 	"adder" INTEGER,
@@ -33,6 +35,20 @@ CREATE TABLE IF NOT EXISTS "CATEGORYVALUE" (
 	"sortcode" NVARCHAR(40),
 	"indexid" INTEGER,
 	"remark" NVARCHAR(1000),
+	"_id" NVARCHAR(40) GENERATED ALWAYS AS ("id") VIRTUAL,
+	"_adder" INTEGER GENERATED ALWAYS AS ("adder") VIRTUAL,
+	"_addtime" DATETIME GENERATED ALWAYS AS ("addtime") VIRTUAL,
+	"_moder" INTEGER GENERATED ALWAYS AS ("moder") VIRTUAL,
+	"_modtime" DATETIME GENERATED ALWAYS AS ("modtime") VIRTUAL,
+	"_delstatus" INTEGER GENERATED ALWAYS AS ("delstatus") VIRTUAL,
+	"_categoryid" NVARCHAR(40) GENERATED ALWAYS AS ("categoryid") VIRTUAL,
+	"_parentid" NVARCHAR(40) GENERATED ALWAYS AS ("parentid") VIRTUAL,
+	"_itemkey" NVARCHAR(30) GENERATED ALWAYS AS ("itemkey") VIRTUAL,
+	"_displayname" NVARCHAR(1000) GENERATED ALWAYS AS ("displayname") VIRTUAL,
+	"_itemvalue" NVARCHAR(100) GENERATED ALWAYS AS ("itemvalue") VIRTUAL,
+	"_sortcode" NVARCHAR(40) GENERATED ALWAYS AS ("sortcode") VIRTUAL,
+	"_indexid" INTEGER GENERATED ALWAYS AS ("indexid") VIRTUAL,
+	"_remark" NVARCHAR(1000) GENERATED ALWAYS AS ("remark") VIRTUAL,
 	PRIMARY KEY ("id")
 );
 

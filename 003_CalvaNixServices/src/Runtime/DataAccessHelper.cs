@@ -143,21 +143,12 @@ namespace DataAccessLayer
 	{
 		/// <summary>
 		/// Runs the command on a new connection to the connection string (its ADO.NET provider is
-		/// the one the configuration file names for that string); the connection closes with the reader.
+		/// the one the configuration file names for that string), through the data layer's Database.
 		/// </summary>
 		public static IDataReader GetReader(CommandType commandType, string commandText, string connectionString)
 		{
-			string providerName = "System.Data.SQLite";
-			foreach (ConnectionStringSettings settings in ConfigurationManager.ConnectionStrings)
-				if (settings.ConnectionString == connectionString && !string.IsNullOrEmpty(settings.ProviderName))
-					providerName = settings.ProviderName;
-			DbConnection connection = DbProviderFactories.GetFactory(providerName).CreateConnection();
-			connection.ConnectionString = connectionString;
-			connection.Open();
-			DbCommand command = connection.CreateCommand();
-			command.CommandType = commandType;
-			command.CommandText = commandText;
-			return new CalvaNix.Services.SqlDataReaderDecorator(command.ExecuteReader(CommandBehavior.CloseConnection));
+			// The data layer's reader: its Database adapts the SQL Server forms (dbo., brackets) to the configured provider.
+			return new CalvaNix.Services.SqlDataReaderDecorator(CalvaNix.Data.DataAccessLayer.DataAccessHelper.GetReader(commandType, commandText, connectionString).Reader);
 		}
 	}
 }

@@ -773,9 +773,28 @@ namespace CalvaNix.Data.SqlClient
 			throw new NotImplementedException("WM_TSSB_CKProvider.IsValidSbYmBySbympc: the given code holds no SQL for it.");
 		}
 
+		/// <summary>
+		/// Splits records off their association number (glh, the ldlp of the other members): for each
+		/// entry, the outgoing (WM_TSSB_CK) and incoming (WM_TSSB_JH) rows filed under OldLdlp in the
+		/// entry's month and batch move to NewLdlp, all entries in one transaction.
+		/// </summary>
 		public override bool SplitData(List<DataSplit> dataSplit)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.SplitData: the given code holds no SQL for it.");
+			TransactionManager transactionManager = Provider.CreateTransaction();
+			transactionManager.BeginTransaction();
+			try
+			{
+				foreach (DataSplit split in dataSplit)
+					foreach (string table in new string[] { "WM_TSSB_CK", "WM_TSSB_JH" })
+						ExecuteNonQuery(transactionManager, Command("UPDATE " + table + " SET glh = @p0 WHERE glh = @p1 AND sbny = @p2 AND pc = @p3", split.NewLdlp, split.OldLdlp, split.SbYm, split.SbPc));
+				transactionManager.Commit();
+				return true;
+			}
+			catch
+			{
+				transactionManager.Rollback();
+				throw;
+			}
 		}
 
 		public override bool TransactionExecSql(string sql)
