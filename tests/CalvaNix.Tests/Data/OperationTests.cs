@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CalvaNix.Common;
 using CalvaNix.Data;
 using CalvaNix.Entities;
@@ -24,6 +25,23 @@ namespace CalvaNix.Tests.Data
 			Assert.Equal("202401", stored.sbny);
 			Assert.Equal("01", stored.pc);
 			Assert.Equal(TssbStatus.CHANGEBEFORE.ToString(), stored.datastatus);
+		}
+
+		[Fact]
+		public void SplitDataMovesTheMonthAndBatchRowsToTheNewAssociationNumber()
+		{
+			string oldGlh = Guid.NewGuid().ToString("N").Substring(0, 12), newGlh = Guid.NewGuid().ToString("N").Substring(0, 12);
+			WM_TSSB_CK moved = new WM_TSSB_CK { id = Guid.NewGuid().ToString("N"), glh = oldGlh, sbny = "202402", pc = "01" };
+			WM_TSSB_CK kept = new WM_TSSB_CK { id = Guid.NewGuid().ToString("N"), glh = oldGlh, sbny = "202402", pc = "02" };
+			WM_TSSB_JH incoming = new WM_TSSB_JH { id = Guid.NewGuid().ToString("N"), glh = oldGlh, sbny = "202402", pc = "01" };
+			DataRepository.WM_TSSB_CKProvider.Insert(moved);
+			DataRepository.WM_TSSB_CKProvider.Insert(kept);
+			DataRepository.WM_TSSB_JHProvider.Insert(incoming);
+
+			Assert.True(DataRepository.WM_TSSB_CKProvider.SplitData(new List<DataSplit> { new DataSplit(oldGlh, "202402", "01", newGlh) }));
+			Assert.Equal(newGlh, DataRepository.WM_TSSB_CKProvider.GetByid(moved.id).glh);
+			Assert.Equal(oldGlh, DataRepository.WM_TSSB_CKProvider.GetByid(kept.id).glh);
+			Assert.Equal(newGlh, DataRepository.WM_TSSB_JHProvider.GetByid(incoming.id).glh);
 		}
 	}
 }
