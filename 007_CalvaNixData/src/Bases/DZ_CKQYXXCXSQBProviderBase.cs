@@ -214,7 +214,7 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public static CalvaNix.Entities.TList<DZ_CKQYXXCXSQB> Fill(System.Data.IDataReader reader, CalvaNix.Entities.TList<DZ_CKQYXXCXSQB> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads CKQYXXCXSQBID, QYDW, XYDM, SQLX, SHZT, SHR, CJR, XGR, PX, ZXBS and more, which neither DZ_CKQYXXCXSQB nor its Column enum has under any name, and a ValueList<> type defined nowhere; the column-driven code runs instead
 			// Holds the entity being built for the current row; a new instance is assigned on
 			// every pass of the loop below.
 			CalvaNix.Entities.DZ_CKQYXXCXSQB c = null;
@@ -307,7 +307,7 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public static void RefreshEntity(System.Data.IDataReader reader, CalvaNix.Entities.DZ_CKQYXXCXSQB entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads CKQYXXCXSQBID, QYDW, XYDM, SQLX, SHZT, SHR, CJR, XGR, PX, ZXBS and more, which neither DZ_CKQYXXCXSQB nor its Column enum has under any name, and a ValueList<> type defined nowhere; the column-driven code runs instead
 			// Reads only the reader's current row, so the caller must already have called Read and
 			// received true. Unlike Fill, columns are indexed by the enum value directly with no
 			// offset.
@@ -346,7 +346,7 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public static void RefreshEntity(System.Data.DataSet dataSet, CalvaNix.Entities.DZ_CKQYXXCXSQB entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads CKQYXXCXSQBID, QYDW, XYDM, SQLX, SHZT, SHR, CJR, XGR, PX, ZXBS and more, which neither DZ_CKQYXXCXSQB nor its Column enum has under any name, and a ValueList<> type defined nowhere; the column-driven code runs instead
 			// Only the first table's first row is used; an empty data set or empty table throws
 			// when indexed, and any extra rows are ignored.
 			System.Data.DataTable dataTable = dataSet.Tables[0];
@@ -465,7 +465,7 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.DebuggerStepThroughAttribute()]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKQYXXCXSQB entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads CKQYXXCXSQBID, QYDW, XYDM, SQLX, SHZT, SHR, CJR, XGR, PX, ZXBS and more, which neither DZ_CKQYXXCXSQB nor its Column enum has under any name, and a ValueList<> type defined nowhere; the column-driven code runs instead
 			// A null entity yields false without touching the data source.
 			if (entity == null)
 				return false;

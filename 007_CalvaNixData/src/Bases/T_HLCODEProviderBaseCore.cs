@@ -229,7 +229,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static TList<CalvaNix.Entities.T_HLCODE> Fill(IDataReader reader, TList<CalvaNix.Entities.T_HLCODE> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Hl_YM, Hl_Seq, Hlcode_NM, NewCYM, NewCSeq, NewCMatFee, Per1H_DY and 40 more members that T_HLCODE has under no name; the column-driven code runs instead
 			// advance to the starting row
 			for (int i = 0; i < start; i++)
 			{
@@ -358,7 +358,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.T_HLCODE entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Hl_YM, Hl_Seq, Hlcode_NM, NewCYM, NewCSeq, NewCMatFee, Per1H_DY and 40 more members that T_HLCODE has under no name; the column-driven code runs instead
 			 // A single Read means only the first row can refresh the entity. The reader is left
 			 // on that row, with any later rows unread.
 			 if(!reader.Read())
@@ -444,7 +444,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.T_HLCODE entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Hl_YM, Hl_Seq, Hlcode_NM, NewCYM, NewCSeq, NewCMatFee, Per1H_DY and 40 more members that T_HLCODE has under no name; the column-driven code runs instead
 			// Only the first table counts. Tables[0] throws if the DataSet has no tables, and an
 			// empty first table leaves the entity untouched.
 			if (dataSet.Tables[0].Rows.Count == 0)

@@ -3,7 +3,8 @@
  * four-value lookup overload into a few abstract methods, which a concrete provider must
  * implement. Overloads without a TransactionManager pass null, and those without paging pass start
  * 0 and pageLength int.MaxValue, so the abstract method always receives a full set of arguments.
- * Static helpers build entities from result sets by reading only the "id" column, either row by
+ * Static helpers build entities from result sets by reading every column (the first-commit bodies,
+ * which read only the "id" column, stay beside it), either row by
  * row from an IDataReader with skip-and-take paging, or from the first row of a DataSet. Deep load
  * and deep save only reject a null entity and do nothing further.
  */
@@ -289,7 +290,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of <see cref="WM_DZ_CKZNXZM"/> objects.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_CKZNXZM> Fill(System.Data.IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_CKZNXZM> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it compiles with Id spelled id, but reads only the id column of the table's 48, so every other column of a read record would stay empty; the column-driven code runs instead
 			// seek to the start row
 			for (int i = 0; i < start; i++)
 			{
@@ -339,7 +340,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <see cref="CalvaNix.Entities.WM_DZ_CKZNXZM"/> object.</param>
 		public static void RefreshEntity(System.Data.IDataReader reader, CalvaNix.Entities.WM_DZ_CKZNXZM entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it compiles with Id spelled id, but reads only the id column of the table's 48, so every other column of a read record would stay empty; the column-driven code runs instead
 			// Advances the reader one row before reading, so the caller must leave it just before
 			// the wanted row; if no row is left, the entity stays as it was and AcceptChanges is
 			// not called.
@@ -362,7 +363,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">A <see cref="CalvaNix.Entities.WM_DZ_CKZNXZM"/> object.</param>
 		public static void RefreshEntity(System.Data.DataSet dataSet, CalvaNix.Entities.WM_DZ_CKZNXZM entity)
 		{
-#if SOURCE_SCHEMA			
+#if SOURCE_SCHEMA // the first-commit body stays out: it compiles with Id spelled id, but reads only the id column of the table's 48, so every other column of a read record would stay empty; the column-driven code runs instead
 			// Reads only the first row of the first table, so the data set must hold at least one
 			// table with at least one row or the indexers throw; any further rows are ignored.
 			System.Data.DataRow dataRow = dataSet.Tables[0].Rows[0];

@@ -293,7 +293,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>List full of a particular type of object.</returns>
 		public static TList<WM_DZ_DLJKHWZM> Fill(IDataReader reader, TList<WM_DZ_DLJKHWZM> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Xh, Hgybh, Hpmc, Mcysl, Ywm, Zwm, Spare1-10 and more, which WM_DZ_DLJKHWZM has under no name, and a child table WM_DZ_DLJKHWZMPHGTable defined nowhere; the column-driven code runs instead
 			// A fresh list is built and returned on every call, so the result is not the list the
 			// caller passed in.
 			TList<WM_DZ_DLJKHWZM> resultRows = new TList<WM_DZ_DLJKHWZM>();
@@ -376,7 +376,7 @@ namespace CalvaNix.Data.Bases
 		///<param name="entity">CalvaNix.Entities.WM_DZ_DLJKHWZM object.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
-#if SOURCE_SCHEMA	
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Xh, Hgybh, Hpmc, Mcysl, Ywm, Zwm, Spare1-10 and more, which WM_DZ_DLJKHWZM has under no name, and a child table WM_DZ_DLJKHWZMPHGTable defined nowhere; the column-driven code runs instead
             // Reads the reader's current row only, so the caller must already have called Read and
             // received true. The entity passed in is updated in place and its reference is kept.
             // As in Fill, Id is cast without a DBNull check.
@@ -429,7 +429,7 @@ namespace CalvaNix.Data.Bases
 		///<param name="entity">CalvaNix.Entities.WM_DZ_DLJKHWZM object.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_DZ_DLJKHWZM entity)
 		{
-#if SOURCE_SCHEMA	
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Xh, Hgybh, Hpmc, Mcysl, Ywm, Zwm, Spare1-10 and more, which WM_DZ_DLJKHWZM has under no name, and a child table WM_DZ_DLJKHWZMPHGTable defined nowhere; the column-driven code runs instead
             // Only the first row of the first table is read; further rows and tables are ignored.
             // An empty first table makes Rows[0] throw IndexOutOfRangeException, so the caller
             // must ensure at least one row. Id is cast without a null check.
@@ -487,7 +487,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_DLJKHWZM entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Xh, Hgybh, Hpmc, Mcysl, Ywm, Zwm, Spare1-10 and more, which WM_DZ_DLJKHWZM has under no name, and a child table WM_DZ_DLJKHWZMPHGTable defined nowhere; the column-driven code runs instead
 			// A null entity returns at once without an exception or any database call, so callers
 			// can pass a possibly empty lookup result straight in.
 			if (entity == null)

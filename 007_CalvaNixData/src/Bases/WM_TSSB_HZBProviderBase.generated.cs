@@ -269,7 +269,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_HZB entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BeiZhu, CaiGouRuKu, ShiBen_PiCi, TongJiShuLiang, JSonId and more, which WM_TSSB_HZB has under no name, and a child table WM_TSSB_MX defined nowhere; the column-driven code runs instead
 			// Enum values are taken as 1-based column positions, and 1 is subtracted to get the
 			// 0-based reader ordinal. The reader's columns must therefore come in the same order
 			// as WM_TSSB_HZBColumn. Id turns DBNull into null.
@@ -329,7 +329,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_HZB entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BeiZhu, CaiGouRuKu, ShiBen_PiCi, TongJiShuLiang, JSonId and more, which WM_TSSB_HZB has under no name, and a child table WM_TSSB_MX defined nowhere; the column-driven code runs instead
 			// Only the first table and its first row are read; any further rows are ignored. An
 			// empty table makes Rows[0] throw. Columns are found by the same enum position minus
 			// one as in the reader version.
@@ -422,7 +422,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB entity, bool deep, DeepLoadType deepLoadType, Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BeiZhu, CaiGouRuKu, ShiBen_PiCi, TongJiShuLiang, JSonId and more, which WM_TSSB_HZB has under no name, and a child table WM_TSSB_MX defined nowhere; the column-driven code runs instead
 			// A null entity is a no-op, with nothing fetched.
 			if (entity == null)
 				return;
@@ -468,7 +468,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_HZB entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BeiZhu, CaiGouRuKu, ShiBen_PiCi, TongJiShuLiang, JSonId and more, which WM_TSSB_HZB has under no name, and a child table WM_TSSB_MX defined nowhere; the column-driven code runs instead
 			// A null entity returns false before any save is attempted.
 			if (entity == null)
 				return false;

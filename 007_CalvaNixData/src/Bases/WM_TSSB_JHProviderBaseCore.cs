@@ -273,7 +273,7 @@ namespace CalvaNix.Data.Bases
 		///	<returns>A <see cref="TList"/> of <see cref="CalvaNix.Entities.WM_TSSB_JH"/> class.</returns>	
 		public static TList<WM_TSSB_JH> Fill(IDataReader reader, TList<WM_TSSB_JH> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Bq, Fplx, Gzh, Hdzl, Jhbs, Kzzd1-10, Rkr, Rksj, Sbzt, Shzt and more, which WM_TSSB_JH has under no name; the column-driven code runs instead
 		
 			// advance to the starting row
 			for (int i = 0; i < start; i++)
@@ -376,7 +376,7 @@ namespace CalvaNix.Data.Bases
 		///	<param name="entity">A <see cref="CalvaNix.Entities.WM_TSSB_JH"/> object.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.WM_TSSB_JH entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Bq, Fplx, Gzh, Hdzl, Jhbs, Kzzd1-10, Rkr, Rksj, Sbzt, Shzt and more, which WM_TSSB_JH has under no name; the column-driven code runs instead
 			// Only the first row is read. With no row the entity keeps every value it had, and any
 			// further rows stay unread on the reader.
 			if (reader.Read())
@@ -439,7 +439,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.WM_TSSB_JH entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Bq, Fplx, Gzh, Hdzl, Jhbs, Kzzd1-10, Rkr, Rksj, Sbzt, Shzt and more, which WM_TSSB_JH has under no name; the column-driven code runs instead
 			// The DataSet must contain a table named WM_TSSB_JH. A missing table makes the Tables
 			// indexer return null, so this line throws NullReferenceException. An empty table
 			// returns early and leaves the entity untouched.

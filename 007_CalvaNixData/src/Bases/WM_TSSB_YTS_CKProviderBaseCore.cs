@@ -330,7 +330,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>The filled collection.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_YTS_CK> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_YTS_CK> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads AddressIp, AddressMac, Cddd, Clsje, Dbcje, Ggxh, Qyid, Sbjg and more, which WM_TSSB_YTS_CK has under no name; the column-driven code runs instead
 			// advance to the starting row
 			for (int i = 0; i < start; i++)
 			{
@@ -454,7 +454,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_YTS_CK"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, WM_TSSB_YTS_CK entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads AddressIp, AddressMac, Cddd, Clsje, Dbcje, Ggxh, Qyid, Sbjg and more, which WM_TSSB_YTS_CK has under no name; the column-driven code runs instead
 		
 				// Advances to the first row and uses only that one; the result of Read is not
 				// checked, so the caller must pass a reader positioned before a row that exists.
@@ -527,7 +527,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.WM_TSSB_YTS_CK"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, WM_TSSB_YTS_CK entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads AddressIp, AddressMac, Cddd, Clsje, Dbcje, Ggxh, Qyid, Sbjg and more, which WM_TSSB_YTS_CK has under no name; the column-driven code runs instead
 			// Only the first row of the first table is used; an empty dataset or table makes this
 			// indexer throw before any field of the entity is changed.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];

@@ -295,7 +295,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns></returns>
 		public static TList<WM_TSSB_YTS_JH> Fill(IDataReader reader, TList<WM_TSSB_YTS_JH> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA		
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads the columns JH, SBKSRQ, SBJSRQ, SLH, YT and JHBS and DeepLoadProperties, which WM_TSSB_YTS_JH and its table have under no name; the column-driven code runs instead
 			// add the result into container			
 			// NOTE: this must return TList<Entity> instead of TList<DataRow>
 			// as WM_TSSB_YTS_JH child property collections require it.
@@ -390,7 +390,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(IDataReader reader, WM_TSSB_YTS_JH entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads the columns JH, SBKSRQ, SBJSRQ, SLH, YT and JHBS and DeepLoadProperties, which WM_TSSB_YTS_JH and its table have under no name; the column-driven code runs instead
 			// Only the next row is consumed. When the reader has no row, the entity keeps its
 			// current values and the caller gets no signal; any rows after the first stay unread.
 			if (!reader.Read())
@@ -440,7 +440,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, WM_TSSB_YTS_JH entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads the columns JH, SBKSRQ, SBJSRQ, SLH, YT and JHBS and DeepLoadProperties, which WM_TSSB_YTS_JH and its table have under no name; the column-driven code runs instead
 			// The first row of the first table is taken with no checks, so an empty DataSet or
 			// table throws; any further rows are ignored.
 			DataRow dataRow = dataSet.Tables[0].Rows[0];
@@ -491,7 +491,7 @@ namespace CalvaNix.Data.Bases
 		///</param>
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.WM_TSSB_YTS_JH entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads the columns JH, SBKSRQ, SBJSRQ, SLH, YT and JHBS and DeepLoadProperties, which WM_TSSB_YTS_JH and its table have under no name; the column-driven code runs instead
 			// The DeepLoad path changes only when childTypes has exactly one element and that
 			// element is the DeepLoadPropertyCollection type. A null or longer array falls through
 			// to the tracking logic below.

@@ -280,7 +280,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>TList&lt;XX_CKBGD&gt;</returns>		
 		public static TList<XX_CKBGD> Fill(IDataReader reader, TList<XX_CKBGD> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BgdDate, BgdPerson, BgdCheckResult, BgdPayMode and some 95 more members of another bill table, which XX_CKBGD has under no name; the column-driven code runs instead
             // advance to the starting row
             for (int i = 0; i < start; i++)
             {  // if we failed to advance, return empty list
@@ -334,7 +334,7 @@ namespace CalvaNix.Data.Bases
         /// <param name="entity"><see cref="CalvaNix.Entities.XX_CKBGD"/> object</param>        
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.XX_CKBGD entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BgdDate, BgdPerson, BgdCheckResult, BgdPayMode and some 95 more members of another bill table, which XX_CKBGD has under no name; the column-driven code runs instead
 		    // Every column named in this method must be in the reader's result set, because
 		    // GetOrdinal throws IndexOutOfRangeException for a missing name. The three key columns
 		    // and BGD_STATUS are read without an IsDBNull check, so they must be non-null.
@@ -499,7 +499,7 @@ namespace CalvaNix.Data.Bases
         /// <param name="entity"><see cref="CalvaNix.Entities.XX_CKBGD"/> object</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.XX_CKBGD entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads BgdDate, BgdPerson, BgdCheckResult, BgdPayMode and some 95 more members of another bill table, which XX_CKBGD has under no name; the column-driven code runs instead
 		    // Only the first table is used. An empty table returns before touching the entity or
 		    // calling OnEntityLoaded, and a DataSet with no tables throws on Tables[0].
 		    if (dataSet.Tables[0].Rows.Count == 0) return;

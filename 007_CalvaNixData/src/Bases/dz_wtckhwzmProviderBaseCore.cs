@@ -195,7 +195,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>Returns the next pagelength rows from resultset starting at index start</returns>
 		public static TList<dz_wtckhwzm> Fill(IDataReader reader, TList<dz_wtckhwzm> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads water-meter columns (_id, wtFlow, wtMeterid, wtFx0-5, gpsX, gpsY, proId and more), which dz_wtckhwzm has under no name; the column-driven code runs instead
 			#region init		
 			// A null or already closed reader is not an error here. The caller's list comes back
 			// untouched, with no rows added and no exception.
@@ -310,7 +310,7 @@ namespace CalvaNix.Data.Bases
 		///<exception cref="ApplicationException" />
 		public static void RefreshEntity(IDataReader reader, dz_wtckhwzm entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads water-meter columns (_id, wtFlow, wtMeterid, wtFx0-5, gpsX, gpsY, proId and more), which dz_wtckhwzm has under no name; the column-driven code runs instead
 			// Read is not called here, so the reader must already be positioned on a row. The
 			// column mapping, including which strings become string.Empty and which become null,
 			// is the same as in Fill. A column change has to be made in Fill and in both
@@ -380,7 +380,7 @@ namespace CalvaNix.Data.Bases
 		///<exception cref="ApplicationException" />
 		public static void RefreshEntity(DataSet dataSet, dz_wtckhwzm entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads water-meter columns (_id, wtFlow, wtMeterid, wtFx0-5, gpsX, gpsY, proId and more), which dz_wtckhwzm has under no name; the column-driven code runs instead
 			// Only the first table is read. An empty first table throws ApplicationException, and
 			// a DataSet with no tables fails on the Tables[0] lookup before that. When there are
 			// several rows, only row 0 is used.
@@ -495,7 +495,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if the operation succeeded.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.dz_wtckhwzm entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads water-meter columns (_id, wtFlow, wtMeterid, wtFx0-5, gpsX, gpsY, proId and more), which dz_wtckhwzm has under no name; the column-driven code runs instead
 			// With an open transaction the method reports success without saving anything. Any
 			// work for that transaction is left to its owner.
 			if (transactionManager != null && transactionManager.IsOpen)

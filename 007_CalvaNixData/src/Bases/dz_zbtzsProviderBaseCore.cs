@@ -229,7 +229,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static CalvaNix.Entities.TList<dz_zbtzs> Fill(IDataReader reader, CalvaNix.Entities.TList<dz_zbtzs> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads _axis1-10, _parentId, _zymc, annex1Code and some 90 more members, which dz_zbtzs has under no name, and a NetTiersProvider.CurrentLoadFilter defined nowhere; the column-driven code runs instead
 			// Provider settings are read once into a local for the population test further down.
 			// The tracking branch that obtains the entity reads DataRepository.Provider again on
 			// every row.
@@ -471,7 +471,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(IDataReader reader, dz_zbtzs entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads _axis1-10, _parentId, _zymc, annex1Code and some 90 more members, which dz_zbtzs has under no name, and a NetTiersProvider.CurrentLoadFilter defined nowhere; the column-driven code runs instead
 			// Copies the reader's current row onto an existing entity using the same column
 			// mapping as Fill. It applies no load filter, does not suppress events and does not
 			// change the entity state, and the caller must already have positioned the reader on a
@@ -601,7 +601,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.dz_zbtzs"/> object.</param>
 		public static void RefreshEntity(DataSet dataSet, dz_zbtzs entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads _axis1-10, _parentId, _zymc, annex1Code and some 90 more members, which dz_zbtzs has under no name, and a NetTiersProvider.CurrentLoadFilter defined nowhere; the column-driven code runs instead
 			// Only the first table of the DataSet is read; any other tables are ignored.
 			DataTable dataTable = dataSet.Tables[0];
 			

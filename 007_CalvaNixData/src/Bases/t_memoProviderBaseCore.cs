@@ -231,7 +231,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static TList<CalvaNix.Entities.t_memo> Fill(IDataReader reader, TList<CalvaNix.Entities.t_memo> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Subject, RecTime, RecPerson, TaskID, TaskGUID, DisplayOrder, ReviewedBy and more of a task memo; this program's t_memo holds memo_ID, type, yw_no, memos, addTime and updateTime; the column-driven code runs instead
 			// advance to the starting row
 			for (int i = 0; i < start; i++)
 			{
@@ -342,7 +342,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.t_memo entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Subject, RecTime, RecPerson, TaskID, TaskGUID, DisplayOrder, ReviewedBy and more of a task memo; this program's t_memo holds memo_ID, type, yw_no, memos, addTime and updateTime; the column-driven code runs instead
 			 // Only one Read is made, so only the first row of the reader refreshes the entity;
 			 // any further rows stay unread.
 			 if(!reader.Read())
@@ -408,7 +408,7 @@ namespace CalvaNix.Data.Bases
 		/// </remarks>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.t_memo entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads Subject, RecTime, RecPerson, TaskID, TaskGUID, DisplayOrder, ReviewedBy and more of a task memo; this program's t_memo holds memo_ID, type, yw_no, memos, addTime and updateTime; the column-driven code runs instead
 			// Only Tables[0] is consulted. A DataSet with no tables throws at this index, while an
 			// empty first table returns with the entity unchanged.
 			if (dataSet.Tables[0].Rows.Count == 0)

@@ -222,7 +222,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public static TList<t_privilege> Fill(IDataReader reader, TList<t_privilege> rows, int start, int pageLength)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads _iD, _agentID, _cUserID, _cGroupID1-5, _rGroupID1-5, _deleteFlag and more, which t_privilege has under no name; the column-driven code runs instead
 			// advance to the starting row
 			for ( int i = 0; i < start; i++ )
 			{
@@ -304,7 +304,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.t_privilege"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, CalvaNix.Entities.t_privilege entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads _iD, _agentID, _cUserID, _cGroupID1-5, _rGroupID1-5, _deleteFlag and more, which t_privilege has under no name; the column-driven code runs instead
 			// Consumes exactly one row from the reader; if there is none, the entity is left
 			// unchanged and nothing tells the caller that no row was found.
 			if (!reader.Read())
@@ -349,7 +349,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="entity">The <see cref="CalvaNix.Entities.t_privilege"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, CalvaNix.Entities.t_privilege entity)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads _iD, _agentID, _cUserID, _cGroupID1-5, _rGroupID1-5, _deleteFlag and more, which t_privilege has under no name; the column-driven code runs instead
 			// Only the first table is used; if it has no rows, the entity is left exactly as it
 			// was.
 			if (dataSet.Tables[0].Rows.Count == 0)

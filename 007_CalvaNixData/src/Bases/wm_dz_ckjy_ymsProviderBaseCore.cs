@@ -317,7 +317,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		public static void RefreshEntity(IDataReader reader, wm_dz_ckjy_yms entity)
         {
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads r1-r15, r1Mage-r15Mage, Tmp1-10, ip, link, which wm_dz_ckjy_yms has under no name, and a child table wm_dz_ckjy_ymsEx defined nowhere; the column-driven code runs instead
             // Id is unboxed straight to Int64 with no DBNull test, so a null in this column throws
             // instead of leaving a default value.
             entity.Id = (System.Int64)reader[((int)wm_dz_ckjy_ymsColumn.Id)];
@@ -410,7 +410,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="innerList"><see cref="DeepSession"/> Object for tracking instances of entites that were already deep loaded, prevents infinite recursion.</param>
 		public override void DeepLoad(TransactionManager transactionManager, CalvaNix.Entities.wm_dz_ckjy_yms entity, bool deep, DeepLoadType deepLoadType, System.Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads r1-r15, r1Mage-r15Mage, Tmp1-10, ip, link, which wm_dz_ckjy_yms has under no name, and a child table wm_dz_ckjy_ymsEx defined nowhere; the column-driven code runs instead
 			// With deep set to false nothing is loaded, not even the first level of children.
 			if (!deep)
 				return;
@@ -460,7 +460,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="innerList"><see cref="DeepSession"/> Object for tracking instances of entites that were already deep save, prevents infinite recursion.</param>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.wm_dz_ckjy_yms entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-#if SOURCE_SCHEMA // the first-commit body: it reads columns, members or child tables this program's entity lacks; the column-driven code runs instead
+#if SOURCE_SCHEMA // the first-commit body stays out: it reads r1-r15, r1Mage-r15Mage, Tmp1-10, ip, link, which wm_dz_ckjy_yms has under no name, and a child table wm_dz_ckjy_ymsEx defined nowhere; the column-driven code runs instead
 			// A null entity yields false without any provider being called.
 			if (entity == null)
 				return false;
