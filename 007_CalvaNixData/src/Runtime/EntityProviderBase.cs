@@ -100,19 +100,42 @@ namespace CalvaNix.Data.Bases
 		/// <summary>Runs the SQL in a transaction of its own; an error rolls it back and is thrown.</summary>
 		protected bool ExecuteInTransaction(string sql)
 		{
+			return InTransaction(transactionManager => ExecuteNonQuery(transactionManager, Command(sql))) >= 0;
+		}
+
+		/// <summary>Runs the work in a transaction of its own; an error rolls it back and is thrown.</summary>
+		protected T InTransaction<T>(Func<TransactionManager, T> work)
+		{
 			TransactionManager transactionManager = Provider.CreateTransaction();
 			transactionManager.BeginTransaction();
 			try
 			{
-				ExecuteNonQuery(transactionManager, Command(sql));
+				T result = work(transactionManager);
 				transactionManager.Commit();
-				return true;
+				return result;
 			}
 			catch
 			{
 				transactionManager.Rollback();
 				throw;
 			}
+		}
+
+		/// <summary>The rows the SQL selects; the values are its parameters @p0, @p1, ...</summary>
+		protected DataTable SelectTable(string sql, params object[] values)
+		{
+			return ExecuteDataSet(null, Command(sql, values)).Tables[0];
+		}
+
+		/// <summary>"(@p0, @p1, ...)": the parameter list for an IN over count values ("(NULL)" for none).</summary>
+		protected static string InList(int count)
+		{
+			if (count == 0)
+				return "(NULL)";
+			string[] names = new string[count];
+			for (int i = 0; i < names.Length; i++)
+				names[i] = "@p" + i;
+			return "(" + String.Join(", ", names) + ")";
 		}
 
 		#endregion

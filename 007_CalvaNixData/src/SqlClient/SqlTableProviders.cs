@@ -2,8 +2,10 @@
  * The concrete table providers of the SQL client provider: each implements its table's abstract
  * lookups (GetBy<key>, GetBy<index>) and Delete by key columns through the shared column-driven code
  * of EntityProviderBase, and its custom methods where the given code says what they do (GetDataTable,
- * TransactionExecSql, BulkInsert run the SQL they are given). The other custom methods had their SQL
- * in the original database, which is not part of the given code; they throw NotImplementedException.
+ * GetData, TransactionExecSql, BulkInsert run the SQL they are given) or their name and parameters
+ * do (lookups by association number, month and batch; SplitData; deleting a bill with its lines),
+ * over the table's columns with parameters. The rest had their SQL in the original database, which
+ * is not part of the given code, and no caller reaches them; they throw NotImplementedException.
  * Written from the ProviderBase classes' abstract members.
  */
 using System;
@@ -29,7 +31,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetCateGoryValue(string constname)
 		{
-			throw new NotImplementedException("CATEGORYProvider.GetCateGoryValue: the given code holds no SQL for it.");
+			return SelectTable("SELECT v.* FROM CATEGORYVALUE v INNER JOIN CATEGORY c ON v.categoryid = c.id WHERE c.constname = @p0 AND v.delstatus <= 0 ORDER BY v.sortcode", constname);
 		}
 	}
 
@@ -246,7 +248,8 @@ namespace CalvaNix.Data.SqlClient
 
 		public override int GetMaxSbxh(string sbny, string pc)
 		{
-			throw new NotImplementedException("DZ_PZZCBProvider.GetMaxSbxh: the given code holds no SQL for it.");
+			object max = ExecuteScalar(null, Command("SELECT MAX(CAST(sbxh AS INTEGER)) FROM DZ_PZZCB WHERE sbny = @p0 AND pc = @p1", sbny, pc));
+			return max == null || max is DBNull ? 0 : Convert.ToInt32(max);
 		}
 	}
 
@@ -438,7 +441,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetHlYm()
 		{
-			throw new NotImplementedException("T_HLCODEProvider.GetHlYm: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT sb_ym FROM T_HLCODE ORDER BY sb_ym");
 		}
 
 		public override DataTable GetNeedUpdateHl()
@@ -518,12 +521,12 @@ namespace CalvaNix.Data.SqlClient
 
 		public override bool IsExsitYwzj(string ywzj)
 		{
-			throw new NotImplementedException("TS12_SPDMTZ_SBBProvider.IsExsitYwzj: the given code holds no SQL for it.");
+			return Convert.ToInt32(ExecuteScalar(null, Command("SELECT COUNT(*) FROM TS12_SPDMTZ_SBB WHERE YWZJ = @p0", ywzj))) > 0;
 		}
 
 		public override DataTable getsbxh(string sbnypc)
 		{
-			throw new NotImplementedException("TS12_SPDMTZ_SBBProvider.getsbxh: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT sbxh FROM TS12_SPDMTZ_SBB WHERE sbny || pc = @p0 ORDER BY sbxh", sbnypc);
 		}
 	}
 
@@ -665,12 +668,12 @@ namespace CalvaNix.Data.SqlClient
 
 		public override int DeleteHZB(string sbny, string sbpc)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.DeleteHZB: the given code holds no SQL for it.");
+			return ExecuteNonQuery(null, Command("DELETE FROM WM_TSSB_HZB WHERE sbny = @p0 AND pc = @p1", sbny, sbpc));
 		}
 
 		public override DataTable GetAllLdlp(string sb_ympc)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetAllLdlp: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT glh FROM WM_TSSB_CK WHERE sbny || pc = @p0 ORDER BY glh", sb_ympc);
 		}
 
 		public override DataTable GetBgd_no()
@@ -705,7 +708,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override object GetData(string sql)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetData: the given code holds no SQL for it.");
+			return ExecuteScalar(null, Command(sql));
 		}
 
 		public override DataTable GetDataCheckResult(System.Collections.Generic.List<string> sbnypcList)
@@ -720,12 +723,12 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetGlhByGlh(string glh)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetGlhByGlh: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT glh FROM WM_TSSB_CK WHERE glh = @p0", glh);
 		}
 
 		public override DataTable GetGlhSbnyPc(string sbnypc)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetGlhSbnyPc: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT glh, sbny, pc FROM WM_TSSB_CK WHERE sbny || pc = @p0 ORDER BY glh", sbnypc);
 		}
 
 		public override DataTable GetHhcbCheckResult(System.Collections.Generic.List<string> sbnypcList, decimal HHCB_SX, decimal HHCB_XX)
@@ -735,7 +738,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetLdlpByYmpc(string[] sbympc)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetLdlpByYmpc: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT glh FROM WM_TSSB_CK WHERE sbny || pc IN " + InList(sbympc.Length) + " ORDER BY glh", sbympc);
 		}
 
 		public override DataTable GetNewLdlp(string ympcbm)
@@ -745,22 +748,22 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetSbPc(string dataStatus, string sbym)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetSbPc: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT pc FROM WM_TSSB_CK WHERE datastatus = @p0 AND sbny = @p1 ORDER BY pc", dataStatus, sbym);
 		}
 
 		public override DataTable GetSb_noByldlp_no(string glh)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetSb_noByldlp_no: the given code holds no SQL for it.");
+			return GetSbxhByGlh(glh);
 		}
 
 		public override DataTable GetSbxhByGlh(string glh)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetSbxhByGlh: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT sbxh FROM WM_TSSB_CK WHERE glh = @p0 ORDER BY sbxh", glh);
 		}
 
 		public override bool IsLdlpUsed(string ldlp)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.IsLdlpUsed: the given code holds no SQL for it.");
+			return Convert.ToInt32(ExecuteScalar(null, Command("SELECT COUNT(*) FROM WM_TSSB_CK WHERE glh = @p0", ldlp))) > 0;
 		}
 
 		public override bool IsValidSbYmByLdlpno(string[] oldLdlp_no, string sb_ym)
@@ -780,22 +783,15 @@ namespace CalvaNix.Data.SqlClient
 		/// </summary>
 		public override bool SplitData(List<DataSplit> dataSplit)
 		{
-			TransactionManager transactionManager = Provider.CreateTransaction();
-			transactionManager.BeginTransaction();
-			try
+			return InTransaction(transactionManager =>
 			{
 				foreach (DataSplit split in dataSplit)
 					foreach (string table in new string[] { "WM_TSSB_CK", "WM_TSSB_JH" })
 						ExecuteNonQuery(transactionManager, Command("UPDATE " + table + " SET glh = @p0 WHERE glh = @p1 AND sbny = @p2 AND pc = @p3", split.NewLdlp, split.OldLdlp, split.SbYm, split.SbPc));
-				transactionManager.Commit();
 				return true;
-			}
-			catch
-			{
-				transactionManager.Rollback();
-				throw;
-			}
+			});
 		}
+
 
 		public override bool TransactionExecSql(string sql)
 		{
@@ -809,7 +805,9 @@ namespace CalvaNix.Data.SqlClient
 
 		public override bool getCKJH(string[] sbnypc, out DataTable dtck, out DataTable dtjh)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.getCKJH: the given code holds no SQL for it.");
+			dtck = SelectTable("SELECT * FROM WM_TSSB_CK WHERE sbny || pc IN " + InList(sbnypc.Length), sbnypc);
+			dtjh = SelectTable("SELECT * FROM WM_TSSB_JH WHERE sbny || pc IN " + InList(sbnypc.Length), sbnypc);
+			return true;
 		}
 	}
 
@@ -847,7 +845,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetTshzb(string sb_ym, string sb_pc)
 		{
-			throw new NotImplementedException("WM_TSSB_HZBProvider.GetTshzb: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM WM_TSSB_HZB WHERE sbny = @p0 AND pc = @p1", sb_ym, sb_pc);
 		}
 	}
 
@@ -885,7 +883,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetSb_NoByldlp_no(string ldlp_no)
 		{
-			throw new NotImplementedException("WM_TSSB_JHProvider.GetSb_NoByldlp_no: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT sbxh FROM WM_TSSB_JH WHERE glh = @p0 ORDER BY sbxh", ldlp_no);
 		}
 
 		public override DataTable GetTsjhInfo(string zyfp_no)
@@ -938,7 +936,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetVTssb(System.String sb_ym, System.String sb_pc)
 		{
-			throw new NotImplementedException("WM_TSSB_SB_CKProvider.GetVTssb: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM WM_TSSB_SB_CK WHERE sbny = @p0 AND pc = @p1", sb_ym, sb_pc);
 		}
 	}
 
@@ -962,7 +960,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetVTsjh(String sb_ym, String sb_pc)
 		{
-			throw new NotImplementedException("WM_TSSB_SB_JHProvider.GetVTsjh: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM WM_TSSB_SB_JH WHERE sbny = @p0 AND pc = @p1", sb_ym, sb_pc);
 		}
 	}
 
@@ -1033,32 +1031,36 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Int32 DeleteBgdAndSub(System.String bgd_no)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.DeleteBgdAndSub: the given code holds no SQL for it.");
+			return DeleteBgdAndSub(new string[] { bgd_no });
 		}
 
 		public override System.Int32 DeleteBgdAndSub(System.String[] bgd_noArr)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.DeleteBgdAndSub: the given code holds no SQL for it.");
+			return InTransaction(transactionManager =>
+			{
+				ExecuteNonQuery(transactionManager, Command("DELETE FROM XX_CKBGDSUB WHERE bgd_no IN " + InList(bgd_noArr.Length), bgd_noArr));
+				return ExecuteNonQuery(transactionManager, Command("DELETE FROM XX_CKBGD WHERE bgd_no IN " + InList(bgd_noArr.Length), bgd_noArr));
+			});
 		}
 
 		public override System.Data.DataTable GetAllBgdNo()
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetAllBgdNo: the given code holds no SQL for it.");
+			return SelectTable("SELECT bgd_no FROM XX_CKBGD ORDER BY bgd_no");
 		}
 
 		public override System.Data.DataTable GetAllBgdNo(System.String[] bgdArr)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetAllBgdNo: the given code holds no SQL for it.");
+			return SelectTable("SELECT bgd_no FROM XX_CKBGD WHERE bgd_no IN " + InList(bgdArr.Length) + " ORDER BY bgd_no", bgdArr);
 		}
 
 		public override System.Data.DataTable GetAllBgdRemark()
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetAllBgdRemark: the given code holds no SQL for it.");
+			return SelectTable("SELECT bgd_no, Remark FROM XX_CKBGD ORDER BY bgd_no");
 		}
 
 		public override System.Data.DataTable GetBgdDt()
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdDt: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM XX_CKBGD ORDER BY bgd_no");
 		}
 
 		public override System.Data.DataTable GetBgdDtBySC()
@@ -1068,22 +1070,22 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetBgdJoinBgdSubList(System.String[] bgdArr)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdJoinBgdSubList: the given code holds no SQL for it.");
+			return SelectTable("SELECT b.*, s.* FROM XX_CKBGD b INNER JOIN XX_CKBGDSUB s ON s.bgd_no = b.bgd_no WHERE b.bgd_no IN " + InList(bgdArr.Length) + " ORDER BY b.bgd_no", bgdArr);
 		}
 
 		public override System.Data.DataTable GetBgdRemark(System.String[] bgdArr)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdRemark: the given code holds no SQL for it.");
+			return SelectTable("SELECT bgd_no, Remark FROM XX_CKBGD WHERE bgd_no IN " + InList(bgdArr.Length) + " ORDER BY bgd_no", bgdArr);
 		}
 
 		public override System.Data.DataTable GetBgdRemark(string bgd_no)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdRemark: the given code holds no SQL for it.");
+			return GetBgdRemark(new string[] { bgd_no });
 		}
 
 		public override System.Data.DataTable GetBgdSubList(System.String bgd_no)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdSubList: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM XX_CKBGDSUB WHERE bgd_no = @p0", bgd_no);
 		}
 
 		public override System.Data.DataTable GetBgdYwCode(System.String bgd_no)
@@ -1141,12 +1143,12 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetFps(System.String kpym)
 		{
-			throw new NotImplementedException("XX_FPCODEProvider.GetFps: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM XX_FPCODE WHERE strftime('%Y%m', kprq) = @p0 ORDER BY fp_no", kpym);
 		}
 
 		public override System.Data.DataTable GetInvoiceDataTable(System.String zyfp_no)
 		{
-			throw new NotImplementedException("XX_FPCODEProvider.GetInvoiceDataTable: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM XX_FPCODE WHERE fp_no = @p0", zyfp_no);
 		}
 
 		public override System.Data.DataTable GetInvoiceInfoDataTable(string zyfp_no)
@@ -1156,7 +1158,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetKpym()
 		{
-			throw new NotImplementedException("XX_FPCODEProvider.GetKpym: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT strftime('%Y%m', kprq) AS kpym FROM XX_FPCODE WHERE kprq IS NOT NULL ORDER BY kpym");
 		}
 
 		public override bool InsertTsjh(System.String tsjh_ID, System.String ldlp_no, System.String sz, System.String cpcode, System.String bmdm, System.String sb_ym, System.String sb_pc, System.String sb_no, System.String tsjgdm, System.String fp_dm, System.String zyfp_no, System.String fp_flag, System.String ghfns_no, System.DateTime kpdate, System.String cmcode, System.String cmname, System.String cmunit, System.Decimal qnt, System.Decimal amt, System.Decimal sl, System.Decimal zsl, System.Decimal se, System.Decimal tsl, System.Decimal ts_amt, System.String zysp_no, System.String tztslx, System.String tztslx_mc, System.String jldw, System.String AddUserID, System.String pzspmc, System.String Addtime, System.String pzjldw_mc, System.Decimal pzSl)
