@@ -488,7 +488,7 @@ namespace CalvaNix.Entities
 		/// <summary>Undoes the changes; with resetState the entity also becomes Unchanged.</summary>
 		public void CancelChanges(bool resetState)
 		{
-			CancelChanges();
+			CancelCore();
 			if (resetState) EntityState = EntityState.Unchanged;
 		}
 
@@ -518,7 +518,7 @@ namespace CalvaNix.Entities
 		/// <summary>Makes the current values the stored state and takes a new snapshot.</summary>
 		public virtual void CommitChanges()
 		{
-			AcceptChanges();
+			AcceptCore();
 			_snapshot = null;
 			_changedPropertyNames = string.Empty;
 		}
@@ -1027,15 +1027,19 @@ namespace CalvaNix.Entities
 			return value.Clone(new Hashtable());
 		}
 
-		/// <summary>A copy of the object made within the copy pass; the child type is not used to filter.</summary>
+		/// <summary>A deep copy of the object with its children, made here (not through the object's own
+		/// Clone, which calls back into this) and registered in the copy pass; the child type is not used to filter.</summary>
 		public static object CreateCopyIncludingChildren(this ICloneableEx value, IDictionary existingCopies = null, Type childType = null)
 		{
-			return value.Clone(existingCopies ?? new Hashtable());
+			if (existingCopies != null && existingCopies.Contains(value)) return existingCopies[value];
+			object copy = EntityHelper.Clone(value);
+			if (existingCopies != null) existingCopies[value] = copy;
+			return copy;
 		}
 
 		public static object CreateCopyIncludingChildren(this ICloneableEx value, Type childType)
 		{
-			return value.Clone(new Hashtable());
+			return CreateCopyIncludingChildren(value, null, childType);
 		}
 	}
 

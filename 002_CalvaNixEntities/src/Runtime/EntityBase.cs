@@ -307,6 +307,12 @@ namespace CalvaNix.Entities
 		/// <summary>Makes the current values the stored state.</summary>
 		public virtual void AcceptChanges()
 		{
+			AcceptCore();
+		}
+
+		/// <summary>EntityBase's own accept, which table overrides of AcceptChanges may reach through CommitChanges.</summary>
+		protected void AcceptCore()
+		{
 			AcceptData();
 			_snapshot = null;
 			EntityState = EntityState.Unchanged;
@@ -315,6 +321,12 @@ namespace CalvaNix.Entities
 
 		/// <summary>Undoes the changes since the last AcceptChanges.</summary>
 		public virtual void CancelChanges()
+		{
+			CancelCore();
+		}
+
+		/// <summary>EntityBase's own cancel, which table overrides of CancelChanges may reach through CancelChanges(bool).</summary>
+		protected void CancelCore()
 		{
 			CancelData();
 			if (EntityState == EntityState.Deleted || EntityState == EntityState.Changed)

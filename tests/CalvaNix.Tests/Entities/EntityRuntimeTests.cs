@@ -26,6 +26,23 @@ namespace CalvaNix.Tests.Entities {
         }
 
         [Fact]
+        public void TableOverridesOfAcceptCancelAndCopyEndInTheBase() {
+            // These tables' overrides call back into EntityBase's accept, cancel and copy helpers.
+            WM_TSSB_SB_CK accepted = new WM_TSSB_SB_CK();
+            accepted.AcceptChanges();
+            Assert.Equal(EntityState.Unchanged, accepted.EntityState);
+
+            dz_wtckhwzm cancelled = new dz_wtckhwzm();
+            cancelled.AcceptChanges();
+            cancelled.CancelChanges();
+            Assert.False(cancelled.IsDirty);
+
+            WM_TSSB_HZB_FK original = new WM_TSSB_HZB_FK();
+            WM_TSSB_HZB_FK copy = original.Copy();
+            Assert.NotSame(original, copy);
+        }
+
+        [Fact]
         public void RemovingAStoredEntityFromAListMarksItDeleted() {
             USR stored = new USR();
             stored.AcceptChanges();
