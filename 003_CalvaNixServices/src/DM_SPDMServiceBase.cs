@@ -19,7 +19,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
 using CalvaNix.Data.Bases;
 using CalvaNix.Entities;
 
@@ -88,40 +87,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public static DM_SPDM CreateDM_SPDM(string _id, Int64 _delstatus, string _spdm, string _bzspmc, DateTime _qsrq, DateTime _jsrq, string _zhspdm, string _spmc, string _dwdm, string _dwmc, string _jbbz, string _bzbz, string _dwbz, string _sz, string _zssl, decimal _clde, decimal _cjdl, decimal _tsl, string _splb, string _tsbz, string _blbz1, string _blbz2, string _blbz3, string _blbz4, string _cybz, string _qytjbz, string _bz)
 		{
-			// Builds the entity in memory only; nothing reaches the database until Insert, Save or
-			// DeepSave is called with it.
-			DM_SPDM entity = new DM_SPDM();
-			// Each argument is copied unchecked into the property of the same name without its
-			// leading underscore, so null strings and default DateTime values are stored exactly
-			// as given.
-			entity.Id = _id;
-			entity.Delstatus = _delstatus;
-			entity.Spdm = _spdm;
-			entity.Bzspmc = _bzspmc;
-			entity.Qsrq = _qsrq;
-			entity.Jsrq = _jsrq;
-			entity.Zhspdm = _zhspdm;
-			entity.Spmc = _spmc;
-			entity.Dwdm = _dwdm;
-			entity.Dwmc = _dwmc;
-			entity.Jbbz = _jbbz;
-			entity.Bzbz = _bzbz;
-			entity.Dwbz = _dwbz;
-			entity.Sz = _sz;
-			entity.Zssl = _zssl;
-			entity.Clde = _clde;
-			entity.Cjdl = _cjdl;
-			entity.Tsl = _tsl;
-			entity.Splb = _splb;
-			entity.Tsbz = _tsbz;
-			entity.Blbz1 = _blbz1;
-			entity.Blbz2 = _blbz2;
-			entity.Blbz3 = _blbz3;
-			entity.Blbz4 = _blbz4;
-			entity.Cybz = _cybz;
-			entity.Qytjbz = _qytjbz;
-			entity.Bz = _bz;
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return DM_SPDM.CreateDM_SPDM(_id, _delstatus, _spdm, _bzspmc, _qsrq, _jsrq, _zhspdm, _spmc, _dwdm, _dwmc, _jbbz, _bzbz, _dwbz, _sz, _zssl, _clde, _cjdl, _tsl, _splb, _tsbz, _blbz1, _blbz2, _blbz3, _blbz4, _cybz, _qytjbz, _bz);
 		}
 
 		#region Get By Index Functions
@@ -515,7 +482,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();
 				
 				// The whole list is written in one provider call inside a single transaction.
-				if(DataRepository.DM_SPDMProvider.Insert(transactionManager, entityCollection))
+				if(DataRepository.DM_SPDMProvider.Insert(transactionManager, entityCollection) == entityCollection.Count)
 				{
 					// Commits only when the batch reported success and the transaction is still
 					// open; in any other case the scope is closed below without Complete.
@@ -565,16 +532,16 @@ namespace CalvaNix.Services
 			{
 				this.OnUpdated(entity);
 								
-				// A write happens when any column changed or when EntityManager.IdentifyEntity
+				// A write happens when the entity has changes or when EntityManager.IdentifyEntity
 				// returns null for this entity; otherwise no transaction is created and the entity
 				// counts as saved, with a true result.
-				if (entity.IsAnyColumnUpdated || EntityManager.IdentifyEntity(entity) == null)
+				if (entity.IsDirty || EntityManager.IdentifyEntity(entity) == null)
 				{
 					// update the row
 					// create a new transaction for this Execute
 					transactionManager = ConnectionScope.CreateTransaction();
 					// The provider receives the entity through its IEntity interface.
-					returnResult =  DataRepository.DM_SPDMProvider.Update(transactionManager, entity as IEntity);
+					returnResult =  DataRepository.DM_SPDMProvider.Update(transactionManager, entity);
 				}
 				else
 					returnResult = true;
@@ -620,7 +587,7 @@ namespace CalvaNix.Services
 				transactionManager = ConnectionScope.CreateTransaction();
 				// UpdateBatch handles the whole list in one call, and the commit needs both a true
 				// result and an open transaction.
-				if (DataRepository.DM_SPDMProvider.Update(transactionManager, entityCollection))
+				if (DataRepository.DM_SPDMProvider.Update(transactionManager, entityCollection) == entityCollection.Count)
 				{
 					if (transactionManager.IsOpen)
 					{
@@ -697,9 +664,6 @@ namespace CalvaNix.Services
 			bool returnResult = false;
 			try
 			{
-				// The inherited DeleteChildren runs before this method creates its transaction, so
-				// that step is outside the transaction used for the row itself.
-				this.DeleteChildren(entity);
 				// create a new transaction for this Execute
 				transactionManager = ConnectionScope.CreateTransaction();
 				// Deletes the row for this entity inside the transaction just created.

@@ -110,103 +110,8 @@ namespace CalvaNix.Services
 		/// <returns>An instance of the <see cref="SYS_CONFIG"/> class.</returns>
 		public static SYS_CONFIG CreateSYS_CONFIG(string _syscfg_ID, bool? _bell_set, string _current_ym, string _fk_path, bool? _have_tooltip, string _net_data_path, string _sb_path, string _sys_backup_path, Int32? _dzsq_month, bool? _jl_have, Int32? _jl_kj_mode, Int32? _mdt_js_mode, Int32? _mdt_js_mode_a, bool? _chk_cmcode, string _telenet_address, string _jzsb_path, string _jzfk_path, string _jz_sb_ym, Int32? _qs_mode, string _qsfk_path, string _qssb_path, decimal? _cbjc_Max, decimal? _cbjc_Min, Int32? _sb_month, Int32? _hxd_month, bool? _ycsb_set, Int32? _set_zsl, decimal? _baqnt_fdbl, decimal? _baamt_fdbl, bool? _chk_notice, string _notice_port, string _ycsb_pass, string _login_port, bool? _up_set, bool? _is_firstlogin, string _sz_path, Int32? _cq_month, string _bgdtz_date, Int32? _carry_bgd_no, Int32? _tssb_date, bool? _background, bool? _chk_news, bool? _chk_ciftofob, bool? _chk_bl, string _txt_bl, bool? _chk_zsbl, string _txt_yf_bl, string _txt_bf_bl, string _txt_zf_bl, string _txt_bgd_cardnum, string _txt_bgd_pwd, Int32? _opt_yf_bl, Int32? _opt_bf_bl, Int32? _opt_zf_bl, bool? _read_dialog, bool? _opt_ldlp_no, string _websb_address, string _updateUserID, string _updateTime, bool? _firstRun, string _patchVersion, bool? _ycfw_flag, string _cptype, bool? _vpdn_flag, string _vpdnPath, string _vpdnUser, string _vpdnPwd, bool? _sbcmcode_flag, string _fklx, string _fkym, string _ca_pwd, Int32? _productid)
 		{
-			// Builds the entity in memory only. Nothing is inserted or saved until the returned
-			// object is passed to Insert, Save or DeepSave below, so creating one has no effect on
-			// the stored record.
-			SYS_CONFIG newSYS_CONFIG = new SYS_CONFIG();
-			// SYSCFG_ID is the value that Get, GetBysyscfg_ID and Delete(string) look the row up
-			// by, so it must match the stored id for those calls to reach this record after it is
-			// saved.
-			newSYS_CONFIG.SYSCFG_ID = _syscfg_ID; 
-			newSYS_CONFIG.Bell_set = _bell_set; 
-			newSYS_CONFIG.Current_YM = _current_ym; 
-			newSYS_CONFIG.Fk_Path = _fk_path; 
-			newSYS_CONFIG.Have_Tooltip = _have_tooltip; 
-			newSYS_CONFIG.NET_DATA_PATH = _net_data_path; 
-			newSYS_CONFIG.Sb_Path = _sb_path; 
-			newSYS_CONFIG.Sys_Backup_Path = _sys_backup_path; 
-			// The nullable ints and bools are assigned exactly as passed, so a null argument such
-			// as _dzsq_month leaves DZSQ_MONTH null rather than becoming 0 or false.
-			newSYS_CONFIG.DZSQ_MONTH = _dzsq_month; 
-			newSYS_CONFIG.Jl_have = _jl_have; 
-			newSYS_CONFIG.Jl_kj_mode = _jl_kj_mode; 
-			newSYS_CONFIG.Mdt_js_mode = _mdt_js_mode; 
-			newSYS_CONFIG.Mdt_js_mode_a = _mdt_js_mode_a; 
-			newSYS_CONFIG.Chk_cmcode = _chk_cmcode; 
-			newSYS_CONFIG.Telenet_Address = _telenet_address; 
-			newSYS_CONFIG.JZSB_PATH = _jzsb_path; 
-			newSYS_CONFIG.JZFK_PATH = _jzfk_path; 
-			newSYS_CONFIG.Jz_sb_YM = _jz_sb_ym; 
-			newSYS_CONFIG.Qs_mode = _qs_mode; 
-			newSYS_CONFIG.Qsfk_Path = _qsfk_path; 
-			newSYS_CONFIG.Qssb_Path = _qssb_path; 
-			// Cbjc_Max and Cbjc_Min are copied independently and never compared here. A pair such
-			// as 10 and 5, passed in either order, is kept exactly as passed.
-			newSYS_CONFIG.Cbjc_Max = _cbjc_Max; 
-			newSYS_CONFIG.Cbjc_Min = _cbjc_Min; 
-			newSYS_CONFIG.SB_Month = _sb_month; 
-			newSYS_CONFIG.HXD_Month = _hxd_month; 
-			newSYS_CONFIG.YCSB_Set = _ycsb_set; 
-			newSYS_CONFIG.Set_zsl = _set_zsl; 
-			newSYS_CONFIG.BAQNT_Fdbl = _baqnt_fdbl; 
-			newSYS_CONFIG.BAAMT_Fdbl = _baamt_fdbl; 
-			newSYS_CONFIG.Chk_Notice = _chk_notice; 
-			newSYS_CONFIG.Notice_Port = _notice_port; 
-			newSYS_CONFIG.YCSB_Pass = _ycsb_pass; 
-			newSYS_CONFIG.Login_Port = _login_port; 
-			newSYS_CONFIG.Up_set = _up_set; 
-			newSYS_CONFIG.Is_firstlogin = _is_firstlogin; 
-			newSYS_CONFIG.Sz_Path = _sz_path; 
-			newSYS_CONFIG.CQ_Month = _cq_month; 
-			// BGDTZ_Date is a string while TSSB_DATE is an Int32?, so each date-like setting keeps
-			// whatever type and format the caller supplies; no parsing or range check happens in
-			// this method.
-			newSYS_CONFIG.BGDTZ_Date = _bgdtz_date; 
-			newSYS_CONFIG.Carry_BGD_No = _carry_bgd_no; 
-			newSYS_CONFIG.TSSB_DATE = _tssb_date; 
-			newSYS_CONFIG.Background = _background; 
-			newSYS_CONFIG.Chk_News = _chk_news; 
-			newSYS_CONFIG.Chk_ciftoFOB = _chk_ciftofob; 
-			newSYS_CONFIG.Chk_BL = _chk_bl; 
-			newSYS_CONFIG.Txt_BL = _txt_bl; 
-			newSYS_CONFIG.Chk_Zsbl = _chk_zsbl; 
-			// The txt_*_bl settings are strings and the matching Opt_*_bl settings further down
-			// are Int32?, so each pair is filled from separate arguments and nothing here checks
-			// that they agree.
-			newSYS_CONFIG.txt_Yf_bl = _txt_yf_bl; 
-			newSYS_CONFIG.txt_Bf_bl = _txt_bf_bl; 
-			newSYS_CONFIG.txt_Zf_bl = _txt_zf_bl; 
-			newSYS_CONFIG.txt_Bgd_cardnum = _txt_bgd_cardnum; 
-			newSYS_CONFIG.txt_Bgd_pwd = _txt_bgd_pwd; 
-			newSYS_CONFIG.Opt_Yf_bl = _opt_yf_bl; 
-			newSYS_CONFIG.Opt_Bf_bl = _opt_bf_bl; 
-			newSYS_CONFIG.Opt_Zf_bl = _opt_zf_bl; 
-			newSYS_CONFIG.Read_Dialog = _read_dialog; 
-			newSYS_CONFIG.Opt_LDLP_no = _opt_ldlp_no; 
-			newSYS_CONFIG.WEBSB_ADDRESS = _websb_address; 
-			// UpdateUserID and UpdateTime come from the caller; this method stamps no user or
-			// clock value, so a new record carries whatever strings were passed, including null.
-			newSYS_CONFIG.UpdateUserID = _updateUserID; 
-			newSYS_CONFIG.UpdateTime = _updateTime; 
-			newSYS_CONFIG.FirstRun = _firstRun; 
-			newSYS_CONFIG.PatchVersion = _patchVersion; 
-			newSYS_CONFIG.YCFW_Flag = _ycfw_flag; 
-			newSYS_CONFIG.CPTYPE = _cptype; 
-			newSYS_CONFIG.VPDN_Flag = _vpdn_flag; 
-			newSYS_CONFIG.VPDNPath = _vpdnPath; 
-			newSYS_CONFIG.VPDNUser = _vpdnUser; 
-			newSYS_CONFIG.VPDNPwd = _vpdnPwd; 
-			newSYS_CONFIG.SbCmCode_Flag = _sbcmcode_flag; 
-			newSYS_CONFIG.FKLX = _fklx; 
-			newSYS_CONFIG.FKYM = _fkym; 
-			newSYS_CONFIG.CA_Pwd = _ca_pwd; 
-			newSYS_CONFIG.ProductID = _productid; 
-	
-
-
-			// Every call returns a fresh instance, so two calls with the same arguments give two
-			// independent objects that share no state.
-			return newSYS_CONFIG;
+			// The entity's own factory sets each property from its argument.
+			return SYS_CONFIG.CreateSYS_CONFIG(_syscfg_ID, _bell_set, _current_ym, _fk_path, _have_tooltip, _net_data_path, _sb_path, _sys_backup_path, _dzsq_month, _jl_have, _jl_kj_mode, _mdt_js_mode, _mdt_js_mode_a, _chk_cmcode, _telenet_address, _jzsb_path, _jzfk_path, _jz_sb_ym, _qs_mode, _qsfk_path, _qssb_path, _cbjc_Max, _cbjc_Min, _sb_month, _hxd_month, _ycsb_set, _set_zsl, _baqnt_fdbl, _baamt_fdbl, _chk_notice, _notice_port, _ycsb_pass, _login_port, _up_set, _is_firstlogin, _sz_path, _cq_month, _bgdtz_date, _carry_bgd_no, _tssb_date, _background, _chk_news, _chk_ciftofob, _chk_bl, _txt_bl, _chk_zsbl, _txt_yf_bl, _txt_bf_bl, _txt_zf_bl, _txt_bgd_cardnum, _txt_bgd_pwd, _opt_yf_bl, _opt_bf_bl, _opt_zf_bl, _read_dialog, _opt_ldlp_no, _websb_address, _updateUserID, _updateTime, _firstRun, _patchVersion, _ycfw_flag, _cptype, _vpdn_flag, _vpdnPath, _vpdnUser, _vpdnPwd, _sbcmcode_flag, _fklx, _fkym, _ca_pwd, _productid);
 		}
 
 		#endregion
@@ -236,7 +141,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override SYS_CONFIG Get(SYS_CONFIGKey key)
 		{
-			return GetBysyscfg_ID(key.SYSCFGID);
+			return GetBysyscfg_ID(key.syscfg_ID);
 		}
 		#endregion
 
@@ -541,7 +446,7 @@ namespace CalvaNix.Services
 		{
 			// Unwraps SYSCFGID and calls the string overload. That overload is virtual, so an
 			// override of Delete(string) also controls key-based deletes.
-			return Delete(key.SYSCFGID);
+			return Delete(key.syscfg_ID);
 		}
 		
 		/// <summary>
@@ -554,7 +459,7 @@ namespace CalvaNix.Services
 		{
 			// Goes straight to the provider's index-based delete with no try/catch, so unlike
 			// Delete(entity) an exception here reaches the caller.
-			return CalvaNixProvider.DeleteBysyscfg_ID(_syscfg_ID);
+			return CalvaNixProvider.Delete(_syscfg_ID);
 		}
 
 		#endregion

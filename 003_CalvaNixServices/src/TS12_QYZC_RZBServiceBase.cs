@@ -60,114 +60,8 @@ namespace CalvaNix.Services
         /// </summary>
 		public static CalvaNix.Entities.TS12_QYZC_RZB CreateTS12_QYZC_RZB(string _iD, long _aDDER, System.DateTime _aDDTIME, long _mODER, System.DateTime _mODTIME, long _dELSTATUS, string _dATASTATUS, System.DateTime _ySBRQ, System.DateTime _zSSBRQ, string _nSRSBH, string _nSRMC, string _hGQYDM, string _sSND, string _tSJGDM, string _sBNY, string _pC, string _sBXH, string _zCLX, string _yWZJ, string _bGDH, string _sPDM, string _gHFNSRSBH, string _pATH, string _fJM, string _fJMS, string _lXR, string _lXDH, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
 		{
-		    // Static factory that fills a fresh instance, one property per parameter of the same
-		    // name, with no checks and no database access; the result is stored only when a caller
-		    // later passes it to Insert or Save.
-		    CalvaNix.Entities.TS12_QYZC_RZB item = new CalvaNix.Entities.TS12_QYZC_RZB();
-
-			
-			// ID is the column that GetByID, Delete(string) and DeepLoadByID match against, so the
-			// value set here is what later lookups of this item must use.
-			item.ID = _iD;
-			
-			
-			item.ADDER = _aDDER;
-			
-			
-			item.ADDTIME = _aDDTIME;
-			
-			
-			item.MODER = _mODER;
-			
-			
-			item.MODTIME = _mODTIME;
-			
-			
-			item.DELSTATUS = _dELSTATUS;
-			
-			
-			item.DATASTATUS = _dATASTATUS;
-			
-			
-			item.YSBRQ = _ySBRQ;
-			
-			
-			item.ZSSBRQ = _zSSBRQ;
-			
-			
-			// NSRSBH, together with ID, NSRMC, SBNY, TSJGDM and YWZJ, is one of the six property
-			// values that DeepLoad later passes as arguments to TS12_QYZC_RZB_NW_Select_Proc.
-			item.NSRSBH = _nSRSBH;
-			
-			
-			item.NSRMC = _nSRMC;
-			
-			
-			item.HGQYDM = _hGQYDM;
-			
-			
-			item.SSND = _sSND;
-			
-			
-			item.TSJGDM = _tSJGDM;
-			
-			
-			item.SBNY = _sBNY;
-			
-			
-			item.PC = _pC;
-			
-			
-			item.SBXH = _sBXH;
-			
-			
-			item.ZCLX = _zCLX;
-			
-			
-			item.YWZJ = _yWZJ;
-			
-			
-			item.BGDH = _bGDH;
-			
-			
-			item.SPDM = _sPDM;
-			
-			
-			item.GHFNSRSBH = _gHFNSRSBH;
-			
-			
-			item.PATH = _pATH;
-			
-			
-			item.FJM = _fJM;
-			
-			
-			item.FJMS = _fJMS;
-			
-			
-			item.LXR = _lXR;
-			
-			
-			item.LXDH = _lXDH;
-			
-			
-			item.BZ = _bZ;
-			
-			
-			item.BLZD1 = _bLZD1;
-			
-			
-			item.BLZD2 = _bLZD2;
-			
-			
-			item.BLZD3 = _bLZD3;
-			
-			
-			item.BLZD4 = _bLZD4;
-			
-			// The item is returned without any check on ID; an item whose ID is null can be found
-			// by GetByID only through its IS NULL branch.
-			return item;
+			// The entity's own factory sets each property from its argument.
+			return CalvaNix.Entities.TS12_QYZC_RZB.CreateTS12_QYZC_RZB(_iD, _aDDER, _aDDTIME, _mODER, _mODTIME, _dELSTATUS, _dATASTATUS, _ySBRQ, _zSSBRQ, _nSRSBH, _nSRMC, _hGQYDM, _sSND, _tSJGDM, _sBNY, _pC, _sBXH, _zCLX, _yWZJ, _bGDH, _sPDM, _gHFNSRSBH, _pATH, _fJM, _fJMS, _lXR, _lXDH, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4);
 		}
         /// <summary>
         ///    Gets a <see cref="SecurityContext{CalvaNix.Entities.TS12_QYZC_RZB}"/> instance.
@@ -702,7 +596,7 @@ namespace CalvaNix.Services
 				{
 				    // Six of the entity's own properties are the proc arguments, and the proc's
 				    // result replaces the whole collection on the entity.
-				    entity.TS12_QYZC_RZB_NW_Select_ResultCollection = DataRepository.Provider.TS12_QYZC_RZB_NW_Select_Proc(entity.ID,entity.NSRMC,entity.NSRSBH,entity.SBNY,entity.TSJGDM,entity.YWZJ);
+				    entity.TS12_QYZC_RZB_NW_Select_ResultCollection = DataRepository.Provider.TS12_QYZC_RZB_NW_Select_Proc(entity.Id,entity.NSRMC,entity.NSRSBH,entity.SBNY,entity.TSJGDM,entity.YWZJ);
 				}
 				// SetIndex pairs with the GetIndex call just above, using the same type name, and
 				// runs whether or not the fetch took place.

@@ -12,7 +12,6 @@ using System.Data;
 using System.ComponentModel;
 using CalvaNix.Data;
 using CalvaNix.Entities;
-using CalvaNix.Data.Common;
 
 namespace CalvaNix.Services
 {
@@ -112,68 +111,8 @@ namespace CalvaNix.Services
         ///<remarks>This is a primary method to create entity</remarks>
         public static WM_TSSB_CK CreateWM_TSSB_CK(string _id, Int64 _adder, DateTime _addtime, Int64 _moder, DateTime _modtime, Int64 _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hgqydm, string _sbny, string _bmdm, string _pc, string _glh, string _sbxh, string _tsjgdm, string _ckfph, string _bgdh, DateTime? _ckrq, string _hxdh, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _cksl, decimal _mylaj, decimal _ckjhje, decimal _tsl, decimal _ytzzsse, decimal _ytxfsse, string _dlzmh, string _dzbqbz, string _tztslx, string _tztslx_mc, string _yqshzmh, string _bahth, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, DateTime? _shrq, DateTime? _fkrq, string _sbspdm)
         {
-            // Builds an entity in memory by copying each argument into the property of the same
-            // stem, in parameter order, with no checks on the values. The method itself makes no
-            // provider call, so the result must be passed to Insert or Save to be stored.
-            var b = new WM_TSSB_CK();
-            // Id is the key value: Delete(string) fills WM_TSSB_CKKey.Id from the same kind of
-            // string, and GetByid looks rows up by it.
-            b.Id = _id;
-            b.Adder = _adder;
-            // The caller supplies Addtime and Modtime as they are; this method stamps no clock
-            // value of its own.
-            b.Addtime = _addtime;
-            b.Moder = _moder;
-            b.Modtime = _modtime;
-            b.Delstatus = _delstatus;
-            b.Datastatus = _datastatus;
-            b.Ysbrq = _ysbrq;
-            b.Zssbrq = _zssbrq;
-            b.Hgqydm = _hgqydm;
-            b.Sbny = _sbny;
-            b.Bmdm = _bmdm;
-            b.Pc = _pc;
-            b.Glh = _glh;
-            b.Sbxh = _sbxh;
-            b.Tsjgdm = _tsjgdm;
-            b.Ckfph = _ckfph;
-            b.Bgdh = _bgdh;
-            // Ckrq is a nullable DateTime, so null may be passed here, unlike Ysbrq and Zssbrq,
-            // which are plain DateTime values.
-            b.Ckrq = _ckrq;
-            b.Hxdh = _hxdh;
-            b.Spdm = _spdm;
-            b.Spmc = _spmc;
-            b.Jldw_mc = _jldw_mc;
-            b.Jldw = _jldw;
-            // Cksl, Mylaj, Ckjhje, Tsl, Ytzzsse and Ytxfsse are copied as given. No amount is
-            // derived from another, so any totals must already be consistent when passed in.
-            b.Cksl = _cksl;
-            b.Mylaj = _mylaj;
-            b.Ckjhje = _ckjhje;
-            b.Tsl = _tsl;
-            b.Ytzzsse = _ytzzsse;
-            b.Ytxfsse = _ytxfsse;
-            b.Dlzmh = _dlzmh;
-            b.Dzbqbz = _dzbqbz;
-            b.Tztslx = _tztslx;
-            b.Tztslx_mc = _tztslx_mc;
-            b.Yqshzmh = _yqshzmh;
-            b.Bahth = _bahth;
-            b.Bz = _bz;
-            b.Blzd1 = _blzd1;
-            b.Blzd2 = _blzd2;
-            b.Blzd3 = _blzd3;
-            b.Blzd4 = _blzd4;
-            b.Fk_hzb_id = _fk_hzb_id;
-            b.Sb_hzb_id = _sb_hzb_id;
-            // Shrq and Fkrq are nullable like Ckrq and accept null.
-            b.Shrq = _shrq;
-            b.Fkrq = _fkrq;
-            b.Sbspdm = _sbspdm;
-            // The same object that was filled above is returned. It has not been read from or
-            // written to the data source.
-            return b;
+        	// The entity's own factory sets each property from its argument.
+        	return WM_TSSB_CK.CreateWM_TSSB_CK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _bmdm, _pc, _glh, _sbxh, _tsjgdm, _ckfph, _bgdh, _ckrq, _hxdh, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _mylaj, _ckjhje, _tsl, _ytzzsse, _ytxfsse, _dlzmh, _dzbqbz, _tztslx, _tztslx_mc, _yqshzmh, _bahth, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _sbspdm);
         }
 
         ///<summary>
@@ -368,12 +307,11 @@ namespace CalvaNix.Services
         /// <returns></returns>
         public int GetTotalItems(string whereClause, out int totalCount)
         {
-            // totalCount is set to -1 here and not changed afterward; the count comes back as the
-            // return value instead.
+            // totalCount is set to -1 here; the provider sets it and returns the same count.
             totalCount = -1;
             // The count is read from the provider with null as the first argument and the caller's
             // WHERE text. No ORDER BY or paging values are involved.
-            return WM_TSSB_CKProvider.GetTotalItems(null, whereClause);
+            return WM_TSSB_CKProvider.GetTotalItems(null, whereClause, out totalCount);
         }
 
         #endregion
@@ -426,9 +364,9 @@ namespace CalvaNix.Services
 		///<param name="parameters">The filter parameters passed for searching</param> 
 		public virtual TList<WM_TSSB_CK> Find(IFilterParameterCollection parameters)
 		{
-            // The parameter-object finders construct a new TransactionManager for every call
-            // instead of passing null, and this class keeps no reference to it afterward.
-            var transactionManager = new TransactionManager();
+            // The parameter-object finders run in the current connection scope's transaction,
+            // or in none.
+            var transactionManager = CreateContext();
 			// The filter collection is handed to the inherited overload as it is, with no sort
 			// columns and no paging.
 			return Find(transactionManager, parameters);
@@ -442,9 +380,9 @@ namespace CalvaNix.Services
 		///<param name="sortColumns">The sort columns passed for sorting</param>		
 		public virtual TList<WM_TSSB_CK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns) 
 		{
-            // A fresh TransactionManager is built for each call, as in the other parameter-object
+            // Runs in the current connection scope's transaction, as the other parameter-object
             // finders.
-            var transactionManager = new TransactionManager();
+            var transactionManager = CreateContext();
 			// Sort columns travel with the filters to the inherited three-argument overload.
 			return Find(transactionManager, parameters, sortColumns);
 		}
@@ -473,9 +411,8 @@ namespace CalvaNix.Services
 		///<param name="count">The number of items specified.</param>
         public virtual TList<WM_TSSB_CK> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-            // A new TransactionManager is created for each paged search and is not stored on the
-            // service.
-            var transactionManager = new TransactionManager();
+            // Runs in the current connection scope's transaction, or in none.
+            var transactionManager = CreateContext();
 			// The inherited overload assigns count through its own out parameter, so nothing is
 			// assigned to it before this call.
 			return Find(transactionManager, parameters, sortColumns, start, pageLength, out count);
@@ -494,9 +431,9 @@ namespace CalvaNix.Services
         {
             // The out parameter is preset to -1 and then overwritten by the callee's out value.
             count = -1;
-            // A new TransactionManager is built for this call, following the pattern of the other
-            // parameter-object finders.
-            var transactionManager = new TransactionManager();
+            // Runs in the current connection scope's transaction, following the pattern of the
+            // other parameter-object finders.
+            var transactionManager = CreateContext();
             // The ORDER BY text and the paging window pass through unchanged. For example, start 0
             // with pageLength 25 asks for the first 25 ordered matches.
             return Find(transactionManager, parameters, orderBy, start, pageLength, out count);		
@@ -637,7 +574,7 @@ namespace CalvaNix.Services
             // Only Id is set on the new key, which is enough here because the key's Id is the only
             // value this delete fills in.
             var key = new WM_TSSB_CKKey();
-	        key.Id = _id;
+	        key.id = _id;
 		    // The provider's bool is returned as it is, so a call that removes no row reports
 		    // whatever the provider reports for that case.
 		    return WM_TSSB_CKProvider.Delete(null, key);
@@ -729,7 +666,7 @@ namespace CalvaNix.Services
         {
             // Only the deep flag is added, and the provider's defaults decide DeepLoadType and
             // child types.
-            WM_TSSB_CKProvider.DeepLoad(null, entity, deep);
+            WM_TSSB_CKProvider.DeepLoad(entity, deep);
         }
 		
 		///<summary>
@@ -759,7 +696,7 @@ namespace CalvaNix.Services
         public virtual void DeepLoad(TList<WM_TSSB_CK> entityCollection)
         {
             // The whole collection is handed to the provider in one call, not entity by entity.
-            WM_TSSB_CKProvider.DeepLoad(null, entityCollection);
+            WM_TSSB_CKProvider.DeepLoad(entityCollection);
         }
 		
 		///<summary>
@@ -776,7 +713,7 @@ namespace CalvaNix.Services
         {
             // The deep flag applies to every entity in the collection, because the provider
             // receives the list and the flag together.
-            WM_TSSB_CKProvider.DeepLoad(null, entityCollection, deep);
+            WM_TSSB_CKProvider.DeepLoad(entityCollection, deep);
         }
 		
 		///<summary>
@@ -840,7 +777,7 @@ namespace CalvaNix.Services
 		{
 			// The collection is deep-saved in a single provider call that returns one bool for the
 			// whole list.
-			return WM_TSSB_CKProvider.DeepSave(null, entityCollection);
+			return WM_TSSB_CKProvider.DeepSave(entityCollection);
 		}
 		
 		///<summary>

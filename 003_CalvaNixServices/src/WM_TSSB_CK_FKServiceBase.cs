@@ -17,7 +17,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Web;
 using CalvaNix.Data;
-using CalvaNix.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Security;
 using CalvaNix.Entities;
 
@@ -107,68 +106,8 @@ namespace CalvaNix.Services
         /// <returns>A new <see cref="WM_TSSB_CK_FK"/> instance.</returns>
 		public static WM_TSSB_CK_FK CreateWM_TSSB_CK_FK(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, System.String _hgqydm, System.String _sbny, System.String _bmdm, System.String _pc, System.String _glh, System.String _sbxh, System.String _tsjgdm, System.String _ckfph, System.String _bgdh, System.Nullable<System.DateTime> _ckrq, System.String _hxdh, System.String _spdm, System.String _spmc, System.String _jldw_mc, System.String _jldw, System.Decimal _cksl, System.Decimal _mylaj, System.Decimal _ckjhje, System.Decimal _tsl, System.Decimal _ytzzsse, System.Decimal _ytxfsse, System.String _dlzmh, System.String _dzbqbz, System.String _tztslx, System.String _tztslx_mc, System.String _yqshzmh, System.String _bahth, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.String _fk_hzb_id, System.String _sb_hzb_id, System.Nullable<System.DateTime> _shrq, System.Nullable<System.DateTime> _fkrq, System.String _sbspdm)
 		{
-		
-			// No argument is validated or converted; each value is copied straight onto the
-			// property of the same name, so nulls, empty strings and default DateTime values pass
-			// through unchanged to whatever later saves the entity.
-			WM_TSSB_CK_FK newWM_TSSB_CK_FK = new WM_TSSB_CK_FK();
-			newWM_TSSB_CK_FK.Id = _id;
-			newWM_TSSB_CK_FK.Adder = _adder;
-			newWM_TSSB_CK_FK.Addtime = _addtime;
-			newWM_TSSB_CK_FK.Moder = _moder;
-			newWM_TSSB_CK_FK.Modtime = _modtime;
-			newWM_TSSB_CK_FK.Delstatus = _delstatus;
-			newWM_TSSB_CK_FK.Datastatus = _datastatus;
-			newWM_TSSB_CK_FK.Ysbrq = _ysbrq;
-			newWM_TSSB_CK_FK.Zssbrq = _zssbrq;
-			newWM_TSSB_CK_FK.Hgqydm = _hgqydm;
-			newWM_TSSB_CK_FK.Sbny = _sbny;
-			newWM_TSSB_CK_FK.Bmdm = _bmdm;
-			newWM_TSSB_CK_FK.Pc = _pc;
-			newWM_TSSB_CK_FK.Glh = _glh;
-			newWM_TSSB_CK_FK.Sbxh = _sbxh;
-			newWM_TSSB_CK_FK.Tsjgdm = _tsjgdm;
-			newWM_TSSB_CK_FK.Ckfph = _ckfph;
-			newWM_TSSB_CK_FK.Bgdh = _bgdh;
-			// Ckrq, Shrq and Fkrq are the only nullable dates; Ysbrq, Zssbrq, Addtime and Modtime
-			// always carry a DateTime value, even if it is DateTime.MinValue.
-			newWM_TSSB_CK_FK.Ckrq = _ckrq;
-			newWM_TSSB_CK_FK.Hxdh = _hxdh;
-			newWM_TSSB_CK_FK.Spdm = _spdm;
-			newWM_TSSB_CK_FK.Spmc = _spmc;
-			// The underscored parameter names map to PascalCase properties here and below:
-			// _jldw_mc to JldwMc, _tztslx_mc to TztslxMc, _fk_hzb_id to FkHzbId and _sb_hzb_id to
-			// SbHzbId.
-			newWM_TSSB_CK_FK.JldwMc = _jldw_mc;
-			newWM_TSSB_CK_FK.Jldw = _jldw;
-			// The decimal arguments (Cksl through Ytxfsse, Blzd3, Blzd4) are non-nullable
-			// System.Decimal, so whatever value is passed, including 0m, is stored; there is no
-			// way to leave these properties unset through this method.
-			newWM_TSSB_CK_FK.Cksl = _cksl;
-			newWM_TSSB_CK_FK.Mylaj = _mylaj;
-			newWM_TSSB_CK_FK.Ckjhje = _ckjhje;
-			newWM_TSSB_CK_FK.Tsl = _tsl;
-			newWM_TSSB_CK_FK.Ytzzsse = _ytzzsse;
-			newWM_TSSB_CK_FK.Ytxfsse = _ytxfsse;
-			newWM_TSSB_CK_FK.Dlzmh = _dlzmh;
-			newWM_TSSB_CK_FK.Dzbqbz = _dzbqbz;
-			newWM_TSSB_CK_FK.Tztslx = _tztslx;
-			newWM_TSSB_CK_FK.TztslxMc = _tztslx_mc;
-			newWM_TSSB_CK_FK.Yqshzmh = _yqshzmh;
-			newWM_TSSB_CK_FK.Bahth = _bahth;
-			newWM_TSSB_CK_FK.Bz = _bz;
-			newWM_TSSB_CK_FK.Blzd1 = _blzd1;
-			newWM_TSSB_CK_FK.Blzd2 = _blzd2;
-			newWM_TSSB_CK_FK.Blzd3 = _blzd3;
-			newWM_TSSB_CK_FK.Blzd4 = _blzd4;
-			newWM_TSSB_CK_FK.FkHzbId = _fk_hzb_id;
-			newWM_TSSB_CK_FK.SbHzbId = _sb_hzb_id;
-			newWM_TSSB_CK_FK.Shrq = _shrq;
-			newWM_TSSB_CK_FK.Fkrq = _fkrq;
-			newWM_TSSB_CK_FK.Sbspdm = _sbspdm;
-			// The instance is returned only populated, not inserted; a caller must pass it to
-			// Insert or Save to persist it.
-			return newWM_TSSB_CK_FK;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_CK_FK.CreateWM_TSSB_CK_FK(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _sbny, _bmdm, _pc, _glh, _sbxh, _tsjgdm, _ckfph, _bgdh, _ckrq, _hxdh, _spdm, _spmc, _jldw_mc, _jldw, _cksl, _mylaj, _ckjhje, _tsl, _ytzzsse, _ytxfsse, _dlzmh, _dzbqbz, _tztslx, _tztslx_mc, _yqshzmh, _bahth, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq, _sbspdm);
 		}
 		
         #endregion Static Helpers
@@ -290,7 +229,7 @@ namespace CalvaNix.Services
 			
 			// Each of the five values becomes one filter entry keyed by its column name, so the
 			// result holds rows that match all five fields together.
-			FilterParameterCollection parameters = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters = new CalvaNix.Data.FilterParameterCollection();
 			// A null argument is replaced by DBNull.Value rather than skipped, so the filter still
 			// gets an entry for that column; the same substitution is done for all five fields.
 			parameters.Add(WM_TSSB_CK_FKColumn.Hgqydm.ToString(), _hgqydm ?? (object)DBNull.Value);
@@ -360,7 +299,7 @@ namespace CalvaNix.Services
 			
 			// Unlike the five-field lookup, the id is added without DBNull substitution, so a null
 			// _id goes into the filter as a plain null.
-			FilterParameterCollection parameters = new FilterParameterCollection();
+			CalvaNix.Data.FilterParameterCollection parameters = new CalvaNix.Data.FilterParameterCollection();
 			parameters.Add(WM_TSSB_CK_FKColumn.Id.ToString(), _id);
 			// With the defaults from the one-argument overload (start 0, page length int.MaxValue)
 			// all matching rows are read, and totalCount reports how many matched, even though
@@ -625,9 +564,9 @@ namespace CalvaNix.Services
 		    if (entityCollection.Count == 0)
 			return entityCollection;
 
-			// Begins a transaction on the shared provider; it must be ended by one of the
-			// CommitTransaction or RollbackTransaction calls below.
-			DataRepository.Provider.BeginTransaction();
+			// Begins a transaction in the connection scope; it must be ended by one of the
+			// Complete or Close calls below.
+			ConnectionScope.CreateTransaction();
 
 			try
 			{
@@ -641,7 +580,7 @@ namespace CalvaNix.Services
 				}
 			    // Commits only after every entity in the list has been processed, so the whole
 			    // batch is written as one unit.
-			    DataRepository.Provider.CommitTransaction();
+			    ConnectionScope.Complete();
 
 			    // Returns the same list instance the caller passed in, not a copy.
 			    return entityCollection;
@@ -651,7 +590,7 @@ namespace CalvaNix.Services
 			{
 			    // Any exception from any entity rolls back the whole batch, including entities
 			    // already inserted earlier in the loop, and the exception itself is swallowed.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 				// Null signals a failed batch, so callers must test the result for null rather
 				// than catch an exception.
 				return null;
@@ -692,7 +631,7 @@ namespace CalvaNix.Services
 				
 			// Every Update call in the loop runs between this begin and the commit or rollback
 			// below.
-			DataRepository.Provider.BeginTransaction();
+			ConnectionScope.CreateTransaction();
 
 			try
 			{
@@ -704,7 +643,7 @@ namespace CalvaNix.Services
 				}
 				
 			    // Reached only when no entity threw, so the updates are committed together.
-			    DataRepository.Provider.CommitTransaction();
+			    ConnectionScope.Complete();
 
 			    return entityCollection;
 
@@ -713,7 +652,7 @@ namespace CalvaNix.Services
 			{
 			    // Rolls back all updates in the batch on the first exception and hides it, so
 			    // callers must check the result for null.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 				return null;
 			}
 		}
@@ -758,7 +697,7 @@ namespace CalvaNix.Services
 				
 		    // The whole list is saved inside one transaction, so mixed inserts and updates succeed
 		    // or fail together.
-		    DataRepository.Provider.BeginTransaction();
+		    ConnectionScope.CreateTransaction();
 
 		    try
 		    {
@@ -770,7 +709,7 @@ namespace CalvaNix.Services
 				}
 			
 			    // Commit happens only once the loop has finished without any exception.
-			    DataRepository.Provider.CommitTransaction();
+			    ConnectionScope.Complete();
 			
 			    return entityCollection;
 			}
@@ -779,7 +718,7 @@ namespace CalvaNix.Services
 		    {
 			    // On any exception every save in the batch is rolled back, the exception is
 			    // dropped, and null is returned.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 			    return null;
 		    }
 		}
@@ -814,7 +753,7 @@ namespace CalvaNix.Services
 				return entityCollection;
 				
 			// All deletions in the list share this one transaction.
-			DataRepository.Provider.BeginTransaction();
+			ConnectionScope.CreateTransaction();
 
 			try
 			{
@@ -826,7 +765,7 @@ namespace CalvaNix.Services
 				}				
 				
 		        // Reached only if no deletion threw; commits all of them together.
-		        DataRepository.Provider.CommitTransaction();
+		        ConnectionScope.Complete();
 
 				// The same list is returned even though its records have been deleted from the
 				// store; the entity objects themselves stay in the list.
@@ -836,7 +775,7 @@ namespace CalvaNix.Services
 			{
 			    // The first exception rolls back every deletion in the batch and is swallowed, so
 			    // a null result is the only sign of failure.
-			    DataRepository.Provider.RollbackTransaction();
+			    ConnectionScope.Close();
 				return null;
 			}
 				

@@ -3,7 +3,7 @@
  * call, and entity security is applied to whatever list comes back. Each convenience overload
  * fills in defaults (start 0, page length int.MaxValue, null filter or ordering) and forwards to a
  * fuller overload, so every where-clause query passes through GetPaged(whereClause, orderBy,
- * start, pageLength, out totalCount). Filter-parameter queries use the provider's FindPaged
+ * start, pageLength, out totalCount). Filter-parameter queries use the provider's Find
  * instead. Writes go to the generic base class, most of them after an EntityAccess.Assert against
  * the principal held in the one static SecurityContext shared by every instance. The deep load and
  * deep save overloads only do work when the provider reports that it is not using stored
@@ -105,66 +105,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static WM_TSSB_HZB CreateWM_TSSB_HZB(String _id, Int64 _adder, DateTime _addtime, Int64 _moder, DateTime _modtime, Int64 _delstatus, String _datastatus, DateTime _ysbrq, DateTime _zssbrq, String _hgqydm, String _bmdm, String _sbny, String _pc, String _sbbh, String _tsjgdm, Decimal _ckmxsbzs, Decimal _ckmxsbjls, Decimal _ckfpzs, Decimal _ckxse_my, Decimal _ckbgdzs, Decimal _dlckzmzs, Decimal _ckhxdzs, Decimal _ckyqshzmzs, Decimal _ckqtpzzs, Decimal _jhmxsbzs, Decimal _jhmxsbjls, Decimal _zzsfpzs, Decimal _zyspzs, Decimal _qtpzzs, Decimal _zjhje, Decimal _zjhse, Decimal _zjhzzs, Decimal _zjhxfs, Decimal _bysbtse, Decimal _bysbzzs, Decimal _bysbxfs, Decimal _bcsbzlce, Decimal _bnzzstse, Decimal _bnxfstse, String _bz, String _blzd1, String _blzd2, Decimal _blzd3, Decimal _blzd4, String _fk_hzb_id, String _sb_hzb_id, System.Nullable<DateTime> _shrq, System.Nullable<DateTime> _fkrq)
 		{
-		    // A fresh service instance is built only to call GetEmptyEntity, so this static
-		    // factory needs no existing service; the instance is discarded once the entity is
-		    // returned.
-		    WM_TSSB_HZBService test = new WM_TSSB_HZBService();
-			WM_TSSB_HZB entity = test.GetEmptyEntity();
-            
-				// Every argument is copied to one matching property in the order declared, such as
-				// _ckxse_my to CkxseMy and _fk_hzb_id to FkHzbId; only _shrq and _fkrq are
-				// nullable, so every other date and amount must be supplied.
-				entity.Id = _id;
-				entity.Adder = _adder;
-				entity.Addtime = _addtime;
-				entity.Moder = _moder;
-				entity.Modtime = _modtime;
-				entity.Delstatus = _delstatus;
-				entity.Datastatus = _datastatus;
-				entity.Ysbrq = _ysbrq;
-				entity.Zssbrq = _zssbrq;
-				entity.Hgqydm = _hgqydm;
-				entity.Bmdm = _bmdm;
-				entity.Sbny = _sbny;
-				entity.Pc = _pc;
-				entity.Sbbh = _sbbh;
-				entity.Tsjgdm = _tsjgdm;
-				entity.Ckmxsbzs = _ckmxsbzs;
-				entity.Ckmxsbjls = _ckmxsbjls;
-				entity.Ckfpzs = _ckfpzs;
-				entity.CkxseMy = _ckxse_my;
-				entity.Ckbgdzs = _ckbgdzs;
-				entity.Dlckzmzs = _dlckzmzs;
-				entity.Ckhxdzs = _ckhxdzs;
-				entity.Ckyqshzmzs = _ckyqshzmzs;
-				entity.Ckqtpzzs = _ckqtpzzs;
-				entity.Jhmxsbzs = _jhmxsbzs;
-				entity.Jhmxsbjls = _jhmxsbjls;
-				entity.Zzsfpzs = _zzsfpzs;
-				entity.Zyspzs = _zyspzs;
-				entity.Qtpzzs = _qtpzzs;
-				entity.Zjhje = _zjhje;
-				entity.Zjhse = _zjhse;
-				entity.Zjhzzs = _zjhzzs;
-				entity.Zjhxfs = _zjhxfs;
-				entity.Bysbtse = _bysbtse;
-				entity.Bysbzzs = _bysbzzs;
-				entity.Bysbxfs = _bysbxfs;
-				entity.Bcsbzlce = _bcsbzlce;
-				entity.Bnzzstse = _bnzzstse;
-				entity.Bnxfstse = _bnxfstse;
-				entity.Bz = _bz;
-				entity.Blzd1 = _blzd1;
-				entity.Blzd2 = _blzd2;
-				entity.Blzd3 = _blzd3;
-				entity.Blzd4 = _blzd4;
-				entity.FkHzbId = _fk_hzb_id;
-				entity.SbHzbId = _sb_hzb_id;
-				entity.Shrq = _shrq;
-				entity.Fkrq = _fkrq;
-			// The entity is only built in memory; nothing reaches the datasource until the caller
-			// passes it to Insert or Save.
-			return entity;
+			// The entity's own factory sets each property from its argument.
+			return WM_TSSB_HZB.CreateWM_TSSB_HZB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _hgqydm, _bmdm, _sbny, _pc, _sbbh, _tsjgdm, _ckmxsbzs, _ckmxsbjls, _ckfpzs, _ckxse_my, _ckbgdzs, _dlckzmzs, _ckhxdzs, _ckyqshzmzs, _ckqtpzzs, _jhmxsbzs, _jhmxsbjls, _zzsfpzs, _zyspzs, _qtpzzs, _zjhje, _zjhse, _zjhzzs, _zjhxfs, _bysbtse, _bysbzzs, _bysbxfs, _bcsbzlce, _bnzzstse, _bnxfstse, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _fk_hzb_id, _sb_hzb_id, _shrq, _fkrq);
 		}
 		#endregion
 		
@@ -214,7 +156,7 @@ namespace CalvaNix.Services
 		{
 			// The key carries only Id, so lookup by key is the same as lookup by id; a null key
 			// throws before any data access because key.Id is dereferenced.
-			return GetByid(key.Id);
+			return GetByid(key.id);
 		}
 		
 		/// <summary>
@@ -440,7 +382,7 @@ namespace CalvaNix.Services
 			// out argument before it returns.
 			int count = 0;
 			// A null sort collection selects the ISortColumnCollection overload, which sends no
-			// explicit sorting to FindPaged.
+			// explicit sorting to the provider's Find.
 			return Find(parameters, (ISortColumnCollection)null, 0, int.MaxValue, out count);
 		}
 		
@@ -489,9 +431,9 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_TSSB_HZB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// Filter-parameter queries go to FindPaged rather than GetPaged, but they still end
+			// Filter-parameter queries go to the provider's Find rather than GetPaged, but they still end
 			// with the same entity-security step, so both query paths treat their results alike.
-			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.FindPaged(null, parameters, sortColumns, start, pageLength, out count);
+			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.Find(null, parameters, sortColumns, start, pageLength, out count);
 			
 			// The count comes from the provider before this step, exactly as in GetPaged.
 			ApplyEntitySecurity(results, SecurityContext);
@@ -513,7 +455,7 @@ namespace CalvaNix.Services
 		{
 			// Apart from the type of the ordering argument, this matches the sort-column overload
 			// step for step.
-			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.FindPaged(null, parameters, orderBy, start, pageLength, out count);
+			TList<WM_TSSB_HZB> results = DataRepository.WM_TSSB_HZBProvider.Find(null, parameters, orderBy, start, pageLength, out count);
 			
 			// Security is applied to the returned list before it is handed back, so callers never
 			// see the raw provider list.
@@ -662,13 +604,12 @@ namespace CalvaNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete)]
 		public override bool Delete(WM_TSSB_HZB entity)
 		{
-			// The Delete assertion runs before the key is built; a null entity throws at the later
-			// CreateKey call if Assert itself does not throw first.
+			// The Delete assertion runs before the key is read; a null entity throws in Assert.
 			EntityAccess.Assert(entity, SecurityContext.PrincipleInfo, SecurityActions.Delete);
 				
-			// Control passes on from entity to key to id: CreateKey builds a WM_TSSB_HZBKey, and
-			// Delete(key) forwards its Id to Delete(string).
-			return this.Delete(entity.CreateKey());
+			// Control passes on from entity to its key (EntityId), and Delete(key) forwards its
+			// id to Delete(string).
+			return this.Delete(entity.EntityId);
 		}
 		
 		/// <summary>
@@ -699,7 +640,7 @@ namespace CalvaNix.Services
 		public bool Delete(WM_TSSB_HZBKey key)
 		{
 			// Deleting by key reduces to deleting by Id, so a null key throws here just as in Get.
-			return Delete(key.Id);
+			return Delete(key.id);
 		}
 
 		/// <summary>
@@ -776,7 +717,7 @@ namespace CalvaNix.Services
 			// The custom load runs only when the provider reports it is not using stored
 			// procedures; otherwise this method loads nothing. The property is spelled
 			// UseStoredProdures as declared on the provider.
-			if(DataRepository.Provider.UseStoredProdures == false)
+			if(DataRepository.Provider.UseStoredProcedure == false)
 			{
 				// Custom deep load
 				OnDeepLoad(entity, deep, deepLoadType, childTypes);
@@ -826,7 +767,7 @@ namespace CalvaNix.Services
 		{				
 			// The same stored-procedure check as the single-entity overload, but this collection
 			// path makes no EntityAccess.Assert call before or after loading.
-			if (DataRepository.Provider.UseStoredProdures == false)
+			if (DataRepository.Provider.UseStoredProcedure == false)
 			{
 				// Custom deep load
 				OnDeepLoad(entityCollection, deep, deepLoadType, childTypes);
@@ -903,7 +844,7 @@ namespace CalvaNix.Services
             // Nothing is saved when the provider reports stored-procedure use; otherwise the
             // collection goes through Save(collection), including its combined Create, Update and
             // Delete assertion.
-            if(DataRepository.Provider.UseStoredProdures == false)
+            if(DataRepository.Provider.UseStoredProcedure == false)
 			{
                     // call Save since this is a simple Load with no child objects
                     Save(entityCollection);
