@@ -42,28 +42,28 @@ namespace CalvaNix.Services
 			newQYJYQK_CKHWBADZ.modtime = _modtime;
 			newQYJYQK_CKHWBADZ.delstatus = _delstatus;
 			newQYJYQK_CKHWBADZ.datastatus = _datastatus;
-			newQYJYQK_CKHWBADZ.Hgqydm = _hgqydm;
-			newQYJYQK_CKHWBADZ.Sbny = _sbny;
-			newQYJYQK_CKHWBADZ.Sbxh = _sbxh;
-			newQYJYQK_CKHWBADZ.Tssbrq = _tssbrq;
-			newQYJYQK_CKHWBADZ.Ghhth = _ghhth;
-			newQYJYQK_CKHWBADZ.Ckhwmx = _ckhwmx;
-			newQYJYQK_CKHWBADZ.Ckzhd = _ckzhd;
+			newQYJYQK_CKHWBADZ.CustomsEnterpriseCode = _hgqydm;
+			newQYJYQK_CKHWBADZ.DeclarationYearMonth = _sbny;
+			newQYJYQK_CKHWBADZ.DeclarationSerialNo = _sbxh;
+			newQYJYQK_CKHWBADZ.TaxDeclarationDate = _tssbrq;
+			newQYJYQK_CKHWBADZ.PurchaseContractNo = _ghhth;
+			newQYJYQK_CKHWBADZ.ExportGoodsDetail = _ckhwmx;
+			newQYJYQK_CKHWBADZ.ExportPortOfDeparture = _ckzhd;
 			newQYJYQK_CKHWBADZ.ckysd = _ckysd;
-			newQYJYQK_CKHWBADZ.Qtdz = _qtdz;
-			newQYJYQK_CKHWBADZ.Ckfph = _ckfph;
-			newQYJYQK_CKHWBADZ.Zzckfp = _zzckfp;
-			newQYJYQK_CKHWBADZ.Qybsy = _qybsy;
-			newQYJYQK_CKHWBADZ.Barq = _barq;
-			newQYJYQK_CKHWBADZ.Badzcc = _badzcc;
+			newQYJYQK_CKHWBADZ.OtherAddress = _qtdz;
+			newQYJYQK_CKHWBADZ.ExportInvoiceNo = _ckfph;
+			newQYJYQK_CKHWBADZ.ValueAddedExportInvoice = _zzckfp;
+			newQYJYQK_CKHWBADZ.EnterpriseIdentifier = _qybsy;
+			newQYJYQK_CKHWBADZ.FilingDate = _barq;
+			newQYJYQK_CKHWBADZ.FilingDocumentCategory = _badzcc;
 			// Ys is the only nullable numeric input, so a null here stays null on the entity
 			// rather than becoming zero.
-			newQYJYQK_CKHWBADZ.Ys = _ys;
-			newQYJYQK_CKHWBADZ.Bz = _bz;
-			newQYJYQK_CKHWBADZ.Blzd1 = _blzd1;
-			newQYJYQK_CKHWBADZ.Blzd2 = _blzd2;
-			newQYJYQK_CKHWBADZ.Blzd3 = _blzd3;
-			newQYJYQK_CKHWBADZ.Blzd4 = _blzd4;
+			newQYJYQK_CKHWBADZ.Quantity = _ys;
+			newQYJYQK_CKHWBADZ.Remark = _bz;
+			newQYJYQK_CKHWBADZ.ReservedField1 = _blzd1;
+			newQYJYQK_CKHWBADZ.ReservedField2 = _blzd2;
+			newQYJYQK_CKHWBADZ.ReservedAmount3 = _blzd3;
+			newQYJYQK_CKHWBADZ.ReservedAmount4 = _blzd4;
 
 			return newQYJYQK_CKHWBADZ;
 		}
@@ -308,9 +308,8 @@ namespace CalvaNix.Services
 		/// <returns></returns>
 		public virtual TList<QYJYQK_CKHWBADZ> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns)
 		{
-		    // sortColumns must not be null, because ToOrderByClause is called on it before the
-		    // provider is reached; a null throws NullReferenceException here.
-		    return DataRepository.QYJYQK_CKHWBADZProvider.Find(parameters, sortColumns.ToOrderByClause());
+		    // The sort columns become ORDER BY text before the provider is reached.
+		    return DataRepository.QYJYQK_CKHWBADZProvider.Find(parameters, CreateOrderByClause(sortColumns));
 		}
 
 		/// <summary>
@@ -339,7 +338,7 @@ namespace CalvaNix.Services
 		{
 			// All paged filter searches end here. The sort collection is turned back into an
 			// order-by string for the provider, so sortColumns must not be null.
-			return DataRepository.QYJYQK_CKHWBADZProvider.Find(parameters, sortColumns.ToOrderByClause(), start, pageLength, out count);
+			return DataRepository.QYJYQK_CKHWBADZProvider.Find(parameters, CreateOrderByClause(sortColumns), start, pageLength, out count);
 		}
 
 		/// <summary>

@@ -1,4 +1,4 @@
-/*
+﻿/*
  * Wraps the data layer's provider for monthly exchange-rate rows in a business service whose
  * overloads all funnel into a few core calls. Reads by id, list, page and search collapse onto
  * base-class overloads that take an extra leading null argument, and every string-criteria search
@@ -57,7 +57,7 @@ namespace CalvaNix.Services
 			// Runs before any static or instance member is touched, so a failure reading
 			// configuration here surfaces as a TypeInitializationException on first use of the
 			// type.
-			entityLogicalName = Resources.AppSettingConfigurationManager.GetStringAppSetting("ApplicationLogicalName");
+			entityLogicalName = System.Configuration.ConfigurationManager.AppSettings["ApplicationLogicalName"];
 			// Fixed at false here rather than read from configuration.
 			useStoredProceduresModifyingData = false;
 			// Created once per AppDomain, so callers of the SecurityContext property always get
@@ -97,11 +97,11 @@ namespace CalvaNix.Services
 		///</param>
 		public static T_HLCODE CreateT_HLCODE(string _hlcode_ID, string _bicode, string _biname, string _sb_ym, decimal? _hl, string _addUserID, string _addTime, string _updateUserID, string _updateTime)
 		{
-			// Builds the entity with an object initializer and no validation: nulls pass straight
+			// Builds the entity through its own factory and no validation: nulls pass straight
 			// through, including a null hlcode_ID, and hl may stay null because it is a nullable
 			// decimal. Nothing is written to the database; pass the result to Insert or Save to
 			// persist it.
-			return new T_HLCODE{hlcode_ID = _hlcode_ID, bicode = _bicode, biname = _biname, sb_ym = _sb_ym, hl = _hl, addUserID = _addUserID, addTime = _addTime, updateUserID = _updateUserID, updateTime = _updateTime};
+			return T_HLCODE.CreateT_HLCODE(_hlcode_ID, _bicode, _biname, _sb_ym, _hl, _addUserID, _addTime, _updateUserID, _updateTime);
 		}
 
 		#endregion
@@ -150,7 +150,7 @@ namespace CalvaNix.Services
 			int count = -1;
 			// Start 0 with int.MaxValue as page length asks for every match, so no paging limit
 			// applies to the id lookup.
-			return GetByhlcode_ID(null, _hlcode_ID, 0, int.MaxValue, out count);
+			return DataRepository.T_HLCODEProvider.GetByhlcode_ID(null, _hlcode_ID, 0, int.MaxValue, out count);
 		}
 		
 		///<summary>
@@ -170,7 +170,7 @@ namespace CalvaNix.Services
 			totalCount = -1;
 			// Passes null as the leading argument and forwards start and pageLength unchanged, so
 			// an id lookup can still be paged, e.g. start 0 and pageLength 1.
-			return GetByhlcode_ID(null, _hlcode_ID, start, pageLength, out totalCount);
+			return DataRepository.T_HLCODEProvider.GetByhlcode_ID(null, _hlcode_ID, start, pageLength, out totalCount);
 		}
 			
 		#endregion
@@ -185,7 +185,7 @@ namespace CalvaNix.Services
 		{
 			// Page from 0 with length int.MaxValue, i.e. the whole table in one list; for large
 			// tables prefer the paged overload below.
-			return GetAll(null, 0, int.MaxValue);
+			return GetAll(null, 0, int.MaxValue, out _totalCount);
 		}
 		
 		///<summary>
@@ -536,7 +536,7 @@ namespace CalvaNix.Services
 			// Only the entity's hlcode_ID is used, so other field values make no difference to
 			// which row is removed; a null entity throws NullReferenceException when the id is
 			// read.
-			return Delete(null, entity.hlcode_ID);
+			return DataRepository.T_HLCODEProvider.Delete(null, entity.hlcode_ID);
 		}
 		
 		/// <summary>
@@ -577,7 +577,7 @@ namespace CalvaNix.Services
                 return false;
 
             // Uses only the key's Hlcode_ID, through the same base overload as Delete(entity).
-            return Delete(null, key.hlcode_ID);
+            return DataRepository.T_HLCODEProvider.Delete(null, key.hlcode_ID);
 		}
 
 		
@@ -617,7 +617,7 @@ namespace CalvaNix.Services
 			int count;
 			// Forwards all options with the full range 0 to int.MaxValue, so the single entity is
 			// loaded with no paging limit.
-			return DeepLoadByhlcode_ID(null, _hlcode_ID, deep, deepLoadType, childTypes, 0, int.MaxValue, out count);
+			return DeepLoaded(DataRepository.T_HLCODEProvider.GetByhlcode_ID(_hlcode_ID), deep, deepLoadType, childTypes);
 		}
 		
 		/// <summary>
@@ -631,7 +631,7 @@ namespace CalvaNix.Services
 		{
 			// Uses DeepLoadType.IncludeChildren with T_HLCODE as the only child type, passing null
 			// as the leading argument.
-			DeepLoad(null, entity, DeepLoadType.IncludeChildren, typeof(CalvaNix.Entities.T_HLCODE));
+			DeepLoad(null, entity, true, DeepLoadType.IncludeChildren, typeof(CalvaNix.Entities.T_HLCODE));
 		}
 		
 		/// <summary>
@@ -646,7 +646,7 @@ namespace CalvaNix.Services
 		public virtual void DeepLoad(CalvaNix.Entities.T_HLCODE entity, bool deep)
         {
             // Makes the same call as the single-argument overload.
-            DeepLoad(null, entity, DeepLoadType.IncludeChildren, typeof(CalvaNix.Entities.T_HLCODE));
+            DeepLoad(null, entity, true, DeepLoadType.IncludeChildren, typeof(CalvaNix.Entities.T_HLCODE));
 		}
 
 		/// <summary>
@@ -663,7 +663,7 @@ namespace CalvaNix.Services
 		{
 			// Forwards the caller's deepLoadType and childTypes unchanged, with null as the
 			// leading argument.
-			DeepLoad(null, entity, deepLoadType, childTypes);
+			DeepLoad(null, entity, deep, deepLoadType, childTypes);
 		}
 
 		/// <summary>
