@@ -624,7 +624,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			int retVal;
 			// The provider's Save handles every entity in the collection in one call; its integer
 			// result is not returned, and callers get back the collection they passed in.
-			retVal = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Save(this.CreateContext(), entityCollection);
+			retVal = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Save(this.CreateContext(), entityCollection).Count;
 			#endregion
 			
 			// Clear cached TList so updated view will return all records
@@ -666,7 +666,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			int retVal;
 			// Same provider call as the batch Insert; the provider's Save takes the collection
 			// whatever state its entities are in.
-			retVal = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Save(this.CreateContext(), entityCollection);
+			retVal = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Save(this.CreateContext(), entityCollection).Count;
 			#endregion
 			
 			// Clear cached TList so updated view will return all records
@@ -731,7 +731,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			bool retVal = base.Delete(entity);
 
 			// free resources associated with the entity being deleted
-			DZ_HWTYYBJZMKey key = entity.GetPrimaryKey();
+			DZ_HWTYYBJZMKey key = entity.EntityId;
 			// Untracking happens after the delete, so the entity stays tracked if base.Delete
 			// throws.
 			EntityManager.StopTracking(key);
@@ -759,7 +759,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			}
 			// The provider's bool result is not returned; callers get back the collection they
 			// passed in, whatever the outcome.
-			retVal = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Delete(this.CreateContext(), entityCollection);
+			retVal = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Delete(this.CreateContext(), entityCollection) == entityCollection.Count;
 			#endregion
 			
 			// Clear cached TList so updated view will return all records
@@ -794,7 +794,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 
 			#region SqlAccessType == SqlAccessType.DynamicSQL
 
-			return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Delete(this.CreateContext(), _id);
+			return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Delete(this.CreateContext(), new DZ_HWTYYBJZMKey(_id));
 			#endregion
 		}
 
@@ -928,7 +928,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			{
 				// All matches come back in one page; the deep flag travels only inside the context
 				// from CreateContext(deep).
-				return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(CreateContext(deep), whereSqlClause, "", 0, Int32.MaxValue, out count);
+				return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(CreateContext(), whereSqlClause, "", 0, Int32.MaxValue, out count);
 			}
 			#endregion
 		}
@@ -985,7 +985,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			{
 				// All matches are fetched, then only the first is kept; an empty or null list
 				// gives null.
-				TList<DZ_HWTYYBJZM> list = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(CreateContext(deep), whereSqlClause, "", 0, Int32.MaxValue, out count);
+				TList<DZ_HWTYYBJZM> list = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(CreateContext(), whereSqlClause, "", 0, Int32.MaxValue, out count);
 				DZ_HWTYYBJZM retObj = (list != null && list.Count > 0) ? list[0] : null;
 				return retObj;
 				
@@ -1012,7 +1012,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 
 			// Leaves the load type and child types to the provider, since only the deep flag is
 			// passed.
-			CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.DeepLoad(this.CreateContext(), entity, deep);
+			CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.DeepLoad(this.CreateContext(), entity, deep, DeepLoadType.IncludeChildren);
 			#endregion
 		}
 		

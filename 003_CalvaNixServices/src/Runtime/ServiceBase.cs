@@ -21,7 +21,16 @@ namespace CalvaNix.Services
 		where EntityKey : IEntityKey, new()
 	{
 		/// <summary>The page length used when a caller asks for no particular one.</summary>
-		public const int DefaultPageLength = int.MaxValue;
+		public int DefaultPageLength
+		{
+			get { return int.MaxValue; }
+		}
+
+		/// <summary>The schema the provider's tables stand in (SQLite's main database).</summary>
+		protected string ProviderSchema
+		{
+			get { return "main"; }
+		}
 
 		/// <summary>
 		/// The table's provider, DataRepository.&lt;Entity&gt;Provider. Typed dynamic because the
@@ -91,6 +100,13 @@ namespace CalvaNix.Services
 		public virtual TList<Entity> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
 			return Provider.GetPaged(CurrentTransaction, whereClause, orderBy, start, pageLength, out totalCount);
+		}
+
+		/// <summary>Gets a page of the records matching the where clause, in the given order.</summary>
+		public virtual TList<Entity> GetPaged(string whereClause, string orderBy, int start, int pageLength)
+		{
+			int totalCount;
+			return GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>Counts the records matching the where clause.</summary>
