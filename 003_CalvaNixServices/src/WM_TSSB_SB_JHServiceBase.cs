@@ -1,6 +1,6 @@
 /*
  * Provides the data-access service for WM_TSSB_SB_JH records. Almost every call is forwarded to
- * SqlProviderSingleton.Instance, or to DataRepository.Provider for deep saves. Convenience
+ * the table's provider (DataRepository.WM_TSSB_SB_JHProvider), deep saves included. Convenience
  * overloads fill in defaults and then call the fuller overloads: start 0 with length int.MaxValue
  * for "all rows", null or empty clauses, and DeepLoadType.IncludeChildren. Collection methods loop
  * over their items and call the single-entity virtual methods, so a subclass override also changes
@@ -141,7 +141,7 @@ namespace CalvaNix.Services
 			// The five filing values are passed in the same order the method takes them, after two
 			// leading null arguments. The result is the whole list of matches and may hold several
 			// rows.
-			return SqlProviderSingleton.Instance.GetWmSbJhByhgqydmsbnypcglhsbxh(null, null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -162,7 +162,7 @@ namespace CalvaNix.Services
 			// This differs from the overload above only in passing the caller's start and
 			// pageLength, which lets the caller fetch one window and still get the provider's
 			// total count.
-			return SqlProviderSingleton.Instance.GetWmSbJhByhgqydmsbnypcglhsbxh(null, null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -176,7 +176,7 @@ namespace CalvaNix.Services
 			int totalCount = -1;
 			// The id goes to GetWmSbJhByid with start 0 and length int.MaxValue. Unlike the
 			// filing-key lookup, this returns one WM_TSSB_SB_JH and not a list.
-			return SqlProviderSingleton.Instance.GetWmSbJhByid(null, null, _id, 0, int.MaxValue, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetByid(null, _id, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -193,7 +193,7 @@ namespace CalvaNix.Services
 		{
 			// The -1 stays in totalCount only if the provider call does not complete normally.
 			totalCount = -1;
-			return SqlProviderSingleton.Instance.GetWmSbJhByid(null, null, _id, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetByid(null, _id, start, pageLength, out totalCount);
 		}
 		
         /// <summary>
@@ -220,7 +220,7 @@ namespace CalvaNix.Services
 		{
 			// No where or order clause is involved; start, pageLength and the out count pass
 			// straight to GetWmSbJhAll.
-			return SqlProviderSingleton.Instance.GetWmSbJhAll(start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetAll(start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -252,7 +252,7 @@ namespace CalvaNix.Services
 		{
 			// Two null arguments take the place of the where and order-by clauses, and the
 			// caller's paging values are passed through.
-			return SqlProviderSingleton.Instance.GetWmSbJhPaged(null, null, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetPaged((string)null, null, start, pageLength, out totalCount);
 		}	
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace CalvaNix.Services
 		{
 			// whereClause and orderBy reach the provider unchanged, as raw SQL fragments. Column
 			// names in them must match the database columns, not the entity properties.
-			return SqlProviderSingleton.Instance.GetWmSbJhPaged(whereClause, orderBy, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 
@@ -286,7 +286,7 @@ namespace CalvaNix.Services
 		{
 			// The provider gives back both the return value and the out count, and both are passed
 			// back to the caller as they are.
-			return SqlProviderSingleton.Instance.GetWmSbJhTotalItem(whereClause, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.GetTotalItems(whereClause, out totalCount);
 		}
 	
 		#endregion
@@ -323,7 +323,7 @@ namespace CalvaNix.Services
 		{                                    
 			// The null argument means no sort order is sent, so rows come back in whatever order
 			// the provider yields. Use FindSome or a sortColumns overload when the order matters.
-			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, null, start,pageLength, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.Find(whereClause, null, start,pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -340,7 +340,7 @@ namespace CalvaNix.Services
             int totalCount = -1;
 			// This is the sorted counterpart of Find(whereClause): the same provider method is
 			// called with the caller's orderBy, and all rows are returned.
-			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, 0, int.MaxValue, out totalCount);
+			return DataRepository.WM_TSSB_SB_JHProvider.Find(whereClause, orderBy, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -382,7 +382,7 @@ namespace CalvaNix.Services
 			string orderBy = CreateOrderByClause(sortColumns);
 			// Paging is fixed at start 0 and length int.MaxValue, so this overload always returns
 			// the full filtered and sorted set.
-			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_SB_JHProvider.Find(whereClause, orderBy, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -401,7 +401,7 @@ namespace CalvaNix.Services
 			// Only the filters are converted here. orderBy is already text and passes through
 			// untouched; it is null when this is called from Find(parameters).
 			string whereClause = CreateWhereClause(parameters);
-			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, 0, int.MaxValue, out count);
+			return DataRepository.WM_TSSB_SB_JHProvider.Find(whereClause, orderBy, 0, int.MaxValue, out count);
 		}		
 		
 		/// <summary>
@@ -420,7 +420,7 @@ namespace CalvaNix.Services
 			// rather than in a totalCount parameter.
 			string whereClause = CreateWhereClause(parameters);
 			string orderBy = CreateOrderByClause(sortColumns);
-			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, start, pageLength, out count);
+			return DataRepository.WM_TSSB_SB_JHProvider.Find(whereClause, orderBy, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -441,7 +441,7 @@ namespace CalvaNix.Services
 			// This mixes a filter collection with a plain-text sort clause and uses the caller's
 			// start and pageLength.
 			string whereClause = CreateWhereClause(parameters);
-			return SqlProviderSingleton.Instance.GetWmSbJhFind(whereClause, orderBy, start, pageLength, out count);
+			return DataRepository.WM_TSSB_SB_JHProvider.Find(whereClause, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion
@@ -455,7 +455,7 @@ namespace CalvaNix.Services
         {
 			// The provider's bool result is returned as it is, so callers of this single-entity
 			// insert can see whether it succeeded.
-			return SqlProviderSingleton.Instance.WmSbJhInsert(entity);
+			return DataRepository.WM_TSSB_SB_JHProvider.Insert(entity);
 		}			
 	
 		/// <summary>
@@ -486,7 +486,7 @@ namespace CalvaNix.Services
         public override bool Update(CalvaNix.Entities.WM_TSSB_SB_JH entity)
         {
 			// The provider's bool result for this one entity is returned unchanged to the caller.
-			return SqlProviderSingleton.Instance.WmSbJhUpdate(entity);
+			return DataRepository.WM_TSSB_SB_JHProvider.Update(entity);
 		}	
 	
 		/// <summary>
@@ -596,7 +596,7 @@ namespace CalvaNix.Services
         {
 			// Deletes using the entity itself, which the summary says is matched by its primary
 			// key. The Delete(string) overload sends only the id instead.
-			return SqlProviderSingleton.Instance.WmSbJhDelete(entity);		
+			return DataRepository.WM_TSSB_SB_JHProvider.Delete(entity);		
         }
         
         /// <summary>
@@ -633,7 +633,7 @@ namespace CalvaNix.Services
 		
 			// Only the id string is sent to the provider; no entity instance is needed to delete a
 			// row.
-			return SqlProviderSingleton.Instance.WmSbJhDelete(_id);	
+			return DataRepository.WM_TSSB_SB_JHProvider.Delete(_id);	
 		}
 		
 		#endregion Delete Methods
@@ -660,7 +660,7 @@ namespace CalvaNix.Services
 		{
 			// All four arguments go to the provider unchanged. childTypes is a params array, so it
 			// may be empty when the caller lists no types.
-			SqlProviderSingleton.Instance.WmSbJhDeepLoad(entity, deep, deepLoadType, childTypes);		
+			DataRepository.WM_TSSB_SB_JHProvider.DeepLoad(entity, deep, deepLoadType, childTypes);		
 		}
 		
 		/// <summary>
@@ -680,7 +680,7 @@ namespace CalvaNix.Services
 		{
 			// A literal null passed to a params Type[] parameter becomes a null array, not an
 			// array holding one null. The provider therefore receives no type list at all.
-			SqlProviderSingleton.Instance.WmSbJhDeepLoad(entity, deep, DeepLoadType.IncludeChildren, null);	
+			DataRepository.WM_TSSB_SB_JHProvider.DeepLoad(entity, deep, DeepLoadType.IncludeChildren, null);	
 		}
 
 		/// <summary>
@@ -699,7 +699,7 @@ namespace CalvaNix.Services
 		{
 			// This is the same as DeepLoad(entity, true): a full deep load with IncludeChildren
 			// and no type list.
-			SqlProviderSingleton.Instance.WmSbJhDeepLoad(entity, true, DeepLoadType.IncludeChildren, null);
+			DataRepository.WM_TSSB_SB_JHProvider.DeepLoad(entity, true, DeepLoadType.IncludeChildren, null);
 		}
 		
 		#region ..By_hgqydm_sbny_pc_glh_sbxh
@@ -717,7 +717,7 @@ namespace CalvaNix.Services
 			int start=0, totalCount=0;
 			// This uses the provider overload that also takes deep and childTypes, so the rows are
 			// fetched and their related data is loaded in a single call.
-			return SqlProviderSingleton.Instance.GetWmSbJhByhgqydmsbnypcglhsbxh(null, null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, Int32.MaxValue, out totalCount, deep, childTypes);
+			return DeepLoaded(DataRepository.WM_TSSB_SB_JHProvider.GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, Int32.MaxValue, out totalCount), deep, DeepLoadType.IncludeChildren, childTypes);
 		}
 		#endregion
 		
@@ -735,7 +735,7 @@ namespace CalvaNix.Services
 			int start=0, totalCount=0;
 			// This is the deep-load form of GetByid. It returns one entity, with related data
 			// loaded according to deep and childTypes.
-			return SqlProviderSingleton.Instance.GetWmSbJhByid(null, null, _id, start, Int32.MaxValue, out totalCount, deep, childTypes);
+			return DeepLoaded(DataRepository.WM_TSSB_SB_JHProvider.GetByid(null, _id, start, Int32.MaxValue, out totalCount), deep, DeepLoadType.IncludeChildren, childTypes);
 		}
 		#endregion
 		
@@ -809,8 +809,8 @@ namespace CalvaNix.Services
 			// not passed on.
 			WM_TSSB_SB_JHService service = new WM_TSSB_SB_JHService();
 			// The entity graph and the caller's save type and child types are handed to
-			// ExecuteDeepSave, and its bool result is returned.
-			return DataRepository.Provider.ExecuteDeepSave(entity, deepSaveType, childTypes, service);
+			// the provider's DeepSave, and its bool result is returned.
+			return DataRepository.WM_TSSB_SB_JHProvider.DeepSave(entity, deepSaveType, childTypes);
 		}		
 		
 		/// <summary>
@@ -824,9 +824,9 @@ namespace CalvaNix.Services
 			// This is the entity deep save with defaults: IncludeChildren and a null child-type
 			// array.
 			WM_TSSB_SB_JHService service = new WM_TSSB_SB_JHService();
-			// This takes the same ExecuteDeepSave path as the overload above, using the default
+			// This takes the same provider DeepSave path as the overload above, using the default
 			// save settings.
-			return DataRepository.Provider.ExecuteDeepSave(entity, DeepSaveType.IncludeChildren , null, service);
+			return DataRepository.WM_TSSB_SB_JHProvider.DeepSave(entity, DeepSaveType.IncludeChildren , null);
 		}
 		
 		/// <summary>
@@ -837,12 +837,12 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public virtual bool DeepSave(TList<WM_TSSB_SB_JH> entityCollection)
 		{
-			// Collections use DataRepository.Provider.DeepSave rather than ExecuteDeepSave, and
+			// Collections use the provider's DeepSave for the whole list, and
 			// here too a new service instance goes along with them.
 			WM_TSSB_SB_JHService service = new WM_TSSB_SB_JHService();
             // The whole collection is handed over in a single call rather than looped here, and
             // IncludeChildren is fixed with no type list.
-            return DataRepository.Provider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, null, service);
+            return DataRepository.WM_TSSB_SB_JHProvider.DeepSave(entityCollection, DeepSaveType.IncludeChildren, null);
 		}		
 		
 		/// <summary>
@@ -860,7 +860,7 @@ namespace CalvaNix.Services
 			WM_TSSB_SB_JHService service = new WM_TSSB_SB_JHService();
             // The provider's bool for the whole collection is the only result; this code does not
             // report success or failure per entity.
-            return DataRepository.Provider.DeepSave(entityCollection, deepSaveType, childTypes, service);			
+            return DataRepository.WM_TSSB_SB_JHProvider.DeepSave(entityCollection, deepSaveType, childTypes);			
 		}
 		
 		#endregion
