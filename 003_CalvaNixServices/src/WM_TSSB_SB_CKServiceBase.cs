@@ -456,7 +456,7 @@ namespace CalvaNix.Services
 			if (provider != null) 
 				return provider.GetWM_TSSB_SB_CK(null, spWhereClause, orderBy, 0, int.MaxValue);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.FindSome(spWhereClause, "", orderBy);
+			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.FindSome(spWhereClause, orderBy);
 			return tmp;
 			#endregion
 		}
@@ -471,7 +471,7 @@ namespace CalvaNix.Services
 		{
 			// Delegates with null sort columns; the two-argument overload performs the access
 			// check.
-			return Find(parameters, null);
+			return Find(parameters, (ISortColumnCollection)null);
 		}
 		
 		/// <summary>
@@ -494,9 +494,9 @@ namespace CalvaNix.Services
 
 			#region EntityJsProperyBind
 			// Unlike most reads here, this overload never tries SqlDataAccess. It always calls
-			// DataRepository.Provider.FindWM_TSSB_SB_CK, passing the filters and sort columns
-			// followed by seven null arguments, and returns the result as-is.
-			return DataRepository.WM_TSSB_SB_CKProvider.Find(parameters, sortColumns, null, null, null, null, null, null, null);
+			// the provider's Find, passing the filters and sort columns,
+			// and returns the result as-is.
+			return DataRepository.WM_TSSB_SB_CKProvider.Find(parameters, sortColumns);
 			#endregion
 		}
 		
@@ -707,7 +707,7 @@ namespace CalvaNix.Services
 			#endregion Security Check
 			// Only modified entities are written. An unmodified one returns true with no database
 			// call and no event.
-			if ( entity.IsModified )
+			if ( entity.IsDirty )
 			{
 				#region Use JsProperty Bind
 				// Save data to database

@@ -175,6 +175,13 @@ namespace CalvaNix.Services
 				entityCollection.Clear();
 		}
 
+		/// <summary>Keeps the written record in the entity tracking cache.</summary>
+		protected void UpdateCache(Entity entity)
+		{
+			if (entity != null)
+				EntityManager.StartTracking(entity);
+		}
+
 		#region Deep load / save checks
 		/// <summary>Whether the named part is walked: listed types with IncludeChildren, unlisted ones with ExcludeChildren.</summary>
 		protected bool CanDeepLoad(object item, string typeName, DeepLoadType deepLoadType, Type[] childTypes)
