@@ -3,7 +3,7 @@
  * deep-save dz_zbtzs rows without handling transactions or paging arguments themselves. Most
  * public overloads fill in defaults and forward to a fuller overload: start 0, pageLength
  * int.MaxValue, a null transaction, or DeepLoadType/DeepSaveType.IncludeChildren with
- * typeof(IEntity). The chain always ends in a call on Provider.dz_zbtzsProvider, on
+ * typeof(IEntity). The chain always ends in a call on DataRepository.dz_zbtzsProvider, on
  * Provider.DeepLoad/DeepSave, or on a base-class overload that takes a TransactionManager.
  * Instances keep no fields of their own. The only shared state is the static security context,
  * which is common to every instance.
@@ -70,41 +70,41 @@ namespace CalvaNix.Services
 			// column has no meaningful one.
 			newdz_zbtzs.ysbrq = _ysbrq;
 			newdz_zbtzs.zssbrq = _zssbrq;
-			newdz_zbtzs.hGQYDM = _hGQYDM;
+			newdz_zbtzs.HGQYDM = _hGQYDM;
 			newdz_zbtzs.nsrmc = _nsrmc;
-			newdz_zbtzs.sBNY = _sBNY;
-			newdz_zbtzs.pC = _pC;
-			newdz_zbtzs.sBXH = _sBXH;
-			newdz_zbtzs.nSRSBH = _nSRSBH;
-			newdz_zbtzs.tSJGDM = _tSJGDM;
-			newdz_zbtzs.tZSBH = _tZSBH;
-			newdz_zbtzs.zBRQ = _zBRQ;
-			newdz_zbtzs.zBWJBH = _zBWJBH;
-			newdz_zbtzs.zBXMMC = _zBXMMC;
-			newdz_zbtzs.zBJE = _zBJE;
-			newdz_zbtzs.zBSL = _zBSL;
-			newdz_zbtzs.jKGJJ = _jKGJJ;
-			newdz_zbtzs.yHMYZE = _yHMYZE;
-			newdz_zbtzs.zBJGMC = _zBJGMC;
-			newdz_zbtzs.zBD_TSJGDM = _zBD_TSJGDM;
-			newdz_zbtzs.zBD_TSJGMC = _zBD_TSJGMC;
-			newdz_zbtzs.zBD_SHYJ = _zBD_SHYJ;
-			newdz_zbtzs.zBD_SHRQ = _zBD_SHRQ;
-			newdz_zbtzs.sBMC = _sBMC;
-			newdz_zbtzs.gGXH = _gGXH;
-			newdz_zbtzs.sL = _sL;
-			newdz_zbtzs.dJ = _dJ;
-			newdz_zbtzs.yHMY = _yHMY;
-			newdz_zbtzs.sPDM = _sPDM;
-			newdz_zbtzs.sPMC = _sPMC;
-			newdz_zbtzs.zJ = _zJ;
-			newdz_zbtzs.sBLX = _sBLX;
-			newdz_zbtzs.bTSYY = _bTSYY;
+			newdz_zbtzs.SBNY = _sBNY;
+			newdz_zbtzs.PC = _pC;
+			newdz_zbtzs.SBXH = _sBXH;
+			newdz_zbtzs.NSRSBH = _nSRSBH;
+			newdz_zbtzs.TSJGDM = _tSJGDM;
+			newdz_zbtzs.TZSBH = _tZSBH;
+			newdz_zbtzs.ZBRQ = _zBRQ;
+			newdz_zbtzs.ZBWJBH = _zBWJBH;
+			newdz_zbtzs.ZBXMMC = _zBXMMC;
+			newdz_zbtzs.ZBJE = _zBJE;
+			newdz_zbtzs.ZBSL = _zBSL;
+			newdz_zbtzs.JKGJJ = _jKGJJ;
+			newdz_zbtzs.YHMYZE = _yHMYZE;
+			newdz_zbtzs.ZBJGMC = _zBJGMC;
+			newdz_zbtzs.ZBD_TSJGDM = _zBD_TSJGDM;
+			newdz_zbtzs.ZBD_TSJGMC = _zBD_TSJGMC;
+			newdz_zbtzs.ZBD_SHYJ = _zBD_SHYJ;
+			newdz_zbtzs.ZBD_SHRQ = _zBD_SHRQ;
+			newdz_zbtzs.SBMC = _sBMC;
+			newdz_zbtzs.GGXH = _gGXH;
+			newdz_zbtzs.SL = _sL;
+			newdz_zbtzs.DJ = _dJ;
+			newdz_zbtzs.YHMY = _yHMY;
+			newdz_zbtzs.SPDM = _sPDM;
+			newdz_zbtzs.SPMC = _sPMC;
+			newdz_zbtzs.ZJ = _zJ;
+			newdz_zbtzs.SBLX = _sBLX;
+			newdz_zbtzs.BTSYY = _bTSYY;
 			newdz_zbtzs.bz = _bz;
-			newdz_zbtzs.bLZD1 = _bLZD1;
-			newdz_zbtzs.bLZD2 = _bLZD2;
-			newdz_zbtzs.bLZD3 = _bLZD3;
-			newdz_zbtzs.bLZD4 = _bLZD4;
+			newdz_zbtzs.BLZD1 = _bLZD1;
+			newdz_zbtzs.BLZD2 = _bLZD2;
+			newdz_zbtzs.BLZD3 = _bLZD3;
+			newdz_zbtzs.BLZD4 = _bLZD4;
 			// The caller receives a new object on each call. No reference to it is kept in this
 			// class.
 			return newdz_zbtzs;
@@ -158,7 +158,7 @@ namespace CalvaNix.Services
 		{
 			// All id lookups end here. The leading null is passed as the provider's first
 			// argument, and the total match count is written to totalCount.
-			return this.Provider.dz_zbtzsProvider.GetByid(null, _id, start, pageLength, out totalCount);
+			return DataRepository.dz_zbtzsProvider.GetByid(null, _id, start, pageLength, out totalCount);
 		}
 				
 		#endregion Get By Index Methods
@@ -190,7 +190,7 @@ namespace CalvaNix.Services
 		{
 			// The leading null is the provider's first argument. The paging values are passed on
 			// exactly as the caller gave them, with no range check on start or pageLength.
-			return this.Provider.dz_zbtzsProvider.GetAll(null, start, pageLength, out totalCount);
+			return DataRepository.dz_zbtzsProvider.GetAll(null, start, pageLength, out totalCount);
 		}
 		#endregion
 		
@@ -205,7 +205,7 @@ namespace CalvaNix.Services
 		{			
 			// The null goes where Find passes its where clause in the same four-argument provider
 			// overload, so every row is counted and returned.
-			return this.Provider.dz_zbtzsProvider.GetPaged(null, 0, int.MaxValue, out totalCount);
+			return DataRepository.dz_zbtzsProvider.GetPaged(null, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -219,7 +219,7 @@ namespace CalvaNix.Services
 		{			
 			// Same provider overload that Find uses. The only difference is the null filter, so
 			// this returns the requested page of all rows.
-			return this.Provider.dz_zbtzsProvider.GetPaged(null, start, pageLength, out totalCount);
+			return DataRepository.dz_zbtzsProvider.GetPaged(null, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace CalvaNix.Services
 		{			
 			// whereClause and orderBy are handed to the provider as text without any check in this
 			// class. Whoever builds them controls the SQL fragments that reach the query.
-			return this.Provider.dz_zbtzsProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount); 
+			return DataRepository.dz_zbtzsProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount); 
 		}
 		
 		/// <summary>
@@ -291,7 +291,7 @@ namespace CalvaNix.Services
 			// Calls the same provider GetPaged(whereClause, start, pageLength, out) overload as
 			// GetPaged(start, pageLength, out). No ORDER BY is passed, so any row order comes from
 			// the provider.
-			return this.Provider.dz_zbtzsProvider.GetPaged(whereClause, start, pageLength, out totalCount);
+			return DataRepository.dz_zbtzsProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -307,7 +307,7 @@ namespace CalvaNix.Services
 			int totalCount = 0;
 			// Both clauses reach the five-argument provider GetPaged. Start 0 and int.MaxValue
 			// make the result one page holding every match.
-			return this.Provider.dz_zbtzsProvider.GetPaged(whereClause, orderBy, 0, int.MaxValue, out totalCount);
+			return DataRepository.dz_zbtzsProvider.GetPaged(whereClause, orderBy, 0, int.MaxValue, out totalCount);
 		}
 
 		/// <summary>
@@ -389,20 +389,12 @@ namespace CalvaNix.Services
 			if (parameters == null)
 				throw new ArgumentNullException("parameters");
 
-			// A soft cast is used so that any other IFilterParameterCollection implementation
-			// yields null here instead of an InvalidCastException.
-			SqlFilterParameterCollection sqlParams = parameters as SqlFilterParameterCollection;
-
-			// Only SqlFilterParameterCollection is accepted, because the next step needs its
-			// WhereClause text. Any other implementation fails with an ArgumentException that
-			// names the expected type.
-			if (sqlParams == null)
-				throw new ArgumentException("Expected type of " + typeof(SqlFilterParameterCollection).FullName);
+			IFilterParameterCollection sqlParams = parameters;
 			#endregion
 
-			// Only the collection's WhereClause is used. orderBy, start and pageLength go straight
-			// to the provider, and count receives the total number of matches.
-			return this.Provider.dz_zbtzsProvider.GetPaged(sqlParams.WhereClause, orderBy, start, pageLength, out count);
+			// The filter with its parameters, orderBy, start and pageLength go straight to the
+			// provider, and count receives the total number of matches.
+			return DataRepository.dz_zbtzsProvider.Find(sqlParams, orderBy, start, pageLength, out count);
 		}
 		
 	
@@ -560,7 +552,7 @@ namespace CalvaNix.Services
 		{
 				// Deletes by id alone, with null as the provider's first argument. The provider's
 				// bool result is returned unchanged.
-				return this.Provider.dz_zbtzsProvider.Delete(null, _id);
+				return DataRepository.dz_zbtzsProvider.Delete(null, _id);
 		}
 		#endregion Delete Methods
 
