@@ -69,7 +69,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetCmcode()
 		{
-			throw new NotImplementedException("DM_SPDMProvider.GetCmcode: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT spdm, spmc FROM DM_SPDM WHERE delstatus <= 0 ORDER BY spdm");
 		}
 	}
 
@@ -678,7 +678,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetBgd_no()
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetBgd_no: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT bgdh FROM WM_TSSB_CK WHERE bgdh IS NOT NULL ORDER BY bgdh");
 		}
 
 		public override CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
@@ -698,12 +698,12 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetCmcodeByBgd_no(string bgd_no)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetCmcodeByBgd_no: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT spdm, spmc, jldw, jldw_mc FROM WM_TSSB_CK WHERE bgdh = @p0 ORDER BY spdm", bgd_no);
 		}
 
 		public override DataTable GetCmcodeByldlp_no(string glh)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetCmcodeByldlp_no: the given code holds no SQL for it.");
+			return SelectTable("SELECT DISTINCT spdm, spmc, jldw, jldw_mc FROM WM_TSSB_CK WHERE glh = @p0 ORDER BY spdm", glh);
 		}
 
 		public override object GetData(string sql)
@@ -888,12 +888,12 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetTsjhInfo(string zyfp_no)
 		{
-			throw new NotImplementedException("WM_TSSB_JHProvider.GetTsjhInfo: the given code holds no SQL for it.");
+			return SelectTable("SELECT * FROM WM_TSSB_JH WHERE jhpzh = @p0", zyfp_no);
 		}
 
 		public override DataTable GetcmcodeQnt(string ldlp, string cmcode)
 		{
-			throw new NotImplementedException("WM_TSSB_JHProvider.GetcmcodeQnt: the given code holds no SQL for it.");
+			return SelectTable("SELECT spdm, SUM(sl) AS qnt FROM WM_TSSB_JH WHERE glh = @p0 AND spdm = @p1 GROUP BY spdm", ldlp, cmcode);
 		}
 	}
 
@@ -1153,7 +1153,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetInvoiceInfoDataTable(string zyfp_no)
 		{
-			throw new NotImplementedException("XX_FPCODEProvider.GetInvoiceInfoDataTable: the given code holds no SQL for it.");
+			return GetInvoiceDataTable(zyfp_no);
 		}
 
 		public override System.Data.DataTable GetKpym()
