@@ -732,7 +732,7 @@ namespace CalvaNix.Entities
         [XmlIgnore]
         public virtual DM_TSSH_YDKey EntityId
         {
-            get { return null; }
+            get { return new DM_TSSH_YDKey(this.id); }
             set
             { }
         }

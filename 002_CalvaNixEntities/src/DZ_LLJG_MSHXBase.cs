@@ -1303,7 +1303,7 @@ namespace CalvaNix.Entities
             // only from the id element, and the Required and DataObjectField key metadata sit on
             // id, not here.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return null; }
+            get { return new DZ_LLJG_MSHXKey(this.id); }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set 
 			{

@@ -1080,7 +1080,7 @@ namespace CalvaNix.Entities
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return new QYJYQK_CKHWBADZKey(this.id);
 			}  
 
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]

@@ -1295,7 +1295,7 @@ namespace CalvaNix.Entities
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return null;
+				return new ts47_qyfqlsv_sbKey(this.id);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set

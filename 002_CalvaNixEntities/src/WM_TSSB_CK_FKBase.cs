@@ -2399,9 +2399,8 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-				// Returns the stored key as is; it may be null on an instance built by either
-				// constructor.
-				return _entityId;
+				// Returns the stored key, or one built from id when none was set.
+				return _entityId ?? new WM_TSSB_CK_FKKey(this.id);
 			}
 			set
 			{

@@ -1227,7 +1227,7 @@ namespace CalvaNix.Entities
 		[XmlIgnore]
         public virtual WM_TSSB_JHKey EntityId
         {
-		    [MethodImpl(MethodImplOptions.NoInlining)]get{return default(WM_TSSB_JHKey);}
+		    [MethodImpl(MethodImplOptions.NoInlining)]get{return new WM_TSSB_JHKey(this.id);}
 		    [MethodImpl(MethodImplOptions.NoInlining)]set{}
 		}
 		#endregion

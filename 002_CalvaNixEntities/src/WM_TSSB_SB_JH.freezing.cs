@@ -1194,7 +1194,7 @@ namespace CalvaNix.Entities
 			// through the public id property, which carries no XmlIgnore.
 			get
 			{
-				return null;
+				return new WM_TSSB_SB_JHKey(this.id);
 			}
 			set { }
 		}

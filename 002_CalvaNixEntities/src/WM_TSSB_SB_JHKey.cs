@@ -26,22 +26,22 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Builds the key from an existing record, the source that the Entity property exposes.
 		/// </summary>
-		public WM_TSSB_SB_JHKey(WM_TSSB_SB_JHBase entity) { }
+		public WM_TSSB_SB_JHKey(WM_TSSB_SB_JHBase entity) { _entity = entity; }
 		/// <summary>
 		/// Builds the key from the id alone, with no record attached.
 		/// </summary>
-		public WM_TSSB_SB_JHKey(string _id) { }
+		public WM_TSSB_SB_JHKey(string _id) { id_Value = _id; }
 
 		/// <summary>
 		/// Gets or sets the <see cref="SelectableEntity"/> instance that this
 		/// key was created from.
 		/// </summary>
-		public WM_TSSB_SB_JHBase Entity { get => null; set {} }
+		public WM_TSSB_SB_JHBase Entity { get => _entity; set => _entity = value; }
 
 		/// <summary>
 		/// Gets or sets the id value.
 		/// </summary>	
-		public string id { get => null; set {} }
+		public string id { get => id_Value; set => id_Value = value; }
 
 		public override void Load(IDictionary values) { }
 		public override IDictionary ToDictionary() => null;

@@ -845,14 +845,14 @@ namespace CalvaNix.Entities
 		#region IEntityId Implementation Methods
 
 		/// <summary>
-		/// XmlIgnore keeps the key out of XML; the getter returns null and the setter is ignored.
+		/// XmlIgnore keeps the key out of XML; the getter builds the key from Id and the setter is ignored.
 		/// </summary>
 		[XmlIgnore]
 		public virtual dz_txxxsqbKey EntityId
 		{
 			get 
 			{ 
-				return null;
+				return new dz_txxxsqbKey(this.Id);
 			}
 			
 			set

@@ -1108,7 +1108,7 @@ namespace CalvaNix.Entities
 			// XmlIgnore means an XML round trip loses this key object. Only the column properties,
 			// including id, come back, and the key has to be rebuilt from them.
 			set { }
-			get { return null; }
+			get { return new dz_zftmszmKey(this.id); }
 		}
 
 		#endregion
