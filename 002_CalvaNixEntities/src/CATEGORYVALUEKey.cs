@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
         /// <param name="entity"><see cref="CATEGORYVALUE"/> object</param>
         public CATEGORYVALUEKey(CATEGORYVALUEBase entity) : base()
         {
-            this.Entity = entity;
+            this.Entity = entity; this.id = entity.id;
         }
 
 

@@ -46,6 +46,7 @@ namespace CalvaNix.Entities
     /// </param>
     public fpSpdyKey (fpSpdyBase entity)
     {
+      this._entity = entity; this.__id = entity.id;
     } // CTOR
 
     /// <en-us>
@@ -53,6 +54,7 @@ namespace CalvaNix.Entities
     /// </en-us>
     public fpSpdyKey (string _id)
     {
+      this.__id = _id;
     } // CTOR
     #endregion Constructor
     /// <summary>

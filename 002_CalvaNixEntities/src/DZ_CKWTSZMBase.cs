@@ -2573,7 +2573,7 @@ return x;
 				// the first part of the temporal pair, so two reads return separate key objects
 				// holding the same pair.
 				DZ_CKWTSZMKey _tmpKey = new DZ_CKWTSZMKey();
-				_tmpKey.SetTemporalKey(new Pair<String, Int32>("DZ_CKWTSZM", tmpKey));
+				_tmpKey.SetTemporalKey(new Pair<String, Int32>("DZ_CKWTSZM", tmpKey)); _tmpKey.id = this.id;
 				entityId = _tmpKey;
 				return entityId;
 			}

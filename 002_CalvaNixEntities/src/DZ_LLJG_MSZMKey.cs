@@ -31,9 +31,8 @@ namespace CalvaNix.Entities
 		///<param name="entity">The entity.</param>
 		public DZ_LLJG_MSZMKey(DZ_LLJG_MSZMBase entity)
 		{
-			// Only the reference is stored: id is not read from the entity, so it stays null
-			// unless it is set afterwards.
-			Entity = entity;
+			// The key takes the entity's id as it is now.
+			Entity = entity; id = entity.id;
 		}
 
 		///<summary>

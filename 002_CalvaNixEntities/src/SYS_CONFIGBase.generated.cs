@@ -100,8 +100,7 @@ namespace CalvaNix.Entities
 		private EventHandler _disposed;
 		
 		/// <summary>
-		/// Filled lazily by the EntityId getter. A null stored here through the setter is replaced
-		/// by a fresh SYS_CONFIGKey on the next read.
+		/// Set only through the EntityId setter; while null, the getter builds a key from syscfg_ID.
 		/// </summary>
 		private SYS_CONFIGKey _entityId;
 		#endregion
@@ -3305,9 +3304,9 @@ namespace CalvaNix.Entities
     	{ 
             get
             {
-                // The ?? with assignment creates the key once and caches it, so repeated reads
-                // return the same SYS_CONFIGKey instance until the setter replaces it.
-                return this._entityId ?? (this._entityId = new SYS_CONFIGKey());
+                // A key set through the setter is returned as is; otherwise each read builds one
+                // from the current syscfg_ID.
+                return this._entityId ?? new SYS_CONFIGKey(this);
             }
             set
             {

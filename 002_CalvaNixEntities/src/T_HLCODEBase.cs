@@ -1067,7 +1067,7 @@ namespace CalvaNix.Entities
 		{
 			get 
 			{ 
-			  return _entityId as T_HLCODEKey; 
+			  return _entityId as T_HLCODEKey ?? new T_HLCODEKey(this.hlcode_ID); 
 			}
 			set 
 			{ 

@@ -36,7 +36,7 @@ namespace CalvaNix.Entities {
 		/// Instantiates a new key for User.
 		/// </summary>
 		/// <param name="entity">The entity.</param>
-		public USRKey(USRBase entity) { _entity = entity; }
+		public USRKey(USRBase entity) { _entity = entity; _id = entity.id; }
 
 		/// <summary>
 		/// Instantiates a new key for User.

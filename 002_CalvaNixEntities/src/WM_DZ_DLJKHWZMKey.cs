@@ -40,12 +40,12 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Constructs a new <see cref="EntityKey6"/> instance.
 		/// </summary>
-		public WM_DZ_DLJKHWZMKey(string _id){}
+		public WM_DZ_DLJKHWZMKey(string _id){ id = _id; }
 
 		/// <summary>
 		/// Constructs a new <see cref="EntityKey6"/> instance.
 		/// </summary>
-		public WM_DZ_DLJKHWZMKey(WM_DZ_DLJKHWZMBase entity){}
+		public WM_DZ_DLJKHWZMKey(WM_DZ_DLJKHWZMBase entity){ Entity = entity; id = entity.id; }
 
 		#endregion 
 	
@@ -54,9 +54,9 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Gets or sets the <see cref="InspectionRecordBase"/> for this <see cref="EntityKey6"/>	
 		/// </summary>
-		public WM_DZ_DLJKHWZMBase Entity {get {return default(WM_DZ_DLJKHWZMBase);}set {}}
+		public WM_DZ_DLJKHWZMBase Entity {get; set;}
 
-		public string id {get {return default(string);}set {}}
+		public string id {get; set;}
 
 		/// <summary>
 		/// Reads the key from an IDictionary. For a round trip to give back the same key, the

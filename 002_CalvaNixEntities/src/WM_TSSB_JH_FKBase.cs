@@ -1470,7 +1470,7 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-				return _entityId;
+				return _entityId ?? new WM_TSSB_JH_FKKey(this);
 			}
 			
 			set { if (value != null) value.Entity = this; else _entityId = null; }

@@ -2108,7 +2108,7 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-				return entityId;
+				return entityId ?? new WM_TSSB_SB_CKKey(this.id);
 			}
 			set
 			{

@@ -36,7 +36,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public WM_TSSB_YTS_CKKey(WM_TSSB_YTS_CKBase entity)
 		{
-			this.Entity=entity;
+			this.Entity=entity; this.id = entity.id;
 		}
 
 		public WM_TSSB_YTS_CKKey(

@@ -38,6 +38,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public dz_tmswxxsbbKey(dz_tmswxxsbbBase entity)
 		{
+			this.entity = entity; this._id = entity.id;
 		}
 		
 		/// <summary>
