@@ -719,6 +719,7 @@ namespace CalvaNix.Entities
 			// Setting Unchanged also clears the backup, so a second CancelChanges restores from
 			// the original snapshot.
 			EntityState = EntityState.Unchanged;
+			base.CancelChanges();
 		}
 		
 		/// <summary>
@@ -1066,7 +1067,7 @@ namespace CalvaNix.Entities
 		{
 			get 
 			{ 
-			  return _entityId as T_HLCODEKey; 
+			  return _entityId as T_HLCODEKey ?? new T_HLCODEKey(this.hlcode_ID); 
 			}
 			set 
 			{ 

@@ -1901,7 +1901,7 @@ namespace CalvaNix.Entities
 		{
 			// A detached entity is left untouched, including its parent membership.
 			if (this.EntityState == EntityState.Detached)
-				return;
+				{ base.CancelChanges(); return; }
 
 			// Restoring the backup also restores the EntityState stored inside it, and the backup
 			// is consumed, so a second cancel finds no backup.
@@ -1921,6 +1921,7 @@ namespace CalvaNix.Entities
 				this._parent.Remove(this as WM_TSSB_CK);
 				this._parent.Add(this as WM_TSSB_CK);
 			}
+			base.CancelChanges();
 		}
 		
 		public override void AcceptChanges()
@@ -1928,7 +1929,7 @@ namespace CalvaNix.Entities
 			// An entity whose values were never read or written has nothing to accept, so nothing
 			// changes.
 			if (this._current == null)
-				return;
+				{ base.AcceptChanges(); return; }
 
 			this._backup = null;
 			// For an Added entity, every CheckableEntity10 in Parent's child collection is set to
@@ -1960,6 +1961,7 @@ namespace CalvaNix.Entities
 				// _current do not reach _original and IsPropertyChanged compares against the
 				// values accepted here. EntityState is not changed in this branch.
 				_original = (WM_TSSB_CKEntityData)this._data.Clone();
+				TList<WM_TSSB_CK> parent = this._parent;
 				if (this.Parent != null)
 				{
 				if (!this.StackTrace.Contains("ApplyChanges_AddtoCache(TransactionManager transactionManager, List`1[] validEntities, Int32 bookmark)") 
@@ -1968,9 +1970,12 @@ namespace CalvaNix.Entities
 					this.Parent.Remove(this as WM_TSSB_CK);
 				// After the membership step above, the entity is added to Parent again (when it
 				// has a Parent).
-				this.Parent.Add(this as WM_TSSB_CK);
+				parent.Add(this as WM_TSSB_CK);
 				}
 			}
+
+
+			base.AcceptChanges();
 
 
 		}

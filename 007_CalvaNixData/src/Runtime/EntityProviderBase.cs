@@ -100,19 +100,42 @@ namespace CalvaNix.Data.Bases
 		/// <summary>Runs the SQL in a transaction of its own; an error rolls it back and is thrown.</summary>
 		protected bool ExecuteInTransaction(string sql)
 		{
+			return InTransaction(transactionManager => ExecuteNonQuery(transactionManager, Command(sql))) >= 0;
+		}
+
+		/// <summary>Runs the work in a transaction of its own; an error rolls it back and is thrown.</summary>
+		protected T InTransaction<T>(Func<TransactionManager, T> work)
+		{
 			TransactionManager transactionManager = Provider.CreateTransaction();
 			transactionManager.BeginTransaction();
 			try
 			{
-				ExecuteNonQuery(transactionManager, Command(sql));
+				T result = work(transactionManager);
 				transactionManager.Commit();
-				return true;
+				return result;
 			}
 			catch
 			{
 				transactionManager.Rollback();
 				throw;
 			}
+		}
+
+		/// <summary>The rows the SQL selects; the values are its parameters @p0, @p1, ...</summary>
+		protected DataTable SelectTable(string sql, params object[] values)
+		{
+			return ExecuteDataSet(null, Command(sql, values)).Tables[0];
+		}
+
+		/// <summary>"(@p0, @p1, ...)": the parameter list for an IN over count values ("(NULL)" for none).</summary>
+		protected static string InList(int count)
+		{
+			if (count == 0)
+				return "(NULL)";
+			string[] names = new string[count];
+			for (int i = 0; i < names.Length; i++)
+				names[i] = "@p" + i;
+			return "(" + String.Join(", ", names) + ")";
 		}
 
 		#endregion
@@ -347,6 +370,18 @@ namespace CalvaNix.Data.Bases
 			return Find((TransactionManager)null, whereClause, start, pageLength, out count);
 		}
 
+		public TList<Entity> Find(string whereClause, string orderBy, int start, int pageLength, out int count)
+		{
+			return GetPaged(null, whereClause, orderBy, start, pageLength, out count);
+		}
+
+		/// <summary>All rows of a where clause, in the given order.</summary>
+		public TList<Entity> FindSome(string whereClause, string orderBy)
+		{
+			int count;
+			return GetPaged(null, whereClause, orderBy, 0, int.MaxValue, out count);
+		}
+
 		public virtual TList<Entity> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			return Select(transactionManager, whereClause, null, start, pageLength, out count);
@@ -561,7 +596,10 @@ namespace CalvaNix.Data.Bases
 			return Save(null, entity);
 		}
 
-		/// <summary>Inserts a new entity, updates a changed one, deletes one marked deleted.</summary>
+		/// <summary>
+		/// Inserts a new entity, updates a changed one (inserting it when no row has its key yet: an
+		/// entity made with new and then filled in reports Changed), deletes one marked deleted.
+		/// </summary>
 		public virtual Entity Save(TransactionManager transactionManager, Entity entity)
 		{
 			string state = entity.EntityState.ToString();
@@ -569,8 +607,8 @@ namespace CalvaNix.Data.Bases
 				Delete(transactionManager, entity);
 			else if (entity.IsNew || state == "Added" || state == "New")
 				Insert(transactionManager, entity);
-			else if (entity.IsDirty || state == "Changed" || state == "Modified")
-				Update(transactionManager, entity);
+			else if ((entity.IsDirty || state == "Changed" || state == "Modified") && !Update(transactionManager, entity))
+				Insert(transactionManager, entity);
 			return entity;
 		}
 
@@ -626,6 +664,11 @@ namespace CalvaNix.Data.Bases
 		public void DeepLoad(TList<Entity> entities)
 		{
 			DeepLoad(null, entities, false, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
+		}
+
+		public void DeepLoad(TList<Entity> entities, bool deep)
+		{
+			DeepLoad(null, entities, deep, DeepLoadType.ExcludeChildren, Type.EmptyTypes);
 		}
 
 		public void DeepLoad(TList<Entity> entities, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
