@@ -93,7 +93,7 @@ namespace CalvaNix.Services
 		public virtual TList<Entity> GetAll()
 		{
 			int count;
-			return GetPaged(null, null, 0, DefaultPageLength, out count);
+			return Provider.GetPaged(CurrentTransaction, (string)null, (string)null, 0, DefaultPageLength, out count);
 		}
 
 		/// <summary>Gets a page of the records matching the where clause, in the given order.</summary>
@@ -106,13 +106,13 @@ namespace CalvaNix.Services
 		public virtual TList<Entity> GetPaged(string whereClause, string orderBy, int start, int pageLength)
 		{
 			int totalCount;
-			return GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+			return Provider.GetPaged(CurrentTransaction, whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>Counts the records matching the where clause.</summary>
 		public virtual int GetTotalItems(string whereClause, out int totalCount)
 		{
-			GetPaged(whereClause, null, 0, DefaultPageLength, out totalCount);
+			Provider.GetPaged(CurrentTransaction, whereClause, (string)null, 0, DefaultPageLength, out totalCount);
 			return totalCount;
 		}
 
@@ -133,7 +133,7 @@ namespace CalvaNix.Services
 		/// <summary>Gets the record with the key, with its related records when deep is true.</summary>
 		public virtual Entity Get(EntityKey key, bool deep)
 		{
-			Entity entity = Get(key);
+			Entity entity = Provider.Get(CurrentTransaction, key);
 			if (deep && entity != null)
 				Provider.DeepLoad(entity, true);
 			return entity;
@@ -142,7 +142,7 @@ namespace CalvaNix.Services
 		/// <summary>Gets a page of the records matching the where clause, in the given order.</summary>
 		public virtual TList<Entity> Find(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			return GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
+			return Provider.GetPaged(CurrentTransaction, whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>Gets a page of the records matching the filter.</summary>
@@ -155,7 +155,7 @@ namespace CalvaNix.Services
 		public virtual TList<Entity> FindSome(string whereClause, string orderBy)
 		{
 			int count;
-			return GetPaged(whereClause, orderBy, 0, DefaultPageLength, out count);
+			return Provider.GetPaged(CurrentTransaction, whereClause, orderBy, 0, DefaultPageLength, out count);
 		}
 		#endregion
 
