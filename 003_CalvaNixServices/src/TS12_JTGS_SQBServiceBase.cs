@@ -156,13 +156,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TS12_JTGS_SQB GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			// An out parameter must be assigned before the method returns, and new int() produces
-			// the default value 0. A pager that computes pages as totalCount divided by pageLength
-			// therefore gets zero pages; for example, 0 / 10 = 0.
-			totalCount = new int();
-			// start and pageLength are ignored. A call with start 20 and pageLength 10 returns the
-			// same null as a call with start 0.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 		
 		#endregion
@@ -207,12 +201,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Set to 0 before returning to meet the out-parameter rule. Neither start nor
-			// pageLength has any effect on the count.
-			totalCount = new int();
-			// Returns null for every start and pageLength, including negative values or zero. No
-			// range is checked, so no ArgumentOutOfRangeException is ever raised.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -231,12 +220,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> GetPaged(out int totalCount)
 		{
-			// Because this overload takes no start or page size, callers get the same 0 count they
-			// would get from any of the paging overloads.
-			totalCount = new int();
-			// Returns null. This overload does not pass defaults on to GetPaged(int, int, out
-			// int), so overriding that overload leaves this one unchanged.
-			return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 		
 		/// <summary>
@@ -257,12 +241,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// Assigned 0 before return. A caller showing "rows start+1 to start+pageLength of
-			// totalCount" would print, for example, "1 to 10 of 0".
-			totalCount = new int();
-			// Returns null for every page request. start and pageLength are never read, so no
-			// window arithmetic such as start + pageLength is evaluated and nothing can overflow.
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -290,12 +269,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<TS12_JTGS_SQB> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// Assigned 0 for every whereClause and orderBy, whether they are null or empty. The
-			// strings are never parsed, so malformed SQL text raises no error here.
-			totalCount = new int();
-			// Overrides the base contract and returns null. Neither the filter nor the sort string
-			// is used, so the result does not depend on any of the five arguments.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -316,12 +290,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The out value and the return value both come out as 0. A caller comparing them
-			// always sees them agree.
-			totalCount = new int();
-			// Returns the literal 0 rather than totalCount. Both are 0, so reading either one
-			// gives the same number for any whereClause.
-			return 0;
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 		
 		/// <summary>
@@ -372,12 +342,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<TS12_JTGS_SQB> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// Set to 0 before return, as C# requires for out parameters. This is independent of
-			// whereClause, start and pageLength.
-			totalCount = new int();
-			// Returns null, which matches what the documentation gives for no match. A caller
-			// cannot tell an empty result apart from any other outcome.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -462,12 +427,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// count is set to 0 before return. start and pageLength are never combined, so extreme
-			// values such as int.MaxValue for both cause no overflow.
-			count = new int();
-			// Returns null. All five inputs are ignored, so this call gives the same result as
-			// Find(parameters, sortColumns).
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(parameters, sortColumns, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -490,11 +450,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<TS12_JTGS_SQB> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			// count is assigned 0 for any combination of filter, order and paging arguments.
-			count = new int();
-			// Returns null, the same as the ISortColumnCollection overload. Callers may switch
-			// between the two sort forms without any change in result.
-			return null;
+			return CalvaNix.Data.DataRepository.TS12_JTGS_SQBProvider.Find(parameters, orderBy, start, pageLength, out count);
 		}
 
 		#endregion Select Methods

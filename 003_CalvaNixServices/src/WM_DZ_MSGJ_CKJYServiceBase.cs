@@ -111,10 +111,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int totalCount)
 		{
-			// C# requires every out parameter to be assigned on all paths, so totalCount is set
-			// before the return. A total of 0 with a null list means a pager renders no pages for
-			// any start and pageLength.
-			totalCount = 0; return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.GetByhgqydmsbnypcsbxh(_hgqydm, _sbny, _pc, _sbxh, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -142,10 +139,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual WM_DZ_MSGJ_CKJY GetByid(string _id, int start, int pageLength, out int totalCount)
 		{
-			// Unlike the list lookups, this paged form still returns a single entity. For any
-			// window, for example start 0 and pageLength 10, totalCount comes back 0 and the
-			// entity null.
-			totalCount = 0; return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.GetByid(_id, start, pageLength, out totalCount);
 		}
 	
 		#endregion
@@ -176,9 +170,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> GetAll(int start, int pageLength, out int totalCount)
 		{
-			// Example: start 20 and pageLength 10 give totalCount 0 and a null list. A zero or
-			// negative pageLength gives the same result and raises no argument error.
-			totalCount = 0; return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary> 
@@ -191,9 +183,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> GetPaged(out int totalCount)
 		{
-			// This overload takes no window arguments. It sets the out count to 0 and returns
-			// null, the same as the windowed overloads.
-			totalCount = 0; return null;
+			return GetPaged(null, null, 0, int.MaxValue, out totalCount);
 		}
 
 		/// <summary>
@@ -206,9 +196,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<WM_DZ_MSGJ_CKJY> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			// Gives the same outcome as the overload above, no rows and a total of 0, for every
-			// start and pageLength.
-			totalCount = 0; return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -221,10 +209,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<WM_DZ_MSGJ_CKJY> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// The base override that takes a where clause and an order. Empty, null or malformed
-			// text in either string raises no error here, and the result is always null with
-			// totalCount 0.
-			totalCount = 0; return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>
@@ -234,9 +219,8 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// Both the return value and the out count are 0, so a caller that reads either one
-			// sees an empty result for any whereClause.
-			totalCount = 0; return 0;
+			GetPaged(whereClause, null, 0, int.MaxValue, out totalCount);
+			return totalCount;
 		}
 
 		/// <summary>
@@ -264,9 +248,7 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<WM_DZ_MSGJ_CKJY> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// The paged Find override sets totalCount to 0 and returns null for every start and
-			// pageLength.
-			totalCount = 0; return null;
+			return CalvaNix.Data.DataRepository.WM_DZ_MSGJ_CKJYProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 
 	
