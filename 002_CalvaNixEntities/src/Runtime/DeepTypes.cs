@@ -1,44 +1,13 @@
 /*
- * The options of deep loading and deep saving, and the session that remembers which parts of an
- * object graph a deep load or save has already visited, so a cycle in the graph ends the walk.
+ * The session that remembers which parts of an object graph a deep load or save has already
+ * visited, so a cycle in the graph ends the walk. (The deep load/save options are the data
+ * layer's: CalvaNix.Data.DeepLoadType / DeepSaveType.)
  */
 using System;
 using System.Collections.Generic;
 
 namespace CalvaNix.Entities
 {
-	/// <summary>How a deep load treats the child types it is given.</summary>
-	public enum DeepLoadType
-	{
-		/// <summary>Loads only the given child types.</summary>
-		IncludeChildren,
-		/// <summary>Loads every child type but the given ones.</summary>
-		ExcludeChildren,
-		/// <summary>Loads the given child types and their parents.</summary>
-		IncludeParentsandChildren,
-		/// <summary>Loads the given child types, then continues below them with every type.</summary>
-		Hybrid,
-		/// <summary>Same as IncludeChildren.</summary>
-		Include = IncludeChildren,
-		/// <summary>Same as ExcludeChildren.</summary>
-		Exclude = ExcludeChildren,
-	}
-
-	/// <summary>How a deep save treats the child types it is given.</summary>
-	public enum DeepSaveType
-	{
-		/// <summary>Saves only the given child types.</summary>
-		IncludeChildren,
-		/// <summary>Saves every child type but the given ones.</summary>
-		ExcludeChildren,
-		/// <summary>Saves the entity alone.</summary>
-		None,
-		/// <summary>Same as IncludeChildren.</summary>
-		Inclusive = IncludeChildren,
-		/// <summary>Same as ExcludeChildren.</summary>
-		Exclude = ExcludeChildren,
-	}
-
 	/// <summary>
 	/// Remembers the keys ("entity key|property") a deep load or save has already handled.
 	/// </summary>

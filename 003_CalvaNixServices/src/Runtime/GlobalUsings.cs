@@ -1,4 +1,2 @@
-// The deep load / deep save options stand in both CalvaNix.Data and CalvaNix.Entities, and the
-// services import both namespaces; they mean the data layer's, which the providers take.
-global using DeepLoadType = CalvaNix.Data.DeepLoadType;
-global using DeepSaveType = CalvaNix.Data.DeepSaveType;
+// DataAccessLayer.DataAccessHelper (CATEGORYVALUEServiceBase) is the data layer's.
+global using DataAccessLayer = CalvaNix.Data.DataAccessLayer;

@@ -3,7 +3,7 @@
  * cached lookup tables (DataCache, in the desktop program's namespace CalvaNix where its window
  * calls it, and BaseInfo), a reader over given SQL that turns its rows into
  * entities (DataAccessLayer.DataAccessHelper, SqlDataReaderDecorator), table names and text queries
- * (SchemaName, Query), name/value filter parameters, and the Database the t_memo service builds its
+ * (SchemaName, Query), and the Database the t_memo service builds its
  * own SQL on (AppDatabase). All of them run on the configured provider's connection.
  */
 using System;
@@ -73,20 +73,6 @@ namespace CalvaNix.Data
 		}
 	}
 
-	/// <summary>A named value of a hand-built WHERE clause.</summary>
-	[Serializable]
-	public class FilterParameter
-	{
-		public FilterParameter(string name, object value)
-		{
-			Name = name;
-			Value = value;
-		}
-
-		public string Name { get; set; }
-		public object Value { get; set; }
-	}
-
 	/// <summary>
 	/// A reader over given SQL that turns its rows into entities, matching its column names (or
 	/// aliases) to the entity's columns.
@@ -148,14 +134,5 @@ namespace CalvaNix.Data.DataAccessLayer
 			Database database = String.IsNullOrEmpty(connectionString) ? DataRepository.Provider.Database : new DatabaseProviderFactory().Create(connectionString);
 			return new SqlDataReaderDecorator(database.ExecuteReader(commandType, commandText));
 		}
-	}
-}
-
-namespace CalvaNix.Data.Bases
-{
-	/// <summary>The named values of a hand-built WHERE clause.</summary>
-	[Serializable]
-	public class FilterParameterCollection : List<FilterParameter>
-	{
 	}
 }
