@@ -153,7 +153,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 				// Page start 0 and length Int32.MaxValue fetch every match in one page; the out
 				// argument reuses count, overwriting the placeholder counter, which is no longer
 				// needed.
-				TList<CalvaNix.Entities.DZ_HWTYYBJZM> _dZ_HWTYYBJZMList = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(whereSqlClause, "", 0, Int32.MaxValue, out count);
+				TList<CalvaNix.Entities.DZ_HWTYYBJZM> _dZ_HWTYYBJZMList = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Find(new CalvaNix.Data.DynamicParameterCollection(whereSqlClause, filter), "", 0, Int32.MaxValue, out count);
 				// Only the first row is returned; if several rows share the Id, the rest are
 				// dropped, and an empty or null list gives null.
 				return (_dZ_HWTYYBJZMList != null && _dZ_HWTYYBJZMList.Count > 0) ? _dZ_HWTYYBJZMList[0] : null;
@@ -298,7 +298,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			// The where text, with its @ placeholders, goes to the provider with an empty
 			// order-by, so row order is whatever the provider returns; start and pageLength pass
 			// through unchanged.
-			TList<CalvaNix.Entities.DZ_HWTYYBJZM> _dZ_HWTYYBJZMList = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(this.CreateContext(), whereSqlClause, "", start, pageLength, out totalCount);
+			TList<CalvaNix.Entities.DZ_HWTYYBJZM> _dZ_HWTYYBJZMList = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Find(this.CreateContext(), new CalvaNix.Data.DynamicParameterCollection(whereSqlClause, filter), "", start, pageLength, out totalCount);
 			if (_dZ_HWTYYBJZMList != null)
 			{
 				// The list is passed to ConfigureEntity only when the provider returned one; a
@@ -371,7 +371,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 
 			// totalCount reports the provider's full match count, even though only the first row
 			// is returned.
-			TList<CalvaNix.Entities.DZ_HWTYYBJZM> _dZ_HWTYYBJZMList = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(this.CreateContext(), whereSqlClause, "", start, pageLength, out totalCount);
+			TList<CalvaNix.Entities.DZ_HWTYYBJZM> _dZ_HWTYYBJZMList = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Find(this.CreateContext(), new CalvaNix.Data.DynamicParameterCollection(whereSqlClause, filter), "", start, pageLength, out totalCount);
 			if (_dZ_HWTYYBJZMList != null)
 			{
 				EntityLocator.ConfigureEntity(_dZ_HWTYYBJZMList);
@@ -928,7 +928,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			{
 				// All matches come back in one page; the deep flag travels only inside the context
 				// from CreateContext(deep).
-				return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(CreateContext(), whereSqlClause, "", 0, Int32.MaxValue, out count);
+				return CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Find(CreateContext(), new CalvaNix.Data.DynamicParameterCollection(whereSqlClause, filter), "", 0, Int32.MaxValue, out count);
 			}
 			#endregion
 		}
@@ -985,7 +985,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			{
 				// All matches are fetched, then only the first is kept; an empty or null list
 				// gives null.
-				TList<DZ_HWTYYBJZM> list = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.GetPaged(CreateContext(), whereSqlClause, "", 0, Int32.MaxValue, out count);
+				TList<DZ_HWTYYBJZM> list = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Find(CreateContext(), new CalvaNix.Data.DynamicParameterCollection(whereSqlClause, filter), "", 0, Int32.MaxValue, out count);
 				DZ_HWTYYBJZM retObj = (list != null && list.Count > 0) ? list[0] : null;
 				return retObj;
 				

@@ -231,7 +231,7 @@ using System.Security.Permissions;
 		{
 			int _count = 0;
             
-			string SQL = "select count(1) FROM " + Data.SchemaName.GetTableName(DataRepository.Provider.Database, dz_wtckhwzm.TableName) + " where " + whereClause;
+			string SQL = "select count(1) FROM " + Data.SchemaName.GetTableName(DataRepository.Provider.Database, new dz_wtckhwzm().TableName) + " where " + whereClause;
 			IDataReader reader = Data.Query.ExecuteText(DataRepository.Provider.ConnectionString, CommandType.Text, SQL);
             
 			try 
@@ -399,7 +399,7 @@ using System.Security.Permissions;
 			if (gets <= 0)
 				throw new ApplicationException("You have exceeded the number of allowed database reads.");
 			
-			return Find(parameters, DataRepository.SortColumnsToString(sortColumns), start, pageLength, out count);
+			return Find(parameters, SortColumnsToString(sortColumns), start, pageLength, out count);
 		}
 		
         /// <summary>
@@ -429,7 +429,7 @@ using System.Security.Permissions;
 			if (gets <= 0)
 				throw new ApplicationException("You have exceeded the number of allowed database reads.");
 			
-			string whereClause = DataRepository.Provider.CreateWhereClause(parameters);
+			string whereClause = CreateWhereClause(parameters);
 
 			return Find(whereClause, orderBy, start, pageLength, out count);
             

@@ -73,7 +73,7 @@ namespace CalvaNix.Services
 		/// <summary>A filter of ready WHERE text (without WHERE).</summary>
 		protected IFilterParameterCollection CreateFilter(string whereClause)
 		{
-			return new DynamicParameterCollection(whereClause, null);
+			return new DynamicParameterCollection(whereClause, (string)null);
 		}
 
 		/// <summary>The number of records the filter matches.</summary>

@@ -68,11 +68,19 @@ namespace CalvaNix.Data
 
 namespace CalvaNix.Data
 {
-	/// <summary>A filter given as ready WHERE text (without WHERE), with no parameters.</summary>
+	/// <summary>A filter given as ready WHERE text (without WHERE), with the values of its @ placeholders, if any.</summary>
 	[Serializable]
 	public class DynamicParameterCollection : IFilterParameterCollection
 	{
 		private readonly string _whereClause;
+		private readonly FilterParameterCollection _values;
+
+		/// <summary>Creates the filter from WHERE text whose @ placeholders the values name.</summary>
+		public DynamicParameterCollection(string whereClause, FilterParameterCollection values)
+			: this(whereClause, (string)null)
+		{
+			_values = values;
+		}
 
 		/// <summary>Creates the filter from WHERE text; the order-by text is the caller's to pass on.</summary>
 		public DynamicParameterCollection(string whereClause, string orderBy)
@@ -84,10 +92,10 @@ namespace CalvaNix.Data
 		/// <summary>The order-by text given with the filter.</summary>
 		public string OrderBy { get; private set; }
 
-		/// <summary>No parameters: the values stand in the text.</summary>
+		/// <summary>The values of the text's placeholders (none when the values stand in the text).</summary>
 		public SqlFilterParameterCollection GetParameters()
 		{
-			return new SqlFilterParameterCollection();
+			return _values == null ? new SqlFilterParameterCollection() : _values.GetParameters();
 		}
 
 		/// <summary>The WHERE text.</summary>

@@ -16,13 +16,14 @@ namespace CalvaNix.Tests.Services
 	{
 		/// <summary>
 		/// Every concrete service of a table, found in the services assembly; but WM_TSSB_SB_CK,
-		/// whose entity's AcceptChanges overflows the stack (it would end the whole test run).
+		/// whose entity's AcceptChanges overflows the stack (it would end the whole test run), and
+		/// dz_wtckhwzm, whose reads an allowed-reads quota refuses (test below).
 		/// </summary>
 		public static IEnumerable<object[]> Services()
 		{
 			return typeof(ServiceBase<,>).Assembly.GetTypes()
 				.Where(t => !t.IsAbstract && t.IsClass && t.GetConstructor(Type.EmptyTypes) != null && BaseOf(t) != null)
-				.Where(t => BaseOf(t).GetGenericArguments()[0] != typeof(WM_TSSB_SB_CK))
+				.Where(t => BaseOf(t).GetGenericArguments()[0] != typeof(WM_TSSB_SB_CK) && BaseOf(t).GetGenericArguments()[0] != typeof(dz_wtckhwzm))
 				.GroupBy(t => BaseOf(t).GetGenericArguments()[0])
 				.Select(g => new object[] { g.OrderBy(t => t.Name.EndsWith("ServiceBase") ? 1 : 0).First().Name });
 		}
@@ -84,6 +85,13 @@ namespace CalvaNix.Tests.Services
 
 			Assert.True(service.Delete(stored));
 			Assert.Null(service.Get(stored.EntityId));
+		}
+
+		[Fact]
+		public void WtckhwzmReadsAreRefusedWithNoAllowedReads()
+		{
+			int count;
+			Assert.Throws<ApplicationException>(() => new dz_wtckhwzmService().GetByid("x", 0, 1, out count));
 		}
 
 		[Fact]
