@@ -19,7 +19,7 @@ namespace CalvaNix.Entities
 	#region CheckableEntity11
 	
 	[CLSCompliant(true), Serializable()]
-	public class WM_TSSB_JH : WM_TSSB_JHBase
+	public partial class WM_TSSB_JH : WM_TSSB_JHBase
 	{
 		public WM_TSSB_JH() : base() {}
 		

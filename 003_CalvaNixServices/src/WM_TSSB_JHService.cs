@@ -18,7 +18,7 @@ namespace CalvaNix.Services
 	/// to execute queries in the database, manage transactions, and transfer typed data.
 	/// </summary>
 	[CLSCompliant(true)]
-	public class WM_TSSB_JHService : WM_TSSB_JHServiceBase
+	public partial class WM_TSSB_JHService : WM_TSSB_JHServiceBase
 	{
         #region Calculationleveling
 		/// <summary>

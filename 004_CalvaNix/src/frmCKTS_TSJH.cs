@@ -81,7 +81,7 @@ namespace CalvaNix
         /// Every query and insert in this form goes through this service. Dispose releases its
         /// MEPService first and then the service itself.
         /// </summary>
-        private WM_TSSB_JHService _WM_TSSB_JHService = null;
+        private WM_TSSB_JHService _WM_TSSB_JHService = new WM_TSSB_JHService();
 
         private bool IsLoading { get; set; }
 

@@ -23,6 +23,14 @@ namespace CalvaNix {
                     tssbStatus = CalvaNix.Common.TssbStatus.ADD
                 };
             });
+            // An incoming batch of the current filing month (a new record, first registration).
+            this.AddWindow("图谱入库", delegate {
+                return new frmCKTS_TSJH {
+                    tTsjhinfo = new CalvaNix.Entities.WM_TSSB_JH { OLD_ST = 1 },
+                    ProductCode = string.Empty,
+                    SubmitNo = DateTime.Now.ToString("yyyyMM")
+                };
+            });
             // The submission of the current filing month's declaration package.
             this.AddWindow("提交商报", delegate {
                 return new frmGenerateSb { YmPcList = new System.Collections.Generic.List<string> { DateTime.Now.ToString("yyyyMM") } };

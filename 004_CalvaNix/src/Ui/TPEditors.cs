@@ -6,6 +6,8 @@ namespace CalvaNix
 {
     public class TPTextEdit : DevExpress.XtraEditors.TextEdit
     {
+        /// <summary>The message of the field's error, shown as its tooltip.</summary>
+        public string Error { get; set; }
     }
 
     public class TPDateEdit : DevExpress.XtraEditors.DateEdit
