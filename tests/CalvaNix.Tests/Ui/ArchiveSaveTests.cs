@@ -22,8 +22,6 @@ namespace CalvaNix.Tests.Ui {
         [Fact]
         public void ArchiveWindowSavesItsRecord() {
             WindowTests.EnsureTables();
-            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "CREATE TABLE IF NOT EXISTS T_MAC_SBDABG (BH TEXT, MC TEXT)");
-            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "INSERT INTO T_MAC_SBDABG SELECT '01', '猪' WHERE NOT EXISTS (SELECT 1 FROM T_MAC_SBDABG WHERE BH = '01')");
             string id = Guid.NewGuid().ToString("N");
             using (frmCKTS_TSSB form = new frmCKTS_TSSB {
                 tTssbInfo = new WM_TSSB_CK { id = id, SBNY = "202401", PC = "007" },

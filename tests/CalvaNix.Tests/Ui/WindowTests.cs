@@ -45,6 +45,7 @@ namespace CalvaNix.Tests.Ui {
 
         [Fact]
         public void ArchiveWindowOpensFromMainWindow() {
+            EnsureTables();
             Assert.Equal("frmCKTS_TSSB", OpenFromMain("种养档案"));
         }
 
@@ -58,6 +59,8 @@ namespace CalvaNix.Tests.Ui {
         /// </summary>
         internal static void EnsureTables() {
             CalvaNix.Data.DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, CalvaNix.Data.SchemaInstaller.Script);
+            // The archive window's lookup row, there before any window caches the table.
+            CalvaNix.Data.DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "INSERT INTO T_MAC_SBDABG SELECT '01', '猪' WHERE NOT EXISTS (SELECT 1 FROM T_MAC_SBDABG WHERE BH = '01')");
         }
 
         [Fact]
