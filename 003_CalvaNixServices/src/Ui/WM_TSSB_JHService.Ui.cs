@@ -34,29 +34,30 @@ namespace CalvaNix.Services
 		/// <summary>Every row of the table named like T, one record each.</summary>
 		public static List<T> ReadTable<T>() where T : new()
 		{
-			DataTable table = SQLiteHelper.ExecuteDataSet(ConnectionString, "SELECT * FROM \"" + typeof(T).Name + "\"", null).Tables[0];
 			PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanWrite && p.GetIndexParameters().Length == 0).ToArray();
-			Dictionary<DataColumn, PropertyInfo> map = new Dictionary<DataColumn, PropertyInfo>();
-			foreach (DataColumn column in table.Columns)
-			{
-				PropertyInfo property = properties.FirstOrDefault(p => p.Name == column.ColumnName)
-					?? properties.FirstOrDefault(p => string.Equals(p.Name, column.ColumnName, StringComparison.OrdinalIgnoreCase));
-				if (property != null)
-					map[column] = property;
-			}
 			List<T> records = new List<T>();
-			foreach (DataRow row in table.Rows)
+			using (IDataReader reader = DataRepository.Provider.ExecuteReader(CommandType.Text, "SELECT * FROM \"" + typeof(T).Name + "\""))
 			{
-				T record = new T();
-				foreach (KeyValuePair<DataColumn, PropertyInfo> pair in map)
+				PropertyInfo[] map = new PropertyInfo[reader.FieldCount];
+				for (int i = 0; i < reader.FieldCount; i++)
 				{
-					if (row[pair.Key] != DBNull.Value)
-						pair.Value.SetValue(record, ToType(row[pair.Key], pair.Value.PropertyType), null);
+					string column = reader.GetName(i);
+					map[i] = properties.FirstOrDefault(p => p.Name == column)
+						?? properties.FirstOrDefault(p => string.Equals(p.Name, column, StringComparison.OrdinalIgnoreCase));
 				}
-				EntityBase entity = record as EntityBase;
-				if (entity != null)
-					entity.AcceptChanges();
-				records.Add(record);
+				while (reader.Read())
+				{
+					T record = new T();
+					for (int i = 0; i < map.Length; i++)
+					{
+						if (map[i] != null && !reader.IsDBNull(i))
+							map[i].SetValue(record, ToType(reader.GetValue(i), map[i].PropertyType), null);
+					}
+					EntityBase entity = record as EntityBase;
+					if (entity != null)
+						entity.AcceptChanges();
+					records.Add(record);
+				}
 			}
 			return records;
 		}
