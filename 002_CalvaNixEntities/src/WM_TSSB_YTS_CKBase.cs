@@ -46,6 +46,10 @@ namespace CalvaNix.Entities
 
 		#region Change Notification Code: IEntityId
 
+		/// <summary>The entity's key (its EntityId), as the services hand it to Delete.</summary>
+		[XmlIgnore, Browsable(false)]
+		public new WM_TSSB_YTS_CKKey Key { get { return EntityId; } }
+
 		/// <summary>
 		/// The EntityId property is a strongly-typed wrapper around the primary key for this object. If the primary 
 		/// key is comprised of a single identity column, it will be the same  as the PrimaryKeyId property.

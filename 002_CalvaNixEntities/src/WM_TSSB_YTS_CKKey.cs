@@ -36,7 +36,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public WM_TSSB_YTS_CKKey(WM_TSSB_YTS_CKBase entity)
 		{
-			this.Entity=entity; this.id = entity.id;
+			this.Entity=entity;
 		}
 
 		public WM_TSSB_YTS_CKKey(
@@ -60,7 +60,7 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-				return _iden;
+				return _iden ?? (Entity == null ? null : Entity.id);
 			}
 			set
 			{

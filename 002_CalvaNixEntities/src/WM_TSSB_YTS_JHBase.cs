@@ -1329,6 +1329,10 @@ namespace CalvaNix.Entities
 		#region WM_TSSB_YTS_JHBase Members
 
 		#region IEntityId<WM_TSSB_YTS_JHKey> Members
+		/// <summary>The entity's key (its EntityId), as the services hand it to Delete.</summary>
+		[XmlIgnore, Browsable(false)]
+		public new WM_TSSB_YTS_JHKey Key { get { return EntityId; } }
+
 		/// <summary>
 		/// Gets the <see cref="WM_TSSB_YTS_JHKey"/> corresponding to this instance.
 		/// </summary>

@@ -844,6 +844,10 @@ namespace CalvaNix.Entities
 
 		#region IEntityId Implementation Methods
 
+		/// <summary>The entity's key (its EntityId), as the services hand it to Delete.</summary>
+		[XmlIgnore, Browsable(false)]
+		public new dz_txxxsqbKey Key { get { return EntityId; } }
+
 		/// <summary>
 		/// XmlIgnore keeps the key out of XML; the getter builds the key from Id and the setter is ignored.
 		/// </summary>

@@ -810,6 +810,10 @@ namespace CalvaNix.Entities
 
 		#region IEntityId<fpSpdyKey> Members
 
+		/// <summary>The entity's key (its EntityId), as the services hand it to Delete.</summary>
+		[XmlIgnore, Browsable(false)]
+		public new fpSpdyKey Key { get { return EntityId; } }
+
 		[XmlIgnore]
 		public virtual fpSpdyKey EntityId
 		{
