@@ -118,7 +118,7 @@ namespace CalvaNix.Entities
 
             public object Clone(IDictionary existingCopies)
             {
-                return null;
+                return MemberwiseClone();
             }
 
             /// <summary>
@@ -593,9 +593,9 @@ namespace CalvaNix.Entities
         public object Clone(IDictionary existingCopies)
         { return CopyCore(); }
 
-        public static object MakeCopyOf(object x) {  return null; }
+        public static object MakeCopyOf(object x) {  return CloneHelper.MakeCopyOf(x); }
 
-        public static object MakeCopyOf(object x, IDictionary existingCopies) {  return null; }
+        public static object MakeCopyOf(object x, IDictionary existingCopies) {  return CloneHelper.MakeCopyOf(x, existingCopies); }
 
         /// <summary>
         /// Creates a new instance of DataRecord class that is

@@ -1095,7 +1095,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static object MakeCopyOf(object x, IDictionary existingCopies)		
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x, existingCopies);
 		}
 		
 		/// <summary>

@@ -866,13 +866,13 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public static object MakeCopyOf(object x)
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x);
 		}
 		
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public static object MakeCopyOf(object x, IDictionary existingCopies)
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x, existingCopies);
 		}
 
 		#endregion
@@ -1214,7 +1214,7 @@ namespace CalvaNix.Entities
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
 			public object Clone(IDictionary existingCopies)
 			{
-				return null;
+				return MemberwiseClone();
 			}
 		
 			/// <summary>

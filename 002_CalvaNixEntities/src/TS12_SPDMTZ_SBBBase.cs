@@ -1454,7 +1454,7 @@ namespace CalvaNix.Entities
 		/// this object and all it's branches</param>
 		protected virtual TS12_SPDMTZ_SBB Copy(IDictionary existingCopies)
 		{
-			return null;
+			return (TS12_SPDMTZ_SBB)this.CreateCopyIncludingChildren(existingCopies);
 		}
 
 		/// <summary>
@@ -1463,7 +1463,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual TS12_SPDMTZ_SBB Copy()
 		{
-			return null;
+			return (TS12_SPDMTZ_SBB)EntityHelper.Clone(this);
 		}
 		
 		/// <summary>

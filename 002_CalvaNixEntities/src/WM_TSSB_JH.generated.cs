@@ -1045,13 +1045,13 @@ namespace CalvaNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static object MakeCopyOf(object x)
 		{
-			return default(object);
+			return CloneHelper.MakeCopyOf(x);
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static object MakeCopyOf(object x, IDictionary existingCopies)
 		{
-			return default(object);
+			return CloneHelper.MakeCopyOf(x, existingCopies);
 		}
 		
 		/// <summary>
@@ -1322,7 +1322,7 @@ namespace CalvaNix.Entities
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public object Clone(IDictionary existingCopies)
 			{
-				return default(object);
+				return MemberwiseClone();
 			}
             #region EntityState
             [Browsable(false)]

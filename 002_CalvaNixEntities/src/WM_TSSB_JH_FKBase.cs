@@ -1245,7 +1245,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		protected virtual WM_TSSB_JH_FK Copy(System.Collections.IDictionary existingCopies)
 		{
-			return null;
+			return (WM_TSSB_JH_FK)this.CreateCopyIncludingChildren(existingCopies);
 		}
 		
 		/// <summary>
@@ -1255,7 +1255,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual WM_TSSB_JH_FK Copy()
 		{
-			return null;
+			return (WM_TSSB_JH_FK)EntityHelper.Clone(this);
 		}
 
 		/// <summary>
@@ -1265,7 +1265,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public object Clone()
 		{
-			return null;
+			return this.Copy();
 		}
 		
 		/// <summary>
@@ -1275,7 +1275,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public object Clone(System.Collections.IDictionary existingCopies)
 		{
-			return null;
+			return EntityHelper.Clone(this);
 		}
 		
 		/// <summary>
@@ -1283,7 +1283,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public static object MakeCopyOf(object x)
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x);
 		}
 		
 		/// <summary>
@@ -1292,7 +1292,7 @@ namespace CalvaNix.Entities
 		/// <returns>If x is null, the return value is null.</returns>
 		public static object MakeCopyOf(object x, System.Collections.IDictionary existingCopies)
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x, existingCopies);
 		}
 		
 		/// <summary>
@@ -1306,7 +1306,7 @@ namespace CalvaNix.Entities
 		/// <returns>A deep copy of the current entity.</returns>
 		public virtual WM_TSSB_JH_FK DeepCopy()
 		{
-			return null;
+			return (WM_TSSB_JH_FK)EntityHelper.Clone(this);
 		}
 		#endregion
 		

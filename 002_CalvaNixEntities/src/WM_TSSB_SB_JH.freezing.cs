@@ -1057,7 +1057,7 @@ namespace CalvaNix.Entities
 		/// <param name="x">Object to perform the copy on.</param>
 		public static object MakeCopyOf(object x) 
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x);
 		}
 		
         /// <summary>
@@ -1067,7 +1067,7 @@ namespace CalvaNix.Entities
         /// <param name="existingCopies">HashTable of existing copies, this is used to avoid circular reference problem.</param>
 		public static object MakeCopyOf(object x, IDictionary existingCopies) 
 		{
-			return null;
+			return CloneHelper.MakeCopyOf(x, existingCopies);
 		}
 		
 
@@ -1422,7 +1422,7 @@ namespace CalvaNix.Entities
 			
 			public Object Clone(IDictionary existingCopies)
 			{
-			    return null;
+			    return MemberwiseClone();
 			}
 			
 			/// <summary>

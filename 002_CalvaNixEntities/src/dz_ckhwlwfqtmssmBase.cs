@@ -1193,8 +1193,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void AcceptChanges()
 		{
-			// No extra work for this type. Whatever the base class does on accept is all that
-			// happens, and nothing here touches the two holders.
+			// The accepted values become the baseline that CancelChanges rolls back to.
+			_originalCopy = (dz_ckhwlwfqtmssmEntityData)_currentCopy.Clone();
 			base.AcceptChanges();
 		}
 

@@ -590,8 +590,7 @@ namespace CalvaNix.Entities
         #region ICloneable Members
 
         /// <summary>
-        /// Returns null rather than a copy, so code that casts or dereferences the result must
-        /// handle null.
+        /// Returns a copy of this record.
         /// </summary>
         public object Clone()
         { return CopyCore(); }
@@ -603,20 +602,20 @@ namespace CalvaNix.Entities
         { return CopyCore(); }
         
         /// <summary>
-        /// Both static MakeCopyOf overloads return null whatever object is passed, including null.
+        /// Both static MakeCopyOf overloads copy through CloneHelper.MakeCopyOf.
         /// </summary>
         public static object MakeCopyOf(object x)
         {
-            return null;
+            return CloneHelper.MakeCopyOf(x);
         }
 
         public static object MakeCopyOf(object x, IDictionary existingCopies)
         {
-            return null;
+            return CloneHelper.MakeCopyOf(x, existingCopies);
         }
         
         /// <summary>
-        /// DeepCopy and both Copy overloads return null instead of a CheckableEntity14 instance.
+        /// DeepCopy and both Copy overloads return a copy of this record.
         /// </summary>
         public virtual dz_txxxsqb DeepCopy()
         { return (dz_txxxsqb)CopyCore(); }
@@ -739,7 +738,7 @@ namespace CalvaNix.Entities
 			
             public object Clone(IDictionary existingCopies)
             {
-				return null;
+				return MemberwiseClone();
 			}
 			
 			/// <summary>
