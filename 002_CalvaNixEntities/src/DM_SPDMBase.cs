@@ -2181,11 +2181,11 @@ return newDM_SPDM;
 		{
 			get
 			{
-				return entityId;
+				return entityId ?? new DM_SPDMKey(this.id);
 			}
 			set
 			{
-				// Stores the key as given. It is never derived from id or checked against it.
+				// Stores the key as given; while none is set, the getter builds one from id.
 				entityId = (DM_SPDMKey)value;
 			}
 		}

@@ -89,6 +89,7 @@ namespace CalvaNix.Entities
 		public override System.Collections.IDictionary ToDictionary()
 		{
 			IDictionary values = new System.Collections.Specialized.ListDictionary();
+			values.Add("id", this.id);
 
 
 			return values;

@@ -51,7 +51,7 @@ namespace CalvaNix.Entities
 		}	
 		public string fpcode_ID
 		{
-			get { return _fpcode_ID; }
+			get { return _fpcode_ID ?? (_entity == null ? null : _entity.fpcode_ID); }
 			set { _fpcode_ID = value; }
 		}
 		#endregion // public properties
