@@ -1269,12 +1269,10 @@ namespace CalvaNix.Entities
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override void CancelChanges()
 		{
-            // The current copy becomes the snapshot object itself, not a clone of it, and the
-            // snapshot reference is then cleared. When no snapshot existed, the current copy
-            // becomes null.
-            this._current = this._original;
+            // The current copy goes back to a clone of the accepted snapshot, which is kept for a
+            // later cancel. When no snapshot existed, the current copy becomes null.
+            this._current = this._original == null ? null : CloneEntityData(this._original);
 			
-			this._original = null;
 			
 			// Removal from the parent list happens only when the entity is new and the parent
 			// is a typed list. An entity that was stored stays in its list and keeps only the
@@ -1308,11 +1306,8 @@ namespace CalvaNix.Entities
             // The state becomes Unchanged whether or not any column was written.
             EntityState = EntityState.Unchanged;
 
-            // The current copy is kept as it is and only the snapshot is dropped. Until a new
-            // snapshot is set, IsPropertyChanged then returns false for every column.
-            if (this._original == null) { base.AcceptChanges(); return; }
-
-			this._original = null;
+            // The current values become the snapshot that CancelChanges goes back to.
+            if (this._current != null) this._original = CloneEntityData(this._current);
 			base.AcceptChanges();
 		}
 		

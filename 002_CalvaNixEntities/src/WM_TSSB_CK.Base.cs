@@ -1704,11 +1704,12 @@ namespace CalvaNix.Entities
 
 		#region IEditableObject Members
 		/// <summary>
-		/// Starting an edit takes no snapshot, so a later CancelEdit restores only what _backup
-		/// already holds, or else resets the values to defaults.
+		/// Starting an edit keeps a snapshot of the current values in _backup, which a later
+		/// CancelEdit restores; with no values yet, CancelEdit resets them to defaults.
 		/// </summary>
 		void IEditableObject.BeginEdit()
 		{
+			if (this._backup == null && this._current != null) this._backup = (WM_TSSB_CKEntityData)this._current.Clone();
 		}
 
 		void IEditableObject.CancelEdit()
