@@ -7,6 +7,7 @@ namespace CalvaNix.Tests.Ui {
     /// <summary>
     /// Each window opens from the main window's button (as a dialog) and closes again.
     /// </summary>
+    [Collection("Windows")]
     public class WindowTests {
         /// <summary>
         /// Clicks the main window's button with the given text and closes the dialog it opens;
@@ -44,6 +45,7 @@ namespace CalvaNix.Tests.Ui {
 
         [Fact]
         public void ArchiveWindowOpensFromMainWindow() {
+            EnsureTables();
             Assert.Equal("frmCKTS_TSSB", OpenFromMain("种养档案"));
         }
 
@@ -52,8 +54,18 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal("frmt_dz_info`3", OpenFromMain("单证录入"));
         }
 
+        /// <summary>
+        /// The program's tables, whatever an earlier test did to the database file.
+        /// </summary>
+        internal static void EnsureTables() {
+            CalvaNix.Data.DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, CalvaNix.Data.SchemaInstaller.Script);
+            // The archive window's lookup row, there before any window caches the table.
+            CalvaNix.Data.DataRepository.Provider.ExecuteNonQuery(System.Data.CommandType.Text, "INSERT INTO T_MAC_SBDABG SELECT '01', '猪' WHERE NOT EXISTS (SELECT 1 FROM T_MAC_SBDABG WHERE BH = '01')");
+        }
+
         [Fact]
         public void PrintWindowOpensFromMainWindow() {
+            EnsureTables();
             Assert.Equal("PrintDz`3", OpenFromMain("单证打印"));
         }
 
