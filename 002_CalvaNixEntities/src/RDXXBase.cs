@@ -509,7 +509,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.HGQYDM);
-				this._entityData.ComplianceCode = value;
+				this._entityData.ComplianceCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.HGQYDM);
 			}
 		}
@@ -532,7 +532,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.NSRSBH);
-				this._entityData.TaxpayerIdNumber = value;
+				this._entityData.TaxpayerIdNumber = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.NSRSBH);
 			}
 		}
@@ -555,7 +555,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.NSRMC);
-				this._entityData.TaxpayerName = value;
+				this._entityData.TaxpayerName = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.NSRMC);
 			}
 		}
@@ -578,7 +578,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.ZZJG_DM);
-				this._entityData.OrganizationCode = value;
+				this._entityData.OrganizationCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.ZZJG_DM);
 			}
 		}
@@ -601,7 +601,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.DJZCLX);
-				this._entityData.RegistrationType = value;
+				this._entityData.RegistrationType = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.DJZCLX);
 			}
 		}
@@ -624,7 +624,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.NSXYDJ);
-				this._entityData.TaxCreditLevel = value;
+				this._entityData.TaxCreditLevel = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.NSXYDJ);
 			}
 		}
@@ -646,7 +646,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.NSRLX);
-				this._entityData.TaxpayerType = value;
+				this._entityData.TaxpayerType = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.NSRLX);
 			}
 		}
@@ -668,7 +668,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.JYZLX);
-				this._entityData.BusinessType = value;
+				this._entityData.BusinessType = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.JYZLX);
 			}
 		}
@@ -691,7 +691,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.NSRZT);
-				this._entityData.TaxpayerStatus = value;
+				this._entityData.TaxpayerStatus = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.NSRZT);
 			}
 		}
@@ -714,7 +714,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.TSKHHDM);
-				this._entityData.RefundBankCode = value;
+				this._entityData.RefundBankCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.TSKHHDM);
 			}
 		}
@@ -737,7 +737,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.TSZH);
-				this._entityData.RefundAccountNumber = value;
+				this._entityData.RefundAccountNumber = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.TSZH);
 			}
 		}
@@ -760,7 +760,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.FRDB);
-				this._entityData.LegalRepresentative = value;
+				this._entityData.LegalRepresentative = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.FRDB);
 			}
 		}
@@ -783,7 +783,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.CWFZR);
-				this._entityData.FinanceManager = value;
+				this._entityData.FinanceManager = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.CWFZR);
 			}
 		}
@@ -806,7 +806,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BSY1);
-				this._entityData.Reserve1 = value;
+				this._entityData.Reserve1 = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BSY1);
 			}
 		}
@@ -828,7 +828,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BSY2);
-				this._entityData.Reserve2 = value;
+				this._entityData.Reserve2 = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BSY2);
 			}
 		}
@@ -851,7 +851,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.TSJSFF);
-				this._entityData.RefundCalcMethod = value;
+				this._entityData.RefundCalcMethod = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.TSJSFF);
 			}
 		}
@@ -874,7 +874,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.JLDKFS);
-				this._entityData.PaymentMethod = value;
+				this._entityData.PaymentMethod = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.JLDKFS);
 			}
 		}
@@ -897,7 +897,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.ZSJGDM);
-				this._entityData.CollectionOfficeCode = value;
+				this._entityData.CollectionOfficeCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.ZSJGDM);
 			}
 		}
@@ -920,7 +920,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.ZSJGMC);
-				this._entityData.CollectionOfficeName = value;
+				this._entityData.CollectionOfficeName = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.ZSJGMC);
 			}
 		}
@@ -943,7 +943,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.TSJGDM);
-				this._entityData.RefundOfficeCode = value;
+				this._entityData.RefundOfficeCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.TSJGDM);
 			}
 		}
@@ -966,7 +966,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.TSJGMC);
-				this._entityData.RefundOfficeName = value;
+				this._entityData.RefundOfficeName = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.TSJGMC);
 			}
 		}
@@ -989,7 +989,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.PZRQ);
-				this._entityData.ApprovalDate = value;
+				this._entityData.ApprovalDate = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.PZRQ);
 			}
 		}
@@ -1012,7 +1012,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_ZTTSQ);
-				this._entityData.PilotZoneType = value;
+				this._entityData.PilotZoneType = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_ZTTSQ);
 			}
 		}
@@ -1035,7 +1035,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_MHXD);
-				this._entityData.PilotMarkType = value;
+				this._entityData.PilotMarkType = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_MHXD);
 			}
 		}
@@ -1057,7 +1057,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_WSHX);
-				this._entityData.PilotSubtype = value;
+				this._entityData.PilotSubtype = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_WSHX);
 			}
 		}
@@ -1080,7 +1080,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_XBQY);
-				this._entityData.PilotWestZone = value;
+				this._entityData.PilotWestZone = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_XBQY);
 			}
 		}
@@ -1103,7 +1103,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_XXQY);
-				this._entityData.PilotEastZone = value;
+				this._entityData.PilotEastZone = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_XXQY);
 			}
 		}
@@ -1126,7 +1126,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_LLQY);
-				this._entityData.PilotFlowZone = value;
+				this._entityData.PilotFlowZone = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_LLQY);
 			}
 		}
@@ -1149,7 +1149,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.P_WHGLFL);
-				this._entityData.PilotManageCategory = value;
+				this._entityData.PilotManageCategory = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.P_WHGLFL);
 			}
 		}
@@ -1172,7 +1172,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.SFYGZ);
-				this._entityData.IsEnabled = value;
+				this._entityData.IsEnabled = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.SFYGZ);
 			}
 		}
@@ -1195,7 +1195,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.YGZSBFSSJ);
-				this._entityData.FirstFilingDate = value;
+				this._entityData.FirstFilingDate = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.YGZSBFSSJ);
 			}
 		}
@@ -1218,7 +1218,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.DM_QYFLGL);
-				this._entityData.EnterpriseCategoryCode = value;
+				this._entityData.EnterpriseCategoryCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.DM_QYFLGL);
 			}
 		}
@@ -1240,7 +1240,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BZ);
-				this._entityData.Remark = value;
+				this._entityData.Remark = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BZ);
 			}
 		}
@@ -1262,7 +1262,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BLZD1);
-				this._entityData.ExtraText1 = value;
+				this._entityData.ExtraText1 = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BLZD1);
 			}
 		}
@@ -1284,7 +1284,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BLZD2);
-				this._entityData.ExtraText2 = value;
+				this._entityData.ExtraText2 = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BLZD2);
 			}
 		}
@@ -1307,7 +1307,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BLZD3);
-				this._entityData.ExtraAmount1 = value;
+				this._entityData.ExtraAmount1 = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BLZD3);
 			}
 		}
@@ -1330,7 +1330,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.BLZD4);
-				this._entityData.ExtraAmount2 = value;
+				this._entityData.ExtraAmount2 = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.BLZD4);
 			}
 		}
@@ -1354,7 +1354,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.SFSDQY);
-				this._entityData.IsLocalZone = value;
+				this._entityData.IsLocalZone = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.SFSDQY);
 			}
 		}
@@ -1377,7 +1377,7 @@ namespace CalvaNix.Entities
 			set 
 			{
 				this.OnColumnChanging(RDXXColumn.SHXYDM);
-				this._entityData.SocialCreditCode = value;
+				this._entityData.SocialCreditCode = value; SetModifiedState();
 				this.OnColumnChanged(RDXXColumn.SHXYDM);
 			}
 		}

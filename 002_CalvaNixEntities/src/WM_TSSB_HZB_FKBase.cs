@@ -448,7 +448,7 @@ namespace CalvaNix.Entities {
 					OnPropertyChanging("id");
 					// The dirty flag is set only on a real change, and nothing in this setter
 					// clears it.
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.id = value;
 					// The two-argument overload only forwards the column to
 					// OnColumnChanged(column); the value passed here is not included in the event
@@ -514,7 +514,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Adder);
 					OnPropertyChanging("adder");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.adder = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Adder, this.entityData.adder);
 					OnPropertyChanged("adder");
@@ -548,7 +548,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Addtime);
 					OnPropertyChanging("addtime");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.addtime = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Addtime, this.entityData.addtime);
 					OnPropertyChanged("addtime");
@@ -583,7 +583,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Moder);
 					OnPropertyChanging("moder");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.moder = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Moder, this.entityData.moder);
 					OnPropertyChanged("moder");
@@ -615,7 +615,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Modtime);
 					OnPropertyChanging("modtime");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.modtime = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Modtime, this.entityData.modtime);
 					OnPropertyChanged("modtime");
@@ -647,7 +647,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Delstatus);
 					OnPropertyChanging("delstatus");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.delstatus = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Delstatus, this.entityData.delstatus);
 					OnPropertyChanged("delstatus");
@@ -681,7 +681,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Datastatus);
 					OnPropertyChanging("datastatus");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.datastatus = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Datastatus, this.entityData.datastatus);
 					OnPropertyChanged("datastatus");
@@ -718,7 +718,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Hgqydm);
 					OnPropertyChanging("hgqydm");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.hgqydm = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Hgqydm, this.entityData.hgqydm);
 					OnPropertyChanged("hgqydm");
@@ -753,7 +753,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Bmdm);
 					OnPropertyChanging("bmdm");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.bmdm = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Bmdm, this.entityData.bmdm);
 					OnPropertyChanged("bmdm");
@@ -784,7 +784,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Sbny);
 					OnPropertyChanging("sbny");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.sbny = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Sbny, this.entityData.sbny);
 					OnPropertyChanged("sbny");
@@ -818,7 +818,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Pc);
 					OnPropertyChanging("pc");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.pc = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Pc, this.entityData.pc);
 					OnPropertyChanged("pc");
@@ -855,7 +855,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Tsjgdm);
 					OnPropertyChanging("tsjgdm");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.tsjgdm = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Tsjgdm, this.entityData.tsjgdm);
 					OnPropertyChanged("tsjgdm");
@@ -889,7 +889,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.TSLX);
 					OnPropertyChanging("TSLX");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.TSLX = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.TSLX, this.entityData.TSLX);
 					OnPropertyChanged("TSLX");
@@ -925,7 +925,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Shrq);
 					OnPropertyChanging("shrq");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.shrq = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Shrq, this.entityData.shrq);
 					OnPropertyChanged("shrq");
@@ -959,7 +959,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Pzrq);
 					OnPropertyChanging("pzrq");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.pzrq = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Pzrq, this.entityData.pzrq);
 					OnPropertyChanged("pzrq");
@@ -993,7 +993,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Fkrq);
 					OnPropertyChanging("fkrq");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.fkrq = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Fkrq, this.entityData.fkrq);
 					OnPropertyChanged("fkrq");
@@ -1027,7 +1027,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.CKGS);
 					OnPropertyChanging("CKGS");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.CKGS = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.CKGS, this.entityData.CKGS);
 					OnPropertyChanged("CKGS");
@@ -1062,7 +1062,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.JHJE);
 					OnPropertyChanging("JHJE");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.JHJE = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.JHJE, this.entityData.JHJE);
 					OnPropertyChanged("JHJE");
@@ -1097,7 +1097,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.CKJE);
 					OnPropertyChanging("CKJE");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.CKJE = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.CKJE, this.entityData.CKJE);
 					OnPropertyChanged("CKJE");
@@ -1131,7 +1131,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.ZZSYTSE);
 					OnPropertyChanging("ZZSYTSE");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.ZZSYTSE = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.ZZSYTSE, this.entityData.ZZSYTSE);
 					OnPropertyChanged("ZZSYTSE");
@@ -1166,7 +1166,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.JLJGDK);
 					OnPropertyChanging("JLJGDK");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.JLJGDK = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.JLJGDK, this.entityData.JLJGDK);
 					OnPropertyChanged("JLJGDK");
@@ -1199,7 +1199,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.TZDKZZS);
 					OnPropertyChanging("TZDKZZS");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.TZDKZZS = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.TZDKZZS, this.entityData.TZDKZZS);
 					OnPropertyChanged("TZDKZZS");
@@ -1233,7 +1233,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.STZZS);
 					OnPropertyChanging("STZZS");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.STZZS = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.STZZS, this.entityData.STZZS);
 					OnPropertyChanged("STZZS");
@@ -1266,7 +1266,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.JZXQDKZZS);
 					OnPropertyChanging("JZXQDKZZS");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.JZXQDKZZS = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.JZXQDKZZS, this.entityData.JZXQDKZZS);
 					OnPropertyChanged("JZXQDKZZS");
@@ -1301,7 +1301,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.XFSYTSE);
 					OnPropertyChanging("XFSYTSE");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.XFSYTSE = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.XFSYTSE, this.entityData.XFSYTSE);
 					OnPropertyChanged("XFSYTSE");
@@ -1334,7 +1334,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.TZDKXFS);
 					OnPropertyChanging("TZDKXFS");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.TZDKXFS = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.TZDKXFS, this.entityData.TZDKXFS);
 					OnPropertyChanged("TZDKXFS");
@@ -1368,7 +1368,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.STXFS);
 					OnPropertyChanging("STXFS");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.STXFS = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.STXFS, this.entityData.STXFS);
 					OnPropertyChanged("STXFS");
@@ -1403,7 +1403,7 @@ namespace CalvaNix.Entities {
 					// CKJE_BN, so handlers can tell it from CKJE.
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.CKJE_BN);
 					OnPropertyChanging("CKJE_BN");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.CKJE_BN = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.CKJE_BN, this.entityData.CKJE_BN);
 					OnPropertyChanged("CKJE_BN");
@@ -1437,7 +1437,7 @@ namespace CalvaNix.Entities {
 					// Earlier-year portion of CKJE, raised under its own column value CKJE_YQ.
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.CKJE_YQ);
 					OnPropertyChanging("CKJE_YQ");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.CKJE_YQ = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.CKJE_YQ, this.entityData.CKJE_YQ);
 					OnPropertyChanged("CKJE_YQ");
@@ -1472,7 +1472,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.ZZSYTSE_BN);
 					OnPropertyChanging("ZZSYTSE_BN");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.ZZSYTSE_BN = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.ZZSYTSE_BN, this.entityData.ZZSYTSE_BN);
 					OnPropertyChanged("ZZSYTSE_BN");
@@ -1505,7 +1505,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.ZZSYTSE_YQ);
 					OnPropertyChanging("ZZSYTSE_YQ");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.ZZSYTSE_YQ = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.ZZSYTSE_YQ, this.entityData.ZZSYTSE_YQ);
 					OnPropertyChanged("ZZSYTSE_YQ");
@@ -1538,7 +1538,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.STZZS_BN);
 					OnPropertyChanging("STZZS_BN");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.STZZS_BN = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.STZZS_BN, this.entityData.STZZS_BN);
 					OnPropertyChanged("STZZS_BN");
@@ -1571,7 +1571,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.STZZS_YQ);
 					OnPropertyChanging("STZZS_YQ");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.STZZS_YQ = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.STZZS_YQ, this.entityData.STZZS_YQ);
 					OnPropertyChanged("STZZS_YQ");
@@ -1604,7 +1604,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.XFSYTSE_BN);
 					OnPropertyChanging("XFSYTSE_BN");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.XFSYTSE_BN = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.XFSYTSE_BN, this.entityData.XFSYTSE_BN);
 					OnPropertyChanged("XFSYTSE_BN");
@@ -1637,7 +1637,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.XFSYTSE_YQ);
 					OnPropertyChanging("XFSYTSE_YQ");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.XFSYTSE_YQ = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.XFSYTSE_YQ, this.entityData.XFSYTSE_YQ);
 					OnPropertyChanged("XFSYTSE_YQ");
@@ -1670,7 +1670,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.STXFS_BN);
 					OnPropertyChanging("STXFS_BN");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.STXFS_BN = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.STXFS_BN, this.entityData.STXFS_BN);
 					OnPropertyChanged("STXFS_BN");
@@ -1703,7 +1703,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.STXFS_YQ);
 					OnPropertyChanging("STXFS_YQ");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.STXFS_YQ = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.STXFS_YQ, this.entityData.STXFS_YQ);
 					OnPropertyChanged("STXFS_YQ");
@@ -1738,7 +1738,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.JLJGDK_YQ);
 					OnPropertyChanging("JLJGDK_YQ");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.JLJGDK_YQ = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.JLJGDK_YQ, this.entityData.JLJGDK_YQ);
 					OnPropertyChanged("JLJGDK_YQ");
@@ -1771,7 +1771,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.JLJGDK_BN);
 					OnPropertyChanging("JLJGDK_BN");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.JLJGDK_BN = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.JLJGDK_BN, this.entityData.JLJGDK_BN);
 					OnPropertyChanged("JLJGDK_BN");
@@ -1805,7 +1805,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Bz);
 					OnPropertyChanging("bz");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.bz = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Bz, this.entityData.bz);
 					OnPropertyChanged("bz");
@@ -1837,7 +1837,7 @@ namespace CalvaNix.Entities {
 					// other column members.
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.blzd1);
 					OnPropertyChanging("blzd1");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.blzd1 = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.blzd1, this.entityData.blzd1);
 					OnPropertyChanged("blzd1");
@@ -1867,7 +1867,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.blzd2);
 					OnPropertyChanging("blzd2");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.blzd2 = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.blzd2, this.entityData.blzd2);
 					OnPropertyChanged("blzd2");
@@ -1898,7 +1898,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.blzd3);
 					OnPropertyChanging("blzd3");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.blzd3 = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.blzd3, this.entityData.blzd3);
 					OnPropertyChanged("blzd3");
@@ -1928,7 +1928,7 @@ namespace CalvaNix.Entities {
 				{
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.blzd4);
 					OnPropertyChanging("blzd4");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.blzd4 = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.blzd4, this.entityData.blzd4);
 					OnPropertyChanged("blzd4");
@@ -1960,7 +1960,7 @@ namespace CalvaNix.Entities {
 					// to an existing row.
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Fk_hzb_id);
 					OnPropertyChanging("fk_hzb_id");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.fk_hzb_id = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Fk_hzb_id, this.entityData.fk_hzb_id);
 					OnPropertyChanged("fk_hzb_id");
@@ -1992,7 +1992,7 @@ namespace CalvaNix.Entities {
 					// other setter.
 					OnColumnChanging(WM_TSSB_HZB_FKColumn.Sb_hzb_id);
 					OnPropertyChanging("sb_hzb_id");
-					_isDirty = true;
+					SetModifiedState();
 					this.entityData.sb_hzb_id = value;
 					OnColumnChanged(WM_TSSB_HZB_FKColumn.Sb_hzb_id, this.entityData.sb_hzb_id);
 					OnPropertyChanged("sb_hzb_id");
