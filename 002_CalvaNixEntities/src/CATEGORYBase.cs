@@ -643,8 +643,9 @@ namespace CalvaNix.Entities
             // We get to copy our PK values right now...
             copy.id = this.id;
             
-            // Only id is transferred by this method; the copy's other columns are left as the new
-            // CATEGORY holds them.
+            // The other columns and the accepted baseline come over as copies of the holders.
+            copy._data = (CATEGORYEntityData)this._data.Clone();
+            if (this._originalData != null) copy._originalData = (CATEGORYEntityData)this._originalData.Clone();
             return copy;
         }
         
