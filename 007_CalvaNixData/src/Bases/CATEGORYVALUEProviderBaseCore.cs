@@ -139,12 +139,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="CalvaNix.Entities.CATEGORYVALUE"/> class.</returns>
 		public CalvaNix.Entities.CATEGORYVALUE GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned before the method returns, so count is
-			// set to zero, reporting no rows available for any _id.
-			count = 0;
-			// The two outputs agree: a count of zero alongside a null entity. A caller testing
-			// either one reaches the same conclusion.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

@@ -158,14 +158,7 @@ namespace CalvaNix.Data.Bases
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public CalvaNix.Entities.DM_TSSH_YD GetByid(string _id, int start, int pageLength, out int count)
         {
-            // An out parameter must be assigned on every path before return, so count is set to 0
-            // here. A caller reading count sees 0 whatever start and pageLength were, which is
-            // consistent with the null result.
-            count = 0;
-            // Returned after count is assigned. The result is null rather than an entity, so code
-            // that pages with this overload gets a zero count and nothing to display, and must
-            // check for null before touching properties.
-            return null;
+            return GetByid(null, _id, start, pageLength, out count);
         }
         #endregion
 	

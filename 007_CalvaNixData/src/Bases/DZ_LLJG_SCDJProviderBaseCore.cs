@@ -147,10 +147,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned before the method returns, so count is
-			// set first. Callers therefore read 0 alongside the null list.
-			count = 0;
-			return null;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 
 		/// <summary>
@@ -209,10 +206,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// Assigning count satisfies C#'s out rule, so callers always get 0 together with the
-			// null entity.
-			count = 0;
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

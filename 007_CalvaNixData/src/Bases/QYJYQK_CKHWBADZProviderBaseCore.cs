@@ -141,11 +141,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>A <see cref="QYJYQK_CKHWBADZ"/> class object.</returns>
 		public CalvaNix.Entities.QYJYQK_CKHWBADZ GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned before the method returns, so count is
-			// set to 0 here; with the null result below, a caller sees zero matching records.
-			count = 0;
-			// Null is returned for any input, matching the zero count set just above.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

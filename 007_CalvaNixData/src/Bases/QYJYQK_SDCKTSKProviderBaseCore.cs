@@ -187,15 +187,7 @@ namespace CalvaNix.Data.Bases
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.QYJYQK_SDCKTSK GetByid(System.String _id, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned on every path before the method returns,
-			// so count is set to 0 first. Callers therefore see a total of zero records whatever
-			// the id, start or pageLength. The abstract counted overload is not called to supply a
-			// real figure.
-			count = 0;
-			// The null result pairs with the zero count. A caller that pages with start 0 and
-			// pageLength 20 gets count 0 and no entity, so a loop driven by count runs no pages at
-			// all.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		#endregion

@@ -162,14 +162,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.USR GetByid(System.Int64 _id, int start, int pageLength, out int count)
 		{
-		    // C# requires an out parameter to be assigned on every return path, so count is set
-		    // before returning. Callers therefore always see a total of zero records, which agrees
-		    // with the null entity.
-		    count = 0;
-		    // These GetByid overloads are not virtual, so a subclass cannot override this null
-		    // result; it can only hide it with new, and calls made through a USRProviderBaseCore
-		    // reference still reach this version.
-		    return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		#endregion

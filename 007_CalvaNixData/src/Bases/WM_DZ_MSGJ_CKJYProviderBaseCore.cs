@@ -247,14 +247,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.TList`1"/> class.</returns>
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_DZ_MSGJ_CKJY> GetByhgqydmsbnypcsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _sbxh, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned on every return path, so count is set
-			// before returning. Callers therefore get a count of 0 whatever filter values, start
-			// or pageLength they pass.
-			count = 0;
-			// Returns a count of 0 with a null list. A caller that works out the number of pages
-			// as count divided by pageLength (for example 0 / 10 = 0) visits no pages. Code that
-			// touches the list before checking count still needs a null check.
-			return null;
+			return GetByhgqydmsbnypcsbxh(null, _hgqydm, _sbny, _pc, _sbxh, start, pageLength, out count);
 		}
 		
 				
@@ -346,13 +339,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_DZ_MSGJ_CKJY"/> class.</returns>
 		public CalvaNix.Entities.WM_DZ_MSGJ_CKJY GetByid(System.String _id, int start, int pageLength, out int count)
 		{
-			// The out count must be assigned before the method returns, which is why it is set to
-			// 0 here. The value does not reflect the number of rows in any table.
-			count = 0;
-			// Returns a null entity with count 0 for every id, start and pageLength. This includes
-			// start values of 0 or 1 and a pageLength of 0, which the paging notes describe as
-			// "from the first row" and "all rows".
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 				
 		#endregion

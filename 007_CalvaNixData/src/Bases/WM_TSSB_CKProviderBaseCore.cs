@@ -147,12 +147,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_CK> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
 		{
-			// An out parameter must be definitely assigned before the method returns, so count is
-			// set to zero here. A caller paging through this overload therefore always gets a
-			// total of 0 together with a null list.
-			count = 0;
-			// The null collection and the zero count agree with each other: no rows are reported.
-			return null;
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -239,11 +234,7 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_CK GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// Assigns the out total as 0 to meet the definite-assignment rule before the null
-			// return.
-			count = 0;
-			// A zero count together with a null entity means no match is reported.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

@@ -165,14 +165,7 @@ namespace CalvaNix.Data.Bases
 		///<returns>.</returns> 
 		public CalvaNix.Entities.WM_TSSB_HZB_FK GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned on every return path, which is why this
-			// line is needed before returning. The reported total is 0 for every input. For
-			// example, _id "A", start 10 and pageLength 20 yield count 0 and a null entity, so a
-			// pager built on this count shows zero pages.
-			count = 0;
-			// Null is returned alongside the zero count, so callers see a consistent "nothing
-			// found" pair rather than a count that disagrees with the entity.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		#endregion

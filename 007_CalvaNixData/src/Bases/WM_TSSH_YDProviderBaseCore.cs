@@ -142,14 +142,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="count">out parameter to get total records for query.</param>
 		public CalvaNix.Entities.WM_TSSH_YD GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// count is an out parameter, so it must be assigned on every path before returning.
-			// Zero agrees with the null entity below, so a caller sizing pages from count sees no
-			// rows at all.
-			count = 0;
-			// Pairs with the zero count above: no entity and a total of zero. Callers that test
-			// only count and then use the entity would still see null here, so both values should
-			// be checked together.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

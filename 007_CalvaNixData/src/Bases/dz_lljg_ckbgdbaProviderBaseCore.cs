@@ -135,13 +135,7 @@ namespace CalvaNix.Data.Bases
 		/// <returns>An instance of <see cref="dz_lljg_ckbgdba"/> class.</returns>
 		public CalvaNix.Entities.dz_lljg_ckbgdba GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// C# requires every out parameter to be assigned before the method returns, so count
-			// is set to 0. A caller that pages with this overload therefore always sees a total of
-			// 0 records, whatever start or pageLength it passes.
-			count = 0;
-			// The null result matches the count of 0, so both outputs agree that nothing was
-			// found.
-			return null;	
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>
