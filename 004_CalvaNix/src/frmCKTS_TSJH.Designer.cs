@@ -264,6 +264,7 @@ namespace CalvaNix
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CK_BM2", 80, "仓库编码"),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CK_BM10", 80, "仓库名称")});
             this.lue_CK.Properties.NullText = "";
+            this.lue_CK.Properties.ValueMember = "CK_BM2";
             this.lue_CK.Properties.PopupWidth = 400;
             this.lue_CK.Size = new System.Drawing.Size(230, 23);
             this.lue_CK.TabIndex = 7;
@@ -387,6 +388,7 @@ namespace CalvaNix
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("SHH", 80, "单位编码"),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("SHMC", 80, "单位名称")});
             this.lue_GHS.Properties.NullText = "";
+            this.lue_GHS.Properties.ValueMember = "SHH";
             this.lue_GHS.Properties.PopupWidth = 400;
             this.lue_GHS.Size = new System.Drawing.Size(230, 23);
             this.lue_GHS.TabIndex = 19;
