@@ -3,7 +3,7 @@
  * same path. They empty and recreate TempCpbFile under the application folder, then query each
  * month's enterprise rows from the Sources database. For each row they name an xml and a pdf,
  * build a rule and score DataSet from a mapping tree through GenerateMainTable, BuildRuleTable and
- * SetMainTableValue, and raise AfterGenerateFileSucceed with the two names. After all months the
+ * SetMainTableValue, write that DataSet as the xml into TempCpbFile, and raise AfterGenerateFileSucceed with the two names. After all months the
  * folder is compressed to the target path and GenerateZipFileSucceed is raised. ToSbType must be
  * set before a run, because BuildRuleTable compares submap tables against its description.
  */
@@ -254,15 +254,16 @@ namespace CalvaNix
             // The description of the mapping's MappingType is the table name that
             // SetMainTableValue searches for.
             this.FillMainTable(mainDataSet, _sbym, _root.MappingType.ToDescription(), nsrmc, _reportFileName);
+            mainDataSet.WriteXml(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory + @"TempCpbFile\", xmlFileName));
         }
 
         /// <summary>
         /// Produces one row per rule with ID, name and total score, read from each submap's bound
-        /// table in the application folder.
+        /// table in the Sources database.
         /// </summary>
         private DataTable BuildRuleTable(TssbMapping _root, string _sbym)
         {
-            string dataPath = AppDomain.CurrentDomain.BaseDirectory;
+            string dataPath = AppDomain.CurrentDomain.BaseDirectory + @"Sources\";
             DataTable dt = new DataTable();
             // SetMainTableValue finds this table only when the root MappingType description equals
             // this name.

@@ -451,10 +451,11 @@ namespace CalvaNix.Common
 
         /// <summary>
         /// A database file path becomes "Data Source=path"; a connection string stays as it is.
+        /// A trailing separator (GenerateTssb passes AppBase\Sources\) names the file Sources itself.
         /// </summary>
         private static string ToConnectionString(string dataSource)
         {
-            return dataSource.Contains("=") ? dataSource : "Data Source=" + dataSource;
+            return dataSource.Contains("=") ? dataSource : "Data Source=" + dataSource.TrimEnd('\\', '/');
         }
 
         #region ExecuteXmlReader
