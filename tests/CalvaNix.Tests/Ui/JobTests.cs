@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using CalvaNix.Common;
+using XjGlobal;
 using Xunit;
 
 namespace CalvaNix.Tests.Ui {
@@ -29,6 +30,34 @@ namespace CalvaNix.Tests.Ui {
             Assert.Matches(@"^TS32010091A\d{11}\.xml\|TS32010091A\d{11}甲\.pdf$", names[0]);
             using (var archive = ZipFile.OpenRead(zip))
                 Assert.Equal(new[] { xml }, archive.Entries.Select(en => en.Name).ToArray());
+        }
+            // Job 5: a feedback zip in the receive folder -> extracted -> list file parsed -> handler.
+        [Fact]
+        public void WebFeedbackZipReachesTheImportHandler() {
+            string root = Path.Combine(Path.GetTempPath(), "calvanix-" + Guid.NewGuid().ToString("N"));
+            SBb.m_Sbzc002 = Path.Combine(root, "Receive");
+            SBb.m_Hnqy = "H1";
+            SBb.m_Sbb001 = "01";
+            FILEPATH.TmpMdbPath = Path.Combine(root, "Tmp");
+            string pack = Path.Combine(root, "pack");
+            Directory.CreateDirectory(pack);
+            File.WriteAllText(Path.Combine(pack, "H1_RDXX.XML"), "<NewDataSet><r><GC_BGSD>S1</GC_BGSD><GC_DM>D1</GC_DM><GC_BSQYMC>A1</GC_BSQYMC></r></NewDataSet>");
+            File.WriteAllText(Path.Combine(pack, "WMYSBFK_H1_S1_D1_WM_TSSH_YD_LS_YS.XML"), "<fk/>");
+            Directory.CreateDirectory(Path.Combine(SBb.m_Sbzc002, "202403"));
+            ZipFile.CreateFromDirectory(pack, Path.Combine(SBb.m_Sbzc002, "202403", "WMZSSBFK_H1_202403_01_A1_WM_TSSH_YD.XML"));
+
+            var sb = new System.Data.DataTable();
+            sb.Columns.Add("GC_BSQYMC");
+            sb.Columns.Add("GC_DM");
+            sb.Rows.Add("A1", "D1");
+            var import = new TssbFkImport();
+            var got = new List<string>();
+            import.Output += (s, e) => { };
+            import.SuccessImportFkHandler += (hnqy, fkbh, list) => { got.Add(hnqy + "|" + fkbh + "|" + list.Single().sourceName); return true; };
+            import.ImportTssbFkFromWeb(sb, new List<string> { "202403" });
+
+            Assert.Equal(new[] { "H1|202403|WMYSBFK_H1_S1_D1_WM_TSSH_YD_LS_YS.XML" }, got);
+            Assert.Equal("<fk/>", File.ReadAllText(Path.Combine(SBb.m_Sbzc002, "202403", "Bak_H1_202403_WM_TSSH_YD_LS_YS.XML")));
         }
     }
 }
