@@ -1,8 +1,9 @@
 /*
  * A disposable connection scope, derived from ConnectionScopeBase, that holds the transaction of
  * the current thread. CreateTransaction opens one on the default provider and makes the scope
- * Current; Complete commits it; Close and Dispose roll back what was not completed and end the
- * scope. ValidateOrCreateTransaction hands out the open transaction or, when asked, a new one.
+ * Current; a call made inside an open scope joins its transaction, and only the outermost
+ * Complete commits it and the outermost Close ends it; Close and Dispose roll back what was not
+ * completed and end the scope. ValidateOrCreateTransaction hands out the open transaction or, when asked, a new one.
  * NewThread and EnqueueOnThreadPool start the work on another thread.
  */
 using System;
@@ -24,6 +25,7 @@ namespace CalvaNix.Services {
 
         /* fields */
         private bool _disposed;
+        private int _depth;
         private static object _syncRoot = new object();
         [ThreadStatic]
         private static ConnectionScope _current;
@@ -131,7 +133,9 @@ namespace CalvaNix.Services {
             if (!_current.HasTransaction) {
                 _current.TransactionManager = DataRepository.Provider.CreateTransaction();
                 _current.TransactionManager.BeginTransaction(level);
+                _current._depth = 0;
             }
+            _current._depth++;
             return _current.TransactionManager;
         }
 
@@ -142,7 +146,7 @@ namespace CalvaNix.Services {
         /// <remarks>This method can only be called once; doing so before the ConnectionScope is disposed
         /// will cause the transaction to be committed, when a second call is made the transaction will be rolled back.</remarks> 
         public static bool Complete() {
-            if (_current == null || !_current.HasTransaction)
+            if (_current == null || !_current.HasTransaction || _current._depth > 1)
                 return true;
             _current.TransactionManager.Commit();
             return true;
@@ -158,7 +162,9 @@ namespace CalvaNix.Services {
         /// Ends the current scope, rolling back a transaction that was not completed.
         /// </summary>
         public static void Close() {
-            if (_current != null)
+            if (_current != null && _current._depth > 1)
+                _current._depth--;
+            else if (_current != null)
                 _current.Dispose();
         }
 
