@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CalvaNix;
 using CalvaNix.Common;
+using CalvaNix.Data;
+using CalvaNix.Entities;
 using Xunit;
 
 namespace CalvaNix.Tests.Ui {
@@ -22,6 +25,26 @@ namespace CalvaNix.Tests.Ui {
                 Assert.Equal("frmPriv|btnSave|4", string.Join(";", Global.PrivilegeList.Select(p => p.FormName + "|" + p.FormControlName + "|" + p.ValidationType)));
                 form.Close();
             }
+        }
+    }
+    [Collection("CalvaNix.db")]
+    public class JobTestsCategoryGrid {
+        // Job 12: the drop-down grid lists a category's CATEGORYVALUE rows in sort order.
+        [Fact]
+        public void ComboBoxGridListsCategoryValues() {
+            string cat = Guid.NewGuid().ToString("N");
+            DataRepository.CATEGORYVALUEProvider.Insert(new CATEGORYVALUE { id = cat + "b", categoryid = cat, displayname = "不合格", itemvalue = "0", sortcode = "2", indexid = 0, delstatus = 0 });
+            DataRepository.CATEGORYVALUEProvider.Insert(new CATEGORYVALUE { id = cat + "a", categoryid = cat, displayname = "合格", itemvalue = "1", sortcode = "1", indexid = 0, delstatus = 0 });
+            using (var box = new TPComboBoxGrid()) {
+                box.LoadJcjgList(cat);
+                var popup = Descendants(box).OfType<DevExpress.XtraEditors.PopupContainerEdit>().Single().Properties.PopupControl;
+                var grid = Descendants(popup).OfType<TPGridControl>().Single();
+                Assert.Equal(new[] { "合格:1", "不合格:0" }, ((IEnumerable<CATEGORYVALUE>)grid.DataSource).Select(v => v.ItemName + ":" + v.itemvalue));
+            }
+        }
+
+        static IEnumerable<Control> Descendants(Control c) {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         }
     }
 }
