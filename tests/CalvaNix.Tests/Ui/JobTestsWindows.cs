@@ -26,7 +26,23 @@ namespace CalvaNix.Tests.Ui {
                 form.Close();
             }
         }
+
+        // Job 13: the base window lists its controls depth first and turns missing results into empty tables.
+        [Fact]
+        public void BaseWindowListsControlsAndChecksTables() {
+            using (var form = new frmWinBase()) {
+                var panel = new Panel { Name = "pnl" };
+                panel.Controls.Add(new TextBox { Name = "txtA" });
+                form.Controls.Add(panel);
+                form.Controls.Add(new Button { Name = "btnB" });
+                var names = form.GetAllControls(form).Select(c => c.Name).Where(n => n == "pnl" || n == "txtA" || n == "btnB");
+                Assert.Equal(new[] { "pnl", "txtA", "btnB" }, names);
+                Assert.Equal(0, form.Table_Check((System.Data.DataTable)null).Rows.Count);
+                Assert.Single(form.Table_Check((System.Data.DataSet)null).Tables);
+            }
+        }
     }
+
     [Collection("CalvaNix.db")]
     public class JobTestsCategoryGrid {
         // Job 12: the drop-down grid lists a category's CATEGORYVALUE rows in sort order.
