@@ -51,5 +51,21 @@ namespace CalvaNix.Tests.LoginRegister {
             Assert.Equal("registered 320100A/13800000000", prompt);
             Assert.Equal("Network", Value(sent, "ProductType"));
         }
+            // Job 9: login reads the enterprise the service returns; the password change sends old and new password.
+        [Fact]
+        public void LoginAndPasswordChangeGoThroughTheClient() {
+            var client = new LoginRegisterWebServiceSoapClient();
+            EnterpriseLogin login = null;
+            string msg = null;
+            Answer(req => "<LoginEnterpriseResponse xmlns=\"http://tempuri.org/\"><LoginEnterpriseResult>Success</LoginEnterpriseResult><enterpriseLogin><AgentCode>A1</AgentCode><HgCode>" + Value(req, "hgCode") + "</HgCode><Privilege>{}</Privilege></enterpriseLogin></LoginEnterpriseResponse>",
+                () => client.LoginEnterprise("HG01", "p", ProductType.Standard, out login, out msg));
+            Assert.Equal("HG01|A1|{}", login.HgCode + "|" + login.AgentCode + "|" + login.Privilege);
+
+            Result changed = Result.Success;
+            Answer(req => "<UpdatePwdResponse xmlns=\"http://tempuri.org/\"><UpdatePwdResult>" + (Value(req, "oldPwd") == "old" ? "Fail" : "Success") + "</UpdatePwdResult><promptStr>" + Value(req, "newPwd") + "</promptStr></UpdatePwdResponse>",
+                () => changed = client.UpdatePwd("HG01", "old", "new", ProductType.Standard, out msg));
+            client.Close();
+            Assert.Equal(Result.Fail + "|new", changed + "|" + msg);
+        }
     }
 }
