@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -32,6 +33,14 @@ namespace CalvaNix.Tests.LoginRegister {
             return received;
         }
 
+        // The program's endpoint, read from its configuration file: Mono's test host does not always
+        // hand the file's system.serviceModel section to WCF.
+        static LoginRegisterWebServiceSoapClient Client() {
+            var endpoint = System.Xml.Linq.XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .Descendants("endpoint").First(e => (string)e.Attribute("name") == "LoginRegisterWebServiceSoap");
+            return new LoginRegisterWebServiceSoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress((string)endpoint.Attribute("address")));
+        }
+
         static string Value(string xml, string name) {
             return Regex.Match(xml, "<(?:\\w+:)?" + name + "[^>]*>([^<]*)<").Groups[1].Value;
         }
@@ -43,7 +52,7 @@ namespace CalvaNix.Tests.LoginRegister {
             string prompt = null;
             string sent = Answer(req => "<RegisterEnterpriseResponse xmlns=\"http://tempuri.org/\"><RegisterEnterpriseResult>Success</RegisterEnterpriseResult><promptStr>registered " + Value(req, "AgentCode") + "/" + Value(req, "Mobile") + "</promptStr></RegisterEnterpriseResponse>",
                 () => {
-                    var client = new LoginRegisterWebServiceSoapClient();
+                    var client = Client();
                     result = client.RegisterEnterprise(new EnterpriseRegister { AgentCode = "320100A", Mobile = "13800000000", Pwd = "p", ProductType = ProductType.Network }, out prompt);
                     client.Close();
                 });
@@ -54,7 +63,7 @@ namespace CalvaNix.Tests.LoginRegister {
             // Job 9: login reads the enterprise the service returns; the password change sends old and new password.
         [Fact]
         public void LoginAndPasswordChangeGoThroughTheClient() {
-            var client = new LoginRegisterWebServiceSoapClient();
+            var client = Client();
             EnterpriseLogin login = null;
             string msg = null;
             Answer(req => "<LoginEnterpriseResponse xmlns=\"http://tempuri.org/\"><LoginEnterpriseResult>Success</LoginEnterpriseResult><enterpriseLogin><AgentCode>A1</AgentCode><HgCode>" + Value(req, "hgCode") + "</HgCode><Privilege>{}</Privilege></enterpriseLogin></LoginEnterpriseResponse>",
