@@ -215,7 +215,7 @@ namespace CalvaNix.Services
 				
 				while(reader.Read())
 				{
-				    totalCount = (int)reader["Count"];
+				    totalCount = Convert.ToInt32(reader["Count"]);
 				    break;
 				}
 				reader.Close();
@@ -474,7 +474,7 @@ namespace CalvaNix.Services
 				
 				while(reader.Read())
 				{
-				    totalCount = (int)reader["Count"];
+				    totalCount = Convert.ToInt32(reader["Count"]);
 				    break;
 				}
 				
@@ -906,7 +906,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)] 
 		public virtual bool Delete(System.String _memo_ID)
 		{
-			return base.Delete((object)_memo_ID);
+			return base.Delete(new t_memoKey(_memo_ID));
 		}
 								
 		#endregion

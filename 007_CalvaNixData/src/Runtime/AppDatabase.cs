@@ -21,6 +21,12 @@ namespace CalvaNix.Data
 		{
 		}
 
+		/// <summary>A command for the SQL, its {column} placeholders turned into column names (the t_memo service writes them in most of its SQL).</summary>
+		public override DbCommand GetSqlStringCommand(string query)
+		{
+			return base.GetSqlStringCommand(FormatSQL(query));
+		}
+
 		/// <summary>Turns each {column} placeholder into the column's name.</summary>
 		public string FormatSQL(string sql)
 		{

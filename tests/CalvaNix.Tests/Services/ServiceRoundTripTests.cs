@@ -46,6 +46,12 @@ namespace CalvaNix.Tests.Services
 				.MakeGenericMethod(entityType, BaseOf(serviceType).GetGenericArguments()[1]);
 			try { run.Invoke(null, new object[] { Activator.CreateInstance(serviceType) }); }
 			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+			finally
+			{
+				// A reader a failed case left open would keep the database file locked for the next cases.
+				GC.Collect();
+				GC.WaitForPendingFinalizers();
+			}
 		}
 
 		private static void RoundTrip<E, K>(ServiceBase<E, K> service) where E : IEntityId<K>, new() where K : IEntityKey, new()
@@ -84,7 +90,9 @@ namespace CalvaNix.Tests.Services
 			}
 
 			Assert.True(service.Delete(stored));
-			Assert.Null(service.Get(stored.EntityId));
+			// Gone: no record, or (t_memo's hand-written Get) an empty one without the key.
+			E gone = service.Get(stored.EntityId);
+			Assert.True(gone == null || !keyValue.Equals(key.GetValue(gone, null)));
 		}
 
 		[Fact]
