@@ -68,7 +68,7 @@ namespace CalvaNix.Services
 		    // Passes all 28 values by position to the entity constructor, so the parameter order
 		    // here must match that constructor exactly. No validation or database access happens.
 		    // _sMRQ is the only optional date and may be null.
-		    return new ts47_qyfqlsv_sb(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _sSND, _hGQYDM, _sBNY, _pC, _sBXH, _nSRSBH, _nSRMC, _tSJGDM, _zGSWMC, _fQMSQYY, _ySLX, _yslx_mc, _fDDBR, _sMRQ, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4);
+		    return ts47_qyfqlsv_sbBase.Createts47_qyfqlsv_sb(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _sSND, _hGQYDM, _sBNY, _pC, _sBXH, _nSRSBH, _nSRMC, _tSJGDM, _zGSWMC, _fQMSQYY, _ySLX, _yslx_mc, _fDDBR, _sMRQ, _bZ, _bLZD1, _bLZD2, _bLZD3, _bLZD4);
 		}
 		#endregion
 		
