@@ -391,7 +391,7 @@ namespace CalvaNix.Services
 			// null sortColumns then throws NullReferenceException. For example, two filters and a
 			// null sortColumns throw, while zero filters and a null sortColumns return the first
 			// page unsorted.
-			if (parameters == null || parameters.Count == 0)
+			if (parameters == null || CreateWhereClause(parameters).Length == 0)
 				return List.GetPaged(null, start, pageLength, out count);
 			else
 				return List.Find(CreateWhereClause(parameters), CreateOrderByClause(sortColumns), start, pageLength, out count);
@@ -411,7 +411,7 @@ namespace CalvaNix.Services
 		{				
 			// Unlike the sort-column overload, orderBy is applied in both branches. A null
 			// orderBy, as Find(parameters) sends, is passed on unchanged.
-			if (parameters == null || parameters.Count == 0)
+			if (parameters == null || CreateWhereClause(parameters).Length == 0)
 				return List.GetPaged(null, orderBy, start, pageLength, out count);
 
 			// FilterParameterCollection.ParametersToWhere turns the parameter list into the
