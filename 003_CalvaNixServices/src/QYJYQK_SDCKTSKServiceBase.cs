@@ -124,7 +124,7 @@ namespace CalvaNix.Services
 			if (_id != null) {
 				// Builds one "column = parameter" condition; the parameter name comes from the
 				// provider so it matches the "p0" parameter added below.
-				currentSql.Append(QYJYQK_SDCKTSKColumn.Id).Append(" = ").Append(DataRepository.Provider.GetParameterName("p0",  QYJYQK_SDCKTSKColumn.Id, "@"));
+				currentSql.Append(QYJYQK_SDCKTSKColumn.Id).Append(" = ").Append(GetParameterName("p0",  QYJYQK_SDCKTSKColumn.Id, "@"));
 			} else {
 				entity = null;
 				return entity;
@@ -559,7 +559,7 @@ namespace CalvaNix.Services
 			bool returnResult = false;
 			// The key is built from entity.OriginalCopy.Id, not entity.Id, and then passes through
 			// Delete(key) to Delete(string), which runs the SQL.
-			returnResult = Delete(new QYJYQK_SDCKTSKKey(entity.OriginalCopy.Id));
+			returnResult = Delete(new QYJYQK_SDCKTSKKey(entity.OriginalCopy.id));
 
 			return returnResult;
 		}
@@ -616,7 +616,7 @@ namespace CalvaNix.Services
 			 	if (whereClause.Length > 0)	whereClause += " AND ";		
 				// With a non-null id the statement reads "DELETE FROM table WHERE Id-column =
 				// p0-name", and the value is bound through the parameter.
-				whereClause += QYJYQK_SDCKTSKColumn.Id.ToString() + " = " + DataRepository.Provider.GetParameterName("p0", QYJYQK_SDCKTSKColumn.Id, "@");
+				whereClause += QYJYQK_SDCKTSKColumn.Id.ToString() + " = " + GetParameterName("p0", QYJYQK_SDCKTSKColumn.Id, "@");
 			}
 			else
 			{
@@ -628,7 +628,7 @@ namespace CalvaNix.Services
 				  parameters.Add(ParameterUtil.CreateSqlParameter("p0", _id, SqlDbType.NVarChar, QYJYQK_SDCKTSKColumn.Id));
 			// Builds the DELETE text from the table name and the clause, then hands back whatever
 			// result the provider returns for it.
-			return DataRepository.Provider.ExecuteNonQuery(String.Concat("DELETE FROM ", QYJYQK_SDCKTSKColumn.TableName, " WHERE ", whereClause), parameters);			
+			return ExecuteNonQuery(String.Concat("DELETE FROM ", new QYJYQK_SDCKTSK().TableName, " WHERE ", whereClause), parameters);			
 		}
 			
 		#endregion
