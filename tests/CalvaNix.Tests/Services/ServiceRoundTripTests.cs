@@ -64,7 +64,7 @@ namespace CalvaNix.Tests.Services
 				Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
 				if (type == typeof(string)) p.SetValue(entity, "a" + p.Name.Length, null);
 				else if (type == typeof(DateTime)) p.SetValue(entity, new DateTime(2020, 1, 2), null);
-				else if (type.IsValueType) p.SetValue(entity, Convert.ChangeType(1, type), null);
+				else if (type.IsValueType) p.SetValue(entity, Convert.ChangeType(0, type), null);
 			}
 			string id = Guid.NewGuid().ToString("N").Substring(0, 12);
 			if (key.PropertyType == typeof(string)) key.SetValue(entity, id, null);
