@@ -1316,9 +1316,9 @@ namespace CalvaNix.Entities
 			// Browsable(false) hides the state from grids. The nested data class keeps its own
 			// _EntityState, which starts at EntityState.New.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return base.EntityState; }
+			get { return this._entityData.EntityState; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { base.EntityState = value; }
+			set { this._entityData.EntityState = value; }
 		}
 		#endregion
 
@@ -1481,9 +1481,9 @@ namespace CalvaNix.Entities
 				// Browsable(false) keeps the data object's state out of property grids. It sits
 				// alongside the private _EntityState field above.
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				get { return default(EntityState); }
+				get { return this._EntityState; }
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				set { }
+				set { this._EntityState = value; }
 			}
 
 			/// <summary>

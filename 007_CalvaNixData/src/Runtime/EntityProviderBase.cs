@@ -492,7 +492,7 @@ namespace CalvaNix.Data.Bases
 			EntityColumnMap identity = null;
 			foreach (EntityColumnMap column in Map.Columns)
 			{
-				if (column.IsIdentity) { identity = column; continue; }
+				if (column.IsIdentity) { identity = column; object given = column.GetValue(entity); if (given == null || Convert.ToInt64(given) == 0) continue; }
 				if (column.Property == null) continue;
 				names.Add(Quote(column.Name));
 				values.Add(column.GetValue(entity));
