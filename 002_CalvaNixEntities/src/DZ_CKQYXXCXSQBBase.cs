@@ -1549,6 +1549,7 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
+				if (_entityKey != null) _entityKey.id = this.id;
 				return _entityKey;
 			}
 			set

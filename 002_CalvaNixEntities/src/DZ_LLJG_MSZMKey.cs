@@ -1,8 +1,8 @@
 /*
  * Serializable key derived from EntityKeyBase that identifies a CheckableRow by a string id and
- * can also hold a reference to a DZ_LLJG_MSZMBase entity. Each of the three constructors sets at
- * most one of Entity and id, so a key may carry an entity without an id or an id without an
- * entity. Both properties have public setters and can change after construction.
+ * can also hold a reference to a DZ_LLJG_MSZMBase entity. Load and ToDictionary move the id into
+ * and out of a dictionary under the name "id". Both properties have public setters and can change
+ * after construction.
  */
 using System;
 using System.Collections;
@@ -62,8 +62,7 @@ namespace CalvaNix.Entities
 		///<value>The id.</value>
 		public string id
 		{
-			// Null after the parameterless or entity constructor, because only the string
-			// constructor assigns it.
+			// Null after the parameterless constructor.
 			get;
 			set;
 		}
@@ -74,6 +73,7 @@ namespace CalvaNix.Entities
 		///<param name="values">The source for the key's properties.</param>
 		public override void Load(System.Collections.IDictionary values)
 		{
+			if (values != null) id = (string)values["id"];
 		}
 
 		///<summary>
@@ -81,7 +81,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		///<returns>A dictionary. </returns>
 		public override System.Collections.IDictionary ToDictionary()
-		{return default(System.Collections.IDictionary);
+		{return new Hashtable { { "id", id } };
 		}
 
 		///<summary>

@@ -437,10 +437,10 @@ namespace CalvaNix.Services
 		#region Insert Methods
 		
 		/// <summary>
-		/// 	Insert operation for a DZ_CKQYXXCXSQB record; no row is written.
+		/// 	Insert operation for a DZ_CKQYXXCXSQB record.
 		/// </summary>
 		/// <param name="entity">An initialized <see cref="DZ_CKQYXXCXSQB"/> instance.</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>True when the row was written.</returns>
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(DZ_CKQYXXCXSQB entity)
 		{
@@ -448,9 +448,7 @@ namespace CalvaNix.Services
 			
 			#endregion
 			
-			// The entity is never read, so a null or partly filled entity also gets true, and a
-			// data-bound insert reports success.
-			bool result = true;
+			bool result = CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Insert(entity);
 			
 			// retResult only copies result; nothing between the two lines changes it.
 			bool retResult=result;
@@ -458,13 +456,11 @@ namespace CalvaNix.Services
 
 			#endregion
 			
-			// No key or generated value is written back to the entity, so its properties stay as
-			// the caller set them.
 			return retResult;
 		}
 
 		/// <summary>
-		/// 	Batch insert operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; no rows are written.
+		/// 	Batch insert operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
 		/// <returns>Always <c>null</c>.</returns>
@@ -482,10 +478,10 @@ namespace CalvaNix.Services
         #region Update Methods
    
 		/// <summary>
-		/// 	Update operation for a DZ_CKQYXXCXSQB record; no row is written.
+		/// 	Update operation for a DZ_CKQYXXCXSQB record.
 		/// </summary>
 		/// <param name="entity">An initailized instance of <see cref="DZ_CKQYXXCXSQB"/>.</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>True when the row was written.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(DZ_CKQYXXCXSQB entity)
 		{
@@ -493,8 +489,7 @@ namespace CalvaNix.Services
 			
 			#endregion		
 		
-			// The entity is never read, so this is true for any argument, null included.
-			bool result = true;
+			bool result = CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Update(entity);
 			#region Update Collections
 			
 			#endregion
@@ -507,13 +502,11 @@ namespace CalvaNix.Services
 			#region After Update IDataReader
 			#endregion
 			
-			// The entity's properties are not changed, so any state the caller holds on it stays
-			// as it was.
 			return retResult;
 		}
         
 		/// <summary>
-		/// 	Batch update operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; no rows are written.
+		/// 	Batch update operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
 		/// <returns>Always <c>null</c>.</returns>
@@ -527,10 +520,10 @@ namespace CalvaNix.Services
 		}        
         
         /// <summary>
-		/// 	Save operation for a DZ_CKQYXXCXSQB record; no row is written.
+		/// 	Save operation for a DZ_CKQYXXCXSQB record.
 		/// </summary>
 		/// <param name="entity">An initailized instance of <see cref="DZ_CKQYXXCXSQB"/></param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The saved entity.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
         public override DZ_CKQYXXCXSQB Save(DZ_CKQYXXCXSQB entity)
 		{
@@ -538,13 +531,11 @@ namespace CalvaNix.Services
 			
 			#endregion
 			
-		    // The passed entity is not returned, so code written as entity = service.Save(entity)
-		    // leaves the caller with null; keep the original reference if it is still needed.
-		    return null;
+		    return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Save(entity);
  		}
 
 		/// <summary>
-		/// 	Batch save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; no rows are written.
+		/// 	Batch save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
 		/// <returns>Always <c>null</c>.</returns>
@@ -561,10 +552,10 @@ namespace CalvaNix.Services
 		#region Delete Methods
 	
 		/// <summary>
-		/// 	Delete operation for a DZ_CKQYXXCXSQB record; no row is removed.
+		/// 	Delete operation for a DZ_CKQYXXCXSQB record.
 		/// </summary>
 		/// <param name="entity">An instance of <see cref="DZ_CKQYXXCXSQB"/> class.</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>True when the row was removed.</returns>
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(DZ_CKQYXXCXSQB entity)
         {
@@ -572,13 +563,11 @@ namespace CalvaNix.Services
 
 			#endregion
 			
-			// True comes back for any entity, null included, so a data-bound delete always reports
-			// success and the record stays in later Find results.
-			return true;
+			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Delete(entity);
 		}
 		
 		/// <summary>
-		/// 	Batch delete operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; no rows are removed.
+		/// 	Batch delete operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
 		/// <returns>Always <c>null</c>.</returns>
@@ -592,7 +581,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Delete operation through a DZ_CKQYXXCXSQBKey key; no row is removed.
+		/// 	Delete operation through a DZ_CKQYXXCXSQBKey key.
 		/// </summary>
 		/// <param name="key">DZ_CKQYXXCXSQBKey Key.</param>
 		/// <returns>Always <c>true</c>.</returns>
@@ -602,7 +591,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Delete operation through an Id key; no row is removed.
+		/// 	Delete operation through an Id key.
 		/// </summary>
 		/// <param name="_id"></param>
 		/// <returns>Always <c>true</c>.</returns>

@@ -245,9 +245,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public override bool Insert(CalvaNix.Entities.DZ_LLJG_MSZM entity)
 		{	
-			// returnResult starts true and nothing changes it, so Insert reports success for any
-			// entity, null included, and the entity is left exactly as passed in.
-			bool returnResult = true;
+			bool returnResult = CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Insert(entity);
 
 			return returnResult;
 		}
@@ -276,9 +274,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(CalvaNix.Entities.DZ_LLJG_MSZM entity)
 		{
-			// As with Insert, returnResult is true on the only path, so Update reports success
-			// whatever the entity holds.
-			bool returnResult = true;
+			bool returnResult = CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.Update(entity);
 
 			return returnResult;
 			}

@@ -262,12 +262,7 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.WM_TSSB_JH_FK GetByid(System.String _id, int start, int pageLength, out int count)
 		{
-			// count is set to 0 to satisfy the out-parameter rule. It is the only value this
-			// overload ever reports, whatever _id, start and pageLength are.
-			count = 0;
-			// Returns null alongside count 0. Callers reading both values see no entity and a zero
-			// total for any id.
-			return null;
+			return GetByid(null, _id, start, pageLength, out count);
 		}		
 		#endregion
 
