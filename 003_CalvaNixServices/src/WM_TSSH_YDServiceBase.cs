@@ -44,44 +44,12 @@ namespace CalvaNix.Services
 		private static readonly bool noTranByDefault = false;
 
 		/// <summary>
-		/// Takes one argument per record column, including the nullable dates _shrq and _fkrq, but
-		/// reads none of them; no entity is built or stored, so any set of values, null dates
-		/// included, yields null.
+		/// Takes one argument per record column, including the nullable dates _shrq and _fkrq, and
+		/// builds the record in memory through the entity's own factory; nothing is stored.
 		/// </summary>
 		public static WM_TSSH_YD CreateWM_TSSH_YD(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _datastatus, System.String _hgqydm, System.String _nsrsbh, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, System.String _shlb, System.String _yddx, System.String _ydjb, System.String _yddm, System.String _ydms, System.String _clyj, System.String _clbz, System.String _ywlx, System.String _bz, System.String _blzd1, System.String _blzd2, System.Decimal _blzd3, System.Decimal _blzd4, System.DateTime? _shrq, System.DateTime? _fkrq, System.String _fk_hzb_id, System.String _sb_hzb_id)
 		{
-			WM_TSSH_YD newObj = new WM_TSSH_YD();
-			newObj.id = _id;
-			newObj.adder = _adder;
-			newObj.addtime = _addtime;
-			newObj.moder = _moder;
-			newObj.modtime = _modtime;
-			newObj.delstatus = _delstatus;
-			newObj.datastatus = _datastatus;
-			newObj.hgqydm = _hgqydm;
-			newObj.nsrsbh = _nsrsbh;
-			newObj.sbny = _sbny;
-			newObj.pc = _pc;
-			newObj.glh = _glh;
-			newObj.sbxh = _sbxh;
-			newObj.shlb = _shlb;
-			newObj.yddx = _yddx;
-			newObj.ydjb = _ydjb;
-			newObj.yddm = _yddm;
-			newObj.ydms = _ydms;
-			newObj.clyj = _clyj;
-			newObj.clbz = _clbz;
-			newObj.ywlx = _ywlx;
-			newObj.bz = _bz;
-			newObj.blzd1 = _blzd1;
-			newObj.blzd2 = _blzd2;
-			newObj.blzd3 = _blzd3;
-			newObj.blzd4 = _blzd4;
-			newObj.shrq = _shrq;
-			newObj.fkrq = _fkrq;
-			newObj.fk_hzb_id = _fk_hzb_id;
-			newObj.sb_hzb_id = _sb_hzb_id;
-			return newObj;
+			return WM_TSSH_YD.CreateWM_TSSH_YD(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _hgqydm, _nsrsbh, _sbny, _pc, _glh, _sbxh, _shlb, _yddx, _ydjb, _yddm, _ydms, _clyj, _clbz, _ywlx, _bz, _blzd1, _blzd2, _blzd3, _blzd4, _shrq, _fkrq, _fk_hzb_id, _sb_hzb_id);
 		}
 		
 		/// <summary>Gets the dynamic security context.</summary>
