@@ -464,7 +464,7 @@ namespace CalvaNix.Services
 			// GetSortClause turns the sort collection into an order-by string. count comes
 			// straight from the repository's out value; no GetTotalItems query is run, unlike in
 			// the string order-by overload.
-			return _repository.Find(whereClause,GetSortClause (sortColumns), start, pageLength, out count);
+			return _repository.Find(whereClause,SortColumnsToString (sortColumns), start, pageLength, out count);
 		}
 		
 		/// <summary>
