@@ -390,7 +390,7 @@ namespace CalvaNix.Services
 			// Each item goes through Save rather than straight to Insert, so an item whose IsNew
 			// is false is updated instead. The whole list runs inside one TransactionManager call,
 			// and the list that call returns is handed back.
-			return CalvaNix.Data.TransactionManager.ExecuteReturn(new BatchSaveDelegate<CalvaNix.Entities.TS12_QYZC_RZB>(Save), entityCollection);
+			return ExecuteReturn(new BatchSaveDelegate<CalvaNix.Entities.TS12_QYZC_RZB>(Save), entityCollection);
 		}
 		#endregion Insert Methods
 		
@@ -421,7 +421,7 @@ namespace CalvaNix.Services
 			// This uses the same per-item Save as the batch Insert, so new items in the list are
 			// inserted; the caller's own list object is returned rather than the value
 			// ExecuteReturn gives back.
-			CalvaNix.Data.TransactionManager.ExecuteReturn(new BatchSaveDelegate<CalvaNix.Entities.TS12_QYZC_RZB>(Save), entityCollection);
+			ExecuteReturn(new BatchSaveDelegate<CalvaNix.Entities.TS12_QYZC_RZB>(Save), entityCollection);
 			return entityCollection;
 		}
         
@@ -459,7 +459,7 @@ namespace CalvaNix.Services
 			// Unlike the batch Insert and Update, this uses ExecuteNonQuery, so nothing comes back
 			// from the transaction call; the input list is returned, and its entities are the same
 			// references that Save returned.
-			CalvaNix.Data.TransactionManager.ExecuteNonQuery(new BatchSaveDelegate<CalvaNix.Entities.TS12_QYZC_RZB>(Save), entityCollection);
+			ExecuteNonQuery(new BatchSaveDelegate<CalvaNix.Entities.TS12_QYZC_RZB>(Save), entityCollection);
 			return entityCollection;
 		}
 		#endregion Save Methods
@@ -491,7 +491,7 @@ namespace CalvaNix.Services
 			// One of this class's Delete overloads is wrapped in the BatchDeleteDelegate and run
 			// for the list inside one TransactionManager.ExecuteNonQuery; the input list is
 			// returned regardless of the per-item results.
-			CalvaNix.Data.TransactionManager.ExecuteNonQuery(new BatchDeleteDelegate<CalvaNix.Entities.TS12_QYZC_RZB,CalvaNix.Entities.TS12_QYZC_RZBKey>(Delete), entityCollection);
+			ExecuteNonQuery(new BatchDeleteDelegate<CalvaNix.Entities.TS12_QYZC_RZB,CalvaNix.Entities.TS12_QYZC_RZBKey>(Delete), entityCollection);
 			return entityCollection;
 		}
 		/// <summary>
@@ -596,7 +596,7 @@ namespace CalvaNix.Services
 				{
 				    // Six of the entity's own properties are the proc arguments, and the proc's
 				    // result replaces the whole collection on the entity.
-				    entity.TS12_QYZC_RZB_NW_Select_ResultCollection = DataRepository.Provider.TS12_QYZC_RZB_NW_Select_Proc(entity.Id,entity.NSRMC,entity.NSRSBH,entity.SBNY,entity.TSJGDM,entity.YWZJ);
+				    entity.TS12_QYZC_RZB_NW_Select_ResultCollection = DataRepository.Provider.TS12_QYZC_RZB_NW_Select_Proc(entity.Id,entity.TaxpayerName,entity.TaxpayerIdNo,entity.DeclarationYearMonth,entity.TaxAuthorityCode,entity.BusinessCertificate);
 				}
 				// SetIndex pairs with the GetIndex call just above, using the same type name, and
 				// runs whether or not the fetch took place.
@@ -702,7 +702,7 @@ namespace CalvaNix.Services
 
             // CalvaNix.Entities.TS12_QYZC_RZB_NW_Select_Result objects
             if (entity.TS12_QYZC_RZB_NW_Select_ResultCollection != null && CanDeepSave(entity.TS12_QYZC_RZB_NW_Select_ResultCollection, "TS12_QYZC_RZB_NW_Select_Result[]", deepSaveType, childTypes))
-                result = DataRepository.TS12_QYZC_RZB_NW_Select_ResultProvider.Save(entity.TS12_QYZC_RZB_NW_Select_ResultCollection) && result ; 
+                result = DataRepository.TS12_QYZC_RZBProvider.Save(entity.TS12_QYZC_RZB_NW_Select_ResultCollection) != null && result ; 
 
 			// This is false only when CanDeepSave refused the entity or the result provider's Save
 			// returned false; the only write this method makes is the child result collection.
@@ -743,7 +743,7 @@ namespace CalvaNix.Services
             	// after an earlier entity has set result to false; for example, a false on the
             	// second of three entities still lets the third be saved.
             	if (entity.TS12_QYZC_RZB_NW_Select_ResultCollection != null && CanDeepSave(entity.TS12_QYZC_RZB_NW_Select_ResultCollection, "TS12_QYZC_RZB_NW_Select_Result[]", deepSaveType, childTypes))
-					result = DataRepository.TS12_QYZC_RZB_NW_Select_ResultProvider.Save(entity.TS12_QYZC_RZB_NW_Select_ResultCollection) && result ;
+					result = DataRepository.TS12_QYZC_RZBProvider.Save(entity.TS12_QYZC_RZB_NW_Select_ResultCollection) != null && result ;
             }
 
 			// This is true only when every Save attempted returned true; entities skipped by the
