@@ -1895,7 +1895,7 @@ namespace CalvaNix.Entities
 		public virtual WM_DZ_CKZNXZMKey EntityId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return _entityId; }
+			get { if (_entityId == null) _entityId = new WM_DZ_CKZNXZMKey(); _entityId.id = this.id; return _entityId; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _entityId = value; }
 		}

@@ -189,10 +189,10 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 		// Each AppendEquals adds one column test along with that column's position in the index, 0
 		// to 3. The third argument is false for the first test and true once Query already holds
 		// an entry, so the tests are chained in the order HGQYDM, SBNY, PC, SBXH.
-		Query.AppendEquals(WM_DZ_CKZNXZMColumn._HGQYDM, _hgqydm, Query.Count > 0, KeyType.Index, 0);
-		Query.AppendEquals(WM_DZ_CKZNXZMColumn._SBNY, _sbny, Query.Count > 0, KeyType.Index, 1);
-		Query.AppendEquals(WM_DZ_CKZNXZMColumn._PC, _pc, Query.Count > 0, KeyType.Index, 2);
-		Query.AppendEquals(WM_DZ_CKZNXZMColumn._SBXH, _sbxh, Query.Count > 0, KeyType.Index, 3);
+		Query.AppendEquals(WM_DZ_CKZNXZMColumn.hgqydm, _hgqydm, Query.Count > 0, KeyType.Index, 0);
+		Query.AppendEquals(WM_DZ_CKZNXZMColumn.sbny, _sbny, Query.Count > 0, KeyType.Index, 1);
+		Query.AppendEquals(WM_DZ_CKZNXZMColumn.pc, _pc, Query.Count > 0, KeyType.Index, 2);
+		Query.AppendEquals(WM_DZ_CKZNXZMColumn.sbxh, _sbxh, Query.Count > 0, KeyType.Index, 3);
 		
 		// Only the window from Start for PageLength rows comes back, while TotalRecords counts
 		// every matching row. For example, with start 20 and pageLength 10 on a 35-row match, rows
@@ -250,7 +250,7 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 		
 		// Only the _ID column is tested here, at index position 0. The paging window still
 		// applies, even though a single entity is returned.
-		Query.AppendEquals(WM_DZ_CKZNXZMColumn._ID, _id, Query.Count > 0, KeyType.Index, 0);
+		Query.AppendEquals(WM_DZ_CKZNXZMColumn.id, _id, Query.Count > 0, KeyType.Index, 0);
 		
 		TList<WM_DZ_CKZNXZM> rows = Query.ExecuteReader();
 		totalCount = Query.TotalRecords;
@@ -907,7 +907,7 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 		bool isDirtyObject = false;
 		// A record that is not marked dirty is not saved in this step, but its children are still
 		// visited below.
-		if (entity.IsDirty())
+		if (entity.IsDirty)
 		{
 			isDirtyObject = true; 
 			// Saving the parent before the children means its row is written before any child is

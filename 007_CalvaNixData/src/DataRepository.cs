@@ -33,7 +33,7 @@ namespace CalvaNix.Data
 	/// Data Access Layer DAL providers based on information contained in the .config file for the specific application.
 	///</summary>
 	[CLSCompliant(true)]	
-	public sealed class DataRepository
+	public sealed partial class DataRepository
 	{
 
 		#region Static Fields
