@@ -46,7 +46,7 @@ namespace CalvaNix.Services
 
 		#region Static Factory method	
 		/// <summary>
-		///		Factory method for the <see cref="CATEGORYVALUE"/> type. Returns null.
+		///		Factory method for the <see cref="CATEGORYVALUE"/> type.
 		///</summary>
 		public static CATEGORYVALUE CreateCATEGORYVALUE(System.String _id, System.Int64 _adder, System.DateTime _addtime, System.Int64 _moder, System.DateTime _modtime, System.Int64 _delstatus, System.String _categoryid, System.String _parentid, System.String _itemkey, System.String _displayname, System.String _itemvalue, System.String _sortcode, System.Int64 _indexid, System.String _remark)
 		{
@@ -67,7 +67,7 @@ namespace CalvaNix.Services
 		#region Get By Index Functions
 		
 		/// <summary>
-		/// 	Gets a row based on its primary key. Returns null.
+		/// 	Gets a row based on its primary key.
 		/// </summary>
 		/// <param name="key"><see cref="CATEGORYVALUE"/> instance key.</param>
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, false)]
@@ -300,7 +300,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Sorted search. Returns null.
+		/// 	Sorted search.
 		/// </summary>
 		///<param name="whereClause">Parameter that holds 'Filtering' expression.</param>
 		///<param name="orderBy">Order by clause</param>
@@ -316,8 +316,7 @@ namespace CalvaNix.Services
 		///<returns>List of <c>CATEGORYVALUE</c> objects.</returns>
 		public virtual TList<CATEGORYVALUE> Find(CalvaNix.Data.IFilterParameterCollection parameters)
 		{
-			// The empty string picks the orderBy overload below, which returns null, so this call
-			// always yields null.
+			// The empty string picks the orderBy overload below, which asks the provider.
 			int count = -1;
 			return Find(parameters, string.Empty, 0, int.MaxValue, out count);
 		}
@@ -332,7 +331,7 @@ namespace CalvaNix.Services
 		public virtual TList<CATEGORYVALUE> Find(CalvaNix.Data.IFilterParameterCollection parameters, CalvaNix.Data.ISortColumnCollection sortColumns)
 		{
 			int count = -1;
-			// Goes to the sort-column overload below, which sets count to -1 and returns null.
+			// Goes to the sort-column overload below, which asks the provider.
 			return Find(parameters, sortColumns, 0, int.MaxValue, out count);
 		}
 		
@@ -345,12 +344,12 @@ namespace CalvaNix.Services
 		public virtual TList<CATEGORYVALUE> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy)
 		{
 			int count = -1;
-			// Goes to the orderBy overload below, so the result is null and count ends at -1.
+			// Goes to the orderBy overload below, which asks the provider.
 			return Find(parameters, orderBy, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
-		/// 	Paged search by filter parameters and sort columns. Returns null.
+		/// 	Paged search by filter parameters and sort columns.
 		/// </summary>
 		///<param name="parameters">Parameters that hold 'Filtering' and 'Sorting' expression.</param>
 		///<param name="count">Count of total rows.</param>
@@ -362,7 +361,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Paged search by filter parameters and sort expression. Returns null.
+		/// 	Paged search by filter parameters and sort expression.
 		/// </summary>
 		///<param name="parameters">Parameters that hold 'Filtering' and 'Sorting' expression.</param>
 		public virtual TList<CATEGORYVALUE> Find(CalvaNix.Data.IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
@@ -376,10 +375,10 @@ namespace CalvaNix.Services
 		#region Insert Methods
 
         /// <summary>
-        /// 	Insert hook for a CATEGORYVALUE record; always reports success.
+        /// 	Insert hook for a CATEGORYVALUE record; returns the provider's result.
         /// </summary>
         /// <param name="entity"></param>
-        /// <returns>Returns true.</returns>
+        /// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Insert, false)]
 		public override bool Insert(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
@@ -387,7 +386,7 @@ namespace CalvaNix.Services
 		}
 	
 		/// <summary>
-		/// 	Insert hook for multiple rows. Returns null.
+		/// 	Insert hook for multiple rows.
 		/// </summary>
 		/// <param name="entityCollection">Values to add.</param>
 		[DataObjectMethod(DataObjectMethodType.Insert)]
@@ -403,10 +402,10 @@ namespace CalvaNix.Services
 		#region Update Methods
 
 		/// <summary>
-		/// 	Update hook for a row; always reports success.
+		/// 	Update hook for a row; returns the provider's result.
 		/// </summary>
 		/// <param name="entity"></param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool Update(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
@@ -414,7 +413,7 @@ namespace CalvaNix.Services
 		}
 	
 		/// <summary>
-		/// 	Update hook for multiple rows. Returns null.
+		/// 	Update hook for multiple rows.
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<CATEGORYVALUE> Update(TList<CATEGORYVALUE> entityCollection)
@@ -426,7 +425,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Save hook for a row. Returns null.
+		/// 	Save hook for a row.
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.CATEGORYVALUE Save(CalvaNix.Entities.CATEGORYVALUE entity)
@@ -435,7 +434,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Save hook for a collection of CATEGORYVALUE items. Returns null.
+		/// 	Save hook for a collection of CATEGORYVALUE items.
 		/// </summary>
 		/// <param name="entityCollection">Values to save.</param>
 		[DataObjectMethod(DataObjectMethodType.Update)]
@@ -451,9 +450,9 @@ namespace CalvaNix.Services
 		#region Delete Methods
 		
 		/// <summary>
-		/// 	Delete hook for a row; always reports success.
+		/// 	Delete hook for a row; returns the provider's result.
 		/// </summary>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public override bool Delete(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
@@ -461,7 +460,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Delete hook for multiple rows. Returns null.
+		/// 	Delete hook for multiple rows.
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<CATEGORYVALUE> Delete(TList<CATEGORYVALUE> entityCollection)
@@ -473,20 +472,20 @@ namespace CalvaNix.Services
 		}
 
 		/// <summary>
-		/// Delete hook by key; always reports success.
+		/// Delete hook by key; returns the provider's result.
 		/// </summary>
 		/// <param name="key">A <see cref="CATEGORYVALUEKey"/> class that holds the primary key of the row.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		public bool Delete(CalvaNix.Entities.CATEGORYVALUEKey key)
 		{
 			return CalvaNix.Data.DataRepository.CATEGORYVALUEProvider.Delete(key);
 		}	
 		
 		/// <summary>
-		/// Delete hook by id; always reports success.
+		/// Delete hook by id; returns the provider's result.
 		/// </summary>
 		/// <param name="_id"></param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _id)
 		{
@@ -500,7 +499,7 @@ namespace CalvaNix.Services
 				#region DeepLoadByid
 			
 		/// <summary>
-		///		Deep load hook by id. Returns null.
+		///		Deep load hook by id.
 		/// </summary>
 		/// <param name="_id"></param>
 		/// <param name="deep">Get child object types</param>
@@ -578,10 +577,10 @@ namespace CalvaNix.Services
 		#region Deep Save
 
 		/// <summary>
-		/// Deep save hook for an entity; always reports success.
+		/// Deep save hook for an entity; returns the provider's result.
 		/// </summary>
 		/// <param name="entity"></param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CalvaNix.Entities.CATEGORYVALUE entity)
 		{
@@ -589,9 +588,9 @@ namespace CalvaNix.Services
 		}
 
 		/// <summary>
-		/// Deep save hook for an entity; always reports success.
+		/// Deep save hook for an entity; returns the provider's result.
 		/// </summary>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override bool DeepSave(CalvaNix.Entities.CATEGORYVALUE entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
@@ -599,10 +598,10 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		///	Deep save hook for an entity collection; always reports success.
+		///	Deep save hook for an entity collection; returns the provider's result.
 		/// </summary>
 		/// <param name="entityCollection">The entity collection.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<CATEGORYVALUE> entityCollection)
 		{
@@ -610,7 +609,7 @@ namespace CalvaNix.Services
 		}
 
 		/// <summary>
-		///		Deep save hook for a <see cref="TList{CATEGORYVALUE}"/>; always reports success.
+		///		Deep save hook for a <see cref="TList{CATEGORYVALUE}"/>; returns the provider's result.
 		/// </summary>
 		/// <param name="entityCollection">The <see cref="TList{CATEGORYVALUE}"/> instance.</param>
 		/// <param name="deepSaveType">Specifies the kind of deep save (through an IncludeChildren or a  ExcludeChildren</param>
