@@ -38,9 +38,9 @@ namespace CalvaNix.Services
 		#region DynamicClassFactory
 		
 		/// <summary>
-		///	Factory method for <see cref="DZ_CKQYXXCXSQB"/>; no instance is created.
+		///	Factory method for <see cref="DZ_CKQYXXCXSQB"/>; builds the record through the entity's own factory.
 		/// </summary>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The new record.</returns>
 		public static DZ_CKQYXXCXSQB CreateDZ_CKQYXXCXSQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _nsrsbh, string _hgqydm, string _qymc, string _sbny, string _pc, string _sbxh, string _tsjgdm, string _dzzl, string _dzmc, string _dzhm, DateTime? _dzrq, string _qrbz, string _qrjg, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4)
 		{
 			return DZ_CKQYXXCXSQB.CreateDZ_CKQYXXCXSQB(_id, _adder, _addtime, _moder, _modtime, _delstatus, _datastatus, _ysbrq, _zssbrq, _nsrsbh, _hgqydm, _qymc, _sbny, _pc, _sbxh, _tsjgdm, _dzzl, _dzmc, _dzhm, _dzrq, _qrbz, _qrjg, _bz, _blzd1, _blzd2, _blzd3, _blzd4);
@@ -51,7 +51,7 @@ namespace CalvaNix.Services
         #region SecurityContext
 
         /// <summary>
-        ///  Gets the SecurityContext for the current class; always <c>null</c>.
+        ///  Gets the SecurityContext for the current class.
         /// </summary>
         public static SecurityContext<DZ_CKQYXXCXSQB> SecurityContext
         {
@@ -66,7 +66,7 @@ namespace CalvaNix.Services
         #region Get By Index Functions
 		
 		/// <summary>	
-		///		Gets a record through an unique index; always <c>null</c>.
+		///		Gets a record through an unique index.
 		/// </summary>		
 		///	<param name="key">A <see cref="DZ_CKQYXXCXSQBKey"/> 
 		///    instance.</param>		
@@ -264,7 +264,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// 	Finds rows using specified filters and sorts; always <c>null</c>.
+		/// 	Finds rows using specified filters and sorts.
         /// </summary> 
 		/// <param name="whereClause"></param>
 		/// <param name="orderBy"></param>
@@ -463,7 +463,7 @@ namespace CalvaNix.Services
 		/// 	Batch insert operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The collection passed in.</returns>
 		[DataObjectMethod(DataObjectMethodType.Insert)]
 		public virtual TList<DZ_CKQYXXCXSQB> Insert(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
@@ -509,7 +509,7 @@ namespace CalvaNix.Services
 		/// 	Batch update operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The collection passed in.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DZ_CKQYXXCXSQB> Update(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
@@ -538,7 +538,7 @@ namespace CalvaNix.Services
 		/// 	Batch save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The collection passed in.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DZ_CKQYXXCXSQB> Save(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
@@ -570,7 +570,7 @@ namespace CalvaNix.Services
 		/// 	Batch delete operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>.
 		/// </summary>
 		/// <param name="entityCollection">A collection of DZ_CKQYXXCXSQB instances.</param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The collection passed in.</returns>
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<DZ_CKQYXXCXSQB> Delete(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
@@ -584,7 +584,7 @@ namespace CalvaNix.Services
 		/// 	Delete operation through a DZ_CKQYXXCXSQBKey key.
 		/// </summary>
 		/// <param name="key">DZ_CKQYXXCXSQBKey Key.</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>The provider's result.</returns>
 		public  bool Delete(DZ_CKQYXXCXSQBKey key)
 		{
 			return CalvaNix.Data.DataRepository.DZ_CKQYXXCXSQBProvider.Delete(key);
@@ -594,7 +594,7 @@ namespace CalvaNix.Services
 		/// 	Delete operation through an Id key.
 		/// </summary>
 		/// <param name="_id"></param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(string _id)
 		{
@@ -607,7 +607,7 @@ namespace CalvaNix.Services
 		
 		#region DeepLoadByid
 		/// <summary>
-		/// 	Deep-loading operation through the Id index; always <c>null</c>.
+		/// 	Deep-loading operation through the Id index.
 		/// </summary>
 		/// <param name="_id"></param>
 		/// <param name="deep"><see cref="System.Boolean"/> instance. </param>
@@ -627,7 +627,7 @@ namespace CalvaNix.Services
 		#region DeepLoad by Type[] PropertyCollection
 		
 		/// <summary>
-		///		Deep-loading operation for an entity; nothing is loaded.
+		///		Deep-loading operation for an entity; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entity">DZ_CKQYXXCXSQB instance</param>
 		[DataObjectMethod(DataObjectMethodType.Select)]
@@ -637,7 +637,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		///		Deep-loading operation for an entity; nothing is loaded.
+		///		Deep-loading operation for an entity; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entity">DZ_CKQYXXCXSQB instance</param>
 		/// <param name="deep">true indicates the deep-loading state.</param>
@@ -648,7 +648,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		///		Deep-loading operation for an entity; nothing is loaded.
+		///		Deep-loading operation for an entity; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entity">DZ_CKQYXXCXSQB instance</param>
 		/// <param name="deep">true indicates the deep-loading state.</param>
@@ -665,7 +665,7 @@ namespace CalvaNix.Services
 		
 		#region List<DZ_CKQYXXCXSQB>
 		/// <summary>
-		/// Deep-loading operation for a collection; nothing is loaded.
+		/// Deep-loading operation for a collection; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entityCollection">TList of DZ_CKQYXXCXSQB</param>
 		[DataObjectMethod(DataObjectMethodType.Select)]
@@ -675,7 +675,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary> 
-		/// Deep-loading operation for a collection; nothing is loaded.
+		/// Deep-loading operation for a collection; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entityCollection">TList of DZ_CKQYXXCXSQB</param>
 		/// <param name="deep">true indicates the deep-loading state.</param>
@@ -686,7 +686,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// Deep-loading operation for a collection; nothing is loaded.
+		/// Deep-loading operation for a collection; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entityCollection">TList of DZ_CKQYXXCXSQB</param>
 		/// <param name="deep">true indicates the deep-loading state.</param>
@@ -707,10 +707,10 @@ namespace CalvaNix.Services
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep save operation for an entity; nothing is saved.
+		/// Deep save operation for an entity; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entity">DZ_CKQYXXCXSQB</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_CKQYXXCXSQB entity)
 		{
@@ -718,12 +718,12 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// Deep save operation for an entity; nothing is saved.
+		/// Deep save operation for an entity; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entity">DZ_CKQYXXCXSQB</param>
 		/// <param name="deepSaveType">The deep save type filter.</param>
 		/// <param name="childTypes">Array of optional child types.</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(DZ_CKQYXXCXSQB entity, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{
@@ -731,10 +731,10 @@ namespace CalvaNix.Services
 		}
 
 		/// <summary>
-		/// Deep save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; nothing is saved.
+		/// Deep save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entityCollection">TList of DZ_CKQYXXCXSQB</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<DZ_CKQYXXCXSQB> entityCollection)
 		{
@@ -742,12 +742,12 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// Deep save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; nothing is saved.
+		/// Deep save operation for a <see cref="TList{DZ_CKQYXXCXSQB}"/>; forwards to the table's provider.
 		/// </summary>
 		/// <param name="entityCollection">TList of DZ_CKQYXXCXSQB</param>
 		/// <param name="deepSaveType">The deep save type filter.</param>
 		/// <param name="childTypes">Array of optional child types.</param>
-		/// <returns>Always <c>true</c>.</returns>
+		/// <returns>The provider's result.</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<DZ_CKQYXXCXSQB> entityCollection, DeepSaveType deepSaveType, params System.Type[] childTypes)
 		{

@@ -67,9 +67,8 @@ namespace CalvaNix.Services
 		
 		/// <summary>
 		/// Takes one argument per column, value types for the non-nullable date and decimal columns
-		/// and Nullable&lt;DateTime&gt; for the one optional date. It reads none of them and
-		/// returns null, so any caller that uses the result without a null check gets a
-		/// NullReferenceException on first member access.
+		/// and Nullable&lt;DateTime&gt; for the one optional date, and builds the record through
+		/// the entity's own factory.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TS12_JTGS_SQB CreateTS12_JTGS_SQB(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, DateTime _ysbrq, DateTime _zssbrq, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _nSRSBH, string _tSJGDM, Nullable<DateTime> _jBRQ, string _jBR, string _lSQY_HGQYDM, string _lSQY_NSRSBH, string _lSQY_NSRMC, string _lSQY_SZD, string _lSQY_FRDB, string _lSQY_JTGSDW, decimal _lSQY_JTGSCGBL, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4, string _lsqy_jtgsdwmc, string _sHXYDM)

@@ -265,8 +265,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// Filters and orders by the given strings in name only: both are ignored, and the result
-		/// is null for every input.
+		/// Filters and orders by the given strings through the provider.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override TList<USR> FindSome(string whereClause, string orderBy)
@@ -297,8 +296,8 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// Takes the sort order as a raw string instead of a sort-column collection. Both arguments
-		/// are ignored, and the result is null.
+		/// Takes the sort order as a raw string instead of a sort-column collection and passes
+		/// both to the provider.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters, string orderBy)
@@ -317,7 +316,7 @@ namespace CalvaNix.Services
 		}
 		
 		/// <summary>
-		/// Paged filter search with a string sort order. Nothing is queried.
+		/// Paged filter search with a string sort order, through the provider.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<USR> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)

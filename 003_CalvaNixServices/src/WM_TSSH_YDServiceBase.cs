@@ -310,8 +310,8 @@ namespace CalvaNix.Services
 		#region Update
 
 		/// <summary>
-		/// Marks this overload as the Update method for data-bound controls; it reports true for
-		/// any entity, null included, and leaves the entity unchanged.
+		/// Marks this overload as the Update method for data-bound controls; it returns the
+		/// provider's result.
 		/// </summary>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(WM_TSSH_YD entity)
