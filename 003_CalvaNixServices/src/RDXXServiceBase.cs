@@ -374,7 +374,7 @@ namespace CalvaNix.Services
 		///</summary>
 		///<param name="entity">A <see cref="RDXX"/> instance.</param>
 		/// <returns>
-		/// Always <c>true</c>.
+		/// The provider's result.
 		///</returns>
 		[DataObjectMethod(DataObjectMethodType.Insert)]
        public override bool Insert(RDXX entity)
@@ -423,7 +423,7 @@ namespace CalvaNix.Services
 		///</summary>
 		///<param name="entity">A <see cref="RDXX"/> instance.</param>
 		/// <returns>
-		/// Always <c>true</c>.
+		/// The provider's result.
 		///</returns>
 		[DataObjectMethod(DataObjectMethodType.Update)]
         public override bool Update(RDXX entity)
