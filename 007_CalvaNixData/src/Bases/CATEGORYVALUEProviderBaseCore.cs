@@ -39,7 +39,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of the base Delete.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUEKey key)
 		{
 			return base.Delete(transactionManager, key);
@@ -57,7 +57,7 @@ namespace CalvaNix.Data.Bases
 		///	Deletes a row from the DataSource.
 		/// </summary>
 		/// <param name="_id">. Primary Key.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of Delete.</returns>
 		public bool Delete(string _id)
 		{
 			return Delete(null, _id);
@@ -222,7 +222,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="innerList">A collection of all child entities.</param>
 		/// <param name="deepSaveType">Type the type of DeepSave <see cref="DeepSaveType"/></param>
 		/// <param name="childTypes">Child <see cref="System.Type"/> Types which will be deeply saved.</param>		
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of the base DeepSave.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.CATEGORYVALUE entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)
 		{
 			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);

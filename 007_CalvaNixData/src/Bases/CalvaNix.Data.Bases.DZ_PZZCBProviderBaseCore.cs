@@ -71,7 +71,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <param name="start">Gets the number of rows to skip to get at the first record that you want.</param>
 		/// <param name="pageLength">Gets or sets the number of rows to return.</param>
-		/// <returns>Always returns null.</returns>
+		/// <returns>The result of the base Get.</returns>
 		public override CalvaNix.Entities.DZ_PZZCB Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_PZZCBKey key, int start, int pageLength)
 		{
 			return base.Get(transactionManager, key, start, pageLength);
@@ -86,7 +86,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of the base Delete.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_PZZCBKey key)
 		{
 			return base.Delete(transactionManager, key);
@@ -99,7 +99,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="_id">. Name of Person</param>
 		/// <remarks>Deletes based on the _id index. </remarks>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of Delete.</returns>
 		public bool Delete(System.String _id)
 		{
 			return Delete(null, _id);

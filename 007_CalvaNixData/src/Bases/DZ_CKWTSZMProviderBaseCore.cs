@@ -43,7 +43,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="key">The unique identifier of the row.</param>
 		/// <param name="start">The ordinal indice of the first entity in the actual result set.</param>
 		/// <param name="pageLength">The number of rows to return in this page.</param>
-		/// <returns>Always returns null.</returns>
+		/// <returns>The result of the base Get.</returns>
 		public override CalvaNix.Entities.DZ_CKWTSZM Get(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKWTSZMKey key, int start, int pageLength)
 		{
 			return base.Get(transactionManager, key, start, pageLength);
@@ -290,7 +290,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row.</param>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of the base Delete.</returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKWTSZMKey key)
 		{
 			return base.Delete(transactionManager, key);
@@ -300,7 +300,7 @@ namespace CalvaNix.Data.Bases
 		/// Delete hook for a row identified by its primary key.
 		/// </summary>
 		/// <param name="_id">. Primary Key.</param>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of Delete.</returns>
 		public bool Delete(string _id)
 		{
 			return Delete(null, _id);
@@ -325,7 +325,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="rows">The collection to fill.</param>
 		/// <param name="start">The ordinal indice of the first entity in the actual result set.</param>
 		/// <param name="pageLength">The number of rows to return in this page.</param>
-		/// <returns>Always returns null.</returns>
+		/// <returns>The rows list, filled from the reader.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.DZ_CKWTSZM> Fill(System.Data.IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.DZ_CKWTSZM> rows, int start, int pageLength)
 		{
 			return FillRows(reader, rows, start, pageLength);
@@ -371,14 +371,14 @@ namespace CalvaNix.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep save hook for the <c>CalvaNix.Entities.DZ_CKWTSZM</c> entity; it saves nothing.
+		/// Deep save hook for the <c>CalvaNix.Entities.DZ_CKWTSZM</c> entity; hands on to the base DeepSave.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object.</param>
 		/// <param name="entity"><c>IEntity</c> instance.</param>
 		/// <param name="deepSaveType">Includes or Excludes settings for child <c>IEntity</c> instances.</param>
 		/// <param name="childTypes">Array of <c>Type</c> objects that allow specific path inclusion to specify Type-Specific child-object-graph inclusion/exclusion of property collections and Parent property referneces.</param>
 		/// <param name="innerList">A collection of updated read-only instances that were previously loaded and tracked by the transaction.</param>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of the base DeepSave.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_CKWTSZM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);

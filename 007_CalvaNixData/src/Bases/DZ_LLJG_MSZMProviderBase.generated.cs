@@ -44,7 +44,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of the base Delete.</returns>
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_MSZMKey key)
 		{
@@ -55,7 +55,7 @@ namespace CalvaNix.Data.Bases
 		/// 	Deletes a row from the DataSource.
 		/// </summary>
 		/// <param name="_id"></param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of Delete.</returns>
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(string _id)
 		{

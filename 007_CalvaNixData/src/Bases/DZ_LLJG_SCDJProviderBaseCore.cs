@@ -96,7 +96,7 @@ namespace CalvaNix.Data.Bases
 
 		/// <summary>
 		/// NoInlining keeps the method out of JIT inlining, so it keeps its own stack frame. This
-		/// overload returns null for any _hgqydm, _sbny, _pc and _sbxh, null values included.
+		/// overload reads every matching row through the abstract overload.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh)
@@ -106,8 +106,7 @@ namespace CalvaNix.Data.Bases
 		}
 
 		/// <summary>
-		/// start and pageLength do not affect the result. A call with start 0 and pageLength 10 and
-		/// a call with pageLength 0 both give null.
+		/// start and pageLength choose the page handed on to the abstract overload.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
@@ -117,8 +116,7 @@ namespace CalvaNix.Data.Bases
 		}
 		
 		/// <summary>
-		/// Passing a TransactionManager does not change the outcome: null comes back whether or not
-		/// a transaction is open.
+		/// Reads every matching row through the abstract overload, within the given transaction.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh)
@@ -128,8 +126,7 @@ namespace CalvaNix.Data.Bases
 		}
 		
 		/// <summary>
-		/// Combines a transaction and paging, yet returns null for every argument set, like the
-		/// shorter overloads above.
+		/// Combines a transaction and paging, and hands both on to the abstract overload.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(TransactionManager transactionManager, string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength)
@@ -141,8 +138,8 @@ namespace CalvaNix.Data.Bases
 		
 		
 		/// <summary>
-		/// Unlike the abstract overload below, this one takes no TransactionManager. Its result
-		/// does not depend on the arguments.
+		/// Unlike the abstract overload below, this one takes no TransactionManager; it calls that
+		/// overload with none.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.TList<CalvaNix.Entities.DZ_LLJG_SCDJ> GetByhgqydmsbnypcsbxh(string _hgqydm, string _sbny, string _pc, string _sbxh, int start, int pageLength, out int count)
@@ -160,7 +157,7 @@ namespace CalvaNix.Data.Bases
 		#region GetByid
 
 		/// <summary>
-		/// Looks up by _id alone and returns null for any value, empty string included.
+		/// Looks up by _id alone through the abstract overload.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id)
@@ -171,7 +168,7 @@ namespace CalvaNix.Data.Bases
 
 		
 		/// <summary>
-		/// A paged single-row lookup whose start and pageLength leave the null result unchanged.
+		/// A paged single-row lookup through the abstract overload.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(string _id, int start, int pageLength)
@@ -181,7 +178,7 @@ namespace CalvaNix.Data.Bases
 		}
 		
 		/// <summary>
-		/// The transaction argument is accepted but does not alter the null result.
+		/// Looks up by _id through the abstract overload, within the given transaction.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id)
@@ -191,7 +188,7 @@ namespace CalvaNix.Data.Bases
 		}
 
 		/// <summary>
-		/// Returns null for every combination of transaction, _id, start and pageLength.
+		/// Hands transaction, _id, start and pageLength on to the abstract overload.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public CalvaNix.Entities.DZ_LLJG_SCDJ GetByid(TransactionManager transactionManager, string _id, int start, int pageLength)
@@ -219,8 +216,7 @@ namespace CalvaNix.Data.Bases
 		#endregion
 		#region Fill Methods By group1
 		/// <summary>
-		/// Returns null instead of the rows list passed in, so code that uses the return value gets
-		/// null. The rows list is not changed and reader is not read.
+		/// Reads the page from reader into the rows list passed in and returns that list.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public static TList<DZ_LLJG_SCDJ> Fill(IDataReader reader, TList<DZ_LLJG_SCDJ> rows, int start, int pageLength)

@@ -77,7 +77,7 @@ namespace CalvaNix.Data.Bases
 		/// <summary>
 		/// 	Returns an item from the datasource using the key as search parameter.
 		/// </summary>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The result of the base Get.</returns>
 		public override CalvaNix.Entities.SYS_CONFIG Get(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIGKey key, int start, int pageLength)
 		{
 			return base.Get(transactionManager, key, start, pageLength);
@@ -174,7 +174,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="rows">The collection to fill.</param>
 		/// <param name="start">Row number at which to start reading</param>
 		/// <param name="pageLength">Number of rows to read</param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The rows list, filled from the reader.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.SYS_CONFIG> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.SYS_CONFIG> rows, int start, int pageLength)
 		{
 			return FillRows(reader, rows, start, pageLength);

@@ -261,7 +261,7 @@ namespace CalvaNix.Data.Bases
 		///<param name="key">The composite key</param>
 		///<param name="start">The first record to retrieve.</param>
 		///<param name="pageLength">The number of rows to retrieve.</param> 
-		///<returns>Returns null.</returns>
+		///<returns>The result of the base Get.</returns>
 		/// <remarks>public static CalvaNix.Entities.XX_FPCODE Get(System.String _fpcode_ID)</remarks>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.XX_FPCODE Get(TransactionManager transactionManager, CalvaNix.Entities.XX_FPCODEKey key, int start, int pageLength)

@@ -41,7 +41,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="CalvaNix.Data.TransactionManager"/> object.</param>
 		/// <param name="key">The unique identifier of the row to delete.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of the base Delete.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDSUBKey key)
 		{
@@ -52,7 +52,7 @@ namespace CalvaNix.Data.Bases
 		/// Deletes a row from the DataSource.
 		/// </summary>
 		/// <param name="_iD">. Primary Key.</param>
-		/// <returns>Returns true.</returns>
+		/// <returns>The result of Delete.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool Delete(System.String _iD)
 		{
@@ -80,7 +80,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="key">The unique identifier of the row to retrieve.</param>
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>
-		/// <returns>Returns null.</returns>
+		/// <returns>The result of the base Get.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override CalvaNix.Entities.XX_CKBGDSUB Get(TransactionManager transactionManager, CalvaNix.Entities.XX_CKBGDSUBKey key, int start, int pageLength)
 		{
@@ -213,7 +213,7 @@ namespace CalvaNix.Data.Bases
         /// <param name="rows">The results.</param>
         /// <param name="start">Start fetching records from this position.</param>
         /// <param name="pageLength">How much records to retrive.</param>
-        /// <returns>Returns null.</returns>
+        /// <returns>The rows list, filled from the reader.</returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static TList<XX_CKBGDSUB> Fill(IDataReader reader, TList<XX_CKBGDSUB> rows, int start, int pageLength)
 		{

@@ -45,7 +45,7 @@ namespace CalvaNix.Data.Bases
 		/// <summary>
 		///		Delete by key; performs no deletion here.
 		///</summary>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of the base Delete.</returns>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="key">Key of the row.</param>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.t_frmCktsViewConfigKey key)
@@ -56,7 +56,7 @@ namespace CalvaNix.Data.Bases
 		/// <summary>
 		/// 	Delete by primary key; performs no deletion here.
 		/// </summary>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of Delete.</returns>
 		/// <param name="_iD">Primary Key. -VALUE : T_HLCODE.T_ID</param>
 		public bool Delete(System.String _iD)
 		{
@@ -184,20 +184,20 @@ namespace CalvaNix.Data.Bases
 		}
 		
 		/// <summary>
-		/// Fill a TList&lt;t_frmCktsViewConfig&gt; From a Datareader; reads nothing here.
+		/// Fill a TList&lt;t_frmCktsViewConfig&gt; From a Datareader.
 		/// </summary>
 		/// <param name="reader">An open SqlDataReader</param>
 		/// <param name="rows">A List</param>
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return.</param>
-		/// <returns>Always returns null.</returns>
+		/// <returns>The rows list, filled from the reader.</returns>
 		public static CalvaNix.Entities.TList<t_frmCktsViewConfig> Fill(IDataReader reader, CalvaNix.Entities.TList<t_frmCktsViewConfig> rows, int start, int pageLength)
 		{
 			return FillRows(reader, rows, start, pageLength);
 		}
 		
 		/// <summary>
-		/// Refresh entry point from a data reader; leaves the entity unchanged.
+		/// Refresh entry point from a data reader; sets the entity from the current row.
 		/// </summary>
 		/// <param name="reader">An open SqlDataReader</param>
 		/// <param name="entity">The entity object</param>
@@ -207,7 +207,7 @@ namespace CalvaNix.Data.Bases
 		}
 		
 		/// <summary>
-		/// Refresh entry point from a data set; leaves the entity unchanged.
+		/// Refresh entry point from a data set; sets the entity from the first row.
 		/// </summary>
 		/// <param name="dataSet">The result of a Stored Procedure execution as a <see cref="DataSet"/></param>
 		/// <param name="entity">The entity object</param>
@@ -234,14 +234,14 @@ namespace CalvaNix.Data.Bases
 		
 		#region DeepSave
 		/// <summary>
-		/// Deep save entry point; saves nothing for CalvaNix.Entities.t_frmCktsViewConfig.
+		/// Deep save entry point for CalvaNix.Entities.t_frmCktsViewConfig; hands on to the base DeepSave.
 		/// </summary>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
 		/// <param name="entity">CalvaNix.Entities.t_frmCktsViewConfig instance</param>
 		/// <param name="deepSaveType">CalvaNix.Data.DeepSaveType Enumeration, DeepSaveAll, ShallowSaveOnly, OneLevelDeep</param>
 		/// <param name="childTypes">Array of Types of Child Classes</param>
 		/// <param name="innerList">Internal List for Internal Use</param>
-		/// <returns>Always returns true.</returns>
+		/// <returns>The result of the base DeepSave.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, t_frmCktsViewConfig entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
 			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
