@@ -262,8 +262,7 @@ namespace CalvaNix.Data.Bases
 		#region DeepSave
 
 		/// <summary>
-		/// Reports true without saving entity or any children. A true result says nothing about
-		/// what reached the data source.
+		/// Hands the entity and its children on to the base DeepSave and returns its result.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] 
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DZ_LLJG_SCDJ entity, DeepSaveType deepSaveType, Type[] childTypes, DeepSession innerList)			

@@ -44,7 +44,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>
-		///		Always <c>true</c>.
+		///		The result of the base Delete.
 		///	 </returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIGKey key)
 		{
@@ -55,7 +55,7 @@ namespace CalvaNix.Data.Bases
 		/// Deletes rows from the DataSource.
 		/// </summary>
 		/// <returns>
-		///		Always <see langword="true"/>.
+		///		The result of Delete.
 		///	 </returns>
 		public bool Delete(string _syscfg_ID)
 		{
@@ -222,7 +222,7 @@ namespace CalvaNix.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the object graph of the CalvaNix.Entities.SYS_CONFIG object; nothing is saved for this entity.
+		/// Deep Save the object graph of the CalvaNix.Entities.SYS_CONFIG object; hands on to the base DeepSave.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity"><see cref="CalvaNix.Entities.SYS_CONFIG"/></param>
@@ -230,7 +230,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="childTypes">CalvaNix.Entities.SYS_CONFIG Property Collections type Array To Include or Exclude from Deep Save</param>	
 		/// <param name="innerList">Collection of all objects that have already been Deep Saved.</param>
 		/// <returns>
-		///		Always <c>true</c>.
+		///		The result of the base DeepSave.
 		///	 </returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIG entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{

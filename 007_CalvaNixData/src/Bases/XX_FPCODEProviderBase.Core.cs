@@ -210,7 +210,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="rows">要填充的 TList</param>
 		/// <param name="start">起始行. 0 为第一行</param>
 		/// <param name="pageLength">要填充行数</param>
-		/// <returns>总是返回 null</returns>
+		/// <returns>填充后的 rows</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.XX_FPCODE> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.XX_FPCODE> rows, int start, int pageLength)
 		{

@@ -82,8 +82,7 @@ namespace CalvaNix.Data.Bases
 		#region GetByIDFull - Full Level
 
 		/// <summary>
-		/// Overrides the base lookup by key object; the transaction manager, key, start and
-		/// pageLength are all ignored.
+		/// Overrides the base lookup by key object and hands all arguments on to it.
 		/// </summary>
 		public override CalvaNix.Entities.t_frmCktsViewConfig Get(TransactionManager transactionManager, CalvaNix.Entities.t_frmCktsViewConfigKey key, int start, int pageLength)
 		{
