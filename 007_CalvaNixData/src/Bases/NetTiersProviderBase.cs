@@ -48,8 +48,7 @@ namespace CalvaNix.Data.Bases
 		public abstract bool IsTransactionSupported 
 		{ 
 			// Each concrete provider must answer this itself, since there is no default. The base
-			// CreateTransaction below returns null whatever this reports, so a true here gives no
-			// transaction unless CreateTransaction is overridden as well.
+			// CreateTransaction below opens a TransactionManager whatever this reports.
 			get; 
 		} 
 
