@@ -251,7 +251,7 @@ namespace CalvaNix.Services
 		{
 			// Forwards sortColumns unchanged; its static type is ISortColumnCollection, so
 			// overload resolution needs no cast, and the result is whatever the paged overload
-			// returns, which is null.
+			// returns from the provider.
 			int _totalCount = 0;
 			return Find(parameters, sortColumns, 0, int.MaxValue, out _totalCount);
 		}

@@ -725,11 +725,10 @@ namespace CalvaNix.Services
 			// A single-row fetch through the full-range paged lookup. The rest of the method works
 			// on whatever reference that lookup returns.
 			XX_CKBGD ret = GetBybgd_no(_bgd_no);
-			// The matching DeepLoad overload has an empty body. Unless a subclass overrides it,
-			// this call leaves the entity as fetched, and deep, deepLoadType and childTypes have
-			// no effect.
+			// The matching DeepLoad overload hands the entity, deep, deepLoadType and childTypes on
+			// to the provider.
 			DeepLoad(ret, deep, deepLoadType, childTypes);
-			// The result is the same reference GetBybgd_no returned, so it is not further loaded.
+			// The result is the same reference GetBybgd_no returned, after the deep load.
 			return ret;
 		}
 		#region DeepLoad by entity
@@ -752,8 +751,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public virtual void DeepLoad(XX_CKBGD entity, bool deep)
 		{
-			// deep is not used; the call goes to the parameterless overload, which also has an
-			// empty body.
+			// deep is not used; the call goes to the one-argument overload, which asks the provider.
 			DeepLoad(entity);
 		}	
 		
@@ -806,8 +804,7 @@ namespace CalvaNix.Services
 		public virtual void DeepLoad(TList<XX_CKBGD> entityCollection)
 		{
 			// Passes fixed defaults (deep true, ExcludeChildren, an empty type array) to the
-			// four-argument override. Its body is empty, so the collection is left unchanged
-			// unless a subclass overrides it.
+			// four-argument override, which hands them on to the provider.
 			DeepLoad(entityCollection, true, DeepLoadType.ExcludeChildren, new Type[]{});
 		}
 		

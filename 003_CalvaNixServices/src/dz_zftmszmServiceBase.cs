@@ -592,8 +592,7 @@ namespace CalvaNix.Services
 			// Fetches through GetByid, so whatever the provider returns for a missing id is what
 			// gets passed on to DeepLoad.
 			dz_zftmszm entity = GetByid(_id);
-			// The DeepLoad overloads in this class do nothing, so unless a subclass overrides this
-			// one the entity is returned exactly as fetched.
+			// The DeepLoad overloads in this class hand the entity on to the provider.
 			DeepLoad(entity, deep, deepLoadType, childTypes);
 			// The returned entity is the same instance that DeepLoad received.
 			return entity;

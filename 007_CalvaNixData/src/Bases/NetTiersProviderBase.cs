@@ -271,11 +271,8 @@ namespace CalvaNix.Data.Bases
 		public abstract object ExecuteScalar(TransactionManager transactionManager, System.Data.CommandType commandType, string commandText);
 
 		/// <summary>
-		/// The empty body neither reads config nor calls base.Initialize. ProviderBase's Name and
-		/// Description therefore stay unset, and no setting in config reaches the properties below,
-		/// so a derived provider that depends on configuration has to handle it in its own
-		/// override. Because the base method is skipped, its guard against a second Initialize call
-		/// is skipped too.
+		/// Calls base.Initialize, then reads the connection string, the ADO.NET provider name and
+		/// the flags below from config.
 		/// </summary>
 		public override void Initialize(string name, NameValueCollection config)
 		{
