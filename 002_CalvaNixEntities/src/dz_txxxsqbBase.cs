@@ -729,7 +729,7 @@ namespace CalvaNix.Entities
 		protected internal class dz_txxxsqbEntityData : ICloneable, ICloneableEx
 		{
             /// <summary>
-            /// Both Clone overloads of the holder return null.
+            /// Both Clone overloads of the holder return a memberwise copy.
             /// </summary>
             public object Clone()
             {
