@@ -44,7 +44,7 @@ namespace CalvaNix.Data.Bases
 		/// </summary>
 		/// <param name="key">The unique identifier of the row to delete.</param>
 		/// <returns>
-		///		Always <c>true</c>.
+		///		The result of the base Delete.
 		///	 </returns>
 		public override bool Delete(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIGKey key)
 		{
@@ -55,7 +55,7 @@ namespace CalvaNix.Data.Bases
 		/// Deletes rows from the DataSource.
 		/// </summary>
 		/// <returns>
-		///		Always <see langword="true"/>.
+		///		The result of Delete.
 		///	 </returns>
 		public bool Delete(string _syscfg_ID)
 		{
@@ -77,7 +77,7 @@ namespace CalvaNix.Data.Bases
 		/// <summary>
 		/// 	Returns an item from the datasource using the key as search parameter.
 		/// </summary>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The result of the base Get.</returns>
 		public override CalvaNix.Entities.SYS_CONFIG Get(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIGKey key, int start, int pageLength)
 		{
 			return base.Get(transactionManager, key, start, pageLength);
@@ -174,7 +174,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="rows">The collection to fill.</param>
 		/// <param name="start">Row number at which to start reading</param>
 		/// <param name="pageLength">Number of rows to read</param>
-		/// <returns>Always <c>null</c>.</returns>
+		/// <returns>The rows list, filled from the reader.</returns>
 		public static CalvaNix.Entities.TList<CalvaNix.Entities.SYS_CONFIG> Fill(IDataReader reader, CalvaNix.Entities.TList<CalvaNix.Entities.SYS_CONFIG> rows, int start, int pageLength)
 		{
 			return FillRows(reader, rows, start, pageLength);
@@ -222,7 +222,7 @@ namespace CalvaNix.Data.Bases
 		#region DeepSave Methods
 
 		/// <summary>
-		/// Deep Save the object graph of the CalvaNix.Entities.SYS_CONFIG object; nothing is saved for this entity.
+		/// Deep Save the object graph of the CalvaNix.Entities.SYS_CONFIG object; hands on to the base DeepSave.
 		/// </summary>
 		/// <param name="transactionManager"><see cref="TransactionManager"/> object</param>
 		/// <param name="entity"><see cref="CalvaNix.Entities.SYS_CONFIG"/></param>
@@ -230,7 +230,7 @@ namespace CalvaNix.Data.Bases
 		/// <param name="childTypes">CalvaNix.Entities.SYS_CONFIG Property Collections type Array To Include or Exclude from Deep Save</param>	
 		/// <param name="innerList">Collection of all objects that have already been Deep Saved.</param>
 		/// <returns>
-		///		Always <c>true</c>.
+		///		The result of the base DeepSave.
 		///	 </returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.SYS_CONFIG entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
