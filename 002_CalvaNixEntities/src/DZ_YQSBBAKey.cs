@@ -38,9 +38,9 @@ namespace CalvaNix.Entities
 			public DZ_YQSBBAKey(DZ_YQSBBABase entity) : base()
 			{
 		 	 	 
-	 	 	 // Only the record reference is stored; the key's id field stays null until it is set
-	 	 	 // separately.
+	 	 	 // The record reference is stored, and the key takes the record's id.
 	 	 	 this.Entity = entity;
+	 	 	 this._id = entity.id;
 				 
 			}
 		

@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Transactions;
 using System.Web;
 using System.Xml.Serialization;
 #endregion
@@ -511,9 +512,9 @@ namespace CalvaNix.Services
             // control flow and work card steps never run for rows inserted this way.
             using (TransactionScope transScope = new TransactionScope())
             {
-                // Returns the provider's resulting collection from inside the using block, so the
-                // scope is disposed once the provider call has finished.
-                return DataRepository.DZ_YQSBBAProvider.Insert(entityCollection);
+                // The provider reports a count; the collection passed in is returned from inside
+                // the using block, so the scope is disposed once the provider call has finished.
+                DataRepository.DZ_YQSBBAProvider.Insert(entityCollection); return entityCollection;
             }
 		}		
 		#endregion Insert Methods
@@ -544,9 +545,9 @@ namespace CalvaNix.Services
 		{
             using (TransactionScope transScope = new TransactionScope())
             {
-                // Returns the provider's result directly, so no per-entity logic from this class
-                // runs for the rows in the collection.
-                return DataRepository.DZ_YQSBBAProvider.Update(entityCollection);
+                // Goes to the provider directly, so no per-entity logic from this class runs for the
+                // rows in the collection; the collection passed in is returned.
+                DataRepository.DZ_YQSBBAProvider.Update(entityCollection); return entityCollection;
             }			
 		}
 		
@@ -607,11 +608,11 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<DZ_YQSBBA> Delete(TList<DZ_YQSBBA> entityCollection)
 		{
-            // All deletes in the collection are made inside one TransactionScope; the provider
-            // returns the resulting collection.
+            // All deletes in the collection are made inside one TransactionScope; the collection
+            // passed in is returned.
             using (TransactionScope transScope = new TransactionScope())
             {
-                return DataRepository.DZ_YQSBBAProvider.Delete(entityCollection);
+                DataRepository.DZ_YQSBBAProvider.Delete(entityCollection); return entityCollection;
             }
 		}
 		
