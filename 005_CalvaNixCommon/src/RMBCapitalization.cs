@@ -66,7 +66,7 @@ namespace CalvaNix.Common
                     }
                     if (pos % 4 == 0)
                     {
-                        if (sectionHasDigit)
+                        if (sectionHasDigit || pos == 8) // 亿 stands even when its own group is all zeros
                             rtv.Append(sectionChar[(pos / 4) % 4]);
                         sectionHasDigit = false;
                     }

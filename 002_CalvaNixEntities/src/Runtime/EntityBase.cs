@@ -193,7 +193,7 @@ namespace CalvaNix.Entities
 		/// <summary>Handles the cancelling of a newly added entity.</summary>
 		public delegate void CancelAddNewEventHandler(object sender = null, EventArgs e = null);
 
-		protected EntityState _entityState = EntityState.Unchanged;
+		protected EntityState _entityState = EntityState.Added;
 		protected string _entityTrackingKey;
 		[NonSerialized]
 		protected object _parentCollection;

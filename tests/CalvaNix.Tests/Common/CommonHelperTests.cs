@@ -21,6 +21,8 @@ namespace CalvaNix.Tests.Common {
         [InlineData(1234.56, "壹仟贰佰叁拾肆元伍角陆分")]
         [InlineData(10020, "壹万零贰拾元整")]
         [InlineData(100010000, "壹亿零壹万元整")]
+        [InlineData(100000001, "壹亿零壹元整")]
+        [InlineData(1000000000000, "壹万亿元整")]
         [InlineData(1.05, "壹元零伍分")]
         [InlineData(0.01, "壹分")]
         [InlineData(10, "壹拾元整")]
