@@ -1,80 +1,95 @@
 using System;
-using System.IO;
-using System.Linq;
-using System.Net;
-using System.Text;
-using System.Text.RegularExpressions;
-using System.Threading.Tasks;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using LoginRegister;
 using LoginRegister.WebService;
 using Xunit;
 
 namespace CalvaNix.Tests.LoginRegister {
     /// <summary>
-    /// The sign-in web service can't be had; the configured endpoint (localhost:8731) is answered by
-    /// a loopback listener that builds its reply from the request it receives.
+    /// The sign-in service stand-in (stubs/LoginRegisterServer) answers at the configured endpoint
+    /// (localhost:8731); the client is built from the configuration, as the register window builds it.
     /// </summary>
+    [Collection("Windows")]
     public class JobTests {
-        static string Answer(Func<string, string> reply, Action call) {
-            string received = null;
-            using (var listener = new HttpListener()) {
-                listener.Prefixes.Add("http://localhost:8731/");
-                listener.Start();
-                Task server = Task.Run(() => {
-                    HttpListenerContext ctx = listener.GetContext();
-                    using (var reader = new StreamReader(ctx.Request.InputStream)) received = reader.ReadToEnd();
-                    byte[] body = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + reply(received) + "</s:Body></s:Envelope>");
-                    ctx.Response.ContentType = "text/xml; charset=utf-8";
-                    ctx.Response.OutputStream.Write(body, 0, body.Length);
-                    ctx.Response.Close();
-                });
-                call();
-                server.Wait(10000);
+        static LoginRegisterServer.LoginRegisterServer Server() {
+            var server = new LoginRegisterServer.LoginRegisterServer(8731);
+            server.Start();
+            return server;
+        }
+
+        static void Set(frmRegister form, string field, string text) {
+            ((Control)typeof(frmRegister).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text = text;
+        }
+
+        static void Click(frmRegister form, string handler) {
+            typeof(frmRegister).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+        }
+
+        /// <summary>
+        /// Fills the register window, asks for the code, registers; gives the window's answer and the
+        /// messages it showed (each closed as it opens).
+        /// </summary>
+        static DialogResult Register(string mobile, string pwd, List<string> shown) {
+            using (var form = new frmRegister("320100A"))
+            using (var timer = new Timer { Interval = 100 }) {
+                timer.Tick += delegate {
+                    foreach (Form f in Application.OpenForms) {
+                        if (f != form && f.Visible && f.Modal) {
+                            shown.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                Set(form, "txtMobile", mobile);
+                Click(form, "GetCodeButton_Click");
+                Set(form, "txtVerifyCode", (string)typeof(frmRegister).GetField("SecurityCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                Set(form, "txtPassword", pwd);
+                Set(form, "txtConfirmPassword", pwd);
+                Click(form, "RegisterButton_Click");
+                return form.DialogResult;
             }
-            return received;
         }
 
-        // The program's endpoint, read from its configuration file: Mono's test host does not always
-        // hand the file's system.serviceModel section to WCF.
-        static LoginRegisterWebServiceSoapClient Client() {
-            var endpoint = System.Xml.Linq.XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
-                .Descendants("endpoint").First(e => (string)e.Attribute("name") == "LoginRegisterWebServiceSoap");
-            return new LoginRegisterWebServiceSoapClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress((string)endpoint.Attribute("address")));
-        }
-
-        static string Value(string xml, string name) {
-            return Regex.Match(xml, "<(?:\\w+:)?" + name + "[^>]*>([^<]*)<").Groups[1].Value;
-        }
-
-        // Job 8: the client sends the registration and reads the service's answer.
+        // Job 8: the register window registers through the service and shows its prompt; the same
+        // mobile again is refused with the service's Fail prompt, and the first password stays.
         [Fact]
-        public void RegisterEnterpriseSendsTheRegistration() {
-            Result result = Result.Fail;
-            string prompt = null;
-            string sent = Answer(req => "<RegisterEnterpriseResponse xmlns=\"http://tempuri.org/\"><RegisterEnterpriseResult>Success</RegisterEnterpriseResult><promptStr>registered " + Value(req, "AgentCode") + "/" + Value(req, "Mobile") + "</promptStr></RegisterEnterpriseResponse>",
-                () => {
-                    var client = Client();
-                    result = client.RegisterEnterprise(new EnterpriseRegister { AgentCode = "320100A", Mobile = "13800000000", Pwd = "p", ProductType = ProductType.Network }, out prompt);
-                    client.Close();
-                });
-            Assert.Equal(Result.Success, result);
-            Assert.Equal("registered 320100A/13800000000", prompt);
-            Assert.Equal("Network", Value(sent, "ProductType"));
+        public void RegisterWindowRegistersOnceAMobile() {
+            using (Server()) {
+                var shown = new List<string>();
+                Assert.Equal(DialogResult.OK, Register("13800000001", "p1", shown));
+                Assert.NotEqual(DialogResult.OK, Register("13800000001", "p2", shown));
+                Assert.Equal(new[] { "注册成功！登录名为手机号码13800000001。", "手机号码13800000001已注册！" }, new[] { shown[1], shown[3] });
+
+                var client = new LoginRegisterWebServiceSoapClient();
+                EnterpriseLogin login;
+                string msg;
+                Assert.Equal(Result.Success, client.LoginEnterprise("13800000001", "p1", ProductType.Standard, out login, out msg));
+                Assert.Equal("320100A|13800000001|" + DateTime.Today, login.AgentCode + "|" + login.HgCode + "|" + login.EndDate.Date);
+                client.Close();
+            }
         }
-            // Job 9: login reads the enterprise the service returns; the password change sends old and new password.
+
+        // Job 9: a login needs the registered password; the password change needs the old one, after
+        // which the new password logs in and the old one doesn't.
         [Fact]
         public void LoginAndPasswordChangeGoThroughTheClient() {
-            var client = Client();
-            EnterpriseLogin login = null;
-            string msg = null;
-            Answer(req => "<LoginEnterpriseResponse xmlns=\"http://tempuri.org/\"><LoginEnterpriseResult>Success</LoginEnterpriseResult><enterpriseLogin><AgentCode>A1</AgentCode><HgCode>" + Value(req, "hgCode") + "</HgCode><Privilege>{}</Privilege></enterpriseLogin></LoginEnterpriseResponse>",
-                () => client.LoginEnterprise("HG01", "p", ProductType.Standard, out login, out msg));
-            Assert.Equal("HG01|A1|{}", login.HgCode + "|" + login.AgentCode + "|" + login.Privilege);
-
-            Result changed = Result.Success;
-            Answer(req => "<UpdatePwdResponse xmlns=\"http://tempuri.org/\"><UpdatePwdResult>" + (Value(req, "oldPwd") == "old" ? "Fail" : "Success") + "</UpdatePwdResult><promptStr>" + Value(req, "newPwd") + "</promptStr></UpdatePwdResponse>",
-                () => changed = client.UpdatePwd("HG01", "old", "new", ProductType.Standard, out msg));
-            client.Close();
-            Assert.Equal(Result.Fail + "|new", changed + "|" + msg);
+            using (Server()) {
+                var client = new LoginRegisterWebServiceSoapClient();
+                EnterpriseLogin login;
+                string msg;
+                client.RegisterEnterprise(new EnterpriseRegister { AgentCode = "A1", Mobile = "13800000002", Pwd = "old" }, out msg);
+                Assert.Equal(Result.Fail, client.LoginEnterprise("13800000002", "bad", ProductType.Standard, out login, out msg));
+                Assert.Null(login);
+                Assert.Equal(Result.Fail, client.UpdatePwd("13800000002", "bad", "new", ProductType.Standard, out msg));
+                Assert.Equal(Result.Success, client.UpdatePwd("13800000002", "old", "new", ProductType.Standard, out msg));
+                Assert.Equal(Result.Success, client.LoginEnterprise("13800000002", "new", ProductType.Standard, out login, out msg));
+                Assert.Equal(Result.Fail, client.LoginEnterprise("13800000002", "old", ProductType.Standard, out login, out msg));
+                client.Close();
+            }
         }
     }
 }
