@@ -117,10 +117,11 @@ namespace CalvaNix.Services
 			// it with the count it receives from the provider.
 			totalCount = -1;
 
-			// The Id is quoted as an SQL string literal and placed where {0} stands, so the lookup
-			// becomes a where clause sent through Find and GetPaged: ([Id] = 'value').
+			// The Id is quoted by Util.SQLStrQuote and placed where {0} stands, so the lookup
+			// becomes a where clause sent through Find and GetPaged. The result has the form ([Id]
+			// = quoted value), with whatever text SQLStrQuote returns for the given Id.
 			string whereClauseFmt = " ([Id] = {0})";
-			string whereClause = String.Format(whereClauseFmt, "'" + (_id ?? string.Empty).Replace("'", "''") + "'");
+			string whereClause = String.Format(whereClauseFmt, Util.SQLStrQuote(_id));
 			TList<DZ_PZZCB> results = Find(whereClause, start, pageLength, out totalCount);
 				
 			// An entity comes back only when exactly one row is returned. No rows, several rows,

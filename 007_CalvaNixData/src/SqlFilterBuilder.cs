@@ -217,7 +217,7 @@ namespace CalvaNix.Data
 		/// <param name="value">The value to compare.</param>
 		public virtual SqlFilterBuilder<EntityColumn> AppendEquals(string junction, EntityColumn column, string value)
 		{
-			// The enum value becomes its member name and goes to the four-argument base overload
+			// The enum value becomes its column name and goes to the four-argument base overload
 			// with false as the last argument. The base call's return value is dropped and this
 			// instance is returned instead, so chained calls keep the typed SqlFilterBuilder.
 			this.AppendEquals(junction, GetColumnName(column), value, false);
@@ -829,11 +829,11 @@ namespace CalvaNix.Data
 		///<returns>A string value of the column name from the entity</returns>
 		protected virtual string GetColumnName(EntityColumn column)
 		{
-			// Enum.GetName returns the declared member name of the value, so a member declared as
-			// Foo yields "Foo". A value with no declared member yields null, and an EntityColumn
-			// that is not an enum type makes GetName throw. Every typed overload above depends on
-			// this method, so overriding it changes the column names in every predicate built.
-			return System.Enum.GetName(typeof(EntityColumn), column);
+			// The database column the member's ColumnEnum attribute names (a member without one
+			// gives its own name), so InvoiceNumber of XX_FPCODEColumn yields "fp_no". Every typed
+			// overload above depends on this method, so overriding it changes the column names in
+			// every predicate built.
+			return EntityHelper.GetColumnName((System.Enum)(object)column);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 /*
  * Collects ORDER BY columns for an entity's column enum through fluent Append calls and renders
  * them as an SQL ORDER BY clause. Each appended enum is checked by name against EntityColumn,
- * wrapped in square brackets and stored in a collection that is created on first use. ToString and
+ * turned into the column its ColumnEnum attribute names, wrapped in square brackets and stored in a collection that is created on first use. ToString and
  * GetSortColumns read that same collection, so the clause reflects every append made so far.
  */
 #region Using Directives
@@ -142,9 +142,10 @@ namespace CalvaNix.Data
 		protected virtual string GetColumnName(EntityColumn column)
 		{
 			// Derived builders can override this to map an enum member to another column name; by
-			// default the member name is used, and AddSortColumn wraps it in brackets, so a member
-			// A becomes [A].
-			return column.ToString();
+			// default the column its ColumnEnum attribute names is used (a member without one gives
+			// its own name), and AddSortColumn wraps it in brackets, so a member A of column a
+			// becomes [a].
+			return CalvaNix.Entities.EntityHelper.GetColumnName((Enum)(object)column);
  		}
    		
 		/// <summary>

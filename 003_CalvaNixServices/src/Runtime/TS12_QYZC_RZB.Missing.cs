@@ -1,7 +1,7 @@
 /*
  * What TS12_QYZC_RZBServiceBase calls and no other file defines: the eight-argument paged read and
  * its Find/FindSome/GetTotalItems/Delete siblings (a transaction, a schema and the security flag
- * before the usual arguments), PagingInfo for the filter-collection Find, the batch delegates,
+ * before the usual arguments; the key's WHERE is a filter with its ID as a parameter), PagingInfo for the filter-collection Find, the batch delegates,
  * the deep-load bookkeeping, the key's WHERE/ORDER BY text and the TS12_QYZC_RZB_NW_Select
  * selection (defined nowhere else; it reads the table's own rows matching six columns).
  */
@@ -43,6 +43,15 @@ namespace CalvaNix.Services
 			return Provider.GetPaged(transactionManager ?? CurrentTransaction, whereClause, orderBy, start, pageLength == 0 ? int.MaxValue : pageLength, out totalCount);
 		}
 
+		/// <summary>
+		/// The paged read of a filter whose values are parameters (a key's WHERE). Generic so that a
+		/// call with a null where still takes the text form above.
+		/// </summary>
+		protected TList<Entity> GetPaged<Filter>(TransactionManager transactionManager, string schema, Filter where, string orderBy, bool useEntitySecurity, int start, int pageLength, out int totalCount) where Filter : IFilterParameterCollection
+		{
+			return Provider.Find(transactionManager ?? CurrentTransaction, where, orderBy, start, pageLength == 0 ? int.MaxValue : pageLength, out totalCount);
+		}
+
 		protected TList<Entity> Find(TransactionManager transactionManager, string schema, string whereClause, string orderBy, bool useEntitySecurity, int start, int pageLength, out int totalCount)
 		{
 			return GetPaged(transactionManager, schema, whereClause, orderBy, useEntitySecurity, start, pageLength, out totalCount);
@@ -62,8 +71,20 @@ namespace CalvaNix.Services
 		/// <summary>Deletes every record matching the where clause; true when at least one was deleted.</summary>
 		protected bool Delete(TransactionManager transactionManager, string schema, string whereClause, string orderBy, bool useEntitySecurity)
 		{
+			return DeleteRows(transactionManager, FindSome(transactionManager, schema, whereClause, orderBy, useEntitySecurity));
+		}
+
+		/// <summary>Deletes every record matching the filter (a key's WHERE); true when at least one was deleted.</summary>
+		protected bool Delete(TransactionManager transactionManager, string schema, IFilterParameterCollection where, string orderBy, bool useEntitySecurity)
+		{
+			int count;
+			return DeleteRows(transactionManager, GetPaged(transactionManager, schema, where, orderBy, useEntitySecurity, 0, 0, out count));
+		}
+
+		bool DeleteRows(TransactionManager transactionManager, TList<Entity> rows)
+		{
 			bool deleted = false;
-			foreach (Entity entity in FindSome(transactionManager, schema, whereClause, orderBy, useEntitySecurity))
+			foreach (Entity entity in rows)
 				deleted = (bool)Provider.Delete(transactionManager ?? CurrentTransaction, entity) || deleted;
 			return deleted;
 		}
@@ -127,9 +148,12 @@ namespace CalvaNix.Services
 			return entity.EntityId;
 		}
 
-		public static string GetWhereClause(this TS12_QYZC_RZBKey key)
+		/// <summary>The key's WHERE: ID equals the key's ID (a parameter), or is null.</summary>
+		public static IFilterParameterCollection GetWhereClause(this TS12_QYZC_RZBKey key)
 		{
-			return key.ID == null ? "[ID] IS NULL" : "[ID]='" + key.ID.Replace("'", "''") + "'";
+			FilterParameterCollection where = new FilterParameterCollection();
+			where.Add("ID", key.ID);
+			return where;
 		}
 
 		public static string GetOrderByClause(this TS12_QYZC_RZBKey key)

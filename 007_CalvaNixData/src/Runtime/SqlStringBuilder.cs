@@ -7,6 +7,7 @@
  * column-typed SqlFilterBuilder<EntityColumn> hands its column names to.
  */
 using System;
+using System.Collections.Generic;
 using System.Text;
 
 namespace CalvaNix.Data
@@ -244,14 +245,49 @@ namespace CalvaNix.Data
 			return AppendTerm(junction, column + (filterType == SqlFilterOperatorType.NotRange ? " NOT" : "") + " BETWEEN " + fromName + " AND " + toName);
 		}
 
-		/// <summary>The text of one comparison; its value becomes a parameter when the builder keeps parameters.</summary>
+		/// <summary>
+		/// The text of one comparison; its value becomes a parameter when the builder keeps parameters
+		/// (an IN list, "'a','b'", one parameter for each of its values).
+		/// </summary>
 		public virtual string ColumnComparison(string column, SqlFilterOperatorType filterType, string value)
 		{
 			SqlFilterParameterCollection parameters = Collection;
+			if (parameters != null && (filterType == SqlFilterOperatorType.In || filterType == SqlFilterOperatorType.NotIn))
+			{
+				List<string> names = new List<string>();
+				foreach (string item in ListValues(value ?? ""))
+					names.Add(parameters.Add(column, filterType, item));
+				return Comparison(column, filterType, null, string.Join(", ", names.ToArray()));
+			}
 			if (parameters == null || filterType == SqlFilterOperatorType.In || filterType == SqlFilterOperatorType.NotIn
 				|| filterType == SqlFilterOperatorType.IsNull || filterType == SqlFilterOperatorType.IsNotNull)
 				return Comparison(column, filterType, Quote(value), value);
 			return ColumnComparison(column, filterType, value, parameters.Add(column, filterType, LikeValue(filterType, value)));
+		}
+
+		/// <summary>The values of a comma-separated list, quoted ones unquoted: "'a','b''c', 3" gives a, b'c and 3.</summary>
+		static List<string> ListValues(string list)
+		{
+			List<string> values = new List<string>();
+			StringBuilder value = new StringBuilder();
+			bool quoted = false;
+			for (int i = 0; i < list.Length; i++)
+			{
+				char c = list[i];
+				if (c == '\'' && quoted && i + 1 < list.Length && list[i + 1] == '\'')
+					value.Append(list[i++]);
+				else if (c == '\'')
+					quoted = !quoted;
+				else if (c == ',' && !quoted)
+				{
+					values.Add(value.ToString());
+					value.Length = 0;
+				}
+				else if (quoted || !char.IsWhiteSpace(c))
+					value.Append(c);
+			}
+			values.Add(value.ToString());
+			return values;
 		}
 
 		/// <summary>The text of one comparison against the parameter named <paramref name="parameterName"/>.</summary>

@@ -1,28 +1,60 @@
+using System;
+using System.Linq;
+using CalvaNix.Data;
 using CalvaNix.Data.Bases;
 using CalvaNix.Entities;
+using CalvaNix.Services;
 using Xunit;
 
 namespace CalvaNix.Tests.Data
 {
+	[Collection("CalvaNix.db")]
 	public class SqlBuilderTests
 	{
+		// Job 17: the builders name the column behind a member (InvoiceNumber is fp_no); the
+		// parameterized IN takes one parameter per value, a quote or comma inside one included.
 		[Fact]
 		public void FilterAndSortBuildersMakeWhereAndOrderByText()
 		{
-			DM_SPDMFilterBuilder filter = new DM_SPDMFilterBuilder();
-			filter.AppendEquals(DM_SPDMColumn.spdm, "O'Brien");
-			filter.AppendGreaterThan(DM_SPDMColumn.qsrq, "2020-01-01");
-			Assert.Equal("spdm = 'O''Brien' AND qsrq > '2020-01-01'", filter.ToString());
+			XX_FPCODEFilterBuilder filter = new XX_FPCODEFilterBuilder();
+			filter.AppendEquals(XX_FPCODEColumn.InvoiceNumber, "O'Brien");
+			filter.AppendGreaterThan(XX_FPCODEColumn.InvoiceCode, "2020");
+			Assert.Equal("fp_no = 'O''Brien' AND fp_dm > '2020'", filter.ToString());
 
-			DM_SPDMParameterBuilder parameters = new DM_SPDMParameterBuilder();
-			parameters.AppendEquals(DM_SPDMColumn.spdm, "O'Brien");
-			Assert.Equal("spdm = @spdm", parameters.ToString());
-			Assert.Equal("O'Brien", parameters.GetParameters()[0].Value);
+			XX_FPCODEParameterBuilder parameters = new XX_FPCODEParameterBuilder();
+			parameters.AppendEquals(XX_FPCODEColumn.InvoiceNumber, "O'Brien");
+			parameters.AppendIn(XX_FPCODEColumn.InvoiceCode, new[] { "1", "O'B,x" });
+			Assert.Equal("fp_no = @fp_no AND fp_dm IN (@fp_dm, @fp_dm_1)", parameters.ToString());
+			Assert.Equal(new object[] { "O'Brien", "1", "O'B,x" }, parameters.GetParameters().Select(p => p.Value));
 
-			DM_SPDMSortBuilder sort = new DM_SPDMSortBuilder();
-			sort.AppendASC(DM_SPDMColumn.spdm);
-			sort.AppendDESC(DM_SPDMColumn.qsrq);
-			Assert.Equal(" ORDER BY [spdm] ASC, [qsrq] DESC", sort.ToString());
+			XX_FPCODESortBuilder sort = new XX_FPCODESortBuilder();
+			sort.AppendASC(XX_FPCODEColumn.InvoiceNumber);
+			sort.AppendDESC(XX_FPCODEColumn.InvoiceCode);
+			Assert.Equal(" ORDER BY [fp_no] ASC, [fp_dm] DESC", sort.ToString());
+		}
+
+		// Job 17 through the service: a Query on a member named apart from its column finds and sorts the records.
+		[Fact]
+		public void QueryOnRenamedColumnFindsAndSortsRecords()
+		{
+			XX_FPCODEService service = new XX_FPCODEService();
+			string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+			string[] numbers = { "a" + tag, "b" + tag };
+			foreach (string number in numbers)
+				service.Insert(new XX_FPCODE { fpcode_ID = number, fp_no = number });
+			try
+			{
+				XX_FPCODEQuery query = new XX_FPCODEQuery();
+				query.AppendIn(XX_FPCODEColumn.InvoiceNumber, numbers);
+				XX_FPCODESortBuilder sort = new XX_FPCODESortBuilder();
+				sort.AppendDESC(XX_FPCODEColumn.InvoiceNumber);
+				Assert.Equal(new[] { numbers[1], numbers[0] }, service.Find(query, sort).Select(r => r.fp_no));
+			}
+			finally
+			{
+				foreach (string number in numbers)
+					service.Delete(number);
+			}
 		}
 	}
 }
