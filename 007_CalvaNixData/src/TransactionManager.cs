@@ -113,6 +113,20 @@ namespace CalvaNix.Data
         /// </value>
         public bool IsOpen { get { return this.m_transaction != null; } }
 
+        // The transaction of the current thread's connection scope.
+        [ThreadStatic]
+        private static TransactionManager s_current;
+
+        /// <summary>
+        /// The open transaction of the current thread's connection scope, or null. A table
+        /// provider handed no transaction runs its commands in this one.
+        /// </summary>
+        public static TransactionManager Current
+        {
+            get { return s_current != null && s_current.IsOpen ? s_current : null; }
+            set { s_current = value; }
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="TransactionManager"/> class.
         /// </summary>

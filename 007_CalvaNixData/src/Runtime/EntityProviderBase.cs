@@ -2,8 +2,8 @@
  * The base of every table provider: the CRUD the services call (Get, GetAll, GetPaged, Find,
  * GetTotalItems, Insert, Update, Save, Delete, DeepLoad, DeepSave), done once for all tables from
  * the entity's column map (EntityMap) as SQL on the owning provider's Database, inside the
- * caller's transaction when the TransactionManager given is open. Table classes add their
- * lookups through GetByColumns/DeleteByColumns.
+ * caller's transaction when the TransactionManager given is open (given none, inside the open
+ * connection scope's). Table classes add their lookups through GetByColumns/DeleteByColumns.
  */
 using System;
 using System.Collections.Generic;
@@ -70,6 +70,8 @@ namespace CalvaNix.Data.Bases
 
 		static DbTransaction Transaction(TransactionManager transactionManager)
 		{
+			// Handed none, a call runs in the transaction of the thread's open connection scope.
+			transactionManager = transactionManager ?? TransactionManager.Current;
 			return transactionManager != null && transactionManager.IsOpen ? transactionManager.TransactionObject : null;
 		}
 
@@ -103,9 +105,14 @@ namespace CalvaNix.Data.Bases
 			return InTransaction(transactionManager => ExecuteNonQuery(transactionManager, Command(sql))) >= 0;
 		}
 
-		/// <summary>Runs the work in a transaction of its own; an error rolls it back and is thrown.</summary>
+		/// <summary>
+		/// Runs the work in a transaction of its own (in the open connection scope's, when there is
+		/// one); an error rolls it back and is thrown.
+		/// </summary>
 		protected T InTransaction<T>(Func<TransactionManager, T> work)
 		{
+			if (TransactionManager.Current != null)
+				return work(TransactionManager.Current);
 			TransactionManager transactionManager = Provider.CreateTransaction();
 			transactionManager.BeginTransaction();
 			try

@@ -2,8 +2,9 @@
  * The concrete data provider the configuration names (type "CalvaNix.Data.SqlClient.SqlNetTiersProvider,
  * CalvaNix.Data"): hands out one table provider per table, made on first use and bound to this
  * provider's Database, and runs the Execute* calls on that Database (inside the TransactionManager's
- * transaction when one is given and open). On initialization it applies the schema (Schema/CalvaNix.sql,
- * embedded) to the database, so a new database file gets its tables on first use.
+ * transaction when one is given and open; given null, inside the open connection scope's). On
+ * initialization it applies the schema (Schema/CalvaNix.sql, embedded) to the database, so a new
+ * database file gets its tables on first use.
  */
 using System;
 using System.Collections.Specialized;
@@ -37,6 +38,8 @@ namespace CalvaNix.Data.SqlClient
 
 		static DbTransaction Transaction(TransactionManager transactionManager)
 		{
+			// Handed none, a call runs in the transaction of the thread's open connection scope.
+			transactionManager = transactionManager ?? TransactionManager.Current;
 			return transactionManager != null && transactionManager.IsOpen ? transactionManager.TransactionObject : null;
 		}
 

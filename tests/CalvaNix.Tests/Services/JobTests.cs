@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using CalvaNix.Data;
+using CalvaNix.Data.Bases;
 using CalvaNix.Entities;
 using CalvaNix.Services;
 using Xunit;
@@ -20,14 +23,19 @@ namespace CalvaNix.Tests.Services
 			Assert.Equal(new[] { "True:导入 1/2" }, got);
 		}
 
-		// Job 18: service calls in a connection scope's transaction: a rollback leaves no row, a commit keeps it.
+		// Job 18: service calls in a connection scope's transaction: a nested scope's Complete
+		// leaves the commit to the outer scope, whose Close rolls back; a completed scope commits.
 		[Fact]
 		public void ScopeTransactionRollsBackOrCommitsServiceWrites()
 		{
 			var service = new DM_SPDMService();
 			string dropped = Guid.NewGuid().ToString("N"), kept = Guid.NewGuid().ToString("N");
 			ConnectionScope.CreateTransaction();
+			ConnectionScope.CreateTransaction();
 			Assert.True(service.Insert(new DM_SPDM { id = dropped, spdm = "0101" }));
+			ConnectionScope.Complete();
+			ConnectionScope.Close();
+			Assert.Equal("0101", service.GetByid(dropped).spdm);
 			ConnectionScope.Close();
 			Assert.Null(service.GetByid(dropped));
 
@@ -37,6 +45,44 @@ namespace CalvaNix.Tests.Services
 			ConnectionScope.Close();
 			Assert.Equal("0102", service.GetByid(kept).spdm);
 			service.Delete(kept);
+		}
+
+		public static IEnumerable<object[]> AllServices()
+		{
+			return typeof(ServiceBase<,>).Assembly.GetTypes().Where(t => !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null && EntityOf(t) != null)
+				.GroupBy(EntityOf).Select(g => new object[] { g.OrderBy(t => t.Name.EndsWith("ServiceBase") ? 1 : 0).First().Name });
+		}
+
+		static Type EntityOf(Type t)
+		{
+			for (; t != null; t = t.BaseType)
+				if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(ServiceBase<,>))
+					return t.GetGenericArguments()[0];
+			return null;
+		}
+
+		// Job 18 for every service, whatever its Insert hands the provider: a rolled-back scope leaves no row.
+		[Theory]
+		[MemberData(nameof(AllServices))]
+		public void RolledBackScopeLeavesNoRow(string serviceName)
+		{
+			Type serviceType = typeof(ServiceBase<,>).Assembly.GetTypes().First(t => t.Name == serviceName);
+			Type entityType = EntityOf(serviceType);
+			object entity = Activator.CreateInstance(entityType);
+			var byKey = new FilterParameterCollection();
+			foreach (EntityColumnMap column in EntityMap.For(entityType).Columns.Where(c => c.Property != null && c.Property.CanWrite))
+			{
+				Type type = Nullable.GetUnderlyingType(column.Property.PropertyType) ?? column.Property.PropertyType;
+				object value = type == typeof(DateTime) ? DateTime.Today : type == typeof(string) ? (column.IsPrimaryKey ? Guid.NewGuid().ToString("N").Substring(0, 12) : "1")
+					: type.IsPrimitive || type == typeof(decimal) ? Convert.ChangeType(column.IsPrimaryKey ? DateTime.Now.Ticks % 100000000 : 1, type) : null;
+				if (value != null) column.SetValue(entity, value);
+				if (column.IsPrimaryKey) byKey.Add(column.Name, column.GetValue(entity));
+			}
+			ConnectionScope.CreateTransaction();
+			try { ((dynamic)Activator.CreateInstance(serviceType)).Insert((dynamic)entity); }
+			finally { ConnectionScope.Close(); }
+			dynamic provider = typeof(DataRepository).GetProperty(entityType.Name + "Provider").GetValue(null, null);
+			Assert.Empty(provider.Find((IFilterParameterCollection)byKey));
 		}
 	}
 }
