@@ -1,9 +1,13 @@
 /*
  * The rest of GenerateTssb as the submission window (frmGenerateSb) uses it: its events under the
- * names that window attaches to, and the folder the packages are written to.
+ * names that window attaches to (GenerateSucceses: the package is finished), the folder the
+ * packages are written to, and the shipped schema of the Sources file (Schema/Sources.sql,
+ * embedded), applied the first time a run reads that file.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
+using CalvaNix.Common;
 
 namespace CalvaNix
 {
@@ -26,10 +30,48 @@ namespace CalvaNix
             remove { this._BeforeGenerateFiles -= value; }
         }
 
+        private event GenerateSucceesEventHandler _GenerateSucceses;
+
+        /// <summary>
+        /// Raised once a run's package is written, with the zip's path as SheetName.
+        /// </summary>
         public event GenerateSucceesEventHandler GenerateSucceses
         {
-            add { this._AfterGenerateFileSucceed += value; }
-            remove { this._AfterGenerateFileSucceed -= value; }
+            add { this._GenerateSucceses += value; }
+            remove { this._GenerateSucceses -= value; }
+        }
+
+        private void OnGenerateSucceses(string zipFilePath)
+        {
+            if (_GenerateSucceses != null)
+            {
+                _GenerateSucceses(this, new GenerateSucceesEventArgs(zipFilePath, null));
+            }
+        }
+
+        public const string SourcesSchemaResource = "CalvaNix.Schema.Sources.sql";
+        private static readonly HashSet<string> sourcesMade = new HashSet<string>();
+
+        /// <summary>
+        /// Makes the Sources file at <paramref name="dataPath"/> with the shipped tables the first
+        /// time this process reads it (every statement is CREATE TABLE IF NOT EXISTS).
+        /// </summary>
+        private static void ApplySourcesSchema(string dataPath)
+        {
+            string file = Path.GetFullPath(dataPath.TrimEnd('\\', '/'));
+            lock (sourcesMade)
+            {
+                if (sourcesMade.Contains(file))
+                {
+                    return;
+                }
+                using (Stream stream = typeof(GenerateTssb).Assembly.GetManifestResourceStream(SourcesSchemaResource))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    SQLiteHelper.ExecuteNonQuery("Data Source=" + file, reader.ReadToEnd());
+                }
+                sourcesMade.Add(file);
+            }
         }
 
         public event GenerateZipSucceedHandler GenerateZipSucceed

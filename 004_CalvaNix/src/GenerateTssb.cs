@@ -73,6 +73,7 @@ namespace CalvaNix
             // Every run starts from an empty TempCpbFile folder, so files from an earlier package
             // never reach the next zip; anything stored there is deleted outright.
             string tempCpbPath = AppDomain.CurrentDomain.BaseDirectory + @"TempCpbFile\";
+            ApplySourcesSchema(dataPath);
             if (System.IO.Directory.Exists(tempCpbPath))
             {
                 System.IO.Directory.Delete(tempCpbPath, true);
@@ -129,6 +130,7 @@ namespace CalvaNix
             {
                 _GenerateZipFileSucceed(this, new GenerateZipSucceedEventArgs(_ZipFilePath, null, null, _ZipFilePath, _ZipFilePath.Replace(".cps", ".zip")));
             }
+            OnGenerateSucceses(_ZipFilePath);
         }
 
         private static string EscapeSqlValue(string value)
@@ -171,6 +173,7 @@ namespace CalvaNix
             // Only GetDzjNameToDatabase reads this database; the enterprise rows still come from
             // Sources.
             string cpbxxDb = AppDomain.CurrentDomain.BaseDirectory + @"CPBXX.db";
+            ApplySourcesSchema(dataPath1);
             if (System.IO.Directory.Exists(tempCpbPath))
             {
                 System.IO.Directory.Delete(tempCpbPath, true);
@@ -223,6 +226,7 @@ namespace CalvaNix
             {
                 _GenerateZipFileSucceed(this, new GenerateZipSucceedEventArgs(_ZipFilePath, null, null, _ZipFilePath, _ZipFilePath.Replace(".cps", ".zip")));
             }
+            OnGenerateSucceses(_ZipFilePath);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 /*
- * Imports refund feedback in two passes. The web methods probe the SBb.m_Sbzc002 receive folder
+ * Imports refund feedback in two passes. The web methods first fetch the months' feedback files from
+ * the tax bureau (WebSbOperate) into the receive folder, then probe the SBb.m_Sbzc002 receive folder
  * for each reporting row and each period, extract the zips they find into a temporary folder per
  * GC_DM, and parse each one into a ZipFkInfo. The zip overload of ImportTssbFk then copies every
  * listed file, runs CheckData.setTsshPdsj and hands the list to SuccessImportFkHandler. A second
@@ -138,6 +139,8 @@ namespace CalvaNix
         /// </summary>
         public void ImportTssbFkFromWeb(DataTable sbtable, List<string> sbnyList)
         {
+            // The months' feedback files are fetched from the tax bureau into the receive folder first.
+            FetchWebFk(WebSbOperate.GetFkList(sbnyList));
             List<FkInfoWeb> YsbFkWebList = new List<FkInfoWeb>();
             foreach (DataRow o in sbtable.Rows)
             {
@@ -217,6 +220,7 @@ namespace CalvaNix
         /// </summary>
         public void ImportDzFkFromWeb(DzType _DzType, DataTable sbtable, List<string> sbnyList)
         {
+            FetchWebFk(WebSbOperate.GetDzFkList(sbnyList));
             List<FkInfoWeb> YsbFkWebList = new List<FkInfoWeb>();
             foreach (DataRow o in sbtable.Rows)
             {

@@ -107,10 +107,15 @@ namespace CalvaNix {
         ) {
             if(this.cbxOpenSbLocation.Checked)
             { //生成成功后打开商报文件夹位置
-                // Given a folder path, Process.Start opens that folder in the shell.
-                System.Diagnostics.Process.Start(
-                    this.wmTssbService.SbOutputRootDir
-                );
+                // Given a folder path, Process.Start opens that folder in the shell; the package
+                // is written by now, so a shell that can't open it only lists the reason.
+                try {
+                    System.Diagnostics.Process.Start(
+                        this.wmTssbService.SbOutputRootDir
+                    );
+                } catch(Exception ex) {
+                    SetListBox(ex.Message);
+                }
             }
         }
 

@@ -480,7 +480,7 @@ namespace CalvaNix.Common
                     {
                         string id = Regex.Match(ieg, @"(?<=<td class=id align=center nowrap>).*?(?=</td>)", RegexOptions.Singleline).Value;
                         string fp = Regex.Match(ieg, @"(?<=value=\'checkbox\').*(?=/>)?</td>", RegexOptions.Singleline).Value;
-                        string mit = Regex.Match(ieg, @"<tr>'vs'\s+<td nowrap align=""center"">(?<=\<td nowrap align=""center"">)(?!<td nowrap align=""center"">).*(?<=((</td>)?)</tr>$)", RegexOptions.Singleline).Value;
+                        string mit = Regex.Match(ieg, @"(?<=<tr>'vs'\s+)<td nowrap align=""center"">(?<=\<td nowrap align=""center"">)(?!<td nowrap align=""center"">).*(?<=((</td>)?)</tr>$)", RegexOptions.Singleline).Value;
 
                         // If id, fp and mit all came back empty, a placeholder is added whose
                         // FPCODE is the fixed prefix followed by the 1-based index. For example, i

@@ -1,9 +1,10 @@
 /*
  * Stand-in for the tax bureau's web server: runs TaxBureauServer on 127.0.0.1 at the configured
- * port until Enter is pressed.
+ * port until the process is ended (Ctrl+C or kill), with or without a console.
  */
 using System;
 using System.Configuration;
+using System.Threading;
 
 namespace TaxBureauServer
 {
@@ -16,8 +17,8 @@ namespace TaxBureauServer
             using (var server = new TaxBureauServer(port, dir))
             {
                 server.Start();
-                Console.WriteLine("Tax bureau stand-in on " + server.BaseUrl + ", storage " + dir + "; Enter stops it.");
-                Console.ReadLine();
+                Console.WriteLine("Tax bureau stand-in on " + server.BaseUrl + ", storage " + dir + "; Ctrl+C stops it.");
+                Thread.Sleep(Timeout.Infinite);
             }
         }
     }

@@ -1,14 +1,17 @@
 /*
  * Stand-in for the tax bureau's web server that CalvaNix's WebSbOperate talks to, on loopback only.
  * POST /upload/{kind}: stores the posted file (multipart, as WebClient.UploadFile sends it) under
- *   {storage}/uploads/{month}/, the month and batch taken from the file name (..._yyyyMM_pc...),
- *   and answers "OK:{file name}".
- * GET /fk/list?sbny=yyyyMM and /fk/dzlist?sbny=: one tab-separated line per stored upload of that
- *   month: feedback file name, batch (0/1/2 from the upload kind), address kind (cxdz for the Cx
- *   kinds, else create), time, status and download address.
- * GET /fk/file?sbny=&name=: the feedback file (the stored upload) with Content-Disposition.
+ *   {storage}/uploads/{month}/, the month taken from the file name (..._yyyyMM_...), and answers
+ *   "OK:{file name}".
+ * GET /fk/list?sbny=yyyyMM and /fk/dzlist?sbny=: one tab-separated line per feedback file held in
+ *   the feedback store {storage}/fk/{month}/ (zips as the program's import reads them, named
+ *   WMZSSBFK_{enterprise}_{month}_{batch}_{agent}_{kind}.XML): file name, batch (the name's, without leading zeros),
+ *   address kind (create), time, status (未下载, or 已下载 once fetched) and download address.
+ * GET /fk/file?sbny=&name=: that feedback file with Content-Disposition.
  * GET /fp/list?ssq=yyyyMM: an invoice page built from {storage}/fp/{ssq}.txt (lines: code, kind,
- *   amount, tax, rate, deduction; tab-separated).
+ *   amount, tax, rate, deduction; tab-separated), one row per invoice in the shape 005's
+ *   WebSbOperate.GetFpList reads: t{i}.innerHTML='...' rows ending 'vs'; the kind and amount cells,
+ *   then the code right after value='checkbox' and the checkbox cell, and the count in 共计n条记录.
  */
 using System;
 using System.Collections.Generic;
@@ -26,6 +29,7 @@ namespace TaxBureauServer
         private readonly HttpListener listener = new HttpListener();
         private readonly string storage;
         private Thread thread;
+        private readonly HashSet<string> fetched = new HashSet<string>();
 
         public TaxBureauServer(int port, string storageDir)
         {
@@ -100,25 +104,27 @@ namespace TaxBureauServer
             string dir = Path.Combine(storage, "uploads", month);
             Directory.CreateDirectory(dir);
             File.WriteAllBytes(Path.Combine(dir, fileName), content);
-            File.WriteAllText(Path.Combine(dir, fileName + ".kind"), kind);
             Answer(context.Response, 200, "OK:" + fileName);
         }
 
         private string FeedbackList(string sbny)
         {
             var sb = new StringBuilder();
-            string dir = Path.Combine(storage, "uploads", Path.GetFileName(sbny));
+            string dir = Path.Combine(storage, "fk", Path.GetFileName(sbny));
             if (!Directory.Exists(dir))
                 return "";
-            foreach (string file in Directory.GetFiles(dir).Where(f => !f.EndsWith(".kind")).OrderBy(f => f))
+            foreach (string file in Directory.GetFiles(dir).OrderBy(f => f))
             {
                 string name = Path.GetFileName(file);
-                string kind = File.Exists(file + ".kind") ? File.ReadAllText(file + ".kind") : "";
-                string pc = kind.Contains("yzbswb") ? "0" : kind.Contains("fbswb") ? "2" : kind.Contains("swb") ? "1" : "";
-                string fkdz = kind.EndsWith("Cx") ? "cxdz" : "create";
+                string[] parts = Path.GetFileNameWithoutExtension(name).Split('_');
+                string pc = parts.Length > 3 ? parts[3].TrimStart('0') : "";
+                if (parts.Length > 3 && pc == "" && parts[3] != "") pc = "0";
+                string status;
+                lock (fetched)
+                    status = fetched.Contains(file) ? "已下载" : "未下载";
                 string url = BaseUrl + "fk/file?sbny=" + Uri.EscapeDataString(sbny) + "&name=" + Uri.EscapeDataString(name);
-                sb.Append("FK_" + name).Append('\t').Append(pc).Append('\t').Append(fkdz).Append('\t')
-                  .Append(File.GetLastWriteTime(file).ToString("yyyy-MM-dd HH:mm:ss")).Append('\t').Append("已受理").Append('\t')
+                sb.Append(name).Append('\t').Append(pc).Append('\t').Append("create").Append('\t')
+                  .Append(File.GetLastWriteTime(file).ToString("yyyy-MM-dd HH:mm:ss")).Append('\t').Append(status).Append('\t')
                   .Append(url).Append("\r\n");
             }
             return sb.ToString();
@@ -126,8 +132,8 @@ namespace TaxBureauServer
 
         private void FeedbackFile(HttpListenerResponse response, string sbny, string name)
         {
-            string file = Path.Combine(storage, "uploads", Path.GetFileName(sbny), Path.GetFileName(name));
-            if (name.EndsWith(".kind") || !File.Exists(file))
+            string file = Path.Combine(storage, "fk", Path.GetFileName(sbny), Path.GetFileName(name));
+            if (!File.Exists(file))
             {
                 Answer(response, 404, "no such feedback");
                 return;
@@ -135,10 +141,12 @@ namespace TaxBureauServer
             byte[] data = File.ReadAllBytes(file);
             response.StatusCode = 200;
             response.ContentType = "application/octet-stream";
-            response.AddHeader("Content-Disposition", "attachment; filename=" + Uri.EscapeDataString("FK_" + name));
+            response.AddHeader("Content-Disposition", "attachment; filename=" + Uri.EscapeDataString(Path.GetFileName(file)));
             response.ContentLength64 = data.Length;
             response.OutputStream.Write(data, 0, data.Length);
             response.Close();
+            lock (fetched)
+                fetched.Add(file);
         }
 
         private string InvoicePage(string ssq)
@@ -148,8 +156,6 @@ namespace TaxBureauServer
                 ? File.ReadAllLines(file, Encoding.UTF8).Where(l => l.Trim().Length > 0).Select(l => l.Split('\t')).ToList()
                 : new List<string[]>();
             var sb = new StringBuilder("<html><body><script>\n");
-            foreach (var r in rows)
-                sb.Append("list.push(new inv(''").Append(r[0]).Append("''));\n");
             for (int i = 0; i < rows.Count; i++)
             {
                 var r = rows[i];
@@ -157,7 +163,8 @@ namespace TaxBureauServer
                   .Append("<tr>'vs' <td nowrap align=\"center\">").Append(r[1]).Append("</td>")
                   .Append("<td align=\"right\">").Append(r[2]).Append("</td><td align=\"right\">").Append(r[3])
                   .Append("</td><td align=\"right\">").Append(r[4]).Append("</td><td align=\"right\">").Append(r[5])
-                  .Append("</td></tr>'vs'; ");
+                  .Append("</td><td><input name=fpdm value='checkbox'").Append(r[0])
+                  .Append("<td><input type='checkbox' value='checkbox'/></td></tr>'vs'; ");
             }
             sb.Append("t").Append(rows.Count).Append(".innerHTML='';\n</script>\n");
             sb.Append("<div>共计").Append(rows.Count).Append("条记录</div></body></html>");

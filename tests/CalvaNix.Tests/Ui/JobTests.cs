@@ -3,61 +3,114 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using CalvaNix.Common;
+using CalvaNix.Data.Bases;
+using CalvaNix.Entities;
+using CalvaNix.Services;
 using XjGlobal;
 using Xunit;
 
 namespace CalvaNix.Tests.Ui {
     public class JobTests {
-        // Job 4: filing months -> enterprise rows from AppBase\Sources\ -> xml/pdf names -> one zip.
+        // Job 4: filing months -> enterprise rows from AppBase\Sources (its shipped schema) -> xml/pdf names -> one zip.
         [Fact]
         public void GenerateTsPacksOneFilePerEnterpriseRow() {
-            string src = "Data Source=" + AppDomain.CurrentDomain.BaseDirectory + "Sources";
-            foreach (var sql in new[] {
-                "DROP TABLE IF EXISTS tssb_qyjbxx", "DROP TABLE IF EXISTS '昆山瑞鸣'", "DROP TABLE IF EXISTS WMYSB",
-                "CREATE TABLE tssb_qyjbxx(申报月份,纳税人名称,税务机关代码,统一社会信用代码)",
-                "INSERT INTO tssb_qyjbxx VALUES('202403','甲','320100','91A'),('202404','乙','320100','91B')",
-                "CREATE TABLE '昆山瑞鸣'(Name_SbType,Code_SbType,FScore)", "INSERT INTO '昆山瑞鸣' VALUES('规则','R1',10)",
-                "CREATE TABLE WMYSB(Name_Process,Code_Process,FScore)", "INSERT INTO WMYSB VALUES('流程','P1',5)" })
-                SQLiteHelper.ExecuteNonQuery(src, sql);
             var gen = new GenerateTssb { ToSbType = SbType.昆山瑞鸣 };
-            var names = new List<string>();
-            gen.AfterGenerateFileSucceed += (s, e) => names.Add(e.SheetName + "|" + e.ProjectCode);
             string zip = Path.Combine(Path.GetTempPath(), "calvanix-" + Guid.NewGuid().ToString("N"), "TS.cps");
+            gen.GenerateTs(new List<string>(), zip);
+            string src = "Data Source=" + AppDomain.CurrentDomain.BaseDirectory + "Sources";
+            foreach (var sql in new[] { "DELETE FROM tssb_qyjbxx", "DELETE FROM '昆山瑞鸣'", "DELETE FROM WMYSB",
+                "INSERT INTO tssb_qyjbxx VALUES('202403','甲','320100','91A'),('202403','乙','320100','91B'),('202404','丙','320100','91C')",
+                "INSERT INTO '昆山瑞鸣' VALUES('规则','R1',10)", "INSERT INTO WMYSB VALUES('流程','P1',5)" })
+                SQLiteHelper.ExecuteNonQuery(src, sql);
+            var names = new List<string>();
+            var finished = new List<bool>();
+            gen.AfterGenerateFileSucceed += (s, e) => names.Add(e.SheetName + "|" + e.ProjectCode);
+            gen.GenerateSucceses += (s, e) => finished.Add(File.Exists(e.SheetName));
             gen.GenerateTs(new List<string> { "202403" }, zip);
 
-            string xml = Assert.Single(names).Split('|')[0];
+            Assert.Equal(2, names.Count);
             Assert.Matches(@"^TS32010091A\d{11}\.xml\|TS32010091A\d{11}甲\.pdf$", names[0]);
+            Assert.Equal(new[] { true }, finished);
             using (var archive = ZipFile.OpenRead(zip))
-                Assert.Equal(new[] { xml }, archive.Entries.Select(en => en.Name).ToArray());
+                Assert.Equal(names.Select(n => n.Split('|')[0]).OrderBy(n => n), archive.Entries.Select(en => en.Name).OrderBy(n => n));
         }
-            // Job 5: a feedback zip in the receive folder -> extracted -> list file parsed -> handler.
+
+        // A feedback zip as the import reads it: the list file {hnqy}_RDXX.XML (the enterprise's RDXX
+        // columns, one row per feedback file) and one WM_TSSH_YD file per doubt code.
+        static byte[] FeedbackZip(string hnqy, string dm, string agent, params string[] yddm) {
+            using (var ms = new MemoryStream()) {
+                using (var zip = new ZipArchive(ms, ZipArchiveMode.Create)) {
+                    string rows = "";
+                    for (int i = 0; i < yddm.Length; i++) {
+                        rows += "<r><HGQYDM>" + hnqy + "</HGQYDM><NSRMC>企业" + hnqy + "</NSRMC><GC_BGSD>S" + i + "</GC_BGSD><GC_DM>" + dm + "</GC_DM><GC_BSQYMC>" + agent + "</GC_BSQYMC></r>";
+                        using (var w = new StreamWriter(zip.CreateEntry(string.Format(TssbFkImport.WMYSBFK_WM_TSSH_YD_LS_YS_XML, hnqy, "S" + i, dm)).Open()))
+                            w.Write("<NewDataSet><WM_TSSH_YD><nsrsbh>91A</nsrsbh><yddm>" + yddm[i] + "</yddm><ydms>疑点</ydms></WM_TSSH_YD></NewDataSet>");
+                    }
+                    using (var w = new StreamWriter(zip.CreateEntry(string.Format(TssbFkImport.RDXX_XML, hnqy)).Open()))
+                        w.Write("<NewDataSet>" + rows + "</NewDataSet>");
+                }
+                return ms.ToArray();
+            }
+        }
+
+        // Job 5, web variant: two feedback zips (one holding two files) fetched from the tax bureau
+        // stand-in -> receive folder -> extracted -> parsed -> the import handler -> RDXX and WM_TSSH_YD.
         [Fact]
-        public void WebFeedbackZipReachesTheImportHandler() {
+        public void WebFeedbackZipsReachTheDatabase() {
             string root = Path.Combine(Path.GetTempPath(), "calvanix-" + Guid.NewGuid().ToString("N"));
+            string hnqy = "H" + DateTime.Now.Ticks % 100000000;
             SBb.m_Sbzc002 = Path.Combine(root, "Receive");
-            SBb.m_Hnqy = "H1";
+            SBb.m_Hnqy = hnqy;
             SBb.m_Sbb001 = "01";
             FILEPATH.TmpMdbPath = Path.Combine(root, "Tmp");
-            string pack = Path.Combine(root, "pack");
-            Directory.CreateDirectory(pack);
-            File.WriteAllText(Path.Combine(pack, "H1_RDXX.XML"), "<NewDataSet><r><GC_BGSD>S1</GC_BGSD><GC_DM>D1</GC_DM><GC_BSQYMC>A1</GC_BSQYMC></r></NewDataSet>");
-            File.WriteAllText(Path.Combine(pack, "WMYSBFK_H1_S1_D1_WM_TSSH_YD_LS_YS.XML"), "<fk/>");
-            Directory.CreateDirectory(Path.Combine(SBb.m_Sbzc002, "202403"));
-            ZipFile.CreateFromDirectory(pack, Path.Combine(SBb.m_Sbzc002, "202403", "WMZSSBFK_H1_202403_01_A1_WM_TSSH_YD.XML"));
+            Constant.TempUnZip = Path.Combine(root, "TempUnZip");
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using (var server = new TaxBureauServer.TaxBureauServer(port, Path.Combine(root, "bureau"))) {
+                server.Start();
+                Constant.TaxBureauUrl = server.BaseUrl;
+                string store = Path.Combine(root, "bureau", "fk", "202403");
+                Directory.CreateDirectory(store);
+                File.WriteAllBytes(Path.Combine(store, "WMZSSBFK_" + hnqy + "_202403_01_A1_WM_TSSH_YD.XML"), FeedbackZip(hnqy, "D1", "A1", "Y1", "Y2"));
+                File.WriteAllBytes(Path.Combine(store, "WMZSSBFK_" + hnqy + "_202403_01_A2_WM_TSSH_YD.XML"), FeedbackZip(hnqy, "D2", "A2", "Y3"));
 
-            var sb = new System.Data.DataTable();
-            sb.Columns.Add("GC_BSQYMC");
-            sb.Columns.Add("GC_DM");
-            sb.Rows.Add("A1", "D1");
-            var import = new TssbFkImport();
-            var got = new List<string>();
-            import.Output += (s, e) => { };
-            import.SuccessImportFkHandler += (hnqy, fkbh, list) => { got.Add(hnqy + "|" + fkbh + "|" + list.Single().sourceName); return true; };
-            import.ImportTssbFkFromWeb(sb, new List<string> { "202403" });
+                var sb = new System.Data.DataTable();
+                sb.Columns.Add("GC_BSQYMC");
+                sb.Columns.Add("GC_DM");
+                sb.Rows.Add("A1", "D1");
+                sb.Rows.Add("A2", "D2");
+                var import = new TssbFkImport();
+                var got = new List<string>();
+                import.Output += (s, e) => { };
+                import.SuccessImportFkHandler += (h, fkbh, list) => { got.AddRange(list.Select(f => f.destName)); return true; };
+                import.ImportTssbFkFromWeb(sb, new List<string> { "202403" });
 
-            Assert.Equal(new[] { "H1|202403|WMYSBFK_H1_S1_D1_WM_TSSH_YD_LS_YS.XML" }, got);
-            Assert.Equal("<fk/>", File.ReadAllText(Path.Combine(SBb.m_Sbzc002, "202403", "Bak_H1_202403_WM_TSSH_YD_LS_YS.XML")));
+                Assert.Equal(3, got.Distinct().Count());
+                var parameters = new WM_TSSH_YDParameterBuilder();
+                parameters.AppendEquals("AND", "hgqydm", hnqy);
+                var rows = new WM_TSSH_YDService().Find(parameters);
+                Assert.Equal(new[] { "Y1", "Y2", "Y3" }, rows.Select(r => r.yddm).OrderBy(y => y));
+                Assert.All(rows, r => Assert.Equal("202403|" + DateTime.Today.ToString("yyyy-MM-dd"), r.sbny + "|" + r.shrq.Value.ToString("yyyy-MM-dd")));
+                Assert.Equal("企业" + hnqy, new RDXXService().GetByid(hnqy).TaxpayerName);
+            }
+        }
+
+        // A single acceptance file stamps the enterprise's records of that month that have no check date.
+        [Fact]
+        public void SingleAcceptanceFileStampsTheMonthsRecords() {
+            string hnqy = "P" + DateTime.Now.Ticks % 100000000;
+            var service = new WM_TSSH_YDService();
+            service.Insert(new WM_TSSH_YD { id = hnqy + "a", hgqydm = hnqy, sbny = "202403" });
+            service.Insert(new WM_TSSH_YD { id = hnqy + "b", hgqydm = hnqy, sbny = "202404" });
+            string file = Path.GetTempFileName();
+            new TssbFkImport().ImportTssbFk(new fkInfo { hnqy = hnqy, fkbh = "202403", sourcePath = Path.GetDirectoryName(file) + "/", sourceName = Path.GetFileName(file) });
+            Assert.Equal(DateTime.Today, service.GetByid(hnqy + "a").shrq);
+            Assert.Null(service.GetByid(hnqy + "b").shrq);
         }
     }
 }
