@@ -4,7 +4,7 @@
  * month's enterprise rows from the Sources database. For each row they name an xml and a pdf,
  * build a rule and score DataSet from a mapping tree through GenerateMainTable, BuildRuleTable and
  * SetMainTableValue, write that DataSet as the xml into TempCpbFile, and raise AfterGenerateFileSucceed with the two names. After all months the
- * folder is compressed to the target path and GenerateZipFileSucceed is raised. ToSbType must be
+ * folder is compressed to the target path and GenerateZipFileSucceed, then GenerateSucceses, is raised. ToSbType must be
  * set before a run, because BuildRuleTable compares submap tables against its description.
  */
 using System;
