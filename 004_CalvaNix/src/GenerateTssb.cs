@@ -4,7 +4,7 @@
  * month's enterprise rows from the Sources database. For each row they name an xml and a pdf,
  * build a rule and score DataSet from a mapping tree through GenerateMainTable, BuildRuleTable and
  * SetMainTableValue, write that DataSet as the xml into TempCpbFile, and raise AfterGenerateFileSucceed with the two names. After all months the
- * folder is compressed to the target path and GenerateZipFileSucceed is raised. ToSbType must be
+ * folder is compressed to the target path and GenerateZipFileSucceed, then GenerateSucceses, is raised. ToSbType must be
  * set before a run, because BuildRuleTable compares submap tables against its description.
  */
 using System;
@@ -73,6 +73,7 @@ namespace CalvaNix
             // Every run starts from an empty TempCpbFile folder, so files from an earlier package
             // never reach the next zip; anything stored there is deleted outright.
             string tempCpbPath = AppDomain.CurrentDomain.BaseDirectory + @"TempCpbFile\";
+            ApplySourcesSchema(dataPath);
             if (System.IO.Directory.Exists(tempCpbPath))
             {
                 System.IO.Directory.Delete(tempCpbPath, true);
@@ -129,6 +130,7 @@ namespace CalvaNix
             {
                 _GenerateZipFileSucceed(this, new GenerateZipSucceedEventArgs(_ZipFilePath, null, null, _ZipFilePath, _ZipFilePath.Replace(".cps", ".zip")));
             }
+            OnGenerateSucceses(_ZipFilePath);
         }
 
         private static string EscapeSqlValue(string value)
@@ -171,6 +173,7 @@ namespace CalvaNix
             // Only GetDzjNameToDatabase reads this database; the enterprise rows still come from
             // Sources.
             string cpbxxDb = AppDomain.CurrentDomain.BaseDirectory + @"CPBXX.db";
+            ApplySourcesSchema(dataPath1);
             if (System.IO.Directory.Exists(tempCpbPath))
             {
                 System.IO.Directory.Delete(tempCpbPath, true);
@@ -223,6 +226,7 @@ namespace CalvaNix
             {
                 _GenerateZipFileSucceed(this, new GenerateZipSucceedEventArgs(_ZipFilePath, null, null, _ZipFilePath, _ZipFilePath.Replace(".cps", ".zip")));
             }
+            OnGenerateSucceses(_ZipFilePath);
         }
 
         /// <summary>
