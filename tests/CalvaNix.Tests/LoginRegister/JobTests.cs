@@ -6,7 +6,21 @@ using LoginRegister;
 using LoginRegister.WebService;
 using Xunit;
 
+namespace System.Runtime.CompilerServices {
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
+}
+
 namespace CalvaNix.Tests.LoginRegister {
+    static class ClientSection {
+        // Under Mono, once the data layer's WebConfigurationManager has run in a test host (no entry
+        // assembly), sections not read before are no longer found; the client's is read first.
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Read() {
+            System.Configuration.ConfigurationManager.GetSection("system.serviceModel/client");
+        }
+    }
+
     /// <summary>
     /// The sign-in service stand-in (stubs/LoginRegisterServer) answers at the configured endpoint
     /// (localhost:8731); the client is built from the configuration, as the register window builds it.
