@@ -25,11 +25,22 @@ namespace CalvaNix
         }
 
         /// <summary>
-        /// Raises ControlInitValidation for an editor and its rule.
+        /// Raises ControlInitValidation for a column's editor with the column's rule: its pattern
+        /// (RegularValidationStr), else a required check when the column may not be left empty;
+        /// a column with neither gets no rule.
         /// </summary>
-        protected void OnControlInitValidation(Control control, ValidationRule rule)
+        protected void OnControlInitValidation(DZColumnInfoJs column, Control control)
         {
-            if (ControlInitValidation != null)
+            ValidationRule rule = null;
+            if (!string.IsNullOrEmpty(column.RegularValidationStr))
+            {
+                rule = new RegexValidationRule(column.RegularValidationStr) { ErrorText = ConstStrings.NotEquals };
+            }
+            else if (!column.IsAllowEmpty)
+            {
+                rule = ValidationRulesHelper.RuleIsNotBlank;
+            }
+            if (rule != null && ControlInitValidation != null)
             {
                 ControlInitValidation(this, control, rule);
             }

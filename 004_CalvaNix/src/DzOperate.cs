@@ -2,7 +2,8 @@
  * Builds the data-entry form for one table and holds the record being entered. InitControl walks
  * the table's column settings once: plain editable columns get a TextEdit in a layout group here,
  * and every other visible column goes to the overridable InitCustomerControl, which picks an
- * editor by entry kind. Both routes size their layout items through InitControlSize, and default
+ * editor by entry kind. Each editor the user types into gets its column's rule through
+ * ControlInitValidation. Both routes size their layout items through InitControlSize, and default
  * values reach the service through LoadDataCustomerControl. SetColumnValue writes entered values
  * into the service and, for the primary key, into CurrentEntityId. GetDzOperateInstance chooses
  * the subclass for each entry kind, and the empty virtual methods are hooks that the subclasses
@@ -153,6 +154,7 @@ namespace CalvaNix
 
                         lci.Control = col;
                         lci.Name = c.ColumnData.Name;
+                        OnControlInitValidation(c, col);
                         lci.Text = c.EditName;
                         lci.TextVisible = c.ColSize.LabelVisible;
                         lci.TextLocation = c.ColSize.LabelSite;
@@ -273,6 +275,7 @@ namespace CalvaNix
 
                     lci1.Control = autotextedit;
                     lci1.Name = c.ColumnData.ColumnName;
+                    OnControlInitValidation(c, autotextedit);
                     laylist.Add(lci1);
                     break;
                 #endregion
@@ -313,6 +316,7 @@ namespace CalvaNix
 
                     lcin.Control = autolookedit;
                     lcin.Name = c.ColumnData.ColumnName;
+                    OnControlInitValidation(c, autolookedit);
                     laylist.Add(lcin);
 
                     break;
@@ -354,6 +358,7 @@ namespace CalvaNix
 
                     lci.Control = edacc;
                     lci.Name = c.ColumnData.ColumnName;
+                    OnControlInitValidation(c, edacc);
                     laylist.Add(lci);
                     #endregion
                     // Records the column name in the form's account list, which only this case

@@ -75,15 +75,20 @@ namespace CalvaNix {
 
         /// <summary>
         /// The entry settings of a table: one plain text field per column of its column enum, one
-        /// under the other.
+        /// under the other, each named by its column's name in the table and entity (ColumnEnum).
+        /// A text column the table holds no null in may not be left empty; an empty number or
+        /// date becomes its type's default (0).
         /// </summary>
         private static DZTableInfoJs TableInfoOf(Type columnEnum, string tableName) {
             List<DZColumnInfoJs> columns = new List<DZColumnInfoJs>();
-            foreach (string name in Enum.GetNames(columnEnum)) {
+            foreach (Enum member in Enum.GetValues(columnEnum)) {
+                ColumnEnumAttribute attribute = EntityHelper.GetAttribute(member);
+                string name = EntityHelper.GetColumnName(member);
                 DZColumnInfoJs column = new DZColumnInfoJs {
                     TableName = tableName,
                     ColName = name,
                     Visable = true,
+                    IsAllowEmpty = attribute == null || attribute.AllowDbNull || attribute.SystemType != typeof(string),
                     Dzitem = DzEditType.dzedtbase,
                     EditName = name,
                     ColumnData = new DZColumnData { Name = name, ColumnName = name }

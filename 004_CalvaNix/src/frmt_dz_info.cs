@@ -4,8 +4,8 @@
  * first and only then subscribes the Load handler. The two buttons are wired to their click
  * handlers when the controls are built. On disposal, the shared container releases the validation
  * provider registered with it. Load builds the table's editors through the entry kind's operator;
- * force-sync writes every editor's value into the service; adapt-columns widens the fields to the
- * window.
+ * force-sync writes every editor's value into the service; adapt-columns widens the fields and
+ * their editors to the window.
  */
 using System;
 using System.Windows.Forms;
@@ -141,12 +141,20 @@ namespace CalvaNix
         /// <param name="e"></param>
         void btn_adaptColumns_Click(object c, EventArgs e)
         {
-            int width = layoutControl1.ClientSize.Width - 10;
+            // Mono counts a shown scroll bar in ClientSize; the fields stay left of it.
+            int width = layoutControl1.ClientSize.Width - 10 - (layoutControl1.VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
             foreach (BaseLayoutItem item in layoutControl1.Root.Items)
             {
                 LayoutControlItem field = item as LayoutControlItem;
                 if (field != null && width > 0)
                 {
+                    // The editors are built pinned at their entry size (DzOperate.InitControl);
+                    // adapting frees their width so they fill the widened field.
+                    if (field.Control != null)
+                    {
+                        field.Control.MinimumSize = new System.Drawing.Size(0, field.Control.MinimumSize.Height);
+                        field.Control.MaximumSize = new System.Drawing.Size(0, field.Control.MaximumSize.Height);
+                    }
                     field.Size = new System.Drawing.Size(width, field.Size.Height);
                 }
             }

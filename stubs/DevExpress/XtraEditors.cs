@@ -273,9 +273,14 @@ namespace DevExpress.XtraEditors
             CancelEventArgs e = new CancelEventArgs();
             QueryPopUp?.Invoke(this, e);
             if (e.Cancel) return;
+            // The designer may have placed the panel anywhere on its form; in the drop-down it
+            // fills the drop-down from its top left corner.
+            popup.Location = Point.Empty;
             if (dropDown == null)
             {
-                ToolStripControlHost host = new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty };
+                // The panel keeps the editor's font rather than taking the drop-down's larger one,
+                // in which its buttons' captions no longer fit.
+                ToolStripControlHost host = new ToolStripControlHost(popup) { AutoSize = false, Size = popup.Size, Margin = Padding.Empty, Padding = Padding.Empty, Font = Font };
                 dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false, Size = popup.Size };
                 dropDown.Items.Add(host);
                 popup.CloseRequested += delegate { ClosePopup(); };

@@ -80,6 +80,18 @@ namespace DevExpress.XtraGrid
                 CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
+        /// <summary>
+        /// A check box ticked with the mouse takes effect at once too: Mono's check-box cell
+        /// toggles its editing value without marking the cell dirty, so the edit is ended here.
+        /// </summary>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            IDataGridViewEditingCell cell = CurrentCell as DataGridViewCheckBoxCell;
+            if (cell != null && cell.EditingCellValueChanged)
+                EndEdit();
+        }
+
         private bool fillingChecks;
 
         /// <summary>

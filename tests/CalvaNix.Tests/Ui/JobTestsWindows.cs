@@ -45,17 +45,33 @@ namespace CalvaNix.Tests.Ui {
 
     [Collection("CalvaNix.db")]
     public class JobTestsCategoryGrid {
-        // Job 12: the drop-down grid lists a category's CATEGORYVALUE rows in sort order.
+        // Job 12: the drop-down grid lists a category's CATEGORYVALUE rows in sort order; the
+        // drop-down shows the grid, and ticking a row and pressing 确 认 sets the editor's text.
         [Fact]
         public void ComboBoxGridListsCategoryValues() {
             string cat = Guid.NewGuid().ToString("N");
             DataRepository.CATEGORYVALUEProvider.Insert(new CATEGORYVALUE { id = cat + "b", categoryid = cat, displayname = "不合格", itemvalue = "0", sortcode = "2", indexid = 0, delstatus = 0 });
             DataRepository.CATEGORYVALUEProvider.Insert(new CATEGORYVALUE { id = cat + "a", categoryid = cat, displayname = "合格", itemvalue = "1", sortcode = "1", indexid = 0, delstatus = 0 });
+            using (var form = new Form())
             using (var box = new TPComboBoxGrid()) {
+                int changed = 0;
+                box.JcjgCodeChanged += delegate { changed++; };
                 box.LoadJcjgList(cat);
-                var popup = Descendants(box).OfType<DevExpress.XtraEditors.PopupContainerEdit>().Single().Properties.PopupControl;
+                form.Controls.Add(box);
+                form.Show();
+                var edit = Descendants(box).OfType<DevExpress.XtraEditors.PopupContainerEdit>().Single();
+                var popup = edit.Properties.PopupControl;
                 var grid = Descendants(popup).OfType<TPGridControl>().Single();
                 Assert.Equal(new[] { "合格:1", "不合格:0" }, ((IEnumerable<CATEGORYVALUE>)grid.DataSource).Select(v => v.ItemName + ":" + v.itemvalue));
+                edit.ShowPopup();
+                Assert.True(grid.Visible && popup.Location.IsEmpty, "popup at " + popup.Location);
+                // What a mouse click on the row's check box does: the cell's content is clicked.
+                grid.CurrentCell = grid[0, 1];
+                typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 1) });
+                Descendants(popup).OfType<Button>().Single(b => b.Text == "确 认").PerformClick();
+                Assert.Equal(new object[] { "不合格", "不合格", true }, new object[] { edit.Text, box.KeyName, changed > 0 });
+                form.Close();
             }
         }
 

@@ -1,6 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using CalvaNix;
+using CalvaNix.Entities;
+using CalvaNix.Services;
 using Xunit;
 
 namespace CalvaNix.Tests.Ui {
@@ -10,10 +14,10 @@ namespace CalvaNix.Tests.Ui {
     [Collection("Windows")]
     public class WindowTests {
         /// <summary>
-        /// Clicks the main window's button with the given text and closes the dialog it opens;
-        /// gives the type name of that dialog.
+        /// Clicks the main window's button with the given text, runs check on the dialog it opens
+        /// and closes it; gives the type name of that dialog.
         /// </summary>
-        internal static string OpenFromMain(string text) {
+        internal static string OpenFromMain(string text, Action<Form> check = null) {
             using (frmMain main = new frmMain()) {
                 main.Show();
                 Button button = null;
@@ -24,12 +28,18 @@ namespace CalvaNix.Tests.Ui {
                 }
                 Assert.NotNull(button);
                 string opened = null;
+                Exception failed = null;
                 using (Timer timer = new Timer { Interval = 100 }) {
                     timer.Tick += delegate {
                         foreach (Form f in Application.OpenForms) {
                             if (f != main && f.Visible && f.Modal) {
                                 opened = f.GetType().Name;
                                 timer.Stop();
+                                try {
+                                    check?.Invoke(f);
+                                } catch (Exception e) {
+                                    failed = e;
+                                }
                                 f.Close();
                                 return;
                             }
@@ -39,6 +49,9 @@ namespace CalvaNix.Tests.Ui {
                     button.PerformClick();
                 }
                 main.Close();
+                if (failed != null) {
+                    System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
+                }
                 return opened;
             }
         }
@@ -49,9 +62,39 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal("frmCKTS_TSSB", OpenFromMain("种养档案"));
         }
 
+        // Job 6: every column typed into the entry window reaches the record's property of that
+        // name (an empty number becomes 0), a required column's editor carries its rule, and
+        // adapt-columns widens the editors.
         [Fact]
-        public void TableEntryWindowOpensFromMainWindow() {
-            Assert.Equal("frmt_dz_info`3", OpenFromMain("单证录入"));
+        public void TableEntryWindowWritesEveryColumnIntoTheRecord() {
+            Assert.Equal("frmt_dz_info`3", OpenFromMain("单证录入", delegate(Form f) {
+                var window = (frmt_dz_info<DZ_CKWTSZMService, DZ_CKWTSZM, DZ_CKWTSZMKey>)f;
+                var editors = Descendants(f).OfType<DevExpress.XtraEditors.TextEdit>().ToList();
+                Assert.Equal(43, editors.Count);
+                foreach (var editor in editors) {
+                    Type type = typeof(DZ_CKWTSZM).GetProperty(editor.Name).PropertyType;
+                    editor.Text = editor.Name == "adder" ? "" : type == typeof(string) ? "v" + editor.Name
+                        : type == typeof(decimal) ? "2.5" : type == typeof(long) ? "7" : "2024-01-02";
+                }
+                Descendants(f).OfType<Button>().Single(b => b.Name == "btnForceSync").PerformClick();
+                DZ_CKWTSZM record = window.Service.DzEntity;
+                foreach (var editor in editors.Where(e => e.Name != "adder")) {
+                    object value = typeof(DZ_CKWTSZM).GetProperty(editor.Name).GetValue(record);
+                    Assert.Equal(editor.Text, value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd") : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+                }
+                Assert.Equal(0L, record.adder);
+                var hgqydm = editors.Single(e => e.Name == "hgqydm");
+                hgqydm.Text = "";
+                Assert.False(window.dxValidationProvider.Validate(hgqydm));
+                Assert.True(window.dxValidationProvider.Validate(editors.Single(e => e.Name == "blzd1")));
+                int width = hgqydm.Width;
+                Descendants(f).OfType<Button>().Single(b => b.Name == "btn_adaptColumns").PerformClick();
+                Assert.True(hgqydm.Width > width, hgqydm.Width + " <= " + width);
+            }));
+        }
+
+        static IEnumerable<Control> Descendants(Control c) {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         }
 
         /// <summary>
