@@ -1,26 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Reflection;
 using System.Windows.Forms;
 using LoginRegister;
 using LoginRegister.WebService;
 using Xunit;
 
-namespace System.Runtime.CompilerServices {
-    [AttributeUsage(AttributeTargets.Method)]
-    sealed class ModuleInitializerAttribute : Attribute { }
-}
-
 namespace CalvaNix.Tests.LoginRegister {
-    static class ClientSection {
-        // Under Mono, once the data layer's WebConfigurationManager has run in a test host (no entry
-        // assembly), sections not read before are no longer found; the client's is read first.
-        [System.Runtime.CompilerServices.ModuleInitializer]
-        internal static void Read() {
-            System.Configuration.ConfigurationManager.GetSection("system.serviceModel/client");
-        }
-    }
-
     /// <summary>
     /// The sign-in service stand-in (stubs/LoginRegisterServer) answers at the configured endpoint
     /// (localhost:8731); the client is built from the configuration, as the register window builds it.
@@ -28,6 +15,11 @@ namespace CalvaNix.Tests.LoginRegister {
     [Collection("Windows")]
     public class JobTests {
         static LoginRegisterServer.LoginRegisterServer Server() {
+            // In a test host's application domain, Mono's HttpRuntime (run by the data layer's
+            // WebConfigurationManager) swaps in a web configuration system that reads only
+            // machine.config; the application's own one is put back for the client's endpoint.
+            typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null,
+                new[] { Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true) });
             var server = new LoginRegisterServer.LoginRegisterServer(8731);
             server.Start();
             return server;
