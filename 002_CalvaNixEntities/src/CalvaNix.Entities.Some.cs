@@ -367,8 +367,8 @@ namespace CalvaNix.Entities
 
 
 	/// <summary>
-	/// bmdm is added at 12 and glh at 14, which pushes pc to 13, sbxh to 15 and tsjgdm to 16. This
-	/// enum runs to 46 members, and WM_TSSB_CK_FKColumn repeats its layout number for number.
+	/// bmdm is added at 12 and glh at 14, which pushes pc to 13, sbxh to 15 and tsjgdm to 16.
+	/// WM_TSSB_CK_FKColumn repeats its first 46 members number for number.
 	/// </summary>
 	[Serializable]
 	public enum WM_TSSB_CKColumn
@@ -550,14 +550,65 @@ namespace CalvaNix.Entities
 		/// 12.
 		/// </summary>
 		[EnumTextValue("sbspdm")][ColumnEnum("sbspdm", typeof(string), System.Data.DbType.String, false, false, true, 20)]
-		sbspdm = 46
+		sbspdm = 46,
+
+		/// <summary>
+		/// TSSHSB through QZDPSL are the fields of the breeding-archive window (004 frmCKTS_TSSB),
+		/// stored with the record; WM_TSSB_CK_FKColumn has none of them.
+		/// </summary>
+		[EnumTextValue("TSSHSB")][ColumnEnum("TSSHSB", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSHSB = 47,
+		[EnumTextValue("SZXQ")][ColumnEnum("SZXQ", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		SZXQ = 48,
+		[EnumTextValue("TSSHDM")][ColumnEnum("TSSHDM", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSHDM = 49,
+		[EnumTextValue("TSSBH")][ColumnEnum("TSSBH", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSBH = 50,
+		[EnumTextValue("XMHM")][ColumnEnum("XMHM", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		XMHM = 51,
+		[EnumTextValue("XM")][ColumnEnum("XM", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		XM = 52,
+		[EnumTextValue("SFZJLXMC")][ColumnEnum("SFZJLXMC", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		SFZJLXMC = 53,
+		[EnumTextValue("SFZJLXDM")][ColumnEnum("SFZJLXDM", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		SFZJLXDM = 54,
+		[EnumTextValue("SFZJHM")][ColumnEnum("SFZJHM", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		SFZJHM = 55,
+		[EnumTextValue("XB")][ColumnEnum("XB", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		XB = 56,
+		[EnumTextValue("MZ")][ColumnEnum("MZ", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		MZ = 57,
+		[EnumTextValue("HYZKMC")][ColumnEnum("HYZKMC", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		HYZKMC = 58,
+		[EnumTextValue("HF")][ColumnEnum("HF", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		HF = 59,
+		[EnumTextValue("TSSMJ")][ColumnEnum("TSSMJ", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSMJ = 60,
+		[EnumTextValue("BADWDJRQ")][ColumnEnum("BADWDJRQ", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		BADWDJRQ = 61,
+		[EnumTextValue("BADWDJR")][ColumnEnum("BADWDJR", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		BADWDJR = 62,
+		[EnumTextValue("LXRXM")][ColumnEnum("LXRXM", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		LXRXM = 63,
+		[EnumTextValue("LXRSJH")][ColumnEnum("LXRSJH", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		LXRSJH = 64,
+		[EnumTextValue("TSSDWMC")][ColumnEnum("TSSDWMC", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSDWMC = 65,
+		[EnumTextValue("TSSDWLXR")][ColumnEnum("TSSDWLXR", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSDWLXR = 66,
+		[EnumTextValue("TSSDWLXFS")][ColumnEnum("TSSDWLXFS", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSDWLXFS = 67,
+		[EnumTextValue("TSSSL")][ColumnEnum("TSSSL", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		TSSSL = 68,
+		[EnumTextValue("QZDPSL")][ColumnEnum("QZDPSL", typeof(string), System.Data.DbType.String, false, false, true, 100)]
+		QZDPSL = 69
 	}
 
 
 	/// <summary>
 	/// Each member has the same name, number, type, flags and text key as in WM_TSSB_CKColumn, so a
-	/// member can be converted between the two enums by name or by int value. The only difference
-	/// between the two enums is the length of tztslx.
+	/// member can be converted between the two enums by name or by int value. The differences
+	/// between the two enums are the length of tztslx and the archive fields WM_TSSB_CKColumn adds.
 	/// </summary>
 	[Serializable]
 	public enum WM_TSSB_CK_FKColumn

@@ -49,6 +49,7 @@ namespace CalvaNix
             this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem15 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -190,6 +191,7 @@ namespace CalvaNix
             this.layoutControlItem6,
             this.layoutControlItem8,
             this.layoutControlItem9,
+            this.layoutControlItem7,
             this.layoutControlItem4,
             this.layoutControlItem14,
             this.layoutControlItem15,
@@ -540,6 +542,15 @@ namespace CalvaNix
             this.layoutControlItem9.Text = "图谱名称";
             this.layoutControlItem9.TextSize = new System.Drawing.Size(72, 14);
             // 
+            // layoutControlItem7
+            // 
+            this.layoutControlItem7.Control = this.txt_TSLX;
+            this.layoutControlItem7.Location = new System.Drawing.Point(294, 52);
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem7.Size = new System.Drawing.Size(306, 24);
+            this.layoutControlItem7.Text = "类型编码";
+            this.layoutControlItem7.TextSize = new System.Drawing.Size(72, 14);
+            // 
             // layoutControlItem4
             // 
             this.layoutControlItem4.Control = this.txt_TSBM2;
@@ -783,9 +794,9 @@ namespace CalvaNix
             // frmCKTS_TSJH
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 14F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(624, 327);
-            this.Controls.Add(this.btALC);
+            this.panelControl1.Controls.Add(this.btALC);
             this.Controls.Add(this.panelControl2);
             this.Controls.Add(this.panelControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

@@ -49,8 +49,8 @@ namespace CalvaNix
         private decimal amount_needpaid_;
         private decimal _unit_mealamount;
         private decimal _unit_price;
-        /// <summary>The manual unit-price entry, used once.</summary>
-        private frmFreshEnt cbFreshEnt = new frmFreshEnt();
+        /// <summary>The manual unit-price entry: none until a price is typed by hand, none again once it is taken.</summary>
+        private frmFreshEnt cbFreshEnt;
 
         internal CheckEdit ch_otherUnit = new CheckEdit { Name = "ch_otherUnit", Text = "其他单位" };
         internal CheckEdit ch_count = new CheckEdit { Name = "ch_count", Text = "计数" };

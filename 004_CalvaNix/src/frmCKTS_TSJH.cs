@@ -493,7 +493,7 @@ namespace CalvaNix
                                 txt_PH.Text.Trim(),
                                 ""
                                , new Random(DateTime.Now.Millisecond).Next(out seed, 1000, 2000)
-                                , out amount_needpaid_, out _unit_mealamount);
+                                , out amount_needpaid_, out _unit_mealamount, tTsjhinfo.CZL.Value, tTsjhinfo.HCZL.Value);
 
                         formalc.WindowState = FormWindowState.Normal;
                         formalc.tpJh =
@@ -589,7 +589,7 @@ namespace CalvaNix
                         // unit_price step then fills from system keys.
                         if (diare == DialogResult.Yes && Authority.VerificationAuthority("RB_PRICE"))
                         {
-                            if (cbFreshEnt.ShowDialog(this) == DialogResult.OK)
+                            if ((cbFreshEnt = new frmFreshEnt()).ShowDialog(this) == DialogResult.OK)
                             {
                                 _unit_price = cbFreshEnt.unit_price;
                                 // The entry dialog is used once: clearing it stops the later "null
@@ -598,6 +598,7 @@ namespace CalvaNix
                             }
                             else
                             {
+                                cbFreshEnt = null;
                                 return;
                             }
                         }
@@ -746,6 +747,8 @@ namespace CalvaNix
         /// </summary>
         private void frmCKTS_TSJH_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // The window's fee confirmation ends with it, so the next record's btALC confirms anew.
+            frmTS_AlC.dc = decimal.Zero;
             if (!_saved)
             {
                 tTsjhinfo.entityState = CalvaNix.Entities.EntityState.CANCELED;
@@ -1120,7 +1123,7 @@ namespace CalvaNix
                     txt_PH.Text.Trim(),
                     ""
                   , new Random(DateTime.Now.Millisecond).Next(out seed, 1000, 2000)
-                  , out amount_needpaid_, out _unit_mealamount);
+                  , out amount_needpaid_, out _unit_mealamount, czlvalue, hczlValue);
 
                 _amount_alc = amount_needpaid_;//总费用
                 _unit_price = _unit_mealamount;//单价

@@ -82,7 +82,7 @@ namespace CalvaNix
         {
             sbny = CommonFunction.GetSbnyText(sbny.Trim());
             txtSBNY.Text = sbny;
-            txtPC.Text=CommonFunction.GetPcText(this.pc.Trim());
+            txtPC.Text = pc = CommonFunction.GetPcText(this.pc.Trim());
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -23,13 +23,16 @@ namespace CalvaNix {
                     tssbStatus = CalvaNix.Common.TssbStatus.ADD
                 };
             });
-            // An incoming batch of the current filing month (a new record, first registration).
+            // An incoming batch of the current filing month (a new record, first registration);
+            // once the window closes, the records it handed on are stored.
             this.AddWindow("图谱入库", delegate {
-                return new frmCKTS_TSJH {
+                frmCKTS_TSJH form = new frmCKTS_TSJH {
                     tTsjhinfo = new CalvaNix.Entities.WM_TSSB_JH { OLD_ST = 1 },
                     ProductCode = string.Empty,
                     SubmitNo = DateTime.Now.ToString("yyyyMM")
                 };
+                form.FormClosed += delegate { StoreHandedOnBatches(); };
+                return form;
             });
             // The submission of the current filing month's declaration package.
             this.AddWindow("提交商报", delegate {
@@ -94,6 +97,24 @@ namespace CalvaNix {
                 columns.Add(column);
             }
             return new DZTableInfoJs { TableName = tableName, Columns = columns, DZFormInfo = new DZFormInfo() };
+        }
+
+        /// <summary>
+        /// Stores the records the incoming-batch window handed on (frmCKTS_TSJH.AlcQueue), each
+        /// with a new id when it has none; a record canceled after it was handed on is left out.
+        /// </summary>
+        private static void StoreHandedOnBatches() {
+            WM_TSSB_JHService service = new WM_TSSB_JHService();
+            while (frmCKTS_TSJH.AlcQueue.Count > 0) {
+                WM_TSSB_JH record = frmCKTS_TSJH.AlcQueue.Dequeue();
+                if (record.entityState == EntityState.CANCELED) {
+                    continue;
+                }
+                if (string.IsNullOrEmpty(record.id)) {
+                    record.id = Guid.NewGuid().ToString();
+                }
+                service.Add(record);
+            }
         }
 
         /// <summary>

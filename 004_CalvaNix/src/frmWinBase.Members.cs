@@ -4,6 +4,7 @@
  * the wait dialog, and for the data-entry operator (DzOperate) the window's layout group, its field
  * container and the names of its account fields).
  */
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -23,6 +24,40 @@ namespace CalvaNix
         private ToolTip toolTip;
         private Form waitDialog;
         private Label waitLabel;
+
+        /// <summary>
+        /// The title header keeps the top of the window to itself: it is docked before the
+        /// window's other docked parts; parts placed at fixed points under it move down by its
+        /// height, and the window grows by as much. The window then grows (as far as the screen
+        /// allows) until its layout controls show all their items.
+        /// </summary>
+        protected override void OnLoad(System.EventArgs e)
+        {
+            pvgox1BDHp.SendToBack();
+            List<Control> placed = Controls.Cast<Control>().Where(c => c != pvgox1BDHp && c.Dock == DockStyle.None).ToList();
+            if (placed.Any(c => c.Top < pvgox1BDHp.Height))
+            {
+                ClientSize = new Size(ClientSize.Width, ClientSize.Height + pvgox1BDHp.Height);
+                placed.ForEach(c => c.Top += pvgox1BDHp.Height);
+            }
+            PerformLayout();
+            Rectangle screen = Screen.FromControl(this).WorkingArea;
+            foreach (LayoutControl layout in AllLayoutControls(this))
+            {
+                Size need = layout.GetPreferredSize(Size.Empty) - layout.ClientSize;
+                Size = new Size(Math.Min(screen.Width, Width + Math.Max(0, need.Width)), Math.Min(screen.Height, Height + Math.Max(0, need.Height)));
+            }
+            base.OnLoad(e);
+        }
+
+        private static IEnumerable<LayoutControl> AllLayoutControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is LayoutControl) yield return (LayoutControl)c;
+                else foreach (LayoutControl inner in AllLayoutControls(c)) yield return inner;
+            }
+        }
 
         /// <summary>
         /// The image shown in the title header.

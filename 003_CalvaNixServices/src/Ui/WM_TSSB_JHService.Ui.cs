@@ -141,11 +141,20 @@ namespace CalvaNix.Services
 			return GetList(where).FirstOrDefault();
 		}
 
-		/// <summary>Inserts the record into the table named like its type, one parameter a property.</summary>
+		/// <summary>
+		/// Inserts the record into the table named like its type, one parameter a column: the
+		/// property of the column's name (the exact name first), as ReadTable matches them.
+		/// </summary>
 		public void Add<T>(T record)
 		{
-			PropertyInfo[] properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+			PropertyInfo[] candidates = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
 				.Where(p => p.CanRead && p.CanWrite && IsColumn(p.PropertyType)).ToArray();
+			List<PropertyInfo> columns = new List<PropertyInfo>();
+			using (IDataReader reader = DataRepository.Provider.ExecuteReader(CommandType.Text, "SELECT * FROM \"" + typeof(T).Name + "\" LIMIT 0"))
+				for (int i = 0; i < reader.FieldCount; i++)
+					columns.Add(candidates.FirstOrDefault(p => p.Name == reader.GetName(i))
+						?? candidates.FirstOrDefault(p => string.Equals(p.Name, reader.GetName(i), StringComparison.OrdinalIgnoreCase)));
+			PropertyInfo[] properties = columns.Where(p => p != null).ToArray();
 			string sql = string.Format("INSERT INTO \"{0}\" ({1}) VALUES ({2})", typeof(T).Name,
 				string.Join(", ", properties.Select(p => "\"" + p.Name + "\"")), string.Join(", ", properties.Select(p => "?")));
 			object[] values = properties.Select(p =>

@@ -1,7 +1,8 @@
 /*
- * The fee confirmation of a batch (frmCKTS_TSJH's btALC and save): built with the lot number and a
- * check code, it works out the unit price (system key "unit_price") and the fee of the batch (one
- * unit) at once and hands both back; tpJh holds the batch's records for the opener; the dialog
+ * The fee confirmation of a batch (frmCKTS_TSJH's btALC and save): built with the lot number, a
+ * check code and the batch's operation and check quantities (操作量, 化查量), it works out the unit
+ * price (system key "unit_price") and the fee of the batch (the unit price for each unit checked
+ * in each operation: price x 操作量 x 化查量, to the cent) at once and hands both back; tpJh holds the batch's records for the opener; the dialog
  * shows them with the code, which it hands back as seed. dc is 1 while a confirmation stands.
  * frmFreshEnt takes a unit price typed by hand.
  */
@@ -20,11 +21,11 @@ namespace CalvaNix
         public List<WM_TSSB_JH> tpJh = new List<WM_TSSB_JH>();
         private readonly Label lblInfo = new Label();
 
-        public frmTS_AlC(string ph, string remark, int code, out decimal amount_needpaid, out decimal unit_mealamount)
+        public frmTS_AlC(string ph, string remark, int code, out decimal amount_needpaid, out decimal unit_mealamount, decimal czl, decimal hczl)
         {
             seed = code;
             unit_mealamount = decimal.Parse(SampFun.GetPriceFromSYS_KEYVALUE("unit_price"), CultureInfo.InvariantCulture);
-            amount_needpaid = unit_mealamount;
+            amount_needpaid = Math.Round(unit_mealamount * czl * hczl, 2);
             Text = "费用确认";
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;

@@ -2,7 +2,7 @@
  * Saves what the desktop program's record dialogs send as JSON. WM_TSSB_CK_Save reads the
  * WM_TSSB_CK record's JSON (property or column names to values), stamps it with the status, filing
  * period (sbny) and batch (pc) it was edited under, and stores it: an update when a row with its
- * key exists, an insert otherwise.
+ * key exists, an insert otherwise (a record without an id is a new one and gets a new id).
  */
 using System;
 using System.Collections.Generic;
@@ -29,6 +29,8 @@ namespace CalvaNix.Data
 			Set(map, entity, "sbny", sbny);
 			Set(map, entity, "pc", pc);
 			Set(map, entity, "datastatus", tssbStatus.ToString());
+			if (string.IsNullOrEmpty(entity.id))
+				entity.id = Guid.NewGuid().ToString();
 
 			WM_TSSB_CKProviderBase provider = DataRepository.WM_TSSB_CKProvider;
 			ParameterizedSqlFilterBuilder<WM_TSSB_CKColumn> byKey = new ParameterizedSqlFilterBuilder<WM_TSSB_CKColumn>();
