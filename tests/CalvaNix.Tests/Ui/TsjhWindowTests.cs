@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using CalvaNix;
 using System.Data;
@@ -10,13 +11,14 @@ using Xunit;
 namespace CalvaNix.Tests.Ui {
     /// <summary>
     /// The incoming-batch window opens from the main window's button, answers the messages its
-    /// loading shows, and closing it unsaved marks its record canceled.
+    /// loading shows, and closing it unsaved marks its record canceled and stores nothing.
     /// </summary>
     [Collection("Windows")]
     public class TsjhWindowTests {
         [Fact]
         public void IncomingBatchWindowOpensFromMainWindowAndCancelsOnClose() {
             WindowTests.EnsureTables();
+            int stored = new WM_TSSB_JHService().GetList(d => true).Count;
             frmCKTS_TSJH opened = null;
             using (frmMain main = new frmMain()) {
                 main.Show();
@@ -51,6 +53,76 @@ namespace CalvaNix.Tests.Ui {
             }
             Assert.NotNull(opened);
             Assert.Equal(EntityState.CANCELED, opened.tTsjhinfo.entityState);
+            Assert.Equal(stored, new WM_TSSB_JHService().GetList(d => true).Count);
+        }
+
+        /// <summary>
+        /// A batch confirmed (btALC) and saved in the window the main window opens is stored, with
+        /// an id, the system key's unit price and the fee of its quantities; the next window
+        /// confirms its own fee again.
+        /// </summary>
+        [Fact]
+        public void IncomingBatchSavedFromMainWindowIsStoredWithItsPriceAndFee() {
+            WindowTests.EnsureTables();
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price'; DELETE FROM \"tblInvoiceToInvoiceType\" WHERE \"InvoiceValue\" = 7; DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-T'");
+            WM_TSSB_JHService service = new WM_TSSB_JHService();
+            service.Add(new SYS_KEYVALUE { key = "unit_price", Remark = "12.5" });
+            service.Add(new tblInvoiceToInvoiceType { InvoiceValue = 7, InvoiceType = "T", Bm1 = "", IsShowInComBox = 1 });
+            service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-T", IsInner = IsHiddInner.Inner });
+            string ph = "PH" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (frmMain main = new frmMain()) {
+                main.Show();
+                foreach (string quantity in new[] { "2", "4" }) {
+                    bool filled = false;
+                    using (Timer timer = new Timer { Interval = 100 }) {
+                        timer.Tick += delegate {
+                            Form last = null;
+                            foreach (Form f in Application.OpenForms) {
+                                if (f != main && f.Visible && f.Modal) {
+                                    last = f;
+                                }
+                            }
+                            frmCKTS_TSJH form = last as frmCKTS_TSJH;
+                            if (last != null && form == null) {
+                                // A message: answer with its first button (OK, Yes).
+                                foreach (Control c in last.Controls) {
+                                    if (c is Button) {
+                                        ((Button)c).PerformClick();
+                                        return;
+                                    }
+                                }
+                            }
+                            if (form == null || filled) {
+                                return;
+                            }
+                            filled = true;
+                            string[,] values = { { "txt_PH", ph + quantity }, { "txt_SCPC", "SC1" }, { "txt_TSMC", "3019.0002" }, { "txt_TSLX", "LX" },
+                                { "txt_SCCJ", "厂家" }, { "dt_NY", "2027-01-01" }, { "txt_BGLL", "1" }, { "txt_CZL", quantity }, { "txt_HCZL", "1.5" } };
+                            for (int i = 0; i < values.GetLength(0); i++) {
+                                ((Control)Field(form, values[i, 0])).Text = values[i, 1];
+                            }
+                            ((ComboBox)Field(form, "lue_FapType")).SelectedIndex = 0;
+                            ((ComboBox)Field(form, "lue_GHS")).SelectedIndex = 1;
+                            form.BeginInvoke((MethodInvoker)delegate {
+                                ((Button)Field(form, "btALC")).PerformClick();
+                                ((Button)Field(form, "btnSave")).PerformClick();
+                            });
+                        };
+                        timer.Start();
+                        foreach (Control c in main.Controls[0].Controls) {
+                            if (c.Text == "图谱入库") {
+                                ((Button)c).PerformClick();
+                            }
+                        }
+                    }
+                }
+                main.Close();
+            }
+            WM_TSSB_JH first = service.GetList(d => d.PCH == ph + "2").Single();
+            Assert.False(string.IsNullOrEmpty(first.id));
+            Assert.Equal(12.5m, first.unit_price);
+            Assert.Equal(37.5m, first.amount_paid);
+            Assert.Equal(75m, service.GetList(d => d.PCH == ph + "4").Single().amount_paid);
         }
 
         static object Field(object form, string name) {
@@ -59,12 +131,12 @@ namespace CalvaNix.Tests.Ui {
 
         /// <summary>
         /// btALC refuses a batch with a zero quantity and confirms one with positive quantities
-        /// (and a supplier from the window's list) at the unit price of the system key, which it
-        /// takes as the fee.
+        /// (and a supplier from the window's list) at the unit price of the system key, the fee
+        /// being that price for each unit checked (化查量) in each operation (操作量).
         /// </summary>
         [Theory]
         [InlineData("0", false, 0)]
-        [InlineData("2", true, 12.5)]
+        [InlineData("2", true, 37.5)]
         public void FeeConfirmationNeedsPositiveQuantitiesAndTakesTheKeyPrice(string quantity, bool confirmed, double fee) {
             WindowTests.EnsureTables();
             DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price'; DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-T'");
@@ -108,7 +180,7 @@ namespace CalvaNix.Tests.Ui {
                     // The supplier from the window's own list (after its blank first entry).
                     ((ComboBox)Field(form, "lue_GHS")).SelectedIndex = 1;
                     ((Control)Field(form, "txt_CZL")).Text = quantity;
-                    ((Control)Field(form, "txt_HCZL")).Text = "1";
+                    ((Control)Field(form, "txt_HCZL")).Text = "1.5";
                     // Clicked after this tick returns, so the timer answers its messages.
                     form.BeginInvoke((MethodInvoker)((Button)Field(form, "btALC")).PerformClick);
                 };
