@@ -32,12 +32,7 @@ namespace CalvaNix.Tests.Ui {
                 using (Timer timer = new Timer { Interval = 100 }) {
                     timer.Tick += delegate {
                         // The last window opened first: the messages its loading shows, then the window.
-                        Form last = null;
-                        foreach (Form f in Application.OpenForms) {
-                            if (f != main && f.Visible && f.Modal) {
-                                last = f;
-                            }
-                        }
+                        Form last = LastModal(main);
                         if (last is frmCKTS_TSJH) {
                             opened = (frmCKTS_TSJH)last;
                             timer.Stop();
@@ -76,21 +71,10 @@ namespace CalvaNix.Tests.Ui {
                     bool filled = false;
                     using (Timer timer = new Timer { Interval = 100 }) {
                         timer.Tick += delegate {
-                            Form last = null;
-                            foreach (Form f in Application.OpenForms) {
-                                if (f != main && f.Visible && f.Modal) {
-                                    last = f;
-                                }
-                            }
+                            Form last = LastModal(main);
                             frmCKTS_TSJH form = last as frmCKTS_TSJH;
                             if (last != null && form == null) {
-                                // A message: answer with its first button (OK, Yes).
-                                foreach (Control c in last.Controls) {
-                                    if (c is Button) {
-                                        ((Button)c).PerformClick();
-                                        return;
-                                    }
-                                }
+                                Answer(last);
                             }
                             if (form == null || filled) {
                                 return;
@@ -125,6 +109,28 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal(75m, service.GetList(d => d.PCH == ph + "4").Single().amount_paid);
         }
 
+        /// <summary>The modal window opened last, other than <paramref name="except"/>.</summary>
+        static Form LastModal(Form except) {
+            Form last = null;
+            foreach (Form f in Application.OpenForms) {
+                if (f != except && f.Visible && f.Modal) {
+                    last = f;
+                }
+            }
+            return last;
+        }
+
+        /// <summary>Answers a message with its first button (OK, Yes), or closes it.</summary>
+        static void Answer(Form message) {
+            foreach (Control c in message.Controls) {
+                if (c is Button) {
+                    ((Button)c).PerformClick();
+                    return;
+                }
+            }
+            message.Close();
+        }
+
         static object Field(object form, string name) {
             return typeof(frmCKTS_TSJH).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(form);
         }
@@ -148,22 +154,10 @@ namespace CalvaNix.Tests.Ui {
             bool clicked = false;
             using (Timer timer = new Timer { Interval = 100 }) {
                 timer.Tick += delegate {
-                    Form last = null;
-                    foreach (Form f in Application.OpenForms) {
-                        if (f.Visible && f.Modal) {
-                            last = f;
-                        }
-                    }
+                    Form last = LastModal(null);
                     if (last == null || last != form) {
-                        // A message: answer with its first button (OK, Yes).
                         if (last != null) {
-                            foreach (Control c in last.Controls) {
-                                if (c is Button) {
-                                    ((Button)c).PerformClick();
-                                    return;
-                                }
-                            }
-                            last.Close();
+                            Answer(last);
                         }
                         return;
                     }
