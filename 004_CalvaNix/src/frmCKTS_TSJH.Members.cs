@@ -16,7 +16,7 @@ namespace CalvaNix
 {
     public partial class frmCKTS_TSJH
     {
-        /// <summary>Saved records handed on for fee settlement, in the order they were saved.</summary>
+        /// <summary>Saved records handed on, in the order they were saved; the opener (frmMain) stores them.</summary>
         public static readonly Queue<WM_TSSB_JH> AlcQueue = new Queue<WM_TSSB_JH>();
 
         /// <summary>Earlier records of the batch, when the opener has them; else they are queried.</summary>

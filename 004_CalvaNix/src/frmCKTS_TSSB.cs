@@ -39,7 +39,7 @@ namespace CalvaNix
         public WM_TSSB_CK tTssbInfo;
         /// <summary>
         /// Period and batch values. BindRecord seeds both from tTssbInfo, btnChangeBatch_Click
-        /// reads them, and btnSave_Click sends both to the data layer. Neither may be null when the
+        /// moves them on, and btnSave_Click sends both to the data layer. Neither may be null when the
         /// change-batch button is pressed, because both are trimmed there.
         /// </summary>
         public string sbny;

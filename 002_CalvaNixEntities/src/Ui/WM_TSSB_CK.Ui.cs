@@ -1,7 +1,8 @@
 /*
  * The members the breeding-archive window (004 frmCKTS_TSSB) reads and writes on a WM_TSSB_CK
- * record: the archive's fields, its filing month and batch (the record's sbny and pc), its state
- * (the entity's EntityState) and the linked items (SBNY_DP).
+ * record: the archive's fields (columns of the table, named in WM_TSSB_CKColumn), its filing month
+ * and batch (the record's sbny and pc), its state (the entity's EntityState) and the linked items
+ * (SBNY_DP).
  */
 using System;
 using System.Collections.Generic;
