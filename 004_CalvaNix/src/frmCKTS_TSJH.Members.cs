@@ -16,7 +16,7 @@ namespace CalvaNix
 {
     public partial class frmCKTS_TSJH
     {
-        /// <summary>Saved records handed on for fee settlement, in the order they were saved.</summary>
+        /// <summary>Saved records handed on, in the order they were saved; the opener (frmMain) stores them.</summary>
         public static readonly Queue<WM_TSSB_JH> AlcQueue = new Queue<WM_TSSB_JH>();
 
         /// <summary>Earlier records of the batch, when the opener has them; else they are queried.</summary>
@@ -49,8 +49,8 @@ namespace CalvaNix
         private decimal amount_needpaid_;
         private decimal _unit_mealamount;
         private decimal _unit_price;
-        /// <summary>The manual unit-price entry, used once.</summary>
-        private frmFreshEnt cbFreshEnt = new frmFreshEnt();
+        /// <summary>The manual unit-price entry: none until a price is typed by hand, none again once it is taken.</summary>
+        private frmFreshEnt cbFreshEnt;
 
         internal CheckEdit ch_otherUnit = new CheckEdit { Name = "ch_otherUnit", Text = "其他单位" };
         internal CheckEdit ch_count = new CheckEdit { Name = "ch_count", Text = "计数" };
