@@ -178,7 +178,7 @@ this._current.remark = _remark;
 			// before storing it, so that hook still sees the old value in _current; every column
 			// property below follows this pattern.
 			get { return _current.id; }
-			set { OnPropertyChanging("id", value);  this._current.id = value; SetModifiedState(); }
+			set { OnPropertyChanging("id", value);  this._current.id = value; SetModifiedState("id"); }
 		}
 
 		[Browsable(false)]
@@ -199,7 +199,7 @@ this._current.remark = _remark;
 		public virtual long adder
 		{
 			get { return _current.adder; }
-			set { OnPropertyChanging("adder", value);  this._current.adder = value; SetModifiedState(); }
+			set { OnPropertyChanging("adder", value);  this._current.adder = value; SetModifiedState("adder"); }
 		}
 		
 		/// <summary>
@@ -210,7 +210,7 @@ this._current.remark = _remark;
 		public virtual DateTime addtime
 		{
 			get { return _current.addtime; }
-			set { OnPropertyChanging("addtime", value);  this._current.addtime = value; SetModifiedState(); }
+			set { OnPropertyChanging("addtime", value);  this._current.addtime = value; SetModifiedState("addtime"); }
 		}
 		
 		/// <summary>
@@ -221,7 +221,7 @@ this._current.remark = _remark;
 		public virtual long moder
 		{
 			get { return _current.moder; }
-			set { OnPropertyChanging("moder", value);  this._current.moder = value; SetModifiedState(); }
+			set { OnPropertyChanging("moder", value);  this._current.moder = value; SetModifiedState("moder"); }
 		}
 		
 		/// <summary>
@@ -232,7 +232,7 @@ this._current.remark = _remark;
 		public virtual DateTime modtime
 		{
 			get { return _current.modtime; }
-			set { OnPropertyChanging("modtime", value);  this._current.modtime = value; SetModifiedState(); }
+			set { OnPropertyChanging("modtime", value);  this._current.modtime = value; SetModifiedState("modtime"); }
 		}
 		
 		/// <summary>
@@ -243,7 +243,7 @@ this._current.remark = _remark;
 		public virtual long delstatus
 		{
 			get { return _current.delstatus; }
-			set { OnPropertyChanging("delstatus", value);  this._current.delstatus = value; SetModifiedState(); }
+			set { OnPropertyChanging("delstatus", value);  this._current.delstatus = value; SetModifiedState("delstatus"); }
 		}
 		
 		/// <summary>
@@ -254,7 +254,7 @@ this._current.remark = _remark;
 		public virtual string categoryid
 		{
 			get { return _current.categoryid; }
-			set { OnPropertyChanging("categoryid", value);  this._current.categoryid = value; SetModifiedState(); }
+			set { OnPropertyChanging("categoryid", value);  this._current.categoryid = value; SetModifiedState("categoryid"); }
 		}
 
 		/// <summary>
@@ -265,7 +265,7 @@ this._current.remark = _remark;
 		public virtual string parentid
 		{
 			get { return _current.parentid; }
-			set { OnPropertyChanging("parentid", value);  this._current.parentid = value; SetModifiedState(); }
+			set { OnPropertyChanging("parentid", value);  this._current.parentid = value; SetModifiedState("parentid"); }
 		}
 
 		/// <summary>
@@ -276,7 +276,7 @@ this._current.remark = _remark;
 		public virtual string itemkey
 		{
 			get { return _current.itemkey; }
-			set { OnPropertyChanging("itemkey", value);  this._current.itemkey = value; SetModifiedState(); }
+			set { OnPropertyChanging("itemkey", value);  this._current.itemkey = value; SetModifiedState("itemkey"); }
 		}
 
 		/// <summary>
@@ -287,7 +287,7 @@ this._current.remark = _remark;
 		public virtual string displayname
 		{
 			get { return _current.displayname; }
-			set { OnPropertyChanging("displayname", value);  this._current.displayname = value; SetModifiedState(); }
+			set { OnPropertyChanging("displayname", value);  this._current.displayname = value; SetModifiedState("displayname"); }
 		}
 
 		/// <summary>
@@ -298,7 +298,7 @@ this._current.remark = _remark;
 		public virtual string itemvalue
 		{
 			get { return _current.itemvalue; }
-			set { OnPropertyChanging("itemvalue", value);  this._current.itemvalue = value; SetModifiedState(); }
+			set { OnPropertyChanging("itemvalue", value);  this._current.itemvalue = value; SetModifiedState("itemvalue"); }
 		}
 
 		/// <summary>
@@ -309,7 +309,7 @@ this._current.remark = _remark;
 		public virtual string sortcode
 		{
 			get { return _current.sortcode; }
-			set { OnPropertyChanging("sortcode", value);  this._current.sortcode = value; SetModifiedState(); }
+			set { OnPropertyChanging("sortcode", value);  this._current.sortcode = value; SetModifiedState("sortcode"); }
 		}
 		
 		/// <summary>
@@ -320,7 +320,7 @@ this._current.remark = _remark;
 		public virtual long indexid
 		{
 			get { return _current.indexid; }
-			set { OnPropertyChanging("indexid", value);  this._current.indexid = value; SetModifiedState(); }
+			set { OnPropertyChanging("indexid", value);  this._current.indexid = value; SetModifiedState("indexid"); }
 		}
 
 		/// <summary>
@@ -331,7 +331,7 @@ this._current.remark = _remark;
 		public virtual string remark
 		{
 			get { return _current.remark; }
-			set { OnPropertyChanging("remark", value);  this._current.remark = value; SetModifiedState(); }
+			set { OnPropertyChanging("remark", value);  this._current.remark = value; SetModifiedState("remark"); }
 		}		
 		
 		#endregion
@@ -913,6 +913,7 @@ this._current.remark = _remark;
         /// </summary>
    		public virtual void OnColumnChanging(CATEGORYVALUEColumn column, object value)
         {
+        	if (onColumnChangingDelegate != null) onColumnChangingDelegate(this, new CATEGORYVALUEEventArgs(column, value));
         }
         
         /// <summary>
@@ -920,6 +921,7 @@ this._current.remark = _remark;
         /// </summary>
    		public virtual void OnColumnChanged(CATEGORYVALUEColumn column, object value)
         {
+        	if (onColumnChangedDelegate != null) onColumnChangedDelegate(this, new CATEGORYVALUEEventArgs(column, value));
         }
 		#endregion Column Changing/Changed Methods
 

@@ -52,7 +52,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public bool Equals(CATEGORYVALUE a, CATEGORYVALUE b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 
 
@@ -72,7 +72,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare(CATEGORYVALUE a, CATEGORYVALUE b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
 		#endregion

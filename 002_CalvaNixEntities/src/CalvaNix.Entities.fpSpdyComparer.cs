@@ -28,6 +28,7 @@ namespace CalvaNix.Entities
     /// </summary>
     public fpSpdyComparer (fpSpdyColumn column)
     {
+      _whichComparison = column;
     } // CTOR
 
     /// <summary>
@@ -35,7 +36,7 @@ namespace CalvaNix.Entities
     /// </summary>
     public bool Equals (fpSpdy a, fpSpdy b)
     {
-      return true;
+      return ColumnComparison.Equal(a, b, WhichComparison);
     } // Equals
 
     /// <summary>
@@ -43,7 +44,7 @@ namespace CalvaNix.Entities
     /// </summary>
     public int GetHashCode (fpSpdy entity)
     {
-      return 0;
+      return ColumnComparison.Hash(entity, WhichComparison);
     } // GetHashCode
 
     /// <summary>
@@ -51,7 +52,7 @@ namespace CalvaNix.Entities
     /// </summary>
     public int Compare (fpSpdy a, fpSpdy b)
     {
-      return 0;
+      return ColumnComparison.Compare(a, b, WhichComparison);
     } // Compare
 
     /// <summary>

@@ -1,7 +1,8 @@
 /*
  * Compares two entities by the value of one column, for the table comparers: the column's
  * database name (ColumnEnum) or, failing that, the enum member's name finds the entity's
- * property, case ignored. Values compare with Comparer.Default (null first).
+ * property, case ignored. Values compare with Comparer.Default (null first); Equal and Hash go by
+ * the same value.
  */
 using System;
 using System.Collections;
@@ -17,9 +18,14 @@ namespace CalvaNix.Entities
 		{
 			if (entity == null)
 				return null;
-			Type type = entity.GetType();
-			PropertyInfo property = Find(type, EntityHelper.GetColumnName(column)) ?? Find(type, column.ToString());
+			PropertyInfo property = PropertyOf(entity.GetType(), column);
 			return property == null ? null : property.GetValue(entity, null);
+		}
+
+		/// <summary>The entity type's property of the column; null when it has none.</summary>
+		public static PropertyInfo PropertyOf(Type type, Enum column)
+		{
+			return Find(type, EntityHelper.GetColumnName(column)) ?? Find(type, column.ToString());
 		}
 
 		/// <summary>The property of that name, exact case first, then any case.</summary>
@@ -45,6 +51,19 @@ namespace CalvaNix.Entities
 		public static int Compare(object a, object b, Enum column)
 		{
 			return Comparer.Default.Compare(ValueOf(a, column), ValueOf(b, column));
+		}
+
+		/// <summary>True when a and b hold equal values (or both null) in the column.</summary>
+		public static bool Equal(object a, object b, Enum column)
+		{
+			return Equals(ValueOf(a, column), ValueOf(b, column));
+		}
+
+		/// <summary>The hash code of the column's value in the entity (0 for null).</summary>
+		public static int Hash(object entity, Enum column)
+		{
+			object value = ValueOf(entity, column);
+			return value == null ? 0 : value.GetHashCode();
 		}
 	}
 }

@@ -2308,6 +2308,7 @@ return newDM_SPDM;
         ///<param name="column">An enum determining what column is chaging.</param>
         public virtual void OnColumnChanging(DM_SPDMColumn column, object value)
         {
+        	if (ColumnChanging != null) ColumnChanging(this, new DM_SPDMEventArgs(column, value));
         }
 
         /// <summary>
@@ -2316,6 +2317,8 @@ return newDM_SPDM;
         ///<param name="column">An enum determining what column is changed.</param>
         public virtual void OnColumnChanged(DM_SPDMColumn column, object value)
         {
+        	if (ColumnChanged != null) ColumnChanged(this, new DM_SPDMEventArgs(column, value));
+        	OnPropertyChanged(column);
         }
         #endregion	
 	

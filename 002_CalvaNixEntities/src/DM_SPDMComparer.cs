@@ -31,17 +31,17 @@ namespace CalvaNix.Entities
 
 		public Boolean Equals(DM_SPDM a, DM_SPDM b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 
 		public Int32 GetHashCode(DM_SPDM entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		public Int32 Compare(DM_SPDM a, DM_SPDM b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
 		public DM_SPDMColumn WhichComparison

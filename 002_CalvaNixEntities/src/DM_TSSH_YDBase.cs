@@ -175,9 +175,12 @@ namespace CalvaNix.Entities
         #region Events
 
         public event DM_TSSH_YDEventHandler ColumnChanging
-        { add { } remove { } }
+        { add { ColumnEvents.AddHandler("ColumnChanging", value); } remove { ColumnEvents.RemoveHandler("ColumnChanging", value); } }
         public event DM_TSSH_YDEventHandler ColumnChanged
-        { add { } remove { } }
+        { add { ColumnEvents.AddHandler("ColumnChanged", value); } remove { ColumnEvents.RemoveHandler("ColumnChanged", value); } }
+
+        /// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+        protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 
         #endregion
 
@@ -766,9 +769,13 @@ namespace CalvaNix.Entities
 
         public virtual void OnColumnChanged(DM_TSSH_YDColumn column) { }
 
-        public virtual void OnColumnChanging(DM_TSSH_YDColumn column, object value) { }
+        public virtual void OnColumnChanging(DM_TSSH_YDColumn column, object value) {
+			RaiseColumnEvent("ColumnChanging", column, value);
+		}
 
-        public virtual void OnColumnChanged(DM_TSSH_YDColumn column, object value) { }
+        public virtual void OnColumnChanged(DM_TSSH_YDColumn column, object value) {
+			RaiseColumnEvent("ColumnChanged", column, value);
+		}
 
         #endregion
     

@@ -22,7 +22,7 @@ namespace CalvaNix.Entities
         #region Equality members
         public bool Equals(DM_TSSH_YD a, DM_TSSH_YD b)
         {
-          return true;
+          return ColumnComparison.Equal(a, b, WhichComparison);
         }
         
         public int GetHashCode(DM_TSSH_YD entity)
@@ -33,7 +33,7 @@ namespace CalvaNix.Entities
         #region IComparer<DataRecord> members
         public int Compare(DM_TSSH_YD a, DM_TSSH_YD b)
         {
-            return 0;
+            return ColumnComparison.Compare(a, b, WhichComparison);
         }
 							
 		/// <summary>

@@ -56,7 +56,7 @@ namespace CalvaNix.Entities
 		{
 			// A constant hash puts every entity in one bucket, consistent with Equals treating all
 			// pairs as equal.
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		
 		/// <summary>
@@ -69,7 +69,7 @@ namespace CalvaNix.Entities
 			switch(_column)
 			{ 
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public bool Equals(DZ_CKWTSZM a, DZ_CKWTSZM b)
 		{
-			return false;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 		
 		/// <summary>
@@ -60,7 +60,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare(DZ_CKWTSZM a, DZ_CKWTSZM b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		#endregion
 		

@@ -2449,8 +2449,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event DZ_HWTYYBJZMEventHandler ColumnChanging
 		{
-		 	add {}
-		 	remove {}
+		 	add { ColumnEvents.AddHandler("ColumnChanging", value); }
+		 	remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 		
 		/// <summary>
@@ -2474,7 +2474,7 @@ namespace CalvaNix.Entities
 			{
 				return;
 			}
-
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 		
 		[NonSerialized]
@@ -2485,9 +2485,12 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event DZ_HWTYYBJZMEventHandler ColumnChanged
 		{
-		 	add {}
-		 	remove {}
+		 	add { ColumnEvents.AddHandler("ColumnChanged", value); }
+		 	remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
 		}
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		
 		/// <summary>
 		/// Raises the ColumnChanged event
@@ -2510,7 +2513,7 @@ namespace CalvaNix.Entities
 			{
 				return;
 			}
-
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 		#endregion
 	}

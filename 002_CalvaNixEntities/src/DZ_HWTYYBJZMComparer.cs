@@ -1,8 +1,8 @@
 /*
  * Orders CheckableEntity objects for sorting by an ImportGoodsColumn. The column is held in
  * whichComparison and set through the constructor or the WhichComparison property before Compare
- * runs. Compare handles only the Id column, using an ordinal string comparison, and throws for any
- * other column. GetHashCode derives a value from Id alone.
+ * runs. Compare orders the Id column by an ordinal string comparison and any other column by its
+ * values. GetHashCode derives a value from Id alone.
  */
 using System;
 using System.Collections;
@@ -40,13 +40,13 @@ namespace CalvaNix.Entities
 		
 		#region Public Methods
 		/// <summary>
-		/// Treats any two <see cref="CheckableEntity"/> objects as equal.
+		/// True when the two <see cref="CheckableEntity"/> objects hold the same value in the chosen column.
 		/// </summary>
 		/// <param name="a">First entity.</param>
 		/// <param name="b">Second entity.</param>
 		public bool Equals(DZ_HWTYYBJZM a, DZ_HWTYYBJZM b)
         {
-		    return true;
+		    return ColumnComparison.Equal(a, b, WhichComparison);
         }
         
         /// <summary>
@@ -81,9 +81,8 @@ namespace CalvaNix.Entities
 
 			}
 
-			// Reached for every column other than Id, including the default value when Id isn't
-			// that default.
-			throw new NotSupportedException("Cannot perform comparison with unknown ImportGoodsColumn.");
+			// Every column other than Id goes by its value (ColumnComparison).
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		#endregion Public Methods
 		

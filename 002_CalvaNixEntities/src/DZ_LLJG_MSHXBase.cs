@@ -105,9 +105,9 @@ namespace CalvaNix.Entities
             // used on almost every member here, makes the JIT emit a real call each time, so stack
             // traces and profilers show each member by name.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add { ColumnEvents.AddHandler("ColumnChanging", value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
         }
 
 		// Event handler for the OnColumnChanged event
@@ -116,10 +116,13 @@ namespace CalvaNix.Entities
             // ColumnChanged uses the same delegate type as ColumnChanging, so a single handler
             // method can subscribe to both events.
             [MethodImpl(MethodImplOptions.NoInlining)]
-            add {}
+            add { ColumnEvents.AddHandler("ColumnChanged", value); }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            remove {}
+            remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
         }
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 
 		#region Constructors
@@ -1383,6 +1386,7 @@ namespace CalvaNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void OnColumnChanging(DZ_LLJG_MSHXColumn column, object value)
         {
+        	RaiseColumnEvent("ColumnChanging", column, value);
         }
 
         /// <summary>
@@ -1392,6 +1396,7 @@ namespace CalvaNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void OnColumnChanged(DZ_LLJG_MSHXColumn column, object value)		
         {
+        	RaiseColumnEvent("ColumnChanged", column, value);
         }
         #endregion
 

@@ -61,7 +61,7 @@ namespace CalvaNix.Entities
 		{
 			// A constant result means any two items that Equals treats as equal also hash alike,
 			// whatever column is selected.
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		/// <summary>

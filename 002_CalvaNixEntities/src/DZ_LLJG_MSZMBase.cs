@@ -341,7 +341,7 @@ namespace CalvaNix.Entities
 					// Changing id changes the results of GetHashCode, Equals, CompareTo and
 					// EntityTrackingKey. An entity stored in a hash-based collection would then
 					// sit under its old hash code.
-					_entityData.id = value; SetModifiedState();
+					_entityData.id = value; SetModifiedState("id");
 				}
 			}
 		}
@@ -396,7 +396,7 @@ namespace CalvaNix.Entities
 				// and DateTime columns the comparison is by value.
 				if (_entityData.adder != value)
 				{
-					_entityData.adder = value; SetModifiedState();
+					_entityData.adder = value; SetModifiedState("adder");
 				}
 			}
 		}
@@ -428,7 +428,7 @@ namespace CalvaNix.Entities
 				// does not reject it, because a boxed DateTime is never null.
 				if (_entityData.addtime != value)
 				{
-					_entityData.addtime = value; SetModifiedState();
+					_entityData.addtime = value; SetModifiedState("addtime");
 				}
 			}
 		}
@@ -460,7 +460,7 @@ namespace CalvaNix.Entities
 				// value of 0 therefore satisfies the Required attribute as well.
 				if (_entityData.moder != value)
 				{
-					_entityData.moder = value; SetModifiedState();
+					_entityData.moder = value; SetModifiedState("moder");
 				}
 			}
 		}
@@ -493,7 +493,7 @@ namespace CalvaNix.Entities
 				// as before.
 				if (_entityData.modtime != value)
 				{
-					_entityData.modtime = value; SetModifiedState();
+					_entityData.modtime = value; SetModifiedState("modtime");
 				}
 			}
 		}
@@ -525,7 +525,7 @@ namespace CalvaNix.Entities
 				{
 					// DataObjectField marks delstatus as neither key nor nullable. The setter
 					// itself places no range on the long value.
-					_entityData.delstatus = value; SetModifiedState();
+					_entityData.delstatus = value; SetModifiedState("delstatus");
 				}
 			}
 		}
@@ -558,7 +558,7 @@ namespace CalvaNix.Entities
 				// null, empty and whitespace strings when validation runs.
 				if (_entityData.datastatus != value)
 				{
-					_entityData.datastatus = value; SetModifiedState();
+					_entityData.datastatus = value; SetModifiedState("datastatus");
 				}
 			}
 		}
@@ -590,7 +590,7 @@ namespace CalvaNix.Entities
 				{
 					// ysbrq and zssbrq are required, non-nullable dates. Unlike jkrq, shrq and
 					// fkrq, they cannot hold "no date".
-					_entityData.ysbrq = value; SetModifiedState();
+					_entityData.ysbrq = value; SetModifiedState("ysbrq");
 				}
 			}
 		}
@@ -620,7 +620,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.zssbrq != value)
 				{
-					_entityData.zssbrq = value; SetModifiedState();
+					_entityData.zssbrq = value; SetModifiedState("zssbrq");
 				}
 			}
 		}
@@ -652,7 +652,7 @@ namespace CalvaNix.Entities
 				// string.
 				if (_entityData.hgqydm != value)
 				{
-					_entityData.hgqydm = value; SetModifiedState();
+					_entityData.hgqydm = value; SetModifiedState("hgqydm");
 				}
 			}
 		}
@@ -684,7 +684,7 @@ namespace CalvaNix.Entities
 				{
 					// sbny and sbxh record a length of 6, and pc records 2. As with every string
 					// column, the limit is metadata only and is not enforced on assignment.
-					_entityData.sbny = value; SetModifiedState();
+					_entityData.sbny = value; SetModifiedState("sbny");
 				}
 			}
 		}
@@ -714,7 +714,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.pc != value)
 				{
-					_entityData.pc = value; SetModifiedState();
+					_entityData.pc = value; SetModifiedState("pc");
 				}
 			}
 		}
@@ -744,7 +744,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.sbxh != value)
 				{
-					_entityData.sbxh = value; SetModifiedState();
+					_entityData.sbxh = value; SetModifiedState("sbxh");
 				}
 			}
 		}
@@ -777,7 +777,7 @@ namespace CalvaNix.Entities
 					// tsjgdm is a required column of length 6, while the ZSJGMC column that
 					// follows is optional. The two are set independently, and nothing here keeps
 					// them consistent.
-					_entityData.tsjgdm = value; SetModifiedState();
+					_entityData.tsjgdm = value; SetModifiedState("tsjgdm");
 				}
 			}
 		}
@@ -809,7 +809,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.ZSJGMC != value)
 				{
-					_entityData.ZSJGMC = value; SetModifiedState();
+					_entityData.ZSJGMC = value; SetModifiedState("ZSJGMC");
 				}
 			}
 		}
@@ -841,7 +841,7 @@ namespace CalvaNix.Entities
 				{
 					// wt_nsrsbh, wt_qydm and wt_qymc are all optional strings and can be null
 					// independently of each other.
-					_entityData.wt_nsrsbh = value; SetModifiedState();
+					_entityData.wt_nsrsbh = value; SetModifiedState("wt_nsrsbh");
 				}
 			}
 		}
@@ -871,7 +871,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.wt_qydm != value)
 				{
-					_entityData.wt_qydm = value; SetModifiedState();
+					_entityData.wt_qydm = value; SetModifiedState("wt_qydm");
 				}
 			}
 		}
@@ -901,7 +901,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.wt_qymc != value)
 				{
-					_entityData.wt_qymc = value; SetModifiedState();
+					_entityData.wt_qymc = value; SetModifiedState("wt_qymc");
 				}
 			}
 		}
@@ -933,7 +933,7 @@ namespace CalvaNix.Entities
 				{
 					// lldjsch and jkbgd are optional strings of recorded lengths 20 and 21. They
 					// are stored as given, with no trimming.
-					_entityData.lldjsch = value; SetModifiedState();
+					_entityData.lldjsch = value; SetModifiedState("lldjsch");
 				}
 			}
 		}
@@ -963,7 +963,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.jkbgd != value)
 				{
-					_entityData.jkbgd = value; SetModifiedState();
+					_entityData.jkbgd = value; SetModifiedState("jkbgd");
 				}
 			}
 		}
@@ -996,7 +996,7 @@ namespace CalvaNix.Entities
 				// assigning null to a null column is skipped.
 				if (_entityData.jkrq != value)
 				{
-					_entityData.jkrq = value; SetModifiedState();
+					_entityData.jkrq = value; SetModifiedState("jkrq");
 				}
 			}
 		}
@@ -1028,7 +1028,7 @@ namespace CalvaNix.Entities
 				{
 					// llspdm records length 12, the same as fckspdm. Neither setter checks the
 					// format of the code it receives.
-					_entityData.llspdm = value; SetModifiedState();
+					_entityData.llspdm = value; SetModifiedState("llspdm");
 				}
 			}
 		}
@@ -1058,7 +1058,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.llspmc != value)
 				{
-					_entityData.llspmc = value; SetModifiedState();
+					_entityData.llspmc = value; SetModifiedState("llspmc");
 				}
 			}
 		}
@@ -1088,7 +1088,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.jldw_mc != value)
 				{
-					_entityData.jldw_mc = value; SetModifiedState();
+					_entityData.jldw_mc = value; SetModifiedState("jldw_mc");
 				}
 			}
 		}
@@ -1120,7 +1120,7 @@ namespace CalvaNix.Entities
 				{
 					// jldw and fckjldw record length 8, while their _mc counterparts record length
 					// 50. Each pair is stored separately and never synchronised here.
-					_entityData.jldw = value; SetModifiedState();
+					_entityData.jldw = value; SetModifiedState("jldw");
 				}
 			}
 		}
@@ -1153,7 +1153,7 @@ namespace CalvaNix.Entities
 				// scale of one digit.
 				if (_entityData.lldcsl != value)
 				{
-					_entityData.lldcsl = value; SetModifiedState();
+					_entityData.lldcsl = value; SetModifiedState("lldcsl");
 				}
 			}
 		}
@@ -1185,7 +1185,7 @@ namespace CalvaNix.Entities
 				{
 					// jkmyje and ccl are required decimals that default to 0. No sign or range
 					// check is made, so negative amounts are stored as given.
-					_entityData.jkmyje = value; SetModifiedState();
+					_entityData.jkmyje = value; SetModifiedState("jkmyje");
 				}
 			}
 		}
@@ -1217,7 +1217,7 @@ namespace CalvaNix.Entities
 				{
 					// Setting ccl does not recompute or validate lldcsl, jkmyje or any other
 					// column. Each decimal column is an independent value here.
-					_entityData.ccl = value; SetModifiedState();
+					_entityData.ccl = value; SetModifiedState("ccl");
 				}
 			}
 		}
@@ -1249,7 +1249,7 @@ namespace CalvaNix.Entities
 				{
 					// fckspdm, fckspmc, fckjldw_mc and fckjldw are all optional strings. A null in
 					// one does not affect the others.
-					_entityData.fckspdm = value; SetModifiedState();
+					_entityData.fckspdm = value; SetModifiedState("fckspdm");
 				}
 			}
 		}
@@ -1279,7 +1279,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.fckspmc != value)
 				{
-					_entityData.fckspmc = value; SetModifiedState();
+					_entityData.fckspmc = value; SetModifiedState("fckspmc");
 				}
 			}
 		}
@@ -1309,7 +1309,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.fckjldw_mc != value)
 				{
-					_entityData.fckjldw_mc = value; SetModifiedState();
+					_entityData.fckjldw_mc = value; SetModifiedState("fckjldw_mc");
 				}
 			}
 		}
@@ -1339,7 +1339,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.fckjldw != value)
 				{
-					_entityData.fckjldw = value; SetModifiedState();
+					_entityData.fckjldw = value; SetModifiedState("fckjldw");
 				}
 			}
 		}
@@ -1371,7 +1371,7 @@ namespace CalvaNix.Entities
 				{
 					// fcksl is required and non-nullable like lldcsl, so a quantity that was never
 					// set reads as 0 rather than as missing.
-					_entityData.fcksl = value; SetModifiedState();
+					_entityData.fcksl = value; SetModifiedState("fcksl");
 				}
 			}
 		}
@@ -1403,7 +1403,7 @@ namespace CalvaNix.Entities
 				{
 					// jgffph is an optional string of recorded length 20. It is not checked
 					// against the decimal jgf_je.
-					_entityData.jgffph = value; SetModifiedState();
+					_entityData.jgffph = value; SetModifiedState("jgffph");
 				}
 			}
 		}
@@ -1435,7 +1435,7 @@ namespace CalvaNix.Entities
 				{
 					// jgf_je follows the same decimal rule as lldcsl: a value that is numerically
 					// equal but has a different scale does not replace the stored one.
-					_entityData.jgf_je = value; SetModifiedState();
+					_entityData.jgf_je = value; SetModifiedState("jgf_je");
 				}
 			}
 		}
@@ -1466,7 +1466,7 @@ namespace CalvaNix.Entities
 				if (_entityData.bz != value)
 				{
 					// bz, blzd1 and blzd2 are nullable strings of recorded length 100.
-					_entityData.bz = value; SetModifiedState();
+					_entityData.bz = value; SetModifiedState("bz");
 				}
 			}
 		}
@@ -1496,7 +1496,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.blzd1 != value)
 				{
-					_entityData.blzd1 = value; SetModifiedState();
+					_entityData.blzd1 = value; SetModifiedState("blzd1");
 				}
 			}
 		}
@@ -1526,7 +1526,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.blzd2 != value)
 				{
-					_entityData.blzd2 = value; SetModifiedState();
+					_entityData.blzd2 = value; SetModifiedState("blzd2");
 				}
 			}
 		}
@@ -1558,7 +1558,7 @@ namespace CalvaNix.Entities
 				{
 					// blzd3 and blzd4 are required decimals defaulting to 0, unlike the nullable
 					// string columns blzd1 and blzd2.
-					_entityData.blzd3 = value; SetModifiedState();
+					_entityData.blzd3 = value; SetModifiedState("blzd3");
 				}
 			}
 		}
@@ -1588,7 +1588,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.blzd4 != value)
 				{
-					_entityData.blzd4 = value; SetModifiedState();
+					_entityData.blzd4 = value; SetModifiedState("blzd4");
 				}
 			}
 		}
@@ -1620,7 +1620,7 @@ namespace CalvaNix.Entities
 				{
 					// fk_hzb_id and sb_hzb_id record length 40, the same as id. They are plain
 					// strings here, and nothing resolves them to another entity.
-					_entityData.fk_hzb_id = value; SetModifiedState();
+					_entityData.fk_hzb_id = value; SetModifiedState("fk_hzb_id");
 				}
 			}
 		}
@@ -1650,7 +1650,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.sb_hzb_id != value)
 				{
-					_entityData.sb_hzb_id = value; SetModifiedState();
+					_entityData.sb_hzb_id = value; SetModifiedState("sb_hzb_id");
 				}
 			}
 		}
@@ -1681,7 +1681,7 @@ namespace CalvaNix.Entities
 				if (_entityData.shrq != value)
 				{
 					// shrq and fkrq follow the nullable comparison described for jkrq.
-					_entityData.shrq = value; SetModifiedState();
+					_entityData.shrq = value; SetModifiedState("shrq");
 				}
 			}
 		}
@@ -1711,7 +1711,7 @@ namespace CalvaNix.Entities
 			{
 				if (_entityData.fkrq != value)
 				{
-					_entityData.fkrq = value; SetModifiedState();
+					_entityData.fkrq = value; SetModifiedState("fkrq");
 				}
 			}
 		}
@@ -1743,7 +1743,7 @@ namespace CalvaNix.Entities
 				// is optional.
 				if (_entityData.swjgyqbsqtzl != value)
 				{
-					_entityData.swjgyqbsqtzl = value; SetModifiedState();
+					_entityData.swjgyqbsqtzl = value; SetModifiedState("swjgyqbsqtzl");
 				}
 			}
 		}

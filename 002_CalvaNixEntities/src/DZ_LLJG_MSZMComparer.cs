@@ -36,21 +36,21 @@ namespace CalvaNix.Entities
 		///Performs Equal comparison of two entities
 		///</summary>
 		public bool Equals(DZ_LLJG_MSZM a, DZ_LLJG_MSZM b)
-		{return default(bool);
+		{return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 
 		///<summary>
 		///Gets the hash code of an entity.
 		///</summary>
 		public int GetHashCode(DZ_LLJG_MSZM entity)
-		{return default(int);
+		{return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		///<summary>
 		///Compares two entities to determine how they should be sorted.
 		///</summary>
 		public int Compare(DZ_LLJG_MSZM a, DZ_LLJG_MSZM b)
-		{return default(int);
+		{return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
 		///<summary>

@@ -541,6 +541,7 @@ namespace CalvaNix.Entities
 		public virtual void OnColumnChanging(DZ_LLJG_SCDJColumn column, object value)
 		{
 			return;
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 
 		/// <summary>
@@ -550,6 +551,7 @@ namespace CalvaNix.Entities
 		public virtual void OnColumnChanged(DZ_LLJG_SCDJColumn column, object value)
 		{
 			return;
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 
 		#endregion

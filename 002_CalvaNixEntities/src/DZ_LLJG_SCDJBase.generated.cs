@@ -82,8 +82,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event DZ_LLJG_SCDJEventHandler ColumnChanging
 		{
-			add {}
-			remove {}
+			add { ColumnEvents.AddHandler("ColumnChanging", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 		
 		/// <summary>
@@ -91,8 +91,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event DZ_LLJG_SCDJEventHandler ColumnChanged
 		{
-			add {}
-			remove {}
+			add { ColumnEvents.AddHandler("ColumnChanged", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
 		}
 		
 		#endregion
@@ -264,11 +264,11 @@ namespace CalvaNix.Entities
 				if (this._current == null)
 					this._current = new DZ_LLJG_SCDJEntityData();
 				// Assigns only when the value differs; string != compares contents ordinally, so
-				// assigning an equal but distinct string leaves the field as it was. No change
-				// event is raised either way.
+				// assigning an equal but distinct string leaves the field as it was; a change is
+				// marked and told through PropertyChanged and ColumnChanged (SetModifiedState).
 				if(_current.id != value)
 				{
-					_current.id = value;
+					_current.id = value; SetModifiedState("id");
 				}
 			}
 		}
@@ -312,7 +312,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.adder != value)
 				{
-					_current.adder = value;
+					_current.adder = value; SetModifiedState("adder");
 				}
 			}
 		}
@@ -337,7 +337,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.addtime != value)
 				{
-					_current.addtime = value;
+					_current.addtime = value; SetModifiedState("addtime");
 				}
 			}
 		}
@@ -362,7 +362,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.moder != value)
 				{
-					_current.moder = value;
+					_current.moder = value; SetModifiedState("moder");
 				}
 			}
 		}
@@ -387,7 +387,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.modtime != value)
 				{
-					_current.modtime = value;
+					_current.modtime = value; SetModifiedState("modtime");
 				}
 			}
 		}
@@ -412,7 +412,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.delstatus != value)
 				{
-					_current.delstatus = value;
+					_current.delstatus = value; SetModifiedState("delstatus");
 				}
 			}
 		}
@@ -437,7 +437,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.datastatus != value)
 				{
-					_current.datastatus = value;
+					_current.datastatus = value; SetModifiedState("datastatus");
 				}
 			}
 		}
@@ -464,7 +464,7 @@ namespace CalvaNix.Entities
 				// different Kind counts as equal and the stored Kind is kept.
 				if(_current.ysbrq != value)
 				{
-					_current.ysbrq = value;
+					_current.ysbrq = value; SetModifiedState("DueDeclarationDate");
 				}
 			}
 		}
@@ -489,7 +489,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.zssbrq != value)
 				{
-					_current.zssbrq = value;
+					_current.zssbrq = value; SetModifiedState("CollectionDeclarationDate");
 				}
 			}
 		}
@@ -516,7 +516,7 @@ namespace CalvaNix.Entities
 				// strings unchanged, as do the other string setters with their lengths.
 				if(_current.hgqydm != value)
 				{
-					_current.hgqydm = value;
+					_current.hgqydm = value; SetModifiedState("CustomsEnterpriseCode");
 				}
 			}
 		}
@@ -541,7 +541,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.sbny != value)
 				{
-					_current.sbny = value;
+					_current.sbny = value; SetModifiedState("DeclarationYearMonth");
 				}
 			}
 		}
@@ -566,7 +566,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.pc != value)
 				{
-					_current.pc = value;
+					_current.pc = value; SetModifiedState("BatchNo");
 				}
 			}
 		}
@@ -591,7 +591,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.sbxh != value)
 				{
-					_current.sbxh = value;
+					_current.sbxh = value; SetModifiedState("DeclarationSerialNo");
 				}
 			}
 		}
@@ -616,7 +616,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.tsjgdm != value)
 				{
-					_current.tsjgdm = value;
+					_current.tsjgdm = value; SetModifiedState("TaxAuthorityCode");
 				}
 			}
 		}
@@ -644,7 +644,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.lldjsch != value)
 				{
-					_current.lldjsch = value;
+					_current.lldjsch = value; SetModifiedState("RegistrationCertificateNo");
 				}
 			}
 		}
@@ -671,7 +671,7 @@ namespace CalvaNix.Entities
 				// null against null as equal, so clearing an already empty date changes nothing.
 				if(_current.scyxq != value)
 				{
-					_current.scyxq = value;
+					_current.scyxq = value; SetModifiedState("ValidUntilDate");
 				}
 			}
 		}
@@ -699,7 +699,7 @@ namespace CalvaNix.Entities
 				// decimal setters.
 				if(_current.htjk_zz != value)
 				{
-					_current.htjk_zz = value;
+					_current.htjk_zz = value; SetModifiedState("ImportContractAmount");
 				}
 			}
 		}
@@ -724,7 +724,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.htck_zz != value)
 				{
-					_current.htck_zz = value;
+					_current.htck_zz = value; SetModifiedState("ExportContractAmount");
 				}
 			}
 		}
@@ -749,7 +749,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.JKSPDM != value)
 				{
-					_current.JKSPDM = value;
+					_current.JKSPDM = value; SetModifiedState("ImportGoodsCode");
 				}
 			}
 		}
@@ -774,7 +774,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.FCKSPDM != value)
 				{
-					_current.FCKSPDM = value;
+					_current.FCKSPDM = value; SetModifiedState("ExportGoodsCode");
 				}
 			}
 		}
@@ -799,7 +799,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.hxbz != value)
 				{
-					_current.hxbz = value;
+					_current.hxbz = value; SetModifiedState("CheckMark");
 				}
 			}
 		}
@@ -824,7 +824,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.bz != value)
 				{
-					_current.bz = value;
+					_current.bz = value; SetModifiedState("Remark");
 				}
 			}
 		}
@@ -849,7 +849,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.blzd1 != value)
 				{
-					_current.blzd1 = value;
+					_current.blzd1 = value; SetModifiedState("ReservedField1");
 				}
 			}
 		}
@@ -874,7 +874,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.blzd2 != value)
 				{
-					_current.blzd2 = value;
+					_current.blzd2 = value; SetModifiedState("ReservedField2");
 				}
 			}
 		}
@@ -899,7 +899,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.blzd3 != value)
 				{
-					_current.blzd3 = value;
+					_current.blzd3 = value; SetModifiedState("ReservedAmount3");
 				}
 			}
 		}
@@ -924,7 +924,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.blzd4 != value)
 				{
-					_current.blzd4 = value;
+					_current.blzd4 = value; SetModifiedState("ReservedAmount4");
 				}
 			}
 		}
@@ -949,7 +949,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.fk_hzb_id != value)
 				{
-					_current.fk_hzb_id = value;
+					_current.fk_hzb_id = value; SetModifiedState("PaymentSlipId");
 				}
 			}
 		}
@@ -974,7 +974,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.sb_hzb_id != value)
 				{
-					_current.sb_hzb_id = value;
+					_current.sb_hzb_id = value; SetModifiedState("DeclarationSlipId");
 				}
 			}
 		}
@@ -999,7 +999,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.shrq != value)
 				{
-					_current.shrq = value;
+					_current.shrq = value; SetModifiedState("ReviewDate");
 				}
 			}
 		}
@@ -1024,7 +1024,7 @@ namespace CalvaNix.Entities
 					this._current = new DZ_LLJG_SCDJEntityData();
 				if(_current.fkrq != value)
 				{
-					_current.fkrq = value;
+					_current.fkrq = value; SetModifiedState("PaymentDate");
 				}
 			}
 		}

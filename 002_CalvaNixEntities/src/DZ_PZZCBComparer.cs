@@ -43,7 +43,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public bool Equals(DZ_PZZCB a, DZ_PZZCB b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 		
 		/// <summary>
@@ -51,7 +51,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int GetHashCode(DZ_PZZCB entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace CalvaNix.Entities
 			switch (this.WhichComparison)
 			{
 				default:
-				return 0;
+				return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 		#endregion

@@ -2922,10 +2922,15 @@ namespace CalvaNix.Entities
 			/// class overrides them.
 			/// </summary>
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual void OnColumnChanging(DZ_YQSBBAColumn column, object value) { }
+			public virtual void OnColumnChanging(DZ_YQSBBAColumn column, object value) {
+			if (ColumnChanging != null) ColumnChanging(this, new DZ_YQSBBAEventArgs(column, value));
+		}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public virtual void OnColumnChanged(DZ_YQSBBAColumn column, object value) { }
+			public virtual void OnColumnChanged(DZ_YQSBBAColumn column, object value) {
+			if (ColumnChanged != null) ColumnChanged(this, new DZ_YQSBBAEventArgs(column, value));
+			OnPropertyChanged(column);
+		}
 	#endregion
 	}
 }

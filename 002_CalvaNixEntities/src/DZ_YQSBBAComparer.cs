@@ -46,7 +46,7 @@ namespace CalvaNix.Entities
 		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
 		public bool Equals(DZ_YQSBBA a, DZ_YQSBBA b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 			
 		}
 		/// <summary>
@@ -57,7 +57,7 @@ namespace CalvaNix.Entities
 		public int GetHashCode(DZ_YQSBBA entity)
 		{
 			// A constant code stays consistent with Equals, which reports every pair as equal.
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 			
 		}
 		#endregion
@@ -72,7 +72,7 @@ namespace CalvaNix.Entities
 		/// <returns>Less than zero if a is less than b, zero if a equals b, and greater than zero if a is greater than b.</returns>
 		public int Compare(DZ_YQSBBA a, DZ_YQSBBA b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 			
 		}
 

@@ -112,9 +112,9 @@ namespace CalvaNix.Entities
 			// no backing field for it; handlers are held only by whatever the accessors write to.
 			// NoInlining stops the JIT from inlining the accessor into callers.
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			add {}			
+			add { ColumnEvents.AddHandler("ColumnChanging", value); }			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			remove {}
+			remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 
 		/// <summary>
@@ -125,10 +125,13 @@ namespace CalvaNix.Entities
 			// Same explicit-accessor pattern as ColumnChanging, paired with the separate
 			// _QYJYQK_CKHWBADZChanged slot.
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			add {}			
+			add { ColumnEvents.AddHandler("ColumnChanged", value); }			
 			[MethodImplAttribute(MethodImplOptions.NoInlining)]
-			remove {}
+			remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
 		}
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 
 
@@ -1173,6 +1176,7 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(QYJYQK_CKHWBADZColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 
 		/// <summary>
@@ -1183,6 +1187,7 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanged(QYJYQK_CKHWBADZColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 		#endregion
 		#region CargoRecordEntityData class

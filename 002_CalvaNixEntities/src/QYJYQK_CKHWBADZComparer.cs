@@ -39,7 +39,7 @@ namespace CalvaNix.Entities
 
         public bool Equals(QYJYQK_CKHWBADZ a, QYJYQK_CKHWBADZ b)
         {
-            return true;
+            return ColumnComparison.Equal(a, b, WhichComparison);
         }
 
 
@@ -50,7 +50,7 @@ namespace CalvaNix.Entities
         /// <returns>Hashcode</returns>
         public int GetHashCode(QYJYQK_CKHWBADZ entity)
         {
-            return 0;
+            return ColumnComparison.Hash(entity, WhichComparison);
         }
         #endregion
 
@@ -60,8 +60,9 @@ namespace CalvaNix.Entities
         {
             switch (this._whichComparison)
             {
-                case QYJYQK_CKHWBADZColumn.Id:
                 default:
+                    return ColumnComparison.Compare(a, b, WhichComparison);
+                case QYJYQK_CKHWBADZColumn.Id:
                     // Comparer<string>.Default puts a null id before any non-null one and returns
                     // a negative, zero or positive number; for example, ids "A1" and "B2" give a
                     // negative result, so A1 sorts first.

@@ -2034,6 +2034,7 @@ namespace CalvaNix.Entities
 					// member.
 					throw new ArgumentOutOfRangeException("OnColumnChanging Unknown column raised '" + column + "'");
 			}
+			if (ColumnChanging != null) ColumnChanging(this, new QYJYQK_SDCKTSKEventArgs(column, value));
 		}
 		
 		/// <summary>
@@ -2049,6 +2050,8 @@ namespace CalvaNix.Entities
             {
                 _underChange.EntityState = this.EntityState;
             }
+			if (ColumnChanged != null) ColumnChanged(this, new QYJYQK_SDCKTSKEventArgs(column, value));
+			OnPropertyChanged(column);
 		}
 
 		#endregion Properties Changing

@@ -25,6 +25,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public QYJYQK_SDCKTSKComparer(QYJYQK_SDCKTSKColumn column)
 		{
+			this.column = column;
 		}
 
         /// <summary>
@@ -37,7 +38,7 @@ namespace CalvaNix.Entities
 		/// </returns>
 		public bool Equals(QYJYQK_SDCKTSK a, QYJYQK_SDCKTSK b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 
 		/// <summary>
@@ -47,7 +48,7 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
 		public int GetHashCode(QYJYQK_SDCKTSK entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		#region IComparer<CheckedEntity2> Members
@@ -60,7 +61,7 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
 		public int Compare(QYJYQK_SDCKTSK a, QYJYQK_SDCKTSK b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
 		/// <summary>
@@ -80,6 +81,7 @@ namespace CalvaNix.Entities
 			}
 			set
 			{
+				column = value;
 			}
 		}
 		#endregion

@@ -2164,6 +2164,7 @@ namespace CalvaNix.Entities
 				RDXXEventArgs args2 = new RDXXEventArgs(column, value);
 				this.ColumnChanged(this, args2);				
 				}
+			OnPropertyChanged(column);
 		}
 
 		#endregion

@@ -22,19 +22,20 @@ namespace CalvaNix.Entities
 		public RDXXComparer() {
 		}
 		public RDXXComparer(RDXXColumn column){
+			_whichComparison = column;
 		}
 		#endregion //Constructors
 
 		#region Methods
 
 		public bool Equals(RDXX a, RDXX b) {
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 		public int GetHashCode(RDXX entity) {
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		public int Compare(RDXX a, RDXX b) {
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		#endregion //Methods
 		
@@ -45,7 +46,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public RDXXColumn WhichComparison {
 			get {return _whichComparison;} 
-			set {} 
+			set {_whichComparison = value;} 
 		}
 		#endregion //Public Properties
 

@@ -3510,6 +3510,7 @@ namespace CalvaNix.Entities
             {
 				_onColumnChanged(this, new SYS_CONFIGEventArgs(column, value));
 			}
+			OnPropertyChanged(column);
 		}
 
 		#endregion

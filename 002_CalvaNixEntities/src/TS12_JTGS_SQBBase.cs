@@ -2061,6 +2061,7 @@ namespace CalvaNix.Entities
 		/// <param name="column">Corresponding instance of <see cref="TS12_JTGS_SQBColumn"/> enum.</param>
 		public virtual void OnColumnChanging(TS12_JTGS_SQBColumn column)
 		{
+			if (_columnChanging != null) _columnChanging(this, new TS12_JTGS_SQBEventArgs(column));
 		}
 
 		/// <summary>
@@ -2069,6 +2070,8 @@ namespace CalvaNix.Entities
 		/// <param name="column">Corresponding instance of <see cref="TS12_JTGS_SQBColumn"/> enum.</param>
 		public virtual void OnColumnChanged(TS12_JTGS_SQBColumn column)
 		{
+			if (_columnChanged != null) _columnChanged(this, new TS12_JTGS_SQBEventArgs(column));
+			OnPropertyChanged(column);
 		}
 
 		/// <summary>

@@ -1198,6 +1198,7 @@ namespace CalvaNix.Entities
 			T_HLCODEEventHandler handler = ColumnChanged;
 			if (handler != null)
 				handler(this, new T_HLCODEEventArgs(column, value));
+			OnPropertyChanged(column);
 		}
 		#endregion
 

@@ -24,6 +24,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public T_HLCODEComparer(T_HLCODEColumn column)
 		{
+			m_column = column;
 		} //T_HLCODEComparer
 		#endregion
 
@@ -35,7 +36,7 @@ namespace CalvaNix.Entities
 		/// It wouldn't normally be called in your code.</returns>
 		public bool Equals(T_HLCODE a, T_HLCODE b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		} //Equals
 		#endregion
 
@@ -48,7 +49,7 @@ namespace CalvaNix.Entities
 		/// It wouldn't normally be called in your code.</remarks>
 		public int GetHashCode(T_HLCODE entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		} //GetHashCode
 		#endregion
 
@@ -60,7 +61,7 @@ namespace CalvaNix.Entities
 		/// <returns>-1 if a less than b.  0 if a equals b.  1 if a greater than b.</returns>
 		public int Compare(T_HLCODE a, T_HLCODE b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		} //Compare
 		
 		#region Properties

@@ -154,9 +154,9 @@ namespace CalvaNix.Entities
 			// NoInlining keeps the JIT from inlining this accessor, so it always runs as its own
 			// call and shows as its own frame in stack traces and profilers.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { }
+			add { ColumnEvents.AddHandler("ColumnChanging", value); }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { }
+			remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 		///<summary>
 		///Occurs when the specified  CheckItem column value has been changed
@@ -166,10 +166,13 @@ namespace CalvaNix.Entities
 			// ColumnChanged uses the same ts47_qyfqlsv_sbEventHandler delegate type as
 			// ColumnChanging, so one handler method can be attached to both events.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { }
+			add { ColumnEvents.AddHandler("ColumnChanged", value); }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { }
+			remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
 		}
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 
 		#endregion Variable Declarations
@@ -1369,6 +1372,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(ts47_qyfqlsv_sbColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 
 		///<summary>
@@ -1376,6 +1380,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanged(ts47_qyfqlsv_sbColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 
 		#region EntityData Class

@@ -217,6 +217,7 @@ namespace CalvaNix.Entities
 			{
 				handler(this, new USREventArgs(column, value));
 			}
+			OnPropertyChanged(column);
 		}
 		#endregion
 		

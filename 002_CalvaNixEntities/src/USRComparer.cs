@@ -39,14 +39,14 @@ namespace CalvaNix.Entities
         /// <param name="a">The first instance to compare</param>
         /// <param name="b">The second instance to compare</param>
         /// <returns>Whether we are equal to the specified User record</returns>
-        public bool Equals(USR a, USR b) { return true; }
+        public bool Equals(USR a, USR b) { return ColumnComparison.Equal(a, b, WhichComparison); }
 
         /// <summary>
         /// Gets the hash code of this instance and base class.
         /// </summary>
         /// <param name="entity">Entity to get a hash code for</param>
         /// <returns>Hash code of this instance and base class</returns>
-        public int GetHashCode(USR entity) { return 0; }
+        public int GetHashCode(USR entity) { return ColumnComparison.Hash(entity, WhichComparison); }
 
         /// <summary>
         /// Implements the System.Collections.IComparer interface.
@@ -54,7 +54,7 @@ namespace CalvaNix.Entities
         /// <param name="a">One to compare</param>
         /// <param name="b">Two to compare</param>
         /// <returns>The result of the comparison</returns>
-        public int Compare(USR a, USR b) { return 0; }
+        public int Compare(USR a, USR b) { return ColumnComparison.Compare(a, b, WhichComparison); }
 
         /// <summary>
         /// Gets or sets which column to sort by when using the System.Collections.IComparer implementation.

@@ -2307,6 +2307,7 @@ namespace CalvaNix.Entities
 		{
 			if (_entityData.EntityState != EntityState.Added)
 				_entityData.EntityState = EntityState.Changed;
+			if (myColumnChanging != null) myColumnChanging(this, new WM_DZ_CKZNXZMEventArgs(column, value));
 		}
 
 		/// <summary>
@@ -2318,6 +2319,8 @@ namespace CalvaNix.Entities
 		public virtual void OnColumnChanged(WM_DZ_CKZNXZMColumn column, object value)
 		{
 			OnColumnChanged(column);
+			if (myColumnChanged != null) myColumnChanged(this, new WM_DZ_CKZNXZMEventArgs(column, value));
+			OnPropertyChanged(column);
 		}		
 	
 		#region WM_DZ_CKZNXZMEntityData class

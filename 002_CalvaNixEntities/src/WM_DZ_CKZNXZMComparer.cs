@@ -33,7 +33,7 @@ namespace CalvaNix.Entities
   /// </summary>
   public Int32 GetHashCode(WM_DZ_CKZNXZM entity)
 		{
-   return 0;
+   return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		/// <summary>
 		/// Compares two CheckableEntity7 objects.
@@ -45,7 +45,7 @@ namespace CalvaNix.Entities
   public Int32 Compare(WM_DZ_CKZNXZM a, WM_DZ_CKZNXZM b)
 		{
 			#region compare code
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 			#endregion
 		}
 

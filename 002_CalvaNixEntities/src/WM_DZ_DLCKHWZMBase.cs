@@ -282,6 +282,9 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[field: NonSerialized()]
 		public event WM_DZ_DLCKHWZMEventHandler ColumnChanged;
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		
 		/// <summary>
 		/// Backing delegate for the CancelAddNew event. It is an explicit field so the event's add

@@ -77,7 +77,7 @@ namespace CalvaNix.Entities
 		public int GetHashCode(WM_DZ_DLCKHWZM entity)
 		{
             // Every record gets 0, so any two records that are equal by Gh also share a hash code.
-            return 0;
+            return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		#endregion
@@ -92,7 +92,7 @@ namespace CalvaNix.Entities
 		/// <returns>A signed integer that indicates the relative values of a and b.</returns>
 		public int Compare(WM_DZ_DLCKHWZM a, WM_DZ_DLCKHWZM b)
 		{
-            return 0;
+            return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		#endregion
 		#region Data Members

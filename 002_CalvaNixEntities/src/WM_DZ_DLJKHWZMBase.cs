@@ -1773,10 +1773,12 @@ namespace CalvaNix.Entities
 
 		public virtual void OnColumnChanging(WM_DZ_DLJKHWZMColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new WM_DZ_DLJKHWZMEventArgs(column, value));
 		}
 
 		public virtual void OnColumnChanged(WM_DZ_DLJKHWZMColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new WM_DZ_DLJKHWZMEventArgs(column, value));
 		}
 		#endregion
 	} // End of class

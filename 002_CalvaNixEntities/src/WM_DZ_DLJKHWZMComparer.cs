@@ -36,7 +36,7 @@ namespace CalvaNix.Entities
 		/// Constructs a new <see cref="WM_DZ_DLJKHWZMComparer"/> with a desired comparison column.
 		/// </summary>	
 		/// <param name="column">The column to compare by.</param>
-		public WM_DZ_DLJKHWZMComparer(WM_DZ_DLJKHWZMColumn column){}
+		public WM_DZ_DLJKHWZMComparer(WM_DZ_DLJKHWZMColumn column){ _whichComparison = column; }
 
 		#endregion
 
@@ -46,14 +46,14 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first instance to compare.</param>
 		/// <param name="b">The second instance to compare.</param>
 		/// <returns>True if the two objects are the same; otherwise returns false.</returns>
-		public bool Equals(WM_DZ_DLJKHWZM a, WM_DZ_DLJKHWZM b){ return default(bool); }
+		public bool Equals(WM_DZ_DLJKHWZM a, WM_DZ_DLJKHWZM b){ return ColumnComparison.Equal(a, b, WhichComparison); }
 
 		/// <summary>
 		/// Gets the hashcode wm_dz_dljkhwzm a for comparison.
 		/// </summary>	
 		/// <param name="entity">The entity to get the hashcode wm_dz_dljkhwzm a.</param>
 		/// <returns>The hashcode. of the entity</returns>
-		public int GetHashCode(WM_DZ_DLJKHWZM entity){ return default(int); }
+		public int GetHashCode(WM_DZ_DLJKHWZM entity){ return ColumnComparison.Hash(entity, WhichComparison); }
 
 		/// <summary>
 		/// Compares two <see cref="CheckableEntity8"/> instances for display ordering.
@@ -61,11 +61,12 @@ namespace CalvaNix.Entities
 		/// <param name="a">The first instance to compare.</param>
 		/// <param name="b">The second instance to compare.</param>
 		/// <returns>Less than zero if <paramref name="a"/> is less than <paramref name="b"/>.Zero if <paramref name="a"/> is equal to <paramref name="b"/>.Greater than zero if <paramref name="a">a</paramref> is greater than <paramref name="b"/>.</returns>
-		public int Compare(WM_DZ_DLJKHWZM a, WM_DZ_DLJKHWZM b){ return default(int); }
+		public int Compare(WM_DZ_DLJKHWZM a, WM_DZ_DLJKHWZM b){ return ColumnComparison.Compare(a, b, WhichComparison); }
 
 		/// <summary>
 		/// Gets or sets the <see cref="EntityColumn"/> that this is for.
 		/// </summary>
-		public WM_DZ_DLJKHWZMColumn WhichComparison{ get{ return default(WM_DZ_DLJKHWZMColumn); } set{} } 
+		public WM_DZ_DLJKHWZMColumn WhichComparison{ get{ return _whichComparison; } set{ _whichComparison = value; } } 
+		private WM_DZ_DLJKHWZMColumn _whichComparison;
 	}
 }

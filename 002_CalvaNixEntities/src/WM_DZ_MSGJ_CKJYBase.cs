@@ -344,6 +344,7 @@ namespace CalvaNix.Entities
             // Here too the value is dropped: setters pass the matching baseline value, and it
             // never reaches the ColumnChanged handlers.
             this.OnColumnChanged(column);
+        	OnPropertyChanged(column);
         }
         #endregion
 

@@ -2424,6 +2424,7 @@ namespace CalvaNix.Entities
 			// value. It runs the same read-only check as the one-argument form.
 			if (IsReadOnly)
 				throw new CodeSmithReadOnlyException();
+			if (_onColumnChanging != null) _onColumnChanging(this, new WM_TSSB_CKEventArgs(column, value));
 		}
 					
 		/// <summary>
@@ -2434,6 +2435,8 @@ namespace CalvaNix.Entities
 		    // Setters call this overload after the store, passing the new value, and the entity is
 		    // marked dirty in the same way.
 		    this.IsDirty = true;
+			if (_onColumnChanged != null) _onColumnChanged(this, new WM_TSSB_CKEventArgs(column, value));
+			OnPropertyChanged(column);
 		}
 
 	}

@@ -35,7 +35,7 @@ namespace CalvaNix.Entities
 		}
 		public int GetHashCode(WM_TSSB_CK entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		public int Compare(WM_TSSB_CK a, WM_TSSB_CK b)
@@ -43,7 +43,7 @@ namespace CalvaNix.Entities
 			switch (this.whichComparison)
 			{
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 

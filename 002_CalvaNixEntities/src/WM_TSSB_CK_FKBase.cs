@@ -435,7 +435,7 @@ namespace CalvaNix.Entities
                 // id is the key column (DataObjectField primary key flag true, length 40). The
                 // setter does not check the length, and EntityTrackingKey keeps whatever id it saw
                 // first.
-                _working_data.id = value; SetModifiedState();
+                _working_data.id = value; SetModifiedState("id");
             }
         }
 
@@ -484,7 +484,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.adder);
                 
-                _working_data.adder = value; SetModifiedState();
+                _working_data.adder = value; SetModifiedState("adder");
             }
         }
 
@@ -512,7 +512,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.addtime);
                 
-                _working_data.addtime = value; SetModifiedState();
+                _working_data.addtime = value; SetModifiedState("addtime");
             }
         }
 
@@ -537,7 +537,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.moder);
                 
-                _working_data.moder = value; SetModifiedState();
+                _working_data.moder = value; SetModifiedState("moder");
             }
         }
 
@@ -562,7 +562,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.modtime);
                 
-                _working_data.modtime = value; SetModifiedState();
+                _working_data.modtime = value; SetModifiedState("modtime");
             }
         }
 
@@ -587,7 +587,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.delstatus);
                 
-                _working_data.delstatus = value; SetModifiedState();
+                _working_data.delstatus = value; SetModifiedState("delstatus");
             }
         }
 
@@ -612,7 +612,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.datastatus);
                 
-                _working_data.datastatus = value; SetModifiedState();
+                _working_data.datastatus = value; SetModifiedState("datastatus");
             }
         }
 
@@ -639,7 +639,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ysbrq);
                 
-                _working_data.ysbrq = value; SetModifiedState();
+                _working_data.ysbrq = value; SetModifiedState("ysbrq");
             }
         }
 
@@ -664,7 +664,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.zssbrq);
                 
-                _working_data.zssbrq = value; SetModifiedState();
+                _working_data.zssbrq = value; SetModifiedState("zssbrq");
             }
         }
 
@@ -691,7 +691,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Hgqydm);
                 
-                _working_data.hgqydm = value; SetModifiedState();
+                _working_data.hgqydm = value; SetModifiedState("hgqydm");
             }
         }
 
@@ -719,7 +719,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Sbny);
                 
-                _working_data.sbny = value; SetModifiedState();
+                _working_data.sbny = value; SetModifiedState("sbny");
             }
         }
 
@@ -744,7 +744,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bmdm);
                 
-                _working_data.bmdm = value; SetModifiedState();
+                _working_data.bmdm = value; SetModifiedState("bmdm");
             }
         }
 
@@ -770,7 +770,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Pc);
                 
-                _working_data.pc = value; SetModifiedState();
+                _working_data.pc = value; SetModifiedState("pc");
             }
         }
 
@@ -795,7 +795,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Glh);
                 
-                _working_data.glh = value; SetModifiedState();
+                _working_data.glh = value; SetModifiedState("glh");
             }
         }
 
@@ -820,7 +820,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Sbxh);
                 
-                _working_data.sbxh = value; SetModifiedState();
+                _working_data.sbxh = value; SetModifiedState("sbxh");
             }
         }
 
@@ -845,7 +845,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tsjgdm);
                 
-                _working_data.tsjgdm = value; SetModifiedState();
+                _working_data.tsjgdm = value; SetModifiedState("tsjgdm");
             }
         }
 
@@ -873,7 +873,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckfph);
                 
-                _working_data.ckfph = value; SetModifiedState();
+                _working_data.ckfph = value; SetModifiedState("ckfph");
             }
         }
 
@@ -898,7 +898,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bgdh);
                 
-                _working_data.bgdh = value; SetModifiedState();
+                _working_data.bgdh = value; SetModifiedState("bgdh");
             }
         }
 
@@ -926,7 +926,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckrq);
                 
-                _working_data.ckrq = value; SetModifiedState();
+                _working_data.ckrq = value; SetModifiedState("ckrq");
             }
         }
 
@@ -951,7 +951,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.hxdh);
                 
-                _working_data.hxdh = value; SetModifiedState();
+                _working_data.hxdh = value; SetModifiedState("hxdh");
             }
         }
 
@@ -976,7 +976,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.spdm);
                 
-                _working_data.spdm = value; SetModifiedState();
+                _working_data.spdm = value; SetModifiedState("spdm");
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.spmc);
                 
-                _working_data.spmc = value; SetModifiedState();
+                _working_data.spmc = value; SetModifiedState("spmc");
             }
         }
 
@@ -1026,7 +1026,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.jldw_mc);
                 
-                _working_data.jldw_mc = value; SetModifiedState();
+                _working_data.jldw_mc = value; SetModifiedState("jldw_mc");
             }
         }
 
@@ -1051,7 +1051,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.jldw);
                 
-                _working_data.jldw = value; SetModifiedState();
+                _working_data.jldw = value; SetModifiedState("jldw");
             }
         }
 
@@ -1078,7 +1078,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.cksl);
                 
-                _working_data.cksl = value; SetModifiedState();
+                _working_data.cksl = value; SetModifiedState("cksl");
             }
         }
 
@@ -1103,7 +1103,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.mylaj);
                 
-                _working_data.mylaj = value; SetModifiedState();
+                _working_data.mylaj = value; SetModifiedState("mylaj");
             }
         }
 
@@ -1129,7 +1129,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckjhje);
                 
-                _working_data.ckjhje = value; SetModifiedState();
+                _working_data.ckjhje = value; SetModifiedState("ckjhje");
             }
         }
 
@@ -1156,7 +1156,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tsl);
                 
-                _working_data.tsl = value; SetModifiedState();
+                _working_data.tsl = value; SetModifiedState("tsl");
             }
         }
 
@@ -1183,7 +1183,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ytzzsse);
                 
-                _working_data.ytzzsse = value; SetModifiedState();
+                _working_data.ytzzsse = value; SetModifiedState("ytzzsse");
             }
         }
 
@@ -1208,7 +1208,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ytxfsse);
                 
-                _working_data.ytxfsse = value; SetModifiedState();
+                _working_data.ytxfsse = value; SetModifiedState("ytxfsse");
             }
         }
 
@@ -1233,7 +1233,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.dlzmh);
                 
-                _working_data.dlzmh = value; SetModifiedState();
+                _working_data.dlzmh = value; SetModifiedState("dlzmh");
             }
         }
 
@@ -1258,7 +1258,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.dzbqbz);
                 
-                _working_data.dzbqbz = value; SetModifiedState();
+                _working_data.dzbqbz = value; SetModifiedState("dzbqbz");
             }
         }
 
@@ -1283,7 +1283,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tztslx);
                 
-                _working_data.tztslx = value; SetModifiedState();
+                _working_data.tztslx = value; SetModifiedState("tztslx");
             }
         }
 
@@ -1308,7 +1308,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tztslx_mc);
                 
-                _working_data.tztslx_mc = value; SetModifiedState();
+                _working_data.tztslx_mc = value; SetModifiedState("tztslx_mc");
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.yqshzmh);
                 
-                _working_data.yqshzmh = value; SetModifiedState();
+                _working_data.yqshzmh = value; SetModifiedState("yqshzmh");
             }
         }
 
@@ -1358,7 +1358,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bahth);
                 
-                _working_data.bahth = value; SetModifiedState();
+                _working_data.bahth = value; SetModifiedState("bahth");
             }
         }
 
@@ -1383,7 +1383,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bz);
                 
-                _working_data.bz = value; SetModifiedState();
+                _working_data.bz = value; SetModifiedState("bz");
             }
         }
 
@@ -1408,7 +1408,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd1);
                 
-                _working_data.blzd1 = value; SetModifiedState();
+                _working_data.blzd1 = value; SetModifiedState("blzd1");
             }
         }
 
@@ -1433,7 +1433,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd2);
                 
-                _working_data.blzd2 = value; SetModifiedState();
+                _working_data.blzd2 = value; SetModifiedState("blzd2");
             }
         }
 
@@ -1460,7 +1460,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd3);
                 
-                _working_data.blzd3 = value; SetModifiedState();
+                _working_data.blzd3 = value; SetModifiedState("blzd3");
             }
         }
 
@@ -1485,7 +1485,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd4);
                 
-                _working_data.blzd4 = value; SetModifiedState();
+                _working_data.blzd4 = value; SetModifiedState("blzd4");
             }
         }
 
@@ -1512,7 +1512,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.fk_hzb_id);
                 
-                _working_data.fk_hzb_id = value; SetModifiedState();
+                _working_data.fk_hzb_id = value; SetModifiedState("fk_hzb_id");
             }
         }
 
@@ -1537,7 +1537,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.sb_hzb_id);
                 
-                _working_data.sb_hzb_id = value; SetModifiedState();
+                _working_data.sb_hzb_id = value; SetModifiedState("sb_hzb_id");
             }
         }
 
@@ -1564,7 +1564,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.shrq);
                 
-                _working_data.shrq = value; SetModifiedState();
+                _working_data.shrq = value; SetModifiedState("shrq");
             }
         }
 
@@ -1589,7 +1589,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.fkrq);
                 
-                _working_data.fkrq = value; SetModifiedState();
+                _working_data.fkrq = value; SetModifiedState("fkrq");
             }
         }
 
@@ -1616,7 +1616,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.sbspdm);
                 
-                _working_data.sbspdm = value; SetModifiedState();
+                _working_data.sbspdm = value; SetModifiedState("sbspdm");
             }
         }
         #endregion

@@ -2535,6 +2535,7 @@ namespace CalvaNix.Entities
 					handler(this, new WM_TSSB_HZBEventArgs(column, value));
 				}
 			}
+			OnPropertyChanged(column);
 		}
 
 		#endregion Column Events

@@ -101,7 +101,7 @@ namespace CalvaNix.Entities
 			{
 
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 		

@@ -76,8 +76,8 @@ namespace CalvaNix.Entities
 		///</summary>
 		public event WM_TSSB_JHEventHandler ColumnChanging
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]remove{}
-			[MethodImpl(MethodImplOptions.NoInlining)]add{}
+			[MethodImpl(MethodImplOptions.NoInlining)]remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
+			[MethodImpl(MethodImplOptions.NoInlining)]add { ColumnEvents.AddHandler("ColumnChanging", value); }
 		}
 		
 		///<summary>
@@ -85,9 +85,12 @@ namespace CalvaNix.Entities
 		///</summary>
 		public event WM_TSSB_JHEventHandler ColumnChanged
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]remove{}
-			[MethodImpl(MethodImplOptions.NoInlining)]add{}
+			[MethodImpl(MethodImplOptions.NoInlining)]remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
+			[MethodImpl(MethodImplOptions.NoInlining)]add { ColumnEvents.AddHandler("ColumnChanged", value); }
 		}
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 
 		#region Constructors/Destructors
@@ -1285,6 +1288,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(WM_TSSB_JHColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 		///<summary>
 		/// Called after a change to the Entity.
@@ -1292,6 +1296,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanged(WM_TSSB_JHColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 		#endregion
 		

@@ -83,8 +83,8 @@ namespace CalvaNix.Entities
 					// null a.id throws.
 					return a.id.CompareTo(b.id);
 			}
-			// Any column other than id ends up here, so every pair compares as equal.
-			return 0;		}
+			// Any column other than id goes by its value (ColumnComparison).
+			return ColumnComparison.Compare(a, b, WhichComparison);		}
 
 		/// <summary>
 		/// Gets or sets the member of the <see cref="CheckableEntity11"/> to sort by.

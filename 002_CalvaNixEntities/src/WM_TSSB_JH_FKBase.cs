@@ -74,6 +74,9 @@ namespace CalvaNix.Entities
 		[field: NonSerialized]
 		public event WM_TSSB_JH_FKEventHandler ColumnChanged;
 
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
+
 		#endregion
 
 		#region Inner Classes
@@ -1551,6 +1554,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The new value for <paramref name="column"/></param>
 		public virtual void OnColumnChanging(WM_TSSB_JH_FKColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new WM_TSSB_JH_FKEventArgs(column, value));
 		}
 		
 		/// <summary>
@@ -1560,6 +1564,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The new value for <paramref name="column"/></param>
 		public virtual void OnColumnChanged(WM_TSSB_JH_FKColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new WM_TSSB_JH_FKEventArgs(column, value));
 		}
 		
 		#endregion

@@ -1,8 +1,7 @@
 /*
  * Orders Record instances by one chosen column for sorting. Compare switches on the stored column.
  * Equals reduces to Compare returning zero, and GetHashCode hashes the column value fetched by the
- * column's name. Only the id column has a case, so any column without a case leaves every pair
- * comparing equal.
+ * column's name. The id column has its own case; any other goes by its value.
  */
 using System.Collections;
 using System.Collections.Generic;
@@ -73,7 +72,7 @@ namespace CalvaNix.Entities
 		/// <returns>A signed value indicating the relative order of the two instances.</returns>
 		public int Compare(WM_TSSB_JH_FK a, WM_TSSB_JH_FK b)
 		{
-			// Stays 0 when the column has no case below, which makes the two records equal.
+			// Any column but id goes by its value (ColumnComparison).
 			int compareValue = 0;
 			
 			switch (this.columnToCompare)
@@ -89,6 +88,9 @@ namespace CalvaNix.Entities
 					else if ( b.id == null ) compareValue = 1;
 					else compareValue = Comparer.Default.Compare(a.id, b.id);
 					
+				break;
+				default:
+					compareValue = ColumnComparison.Compare(a, b, WhichComparison);
 				break;
 				
 			}	

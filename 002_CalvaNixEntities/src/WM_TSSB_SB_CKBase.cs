@@ -2167,10 +2167,13 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual void OnColumnChanging(WM_TSSB_SB_CKColumn column)
 		{
+			if (onColumnChanging != null) onColumnChanging(this, new WM_TSSB_SB_CKEventArgs(column));
 		}
 
 		public virtual void OnColumnChanged(WM_TSSB_SB_CKColumn column)
 		{
+			if (onColumnChanged != null) onColumnChanged(this, new WM_TSSB_SB_CKEventArgs(column));
+			OnPropertyChanged(column);
 		}
 
 		/// <summary>

@@ -73,12 +73,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event WM_TSSB_SB_JHEventHandler ColumnChanging
 		{
-			add
-			{
-			}
-			remove
-			{
-			}
+			add { ColumnEvents.AddHandler("ColumnChanging", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 		
 		/// <summary>
@@ -86,13 +82,12 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event WM_TSSB_SB_JHEventHandler ColumnChanged
 		{
-			add
-			{
-			}
-			remove
-			{
-			}
+			add { ColumnEvents.AddHandler("ColumnChanged", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
 		}
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 
 		#region Constructors
@@ -1314,6 +1309,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The value.</param>
         public virtual void OnColumnChanging(WM_TSSB_SB_JHColumn column, object value)
         {
+        	RaiseColumnEvent("ColumnChanging", column, value);
         }
         
 		/// <summary>
@@ -1323,6 +1319,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The value.</param>
         public virtual void OnColumnChanged(WM_TSSB_SB_JHColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 
 		#region Nested type: WM_TSSB_SB_JHEntityData

@@ -108,12 +108,12 @@ namespace CalvaNix.Entities
 
 		public bool Equals(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 
 		public int GetHashCode(WM_TSSB_YTS_CK entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		/// <summary>
@@ -121,7 +121,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
 		public WM_TSSB_YTS_CKColumn WhichComparison

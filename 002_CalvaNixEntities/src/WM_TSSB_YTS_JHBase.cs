@@ -252,7 +252,7 @@ namespace CalvaNix.Entities
 			// nullable, length 40. Writing it changes only the current holder, and CompareTo,
 			// GetHashCode and GetOriginalEntity all use this current value, not Originalid.
 			get { return _usedDataWM_TSSB_YTS_JH.id; }
-			set { _usedDataWM_TSSB_YTS_JH.id = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.id = value; SetModifiedState("id"); }
 		}
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace CalvaNix.Entities
 		public virtual System.Int64 adder
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.adder; }
-			set { _usedDataWM_TSSB_YTS_JH.adder = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.adder = value; SetModifiedState("adder"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -289,7 +289,7 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime addtime
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.addtime; }
-			set { _usedDataWM_TSSB_YTS_JH.addtime = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.addtime = value; SetModifiedState("addtime"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -298,7 +298,7 @@ namespace CalvaNix.Entities
 		public virtual System.Int64 moder
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.moder; }
-			set { _usedDataWM_TSSB_YTS_JH.moder = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.moder = value; SetModifiedState("moder"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -307,7 +307,7 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime modtime
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.modtime; }
-			set { _usedDataWM_TSSB_YTS_JH.modtime = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.modtime = value; SetModifiedState("modtime"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -316,7 +316,7 @@ namespace CalvaNix.Entities
 		public virtual System.Int64 delstatus
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.delstatus; }
-			set { _usedDataWM_TSSB_YTS_JH.delstatus = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.delstatus = value; SetModifiedState("delstatus"); }
 		}
 
 		/// <summary>
@@ -330,7 +330,7 @@ namespace CalvaNix.Entities
 		public virtual System.String datastatus
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.datastatus; }
-			set { _usedDataWM_TSSB_YTS_JH.datastatus = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.datastatus = value; SetModifiedState("datastatus"); }
 		}
 
 		/// <summary>
@@ -343,7 +343,7 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime ysbrq
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.ysbrq; }
-			set { _usedDataWM_TSSB_YTS_JH.ysbrq = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.ysbrq = value; SetModifiedState("ysbrq"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -352,7 +352,7 @@ namespace CalvaNix.Entities
 		public virtual System.DateTime zssbrq
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.zssbrq; }
-			set { _usedDataWM_TSSB_YTS_JH.zssbrq = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.zssbrq = value; SetModifiedState("zssbrq"); }
 		}
 
 		/// <summary>
@@ -366,7 +366,7 @@ namespace CalvaNix.Entities
 		public virtual System.String hgqydm
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.hgqydm; }
-			set { _usedDataWM_TSSB_YTS_JH.hgqydm = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.hgqydm = value; SetModifiedState("hgqydm"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -375,7 +375,7 @@ namespace CalvaNix.Entities
 		public virtual System.String bmdm
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.bmdm; }
-			set { _usedDataWM_TSSB_YTS_JH.bmdm = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.bmdm = value; SetModifiedState("bmdm"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -384,7 +384,7 @@ namespace CalvaNix.Entities
 		public virtual System.String sbny
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.sbny; }
-			set { _usedDataWM_TSSB_YTS_JH.sbny = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.sbny = value; SetModifiedState("sbny"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -393,7 +393,7 @@ namespace CalvaNix.Entities
 		public virtual System.String pc
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.pc; }
-			set { _usedDataWM_TSSB_YTS_JH.pc = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.pc = value; SetModifiedState("pc"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -402,7 +402,7 @@ namespace CalvaNix.Entities
 		public virtual System.String glh
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.glh; }
-			set { _usedDataWM_TSSB_YTS_JH.glh = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.glh = value; SetModifiedState("glh"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -411,7 +411,7 @@ namespace CalvaNix.Entities
 		public virtual System.String sbxh
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.sbxh; }
-			set { _usedDataWM_TSSB_YTS_JH.sbxh = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.sbxh = value; SetModifiedState("sbxh"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -420,7 +420,7 @@ namespace CalvaNix.Entities
 		public virtual System.String tsjgdm
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.tsjgdm; }
-			set { _usedDataWM_TSSB_YTS_JH.tsjgdm = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.tsjgdm = value; SetModifiedState("tsjgdm"); }
 		}
 
 		/// <summary>
@@ -434,7 +434,7 @@ namespace CalvaNix.Entities
 		public virtual System.String sz
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.sz; }
-			set { _usedDataWM_TSSB_YTS_JH.sz = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.sz = value; SetModifiedState("sz"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -443,7 +443,7 @@ namespace CalvaNix.Entities
 		public virtual System.String jhpzh
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.jhpzh; }
-			set { _usedDataWM_TSSB_YTS_JH.jhpzh = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.jhpzh = value; SetModifiedState("jhpzh"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -452,7 +452,7 @@ namespace CalvaNix.Entities
 		public virtual System.String gfnsrsbh
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.gfnsrsbh; }
-			set { _usedDataWM_TSSB_YTS_JH.gfnsrsbh = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.gfnsrsbh = value; SetModifiedState("gfnsrsbh"); }
 		}
 
 		/// <summary>
@@ -466,7 +466,7 @@ namespace CalvaNix.Entities
 		public virtual System.Nullable<System.DateTime> kprq
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.kprq; }
-			set { _usedDataWM_TSSB_YTS_JH.kprq = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.kprq = value; SetModifiedState("kprq"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -475,7 +475,7 @@ namespace CalvaNix.Entities
 		public virtual System.String spdm
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.spdm; }
-			set { _usedDataWM_TSSB_YTS_JH.spdm = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.spdm = value; SetModifiedState("spdm"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -484,7 +484,7 @@ namespace CalvaNix.Entities
 		public virtual System.String spmc
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.spmc; }
-			set { _usedDataWM_TSSB_YTS_JH.spmc = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.spmc = value; SetModifiedState("spmc"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -493,7 +493,7 @@ namespace CalvaNix.Entities
 		public virtual System.String jldw_mc
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.jldw_mc; }
-			set { _usedDataWM_TSSB_YTS_JH.jldw_mc = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.jldw_mc = value; SetModifiedState("jldw_mc"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -502,7 +502,7 @@ namespace CalvaNix.Entities
 		public virtual System.String jldw
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.jldw; }
-			set { _usedDataWM_TSSB_YTS_JH.jldw = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.jldw = value; SetModifiedState("jldw"); }
 		}
 
 		/// <summary>
@@ -515,7 +515,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal sl
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.sl; }
-			set { _usedDataWM_TSSB_YTS_JH.sl = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.sl = value; SetModifiedState("sl"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -524,7 +524,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal jsje
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.jsje; }
-			set { _usedDataWM_TSSB_YTS_JH.jsje = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.jsje = value; SetModifiedState("jsje"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -533,7 +533,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal zssl
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.zssl; }
-			set { _usedDataWM_TSSB_YTS_JH.zssl = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.zssl = value; SetModifiedState("zssl"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -542,7 +542,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal zsse
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.zsse; }
-			set { _usedDataWM_TSSB_YTS_JH.zsse = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.zsse = value; SetModifiedState("zsse"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -551,7 +551,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal tsl
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.tsl; }
-			set { _usedDataWM_TSSB_YTS_JH.tsl = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.tsl = value; SetModifiedState("tsl"); }
 		}
 
 		/// <summary>
@@ -564,7 +564,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal ytse
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.ytse; }
-			set { _usedDataWM_TSSB_YTS_JH.ytse = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.ytse = value; SetModifiedState("ytse"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -573,7 +573,7 @@ namespace CalvaNix.Entities
 		public virtual System.String dzbqbz
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.dzbqbz; }
-			set { _usedDataWM_TSSB_YTS_JH.dzbqbz = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.dzbqbz = value; SetModifiedState("dzbqbz"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -582,7 +582,7 @@ namespace CalvaNix.Entities
 		public virtual System.String tztslx
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.tztslx; }
-			set { _usedDataWM_TSSB_YTS_JH.tztslx = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.tztslx = value; SetModifiedState("tztslx"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -591,7 +591,7 @@ namespace CalvaNix.Entities
 		public virtual System.String tztslx_mc
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.tztslx_mc; }
-			set { _usedDataWM_TSSB_YTS_JH.tztslx_mc = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.tztslx_mc = value; SetModifiedState("tztslx_mc"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -600,7 +600,7 @@ namespace CalvaNix.Entities
 		public virtual System.String bz
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.bz; }
-			set { _usedDataWM_TSSB_YTS_JH.bz = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.bz = value; SetModifiedState("bz"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -609,7 +609,7 @@ namespace CalvaNix.Entities
 		public virtual System.String blzd1
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.blzd1; }
-			set { _usedDataWM_TSSB_YTS_JH.blzd1 = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.blzd1 = value; SetModifiedState("blzd1"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -618,7 +618,7 @@ namespace CalvaNix.Entities
 		public virtual System.String blzd2
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.blzd2; }
-			set { _usedDataWM_TSSB_YTS_JH.blzd2 = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.blzd2 = value; SetModifiedState("blzd2"); }
 		}
 
 		/// <summary>
@@ -631,7 +631,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal blzd3
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.blzd3; }
-			set { _usedDataWM_TSSB_YTS_JH.blzd3 = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.blzd3 = value; SetModifiedState("blzd3"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -640,7 +640,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal blzd4
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.blzd4; }
-			set { _usedDataWM_TSSB_YTS_JH.blzd4 = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.blzd4 = value; SetModifiedState("blzd4"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -649,7 +649,7 @@ namespace CalvaNix.Entities
 		public virtual System.String fk_hzb_id
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.fk_hzb_id; }
-			set { _usedDataWM_TSSB_YTS_JH.fk_hzb_id = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.fk_hzb_id = value; SetModifiedState("fk_hzb_id"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -658,7 +658,7 @@ namespace CalvaNix.Entities
 		public virtual System.String sb_hzb_id
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.sb_hzb_id; }
-			set { _usedDataWM_TSSB_YTS_JH.sb_hzb_id = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.sb_hzb_id = value; SetModifiedState("sb_hzb_id"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -667,7 +667,7 @@ namespace CalvaNix.Entities
 		public virtual System.Nullable<System.DateTime> shrq
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.shrq; }
-			set { _usedDataWM_TSSB_YTS_JH.shrq = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.shrq = value; SetModifiedState("shrq"); }
 		}
 
 		[XmlElement(IsNullable=true)]
@@ -676,7 +676,7 @@ namespace CalvaNix.Entities
 		public virtual System.Nullable<System.DateTime> fkrq
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.fkrq; }
-			set { _usedDataWM_TSSB_YTS_JH.fkrq = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.fkrq = value; SetModifiedState("fkrq"); }
 		}
 
 		/// <summary>
@@ -689,7 +689,7 @@ namespace CalvaNix.Entities
 		public virtual System.String pzspmc
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.pzspmc; }
-			set { _usedDataWM_TSSB_YTS_JH.pzspmc = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.pzspmc = value; SetModifiedState("pzspmc"); }
 		}
 
 		[Bindable(BindableSupport.Yes), Description("")]
@@ -698,7 +698,7 @@ namespace CalvaNix.Entities
 		public virtual System.String pzjldw_mc
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.pzjldw_mc; }
-			set { _usedDataWM_TSSB_YTS_JH.pzjldw_mc = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.pzjldw_mc = value; SetModifiedState("pzjldw_mc"); }
 		}
 
 		/// <summary>
@@ -711,7 +711,7 @@ namespace CalvaNix.Entities
 		public virtual System.Decimal pzSl
 		{
 			get { return _usedDataWM_TSSB_YTS_JH.pzSl; }
-			set { _usedDataWM_TSSB_YTS_JH.pzSl = value; SetModifiedState(); }
+			set { _usedDataWM_TSSB_YTS_JH.pzSl = value; SetModifiedState("pzSl"); }
 		}
 		
 		#endregion Properties.

@@ -1710,6 +1710,7 @@ namespace CalvaNix.Entities
 			{
 				ColumnChanged(this, new WM_TSSH_YDEventArgs(column, value));
 			}
+			OnPropertyChanged(column);
 		}
 		#endregion
 

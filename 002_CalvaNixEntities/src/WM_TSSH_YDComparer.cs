@@ -39,7 +39,7 @@ namespace CalvaNix.Entities
 			switch (WhichComparison)
 			{
 				 default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 		

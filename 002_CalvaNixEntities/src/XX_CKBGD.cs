@@ -1,8 +1,8 @@
 /*
  * Defines a record type that adds nothing to its base XX_CKBGDBase, plus three helpers built
  * around its bgd_no value. XX_CKBGDEventArgs carries a changed XX_CKBGDColumn, and optionally its
- * new value, to subscribers. XX_CKBGDComparer orders and equates records only by bgd_no, whatever
- * column it is given. XX_CKBGDKey holds either a bgd_no string or an entity reference, and carries
+ * new value, to subscribers. XX_CKBGDComparer orders records by the column it is given and equates
+ * them by bgd_no. XX_CKBGDKey holds either a bgd_no string or an entity reference, and carries
  * the string to and from an IDictionary under the "bgd_no" entry through Load and ToDictionary.
  */
 using System;
@@ -123,8 +123,7 @@ namespace CalvaNix.Entities {
 	    #region Private Member Variables
 
 	    /// <summary>
-	    /// Defaults to ReportNo when the parameterless constructor is used; Compare reads it, but
-	    /// every value takes the same branch.
+	    /// Defaults to ReportNo when the parameterless constructor is used; Compare orders by it.
 	    /// </summary>
 	    private XX_CKBGDColumn whichComparison = XX_CKBGDColumn.ReportNo;
         #endregion
@@ -145,8 +144,7 @@ namespace CalvaNix.Entities {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public XX_CKBGDComparer( XX_CKBGDColumn column )
 		{
-            // Any column is accepted; it changes only what WhichComparison reports, not the order
-            // Compare produces.
+            // Any column is accepted; Compare orders by it.
             this.whichComparison = column;
 		}
 		#endregion
@@ -195,15 +193,12 @@ namespace CalvaNix.Entities {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public int Compare(XX_CKBGD a, XX_CKBGD b)
         {
-          // There is no case for any specific column, so every WhichComparison value reaches the
-          // default branch and records are always ordered by bgd_no.
+          // Every WhichComparison value reaches the default branch, which orders by that column.
           switch( this.whichComparison )
           {
             default:
-                // The sign follows bgd_no's CompareTo: negative puts a before b, zero keeps them
-                // equal for the sort; a null a or b throws NullReferenceException before any
-                // comparison.
-                return a.bgd_no.CompareTo(b.bgd_no);
+                // The chosen column's values, null first (ColumnComparison).
+                return ColumnComparison.Compare(a, b, whichComparison);
           }
         }
         #endregion
@@ -217,8 +212,7 @@ namespace CalvaNix.Entities {
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return this.whichComparison; }
-            // Can be changed between sorts, but since Compare has only a default branch the
-            // resulting order stays the same.
+            // Can be changed between sorts; the next sort goes by the new column.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { this.whichComparison = value; }
         }

@@ -1724,6 +1724,7 @@ namespace CalvaNix.Entities
 			// The setters call this after assigning, so the value argument and the property agree.
 			if(ColumnChanged != null)
 				ColumnChanged(this, new XX_CKBGDSUBEventArgs((XX_CKBGDSUBColumn)column, value));
+			OnPropertyChanged(column);
 		}
 		#endregion
 	} //End of class

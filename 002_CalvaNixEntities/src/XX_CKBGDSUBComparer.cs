@@ -1,7 +1,7 @@
 /*
  * Orders and matches SubEntity records for sorting. Compare switches on the column held in
  * WhichComparison, which is set by the constructor or the property, and for ID uses the default
- * string comparer. Any other column asserts in debug builds and reports the two records as equal.
+ * string comparer. Any other column goes by its value.
  * Equals treats two nulls as equal and one null as unequal, and otherwise defers to the records'
  * own CompareTo.
  */
@@ -75,8 +75,7 @@ namespace CalvaNix.Entities
                     // sorts before any non-null ID.
                     return Comparer<string>.Default.Compare(a.ID, b.ID);
                 default:
-                    Debug.Assert(false);
-                    return 0;
+                    return ColumnComparison.Compare(a, b, WhichComparison);
             }
         }
 

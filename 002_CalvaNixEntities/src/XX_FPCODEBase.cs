@@ -2376,6 +2376,7 @@ namespace CalvaNix.Entities
 		{
 			OnColumnChanged(column);
 		}
+    	OnPropertyChanged(column);
     }
     #endregion
     #region ColumnChanging event EventHandler

@@ -43,17 +43,15 @@ namespace CalvaNix.Entities
 		{
             // A constant hash keeps equal items hashing alike, since Equals is true for every
             // pair.
-            return 0;
+            return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		public int Compare(XX_FPCODE a, XX_FPCODE b)
 		{
-			// The initial -1 is overwritten by the default branch before being returned.
 			int returnValue = -1;
 			switch (this.WhichComparison)
 			{
 				default:
-					//source pk's are equal
-					returnValue = 0;
+					returnValue = ColumnComparison.Compare(a, b, WhichComparison);
 					break;		
 			}
 			return returnValue;

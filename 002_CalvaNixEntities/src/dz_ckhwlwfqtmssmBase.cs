@@ -1718,6 +1718,7 @@ namespace CalvaNix.Entities
 		/// <remarks>This method should only be called by subclasses.</remarks>
 		public virtual void OnColumnChanging(dz_ckhwlwfqtmssmColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new dz_ckhwlwfqtmssmEventArgs(column, value));
 		}
 		///<summary>
 		/// Called when a column has changed.
@@ -1727,6 +1728,7 @@ namespace CalvaNix.Entities
 		/// <remarks>This method should only be called by subclasses.</remarks>
 		public virtual void OnColumnChanged(dz_ckhwlwfqtmssmColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new dz_ckhwlwfqtmssmEventArgs(column, value));
 		}
 
 		#region Used For Strongly Typed Entity

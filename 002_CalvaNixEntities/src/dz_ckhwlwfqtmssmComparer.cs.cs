@@ -33,6 +33,7 @@ public dz_ckhwlwfqtmssmComparer() : base()
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public dz_ckhwlwfqtmssmComparer(dz_ckhwlwfqtmssmColumn column) : base()
 {
+			this.column = column;
 }
 
 		/// <summary>
@@ -41,7 +42,7 @@ public dz_ckhwlwfqtmssmComparer(dz_ckhwlwfqtmssmColumn column) : base()
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public bool Equals(dz_ckhwlwfqtmssm a, dz_ckhwlwfqtmssm b)
 {
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 		
 		/// <summary>
@@ -50,7 +51,7 @@ public bool Equals(dz_ckhwlwfqtmssm a, dz_ckhwlwfqtmssm b)
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public int GetHashCode(dz_ckhwlwfqtmssm entity)
 {
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		
 		#region IComparer<Record2> Members
@@ -60,7 +61,7 @@ public int GetHashCode(dz_ckhwlwfqtmssm entity)
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public int Compare(dz_ckhwlwfqtmssm a, dz_ckhwlwfqtmssm b)
 {
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
         #region WhichComparison

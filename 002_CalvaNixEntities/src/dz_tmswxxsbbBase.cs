@@ -1586,6 +1586,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">the value of the TaxReportColumn</param>
 		public virtual void OnColumnChanging(dz_tmswxxsbbColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new dz_tmswxxsbbEventArgs(column, value));
 		}
 		
 		/// <summary>
@@ -1595,6 +1596,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">the value of the TaxReportColumn</param>
 		public virtual void OnColumnChanged(dz_tmswxxsbbColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new dz_tmswxxsbbEventArgs(column, value));
 		}
 		#endregion EntityEvent methods
 

@@ -43,12 +43,12 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public bool Equals(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 		
 		public int GetHashCode(dz_tmswxxsbb entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		///<summary>
@@ -58,7 +58,7 @@ namespace CalvaNix.Entities
 		{
 			// Returns 0 for every pair, whatever WhichComparison holds, so a sort using this
 			// comparer sees all records as equal.
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		
 		#region Comparision Properties

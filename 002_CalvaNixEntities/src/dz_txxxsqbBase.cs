@@ -90,15 +90,18 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event dz_txxxsqbEventHandler ColumnChanging
 		{
-			add {}
-			remove {}
+			add { ColumnEvents.AddHandler("ColumnChanging", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 
 		public event dz_txxxsqbEventHandler ColumnChanged
 		{
-			add {}
-			remove {}
+			add { ColumnEvents.AddHandler("ColumnChanged", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }
 		}
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 
 		#region Constructors
@@ -910,10 +913,12 @@ namespace CalvaNix.Entities
 		
 		public virtual void OnColumnChanging(dz_txxxsqbColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
     
 		public virtual void OnColumnChanged(dz_txxxsqbColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 
 		#endregion

@@ -40,7 +40,7 @@ namespace CalvaNix.Entities
 		
 		public int GetHashCode(dz_wtckhwzm entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		
 		#region IComparer<CheckableEntity15> Members
@@ -52,7 +52,7 @@ namespace CalvaNix.Entities
 			switch(this.whichComparison)
 			{
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 		#endregion

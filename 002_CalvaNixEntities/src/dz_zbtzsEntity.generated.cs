@@ -1,8 +1,7 @@
 /*
  * Supplies two helpers for Row: an event argument that pairs the TaxNoticeColumn that changed with
  * its value, and a comparer. The comparer's selected column drives Equals and GetHashCode through
- * EntityComparer. Compare ignores that column and always orders rows by the text of their primary
- * key values.
+ * EntityComparer, and Compare orders rows by that column's values.
  */
 #region auto-generated code
 
@@ -113,11 +112,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare( dz_zbtzs a, dz_zbtzs b )
 		{
-			// Always compares the string forms of PrimaryKeyValue, ordinal and case-insensitive,
-			// whatever field holds. For example "ab" and "AB" give 0, and "a10" sorts before "a9"
-			// because characters are compared one by one. A null row throws
-			// NullReferenceException.
-			return string.Compare(a.PrimaryKeyValue.ToString(), b.PrimaryKeyValue.ToString(), System.StringComparison.OrdinalIgnoreCase);
+			// Compares the values of the column that field holds, null first (ColumnComparison).
+			return ColumnComparison.Compare(a, b, field);
 		}
 
 		/// <summary>

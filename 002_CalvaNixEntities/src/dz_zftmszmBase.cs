@@ -157,6 +157,9 @@ namespace CalvaNix.Entities
 		/// </summary>
 		[field: NonSerialized]
 		public event dz_zftmszmEventHandler ColumnChanged;
+
+		/// <summary>The setters tell a change through PropertyChanged alone; ColumnChanged follows it.</summary>
+		protected override bool ColumnChangedFollowsPropertyChanged { get { return true; } }
 		#endregion
 		
 		#region Constructors
@@ -1184,6 +1187,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The value to be changed to.</param>
 		public virtual void OnColumnChanging(dz_zftmszmColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new dz_zftmszmEventArgs(column, value));
 		}
 
 		/// <summary>
@@ -1193,6 +1197,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The value to be changed to.</param>
 		public virtual void OnColumnChanged(dz_zftmszmColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new dz_zftmszmEventArgs(column, value));
 		}
 		#endregion
 		#endregion

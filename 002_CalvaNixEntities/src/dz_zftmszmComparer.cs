@@ -75,8 +75,8 @@ namespace CalvaNix.Entities
 				case dz_zftmszmColumn.id:
 					return String.Compare(a.id, b.id);
 				default:
-					// Any other column also falls back to id order.
-					return String.Compare(a.id, b.id);
+					// Any other column goes by its value.
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 

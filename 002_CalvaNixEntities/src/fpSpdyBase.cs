@@ -938,6 +938,7 @@ namespace CalvaNix.Entities
         public virtual void OnColumnChanged(fpSpdyColumn column, object value)
 		{
 		    OnColumnChanged(column);
+			OnPropertyChanged(column);
 		}
 
 		#endregion

@@ -1153,6 +1153,7 @@ namespace CalvaNix.Entities
 			t_memoEventArgs e = new t_memoEventArgs(column, value);
 			OnColumnChanged(column);
 			RaiseColumnChanged(this, e);
+			OnPropertyChanged(column);
 		}
 		#endregion
 

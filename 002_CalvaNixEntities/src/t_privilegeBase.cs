@@ -1201,6 +1201,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The value.</param>
 		public virtual void OnColumnChanging(t_privilegeColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new t_privilegeEventArgs(column, value));
 		}
 		
 		/// <summary>
@@ -1211,6 +1212,7 @@ namespace CalvaNix.Entities
 		/// <param name="value">The value.</param>
 		public virtual void OnColumnChanged(t_privilegeColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new t_privilegeEventArgs(column, value));
 		}
 		
 		#endregion		

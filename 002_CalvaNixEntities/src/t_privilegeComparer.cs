@@ -43,7 +43,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int GetHashCode(t_privilege entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare(t_privilege a , t_privilege b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		/// <summary> The comparison this instance is to perform </summary>
 		public t_privilegeColumn WhichComparison

@@ -63,17 +63,13 @@ namespace CalvaNix.Entities
 		private wm_dz_ckjy_ymsEventHandler onColumnChanged;
 		public event wm_dz_ckjy_ymsEventHandler ColumnChanging
 		{
-			add
-			{}
-			remove
-			{}
+			add { ColumnEvents.AddHandler("ColumnChanging", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanging", value); }
 		}
 		public event wm_dz_ckjy_ymsEventHandler ColumnChanged
 		{
-			add
-			{}
-			remove
-			{}		
+			add { ColumnEvents.AddHandler("ColumnChanged", value); }
+			remove { ColumnEvents.RemoveHandler("ColumnChanged", value); }		
 		}		
 
 		public delegate void CancelAddNewEventHandler(object sender, EventArgs e);
@@ -250,7 +246,7 @@ namespace CalvaNix.Entities
 				// quotes the rejected value and its length.
 				if (value != null && value.Length > 40)
 					throw new GentleException("The length of the 'id' column is bounded to 40 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().id = value; SetModifiedState();
+			    this.GetCurrentData().id = value; SetModifiedState("id");
 			}
 		}
 		
@@ -300,7 +296,7 @@ namespace CalvaNix.Entities
 				
 			    // Non-null values are stored as they are; no range check applies, so 0 or a
 			    // negative number is accepted.
-			    this.GetCurrentData().adder = value; SetModifiedState();
+			    this.GetCurrentData().adder = value; SetModifiedState("adder");
 			}
 		}
 		
@@ -326,7 +322,7 @@ namespace CalvaNix.Entities
 				    return;
 			    }
 				
-			    this.GetCurrentData().addtime = value; SetModifiedState();
+			    this.GetCurrentData().addtime = value; SetModifiedState("addtime");
 			}
 		}
 		
@@ -352,7 +348,7 @@ namespace CalvaNix.Entities
 				    return;
 			    }
 				
-			    this.GetCurrentData().moder = value; SetModifiedState();
+			    this.GetCurrentData().moder = value; SetModifiedState("moder");
 			}
 		}
 		
@@ -377,7 +373,7 @@ namespace CalvaNix.Entities
 				    return;
 			    }
 				
-			    this.GetCurrentData().modtime = value; SetModifiedState();
+			    this.GetCurrentData().modtime = value; SetModifiedState("modtime");
 			}
 		}
 		
@@ -401,7 +397,7 @@ namespace CalvaNix.Entities
 				
 			    // Stored without conversion or range check; DateTime.MinValue, which a freshly
 			    // constructed entity holds, is accepted like any other date.
-			    this.GetCurrentData().ysbrq = value; SetModifiedState();
+			    this.GetCurrentData().ysbrq = value; SetModifiedState("ysbrq");
 			}
 		}
 		
@@ -424,7 +420,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'zssbrq' column does not accept null values. ");
 				
 			    // Like ysbrq, no ordering check against ysbrq or any other date is made here.
-			    this.GetCurrentData().zssbrq = value; SetModifiedState();
+			    this.GetCurrentData().zssbrq = value; SetModifiedState("zssbrq");
 			}
 		}
 		
@@ -454,7 +450,7 @@ namespace CalvaNix.Entities
 				// the stored value as it was, because the throw comes before the store.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'datastatus' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().datastatus = value; SetModifiedState();
+			    this.GetCurrentData().datastatus = value; SetModifiedState("datastatus");
 			}
 		}
 		
@@ -478,7 +474,7 @@ namespace CalvaNix.Entities
 				
 			    // Any Int64 is accepted; the setter does not restrict delstatus to a set of
 			    // allowed values.
-			    this.GetCurrentData().delstatus = value; SetModifiedState();
+			    this.GetCurrentData().delstatus = value; SetModifiedState("delstatus");
 			}
 		}
 		
@@ -506,7 +502,7 @@ namespace CalvaNix.Entities
 				// String.Length always does.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'nsrsbh' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().nsrsbh = value; SetModifiedState();
+			    this.GetCurrentData().nsrsbh = value; SetModifiedState("nsrsbh");
 			}
 		}
 		
@@ -536,7 +532,7 @@ namespace CalvaNix.Entities
 				// throws GentleException.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'nsrmc' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().nsrmc = value; SetModifiedState();
+			    this.GetCurrentData().nsrmc = value; SetModifiedState("nsrmc");
 			}
 		}
 		
@@ -562,7 +558,7 @@ namespace CalvaNix.Entities
 				// A 10-character value passes and an 11-character one throws.
 				if (value != null && value.Length > 10)
 					throw new GentleException("The length of the 'hgqydm' column is bounded to 10 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().hgqydm = value; SetModifiedState();
+			    this.GetCurrentData().hgqydm = value; SetModifiedState("hgqydm");
 			}
 		}
 		
@@ -588,7 +584,7 @@ namespace CalvaNix.Entities
 				// At most 6 characters; the content is not parsed or validated beyond its length.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'sbny' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().sbny = value; SetModifiedState();
+			    this.GetCurrentData().sbny = value; SetModifiedState("sbny");
 			}
 		}
 		
@@ -615,7 +611,7 @@ namespace CalvaNix.Entities
 				// setter throw.
 				if (value != null && value.Length > 2)
 					throw new GentleException("The length of the 'pc' column is bounded to 2 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().pc = value; SetModifiedState();
+			    this.GetCurrentData().pc = value; SetModifiedState("pc");
 			}
 		}
 		
@@ -641,7 +637,7 @@ namespace CalvaNix.Entities
 				// Width 6, so a 7-character value throws GentleException.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'sbxh' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().sbxh = value; SetModifiedState();
+			    this.GetCurrentData().sbxh = value; SetModifiedState("sbxh");
 			}
 		}
 		
@@ -667,7 +663,7 @@ namespace CalvaNix.Entities
 				// Width 6, the same as jsjgdm, but unlike jsjgdm this column has no null form.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'tsjgdm' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().tsjgdm = value; SetModifiedState();
+			    this.GetCurrentData().tsjgdm = value; SetModifiedState("tsjgdm");
 			}
 		}
 		
@@ -695,7 +691,7 @@ namespace CalvaNix.Entities
 				// Width 6; a 7-character value throws.
 				if (value != null && value.Length > 6)
 					throw new GentleException("The length of the 'jsjgdm' column is bounded to 6 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().jsjgdm = value; SetModifiedState();
+			    this.GetCurrentData().jsjgdm = value; SetModifiedState("jsjgdm");
 			}
 		}
 		
@@ -722,7 +718,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'jsjgmc' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().jsjgmc = value; SetModifiedState();
+			    this.GetCurrentData().jsjgmc = value; SetModifiedState("jsjgmc");
 			}
 		}
 		
@@ -750,7 +746,7 @@ namespace CalvaNix.Entities
 				// Width 20, matching nsrsbh; 21 characters throw.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'xfnsrsbh' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().xfnsrsbh = value; SetModifiedState();
+			    this.GetCurrentData().xfnsrsbh = value; SetModifiedState("xfnsrsbh");
 			}
 		}
 		
@@ -778,7 +774,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'xfnsrmc' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().xfnsrmc = value; SetModifiedState();
+			    this.GetCurrentData().xfnsrmc = value; SetModifiedState("xfnsrmc");
 			}
 		}
 		
@@ -806,7 +802,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'spmc' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().spmc = value; SetModifiedState();
+			    this.GetCurrentData().spmc = value; SetModifiedState("spmc");
 			}
 		}
 		
@@ -834,7 +830,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'ph' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().ph = value; SetModifiedState();
+			    this.GetCurrentData().ph = value; SetModifiedState("ph");
 			}
 		}
 		
@@ -862,7 +858,7 @@ namespace CalvaNix.Entities
 				// Width 50; 51 characters throw.
 				if (value != null && value.Length > 50)
 					throw new GentleException("The length of the 'jldw' column is bounded to 50 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().jldw = value; SetModifiedState();
+			    this.GetCurrentData().jldw = value; SetModifiedState("jldw");
 			}
 		}
 		
@@ -885,7 +881,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'sl' column does not accept null values. ");
 				
 			    // Stored as given; sl has no null form, so an entity that never sets it keeps 0.
-			    this.GetCurrentData().sl = value; SetModifiedState();
+			    this.GetCurrentData().sl = value; SetModifiedState("sl");
 			}
 		}
 		
@@ -908,7 +904,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'dj' column does not accept null values. ");
 				
 			    // No link to sl or je is enforced when dj is set.
-			    this.GetCurrentData().dj = value; SetModifiedState();
+			    this.GetCurrentData().dj = value; SetModifiedState("dj");
 			}
 		}
 		
@@ -932,7 +928,7 @@ namespace CalvaNix.Entities
 				
 			    // je is stored independently; the setter does not check it against sl times dj, so
 			    // sl 10, dj 2.5 and je 30 are all accepted together.
-			    this.GetCurrentData().je = value; SetModifiedState();
+			    this.GetCurrentData().je = value; SetModifiedState("je");
 			}
 		}
 		
@@ -955,7 +951,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'zzsedj' column does not accept null values. ");
 				
 			    // Stored as given, with no check against dj or je.
-			    this.GetCurrentData().zzsedj = value; SetModifiedState();
+			    this.GetCurrentData().zzsedj = value; SetModifiedState("zzsedj");
 			}
 		}
 		
@@ -979,7 +975,7 @@ namespace CalvaNix.Entities
 				
 			    // zzse is not derived from zzsedj here; both are set separately and either can
 			    // hold any decimal.
-			    this.GetCurrentData().zzse = value; SetModifiedState();
+			    this.GetCurrentData().zzse = value; SetModifiedState("zzse");
 			}
 		}
 		
@@ -1002,7 +998,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'xfsedj' column does not accept null values. ");
 				
 			    // Stored as given, with no range or sign check.
-			    this.GetCurrentData().xfsedj = value; SetModifiedState();
+			    this.GetCurrentData().xfsedj = value; SetModifiedState("xfsedj");
 			}
 		}
 		
@@ -1025,7 +1021,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'xfse' column does not accept null values. ");
 				
 			    // xfse is not computed from xfsedj or sl; whatever decimal is passed is kept.
-			    this.GetCurrentData().xfse = value; SetModifiedState();
+			    this.GetCurrentData().xfse = value; SetModifiedState("xfse");
 			}
 		}
 		
@@ -1053,7 +1049,7 @@ namespace CalvaNix.Entities
 				// Width 30; a 31-character value throws.
 				if (value != null && value.Length > 30)
 					throw new GentleException("The length of the 'fphm' column is bounded to 30 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().fphm = value; SetModifiedState();
+			    this.GetCurrentData().fphm = value; SetModifiedState("fphm");
 			}
 		}
 		
@@ -1079,7 +1075,7 @@ namespace CalvaNix.Entities
 				// Width 20; 21 characters throw.
 				if (value != null && value.Length > 20)
 					throw new GentleException("The length of the 'zygjzmh' column is bounded to 20 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().zygjzmh = value; SetModifiedState();
+			    this.GetCurrentData().zygjzmh = value; SetModifiedState("zygjzmh");
 			}
 		}
 		
@@ -1107,7 +1103,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'bz' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().bz = value; SetModifiedState();
+			    this.GetCurrentData().bz = value; SetModifiedState("bz");
 			}
 		}
 		
@@ -1135,7 +1131,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'blzd1' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().blzd1 = value; SetModifiedState();
+			    this.GetCurrentData().blzd1 = value; SetModifiedState("blzd1");
 			}
 		}
 		
@@ -1163,7 +1159,7 @@ namespace CalvaNix.Entities
 				// Width 100; 101 characters throw.
 				if (value != null && value.Length > 100)
 					throw new GentleException("The length of the 'blzd2' column is bounded to 100 characters. The current length of '" + value + "' is " + value.Length.ToString() + ".");
-			    this.GetCurrentData().blzd2 = value; SetModifiedState();
+			    this.GetCurrentData().blzd2 = value; SetModifiedState("blzd2");
 			}
 		}
 		
@@ -1186,7 +1182,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'blzd3' column does not accept null values. ");
 				
 			    // Required decimal with no null form, so an entity that never sets it keeps 0.
-			    this.GetCurrentData().blzd3 = value; SetModifiedState();
+			    this.GetCurrentData().blzd3 = value; SetModifiedState("blzd3");
 			}
 		}
 		
@@ -1209,7 +1205,7 @@ namespace CalvaNix.Entities
     				throw new GentleException("The 'blzd4' column does not accept null values. ");
 				
 			    // Same as blzd3: any decimal is stored, and an unset value stays 0.
-			    this.GetCurrentData().blzd4 = value; SetModifiedState();
+			    this.GetCurrentData().blzd4 = value; SetModifiedState("blzd4");
 			}
 		}
 		#endregion
@@ -2124,9 +2120,11 @@ namespace CalvaNix.Entities
 		}
 		public virtual void OnColumnChanging(wm_dz_ckjy_ymsColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 		public virtual void OnColumnChanged(wm_dz_ckjy_ymsColumn column, object value)
 		{
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 
 		#endregion

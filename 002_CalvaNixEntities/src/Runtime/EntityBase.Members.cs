@@ -78,10 +78,11 @@ namespace CalvaNix.Entities
 			OnPropertyChanged(string.Empty);
 		}
 
-		/// <summary>Raises PropertyChanged for the column.</summary>
+		/// <summary>Raises PropertyChanged for the column, under the name of the column's property.</summary>
 		protected void OnPropertyChanged(Enum column)
 		{
-			OnPropertyChanged(column.ToString());
+			PropertyInfo property = ColumnComparison.PropertyOf(GetType(), column);
+			OnPropertyChanged(property == null ? column.ToString() : property.Name);
 		}
 
 		/// <summary>Raises PropertyChanged for the property, old and new values given.</summary>
@@ -483,6 +484,67 @@ namespace CalvaNix.Entities
 			IList list = ParentCollection as IList;
 			if (list != null && list.Contains(this)) list.Remove(this);
 			EntityState = EntityState.Detached;
+		}
+
+		[NonSerialized]
+		private EventHandlerList _columnEvents;
+
+		/// <summary>The ColumnChanging / ColumnChanged handlers of tables whose events keep no field of
+		/// their own, under the event's name.</summary>
+		protected EventHandlerList ColumnEvents
+		{
+			get { return _columnEvents ?? (_columnEvents = new EventHandlerList()); }
+		}
+
+		/// <summary>Calls the handlers kept in ColumnEvents under the event's name with the table's
+		/// event arguments (the handler's second parameter) of the column and value.</summary>
+		protected void RaiseColumnEvent(string eventName, Enum column, object value)
+		{
+			Delegate handler = _columnEvents == null ? null : _columnEvents[eventName];
+			if (handler == null || SuppressEntityEvents) return;
+			Type args = handler.GetType().GetMethod("Invoke").GetParameters()[1].ParameterType;
+			handler.DynamicInvoke(this, Activator.CreateInstance(args, column, value));
+		}
+
+		/// <summary>Marks the entity changed after a setter wrote the property, and tells the change through
+		/// PropertyChanged and the table's ColumnChanged (for setters that raise neither).</summary>
+		protected void SetModifiedState(string propertyName)
+		{
+			SetModifiedState();
+			OnPropertyChanged(propertyName);
+			if (!ColumnChangedFollowsPropertyChanged) OnColumnChanged(propertyName);
+		}
+
+		/// <summary>True for tables whose setters tell a change only through PropertyChanged: each
+		/// PropertyChanged of a column then runs the table's OnColumnChanged too, raising ColumnChanged.</summary>
+		protected virtual bool ColumnChangedFollowsPropertyChanged
+		{
+			get { return false; }
+		}
+
+		protected override void OnPropertyChanged(PropertyChangedEventArgs e)
+		{
+			base.OnPropertyChanged(e);
+			if (ColumnChangedFollowsPropertyChanged && e != null) OnColumnChanged(e.PropertyName);
+		}
+
+		/// <summary>Runs the table's OnColumnChanged(column, value) for the column of the property (found
+		/// by its database name or enum member name, case ignored), which raises the table's ColumnChanged.</summary>
+		private void OnColumnChanged(string propertyName)
+		{
+			if (SuppressEntityEvents || string.IsNullOrEmpty(propertyName)) return;
+			MethodInfo raise = GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.FirstOrDefault(m => m.Name == "OnColumnChanged" && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.IsEnum);
+			if (raise == null) return;
+			foreach (Enum column in Enum.GetValues(raise.GetParameters()[0].ParameterType))
+			{
+				PropertyInfo property = ColumnComparison.PropertyOf(GetType(), column);
+				if (property != null && string.Equals(property.Name, propertyName, StringComparison.OrdinalIgnoreCase))
+				{
+					raise.Invoke(this, new object[] { column, property.GetValue(this, null) });
+					return;
+				}
+			}
 		}
 
 		/// <summary>Undoes the changes; with resetState the entity also becomes Unchanged.</summary>

@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using CalvaNix.Entities;
+using Xunit;
+
+namespace CalvaNix.Tests.Entities {
+    // Job 20 on every table's entity: an edit raises PropertyChanged and ColumnChanged and is
+    // cancelled back, a clone is independent, the key carries the id and compares by value, and
+    // the table's comparer sorts a TList by a text column.
+    public class EveryEntityTests {
+        public static IEnumerable<object[]> Entities() {
+            return typeof(EntityBase).Assembly.GetTypes()
+                .Where(t => !t.IsAbstract && typeof(EntityBase).IsAssignableFrom(t) && IdOf(t) != null && ColumnEnum(t) != null)
+                .OrderBy(t => t.Name).Select(t => new object[] { t });
+        }
+
+        [Fact]
+        public void ThereAre53() {
+            Assert.Equal(53, Entities().Count());
+        }
+
+        static Type IdOf(Type t) {
+            Type i = t.GetInterfaces().FirstOrDefault(x => x.IsGenericType && x.GetGenericTypeDefinition() == typeof(IEntityId<>));
+            return i == null ? null : i.GetGenericArguments()[0];
+        }
+
+        static Type ColumnEnum(Type t) {
+            return t.Assembly.GetType(t.Namespace + "." + t.Name + "Column");
+        }
+
+        static string Why(Exception ex) { ex = ex.GetBaseException(); return ex.Message + " @" + ex.TargetSite?.DeclaringType?.Name + "." + ex.TargetSite?.Name; }
+
+        [Theory, MemberData(nameof(Entities))]
+        public void EditCancelCloneKeyAndSort(Type type) {
+            List<string> faults = new List<string>();
+            Type columnType = ColumnEnum(type);
+            PropertyInfo idProp = type.GetProperties().First(p => p.GetCustomAttribute<DataObjectFieldAttribute>() is DataObjectFieldAttribute a && a.PrimaryKey);
+            Enum column = null; PropertyInfo text = null;
+            foreach (Enum c in Enum.GetValues(columnType)) {
+                PropertyInfo p = type.GetProperty(EntityHelper.GetColumnName(c), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (p != null && p.PropertyType == typeof(string) && p.CanWrite && p.Name != idProp.Name) { column = c; text = p; break; }
+            }
+            Assert.True(text != null, "no text column");
+            Func<string, EntityBase> make = v => {
+                EntityBase e = (EntityBase)Activator.CreateInstance(type);
+                text.SetValue(e, v);
+                return e;
+            };
+            Func<int, object> id = n => idProp.PropertyType == typeof(Guid) ? new Guid(n, 0, 0, new byte[8]) : EntityUtil.ChangeType(n, idProp.PropertyType);
+
+            EntityBase entity = make("a");
+            idProp.SetValue(entity, id(7));
+            entity.AcceptChanges();
+            int changed = 0, columnChanged = 0;
+            entity.PropertyChanged += (s, e) => changed++;
+            EventInfo ev = type.GetEvent("ColumnChanged");
+            Type[] args = ev.EventHandlerType.GetMethod("Invoke").GetParameters().Select(p => p.ParameterType).ToArray();
+            ParameterExpression[] ps = args.Select(Expression.Parameter).ToArray();
+            Action count = () => columnChanged++;
+            ev.AddEventHandler(entity, Expression.Lambda(ev.EventHandlerType, Expression.Invoke(Expression.Constant(count)), ps).Compile());
+            text.SetValue(entity, "b");
+            if (changed == 0) faults.Add("no PropertyChanged");
+            if (columnChanged == 0) faults.Add("no ColumnChanged");
+            if (entity.EntityState != EntityState.Changed) faults.Add("edit state " + entity.EntityState);
+            entity.CancelChanges();
+            if ((string)text.GetValue(entity) != "a") faults.Add("cancel keeps " + text.GetValue(entity));
+            if (entity.EntityState != EntityState.Unchanged) faults.Add("cancel state " + entity.EntityState);
+
+            try {
+                object before = text.GetValue(entity);
+                object copy = entity is ICloneable cl ? cl.Clone() : type.GetMethod("Copy", Type.EmptyTypes).Invoke(entity, null);
+                text.SetValue(copy, "c");
+                if (!Equals(text.GetValue(entity), before) || ReferenceEquals(copy, entity)) faults.Add("clone shares the original");
+                if (!Equals(idProp.GetValue(copy), id(7))) faults.Add("clone lost id");
+            } catch (Exception ex) { faults.Add("clone " + Why(ex)); }
+
+            try {
+                EntityBase same = make("x"), other = make("y");
+                idProp.SetValue(same, id(7)); idProp.SetValue(other, id(8));
+                PropertyInfo keyProp = type.GetProperty("EntityId", IdOf(type));
+                IEntityKey key = (IEntityKey)keyProp.GetValue(entity);
+                if (key == null) faults.Add("EntityId null");
+                else {
+                    if (!key.ToDictionary().Values.Cast<object>().Any(v => Equals(v, id(7)))) faults.Add("key lacks the id: " + string.Join(",", key.ToDictionary().Values.Cast<object>()));
+                    if (!key.Equals(keyProp.GetValue(same))) faults.Add("key unequal to same id");
+                    if (key.Equals(keyProp.GetValue(other))) faults.Add("key equal to other id");
+                    IEntityKey loaded = (IEntityKey)Activator.CreateInstance(IdOf(type));
+                    loaded.Load(key.ToDictionary());
+                    if (!key.Equals(loaded)) faults.Add("Load/ToDictionary loses the id");
+                }
+            } catch (Exception ex) { faults.Add("key " + Why(ex)); }
+
+            try {
+                IList list = (IList)Activator.CreateInstance(typeof(TList<>).MakeGenericType(type));
+                foreach (string v in new[] { "b", "c", "a" }) list.Add(make(v));
+                object comparer = Activator.CreateInstance(type.Assembly.GetType(type.Namespace + "." + type.Name + "Comparer"), column);
+                list.GetType().GetMethod("Sort", new[] { typeof(IComparer<>).MakeGenericType(type) }).Invoke(list, new[] { comparer });
+                string order = string.Join("", list.Cast<object>().Select(e => text.GetValue(e)));
+                if (order != "abc") faults.Add("sorted " + order);
+            } catch (Exception ex) { faults.Add("sort " + Why(ex)); }
+
+            Assert.True(faults.Count == 0, type.Name + ": " + string.Join("; ", faults));
+        }
+    }
+}
