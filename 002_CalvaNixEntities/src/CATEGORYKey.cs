@@ -96,9 +96,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override IDictionary ToDictionary()
 		{
-			IDictionary retVal = new OrderedDictionary();
-			retVal.Add("id", this._id);		
-			return retVal;
+			return KeyValues();
 		}
 		#endregion
 		#region Public Methods

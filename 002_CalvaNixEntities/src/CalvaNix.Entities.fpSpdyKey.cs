@@ -92,6 +92,7 @@ namespace CalvaNix.Entities
     /// </summary>
     public override void Load (System.Collections.IDictionary values)
     {
+    	LoadKeyValues(values);
     }
 
     /// <summary>
@@ -99,7 +100,7 @@ namespace CalvaNix.Entities
     /// </summary>
     public override System.Collections.IDictionary ToDictionary ()
     {
-      return null;
+    	return KeyValues();
     } // ToDictionary
 
     /// <summary>

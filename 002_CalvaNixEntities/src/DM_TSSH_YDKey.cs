@@ -41,8 +41,8 @@ namespace CalvaNix.Entities
 		#endregion
 
 		#region Methods
-		public override void Load(IDictionary values) {}
-		public override IDictionary ToDictionary() { return null; }
+		public override void Load(IDictionary values) { LoadKeyValues(values); }
+		public override IDictionary ToDictionary() { return KeyValues(); }
 		public override string ToString() { return null; }
 		#endregion
 	}

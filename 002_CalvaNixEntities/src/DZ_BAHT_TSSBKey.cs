@@ -109,12 +109,12 @@ namespace CalvaNix.Entities
 			// Contains.
 			AcceptChanges();
 						
-			if ( values.Contains( "_id" ) ) 
+			if ( values.Contains( "id" ) ) 
 			{
 				// Writes the local field directly, so with an entity linked its _id is left
 				// unchanged and id keeps returning the entity's value; a non-string entry becomes
 				// null.
-				_id = values[ "_id" ] as string;
+				_id = values[ "id" ] as string;
                 // Records in the base class's tracked set that _id was supplied.
                 _alreadyTrackedProps.Add("_id");
 			}
@@ -129,7 +129,7 @@ namespace CalvaNix.Entities
 		{	
 			IDictionary _map = new HybridDictionary();
 			
-			// The entry is keyed "id", while Load looks for "_id".
+			// The entry is keyed "id", as Load reads it.
 			_map["id"] = id;
 
 			return _map;

@@ -1899,8 +1899,8 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
 		protected virtual DZ_CKWTSZM Copy(IDictionary existingCopies)
 		{
-			// Goes through Clone, which records this entity in the dictionary. The result is still
-			// the shallow MemberwiseClone, cast to CheckableItem.
+			// Goes through Clone, which records this entity in the dictionary. The result is the
+			// deep copy of Copy(), cast to CheckableItem.
 			return (DZ_CKWTSZM)this.Clone(existingCopies);
 		}
 		
@@ -1910,8 +1910,8 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
  		public virtual DZ_CKWTSZM Copy()
 		{
-			//shallow copy !
-			return (DZ_CKWTSZM)this.MemberwiseClone();
+			// deep copy (EntityBase.Copy): the copy has its own data holders
+			return (DZ_CKWTSZM)EntityBase.Copy(this);
 		}
 
 		/// <summary>
@@ -1935,7 +1935,7 @@ namespace CalvaNix.Entities
 		public object Clone(IDictionary existingCopies)
 		{
 			// A null dictionary is replaced with a new Hashtable, so callers may pass null. The
-			// copy below is the shallow one from Copy, which shares entityData with this entity.
+			// copy below is the deep one from Copy, with its own entityData.
 			if (existingCopies == null)
 				existingCopies = new Hashtable();
 				

@@ -540,7 +540,6 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(DZ_LLJG_SCDJColumn column, object value)
 		{
-			return;
 			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 
@@ -550,7 +549,6 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanged(DZ_LLJG_SCDJColumn column, object value)
 		{
-			return;
 			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 

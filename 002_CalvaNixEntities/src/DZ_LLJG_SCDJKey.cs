@@ -63,9 +63,7 @@ namespace CalvaNix.Entities
 
 		public override IDictionary ToDictionary()
 		{
-			IDictionary _ht = new Hashtable();
-			_ht.Add("id", this.id);
-			return _ht;
+			return KeyValues();
 		}
 	 #endregion
 	

@@ -1162,6 +1162,7 @@ namespace CalvaNix.Entities
             // setter clones the holder again.
             this._original = null;
 			OnPropertyChanged(string.Empty);
+			base.AcceptChanges();
         }
 
 		/// <summary>

@@ -101,12 +101,13 @@ namespace CalvaNix.Entities
 			{
 				if (this.Entity == null)
 				{
-					this.Entity = (DZ_YQSBBABase)Activator.CreateInstance(typeof(DZ_YQSBBABase));
+					this.Entity = (DZ_YQSBBABase)Activator.CreateInstance(typeof(DZ_YQSBBA));
 				}
 				
 				// Convert.ChangeType turns the stored value into a string; a null entry gives
 				// null.
 				this.Entity.id = (System.String)Convert.ChangeType(values["id"], typeof(System.String));
+				this._id = this.Entity.id;
 			}
 			
 		}

@@ -132,6 +132,45 @@ namespace CalvaNix.Entities
 			Load(values);
 		}
 
+		/// <summary>The key's public read-write properties (its values), Entity and the bookkeeping ones left out.</summary>
+		private System.Collections.Generic.IEnumerable<System.Reflection.PropertyInfo> KeyProperties()
+		{
+			foreach (System.Reflection.PropertyInfo p in GetType().GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
+				if (p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(EntityKeyBase)
+					&& (p.PropertyType.IsValueType || p.PropertyType == typeof(string)))
+					yield return p;
+		}
+
+		/// <summary>
+		/// The key's values by property name, for ToDictionary: a value the key holds no value for
+		/// (null or the type's default) is read from the entity the key was built for (its Entity
+		/// property), so a key made from an entity carries the entity's id.
+		/// </summary>
+		protected IDictionary KeyValues()
+		{
+			Hashtable values = new Hashtable();
+			System.Reflection.PropertyInfo entityProperty = GetType().GetProperty("Entity");
+			object entity = entityProperty == null ? _owner : entityProperty.GetValue(this, null) ?? _owner;
+			foreach (System.Reflection.PropertyInfo p in KeyProperties())
+			{
+				object value = p.GetValue(this, null);
+				bool empty = value == null || (p.PropertyType.IsValueType && value.Equals(Activator.CreateInstance(p.PropertyType)));
+				System.Reflection.PropertyInfo source = empty && entity != null ? entity.GetType().GetProperty(p.Name) : null;
+				values[p.Name] = source == null ? value : source.GetValue(entity, null);
+			}
+			return values;
+		}
+
+		/// <summary>Loads the key's properties from the entries of their names (case ignored), converted to their types.</summary>
+		protected void LoadKeyValues(IDictionary values)
+		{
+			if (values == null) return;
+			foreach (System.Reflection.PropertyInfo p in KeyProperties())
+				foreach (object name in values.Keys)
+					if (string.Equals(name.ToString().TrimStart('@'), p.Name, StringComparison.OrdinalIgnoreCase))
+						p.SetValue(this, EntityUtil.ChangeType(values[name], p.PropertyType), null);
+		}
+
 		/// <summary>Checks of the values a key is loaded from.</summary>
 		protected static class Validation
 		{

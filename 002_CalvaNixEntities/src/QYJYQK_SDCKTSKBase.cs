@@ -1929,6 +1929,7 @@ namespace CalvaNix.Entities
 				default:
 					break;
 			}
+			if (ColumnChanging != null) ColumnChanging(this, new QYJYQK_SDCKTSKEventArgs(column));
 		}
 		
 		/// <summary>
@@ -1943,6 +1944,8 @@ namespace CalvaNix.Entities
             {
                 _underChange.EntityState = this.EntityState;
             }
+			if (ColumnChanged != null) ColumnChanged(this, new QYJYQK_SDCKTSKEventArgs(column));
+			OnPropertyChanged(column);
 		}
 		
 		/// <summary>

@@ -81,6 +81,7 @@ namespace CalvaNix.Entities
 		/// <param name="values">The values.</param>
 		public override void Load(IDictionary values)
 		{
+			LoadKeyValues(values);
 		}
 
 		/// <summary>
@@ -89,7 +90,7 @@ namespace CalvaNix.Entities
 		/// <returns>A new <see cref="PrimaryKeyDictionary"/> instance containing mapped values of the properties and their respective values in this primary key.</returns>
 		public override IDictionary ToDictionary()
 		{
-			return null;
+			return KeyValues();
 		}
 
 		/// <summary>

@@ -2121,7 +2121,7 @@ namespace CalvaNix.Entities
 			//only raise the event if we have subscribers
 			if ( this.ColumnChanged != null )
 				this.ColumnChanged(this, new RDXXEventArgs(column));
-
+			OnPropertyChanged(column);
 		}
 
 		#endregion

@@ -28,8 +28,10 @@ namespace CalvaNix.Entities {
 		public RDXXKey() {
 		}
 		public RDXXKey(RDXXBase entity) {
+			this.entity = entity;
 		}
 		public RDXXKey(string _id) {
+			idValue = _id;
 		}
 		#endregion //Constructors
 
@@ -56,13 +58,14 @@ namespace CalvaNix.Entities {
 		#region Load Method
 
 		public override void Load(IDictionary values) {
+			LoadKeyValues(values);
 		}
 		#endregion
 
 		#region ToDictionary
 
 		public override System.Collections.IDictionary ToDictionary() {
-			return (System.Collections.IDictionary)null;
+			return KeyValues();
 		}
 		#endregion
 

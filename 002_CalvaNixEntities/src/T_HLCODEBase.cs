@@ -605,7 +605,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		new public object Clone()
 		{
-			return this.MemberwiseClone(); 
+			return EntityBase.Copy(this); 
 		}
 		
 		/// <summary>

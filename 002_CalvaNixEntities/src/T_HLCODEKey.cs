@@ -65,6 +65,7 @@ namespace CalvaNix.Entities
 		/// <param name="values">A value of type <see cref="IDictionary"/>.</param>
 		public override void Load(IDictionary values)
 		{
+			LoadKeyValues(values);
 		} //Load
 		#endregion
 
@@ -76,7 +77,7 @@ namespace CalvaNix.Entities
 		/// normally be used in your code.</remarks>
 		public override IDictionary ToDictionary()
 		{
-			return null;
+			return KeyValues();
 		} //ToDictionary
 		#endregion
 		

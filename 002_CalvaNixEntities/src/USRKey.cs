@@ -76,6 +76,7 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <param name="values">The values.</param>
 		public override void Load(IDictionary values) {
+			LoadKeyValues(values);
 		}
 
 		/// <summary>
@@ -83,9 +84,7 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <returns></returns>
 		public override IDictionary ToDictionary() {
-			IDictionary values = new Hashtable();
-			
-			return values;
+			return KeyValues();
 		}
 
 		/// <summary>

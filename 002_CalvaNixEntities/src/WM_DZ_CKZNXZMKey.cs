@@ -53,11 +53,11 @@ namespace CalvaNix.Entities
   public override void Load(IDictionary values)
 		{
 			#region Init Data
-   // Replaces any entity held before; the cast that follows throws if the new record's EntityId is
-   // not an EntityKey5.
+   // Replaces any entity held before; the key takes the id.
    entity = new WM_DZ_CKZNXZM();
 
    ((WM_DZ_CKZNXZMKey)entity.EntityId).id = Convert.ToString(values["id"]);
+   id = Convert.ToString(values["id"]);
 
 			#endregion
 		}

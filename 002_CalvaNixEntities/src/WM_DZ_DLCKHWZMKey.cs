@@ -80,6 +80,7 @@ namespace CalvaNix.Entities
 	    /// </summary>
 	    public override void Load(IDictionary values)
 	    {
+	    	LoadKeyValues(values);
 	    }
 
         /// <summary>
@@ -87,7 +88,7 @@ namespace CalvaNix.Entities
         /// </summary>
         public override IDictionary ToDictionary()
         {
-            return null;
+        	return KeyValues();
         }
 
         /// <summary>

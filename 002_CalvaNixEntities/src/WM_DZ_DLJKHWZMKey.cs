@@ -62,9 +62,9 @@ namespace CalvaNix.Entities
 		/// Reads the key from an IDictionary. For a round trip to give back the same key, the
 		/// entries must use the names that ToDictionary writes.
 		/// </summary>
-		public override void Load(System.Collections.IDictionary values){}
+		public override void Load(System.Collections.IDictionary values){ LoadKeyValues(values); }
 
-		public override IDictionary ToDictionary(){ return default(IDictionary); }
+		public override IDictionary ToDictionary(){ return KeyValues(); }
 	#endregion
 	
 		#region Overrides

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 namespace CalvaNix.Entities
 {
 	/// <summary>A child record of WM_DZ_CKZNXZM (a table that exists nowhere in this program).</summary>
+	[System.Serializable]
 	public class WM_KC_RCPBRK_YS_CKZNXZM
 	{
 		/// <summary>The id of the parent WM_DZ_CKZNXZM record.</summary>

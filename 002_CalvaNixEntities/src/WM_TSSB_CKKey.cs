@@ -59,11 +59,7 @@ namespace CalvaNix.Entities
 		}
 		public override IDictionary ToDictionary()
 		{
-			IDictionary values = new System.Collections.Generic.Dictionary<string, object>();
-			
-				values.Add("id", _id);
-				
-			return values;
+			return KeyValues();
 		}
 		
 		#region ToString

@@ -215,11 +215,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override System.Collections.IDictionary ToDictionary()
 		{
-			System.Collections.IDictionary temp = new System.Collections.Hashtable
-			{
-				{ "id", id }
-			};
-			return temp;
+			return KeyValues();
 		}
 		
 		/// <summary>

@@ -43,8 +43,8 @@ namespace CalvaNix.Entities
 		/// </summary>	
 		public string id { get => id_Value; set => id_Value = value; }
 
-		public override void Load(IDictionary values) { }
-		public override IDictionary ToDictionary() => null;
+		public override void Load(IDictionary values) { LoadKeyValues(values); }
+		public override IDictionary ToDictionary() { return KeyValues(); }
 
 		public override string ToString() => null;
 	}

@@ -60,10 +60,8 @@ namespace CalvaNix.Entities
 		/// Loads a database record into this object based on PK
 		/// </summary>
 		public override void Load( System.Collections.IDictionary values )
-		{			
-			// Reads the "Fpcode_Id" entry, while ToDictionary writes "@Fpcode_id", so one method's
-			// dictionary can't be passed to the other. A non-string value makes the cast throw.
-			fpcode_ID = (System.String)values["Fpcode_Id"];			
+		{
+			LoadKeyValues(values);
 		}
 		/// <summary>
 		/// This is used to create a Dynamic Parameter List of the PK values
@@ -71,11 +69,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override System.Collections.IDictionary ToDictionary()
 		{
-			// A new table each call, so Add never meets a duplicate key.
-			Hashtable values = new Hashtable();
-			// A null ID is still added, as a null value.
-			values.Add("@Fpcode_id", this._fpcode_ID);		
-			return values;
+			return KeyValues();
 		}
 		#endregion //Public Methods
 		#region Overriden Methods

@@ -1432,11 +1432,10 @@ namespace CalvaNix.Entities
 		[XmlIgnore()]
 		public virtual dz_ckhwlwfqtmssmKey EntityId
 		{
-			// Returns the last key assigned, or null if none was set; EntityTrackingKey falls back
-			// to the base key while this is null.
+			// Returns the last key assigned, else a key made for this entity (it carries the id).
 			get
 			{
-				return _entityId;
+				return _entityId ?? (_entityId = new dz_ckhwlwfqtmssmKey(this));
 			}
 			set { _entityId = value; }
 		}

@@ -24,10 +24,12 @@ public dz_ckhwlwfqtmssmKey() : base()
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public dz_ckhwlwfqtmssmKey(dz_ckhwlwfqtmssmBase entity) : base()
 {
+	_entity = entity;
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public dz_ckhwlwfqtmssmKey(string _id) : base()
 {
+	_Id = _id;
 }
         #region class properties
         /// <summary>
@@ -67,6 +69,7 @@ public dz_ckhwlwfqtmssmKey(string _id) : base()
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override void Load(IDictionary values)
 {
+	LoadKeyValues(values);
         }
         #endregion
 
@@ -78,7 +81,7 @@ public override void Load(IDictionary values)
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public override IDictionary ToDictionary()
 {
-			return null;
+			return KeyValues();
 		}
 		#endregion
 		

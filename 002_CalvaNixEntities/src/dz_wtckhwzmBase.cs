@@ -1866,9 +1866,8 @@ namespace CalvaNix.Entities
 		[XmlIgnore]
 		public virtual dz_wtckhwzmKey EntityId
 		{
-			// Plain storage for the key. Nothing in this class assigns it, and Copy leaves it
-			// unset on the copy.
-			get {return _entityId;}
+			// The key assigned last, else a key made for this entity (it carries the id).
+			get {return _entityId ?? (_entityId = new dz_wtckhwzmKey(this));}
 			set {_entityId = value;}
 		}
 						

@@ -66,12 +66,7 @@ namespace CalvaNix.Entities
 		
 		public override IDictionary ToDictionary()
 		{
-			// Add stores a null id as a null value.
-			IDictionary dictionary = new ListDictionary();
-			
-			dictionary.Add("ID", this._id);
-			
-			return dictionary;
+			return KeyValues();
 		}
 		
 		#endregion

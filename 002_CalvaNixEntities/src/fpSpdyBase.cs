@@ -916,6 +916,7 @@ namespace CalvaNix.Entities
 			{
 				ColumnChanged(this, new fpSpdyEventArgs(column));
 			}
+			OnPropertyChanged(column);
 		}
 		
 		/// <summary>
@@ -938,7 +939,6 @@ namespace CalvaNix.Entities
         public virtual void OnColumnChanged(fpSpdyColumn column, object value)
 		{
 		    OnColumnChanged(column);
-			OnPropertyChanged(column);
 		}
 
 		#endregion

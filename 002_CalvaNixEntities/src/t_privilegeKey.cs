@@ -87,6 +87,7 @@ namespace CalvaNix.Entities
 		/// <param name="values">The dictionary of values to load.</param>
 		public override void Load(IDictionary values)
 		{
+			LoadKeyValues(values);
 		}
 		
 		/// <summary>
@@ -94,7 +95,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override IDictionary ToDictionary()
 		{
-			return null;
+			return KeyValues();
 		}
 
 		/// <summary>

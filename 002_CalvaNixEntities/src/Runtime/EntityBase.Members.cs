@@ -677,6 +677,29 @@ namespace CalvaNix.Entities
 				f.SetValue(this, f.GetValue(snapshot));
 		}
 
+		/// <summary>The column values as of the last AcceptChanges, by property name.</summary>
+		[NonSerialized]
+		private Dictionary<string, object> _accepted;
+
+		/// <summary>Keeps the column values (DataObjectField properties) for CancelChanges.</summary>
+		private void KeepAcceptedValues()
+		{
+			_accepted = ColumnProperties().Where(p => p.CanWrite).ToDictionary(p => p.Name, p => p.GetValue(this, null));
+		}
+
+		/// <summary>Sets each column that differs from its value at the last AcceptChanges back to that
+		/// value, through the table's own setter (so whatever data holder the table keeps gets it); false
+		/// when the entity was never accepted.</summary>
+		private bool RestoreAcceptedValues()
+		{
+			if (_accepted == null) return false;
+			object value;
+			foreach (PropertyInfo p in ColumnProperties())
+				if (_accepted.TryGetValue(p.Name, out value) && !ObjectsEqual(value, p.GetValue(this, null)))
+					p.SetValue(this, value, null);
+			return true;
+		}
+
 		/// <summary>Starts an edit: a snapshot of the entity is kept until EndEdit or CancelEdit.</summary>
 		public virtual void BeginEdit()
 		{

@@ -317,6 +317,7 @@ namespace CalvaNix.Entities
 			_snapshot = null;
 			EntityState = EntityState.Unchanged;
 			_isDirty = false;
+			KeepAcceptedValues();
 		}
 
 		/// <summary>Undoes the changes since the last AcceptChanges.</summary>
@@ -329,7 +330,7 @@ namespace CalvaNix.Entities
 		protected void CancelCore()
 		{
 			CancelData();
-			if (EntityState == EntityState.Deleted || EntityState == EntityState.Changed)
+			if (RestoreAcceptedValues() || EntityState == EntityState.Deleted || EntityState == EntityState.Changed)
 				EntityState = EntityState.Unchanged;
 			_isDirty = false;
 		}

@@ -46,8 +46,12 @@ namespace CalvaNix.Tests.Entities {
                 if (p != null && p.PropertyType == typeof(string) && p.CanWrite && p.Name != idProp.Name) { column = c; text = p; break; }
             }
             Assert.True(text != null, "no text column");
+            // A record holds a value in every text column (some tables refuse null in required ones).
+            PropertyInfo[] texts = type.GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite && p.Name != idProp.Name
+                && p.GetCustomAttribute<DataObjectFieldAttribute>() != null).ToArray();
             Func<string, EntityBase> make = v => {
                 EntityBase e = (EntityBase)Activator.CreateInstance(type);
+                foreach (PropertyInfo p in texts) p.SetValue(e, v);
                 text.SetValue(e, v);
                 return e;
             };
