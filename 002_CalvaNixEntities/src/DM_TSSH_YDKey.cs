@@ -1,6 +1,7 @@
 /*
  * Identifies a record either by holding the record itself or by its id string. Each constructor
- * fills at most one of the two fields and leaves the other null.
+ * fills at most one of the two fields and leaves the other null; ToDictionary takes the record's id
+ * while the key holds none.
  */
 using System;
 using System.Collections;

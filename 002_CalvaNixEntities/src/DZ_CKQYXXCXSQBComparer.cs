@@ -1,7 +1,7 @@
 /*
- * Orders CheckedEntity instances by a selectable ExportEnterpriseQueryColumn, but Compare has no
- * column-specific cases, so every pair compares as equal. Equals and GetHashCode build on that
- * result, and the column can be set through the constructor or WhichComparison.
+ * Orders CheckedEntity instances by a selectable ExportEnterpriseQueryColumn, and Compare goes by
+ * the chosen column's value. Equals and GetHashCode go by the same value, and the column can be set
+ * through the constructor or WhichComparison.
  */
 using System.Collections.Generic;
 using CalvaNix.Entities;
@@ -48,14 +48,13 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// Dummy GetHashCode implementation
+		/// Hash of the chosen column's value.
 		/// </summary>
 		/// <param name="entity">entity to get a hash code for.</param>
 		/// <returns>0</returns>
 		public int GetHashCode(DZ_CKQYXXCXSQB entity)
 		{
-			// A constant hash puts every entity in one bucket, consistent with Equals treating all
-			// pairs as equal.
+			// The hash of the chosen column's value, consistent with Equals.
 			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		
@@ -64,8 +63,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare(DZ_CKQYXXCXSQB a, DZ_CKQYXXCXSQB b)
 		{
-			// Only the default branch exists, so any _column value, including the enum default,
-			// yields 0.
+			// Only the default branch exists: any _column value goes by that column's value.
 			switch(_column)
 			{ 
 				default:

@@ -2369,9 +2369,9 @@ return x;
 				return (DZ_CKWTSZM)this;
 			else
 			{
-				// Starts from a shallow copy that shares entityData and handlers with this entity.
-				// The next line gives the copy its own clone of the snapshot, so this entity's
-				// current data is untouched. That clone starts in EntityState Added.
+				// Starts from a deep copy of this entity. The next line gives the copy its own
+				// clone of the snapshot, so this entity's current data is untouched. That clone
+				// starts in EntityState Added.
 				DZ_CKWTSZM original = this.Copy();
 				((DZ_CKWTSZMBase)original).entityData = (DZ_CKWTSZMEntityData)_originalData.Clone();
 	            return original;

@@ -1,7 +1,7 @@
 /*
- * Orders CheckableItem2 objects by the column set through the constructor or WhichComparison, as
- * an IComparer<CheckableItem2>. The chosen column is compared by its value (ColumnComparison).
- * Equals is built on Compare, and GetHashCode gives the same value for every item.
+ * Orders CheckableItem2 objects by the column set through the constructor or WhichComparison, as an
+ * IComparer<CheckableItem2>. The chosen column is compared by its value (ColumnComparison). Equals
+ * is built on Compare, and GetHashCode hashes the chosen column's value.
  */
 using System;
 using System.Collections.Generic;
@@ -59,8 +59,8 @@ namespace CalvaNix.Entities
 		/// <param name="entity">The entity.</param>
 		public int GetHashCode(DZ_LLJG_MSHX entity)
 		{
-			// A constant result means any two items that Equals treats as equal also hash alike,
-			// whatever column is selected.
+			// Items that Equals treats as equal hold the same value in the chosen column, so they
+			// hash alike.
 			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 

@@ -3,10 +3,11 @@
  * data-holder object, so a whole set of values can be swapped or snapshotted in one assignment.
  * Three holders are kept: the current values that every property reads and writes, the values
  * captured by AcceptChanges that CancelChanges and GetOriginalEntity return to, and a snapshot
- * taken by BeginEdit that CancelEdit restores. The entity state is stored inside the holder too,
- * so every restore also brings back the state. Identity, equality, ordering, hashing and the
- * tracking key all come from the id column alone. Column, cancel-add and dispose events fire only
- * when their On... methods or Dispose are called; the property setters raise none of them.
+ * taken by BeginEdit that CancelEdit restores. The entity state is stored inside the holder too, so
+ * every restore also brings back the state. Identity, equality, ordering, hashing and the tracking
+ * key all come from the id column alone. A property setter tells its change through
+ * SetModifiedState(name), which raises PropertyChanged and ColumnChanged; cancel-add and dispose
+ * events fire only when their On... methods or Dispose are called.
  */
 using System;
 using System.Collections;
@@ -333,9 +334,9 @@ namespace CalvaNix.Entities
 			
 			set
 			{
-				// String != compares contents, so assigning an equal string skips the write.
-				// Either way the setter raises no ColumnChanging or ColumnChanged event and
-				// records nothing in _dirtyColumns.
+				// String != compares contents, so assigning an equal string skips the write. A
+				// change is told through PropertyChanged and ColumnChanged (SetModifiedState);
+				// nothing is recorded in _dirtyColumns.
 				if (_entityData.id != value)
 				{
 					// Changing id changes the results of GetHashCode, Equals, CompareTo and

@@ -1,6 +1,6 @@
 /*
  * Key for one registration record, holding its id string and an optional reference to the record;
- * the two are set separately, so building a key from a record leaves id null. Load and
+ * the two are set separately; ToDictionary takes the record's id while the key holds none. Load and
  * ToDictionary move the id in and out of a dictionary under the key "id".
  */
 using System;

@@ -1,7 +1,7 @@
 /*
  * Compares DataRecord2 records using a column choice held in _compareColumn, which is given to the
  * constructor or set later through WhichComparison. Compare switches on that choice. Equals and
- * GetHashCode take two records or one and ignore their contents.
+ * GetHashCode take two records or one and go by the chosen column's value.
  */
 using System.Collections;
 using System.Collections.Generic;

@@ -56,7 +56,7 @@ namespace CalvaNix.Entities
 		/// <returns>A hash code for the specified object.</returns>
 		public int GetHashCode(DZ_YQSBBA entity)
 		{
-			// A constant code stays consistent with Equals, which reports every pair as equal.
+			// The hash of the chosen column's value, consistent with Equals.
 			return ColumnComparison.Hash(entity, WhichComparison);
 			
 		}

@@ -1,8 +1,8 @@
 /*
  * Represents a record's one-field text primary key and converts it to a dictionary keyed "id" and
  * to a delimited display string. A key can wrap an existing record through Entity or hold the id
- * value directly. ToDictionary and ToString read the key's own id field, while Load writes into
- * the wrapped record and creates one when none is attached.
+ * value directly. ToDictionary and ToString read the key's own id field, which Load fills too,
+ * writing the id into the wrapped record as well and creating one when none is attached.
  */
 using System;
 using System.Collections;

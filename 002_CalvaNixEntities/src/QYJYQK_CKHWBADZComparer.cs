@@ -1,7 +1,7 @@
 /*
  * Orders CheckableEntity4 records for sorting by a column held in _whichComparison, which is set
- * through the constructor or WhichComparison. Compare handles every column the same way, comparing
- * the two id strings with the default string comparer.
+ * through the constructor or WhichComparison. Compare orders the id column with the default string
+ * comparer and any other column by its value.
  */
 using System;
 using System.Collections.Generic;

@@ -32,8 +32,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public QYJYQK_SDCKTSKKey(QYJYQK_SDCKTSKBase entity)
 		{
-			 // Only the entity reference is kept here, so id stays null until it is set through
-			 // the id property.
+			 // Only the entity reference is kept here; ToDictionary reads its id until one is set
+			 // through the id property.
 			 _entity = entity;
 		}
 

@@ -1,7 +1,8 @@
 /*
  * Identifies a T_HLCODE record in one of two ways: by a string hlcode_ID or by holding an entity.
- * Each constructor fills only one of the two, so a key built from an entity has a null hlcode_ID.
- * A key built from an ID has a null Entity. Both properties stay writable afterwards.
+ * Each constructor fills only one of the two, so a key built from an entity has a null hlcode_ID
+ * (ToDictionary then reads the entity's). A key built from an ID has a null Entity. Both properties
+ * stay writable afterwards.
  */
 using System;
 using System.Collections;

@@ -1,7 +1,8 @@
 /*
  * Identifies a User record by a long id and can also carry a USRBase reference. Each of the three
  * constructors sets at most one of these, so the other keeps its default (null or 0) until it is
- * assigned through the Entity or id property.
+ * assigned through the Entity or id property; ToDictionary reads an id the key lacks from its
+ * Entity.
  */
 using System;
 using System.Data;

@@ -1,6 +1,6 @@
 /*
- * Comparer for CheckableEntity7 records in which Compare returns 0 for any two records, so sorting
- * treats every pair as equal. Equals is built on Compare, and GetHashCode returns a constant.
+ * Comparer for CheckableEntity7 records by the column held in WhichComparison: Compare, Equals and
+ * GetHashCode go by that column's value.
  */
 using System;
 using System.Collections.Generic;
@@ -28,8 +28,7 @@ namespace CalvaNix.Entities
 		}
 
   /// <summary>
-  /// A constant hash agrees with Equals, which holds for every pair, so hashed collections keep one
-  /// record per key.
+  /// The hash of the chosen column's value, which agrees with Equals.
   /// </summary>
   public Int32 GetHashCode(WM_DZ_CKZNXZM entity)
 		{

@@ -1,8 +1,7 @@
 /*
- * Compares two ToggleEntity records for sorting and matching. Equality rests on the id field
- * alone, checked after reference and null shortcuts; every record hashes to the same value, and
- * Compare reports any two records as equal. The column chosen through the constructor or
- * WhichComparison is stored for callers to read back.
+ * Compares two ToggleEntity records for sorting and matching. Equality rests on the id field alone,
+ * checked after reference and null shortcuts; GetHashCode and Compare go by the column chosen
+ * through the constructor or WhichComparison.
  */
 namespace CalvaNix.Entities
 {
@@ -76,7 +75,7 @@ namespace CalvaNix.Entities
 		/// <returns>A hash code for the specified object.</returns>
 		public int GetHashCode(WM_DZ_DLCKHWZM entity)
 		{
-            // Every record gets 0, so any two records that are equal by Gh also share a hash code.
+            // The hash of the chosen column's value.
             return ColumnComparison.Hash(entity, WhichComparison);
 		}
 

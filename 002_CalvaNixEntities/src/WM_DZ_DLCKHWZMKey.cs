@@ -24,7 +24,8 @@ namespace CalvaNix.Entities
 
    
 	    /// <summary>
-	    /// Sets only the record; id stays null unless assigned later.
+	    /// Sets only the record; id stays null unless assigned later, and ToDictionary reads the
+	    /// record's.
 	    /// </summary>
 	    public WM_DZ_DLCKHWZMKey(WM_DZ_DLCKHWZMBase entity)
 	    {

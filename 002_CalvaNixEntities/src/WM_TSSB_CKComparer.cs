@@ -1,7 +1,6 @@
 /*
  * Compares two CheckableEntity10 rows by the column held in WhichComparison. The switch has only a
- * default branch, so Compare returns 0 for any pair and any column. As a result Equals is always
- * true, and GetHashCode returns 0 for every entity.
+ * default branch, which goes by that column's value; Equals and GetHashCode go by the same value.
  */
 using System.Collections;
 using System.Collections.Generic;

@@ -26,7 +26,7 @@ namespace CalvaNix.Entities
 		public WM_TSSB_CKKey()
 		{}
 		/// <summary>
-		/// Sets only the entity reference, so id stays null.
+		/// Sets only the entity reference, so id stays null; ToDictionary reads the entity's.
 		/// </summary>
 		public WM_TSSB_CKKey(WM_TSSB_CKBase entity)
 		{

@@ -1,8 +1,7 @@
 /*
  * Defines the checked record type for the 'WM_TSSB_YTS_CK' table, along with its event arguments
  * and a comparer. The record always reports IsChecked as true. The event arguments pair a column
- * with an optional value. The comparer treats any two records as equal, whichever column it is set
- * to.
+ * with an optional value. The comparer goes by the value of the column it is set to.
  */
 using System;
 using System.Collections;
@@ -93,7 +92,7 @@ namespace CalvaNix.Entities
 	public class WM_TSSB_YTS_CKComparer : IComparer<WM_TSSB_YTS_CK>
 	{
 		/// <summary>
-		/// Defaults to the id column, but Equals, GetHashCode and Compare never consult it.
+		/// Defaults to the id column; Equals, GetHashCode and Compare go by its value.
 		/// </summary>
 		private WM_TSSB_YTS_CKColumn _whichComparison = WM_TSSB_YTS_CKColumn.id;
 
@@ -117,7 +116,7 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// Returns 0 for every pair, so any two records compare as equal.
+		/// Orders the two records by the chosen column's value.
 		/// </summary>
 		public int Compare(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{

@@ -1,7 +1,5 @@
 /*
- * Compares two invoice code records by a chosen column, with Equals built on Compare. Whatever
- * column is selected, Compare returns 0, so every pair counts as equal and sorting leaves the
- * order to the sort algorithm.
+ * Compares two invoice code records by a chosen column's value, with Equals built on Compare.
  */
 using System;
 using System.Collections;
@@ -41,8 +39,7 @@ namespace CalvaNix.Entities
 		}
 		public int GetHashCode(XX_FPCODE entity)
 		{
-            // A constant hash keeps equal items hashing alike, since Equals is true for every
-            // pair.
+            // The hash of the chosen column's value, so items Equals matches hash alike.
             return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		public int Compare(XX_FPCODE a, XX_FPCODE b)

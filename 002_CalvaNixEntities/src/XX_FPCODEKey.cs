@@ -1,7 +1,7 @@
 /*
  * Holds the key of one invoice code record: either the record itself or its ID string. Load fills
- * the ID from a dictionary, ToDictionary turns the ID into a stored procedure parameter list, and
- * ToString prints it.
+ * the ID from a dictionary, ToDictionary writes it under the same name (the record's ID while the
+ * key holds none), and ToString prints it.
  */
 using System;
 using System.Collections;
@@ -64,8 +64,7 @@ namespace CalvaNix.Entities
 			LoadKeyValues(values);
 		}
 		/// <summary>
-		/// This is used to create a Dynamic Parameter List of the PK values
-		/// to be used with Stored Procedures
+		/// The key's values by name, as Load reads them.
 		/// </summary>
 		public override System.Collections.IDictionary ToDictionary()
 		{

@@ -39,7 +39,8 @@ namespace CalvaNix.Entities
 		#endregion
 		
 		/// <summary>
-		/// Returns true for any pair, and GetHashCode returns 0 for any entity, so the two agree.
+		/// True when the two hold the same value in the chosen column; GetHashCode hashes that
+		/// value, so the two agree.
 		/// </summary>
 		public bool Equals(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
@@ -56,8 +57,7 @@ namespace CalvaNix.Entities
 		///</summary>
 		public int Compare(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
-			// Returns 0 for every pair, whatever WhichComparison holds, so a sort using this
-			// comparer sees all records as equal.
+			// Orders by the value of the column WhichComparison holds.
 			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		

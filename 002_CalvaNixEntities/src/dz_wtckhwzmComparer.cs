@@ -47,8 +47,8 @@ namespace CalvaNix.Entities
 		
 		public int Compare(dz_wtckhwzm a, dz_wtckhwzm b)
 		{
-			// No column has its own case, so every pair falls to the default branch and compares
-			// as 0.
+			// No column has its own case, so every pair falls to the default branch, which goes by
+			// the chosen column's value.
 			switch(this.whichComparison)
 			{
 				default:

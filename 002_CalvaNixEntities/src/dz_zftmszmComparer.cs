@@ -1,8 +1,8 @@
 /*
  * Orders CheckableEntity16 records by the column held in WhichComparison, which is set through the
  * constructor or the property. Compare reads that setting on every call, and Equals is built on
- * Compare, so both follow any change to it between calls. Every column, including the default one,
- * orders records by id with String.Compare.
+ * Compare, so both follow any change to it between calls. The id column orders records with
+ * String.Compare; any other column goes by its value.
  */
 namespace CalvaNix.Entities
 {

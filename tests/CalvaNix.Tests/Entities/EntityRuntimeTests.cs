@@ -26,6 +26,46 @@ namespace CalvaNix.Tests.Entities {
         }
 
         [Fact]
+        public void CancelOfANeverAcceptedEntityHasNoValuesToBringBack() {
+            // WM_TSSB_JH_FK's CancelChanges is EntityBase's alone.
+            WM_TSSB_JH_FK entity = new WM_TSSB_JH_FK { id = "a" };
+            entity.CancelChanges();
+            Assert.Equal("a", entity.id);
+        }
+
+        [Fact]
+        public void ColumnEventsKeptInTheBaseCanBeRemovedAndSuppressed() {
+            // DM_TSSH_YD keeps its column handlers in EntityBase.ColumnEvents, and its setters
+            // raise only PropertyChanged, which ColumnChanged follows.
+            DM_TSSH_YD entity = new DM_TSSH_YD();
+            int changed = 0;
+            DM_TSSH_YDEventHandler handler = (s, e) => changed++;
+            entity.ColumnChanged += handler;
+            entity.ydlb = "a";
+            Assert.Equal(1, changed);
+            entity.SuppressEntityEvents = true;
+            entity.ydlb = "b";
+            entity.SuppressEntityEvents = false;
+            entity.ColumnChanged -= handler;
+            entity.ydlb = "c";
+            Assert.Equal(1, changed);
+        }
+
+        [Fact]
+        public void KeyOfAnEntityReadsItsIdUntilTheKeyHoldsOne() {
+            CATEGORY category = new CATEGORY();
+            category.id = "7";
+            CATEGORYKey key = new CATEGORYKey(category);
+            Assert.Equal("7", key.ToDictionary()["id"]);
+            key.id = "8";
+            Assert.Equal("8", key.ToDictionary()["id"]);
+
+            XX_FPCODEKey loaded = new XX_FPCODEKey();
+            loaded.Load(new Hashtable { { "@FPCODE_ID", "x" } });
+            Assert.Equal("x", loaded.fpcode_ID);
+        }
+
+        [Fact]
         public void TableOverridesOfAcceptCancelAndCopyEndInTheBase() {
             // These tables' overrides call back into EntityBase's accept, cancel and copy helpers.
             WM_TSSB_SB_CK accepted = new WM_TSSB_SB_CK();

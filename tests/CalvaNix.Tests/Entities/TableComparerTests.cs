@@ -18,5 +18,16 @@ namespace CalvaNix.Tests.Entities {
             Assert.True(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "2", HGQYDM = "A" }));
             Assert.False(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "1", HGQYDM = "B" }));
         }
+
+        [Fact]
+        public void ComparerMatchesHashesAndOrdersByTheColumnNullFirst() {
+            USRComparer byName = new USRComparer(USRColumn.loginname);
+            USR a = new USR { loginname = "a" }, a2 = new USR { loginname = "a" }, b = new USR { loginname = "b" }, none = new USR();
+            Assert.True(byName.Equals(a, a2));
+            Assert.False(byName.Equals(a, b));
+            Assert.Equal(byName.GetHashCode(a), byName.GetHashCode(a2));
+            Assert.True(byName.Compare(a, b) < 0);
+            Assert.True(byName.Compare(none, a) < 0);
+        }
     }
 }
