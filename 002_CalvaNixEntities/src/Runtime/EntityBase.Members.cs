@@ -533,18 +533,32 @@ namespace CalvaNix.Entities
 		private void OnColumnChanged(string propertyName)
 		{
 			if (SuppressEntityEvents || string.IsNullOrEmpty(propertyName)) return;
-			MethodInfo raise = GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+			Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>> columns;
+			lock (ColumnsByProperty)
+				if (!ColumnsByProperty.TryGetValue(GetType(), out columns))
+					ColumnsByProperty[GetType()] = columns = FindColumns(GetType());
+			Tuple<MethodInfo, Enum, PropertyInfo> c;
+			if (columns.TryGetValue(propertyName, out c))
+				c.Item1.Invoke(this, new object[] { c.Item2, c.Item3.GetValue(this, null) });
+		}
+
+		private static readonly Dictionary<Type, Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>>> ColumnsByProperty
+			= new Dictionary<Type, Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>>>();
+
+		/// <summary>The table's OnColumnChanged(column, value) with the column and property of each property name.</summary>
+		private static Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>> FindColumns(Type type)
+		{
+			Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>> columns = new Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>>(StringComparer.OrdinalIgnoreCase);
+			MethodInfo raise = type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
 				.FirstOrDefault(m => m.Name == "OnColumnChanged" && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.IsEnum);
-			if (raise == null) return;
-			foreach (Enum column in Enum.GetValues(raise.GetParameters()[0].ParameterType))
-			{
-				PropertyInfo property = ColumnComparison.PropertyOf(GetType(), column);
-				if (property != null && string.Equals(property.Name, propertyName, StringComparison.OrdinalIgnoreCase))
+			if (raise != null)
+				foreach (Enum column in Enum.GetValues(raise.GetParameters()[0].ParameterType))
 				{
-					raise.Invoke(this, new object[] { column, property.GetValue(this, null) });
-					return;
+					PropertyInfo property = ColumnComparison.PropertyOf(type, column);
+					if (property != null && !columns.ContainsKey(property.Name))
+						columns[property.Name] = Tuple.Create(raise, column, property);
 				}
-			}
+			return columns;
 		}
 
 		/// <summary>Undoes the changes; with resetState the entity also becomes Unchanged.</summary>
