@@ -1,6 +1,7 @@
 /*
  * The base of every table key: it may be built for an entity, and it reads key values out of a
  * dictionary (GetValue, GetKeyValue, IsValidArg), converting them to the column's type.
+ * KeyValues and LoadKeyValues give a key's Load and ToDictionary its values by property name.
  */
 using System;
 using System.Collections;

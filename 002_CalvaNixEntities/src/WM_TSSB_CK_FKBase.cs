@@ -1,12 +1,13 @@
 /*
  * Holds one line of the `_kf_WM_TSSB_CK_FK` table as two snapshots of the same fields: a working
  * snapshot that the public properties read and write, and an original snapshot that serves as the
- * baseline for change detection. Property setters skip equal values, raise ColumnChanging and then
- * store into the working snapshot. AcceptChanges and CancelChanges copy one snapshot over the
- * other. IsPropertyChanged and HasDataChanged compare the two snapshots column by column. Copy,
- * Clone and MakeCopyOf build new ForeignKeyRecord instances through the property setters, using a
- * shared dictionary so that an instance is copied at most once per operation. EntityState lives
- * inside the snapshots, so moving snapshots also moves the state.
+ * baseline for change detection. Property setters skip equal values, raise ColumnChanging, store
+ * into the working snapshot and then tell the change through PropertyChanged and ColumnChanged.
+ * AcceptChanges and CancelChanges copy one snapshot over the other. IsPropertyChanged and
+ * HasDataChanged compare the two snapshots column by column. Copy, Clone and MakeCopyOf build new
+ * ForeignKeyRecord instances through the property setters, using a shared dictionary so that an
+ * instance is copied at most once per operation. EntityState lives inside the snapshots, so moving
+ * snapshots also moves the state.
  */
 using System;
 using System.Data;
@@ -107,8 +108,8 @@ namespace CalvaNix.Entities
 		[field:NonSerialized]
 		public event WM_TSSB_CK_FKEventHandler ColumnChanged
 		{
-			// Fired only through OnColumnChanged; handlers attached here are not run by the
-			// property setters, which call OnColumnChanging alone.
+			// Fired through OnColumnChanged, which the property setters reach through
+			// SetModifiedState(name).
 			add { onColumnChangedDelegate += value; }
 			remove { onColumnChangedDelegate -= value; }
 		}

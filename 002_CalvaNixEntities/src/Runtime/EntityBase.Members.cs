@@ -7,6 +7,10 @@
  * overloads of the change notifications, flags set while loading or deserializing, and small
  * value helpers (ObjectsEqual, CompareTo, CheckNullable, ...). Snapshots are deep copies made by
  * serialization, so an entity keeps working when a table's own data holders are not cloneable.
+ * The column events every table shares live here too: SetModifiedState(name) for setters that
+ * raise neither PropertyChanged nor ColumnChanged, the ColumnChanged that follows PropertyChanged
+ * for tables whose setters raise only that, and ColumnEvents for bases that keep no handler field;
+ * the column values kept at AcceptChanges are what CancelChanges brings back.
  */
 using System;
 using System.Collections;
