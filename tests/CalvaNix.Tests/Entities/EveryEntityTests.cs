@@ -93,6 +93,8 @@ namespace CalvaNix.Tests.Entities {
                     if (!key.ToDictionary().Values.Cast<object>().Any(v => Equals(v, id(7)))) faults.Add("key lacks the id: " + string.Join(",", key.ToDictionary().Values.Cast<object>()));
                     if (!key.Equals(keyProp.GetValue(same))) faults.Add("key unequal to same id");
                     if (key.Equals(keyProp.GetValue(other))) faults.Add("key equal to other id");
+                    ConstructorInfo byValue = IdOf(type).GetConstructor(new[] { idProp.PropertyType });
+                    if (byValue != null && !key.Equals(byValue.Invoke(new[] { id(7) }))) faults.Add("key of the id value unequal");
                     IEntityKey loaded = (IEntityKey)Activator.CreateInstance(IdOf(type));
                     loaded.Load(key.ToDictionary());
                     if (!key.Equals(loaded)) faults.Add("Load/ToDictionary loses the id");
