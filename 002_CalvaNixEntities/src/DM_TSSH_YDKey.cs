@@ -1,6 +1,7 @@
 /*
  * Identifies a record either by holding the record itself or by its id string. Each constructor
- * fills at most one of the two fields and leaves the other null.
+ * fills at most one of the two fields and leaves the other null; ToDictionary takes the record's id
+ * while the key holds none.
  */
 using System;
 using System.Collections;
@@ -41,8 +42,8 @@ namespace CalvaNix.Entities
 		#endregion
 
 		#region Methods
-		public override void Load(IDictionary values) {}
-		public override IDictionary ToDictionary() { return null; }
+		public override void Load(IDictionary values) { LoadKeyValues(values); }
+		public override IDictionary ToDictionary() { return KeyValues(); }
 		public override string ToString() { return null; }
 		#endregion
 	}

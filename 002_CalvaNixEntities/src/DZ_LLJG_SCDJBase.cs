@@ -540,7 +540,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(DZ_LLJG_SCDJColumn column, object value)
 		{
-			return;
+			RaiseColumnEvent("ColumnChanging", column, value);
 		}
 
 		/// <summary>
@@ -549,7 +549,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanged(DZ_LLJG_SCDJColumn column, object value)
 		{
-			return;
+			RaiseColumnEvent("ColumnChanged", column, value);
 		}
 
 		#endregion

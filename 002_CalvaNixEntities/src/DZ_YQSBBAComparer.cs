@@ -46,7 +46,7 @@ namespace CalvaNix.Entities
 		/// <returns>true if the specified objects are equal; otherwise, false.</returns>
 		public bool Equals(DZ_YQSBBA a, DZ_YQSBBA b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 			
 		}
 		/// <summary>
@@ -56,8 +56,8 @@ namespace CalvaNix.Entities
 		/// <returns>A hash code for the specified object.</returns>
 		public int GetHashCode(DZ_YQSBBA entity)
 		{
-			// A constant code stays consistent with Equals, which reports every pair as equal.
-			return 0;
+			// The hash of the chosen column's value, consistent with Equals.
+			return ColumnComparison.Hash(entity, WhichComparison);
 			
 		}
 		#endregion
@@ -72,7 +72,7 @@ namespace CalvaNix.Entities
 		/// <returns>Less than zero if a is less than b, zero if a equals b, and greater than zero if a is greater than b.</returns>
 		public int Compare(DZ_YQSBBA a, DZ_YQSBBA b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 			
 		}
 

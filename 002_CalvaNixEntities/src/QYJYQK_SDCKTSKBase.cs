@@ -1929,6 +1929,7 @@ namespace CalvaNix.Entities
 				default:
 					break;
 			}
+			if (ColumnChanging != null) ColumnChanging(this, new QYJYQK_SDCKTSKEventArgs(column));
 		}
 		
 		/// <summary>
@@ -1943,6 +1944,8 @@ namespace CalvaNix.Entities
             {
                 _underChange.EntityState = this.EntityState;
             }
+			if (ColumnChanged != null) ColumnChanged(this, new QYJYQK_SDCKTSKEventArgs(column));
+			OnPropertyChanged(column);
 		}
 		
 		/// <summary>
@@ -2034,6 +2037,7 @@ namespace CalvaNix.Entities
 					// member.
 					throw new ArgumentOutOfRangeException("OnColumnChanging Unknown column raised '" + column + "'");
 			}
+			if (ColumnChanging != null) ColumnChanging(this, new QYJYQK_SDCKTSKEventArgs(column, value));
 		}
 		
 		/// <summary>
@@ -2049,6 +2053,8 @@ namespace CalvaNix.Entities
             {
                 _underChange.EntityState = this.EntityState;
             }
+			if (ColumnChanged != null) ColumnChanged(this, new QYJYQK_SDCKTSKEventArgs(column, value));
+			OnPropertyChanged(column);
 		}
 
 		#endregion Properties Changing

@@ -32,8 +32,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public QYJYQK_SDCKTSKKey(QYJYQK_SDCKTSKBase entity)
 		{
-			 // Only the entity reference is kept here, so id stays null until it is set through
-			 // the id property.
+			 // Only the entity reference is kept here; ToDictionary reads its id until one is set
+			 // through the id property.
 			 _entity = entity;
 		}
 
@@ -81,6 +81,7 @@ namespace CalvaNix.Entities
 		/// <param name="values">The values.</param>
 		public override void Load(IDictionary values)
 		{
+			LoadKeyValues(values);
 		}
 
 		/// <summary>
@@ -89,7 +90,7 @@ namespace CalvaNix.Entities
 		/// <returns>A new <see cref="PrimaryKeyDictionary"/> instance containing mapped values of the properties and their respective values in this primary key.</returns>
 		public override IDictionary ToDictionary()
 		{
-			return null;
+			return KeyValues();
 		}
 
 		/// <summary>

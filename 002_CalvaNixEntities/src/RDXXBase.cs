@@ -2121,7 +2121,7 @@ namespace CalvaNix.Entities
 			//only raise the event if we have subscribers
 			if ( this.ColumnChanged != null )
 				this.ColumnChanged(this, new RDXXEventArgs(column));
-
+			OnPropertyChanged(column);
 		}
 
 		#endregion
@@ -2164,6 +2164,7 @@ namespace CalvaNix.Entities
 				RDXXEventArgs args2 = new RDXXEventArgs(column, value);
 				this.ColumnChanged(this, args2);				
 				}
+			OnPropertyChanged(column);
 		}
 
 		#endregion

@@ -605,7 +605,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		new public object Clone()
 		{
-			return this.MemberwiseClone(); 
+			return EntityBase.Copy(this); 
 		}
 		
 		/// <summary>
@@ -1198,6 +1198,7 @@ namespace CalvaNix.Entities
 			T_HLCODEEventHandler handler = ColumnChanged;
 			if (handler != null)
 				handler(this, new T_HLCODEEventArgs(column, value));
+			OnPropertyChanged(column);
 		}
 		#endregion
 

@@ -1,6 +1,6 @@
 /*
- * Comparer for CheckableEntity7 records in which Compare returns 0 for any two records, so sorting
- * treats every pair as equal. Equals is built on Compare, and GetHashCode returns a constant.
+ * Comparer for CheckableEntity7 records by the column held in WhichComparison: Compare, Equals and
+ * GetHashCode go by that column's value.
  */
 using System;
 using System.Collections.Generic;
@@ -28,12 +28,11 @@ namespace CalvaNix.Entities
 		}
 
   /// <summary>
-  /// A constant hash agrees with Equals, which holds for every pair, so hashed collections keep one
-  /// record per key.
+  /// The hash of the chosen column's value, which agrees with Equals.
   /// </summary>
   public Int32 GetHashCode(WM_DZ_CKZNXZM entity)
 		{
-   return 0;
+   return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		/// <summary>
 		/// Compares two CheckableEntity7 objects.
@@ -45,7 +44,7 @@ namespace CalvaNix.Entities
   public Int32 Compare(WM_DZ_CKZNXZM a, WM_DZ_CKZNXZM b)
 		{
 			#region compare code
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 			#endregion
 		}
 

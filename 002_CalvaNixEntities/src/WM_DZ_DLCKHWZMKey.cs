@@ -24,7 +24,8 @@ namespace CalvaNix.Entities
 
    
 	    /// <summary>
-	    /// Sets only the record; id stays null unless assigned later.
+	    /// Sets only the record; id stays null unless assigned later, and ToDictionary reads the
+	    /// record's.
 	    /// </summary>
 	    public WM_DZ_DLCKHWZMKey(WM_DZ_DLCKHWZMBase entity)
 	    {
@@ -80,6 +81,7 @@ namespace CalvaNix.Entities
 	    /// </summary>
 	    public override void Load(IDictionary values)
 	    {
+	    	LoadKeyValues(values);
 	    }
 
         /// <summary>
@@ -87,7 +89,7 @@ namespace CalvaNix.Entities
         /// </summary>
         public override IDictionary ToDictionary()
         {
-            return null;
+        	return KeyValues();
         }
 
         /// <summary>

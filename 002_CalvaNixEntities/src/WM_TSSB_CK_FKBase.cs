@@ -1,12 +1,13 @@
 /*
  * Holds one line of the `_kf_WM_TSSB_CK_FK` table as two snapshots of the same fields: a working
  * snapshot that the public properties read and write, and an original snapshot that serves as the
- * baseline for change detection. Property setters skip equal values, raise ColumnChanging and then
- * store into the working snapshot. AcceptChanges and CancelChanges copy one snapshot over the
- * other. IsPropertyChanged and HasDataChanged compare the two snapshots column by column. Copy,
- * Clone and MakeCopyOf build new ForeignKeyRecord instances through the property setters, using a
- * shared dictionary so that an instance is copied at most once per operation. EntityState lives
- * inside the snapshots, so moving snapshots also moves the state.
+ * baseline for change detection. Property setters skip equal values, raise ColumnChanging, store
+ * into the working snapshot and then tell the change through PropertyChanged and ColumnChanged.
+ * AcceptChanges and CancelChanges copy one snapshot over the other. IsPropertyChanged and
+ * HasDataChanged compare the two snapshots column by column. Copy, Clone and MakeCopyOf build new
+ * ForeignKeyRecord instances through the property setters, using a shared dictionary so that an
+ * instance is copied at most once per operation. EntityState lives inside the snapshots, so moving
+ * snapshots also moves the state.
  */
 using System;
 using System.Data;
@@ -107,8 +108,8 @@ namespace CalvaNix.Entities
 		[field:NonSerialized]
 		public event WM_TSSB_CK_FKEventHandler ColumnChanged
 		{
-			// Fired only through OnColumnChanged; handlers attached here are not run by the
-			// property setters, which call OnColumnChanging alone.
+			// Fired through OnColumnChanged, which the property setters reach through
+			// SetModifiedState(name).
 			add { onColumnChangedDelegate += value; }
 			remove { onColumnChangedDelegate -= value; }
 		}
@@ -435,7 +436,7 @@ namespace CalvaNix.Entities
                 // id is the key column (DataObjectField primary key flag true, length 40). The
                 // setter does not check the length, and EntityTrackingKey keeps whatever id it saw
                 // first.
-                _working_data.id = value; SetModifiedState();
+                _working_data.id = value; SetModifiedState("id");
             }
         }
 
@@ -484,7 +485,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.adder);
                 
-                _working_data.adder = value; SetModifiedState();
+                _working_data.adder = value; SetModifiedState("adder");
             }
         }
 
@@ -512,7 +513,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.addtime);
                 
-                _working_data.addtime = value; SetModifiedState();
+                _working_data.addtime = value; SetModifiedState("addtime");
             }
         }
 
@@ -537,7 +538,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.moder);
                 
-                _working_data.moder = value; SetModifiedState();
+                _working_data.moder = value; SetModifiedState("moder");
             }
         }
 
@@ -562,7 +563,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.modtime);
                 
-                _working_data.modtime = value; SetModifiedState();
+                _working_data.modtime = value; SetModifiedState("modtime");
             }
         }
 
@@ -587,7 +588,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.delstatus);
                 
-                _working_data.delstatus = value; SetModifiedState();
+                _working_data.delstatus = value; SetModifiedState("delstatus");
             }
         }
 
@@ -612,7 +613,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.datastatus);
                 
-                _working_data.datastatus = value; SetModifiedState();
+                _working_data.datastatus = value; SetModifiedState("datastatus");
             }
         }
 
@@ -639,7 +640,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ysbrq);
                 
-                _working_data.ysbrq = value; SetModifiedState();
+                _working_data.ysbrq = value; SetModifiedState("ysbrq");
             }
         }
 
@@ -664,7 +665,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.zssbrq);
                 
-                _working_data.zssbrq = value; SetModifiedState();
+                _working_data.zssbrq = value; SetModifiedState("zssbrq");
             }
         }
 
@@ -691,7 +692,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Hgqydm);
                 
-                _working_data.hgqydm = value; SetModifiedState();
+                _working_data.hgqydm = value; SetModifiedState("hgqydm");
             }
         }
 
@@ -719,7 +720,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Sbny);
                 
-                _working_data.sbny = value; SetModifiedState();
+                _working_data.sbny = value; SetModifiedState("sbny");
             }
         }
 
@@ -744,7 +745,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bmdm);
                 
-                _working_data.bmdm = value; SetModifiedState();
+                _working_data.bmdm = value; SetModifiedState("bmdm");
             }
         }
 
@@ -770,7 +771,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Pc);
                 
-                _working_data.pc = value; SetModifiedState();
+                _working_data.pc = value; SetModifiedState("pc");
             }
         }
 
@@ -795,7 +796,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Glh);
                 
-                _working_data.glh = value; SetModifiedState();
+                _working_data.glh = value; SetModifiedState("glh");
             }
         }
 
@@ -820,7 +821,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Sbxh);
                 
-                _working_data.sbxh = value; SetModifiedState();
+                _working_data.sbxh = value; SetModifiedState("sbxh");
             }
         }
 
@@ -845,7 +846,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tsjgdm);
                 
-                _working_data.tsjgdm = value; SetModifiedState();
+                _working_data.tsjgdm = value; SetModifiedState("tsjgdm");
             }
         }
 
@@ -873,7 +874,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckfph);
                 
-                _working_data.ckfph = value; SetModifiedState();
+                _working_data.ckfph = value; SetModifiedState("ckfph");
             }
         }
 
@@ -898,7 +899,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bgdh);
                 
-                _working_data.bgdh = value; SetModifiedState();
+                _working_data.bgdh = value; SetModifiedState("bgdh");
             }
         }
 
@@ -926,7 +927,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckrq);
                 
-                _working_data.ckrq = value; SetModifiedState();
+                _working_data.ckrq = value; SetModifiedState("ckrq");
             }
         }
 
@@ -951,7 +952,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.hxdh);
                 
-                _working_data.hxdh = value; SetModifiedState();
+                _working_data.hxdh = value; SetModifiedState("hxdh");
             }
         }
 
@@ -976,7 +977,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.spdm);
                 
-                _working_data.spdm = value; SetModifiedState();
+                _working_data.spdm = value; SetModifiedState("spdm");
             }
         }
 
@@ -1001,7 +1002,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.spmc);
                 
-                _working_data.spmc = value; SetModifiedState();
+                _working_data.spmc = value; SetModifiedState("spmc");
             }
         }
 
@@ -1026,7 +1027,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.jldw_mc);
                 
-                _working_data.jldw_mc = value; SetModifiedState();
+                _working_data.jldw_mc = value; SetModifiedState("jldw_mc");
             }
         }
 
@@ -1051,7 +1052,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.jldw);
                 
-                _working_data.jldw = value; SetModifiedState();
+                _working_data.jldw = value; SetModifiedState("jldw");
             }
         }
 
@@ -1078,7 +1079,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.cksl);
                 
-                _working_data.cksl = value; SetModifiedState();
+                _working_data.cksl = value; SetModifiedState("cksl");
             }
         }
 
@@ -1103,7 +1104,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.mylaj);
                 
-                _working_data.mylaj = value; SetModifiedState();
+                _working_data.mylaj = value; SetModifiedState("mylaj");
             }
         }
 
@@ -1129,7 +1130,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ckjhje);
                 
-                _working_data.ckjhje = value; SetModifiedState();
+                _working_data.ckjhje = value; SetModifiedState("ckjhje");
             }
         }
 
@@ -1156,7 +1157,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tsl);
                 
-                _working_data.tsl = value; SetModifiedState();
+                _working_data.tsl = value; SetModifiedState("tsl");
             }
         }
 
@@ -1183,7 +1184,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ytzzsse);
                 
-                _working_data.ytzzsse = value; SetModifiedState();
+                _working_data.ytzzsse = value; SetModifiedState("ytzzsse");
             }
         }
 
@@ -1208,7 +1209,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.ytxfsse);
                 
-                _working_data.ytxfsse = value; SetModifiedState();
+                _working_data.ytxfsse = value; SetModifiedState("ytxfsse");
             }
         }
 
@@ -1233,7 +1234,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.dlzmh);
                 
-                _working_data.dlzmh = value; SetModifiedState();
+                _working_data.dlzmh = value; SetModifiedState("dlzmh");
             }
         }
 
@@ -1258,7 +1259,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.dzbqbz);
                 
-                _working_data.dzbqbz = value; SetModifiedState();
+                _working_data.dzbqbz = value; SetModifiedState("dzbqbz");
             }
         }
 
@@ -1283,7 +1284,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tztslx);
                 
-                _working_data.tztslx = value; SetModifiedState();
+                _working_data.tztslx = value; SetModifiedState("tztslx");
             }
         }
 
@@ -1308,7 +1309,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.tztslx_mc);
                 
-                _working_data.tztslx_mc = value; SetModifiedState();
+                _working_data.tztslx_mc = value; SetModifiedState("tztslx_mc");
             }
         }
 
@@ -1333,7 +1334,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.yqshzmh);
                 
-                _working_data.yqshzmh = value; SetModifiedState();
+                _working_data.yqshzmh = value; SetModifiedState("yqshzmh");
             }
         }
 
@@ -1358,7 +1359,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bahth);
                 
-                _working_data.bahth = value; SetModifiedState();
+                _working_data.bahth = value; SetModifiedState("bahth");
             }
         }
 
@@ -1383,7 +1384,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.bz);
                 
-                _working_data.bz = value; SetModifiedState();
+                _working_data.bz = value; SetModifiedState("bz");
             }
         }
 
@@ -1408,7 +1409,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd1);
                 
-                _working_data.blzd1 = value; SetModifiedState();
+                _working_data.blzd1 = value; SetModifiedState("blzd1");
             }
         }
 
@@ -1433,7 +1434,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd2);
                 
-                _working_data.blzd2 = value; SetModifiedState();
+                _working_data.blzd2 = value; SetModifiedState("blzd2");
             }
         }
 
@@ -1460,7 +1461,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd3);
                 
-                _working_data.blzd3 = value; SetModifiedState();
+                _working_data.blzd3 = value; SetModifiedState("blzd3");
             }
         }
 
@@ -1485,7 +1486,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.blzd4);
                 
-                _working_data.blzd4 = value; SetModifiedState();
+                _working_data.blzd4 = value; SetModifiedState("blzd4");
             }
         }
 
@@ -1512,7 +1513,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.fk_hzb_id);
                 
-                _working_data.fk_hzb_id = value; SetModifiedState();
+                _working_data.fk_hzb_id = value; SetModifiedState("fk_hzb_id");
             }
         }
 
@@ -1537,7 +1538,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.sb_hzb_id);
                 
-                _working_data.sb_hzb_id = value; SetModifiedState();
+                _working_data.sb_hzb_id = value; SetModifiedState("sb_hzb_id");
             }
         }
 
@@ -1564,7 +1565,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.shrq);
                 
-                _working_data.shrq = value; SetModifiedState();
+                _working_data.shrq = value; SetModifiedState("shrq");
             }
         }
 
@@ -1589,7 +1590,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.fkrq);
                 
-                _working_data.fkrq = value; SetModifiedState();
+                _working_data.fkrq = value; SetModifiedState("fkrq");
             }
         }
 
@@ -1616,7 +1617,7 @@ namespace CalvaNix.Entities
                 
                 OnColumnChanging(WM_TSSB_CK_FKColumn.sbspdm);
                 
-                _working_data.sbspdm = value; SetModifiedState();
+                _working_data.sbspdm = value; SetModifiedState("sbspdm");
             }
         }
         #endregion

@@ -101,7 +101,7 @@ namespace CalvaNix.Entities
 			{
 
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 		
@@ -215,11 +215,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override System.Collections.IDictionary ToDictionary()
 		{
-			System.Collections.IDictionary temp = new System.Collections.Hashtable
-			{
-				{ "id", id }
-			};
-			return temp;
+			return KeyValues();
 		}
 		
 		/// <summary>

@@ -1,8 +1,7 @@
 /*
  * Defines the checked record type for the 'WM_TSSB_YTS_CK' table, along with its event arguments
  * and a comparer. The record always reports IsChecked as true. The event arguments pair a column
- * with an optional value. The comparer treats any two records as equal, whichever column it is set
- * to.
+ * with an optional value. The comparer goes by the value of the column it is set to.
  */
 using System;
 using System.Collections;
@@ -93,7 +92,7 @@ namespace CalvaNix.Entities
 	public class WM_TSSB_YTS_CKComparer : IComparer<WM_TSSB_YTS_CK>
 	{
 		/// <summary>
-		/// Defaults to the id column, but Equals, GetHashCode and Compare never consult it.
+		/// Defaults to the id column; Equals, GetHashCode and Compare go by its value.
 		/// </summary>
 		private WM_TSSB_YTS_CKColumn _whichComparison = WM_TSSB_YTS_CKColumn.id;
 
@@ -108,20 +107,20 @@ namespace CalvaNix.Entities
 
 		public bool Equals(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 
 		public int GetHashCode(WM_TSSB_YTS_CK entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		/// <summary>
-		/// Returns 0 for every pair, so any two records compare as equal.
+		/// Orders the two records by the chosen column's value.
 		/// </summary>
 		public int Compare(WM_TSSB_YTS_CK a, WM_TSSB_YTS_CK b)
 		{
-			return 0;
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 
 		public WM_TSSB_YTS_CKColumn WhichComparison

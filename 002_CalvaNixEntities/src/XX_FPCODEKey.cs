@@ -1,7 +1,7 @@
 /*
  * Holds the key of one invoice code record: either the record itself or its ID string. Load fills
- * the ID from a dictionary, ToDictionary turns the ID into a stored procedure parameter list, and
- * ToString prints it.
+ * the ID from a dictionary, ToDictionary writes it under the same name (the record's ID while the
+ * key holds none), and ToString prints it.
  */
 using System;
 using System.Collections;
@@ -60,22 +60,15 @@ namespace CalvaNix.Entities
 		/// Loads a database record into this object based on PK
 		/// </summary>
 		public override void Load( System.Collections.IDictionary values )
-		{			
-			// Reads the "Fpcode_Id" entry, while ToDictionary writes "@Fpcode_id", so one method's
-			// dictionary can't be passed to the other. A non-string value makes the cast throw.
-			fpcode_ID = (System.String)values["Fpcode_Id"];			
+		{
+			LoadKeyValues(values);
 		}
 		/// <summary>
-		/// This is used to create a Dynamic Parameter List of the PK values
-		/// to be used with Stored Procedures
+		/// The key's values by name, as Load reads them.
 		/// </summary>
 		public override System.Collections.IDictionary ToDictionary()
 		{
-			// A new table each call, so Add never meets a duplicate key.
-			Hashtable values = new Hashtable();
-			// A null ID is still added, as a null value.
-			values.Add("@Fpcode_id", this._fpcode_ID);		
-			return values;
+			return KeyValues();
 		}
 		#endregion //Public Methods
 		#region Overriden Methods

@@ -1432,11 +1432,10 @@ namespace CalvaNix.Entities
 		[XmlIgnore()]
 		public virtual dz_ckhwlwfqtmssmKey EntityId
 		{
-			// Returns the last key assigned, or null if none was set; EntityTrackingKey falls back
-			// to the base key while this is null.
+			// Returns the last key assigned, else a key made for this entity (it carries the id).
 			get
 			{
-				return _entityId;
+				return _entityId ?? (_entityId = new dz_ckhwlwfqtmssmKey(this));
 			}
 			set { _entityId = value; }
 		}
@@ -1718,6 +1717,7 @@ namespace CalvaNix.Entities
 		/// <remarks>This method should only be called by subclasses.</remarks>
 		public virtual void OnColumnChanging(dz_ckhwlwfqtmssmColumn column, object value)
 		{
+			if (ColumnChanging != null) ColumnChanging(this, new dz_ckhwlwfqtmssmEventArgs(column, value));
 		}
 		///<summary>
 		/// Called when a column has changed.
@@ -1727,6 +1727,7 @@ namespace CalvaNix.Entities
 		/// <remarks>This method should only be called by subclasses.</remarks>
 		public virtual void OnColumnChanged(dz_ckhwlwfqtmssmColumn column, object value)
 		{
+			if (ColumnChanged != null) ColumnChanged(this, new dz_ckhwlwfqtmssmEventArgs(column, value));
 		}
 
 		#region Used For Strongly Typed Entity

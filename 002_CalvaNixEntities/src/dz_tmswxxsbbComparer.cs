@@ -39,16 +39,17 @@ namespace CalvaNix.Entities
 		#endregion
 		
 		/// <summary>
-		/// Returns true for any pair, and GetHashCode returns 0 for any entity, so the two agree.
+		/// True when the two hold the same value in the chosen column; GetHashCode hashes that
+		/// value, so the two agree.
 		/// </summary>
 		public bool Equals(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
-			return true;
+			return ColumnComparison.Equal(a, b, WhichComparison);
 		}
 		
 		public int GetHashCode(dz_tmswxxsbb entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		///<summary>
@@ -56,9 +57,8 @@ namespace CalvaNix.Entities
 		///</summary>
 		public int Compare(dz_tmswxxsbb a, dz_tmswxxsbb b)
 		{
-			// Returns 0 for every pair, whatever WhichComparison holds, so a sort using this
-			// comparer sees all records as equal.
-			return 0;
+			// Orders by the value of the column WhichComparison holds.
+			return ColumnComparison.Compare(a, b, WhichComparison);
 		}
 		
 		#region Comparision Properties

@@ -40,19 +40,19 @@ namespace CalvaNix.Entities
 		
 		public int GetHashCode(dz_wtckhwzm entity)
 		{
-			return 0;
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 		
 		#region IComparer<CheckableEntity15> Members
 		
 		public int Compare(dz_wtckhwzm a, dz_wtckhwzm b)
 		{
-			// No column has its own case, so every pair falls to the default branch and compares
-			// as 0.
+			// No column has its own case, so every pair falls to the default branch, which goes by
+			// the chosen column's value.
 			switch(this.whichComparison)
 			{
 				default:
-					return 0;
+					return ColumnComparison.Compare(a, b, WhichComparison);
 			}
 		}
 		#endregion

@@ -916,6 +916,7 @@ namespace CalvaNix.Entities
 			{
 				ColumnChanged(this, new fpSpdyEventArgs(column));
 			}
+			OnPropertyChanged(column);
 		}
 		
 		/// <summary>

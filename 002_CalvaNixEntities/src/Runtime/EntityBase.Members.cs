@@ -7,6 +7,10 @@
  * overloads of the change notifications, flags set while loading or deserializing, and small
  * value helpers (ObjectsEqual, CompareTo, CheckNullable, ...). Snapshots are deep copies made by
  * serialization, so an entity keeps working when a table's own data holders are not cloneable.
+ * The column events every table shares live here too: SetModifiedState(name) for setters that
+ * raise neither PropertyChanged nor ColumnChanged, the ColumnChanged that follows PropertyChanged
+ * for tables whose setters raise only that, and ColumnEvents for bases that keep no handler field;
+ * the column values kept at AcceptChanges are what CancelChanges brings back.
  */
 using System;
 using System.Collections;
@@ -78,10 +82,11 @@ namespace CalvaNix.Entities
 			OnPropertyChanged(string.Empty);
 		}
 
-		/// <summary>Raises PropertyChanged for the column.</summary>
+		/// <summary>Raises PropertyChanged for the column, under the name of the column's property.</summary>
 		protected void OnPropertyChanged(Enum column)
 		{
-			OnPropertyChanged(column.ToString());
+			PropertyInfo property = ColumnComparison.PropertyOf(GetType(), column);
+			OnPropertyChanged(property == null ? column.ToString() : property.Name);
 		}
 
 		/// <summary>Raises PropertyChanged for the property, old and new values given.</summary>
@@ -485,6 +490,81 @@ namespace CalvaNix.Entities
 			EntityState = EntityState.Detached;
 		}
 
+		[NonSerialized]
+		private EventHandlerList _columnEvents;
+
+		/// <summary>The ColumnChanging / ColumnChanged handlers of tables whose events keep no field of
+		/// their own, under the event's name.</summary>
+		protected EventHandlerList ColumnEvents
+		{
+			get { return _columnEvents ?? (_columnEvents = new EventHandlerList()); }
+		}
+
+		/// <summary>Calls the handlers kept in ColumnEvents under the event's name with the table's
+		/// event arguments (the handler's second parameter) of the column and value.</summary>
+		protected void RaiseColumnEvent(string eventName, Enum column, object value)
+		{
+			Delegate handler = _columnEvents == null ? null : _columnEvents[eventName];
+			if (handler == null || SuppressEntityEvents) return;
+			Type args = handler.GetType().GetMethod("Invoke").GetParameters()[1].ParameterType;
+			handler.DynamicInvoke(this, Activator.CreateInstance(args, column, value));
+		}
+
+		/// <summary>Marks the entity changed after a setter wrote the property, and tells the change through
+		/// PropertyChanged and the table's ColumnChanged (for setters that raise neither).</summary>
+		protected void SetModifiedState(string propertyName)
+		{
+			SetModifiedState();
+			OnPropertyChanged(propertyName);
+			if (!ColumnChangedFollowsPropertyChanged) OnColumnChanged(propertyName);
+		}
+
+		/// <summary>True for tables whose setters tell a change only through PropertyChanged: each
+		/// PropertyChanged of a column then runs the table's OnColumnChanged too, raising ColumnChanged.</summary>
+		protected virtual bool ColumnChangedFollowsPropertyChanged
+		{
+			get { return false; }
+		}
+
+		protected override void OnPropertyChanged(PropertyChangedEventArgs e)
+		{
+			base.OnPropertyChanged(e);
+			if (ColumnChangedFollowsPropertyChanged && e != null) OnColumnChanged(e.PropertyName);
+		}
+
+		/// <summary>Runs the table's OnColumnChanged(column, value) for the column of the property (found
+		/// by its database name or enum member name, case ignored), which raises the table's ColumnChanged.</summary>
+		private void OnColumnChanged(string propertyName)
+		{
+			if (SuppressEntityEvents || string.IsNullOrEmpty(propertyName)) return;
+			Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>> columns;
+			lock (ColumnsByProperty)
+				if (!ColumnsByProperty.TryGetValue(GetType(), out columns))
+					ColumnsByProperty[GetType()] = columns = FindColumns(GetType());
+			Tuple<MethodInfo, Enum, PropertyInfo> c;
+			if (columns.TryGetValue(propertyName, out c))
+				c.Item1.Invoke(this, new object[] { c.Item2, c.Item3.GetValue(this, null) });
+		}
+
+		private static readonly Dictionary<Type, Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>>> ColumnsByProperty
+			= new Dictionary<Type, Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>>>();
+
+		/// <summary>The table's OnColumnChanged(column, value) with the column and property of each property name.</summary>
+		private static Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>> FindColumns(Type type)
+		{
+			Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>> columns = new Dictionary<string, Tuple<MethodInfo, Enum, PropertyInfo>>(StringComparer.OrdinalIgnoreCase);
+			MethodInfo raise = type.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.FirstOrDefault(m => m.Name == "OnColumnChanged" && m.GetParameters().Length == 2 && m.GetParameters()[0].ParameterType.IsEnum);
+			if (raise != null)
+				foreach (Enum column in Enum.GetValues(raise.GetParameters()[0].ParameterType))
+				{
+					PropertyInfo property = ColumnComparison.PropertyOf(type, column);
+					if (property != null && !columns.ContainsKey(property.Name))
+						columns[property.Name] = Tuple.Create(raise, column, property);
+				}
+			return columns;
+		}
+
 		/// <summary>Undoes the changes; with resetState the entity also becomes Unchanged.</summary>
 		public void CancelChanges(bool resetState)
 		{
@@ -613,6 +693,29 @@ namespace CalvaNix.Entities
 		{
 			foreach (FieldInfo f in DataFields(GetType()))
 				f.SetValue(this, f.GetValue(snapshot));
+		}
+
+		/// <summary>The column values as of the last AcceptChanges, by property name.</summary>
+		[NonSerialized]
+		private Dictionary<string, object> _accepted;
+
+		/// <summary>Keeps the column values (DataObjectField properties) for CancelChanges.</summary>
+		private void KeepAcceptedValues()
+		{
+			_accepted = ColumnProperties().Where(p => p.CanWrite).ToDictionary(p => p.Name, p => p.GetValue(this, null));
+		}
+
+		/// <summary>Sets each column that differs from its value at the last AcceptChanges back to that
+		/// value, through the table's own setter (so whatever data holder the table keeps gets it); false
+		/// when the entity was never accepted.</summary>
+		private bool RestoreAcceptedValues()
+		{
+			if (_accepted == null) return false;
+			object value;
+			foreach (PropertyInfo p in ColumnProperties())
+				if (_accepted.TryGetValue(p.Name, out value) && !ObjectsEqual(value, p.GetValue(this, null)))
+					p.SetValue(this, value, null);
+			return true;
 		}
 
 		/// <summary>Starts an edit: a snapshot of the entity is kept until EndEdit or CancelEdit.</summary>
