@@ -85,8 +85,7 @@ namespace CalvaNix.Entities
 		
 		#region Events
 		/// <summary>
-		/// The empty add and remove accessors store nothing, so subscribing has no effect and no
-		/// handler is ever invoked.
+		/// Handlers are kept in EntityBase's ColumnEvents, which raises them on a column change.
 		/// </summary>
 		public event dz_txxxsqbEventHandler ColumnChanging
 		{
@@ -119,11 +118,44 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// Returns null for every argument set, so a caller must check the result before using it.
+		/// Builds a new entity and sets each column through its property, in column order.
 		/// </summary>
 		public static dz_txxxsqb Createdz_txxxsqb(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, string _datastatus, long _delstatus, Nullable<DateTime> _ysbrq, Nullable<DateTime> _zssbrq, string _nSRSBH, string _hGQYDM, string _nSRMC, string _sBNY, string _pC, string _sBXH, string _tSJGDM, string _dJR1, string _dJR1_ZW, string _dJR1_SJHM, string _dJR1_DZYX, string _dJR2, string _dJR2_ZW, string _dJR2_SJHM, string _dJR2_DZYX, string _sFTX, string _sFTXMC, string _tXNR, string _bZ, string _bLZD1, string _bLZD2, decimal _bLZD3, decimal _bLZD4)
 		{
-			return null;
+			dz_txxxsqb entity = new dz_txxxsqb();
+			entity.Id = _id;
+			entity.adder = _adder;
+			entity.addtime = _addtime;
+			entity.moder = _moder;
+			entity.modtime = _modtime;
+			entity.datastatus = _datastatus;
+			entity.delstatus = _delstatus;
+			entity.DueDate = _ysbrq;
+			entity.FiledDate = _zssbrq;
+			entity.TaxpayerId = _nSRSBH;
+			entity.RegistrationCode = _hGQYDM;
+			entity.TaxpayerName = _nSRMC;
+			entity.DeclarationMonth = _sBNY;
+			entity.BatchCode = _pC;
+			entity.DeclarationSerial = _sBXH;
+			entity.TaxOfficeCode = _tSJGDM;
+			entity.Registrant1 = _dJR1;
+			entity.Registrant1Title = _dJR1_ZW;
+			entity.Registrant1Phone = _dJR1_SJHM;
+			entity.Registrant1Email = _dJR1_DZYX;
+			entity.Registrant2 = _dJR2;
+			entity.Registrant2Title = _dJR2_ZW;
+			entity.Registrant2Phone = _dJR2_SJHM;
+			entity.Registrant2Email = _dJR2_DZYX;
+			entity.ReminderFlag = _sFTX;
+			entity.ReminderFlagName = _sFTXMC;
+			entity.ReminderContent = _tXNR;
+			entity.Remark = _bZ;
+			entity.CustomText1 = _bLZD1;
+			entity.CustomText2 = _bLZD2;
+			entity.CustomAmount3 = _bLZD3;
+			entity.CustomAmount4 = _bLZD4;
+			return entity;
 		}
 
         #endregion 
@@ -234,8 +266,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual Nullable<DateTime> DueDate
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.ysbrq; }
+			set { if (object.Equals(this._entityData.ysbrq, value)) return; this._entityData.ysbrq = value; SetModifiedState(); OnPropertyChanged("DueDate"); }
 		}
 	
 		[System.ComponentModel.Description("")]
@@ -244,8 +276,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual Nullable<DateTime> FiledDate
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.zssbrq; }
+			set { if (object.Equals(this._entityData.zssbrq, value)) return; this._entityData.zssbrq = value; SetModifiedState(); OnPropertyChanged("FiledDate"); }
 		}
 		
 		/// <summary>
@@ -258,8 +290,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="NSRSBH is required")]	
 		public virtual string TaxpayerId
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.NSRSBH; }
+			set { if (object.Equals(this._entityData.NSRSBH, value)) return; this._entityData.NSRSBH = value; SetModifiedState(); OnPropertyChanged("TaxpayerId"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -268,8 +300,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="HGQYDM is required")]	
 		public virtual string RegistrationCode
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.HGQYDM; }
+			set { if (object.Equals(this._entityData.HGQYDM, value)) return; this._entityData.HGQYDM = value; SetModifiedState(); OnPropertyChanged("RegistrationCode"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -278,8 +310,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="NSRMC is required")]	
 		public virtual string TaxpayerName
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.NSRMC; }
+			set { if (object.Equals(this._entityData.NSRMC, value)) return; this._entityData.NSRMC = value; SetModifiedState(); OnPropertyChanged("TaxpayerName"); }
 		}
 		
 		/// <summary>
@@ -291,8 +323,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="SBNY is required")]	
 		public virtual string DeclarationMonth
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.SBNY; }
+			set { if (object.Equals(this._entityData.SBNY, value)) return; this._entityData.SBNY = value; SetModifiedState(); OnPropertyChanged("DeclarationMonth"); }
 		}
 		
 		/// <summary>
@@ -304,8 +336,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="PC is required")]	
 		public virtual string BatchCode
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.PC; }
+			set { if (object.Equals(this._entityData.PC, value)) return; this._entityData.PC = value; SetModifiedState(); OnPropertyChanged("BatchCode"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -314,8 +346,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="SBXH is required")]	
 		public virtual string DeclarationSerial
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.SBXH; }
+			set { if (object.Equals(this._entityData.SBXH, value)) return; this._entityData.SBXH = value; SetModifiedState(); OnPropertyChanged("DeclarationSerial"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -324,8 +356,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="TSJGDM is required")]	
 		public virtual string TaxOfficeCode
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.TSJGDM; }
+			set { if (object.Equals(this._entityData.TSJGDM, value)) return; this._entityData.TSJGDM = value; SetModifiedState(); OnPropertyChanged("TaxOfficeCode"); }
 		}
 		
 		/// <summary>
@@ -338,8 +370,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="DJR1 is required")]	
 		public virtual string Registrant1
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR1; }
+			set { if (object.Equals(this._entityData.DJR1, value)) return; this._entityData.DJR1 = value; SetModifiedState(); OnPropertyChanged("Registrant1"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -348,8 +380,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="DJR1_ZW is required")]	
 		public virtual string Registrant1Title
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR1_ZW; }
+			set { if (object.Equals(this._entityData.DJR1_ZW, value)) return; this._entityData.DJR1_ZW = value; SetModifiedState(); OnPropertyChanged("Registrant1Title"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -358,8 +390,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="DJR1_SJHM is required")]	
 		public virtual string Registrant1Phone
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR1_SJHM; }
+			set { if (object.Equals(this._entityData.DJR1_SJHM, value)) return; this._entityData.DJR1_SJHM = value; SetModifiedState(); OnPropertyChanged("Registrant1Phone"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -368,8 +400,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="DJR1_DZYX is required")]	
 		public virtual string Registrant1Email
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR1_DZYX; }
+			set { if (object.Equals(this._entityData.DJR1_DZYX, value)) return; this._entityData.DJR1_DZYX = value; SetModifiedState(); OnPropertyChanged("Registrant1Email"); }
 		}
 		
 		/// <summary>
@@ -382,8 +414,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]	
 		public virtual string Registrant2
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR2; }
+			set { if (object.Equals(this._entityData.DJR2, value)) return; this._entityData.DJR2 = value; SetModifiedState(); OnPropertyChanged("Registrant2"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -392,8 +424,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual string Registrant2Title
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR2_ZW; }
+			set { if (object.Equals(this._entityData.DJR2_ZW, value)) return; this._entityData.DJR2_ZW = value; SetModifiedState(); OnPropertyChanged("Registrant2Title"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -402,8 +434,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual string Registrant2Phone
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR2_SJHM; }
+			set { if (object.Equals(this._entityData.DJR2_SJHM, value)) return; this._entityData.DJR2_SJHM = value; SetModifiedState(); OnPropertyChanged("Registrant2Phone"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -412,8 +444,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual string Registrant2Email
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.DJR2_DZYX; }
+			set { if (object.Equals(this._entityData.DJR2_DZYX, value)) return; this._entityData.DJR2_DZYX = value; SetModifiedState(); OnPropertyChanged("Registrant2Email"); }
 		}
 		
 		/// <summary>
@@ -426,8 +458,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="SFTX is required")]	
 		public virtual string ReminderFlag
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.SFTX; }
+			set { if (object.Equals(this._entityData.SFTX, value)) return; this._entityData.SFTX = value; SetModifiedState(); OnPropertyChanged("ReminderFlag"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -436,8 +468,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]	
 		public virtual string ReminderFlagName
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.SFTXMC; }
+			set { if (object.Equals(this._entityData.SFTXMC, value)) return; this._entityData.SFTXMC = value; SetModifiedState(); OnPropertyChanged("ReminderFlagName"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -446,8 +478,8 @@ namespace CalvaNix.Entities
 		[Bindable(true)]	
 		public virtual string ReminderContent
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.TXNR; }
+			set { if (object.Equals(this._entityData.TXNR, value)) return; this._entityData.TXNR = value; SetModifiedState(); OnPropertyChanged("ReminderContent"); }
 		}
 		
 		/// <summary>
@@ -460,8 +492,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="BZ is required")]	
 		public virtual string Remark
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.BZ; }
+			set { if (object.Equals(this._entityData.BZ, value)) return; this._entityData.BZ = value; SetModifiedState(); OnPropertyChanged("Remark"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -470,8 +502,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual string CustomText1
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.BLZD1; }
+			set { if (object.Equals(this._entityData.BLZD1, value)) return; this._entityData.BLZD1 = value; SetModifiedState(); OnPropertyChanged("CustomText1"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -480,8 +512,8 @@ namespace CalvaNix.Entities
 		[System.Xml.Serialization.XmlElement(IsNullable=true)]	
 		public virtual string CustomText2
 		{
-            get{ return null; }
-			set { }
+            get { return this._entityData.BLZD2; }
+			set { if (object.Equals(this._entityData.BLZD2, value)) return; this._entityData.BLZD2 = value; SetModifiedState(); OnPropertyChanged("CustomText2"); }
 		}
 		
 		/// <summary>
@@ -493,8 +525,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="BLZD3 is required")]	
 		public virtual decimal CustomAmount3
 		{
-            get{ return default(decimal); }
-			set { }
+            get { return this._entityData.BLZD3; }
+			set { if (object.Equals(this._entityData.BLZD3, value)) return; this._entityData.BLZD3 = value; SetModifiedState(); OnPropertyChanged("CustomAmount3"); }
 		}
 		
 		[System.ComponentModel.Description("")]
@@ -503,8 +535,8 @@ namespace CalvaNix.Entities
 		[Required(ErrorMessage="BLZD4 is required")]	
 		public virtual decimal CustomAmount4
 		{
-            get{ return default(decimal); }
-			set { }
+            get { return this._entityData.BLZD4; }
+			set { if (object.Equals(this._entityData.BLZD4, value)) return; this._entityData.BLZD4 = value; SetModifiedState(); OnPropertyChanged("CustomAmount4"); }
 		}
 		
 		#endregion // end of Public Properties
@@ -524,24 +556,23 @@ namespace CalvaNix.Entities
 		#region HelperMethods
 		
 		/// <summary>
-		/// XmlIgnore keeps the table name out of XML serialization; the getter returns null.
+		/// XmlIgnore keeps the table name out of XML serialization.
 		/// </summary>
 		[System.ComponentModel.Browsable(false), XmlIgnore]
 		public override string TableName
 		{
-			get { return null; }
+			get { return "dz_txxxsqb"; }
 		}
 		
         /// <summary>
-        /// Returns null rather than an empty array, so a caller enumerating the columns must check
-        /// for null first.
+        /// The table's column names, in column order.
         /// </summary>
         [System.ComponentModel.Browsable(false), XmlIgnore]
         public override string[] TableColumns
         {
             get
             {
-                return null;
+                return new string[] { "id", "adder", "addtime", "moder", "modtime", "datastatus", "delstatus", "ysbrq", "zssbrq", "NSRSBH", "HGQYDM", "NSRMC", "SBNY", "PC", "SBXH", "TSJGDM", "DJR1", "DJR1_ZW", "DJR1_SJHM", "DJR1_DZYX", "DJR2", "DJR2_ZW", "DJR2_SJHM", "DJR2_DZYX", "SFTX", "SFTXMC", "TXNR", "BZ", "BLZD1", "BLZD2", "BLZD3", "BLZD4" };
             }
         }
 		#endregion

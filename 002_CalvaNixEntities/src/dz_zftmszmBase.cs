@@ -217,7 +217,35 @@ namespace CalvaNix.Entities
 			// two parameter lists must stay in step when a column is added or moved. Being static
 			// on the base but returning CheckableEntity16, it lets callers get the concrete type
 			// without naming its constructor.
-			return null;
+			dz_zftmszm entity = new dz_zftmszm();
+			entity.id = _id;
+			entity.adder = _adder;
+			entity.addtime = _addtime;
+			entity.moder = _moder;
+			entity.modtime = _modtime;
+			entity.datastatus = _datastatus;
+			entity.delstatus = _delstatus;
+			entity.DueDate = _ysbrq;
+			entity.SubmittedDate = _zssbrq;
+			entity.TaxpayerId = _nSRSBH;
+			entity.CustomsCode = _hGQYDM;
+			entity.TaxpayerName = _nSRMC;
+			entity.DeclarationPeriod = _sBNY;
+			entity.BatchNo = _pC;
+			entity.DeclarationSerial = _sBXH;
+			entity.StatAgencyCode = _tSJGDM;
+			entity.StatAgencyName = _tSJGMC;
+			entity.ExemptionCode = _zMDM;
+			entity.ExemptionName = _zMMC;
+			entity.ExemptionNumber = _zMBH;
+			entity.CreatedDate = _cJRQ;
+			entity.VoidReason = _zFYY;
+			entity.Remark = _bZ;
+			entity.ExtraText1 = _bLZD1;
+			entity.ExtraText2 = _bLZD2;
+			entity.ExtraDecimal1 = _bLZD3;
+			entity.ExtraDecimal2 = _bLZD4;
+			return entity;
 		}
 		
 		#endregion Factory Methods			 
@@ -365,8 +393,8 @@ namespace CalvaNix.Entities
 			// Exposes the ysbrq column under this property name as a DateTime?. DataObjectField's
 			// third argument marks it nullable. XmlElement(IsNullable = true) makes XmlSerializer
 			// write an element with xsi:nil="true" for null instead of leaving it out.
-			set{}
-			get { return DateTime.Now; }
+			set { if (object.Equals(this._current.ysbrq, value)) return; this._current.ysbrq = value; SetModifiedState(); OnPropertyChanged("DueDate"); }
+			get { return this._current.ysbrq; }
 		}
 
 		/// <summary>
@@ -383,8 +411,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Exposes the zssbrq column under a different name. Code that maps by column name must
 			// use zssbrq, not SubmittedDate. Null is written to XML as nil, as for DueDate.
-			set{}
-			get { return DateTime.Now; }
+			set { if (object.Equals(this._current.zssbrq, value)) return; this._current.zssbrq = value; SetModifiedState(); OnPropertyChanged("SubmittedDate"); }
+			get { return this._current.zssbrq; }
 		}
 
 		/// <summary>
@@ -403,8 +431,8 @@ namespace CalvaNix.Entities
 			// Maps NSRSBH as nullable varchar(20). The 20 is descriptive metadata only: there is
 			// no StringLength attribute, so annotation validation accepts a 25-character value and
 			// only the database column would refuse it.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.NSRSBH, value)) return; this._current.NSRSBH = value; SetModifiedState(); OnPropertyChanged("TaxpayerId"); }
+			get { return this._current.NSRSBH; }
 		}
 
 		/// <summary>
@@ -422,8 +450,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps HGQYDM as nullable text of at most 10 characters. As with TaxpayerId, that
 			// length is metadata and is not checked by validation.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.HGQYDM, value)) return; this._current.HGQYDM = value; SetModifiedState(); OnPropertyChanged("CustomsCode"); }
+			get { return this._current.HGQYDM; }
 		}
 
 		/// <summary>
@@ -441,8 +469,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps NSRMC as nullable text of at most 50 characters. Null is serialized as an
 			// xsi:nil element.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.NSRMC, value)) return; this._current.NSRMC = value; SetModifiedState(); OnPropertyChanged("TaxpayerName"); }
+			get { return this._current.NSRMC; }
 		}
 
 		/// <summary>
@@ -460,8 +488,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps SBNY as nullable text of at most 6 characters, which fits a four-digit year
 			// plus a two-digit month. No format check is attached, so any six characters pass.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.SBNY, value)) return; this._current.SBNY = value; SetModifiedState(); OnPropertyChanged("DeclarationPeriod"); }
+			get { return this._current.SBNY; }
 		}
 
 		/// <summary>
@@ -479,8 +507,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps PC with a limit of 2 characters. As decimal digits that allows batch numbers up
 			// to 99; a third digit would exceed the column.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.PC, value)) return; this._current.PC = value; SetModifiedState(); OnPropertyChanged("BatchNo"); }
+			get { return this._current.PC; }
 		}
 
 		/// <summary>
@@ -498,8 +526,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps SBXH with a limit of 6 characters. In decimal digits that allows serials up to
 			// 999999.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.SBXH, value)) return; this._current.SBXH = value; SetModifiedState(); OnPropertyChanged("DeclarationSerial"); }
+			get { return this._current.SBXH; }
 		}
 
 		/// <summary>
@@ -518,8 +546,8 @@ namespace CalvaNix.Entities
 			// Maps TSJGDM, documented as char(6) rather than varchar. A fixed-length char column
 			// pads shorter values with trailing spaces when read back, so an equality test against
 			// a shorter code should trim first.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.TSJGDM, value)) return; this._current.TSJGDM = value; SetModifiedState(); OnPropertyChanged("StatAgencyCode"); }
+			get { return this._current.TSJGDM; }
 		}
 
 		/// <summary>
@@ -537,8 +565,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps TSJGMC as nullable text of at most 100 characters, the agency name paired with
 			// StatAgencyCode.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.TSJGMC, value)) return; this._current.TSJGMC = value; SetModifiedState(); OnPropertyChanged("StatAgencyName"); }
+			get { return this._current.TSJGMC; }
 		}
 
 		/// <summary>
@@ -555,8 +583,8 @@ namespace CalvaNix.Entities
 			// One of only three required strings, with id and datastatus. This property has no
 			// XmlElement(IsNullable = true), so XmlSerializer leaves the element out when the
 			// value is null instead of writing nil.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.ZMDM, value)) return; this._current.ZMDM = value; SetModifiedState(); OnPropertyChanged("ExemptionCode"); }
+			get { return this._current.ZMDM; }
 		}
 
 		/// <summary>
@@ -574,8 +602,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps ZMMC as nullable text of at most 50 characters. It is optional even though the
 			// ZMDM code beside it is required.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.ZMMC, value)) return; this._current.ZMMC = value; SetModifiedState(); OnPropertyChanged("ExemptionName"); }
+			get { return this._current.ZMMC; }
 		}
 
 		/// <summary>
@@ -592,8 +620,8 @@ namespace CalvaNix.Entities
 		public virtual System.String ExemptionNumber 
 		{ 
 			// Maps ZMBH as nullable text of at most 50 characters. Null is written as nil in XML.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.ZMBH, value)) return; this._current.ZMBH = value; SetModifiedState(); OnPropertyChanged("ExemptionNumber"); }
+			get { return this._current.ZMBH; }
 		}
 
 		/// <summary>
@@ -610,8 +638,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps CJRQ as a nullable DateTime. A null here is distinct from default(DateTime) and
 			// is serialized as an xsi:nil element.
-			set{}
-			get { return DateTime.Now; }
+			set { if (object.Equals(this._current.CJRQ, value)) return; this._current.CJRQ = value; SetModifiedState(); OnPropertyChanged("CreatedDate"); }
+			get { return this._current.CJRQ; }
 		}
 
 		/// <summary>
@@ -629,8 +657,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps ZFYY as nullable text of at most 100 characters. No attribute requires it, so a
 			// void record can validate without a reason.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.ZFYY, value)) return; this._current.ZFYY = value; SetModifiedState(); OnPropertyChanged("VoidReason"); }
+			get { return this._current.ZFYY; }
 		}
 
 		/// <summary>
@@ -647,8 +675,8 @@ namespace CalvaNix.Entities
 		public virtual System.String Remark 
 		{ 
 			// Maps BZ as nullable free text of at most 100 characters.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.BZ, value)) return; this._current.BZ = value; SetModifiedState(); OnPropertyChanged("Remark"); }
+			get { return this._current.BZ; }
 		}
 
 		/// <summary>
@@ -666,8 +694,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps BLZD1 as nullable text of at most 100 characters. The property name is generic,
 			// so the column name is the only link to its meaning.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.BLZD1, value)) return; this._current.BLZD1 = value; SetModifiedState(); OnPropertyChanged("ExtraText1"); }
+			get { return this._current.BLZD1; }
 		}
 
 		/// <summary>
@@ -685,8 +713,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps BLZD2 as nullable text of at most 100 characters, the second generic text
 			// column.
-			set{}
-			get { return null; }
+			set { if (object.Equals(this._current.BLZD2, value)) return; this._current.BLZD2 = value; SetModifiedState(); OnPropertyChanged("ExtraText2"); }
+			get { return this._current.BLZD2; }
 		}
 
 		/// <summary>
@@ -702,8 +730,8 @@ namespace CalvaNix.Entities
 			// Maps BLZD3 as a non-nullable decimal. Required always passes, and without
 			// XmlElement(IsNullable) the value is written to XML every time, since a decimal
 			// cannot be null.
-			set{}
-			get { return (decimal)0; }
+			set { if (object.Equals(this._current.BLZD3, value)) return; this._current.BLZD3 = value; SetModifiedState(); OnPropertyChanged("ExtraDecimal1"); }
+			get { return this._current.BLZD3; }
 		}
 
 		/// <summary>
@@ -718,8 +746,8 @@ namespace CalvaNix.Entities
 		{ 
 			// Maps BLZD4 with the same rules as BLZD3: non-nullable, always present in XML, and
 			// never rejected by Required.
-			set{}
-			get { return (decimal)0; }
+			set { if (object.Equals(this._current.BLZD4, value)) return; this._current.BLZD4 = value; SetModifiedState(); OnPropertyChanged("ExtraDecimal2"); }
+			get { return this._current.BLZD4; }
 		}
 
 		#endregion Public Properties
@@ -748,7 +776,7 @@ namespace CalvaNix.Entities
 		{
 			// Overrides EntityBase's table name. XmlIgnore keeps it out of XML output, so a
 			// deserialized entity takes the name from the class rather than from the payload.
-			get { return null; }
+			get { return "dz_zftmszm"; }
 		}
 		
 		/// <summary>
@@ -761,7 +789,7 @@ namespace CalvaNix.Entities
 		{ 
 			// Overrides EntityBase's column-name list, an array of names for the table's columns.
 			// Like TableName, it is excluded from XML serialization.
-			get { return null; }
+			get { return new string[] { "id", "adder", "addtime", "moder", "modtime", "datastatus", "delstatus", "ysbrq", "zssbrq", "NSRSBH", "HGQYDM", "NSRMC", "SBNY", "PC", "SBXH", "TSJGDM", "TSJGMC", "ZMDM", "ZMMC", "ZMBH", "CJRQ", "ZFYY", "BZ", "BLZD1", "BLZD2", "BLZD3", "BLZD4" }; }
 		}	
 		
 		#endregion

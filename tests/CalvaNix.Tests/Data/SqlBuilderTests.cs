@@ -56,5 +56,27 @@ namespace CalvaNix.Tests.Data
 					service.Delete(number);
 			}
 		}
+
+		// Job 14/17 on the two tables whose properties are all named apart from their columns: what a
+		// record holds is stored, and a Find on a renamed column returns it.
+		[Fact]
+		public void RenamedPropertiesAreStoredAndFound()
+		{
+			string id = Guid.NewGuid().ToString("N").Substring(0, 12);
+			int count;
+			var applications = new dz_txxxsqbService();
+			applications.Insert(dz_txxxsqb.Createdz_txxxsqb(id, 0, DateTime.Today, 0, DateTime.Today, "1", 0, null, null, "N" + id, "H", "名", "202401", "01", "1", "T", "D", "Z", "S", "E", "", "", "", "", "0", "", "", "B", "", "", 0, 0));
+			var byTaxpayer = new dz_txxxsqbFilterBuilder();
+			byTaxpayer.AppendEquals(dz_txxxsqbColumn.TaxpayerId, "N" + id);
+			Assert.Equal("202401", applications.Find(byTaxpayer.ToString(), 0, 10, out count).Single().DeclarationMonth);
+			applications.Delete(id);
+
+			var exemptions = new dz_zftmszmService();
+			exemptions.Insert(dz_zftmszm.Createdz_zftmszm(id, 0, DateTime.Today, 0, DateTime.Today, "1", 0, null, null, "N" + id, "H", "名", "202401", "01", "1", "T", "M", "Z", "ZM", "ZB", null, "", "", "", "", 0, 0));
+			var byExemption = new dz_zftmszmFilterBuilder();
+			byExemption.AppendEquals(dz_zftmszmColumn.TaxpayerId, "N" + id);
+			Assert.Equal("ZM", exemptions.Find(byExemption.ToString(), 0, 10, out count).Single().ExemptionName);
+			exemptions.Delete(id);
+		}
 	}
 }
