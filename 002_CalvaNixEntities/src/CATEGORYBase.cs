@@ -1214,10 +1214,9 @@ namespace CalvaNix.Entities
 		protected internal class CATEGORYEntityData : ICloneable, ICloneableEx
         {
 			/// <summary>
-			/// Held per data object. Clone does not copy it, so a cloned holder starts with the
-			/// default state.
+			/// Held per data object. Clone does not copy it, so a cloned holder starts Added.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 
             public string id;
             /// <summary>

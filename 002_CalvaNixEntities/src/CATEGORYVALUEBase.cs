@@ -935,7 +935,7 @@ this._current.remark = _remark;
 			/// One snapshot of the record: plain public fields with no logic, plus an EntityState
 			/// that the entity reads only from its _current snapshot.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			public string id;
 			public string Originalid;
 			public long adder;

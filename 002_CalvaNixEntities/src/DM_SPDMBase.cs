@@ -122,7 +122,7 @@ namespace CalvaNix.Entities
 		{
 			// Allocated before any property access because every getter and setter dereferences
 			// entityData. The fresh data starts with null strings, zero numbers, DateTime.MinValue
-			// and the default value of the EntityState enum.
+			// and EntityState Added.
 			this.entityData = new DM_SPDMEntityData();
 		}        
         
@@ -2335,7 +2335,7 @@ return newDM_SPDM;
 			/// the actual DataRow if needed. This is often used when the object
 			/// is being persisted inside and EntityTransaction
 			///</summary>
-			private CalvaNix.Entities.EntityState currentEntityState;
+			private CalvaNix.Entities.EntityState currentEntityState = EntityState.Added;
 
 			#endregion
 			

@@ -2085,7 +2085,7 @@ namespace CalvaNix.Entities
  			/// Backs EntityState. Clone copies it, so a snapshot or backup keeps the state it was
  			/// taken with.
  			/// </summary>
- 			private EntityState _entityState;
+ 			private EntityState _entityState = EntityState.Added;
  			public string id;
  			/// <summary>
  			/// Carried along by Clone. CustomsRecordBase.Originalid reads the snapshot's id, not

@@ -1914,7 +1914,7 @@ namespace CalvaNix.Entities
 		{
 			// Every column starts at its type default: null strings and nullable dates, zero for
 			// numbers, DateTime.MinValue for required dates. The entity state starts at
-			// default(EntityState).
+			// Added.
 			this._entityData = new DZ_LLJG_MSZMEntityData();
 		}
 
@@ -2484,7 +2484,7 @@ namespace CalvaNix.Entities
 			/// <summary>
 			///  Field to hold the entity state value.
 			/// </summary>
-			private EntityState _cachedEntityState;
+			private EntityState _cachedEntityState = EntityState.Added;
 
 			/// <remarks>
 			/// This corresponds to the value of the <c>id</c> column.

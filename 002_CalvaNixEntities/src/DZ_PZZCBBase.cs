@@ -91,7 +91,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public DZ_PZZCBBase()
 		{
-			// The holder starts with EntityState Unknown and _original stays null until the first
+			// The holder starts with EntityState Added and _original stays null until the first
 			// setter call, so a record built this way reports no changes until a value is set.
 			entity = new DZ_PZZCBEntityData();			
 		}
@@ -1643,10 +1643,10 @@ namespace CalvaNix.Entities
         , ICloneableEx  
     	{
     		/// <summary>
-    		/// A new holder starts as Unknown, and Clone does not copy this field, so every
-    		/// snapshot and backup also starts as Unknown.
+    		/// A new holder starts as Added, and Clone does not copy this field, so every
+    		/// snapshot and backup also starts as Added.
     		/// </summary>
-    		private EntityState _entityState = EntityState.Unknown;
+    		private EntityState _entityState = EntityState.Added;
     		/// <summary>
     		/// Public fields named after the table columns; the entity's properties map their own
     		/// names onto these.
@@ -1755,10 +1755,10 @@ namespace CalvaNix.Entities
      		#region EntityState
      		[System.ComponentModel.Browsable(false)]
      		public EntityState EntityState{
-     			// Plain storage; whether a state is valid is decided by the entity's setters,
-     			// CancelChanges and AcceptChanges, not here.
+     			// Plain storage, but a new (Added) record stays Added when a setter marks it Changed;
+     			// otherwise the entity's setters, CancelChanges and AcceptChanges decide.
      			get { return _entityState; } 
-     			set { _entityState = value; } 
+     			set { if (_entityState != EntityState.Added || value != EntityState.Changed) _entityState = value; } 
      		}
      		#endregion EntityState
     	}

@@ -60,7 +60,7 @@ namespace CalvaNix.Entities
 			/// this object also holds the state; the outer EntityState property reads and writes
 			/// this field.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 
 			/// <summary>
 			/// 主键

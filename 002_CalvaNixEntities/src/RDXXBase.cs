@@ -2401,7 +2401,7 @@ namespace CalvaNix.Entities
 			/// The entity state is stored with the field values rather than on the entity, so every
 			/// clone and snapshot carries its own copy of it.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 
 			/// <summary>id</summary>
 			public string id;

@@ -3544,7 +3544,7 @@ namespace CalvaNix.Entities
 		    /// <summary>
 		    /// Backing store for EntityState, which the owning entity forwards to.
 		    /// </summary>
-		    private EntityState _entityState;
+		    private EntityState _entityState = EntityState.Added;
 			
 		    public string syscfg_ID;
             /// <summary>

@@ -43,9 +43,9 @@ namespace CalvaNix.Entities
 			/// <summary>
 			/// The row state lives in the data object rather than on the entity, so replacing the
 			/// data object in CancelEdit or CancelChanges also replaces the state; a fresh data
-			/// object starts Unchanged.
+			/// object starts Added.
 			/// </summary>
-			private EntityState _entityState = EntityState.Unchanged;
+			private EntityState _entityState = EntityState.Added;
 			
 			///<summary>
 			/// Child member for the column backing field
@@ -871,8 +871,8 @@ namespace CalvaNix.Entities
 			this.DisableChangedEvent = true;
 			// The data object is replaced with a clone of the baseline, which restores every
 			// column at once without the setters, so no column events fire. AcceptChanges stored
-			// the baseline as Unchanged, and a new entity's baseline also starts Unchanged, so the
-			// entity returns to Unchanged too. Cloning keeps later edits from reaching the
+			// the baseline as Unchanged, and a new entity's baseline starts Added, so the entity
+			// returns to the state it had then. Cloning keeps later edits from reaching the
 			// baseline.
 			this.USRChanged = (USREntityData)this.USROriginal.Clone();
 			this.DisableChangedEvent = false;

@@ -2329,7 +2329,7 @@ namespace CalvaNix.Entities
 		protected internal class WM_DZ_CKZNXZMEntityData : ICloneable, ICloneableEx
 		{
 			#region Private Members
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			#endregion
 			
 			#region Fields

@@ -38,7 +38,7 @@ namespace CalvaNix.Entities
 			/// of _original or _backup also swaps the state that the entity's EntityState property
 			/// reports.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			
 			/// <summary>
 			/// These are public fields rather than properties. The entity's properties,
@@ -222,12 +222,12 @@ namespace CalvaNix.Entities
 			/// <summary>
 			/// Gets or sets the entity state.
 			/// </summary>
-			/// <value>The state of the entity.</value>
+			/// <value>The state of the entity; a new (Added) record stays Added when a setter marks it Changed.</value>
 			[Browsable(false)]
 			public EntityState EntityState
 			{
 				get { return _entityState; }
-				set { _entityState = value; }
+				set { if (_entityState != EntityState.Added || value != EntityState.Changed) _entityState = value; }
 			}
 			#endregion EntityState
 		}

@@ -341,7 +341,7 @@ namespace CalvaNix.Entities
 			/// CancelChanges does) therefore replaces the state too, and cloning _data into
 			/// _original also snapshots it.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			public System.String id;
 			/// <summary>
 			/// Originalid starts as null. It is not listed in TableColumns, not checked by

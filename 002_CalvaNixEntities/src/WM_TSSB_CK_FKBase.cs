@@ -2554,7 +2554,7 @@ namespace CalvaNix.Entities
             /// Each snapshot keeps its own EntityState; the outer EntityState property decides
             /// which snapshots a new state is written to.
             /// </summary>
-            private EntityState _state;
+            private EntityState _state = EntityState.Added;
             public System.String id;
             public System.String Originalid;
             public System.Int64 adder;

@@ -126,7 +126,7 @@ namespace CalvaNix.Entities
 			/// result, every clone carries it, and CancelEdit and CancelChanges restore it together
 			/// with the column values.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 	
 			#region ICloneable Members
 			

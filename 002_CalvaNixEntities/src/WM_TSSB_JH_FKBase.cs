@@ -129,10 +129,10 @@ namespace CalvaNix.Entities
 			}
 			
 			/// <summary>
-			/// Every new data object starts as Unchanged, including the one the full constructor
+			/// Every new data object starts as Added, including the one the full constructor
 			/// fills, because none of the constructor's assignments touch this field.
 			/// </summary>
-			private EntityState _entityState = EntityState.Unchanged;
+			private EntityState _entityState = EntityState.Added;
 			/// <summary>
 			/// id is the key column: the id property marks it as primary key with length 40, and
 			/// writes to it go through change notification.

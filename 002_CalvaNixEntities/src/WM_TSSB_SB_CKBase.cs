@@ -43,7 +43,7 @@ namespace CalvaNix.Entities
 			/// object also restores the state. Clone below does not copy this field, so every
 			/// caller that clones sets EntityState on the result itself.
 			/// </summary>
-			private EntityState entityState;
+			private EntityState entityState = EntityState.Added;
 			
 			/// <summary>
 			/// The primary key value. Its property marks it as key, not identity and not nullable,

@@ -2992,7 +2992,7 @@ namespace CalvaNix.Entities
 			/// Backing field for EntityState; the entity's EntityState setter writes it alongside
 			/// the base class value.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			
 			#region EntityState
 

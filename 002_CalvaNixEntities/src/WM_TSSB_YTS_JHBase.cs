@@ -1711,9 +1711,9 @@ namespace CalvaNix.Entities
 			#region Private Members
 			
 			/// <summary>
-			/// Every new or memberwise-cloned holder carries its own state, starting at Unchanged.
+			/// Every new or memberwise-cloned holder carries its own state, starting at Added.
 			/// </summary>
-			private EntityState _entityState = EntityState.Unchanged;
+			private EntityState _entityState = EntityState.Added;
 			
 			#endregion Private Members
 			

@@ -84,7 +84,7 @@ namespace CalvaNix.Entities
 			/// holder in BeginEdit, CancelEdit, CancelChanges and AcceptChanges carries the state
 			/// along with the values.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			
 			///<summary>
 			/// Gets or sets the entity state.

@@ -51,6 +51,8 @@ namespace CalvaNix.Entities
 		public XX_FPCODEBase()
 		{
 			this.AcceptChanges();
+			// The accepted values are the baseline; the record itself is new until stored.
+			this.EntityState = EntityState.Added;
 		}
 		
 	
@@ -2407,7 +2409,7 @@ namespace CalvaNix.Entities
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	protected internal class XX_FPCODEEntityData : ICloneable, ICloneableEx
 	{
-		private EntityState _entityState;
+		private EntityState _entityState = EntityState.Added;
 		public string fpcode_ID;
 		public string Originalfpcode_ID;
 		public string fp_no;

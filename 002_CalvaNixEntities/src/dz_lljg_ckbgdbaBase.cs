@@ -2176,7 +2176,7 @@ namespace CalvaNix.Entities
 			/// <summary>
 			/// Kept with the values, so cloning a snapshot also copies the entity state.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			
 			/// <summary>
 			/// Public fields let the entity read and write values without notifications; only the

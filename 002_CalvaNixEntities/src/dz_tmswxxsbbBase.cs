@@ -1721,9 +1721,9 @@ namespace CalvaNix.Entities
 
 
 		/// <summary>
-		/// Starts at the enum's zero value, and only the EntityState setter changes it.
+		/// Starts Added, and only the EntityState setter changes it.
 		/// </summary>
-		private EntityState _entityState;
+		private EntityState _entityState = EntityState.Added;
 		#endregion EntityState
 	}	
 	#endregion

@@ -2011,7 +2011,7 @@ namespace CalvaNix.Entities
 			/// Backing store for EntityState, kept inside the data object so that it travels with
 			/// the column values.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 			public string id;
 			/// <summary>
 			/// Holds the id to compare against in IsPropertyChanged. Clone copies it, but otherwise

@@ -14,7 +14,7 @@ namespace CalvaNix.Entities
 	/// </summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class t_memo : t_memoBase
+	public class t_memo : t_memoBase, IDeepLoadable<t_memo>
 	{
 		
 		#region Constructors		

@@ -1230,7 +1230,7 @@ namespace CalvaNix.Entities
 			/// <summary>
 			/// Tells whether the object was modified or not.
 			/// </summary>
-			private EntityState _entityState;
+			private EntityState _entityState = EntityState.Added;
 
 			#endregion
 

@@ -1990,7 +1990,7 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-				// The state lives inside CurrentData: it starts as Unchanged from that class's
+				// The state lives inside CurrentData: it starts as Added from that class's
 				// field initializer, DeepCopy serializes it, and CurrentData's MemberwiseClone
 				// would copy it.
 				return this.CurrentData.EntityState;
@@ -2142,10 +2142,10 @@ namespace CalvaNix.Entities
 		{
 			#region Variable Declarations
 			/// <summary>
-			/// Starts as Unchanged, so every newly constructed entity data reports Unchanged until
+			/// Starts as Added, so every newly constructed entity data reports Added until
 			/// EntityState is assigned.
 			/// </summary>
-			private EntityState _entityState = EntityState.Unchanged;
+			private EntityState _entityState = EntityState.Added;
 			/// <summary>
 			/// 名为“id”的实体主键。
 			/// </summary>

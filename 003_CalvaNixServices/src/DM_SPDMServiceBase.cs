@@ -623,9 +623,9 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override DM_SPDM Save(DM_SPDM entity)
 		{
-			// Save and Update(DM_SPDM) share the same path: the same entity comes back when Update
-			// returns true, and null when it returns false or an error was logged.
-			if (Update(entity))
+			// A new record is inserted, any other goes to Update(DM_SPDM): the same entity comes back
+			// when the call returns true, and null when it returns false or an error was logged.
+			if (entity.IsNew ? Insert(entity) : Update(entity))
 				return entity;
 			else
 				return null;

@@ -139,9 +139,9 @@ namespace CalvaNix.Services
 		/// <returns>An int value of total records for query.</returns>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The out count and the return value both come from this one assignment, so
-			// GetTotalItems(anyClause, out n) returns -1 with n also -1.
-			totalCount = -1;
+			// The out count and the return value both come from the provider's count of the rows
+			// matching the where clause.
+			CalvaNix.Data.DataRepository.DZ_LLJG_MSZMProvider.GetTotalItems(whereClause, out totalCount);
 			// The (int) cast leaves the value unchanged because totalCount is already an int.
 			return (int) totalCount;
 		}

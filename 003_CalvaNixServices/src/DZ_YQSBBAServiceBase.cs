@@ -562,8 +562,11 @@ namespace CalvaNix.Services
             using (TransactionScope transScope = new TransactionScope())
             {
                 // Save goes to the provider and not to Insert or Update, so saving a new entity
-                // here does not start the control flow or work card steps.
-                return DataRepository.DZ_YQSBBAProvider.Save(entity);
+                // here does not start the control flow or work card steps. The scope is completed
+                // once the provider has saved, so the save is committed.
+                DZ_YQSBBA saved = DataRepository.DZ_YQSBBAProvider.Save(entity);
+                transScope.Complete();
+                return saved;
             }
 		}
 		

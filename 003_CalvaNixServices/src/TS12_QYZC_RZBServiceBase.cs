@@ -700,12 +700,15 @@ namespace CalvaNix.Services
 			if (!CanDeepSave(entity, "TS12_QYZC_RZB", deepSaveType, childTypes))
 				return false;
 
+			// The entity itself is saved first.
+			Save(entity);
+
             // CalvaNix.Entities.TS12_QYZC_RZB_NW_Select_Result objects
             if (entity.TS12_QYZC_RZB_NW_Select_ResultCollection != null && CanDeepSave(entity.TS12_QYZC_RZB_NW_Select_ResultCollection, "TS12_QYZC_RZB_NW_Select_Result[]", deepSaveType, childTypes))
                 result = DataRepository.TS12_QYZC_RZBProvider.Save(entity.TS12_QYZC_RZB_NW_Select_ResultCollection) != null && result ; 
 
 			// This is false only when CanDeepSave refused the entity or the result provider's Save
-			// returned false; the only write this method makes is the child result collection.
+			// returned false; the writes are the entity and the child result collection.
 			return result;
 		}
 		

@@ -225,11 +225,11 @@ namespace CalvaNix.Services
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
-			// The where clause is ignored, so the count is 0 for any condition.
-			totalCount = 0;
+			// The provider counts the rows matching the where clause.
+			CalvaNix.Data.DataRepository.USRProvider.GetTotalItems(whereClause, out totalCount);
 			
 			// The returned value is the same variable just written to the out parameter, so both
-			// always hold 0 and agree.
+			// agree.
 			return totalCount;
 		}
 		

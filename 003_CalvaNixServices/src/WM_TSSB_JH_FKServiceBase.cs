@@ -411,6 +411,7 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public override WM_TSSB_JH_FK Save(WM_TSSB_JH_FK entity)
         {
+			base.Save(entity);
 			base.OnSaved(entity);
 			return entity;
 			

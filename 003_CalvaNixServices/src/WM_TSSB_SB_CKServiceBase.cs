@@ -787,9 +787,9 @@ namespace CalvaNix.Services
 			#endregion Security Check
 
 			#region Use JsProperty Bind
-			// The boolean from UpdateWM_TSSB_SB_CK decides whether the cache is refreshed and
-			// OnUpdated is raised. On false, neither happens.
-			if (DataRepository.WM_TSSB_SB_CKProvider.Update(entity))
+			// A new record is inserted, any other updated. The boolean decides whether the cache
+			// is refreshed and OnUpdated is raised. On false, neither happens.
+			if (entity.IsNew ? DataRepository.WM_TSSB_SB_CKProvider.Insert(entity) : DataRepository.WM_TSSB_SB_CKProvider.Update(entity))
 			{
 				UpdateCache(entity);
 				this.OnUpdated(entity);

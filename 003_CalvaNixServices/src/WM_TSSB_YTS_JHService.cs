@@ -580,10 +580,9 @@ namespace CalvaNix.Services
 			    SecurityContext.CheckNeedPermission(typeof(WM_TSSB_YTS_JH),Privilege.Change);
 			}
 			
-			// A null or empty Id marks a record that has not been stored yet. Example: an entity
-			// built by CreateWM_TSSB_YTS_JH with a null Id is inserted, while one with a non-empty
-			// Id is updated.
-			if (string.IsNullOrEmpty(entity.id))
+			// A new record, or one with a null or empty Id, has not been stored yet and is
+			// inserted; a stored one is updated.
+			if (entity.IsNew || string.IsNullOrEmpty(entity.id))
 			{
 				// If Insert returns false, control does not return here but falls through to
 				// Update with the same entity.

@@ -932,14 +932,16 @@ namespace CalvaNix.Services
 			// returns or throws.
 			using(TransactionManager transactionManager = CreateTransaction())
 			{
-				// The provider's bool result is returned from inside the using block. No Commit
-				// call is made in this method before the manager is disposed.
-				return DataRepository.XX_CKBGDProvider.DeepSave(
+				// Commit runs only after the provider call returns without throwing; the provider's
+				// bool result is returned.
+				bool retval = DataRepository.XX_CKBGDProvider.DeepSave(
 					transactionManager, 
 					entity, 
 					deepSaveType, 
 					childTypes
 				);
+				transactionManager.Commit();
+				return retval;
 			}
 		}
 		

@@ -496,7 +496,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public override dz_lljg_ckbgdba Save(dz_lljg_ckbgdba entity)
 		{
-			return entity;
+			return base.Save(entity);
 		}
 
 		/// <summary>

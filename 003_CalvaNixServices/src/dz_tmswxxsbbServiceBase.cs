@@ -159,9 +159,9 @@ namespace CalvaNix.Services
 		/// <param name="totalCount">The total rows in the specified table.</param>
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{		
-			// The out parameter and the return value are the same variable, so both always carry 0
-			// whatever whereClause is passed.
-			totalCount = 0;
+			// The out parameter and the return value are the same variable, so both carry the
+			// provider's count of the rows matching whereClause.
+			CalvaNix.Data.DataRepository.dz_tmswxxsbbProvider.GetTotalItems(whereClause, out totalCount);
 			// Returning totalCount after setting it keeps the return value and the out value
 			// equal. A caller may read either one.
 			return totalCount;

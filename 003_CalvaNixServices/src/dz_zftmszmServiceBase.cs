@@ -490,11 +490,11 @@ namespace CalvaNix.Services
 		public override dz_zftmszm Save(dz_zftmszm entity)
 		{
 			
-			// Only Update is called, so Save acts as an update, raises OnUpdated, and on success
-			// returns the same entity instance it was given.
-			if (this.Update(entity) == true) return entity;
+			// A new record is inserted, any other updated (raising OnUpdated); on success the
+			// same entity instance it was given comes back.
+			if ((entity.IsNew ? this.Insert(entity) : this.Update(entity)) == true) return entity;
 
-			// A false from Update becomes a null return, so callers test Save's result for null
+			// A false from Insert or Update becomes a null return, so callers test Save's result for null
 			// rather than for a bool.
 			return null;
 		}

@@ -392,9 +392,9 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override fpSpdy Save(fpSpdy entity) 
 		{ 
-			// The bool from Update is ignored, so Save gives no success signal; only an exception
-			// shows failure.
-			Update(entity); 
+			// A new record is inserted, any other updated. The bool is ignored, so Save gives no
+			// success signal; only an exception shows failure.
+			if (entity.IsNew) Insert(entity); else Update(entity); 
 			return entity; 
 		}
 

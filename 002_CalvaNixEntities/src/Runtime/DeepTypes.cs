@@ -1,13 +1,24 @@
 /*
  * The session that remembers which parts of an object graph a deep load or save has already
  * visited, so a cycle in the graph ends the walk. (The deep load/save options are the data
- * layer's: CalvaNix.Data.DeepLoadType / DeepSaveType.)
+ * layer's: CalvaNix.Data.DeepLoadType / DeepSaveType.) Also the deep-load interfaces that a
+ * service may require of an entity or list before it deep loads or saves it.
  */
 using System;
 using System.Collections.Generic;
 
 namespace CalvaNix.Entities
 {
+	/// <summary>An entity that can be deep loaded and saved through its service (t_memo's service requires it).</summary>
+	public interface IDeepLoadable<T>
+	{
+	}
+
+	/// <summary>A list that can be deep loaded and saved through the service: every TList, whatever its key type.</summary>
+	public interface IDeepLoadableCollection<T, in K>
+	{
+	}
+
 	/// <summary>
 	/// Remembers the keys ("entity key|property") a deep load or save has already handled.
 	/// </summary>

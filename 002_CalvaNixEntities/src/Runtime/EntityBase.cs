@@ -194,6 +194,8 @@ namespace CalvaNix.Entities
 		public delegate void CancelAddNewEventHandler(object sender = null, EventArgs e = null);
 
 		protected EntityState _entityState = EntityState.Added;
+		/// <summary>Set once the entity has been accepted (stored or read back).</summary>
+		bool _accepted;
 		protected string _entityTrackingKey;
 		[NonSerialized]
 		protected object _parentCollection;
@@ -317,6 +319,7 @@ namespace CalvaNix.Entities
 			_snapshot = null;
 			EntityState = EntityState.Unchanged;
 			_isDirty = false;
+			_accepted = true;
 		}
 
 		/// <summary>Undoes the changes since the last AcceptChanges.</summary>
@@ -329,7 +332,8 @@ namespace CalvaNix.Entities
 		protected void CancelCore()
 		{
 			CancelData();
-			if (EntityState == EntityState.Deleted || EntityState == EntityState.Changed)
+			// A table's snapshot taken before its first accept holds Added; an accepted entity is stored.
+			if (EntityState == EntityState.Deleted || EntityState == EntityState.Changed || (_accepted && EntityState == EntityState.Added))
 				EntityState = EntityState.Unchanged;
 			_isDirty = false;
 		}

@@ -14,7 +14,7 @@ namespace CalvaNix.Entities
 	/// A bindable list of entities of one type.
 	/// </summary>
 	[Serializable]
-	public class TList<T> : BindingList<T>
+	public class TList<T> : BindingList<T>, IDeepLoadableCollection<T, object>
 	{
 		private List<T> _deletedItems = new List<T>();
 

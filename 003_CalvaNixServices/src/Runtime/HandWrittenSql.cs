@@ -2,7 +2,8 @@
  * What the services that write their own SQL (t_memo) call beside their provider: the Database
  * (db), the default row order of their paged SELECTs (_orderBy), entity tracking switches, the
  * row readers of the table's provider core in the (reader, entity) forms they use, the logging of
- * a failed batch (LoggingService) and the deep-load interfaces they cast to.
+ * a failed batch (LoggingService) and deep load/save through the deep-load interfaces they cast
+ * to (002 Runtime/DeepTypes.cs).
  */
 using System;
 using System.Data;
@@ -54,19 +55,6 @@ namespace CalvaNix.Services
 		{
 			return Provider.DeepSave((TList<Entity>)entityCollection, deepSaveType, childTypes);
 		}
-	}
-
-	/// <summary>
-	/// An entity that can be deep loaded through the service. No entity of this program implements
-	/// it, so a service that requires it (t_memo's DeepLoad) refuses the entity with its ArgumentException.
-	/// </summary>
-	public interface IDeepLoadable<T>
-	{
-	}
-
-	/// <summary>A list that can be deep loaded through the service (implemented by no list here, as IDeepLoadable).</summary>
-	public interface IDeepLoadableCollection<T, K>
-	{
 	}
 
 	/// <summary>Whether entities read are tracked.</summary>

@@ -349,7 +349,8 @@ namespace CalvaNix.Data.Bases
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Security", "CA2100:Review SQL queries for security vulnerabilities")]
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.DM_SPDM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// no property collections were found to save
+			// the entity itself is saved; no property collections were found to save
+			Save(transactionManager, entity);
 			return true;
 		}
 		

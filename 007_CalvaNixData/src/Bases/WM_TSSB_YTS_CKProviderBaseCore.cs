@@ -652,8 +652,9 @@ namespace CalvaNix.Data.Bases
 			if (entity == null)
 				return false;
 
-			// Any non-null entity reports success without writing anything, since no child
-			// collections are saved and the other arguments are not used.
+			// Any non-null entity is saved itself; no child collections are saved and the other
+			// arguments are not used.
+			Save(transactionManager, entity);
 			return true;
 		}
 		#endregion

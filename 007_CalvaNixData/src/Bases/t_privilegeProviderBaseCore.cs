@@ -498,8 +498,8 @@ namespace CalvaNix.Data.Bases
 
 			#endregion
 		
-			// Always reports success without writing anything: no related entities are listed to
-			// save, and the entity itself is not persisted by this method.
+			// The entity itself is saved; no related entities are listed to save.
+			Save(transactionManager, entity);
 			return true;
 		}
 			#endregion

@@ -15,15 +15,14 @@ namespace CalvaNix.Tests.Services
 	public class ServiceRoundTripTests
 	{
 		/// <summary>
-		/// Every concrete service of a table, found in the services assembly; but WM_TSSB_SB_CK,
-		/// whose entity's AcceptChanges overflows the stack (it would end the whole test run), and
-		/// dz_wtckhwzm, whose reads an allowed-reads quota refuses (test below).
+		/// Every concrete service of a table, found in the services assembly; but dz_wtckhwzm,
+		/// whose reads an allowed-reads quota refuses (test below).
 		/// </summary>
 		public static IEnumerable<object[]> Services()
 		{
 			return typeof(ServiceBase<,>).Assembly.GetTypes()
 				.Where(t => !t.IsAbstract && t.IsClass && t.GetConstructor(Type.EmptyTypes) != null && BaseOf(t) != null)
-				.Where(t => BaseOf(t).GetGenericArguments()[0] != typeof(WM_TSSB_SB_CK) && BaseOf(t).GetGenericArguments()[0] != typeof(dz_wtckhwzm))
+				.Where(t => BaseOf(t).GetGenericArguments()[0] != typeof(dz_wtckhwzm))
 				.GroupBy(t => BaseOf(t).GetGenericArguments()[0])
 				.Select(g => new object[] { g.OrderBy(t => t.Name.EndsWith("ServiceBase") ? 1 : 0).First().Name });
 		}
@@ -54,11 +53,59 @@ namespace CalvaNix.Tests.Services
 			}
 		}
 
-		private static void RoundTrip<E, K>(ServiceBase<E, K> service) where E : IEntityId<K>, new() where K : IEntityKey, new()
+		/// <summary>
+		/// Two records, one saved new and one inserted, are read back, counted, updated (by Save and
+		/// by Update), deep-saved, deep-loaded and deleted; each call as the service's own class binds it.
+		/// </summary>
+		private static void RoundTrip<E, K>(ServiceBase<E, K> serviceBase) where E : IEntityId<K>, new() where K : IEntityKey, new()
 		{
-			E entity = new E();
+			dynamic service = serviceBase;
 			PropertyInfo[] fields = typeof(E).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true).Length > 0).ToArray();
 			PropertyInfo key = fields.First(p => ((DataObjectFieldAttribute)p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true)[0]).PrimaryKey);
+			PropertyInfo changed = fields.FirstOrDefault(p => p != key && p.PropertyType == typeof(string));
+			int before, count;
+			service.GetTotalItems(string.Empty, out before);
+
+			E saved = NewRecord<E>(fields, key, 0), inserted = NewRecord<E>(fields, key, 1);
+			service.Save(saved);
+			Assert.True((bool)service.Insert(inserted));
+			Assert.Equal(before + 2, (int)service.GetTotalItems(string.Empty, out count));
+			Assert.Equal(before + 2, count);
+
+			foreach (E entity in new[] { saved, inserted })
+			{
+				object keyValue = key.GetValue(entity, null);
+				E stored = service.Get((K)entity.EntityId);
+				Assert.NotNull(stored);
+				Assert.Equal(keyValue, key.GetValue(stored, null));
+				Assert.Contains((IEnumerable<E>)service.GetPaged(null, null, 0, 1000, out count), e => keyValue.Equals(key.GetValue(e, null)));
+				Assert.Contains((IEnumerable<E>)service.Find(string.Empty, 0, 1000, out count), e => keyValue.Equals(key.GetValue(e, null)));
+
+				if (changed != null)
+				{
+					changed.SetValue(stored, "changed", null);
+					if (ReferenceEquals(entity, saved)) service.Save(stored);
+					else Assert.True((bool)service.Update(stored));
+					stored = service.Get((K)stored.EntityId);
+					Assert.Equal("changed", changed.GetValue(stored, null));
+
+					changed.SetValue(stored, "deep", null);
+					Assert.True((bool)service.DeepSave(stored));
+					Assert.Equal("deep", changed.GetValue(service.Get((K)stored.EntityId), null));
+				}
+				service.DeepLoad(stored);
+
+				Assert.True((bool)service.Delete(stored));
+				// Gone: no record, or (t_memo's hand-written Get) an empty one without the key.
+				E gone = service.Get((K)stored.EntityId);
+				Assert.True(gone == null || !keyValue.Equals(key.GetValue(gone, null)));
+			}
+			Assert.Equal(before, (int)service.GetTotalItems(string.Empty, out count));
+		}
+
+		private static E NewRecord<E>(PropertyInfo[] fields, PropertyInfo key, int n) where E : new()
+		{
+			E entity = new E();
 			foreach (PropertyInfo p in fields)
 			{
 				Type type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
@@ -66,33 +113,9 @@ namespace CalvaNix.Tests.Services
 				else if (type == typeof(DateTime)) p.SetValue(entity, new DateTime(2020, 1, 2), null);
 				else if (type.IsValueType) p.SetValue(entity, Convert.ChangeType(0, type), null);
 			}
-			string id = Guid.NewGuid().ToString("N").Substring(0, 12);
-			if (key.PropertyType == typeof(string)) key.SetValue(entity, id, null);
-			else key.SetValue(entity, Convert.ChangeType(DateTime.Now.Ticks % 100000000, key.PropertyType), null);
-			object keyValue = key.GetValue(entity, null);
-
-			Assert.True(service.Insert(entity));
-			E stored = service.Get(entity.EntityId);
-			Assert.NotNull(stored);
-			Assert.Equal(keyValue, key.GetValue(stored, null));
-
-			int count;
-			Assert.Contains(service.GetPaged(null, null, 0, 100, out count), e => keyValue.Equals(key.GetValue(e, null)));
-			Assert.True(count >= 1);
-			Assert.Contains(service.Find(string.Empty, 0, 100, out count), e => keyValue.Equals(key.GetValue(e, null)));
-
-			PropertyInfo changed = fields.FirstOrDefault(p => p != key && p.PropertyType == typeof(string));
-			if (changed != null)
-			{
-				changed.SetValue(stored, "changed", null);
-				Assert.True(service.Update(stored));
-				Assert.Equal("changed", changed.GetValue(service.Get(stored.EntityId), null));
-			}
-
-			Assert.True(service.Delete(stored));
-			// Gone: no record, or (t_memo's hand-written Get) an empty one without the key.
-			E gone = service.Get(stored.EntityId);
-			Assert.True(gone == null || !keyValue.Equals(key.GetValue(gone, null)));
+			if (key.PropertyType == typeof(string)) key.SetValue(entity, Guid.NewGuid().ToString("N").Substring(0, 12), null);
+			else key.SetValue(entity, Convert.ChangeType(DateTime.Now.Ticks % 100000000 + n, key.PropertyType), null);
+			return entity;
 		}
 
 		[Fact]
