@@ -193,13 +193,8 @@ namespace CalvaNix.Data. Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.TList<WM_TSSB_JH_FK> GetByhgqydmsbnypcglhsbxh(System.String _hgqydm, System.String _sbny, System.String _pc, System.String _glh, System.String _sbxh, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be assigned on every path, and 0 is the value
-			// reported. A pager that derives its page count from this gets zero pages: with count
-			// 0 and pageLength 10, 0 divided by 10 is 0 pages.
-			count = 0;
-			// The null collection comes back together with count 0. Callers must handle null, not
-			// just an empty list, even after reading a zero count.
-			return null;
+			// The lookup without a transaction: the matching rows of the page and the number of all.
+			return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 
 		#endregion

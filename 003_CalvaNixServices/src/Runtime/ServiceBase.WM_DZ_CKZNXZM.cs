@@ -56,7 +56,8 @@ namespace CalvaNix.Services
 
 		/// <summary>
 		/// Conditions, order and paging for one read of the table; ExecuteReader runs them on the
-		/// table's provider and keeps the count of all matching rows in TotalRecords.
+		/// table's provider, keeps the count of all matching rows in TotalRecords and clears them,
+		/// so the next read of the service starts from no conditions.
 		/// </summary>
 		protected class ServiceQuery
 		{
@@ -130,6 +131,7 @@ namespace CalvaNix.Services
 				int total;
 				TList<Entity> rows = _service.Provider.Find(_service.CurrentTransaction, new DynamicParameterCollection(where, _keys), _orderBy, Start, PageLength, out total);
 				TotalRecords = total;
+				Reset();
 				return rows;
 			}
 		}

@@ -127,14 +127,8 @@ namespace CalvaNix.Data.Bases
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CalvaNix.Entities.RDXX GetByid(System.String _id, Int32 start, Int32 pageLength, out Int32 count)
 		{
-			// The out parameter must be assigned before the method returns, and it is always set
-			// to zero here. A caller that derives a page count from it, for example count divided
-			// by a pageLength of 10, gets zero pages.
-			count = 0;
-			// The pair returned to the caller is always a null entity with a total count of 0.
-			// This overload has no transaction manager, so it never calls the abstract overload
-			// that takes one.
-			return null;
+			// The lookup without a transaction: the record with the id (or null) and the count.
+			return GetByid(null, _id, start, pageLength, out count);
 		}
 
 		/// <summary>

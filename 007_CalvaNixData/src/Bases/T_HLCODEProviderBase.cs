@@ -20,7 +20,7 @@ namespace CalvaNix.Data.Bases
 	public abstract class T_HLCODEProviderBase : T_HLCODEProviderBaseCore
 	{
 		/// <summary>
-		/// Gets the lesson codes that need to be updated.
+		/// Gets the exchange rates (hl) that still need to be filled in.
 		/// </summary>
 		/// <returns>A <see cref="DataTable"/> with the matching rows.</returns>
 		public abstract DataTable GetNeedUpdateHl();

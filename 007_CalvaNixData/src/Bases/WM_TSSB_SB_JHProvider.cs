@@ -162,11 +162,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.WM_TSSB_SB_JH objects.</returns>
         public CalvaNix.Entities.TList<CalvaNix.Entities.WM_TSSB_SB_JH> GetByhgqydmsbnypcglhsbxh(string _hgqydm, string _sbny, string _pc, string _glh, string _sbxh, int start, int pageLength, out int count)
 		{
-			// C# requires an out parameter to be definitely assigned on every path before the
-			// method returns, so count must receive a value here even though no query result is
-			// produced.
-			count = -1;
-            return null;
+			// The lookup without a transaction: the matching rows of the page and the number of all.
+            return GetByhgqydmsbnypcglhsbxh(null, _hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -250,10 +247,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns an instance of the <see cref="CalvaNix.Entities.WM_TSSB_SB_JH"/> class.</returns>
         public CalvaNix.Entities.WM_TSSB_SB_JH GetByid(string _id, int start, int pageLength, out int count)
 		{
-			// As in the five-column overload, the out parameter count must be assigned before
-			// returning or the method will not compile.
-			count = -1;
-            return null;
+			// As in the five-column overload, the lookup without a transaction.
+            return GetByid(null, _id, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -142,12 +142,8 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns a typed collection of CalvaNix.Entities.dz_ckhwlwfqtmssm objects.</returns>
 		public dz_ckhwlwfqtmssm GetByid(string _id, int start, int pageLength, out int count)	
 		{
-			// C# requires the out parameter to be assigned before the method returns; zero pairs
-			// with the null result to report that no rows were counted.
-			count=0;
-			// Returns null after count is set, so a caller reading count always gets 0 from this
-			// overload whatever _id, start and pageLength were passed.
-			return null;
+			// The lookup without a transaction: the record with the id (or null) and the count.
+			return GetByid(null, _id, start, pageLength, out count);
 		} // end method
 
 		/// <summary>

@@ -3,14 +3,17 @@
  * lookups (GetBy<key>, GetBy<index>) and Delete by key columns through the shared column-driven code
  * of EntityProviderBase, and its custom methods where the given code says what they do (GetDataTable,
  * GetData, TransactionExecSql, BulkInsert run the SQL they are given) or their name and parameters
- * do (lookups by association number, month and batch; SplitData; deleting a bill with its lines),
- * over the table's columns with parameters. The rest had their SQL in the original database, which
- * is not part of the given code, and no caller reaches them; they throw NotImplementedException.
+ * do (lookups by association number, month and batch; SplitData; deleting a bill with its lines;
+ * the association-number and exchange-cost checks of a filing; new association numbers), over the
+ * program's tables with parameters. Those that need a column or table this program doesn't have
+ * (a business code, manufacturer declaration data) say so with NotSupportedException.
  * Written from the ProviderBase classes' abstract members.
  */
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using CalvaNix.Common;
 using CalvaNix.Entities;
 using CalvaNix.Data.Bases;
 
@@ -446,7 +449,8 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetNeedUpdateHl()
 		{
-			throw new NotImplementedException("T_HLCODEProvider.GetNeedUpdateHl: the given code holds no SQL for it.");
+			// The exchange rates still to be filled in: rows with no rate.
+			return SelectTable("SELECT * FROM T_HLCODE WHERE hl IS NULL OR hl = 0 ORDER BY sb_ym, bicode");
 		}
 	}
 
@@ -653,12 +657,20 @@ namespace CalvaNix.Data.SqlClient
 	{
 		public override bool CanBeBrokenUp(string dataStatus, string ympc)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.CanBeBrokenUp: the given code holds no SQL for it.");
+			// A month and batch (sbny || pc) can be broken up when it holds outgoing rows in the status.
+			return Convert.ToInt32(ExecuteScalar(null, Command("SELECT COUNT(*) FROM WM_TSSB_CK WHERE datastatus = @p0 AND sbny || pc = @p1", dataStatus, ympc))) > 0;
 		}
 
 		public override bool DelSbData(System.Collections.Generic.List<string> sbnypcList)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.DelSbData: the given code holds no SQL for it.");
+			// The filing data of the months and batches: outgoing and incoming rows and their summary.
+			string[] ympc = sbnypcList.ToArray();
+			return InTransaction(transactionManager =>
+			{
+				foreach (string table in new string[] { "WM_TSSB_CK", "WM_TSSB_JH", "WM_TSSB_HZB" })
+					ExecuteNonQuery(transactionManager, Command("DELETE FROM " + table + " WHERE sbny || pc IN " + InList(ympc.Length), ympc));
+				return true;
+			});
 		}
 
 		public override bool Delete(TransactionManager transactionManager, string _id)
@@ -693,7 +705,14 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetCktsYmPcData(int tssbStatus)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetCktsYmPcData: the given code holds no SQL for it.");
+			// The months and batches holding outgoing rows in the status: the table its TssbStatusEnum
+			// names, and where several statuses share that table, the rows carrying its letter.
+			TssbStatusEnumAttribute status = (TssbStatusEnumAttribute)Attribute.GetCustomAttribute(typeof(TssbStatus).GetField(((TssbStatus)tssbStatus).ToString()), typeof(TssbStatusEnumAttribute));
+			if (status == null)
+				throw new ArgumentException("The status " + (TssbStatus)tssbStatus + " names no declaration table.", "tssbStatus");
+			if (status.CkTable != "WM_TSSB_CK")
+				return SelectTable("SELECT DISTINCT sbny, pc FROM " + status.CkTable + " ORDER BY sbny, pc");
+			return SelectTable("SELECT DISTINCT sbny, pc FROM WM_TSSB_CK WHERE datastatus = @p0 ORDER BY sbny, pc", status.Letter);
 		}
 
 		public override DataTable GetCmcodeByBgd_no(string bgd_no)
@@ -713,7 +732,15 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetDataCheckResult(System.Collections.Generic.List<string> sbnypcList)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetDataCheckResult: the given code holds no SQL for it.");
+			// The rows of the months and batches whose association number (glh) has no counterpart
+			// in the other table in the same month and batch: outgoing without incoming and back.
+			string[] ympc = sbnypcList.ToArray();
+			string list = InList(ympc.Length);
+			return SelectTable("SELECT 'WM_TSSB_CK' AS tableName, c.id, c.sbny, c.pc, c.glh FROM WM_TSSB_CK c WHERE c.sbny || c.pc IN " + list
+				+ " AND NOT EXISTS (SELECT 1 FROM WM_TSSB_JH j WHERE j.glh = c.glh AND j.sbny = c.sbny AND j.pc = c.pc)"
+				+ " UNION ALL SELECT 'WM_TSSB_JH', j.id, j.sbny, j.pc, j.glh FROM WM_TSSB_JH j WHERE j.sbny || j.pc IN " + list
+				+ " AND NOT EXISTS (SELECT 1 FROM WM_TSSB_CK c WHERE c.glh = j.glh AND c.sbny = j.sbny AND c.pc = j.pc)"
+				+ " ORDER BY 3, 4, 5", ympc);
 		}
 
 		public override DataTable GetDataTable(string sql)
@@ -733,7 +760,19 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetHhcbCheckResult(System.Collections.Generic.List<string> sbnypcList, decimal HHCB_SX, decimal HHCB_XX)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetHhcbCheckResult: the given code holds no SQL for it.");
+			// The exchange cost of each association number of the months and batches: the incoming
+			// taxable amount (jsje) over the outgoing dollar FOB value (mylaj); the ones above
+			// HHCB_SX or below HHCB_XX.
+			List<object> values = new List<object>(sbnypcList);
+			string list = InList(values.Count);
+			values.Add((double)HHCB_SX);
+			values.Add((double)HHCB_XX);
+			return SelectTable("SELECT c.sbny, c.pc, c.glh, c.mylaj, j.jsje, j.jsje / c.mylaj AS hhcb FROM"
+				+ " (SELECT sbny, pc, glh, SUM(mylaj) AS mylaj FROM WM_TSSB_CK WHERE sbny || pc IN " + list + " GROUP BY sbny, pc, glh) c"
+				+ " INNER JOIN (SELECT sbny, pc, glh, SUM(jsje) AS jsje FROM WM_TSSB_JH WHERE sbny || pc IN " + list + " GROUP BY sbny, pc, glh) j"
+				+ " ON j.sbny = c.sbny AND j.pc = c.pc AND j.glh = c.glh"
+				+ " WHERE c.mylaj <> 0 AND (j.jsje / c.mylaj > @p" + (values.Count - 2) + " OR j.jsje / c.mylaj < @p" + (values.Count - 1) + ")"
+				+ " ORDER BY c.sbny, c.pc, c.glh", values.ToArray());
 		}
 
 		public override DataTable GetLdlpByYmpc(string[] sbympc)
@@ -743,7 +782,15 @@ namespace CalvaNix.Data.SqlClient
 
 		public override DataTable GetNewLdlp(string ympcbm)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.GetNewLdlp: the given code holds no SQL for it.");
+			// The next association number (glh, 15 characters) of a month, batch and department: the
+			// prefix and one more than the highest number after it in outgoing and incoming rows.
+			object max = ExecuteScalar(null, Command("SELECT MAX(CAST(substr(glh, length(@p0) + 1) AS INTEGER)) FROM"
+				+ " (SELECT glh FROM WM_TSSB_CK UNION SELECT glh FROM WM_TSSB_JH) WHERE substr(glh, 1, length(@p0)) = @p0 AND length(glh) = 15", ympcbm));
+			long next = (max == null || max == DBNull.Value ? 0 : Convert.ToInt64(max)) + 1;
+			DataTable table = new DataTable("WM_TSSB_CK");
+			table.Columns.Add("glh", typeof(string));
+			table.Rows.Add(ympcbm + next.ToString().PadLeft(Math.Max(15 - ympcbm.Length, 1), '0'));
+			return table;
 		}
 
 		public override DataTable GetSbPc(string dataStatus, string sbym)
@@ -768,12 +815,18 @@ namespace CalvaNix.Data.SqlClient
 
 		public override bool IsValidSbYmByLdlpno(string[] oldLdlp_no, string sb_ym)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.IsValidSbYmByLdlpno: the given code holds no SQL for it.");
+			// Valid when no outgoing or incoming row of the association numbers is filed after sb_ym.
+			List<object> values = new List<object>(oldLdlp_no);
+			string list = InList(values.Count);
+			values.Add(sb_ym);
+			return Convert.ToInt32(ExecuteScalar(null, Command("SELECT COUNT(*) FROM (SELECT glh, sbny FROM WM_TSSB_CK UNION ALL SELECT glh, sbny FROM WM_TSSB_JH)"
+				+ " WHERE glh IN " + list + " AND sbny > @p" + (values.Count - 1), values.ToArray()))) == 0;
 		}
 
 		public override bool IsValidSbYmBySbympc(string[] oldSbympc, string sb_ym)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.IsValidSbYmBySbympc: the given code holds no SQL for it.");
+			// Valid when no month and batch (sbny || pc) is of a month after sb_ym.
+			return Array.TrueForAll(oldSbympc, ympc => string.CompareOrdinal(ympc.Substring(0, Math.Min(6, ympc.Length)), sb_ym) <= 0);
 		}
 
 		/// <summary>
@@ -800,7 +853,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override int UpdateYwCode(string[] jhIdArr, string[] ckIdArr, string ywCode, string ywName)
 		{
-			throw new NotImplementedException("WM_TSSB_CKProvider.UpdateYwCode: the given code holds no SQL for it.");
+			throw new NotSupportedException("WM_TSSB_CKProvider.UpdateYwCode: WM_TSSB_JH and WM_TSSB_CK have no business code or name column.");
 		}
 
 		public override bool getCKJH(string[] sbnypc, out DataTable dtck, out DataTable dtjh)
@@ -1065,7 +1118,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetBgdDtBySC()
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdDtBySC: the given code holds no SQL for it.");
+			throw new NotSupportedException("XX_CKBGDProvider.GetBgdDtBySC: the program has no manufacturer (SC) declaration table; its declaration tables are the trading ones (WM_TSSB_*).");
 		}
 
 		public override System.Data.DataTable GetBgdJoinBgdSubList(System.String[] bgdArr)
@@ -1090,7 +1143,7 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetBgdYwCode(System.String bgd_no)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetBgdYwCode: the given code holds no SQL for it.");
+			throw new NotSupportedException("XX_CKBGDProvider.GetBgdYwCode: XX_CKBGD and XX_CKBGDSUB have no business code column.");
 		}
 
 		public override CalvaNix.Entities.XX_CKBGD GetBybgd_no(TransactionManager transactionManager, string _bgd_no, int start, int pageLength, out int count)
@@ -1100,12 +1153,13 @@ namespace CalvaNix.Data.SqlClient
 
 		public override System.Data.DataTable GetSCTssbDataByBgdNo(System.String bgd_no)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetSCTssbDataByBgdNo: the given code holds no SQL for it.");
+			throw new NotSupportedException("XX_CKBGDProvider.GetSCTssbDataByBgdNo: the program has no manufacturer (SC) declaration table; its declaration tables are the trading ones (WM_TSSB_*).");
 		}
 
 		public override System.Data.DataTable GetTssbDataByBgdNo(System.String bgd_no)
 		{
-			throw new NotImplementedException("XX_CKBGDProvider.GetTssbDataByBgdNo: the given code holds no SQL for it.");
+			// The outgoing declaration rows filed under the customs bill number (bgdh).
+			return SelectTable("SELECT * FROM WM_TSSB_CK WHERE bgdh = @p0 ORDER BY sbny, pc, sbxh", bgd_no);
 		}
 	}
 
@@ -1163,7 +1217,15 @@ namespace CalvaNix.Data.SqlClient
 
 		public override bool InsertTsjh(System.String tsjh_ID, System.String ldlp_no, System.String sz, System.String cpcode, System.String bmdm, System.String sb_ym, System.String sb_pc, System.String sb_no, System.String tsjgdm, System.String fp_dm, System.String zyfp_no, System.String fp_flag, System.String ghfns_no, System.DateTime kpdate, System.String cmcode, System.String cmname, System.String cmunit, System.Decimal qnt, System.Decimal amt, System.Decimal sl, System.Decimal zsl, System.Decimal se, System.Decimal tsl, System.Decimal ts_amt, System.String zysp_no, System.String tztslx, System.String tztslx_mc, System.String jldw, System.String AddUserID, System.String pzspmc, System.String Addtime, System.String pzjldw_mc, System.Decimal pzSl)
 		{
-			throw new NotImplementedException("XX_FPCODEProvider.InsertTsjh: the given code holds no SQL for it.");
+			// One incoming declaration row (WM_TSSB_JH) from an invoice: the invoice number is its
+			// voucher number (jhpzh), the goods code, name and unit its spdm, spmc and jldw_mc. The
+			// invoice code, product code, invoice flag, tax rate sl and tax receipt number have no
+			// column in WM_TSSB_JH and are not stored.
+			return ExecuteNonQuery(null, Command("INSERT INTO WM_TSSB_JH (id, glh, sz, bmdm, sbny, pc, sbxh, tsjgdm, jhpzh, gfnsrsbh, kprq, spdm, spmc, jldw_mc,"
+				+ " sl, jsje, zssl, zsse, tsl, ytse, tztslx, tztslx_mc, jldw, adder, pzspmc, addtime, pzjldw_mc, pzSl)"
+				+ " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27)",
+				tsjh_ID, ldlp_no, sz, bmdm, sb_ym, sb_pc, sb_no, tsjgdm, zyfp_no, ghfns_no, kpdate, cmcode, cmname, cmunit,
+				qnt, amt, zsl, se, tsl, ts_amt, tztslx, tztslx_mc, jldw, AddUserID, pzspmc, Addtime, pzjldw_mc, pzSl)) == 1;
 		}
 	}
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using CalvaNix.Common;
 using CalvaNix.Data;
 using CalvaNix.Entities;
 using Xunit;
@@ -34,6 +36,48 @@ namespace CalvaNix.Tests.Data
 			Assert.Contains(ck.Rows.Cast<DataRow>(), r => (string)r["id"] == id);
 			Assert.Equal("000009", DataRepository.WM_TSSB_CKProvider.GetSbxhByGlh(glh).Rows[0]["sbxh"]);
 			Assert.True(DataRepository.WM_TSSB_CKProvider.IsLdlpUsed(glh));
+		}
+
+		[Fact]
+		public void FilingBatchIsCheckedGivenANewAssociationNumberAndDeleted()
+		{
+			string sbny = "29" + new Random().Next(1000, 9999), ympc = sbny + "01", prefix = ympc + "0001", glh = prefix + "007", alone = prefix + "008";
+			List<string> batch = new List<string> { ympc };
+			var ck = DataRepository.WM_TSSB_CKProvider;
+			// glh: outgoing for 10 dollars and incoming for 80 (exchange cost 8); alone: no incoming row.
+			ck.Insert(new WM_TSSB_CK { id = Guid.NewGuid().ToString("N"), sbny = sbny, pc = "01", glh = glh, datastatus = "D", mylaj = 10m, bgdh = glh });
+			ck.Insert(new WM_TSSB_CK { id = Guid.NewGuid().ToString("N"), sbny = sbny, pc = "01", glh = alone, datastatus = "D", mylaj = 10m });
+			DataRepository.WM_TSSB_JHProvider.Insert(new WM_TSSB_JH { id = Guid.NewGuid().ToString("N"), sbny = sbny, pc = "01", glh = glh, jsje = 80m });
+
+			Assert.True(ck.CanBeBrokenUp("D", ympc));
+			Assert.False(ck.CanBeBrokenUp("J", ympc));
+			Assert.Contains(ck.GetCktsYmPcData((int)TssbStatus.Dsb).Rows.Cast<DataRow>(), r => (string)r["sbny"] == sbny);
+			Assert.Equal(prefix + "009", ck.GetNewLdlp(prefix).Rows[0]["glh"]);
+			Assert.Equal(new[] { alone }, ck.GetDataCheckResult(batch).Rows.Cast<DataRow>().Select(r => (string)r["glh"]));
+			Assert.Equal(glh, ck.GetHhcbCheckResult(batch, 7m, 5m).Rows[0]["glh"]);
+			Assert.Equal(0, ck.GetHhcbCheckResult(batch, 9m, 5m).Rows.Count);
+			Assert.True(ck.IsValidSbYmByLdlpno(new[] { glh }, sbny));
+			Assert.False(ck.IsValidSbYmByLdlpno(new[] { glh }, "200001"));
+			Assert.Equal(glh, DataRepository.XX_CKBGDProvider.GetTssbDataByBgdNo(glh).Rows[0]["glh"]);
+
+			Assert.True(ck.DelSbData(batch));
+			Assert.False(ck.IsLdlpUsed(glh));
+			Assert.Equal(0, ck.GetDataCheckResult(batch).Rows.Count);
+		}
+
+		[Fact]
+		public void InvoiceIsInsertedAsAnIncomingRowOfItsBatch()
+		{
+			string id = Guid.NewGuid().ToString("N"), sbny = "28" + new Random().Next(1000, 9999);
+			Assert.True(DataRepository.XX_FPCODEProvider.InsertTsjh(id, "L1", "1", "cp", "0001", sbny, "02", "000001", "000001", "1234567890", "87654321", "1",
+				"9133", new DateTime(2024, 3, 1), "0902", "tea", "kg", 2m, 100m, 0.13m, 0.13m, 13m, 0.09m, 9m, "", "", "", "035", "u1", "tea", "2024-03-01", "kg", 2m));
+
+			DataTable ck, jh;
+			DataRepository.WM_TSSB_CKProvider.getCKJH(new[] { sbny + "02" }, out ck, out jh);
+			DataRow row = jh.Rows.Cast<DataRow>().Single(r => (string)r["id"] == id);
+			Assert.Equal("87654321", row["jhpzh"]);
+			Assert.Equal(100m, Convert.ToDecimal(row["jsje"]));
+			Assert.True(DataRepository.WM_TSSB_CKProvider.DelSbData(new List<string> { sbny + "02" }));
 		}
 	}
 }

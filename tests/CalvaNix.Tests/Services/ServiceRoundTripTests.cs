@@ -78,6 +78,9 @@ namespace CalvaNix.Tests.Services
 				E stored = service.Get((K)entity.EntityId);
 				Assert.NotNull(stored);
 				Assert.Equal(keyValue, key.GetValue(stored, null));
+				// Read back and stored: Unchanged, so a second Save updates rather than inserts.
+				Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)stored).EntityState);
+				Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)entity).EntityState);
 				Assert.Contains((IEnumerable<E>)service.GetPaged(null, null, 0, 1000, out count), e => keyValue.Equals(key.GetValue(e, null)));
 				Assert.Contains((IEnumerable<E>)service.Find(string.Empty, 0, 1000, out count), e => keyValue.Equals(key.GetValue(e, null)));
 
@@ -116,6 +119,21 @@ namespace CalvaNix.Tests.Services
 			if (key.PropertyType == typeof(string)) key.SetValue(entity, Guid.NewGuid().ToString("N").Substring(0, 12), null);
 			else key.SetValue(entity, Convert.ChangeType(DateTime.Now.Ticks % 100000000 + n, key.PropertyType), null);
 			return entity;
+		}
+
+		[Fact]
+		public void CkznxzmReadsStartFromNoConditions()
+		{
+			WM_DZ_CKZNXZMService service = new WM_DZ_CKZNXZMService();
+			string a = Guid.NewGuid().ToString("N"), b = Guid.NewGuid().ToString("N");
+			service.Insert(new WM_DZ_CKZNXZM { id = a });
+			service.Insert(new WM_DZ_CKZNXZM { id = b });
+			int count;
+			Assert.Equal(a, service.GetByid(a).id);
+			// The key condition of GetByid is gone: the next reads see both records.
+			Assert.Contains(service.GetAll(), e => e.id == b);
+			Assert.Contains(service.Find(string.Empty, 0, 1000, out count), e => e.id == a);
+			Assert.True(service.Delete(new WM_DZ_CKZNXZMKey(a)) && service.Delete(new WM_DZ_CKZNXZMKey(b)));
 		}
 
 		[Fact]
