@@ -81,8 +81,8 @@ namespace CalvaNix.Tests.Services
 				// Read back and stored: Unchanged, so a second Save updates rather than inserts.
 				Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)stored).EntityState);
 				Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)entity).EntityState);
-				Assert.Contains((IEnumerable<E>)service.GetPaged(null, null, 0, 1000, out count), e => keyValue.Equals(key.GetValue(e, null)));
-				Assert.Contains((IEnumerable<E>)service.Find(string.Empty, 0, 1000, out count), e => keyValue.Equals(key.GetValue(e, null)));
+				foreach (IEnumerable<E> rows in new[] { (IEnumerable<E>)service.GetPaged(null, null, 0, 1000, out count), (IEnumerable<E>)service.Find(string.Empty, 0, 1000, out count) })
+					Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)rows.Single(e => keyValue.Equals(key.GetValue(e, null)))).EntityState);
 
 				if (changed != null)
 				{
@@ -97,6 +97,7 @@ namespace CalvaNix.Tests.Services
 					Assert.Equal("deep", changed.GetValue(service.Get((K)stored.EntityId), null));
 				}
 				service.DeepLoad(stored);
+				service.DeepLoad(new TList<E> { stored }, true, CalvaNix.Data.DeepLoadType.IncludeChildren, new Type[0]);
 
 				Assert.True((bool)service.Delete(stored));
 				// Gone: no record, or (t_memo's hand-written Get) an empty one without the key.
