@@ -424,11 +424,11 @@ namespace CalvaNix.Data.Bases
 		/// <returns>Returns true if operation is successful.</returns>
 		public override bool DeepSave(TransactionManager transactionManager, CalvaNix.Entities.WM_DZ_CKZNXZM entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-			// Returns false only for a null entity; every other entity yields true, with no
-			// database work in this method.
+			// Returns false only for a null entity; every other entity is saved and yields true.
 			if (entity == null)
 				return false;
 
+			Save(transactionManager, entity);
 			return true;
 		}
 		#endregion

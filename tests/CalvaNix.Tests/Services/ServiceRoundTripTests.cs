@@ -92,8 +92,10 @@ namespace CalvaNix.Tests.Services
 					stored = service.Get((K)stored.EntityId);
 					Assert.Equal("changed", changed.GetValue(stored, null));
 
+					// Deep-saved through the service, and the other record through DataRepository's provider.
 					changed.SetValue(stored, "deep", null);
-					Assert.True((bool)service.DeepSave(stored));
+					dynamic provider = typeof(CalvaNix.Data.DataRepository).GetProperty(typeof(E).Name + "Provider").GetValue(null, null);
+					Assert.True(ReferenceEquals(entity, saved) ? (bool)service.DeepSave(stored) : (bool)provider.DeepSave(stored));
 					Assert.Equal("deep", changed.GetValue(service.Get((K)stored.EntityId), null));
 				}
 				service.DeepLoad(stored);
