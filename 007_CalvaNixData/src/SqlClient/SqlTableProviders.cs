@@ -1220,12 +1220,16 @@ namespace CalvaNix.Data.SqlClient
 			// One incoming declaration row (WM_TSSB_JH) from an invoice: the invoice number is its
 			// voucher number (jhpzh), the goods code, name and unit its spdm, spmc and jldw_mc. The
 			// invoice code, product code, invoice flag, tax rate sl and tax receipt number have no
-			// column in WM_TSSB_JH and are not stored.
+			// column in WM_TSSB_JH and are not stored; the adding user and time go into the number
+			// and date columns adder and addtime when they read as such.
+			long adder;
+			DateTime added;
 			return ExecuteNonQuery(null, Command("INSERT INTO WM_TSSB_JH (id, glh, sz, bmdm, sbny, pc, sbxh, tsjgdm, jhpzh, gfnsrsbh, kprq, spdm, spmc, jldw_mc,"
 				+ " sl, jsje, zssl, zsse, tsl, ytse, tztslx, tztslx_mc, jldw, adder, pzspmc, addtime, pzjldw_mc, pzSl)"
 				+ " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17, @p18, @p19, @p20, @p21, @p22, @p23, @p24, @p25, @p26, @p27)",
 				tsjh_ID, ldlp_no, sz, bmdm, sb_ym, sb_pc, sb_no, tsjgdm, zyfp_no, ghfns_no, kpdate, cmcode, cmname, cmunit,
-				qnt, amt, zsl, se, tsl, ts_amt, tztslx, tztslx_mc, jldw, AddUserID, pzspmc, Addtime, pzjldw_mc, pzSl)) == 1;
+				qnt, amt, zsl, se, tsl, ts_amt, tztslx, tztslx_mc, jldw, long.TryParse(AddUserID, out adder) ? (object)adder : null, pzspmc,
+				DateTime.TryParse(Addtime, out added) ? (object)added : null, pzjldw_mc, pzSl)) == 1;
 		}
 	}
 }

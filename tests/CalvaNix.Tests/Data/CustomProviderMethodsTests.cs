@@ -77,6 +77,8 @@ namespace CalvaNix.Tests.Data
 			DataRow row = jh.Rows.Cast<DataRow>().Single(r => (string)r["id"] == id);
 			Assert.Equal("87654321", row["jhpzh"]);
 			Assert.Equal(100m, Convert.ToDecimal(row["jsje"]));
+			// The row reads back as an entity (user and time in their number and date columns).
+			Assert.Equal("tea", DataRepository.WM_TSSB_JHProvider.Get(new WM_TSSB_JHKey(id)).spmc);
 			Assert.True(DataRepository.WM_TSSB_CKProvider.DelSbData(new List<string> { sbny + "02" }));
 		}
 	}
