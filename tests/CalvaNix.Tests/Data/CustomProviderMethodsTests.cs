@@ -81,5 +81,23 @@ namespace CalvaNix.Tests.Data
 			Assert.Equal("tea", DataRepository.WM_TSSB_JHProvider.Get(new WM_TSSB_JHKey(id)).spmc);
 			Assert.True(DataRepository.WM_TSSB_CKProvider.DelSbData(new List<string> { sbny + "02" }));
 		}
+
+		[Fact]
+		public void LookupsWithoutATransactionFindTheirRecords()
+		{
+			string id = Guid.NewGuid().ToString("N"), q = id.Substring(0, 16);
+			int count;
+			DataRepository.WM_TSSB_JH_FKProvider.Insert(new WM_TSSB_JH_FK { id = id, hgqydm = q, sbny = "202401", pc = "01", glh = "g", sbxh = "1" });
+			DataRepository.WM_TSSB_SB_JHProvider.Insert(new WM_TSSB_SB_JH { id = id, hgqydm = q, sbny = "202401", pc = "01", glh = "g", sbxh = "1" });
+			DataRepository.RDXXProvider.Insert(new RDXX { id = id });
+			DataRepository.dz_ckhwlwfqtmssmProvider.Insert(new dz_ckhwlwfqtmssm { id = id });
+
+			Assert.Equal(id, new CalvaNix.Services.WM_TSSB_JH_FKService().GetByhgqydmsbnypcglhsbxh(q, "202401", "01", "g", "1").Single().id);
+			Assert.Equal(id, DataRepository.WM_TSSB_SB_JHProvider.GetByhgqydmsbnypcglhsbxh(q, "202401", "01", "g", "1", 0, 10, out count).Single().id);
+			Assert.Equal(id, DataRepository.WM_TSSB_SB_JHProvider.GetByid(id, 0, 10, out count).id);
+			Assert.Equal(id, DataRepository.RDXXProvider.GetByid(id, 0, 10, out count).id);
+			Assert.Equal(id, DataRepository.dz_ckhwlwfqtmssmProvider.GetByid(id, 0, 10, out count).id);
+			Assert.Equal(1, count);
+		}
 	}
 }
