@@ -512,9 +512,9 @@ namespace CalvaNix.Services
             // control flow and work card steps never run for rows inserted this way.
             using (TransactionScope transScope = new TransactionScope())
             {
-                // The provider reports a count; the collection passed in is returned from inside
-                // the using block, so the scope is disposed once the provider call has finished.
-                DataRepository.DZ_YQSBBAProvider.Insert(entityCollection); return entityCollection;
+                // The provider reports a count; the scope is completed once the provider call has
+                // finished, and the collection passed in is returned.
+                DataRepository.DZ_YQSBBAProvider.Insert(entityCollection); transScope.Complete(); return entityCollection;
             }
 		}		
 		#endregion Insert Methods
@@ -546,8 +546,8 @@ namespace CalvaNix.Services
             using (TransactionScope transScope = new TransactionScope())
             {
                 // Goes to the provider directly, so no per-entity logic from this class runs for the
-                // rows in the collection; the collection passed in is returned.
-                DataRepository.DZ_YQSBBAProvider.Update(entityCollection); return entityCollection;
+                // rows in the collection; the scope is completed and the collection passed in is returned.
+                DataRepository.DZ_YQSBBAProvider.Update(entityCollection); transScope.Complete(); return entityCollection;
             }			
 		}
 		
@@ -580,9 +580,11 @@ namespace CalvaNix.Services
 		{
             using (TransactionScope transScope = new TransactionScope())
             {
-                // Collection save, also without this class's insert workflow; the provider returns
-                // the resulting collection.
-                return DataRepository.DZ_YQSBBAProvider.Save(entityCollection);
+                // Collection save, also without this class's insert workflow; the scope is completed
+                // and the provider's resulting collection returned.
+                TList<DZ_YQSBBA> saved = DataRepository.DZ_YQSBBAProvider.Save(entityCollection);
+                transScope.Complete();
+                return saved;
             }
 		}
 		#endregion Update Methods
@@ -611,11 +613,11 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<DZ_YQSBBA> Delete(TList<DZ_YQSBBA> entityCollection)
 		{
-            // All deletes in the collection are made inside one TransactionScope; the collection
-            // passed in is returned.
+            // All deletes in the collection are made inside one TransactionScope, completed after
+            // them; the collection passed in is returned.
             using (TransactionScope transScope = new TransactionScope())
             {
-                DataRepository.DZ_YQSBBAProvider.Delete(entityCollection); return entityCollection;
+                DataRepository.DZ_YQSBBAProvider.Delete(entityCollection); transScope.Complete(); return entityCollection;
             }
 		}
 		

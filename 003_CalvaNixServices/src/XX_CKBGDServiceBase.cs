@@ -529,8 +529,7 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(XX_CKBGD entity)
 		{
-			// Only calls the base update; this override exists so the collection overload below
-			// can route each item through a virtual call.
+			// Only calls the base update.
 			return base.Update(entity);			
 		}
 
@@ -548,19 +547,20 @@ namespace CalvaNix.Services
 			// Batch size 500 is set together with the bulk flag set just above. These provider
 			// settings are made outside the transaction and are not part of it.
 			this.Provider.BulkBatchSize = 500;
-			// Each item update runs while this transaction manager is open. The manager is
-			// disposed when the using block ends, whether the loop finishes or throws.
+			// Each item update runs in this transaction, committed after the loop; the manager is
+			// disposed when the using block ends, so a throw rolls every update back.
 			using (TransactionManager transactionManager = CreateTransaction())
 			{			
-				// An empty collection opens and disposes a transaction without doing any work.
+				// An empty collection opens and commits a transaction without doing any work.
 				foreach(XX_CKBGD entity in entityCollection)
 				{
 
 					// Per-item bool results are discarded; the method reports nothing about which
 					// rows changed.
-					Update(entity);
+					Update(transactionManager, entity);
 
 				}
+				transactionManager.Commit();
 			}
 			// Terminate bulk insert
 			this.Provider.EnableBulkInsert = false;
@@ -597,10 +597,11 @@ namespace CalvaNix.Services
 				// the single-entity Save.
 				foreach(XX_CKBGD entity in entityCollection)
 				{
-					// The return value of Save(entity) is ignored, so the caller's list keeps its
-					// original references.
-					Save(entity);
+					// The return value of Save is ignored, so the caller's list keeps its
+					// original references. Each save runs in the transaction, committed after the loop.
+					Save(transactionManager, entity);
 				}
+				transactionManager.Commit();
 			}
 			// Terminate bulk insert
 			this.Provider.EnableBulkInsert = false;
@@ -634,16 +635,17 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual TList<XX_CKBGD> Delete(TList<XX_CKBGD> entityCollection)
 		{
-			// Each delete in the loop runs while this transaction manager is open, and the manager
-			// is disposed when the using block ends.
+			// Each delete in the loop runs in this transaction, committed after the loop; the
+			// manager is disposed when the using block ends.
 			using (TransactionManager transactionManager = CreateTransaction())
 			{				
 				foreach(XX_CKBGD entity in entityCollection)
 				{
 					// Results are ignored; the returned list still holds the entities whose rows
 					// were targeted.
-					Delete(entity);
+					Delete(transactionManager, entity);
 				}
+				transactionManager.Commit();
 			}
 			// The caller gets back the same collection instance it passed in.
 			return entityCollection;

@@ -2,11 +2,15 @@
  * Stand-in for Enterprise Library Data's Database: a connection string plus an ADO.NET
  * DbProviderFactory. Every call hands on to the factory's connection and command objects. SQL text
  * given to it passes through SqlDialect.Adapt, so the SQL Server forms the project's SQL uses
- * (brackets, dbo., WITH (NOLOCK), TOP n) run on the configured provider (SQLite here).
+ * (brackets, dbo., WITH (NOLOCK), TOP n) run on the configured provider (SQLite here). Inside a
+ * TransactionScope, the calls without a transaction share one connection enlisted in the ambient
+ * transaction, as Enterprise Library does, until that transaction ends.
  */
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Transactions;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Data
 {
@@ -32,6 +36,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			DbConnection connection = dbProviderFactory.CreateConnection();
 			connection.ConnectionString = connectionString;
 			return connection;
+		}
+
+		static readonly Dictionary<string, DbConnection> scopeConnections = new Dictionary<string, DbConnection>();
+
+		/// <summary>The open connection of the ambient transaction for this database, or null outside one.</summary>
+		DbConnection ScopeConnection()
+		{
+			Transaction ambient = Transaction.Current;
+			if (ambient == null) return null;
+			string key = ambient.TransactionInformation.LocalIdentifier + "|" + connectionString;
+			lock (scopeConnections)
+			{
+				DbConnection connection;
+				if (!scopeConnections.TryGetValue(key, out connection))
+				{
+					connection = CreateConnection();
+					connection.Open();
+					scopeConnections[key] = connection;
+					ambient.TransactionCompleted += delegate
+					{
+						lock (scopeConnections) scopeConnections.Remove(key);
+						connection.Dispose();
+					};
+				}
+				return connection;
+			}
 		}
 
 		public virtual DbCommand GetSqlStringCommand(string query)
@@ -72,6 +102,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
 		public virtual IDataReader ExecuteReader(DbCommand command)
 		{
+			DbConnection shared = ScopeConnection();
+			if (shared != null)
+			{
+				PrepareCommand(command, shared, null);
+				return command.ExecuteReader();
+			}
 			DbConnection connection = CreateConnection();
 			connection.Open();
 			try
@@ -104,6 +140,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
 		public virtual int ExecuteNonQuery(DbCommand command)
 		{
+			DbConnection shared = ScopeConnection();
+			if (shared != null)
+			{
+				PrepareCommand(command, shared, null);
+				return command.ExecuteNonQuery();
+			}
 			using (DbConnection connection = CreateConnection())
 			{
 				connection.Open();
@@ -130,6 +172,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 
 		public virtual object ExecuteScalar(DbCommand command)
 		{
+			DbConnection shared = ScopeConnection();
+			if (shared != null)
+			{
+				PrepareCommand(command, shared, null);
+				return command.ExecuteScalar();
+			}
 			using (DbConnection connection = CreateConnection())
 			{
 				connection.Open();

@@ -41,6 +41,15 @@ namespace CalvaNix.Data.Bases
         {
         }
 
+        /// <summary>
+        /// Set by the service around a batch of rows (with BulkBatchSize); the rows are still
+        /// written one statement each, in the batch's transaction.
+        /// </summary>
+        public bool EnableBulkInsert { get; set; }
+
+        /// <summary>The number of rows per batch the service asks for with EnableBulkInsert.</summary>
+        public int BulkBatchSize { get; set; }
+
 
         #region Custom Methods
 

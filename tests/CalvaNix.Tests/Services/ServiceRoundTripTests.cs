@@ -140,6 +140,26 @@ namespace CalvaNix.Tests.Services
 		}
 
 		[Fact]
+		public void ListsAreWrittenInOneCommittedTransaction()
+		{
+			string a = Guid.NewGuid().ToString("N").Substring(0, 18), b = Guid.NewGuid().ToString("N").Substring(0, 18);
+			// XX_CKBGD: a transaction manager of its own; DZ_YQSBBA: a TransactionScope.
+			XX_CKBGDServiceBase bills = new XX_CKBGDServiceBase();
+			TList<XX_CKBGD> billList = new TList<XX_CKBGD> { new XX_CKBGD { bgd_no = a }, new XX_CKBGD { bgd_no = b } };
+			bills.Save(billList);
+			Assert.NotNull(bills.Get(new XX_CKBGDKey(b)));
+			bills.Delete(billList);
+			Assert.Null(bills.Get(new XX_CKBGDKey(a)));
+
+			DZ_YQSBBAService filings = new DZ_YQSBBAService();
+			TList<DZ_YQSBBA> filingList = new TList<DZ_YQSBBA> { new DZ_YQSBBA { id = a }, new DZ_YQSBBA { id = b } };
+			filings.Insert(filingList);
+			Assert.Equal(2, filings.GetAll().Count(e => e.id == a || e.id == b));
+			filings.Delete(filingList);
+			Assert.Equal(0, filings.GetAll().Count(e => e.id == a || e.id == b));
+		}
+
+		[Fact]
 		public void WtckhwzmReadsAreRefusedWithNoAllowedReads()
 		{
 			int count;
