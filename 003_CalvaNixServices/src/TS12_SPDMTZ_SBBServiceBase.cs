@@ -524,8 +524,9 @@ namespace CalvaNix.Services
 			{
 				#region using ( TransactionScope ...
 				
-				// Use a transaction in order to save.
-				CalvaNix.Data.TransactionManager transactionManager = CreateTransaction();
+				// Use a transaction in order to save: the provider's manager, begun below (the
+				// service's CreateTransaction hands out one already begun).
+				CalvaNix.Data.TransactionManager transactionManager = DataRepository.Provider.CreateTransaction();
 				
 				// Set on both the commit path and the catch path, so it is always assigned before
 				// the return below.

@@ -143,7 +143,7 @@ namespace CalvaNix.Tests.Services
 		public void ListsAreWrittenInOneCommittedTransaction()
 		{
 			string a = Guid.NewGuid().ToString("N").Substring(0, 18), b = Guid.NewGuid().ToString("N").Substring(0, 18);
-			// XX_CKBGD: a transaction manager of its own; DZ_YQSBBA: a TransactionScope.
+			// XX_CKBGD: the service's transaction manager; DZ_YQSBBA: a TransactionScope.
 			XX_CKBGDServiceBase bills = new XX_CKBGDServiceBase();
 			TList<XX_CKBGD> billList = new TList<XX_CKBGD> { new XX_CKBGD { bgd_no = a }, new XX_CKBGD { bgd_no = b } };
 			bills.Save(billList);
@@ -157,6 +157,13 @@ namespace CalvaNix.Tests.Services
 			Assert.Equal(2, filings.GetAll().Count(e => e.id == a || e.id == b));
 			filings.Delete(filingList);
 			Assert.Equal(0, filings.GetAll().Count(e => e.id == a || e.id == b));
+
+			// TS12_SPDMTZ_SBB: the provider's transaction manager, begun by the service.
+			TS12_SPDMTZ_SBBService goods = new TS12_SPDMTZ_SBBService();
+			TList<TS12_SPDMTZ_SBB> goodsList = new TList<TS12_SPDMTZ_SBB> { new TS12_SPDMTZ_SBB { id = a }, new TS12_SPDMTZ_SBB { id = b } };
+			foreach (TS12_SPDMTZ_SBB item in goodsList) goods.Insert(item);
+			Assert.Same(goodsList, goods.Delete(goodsList));
+			Assert.Equal(0, goods.GetAll().Count(e => e.id == a || e.id == b));
 		}
 
 		[Fact]
