@@ -639,12 +639,12 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DM_SPDM> Save(TList<DM_SPDM> entityCollection)
 		{
-			// Update(TList) always returns its own argument, so this returns null only for a null
-			// list; an empty list comes back empty, and a failed batch still comes back unchanged.
-			if (Update(entityCollection) != null)
-				return entityCollection;
-			else
-				return null;
+			// Each record goes through Save(DM_SPDM), so new ones are inserted and the others
+			// updated; a record Save reports null for makes the result null.
+			foreach (DM_SPDM entity in entityCollection)
+				if (Save(entity) == null)
+					return null;
+			return entityCollection;
 		}
 
 		#endregion

@@ -452,7 +452,7 @@ namespace CalvaNix.Services
 					{
 						// The bool from each insert is ignored, so an insert that returns false
 						// without throwing does not stop the loop or prevent the commit.
-						Insert(entity);
+						Insert(txScope, entity);
 					}
 					
 					txScope.Commit();
@@ -508,7 +508,7 @@ namespace CalvaNix.Services
 					{
 						// As with inserts, a false from Update stops neither the loop nor the
 						// commit.
-						Update(entity);
+						Update(txScope, entity);
 					}
 					
 					txScope.Commit();
@@ -552,7 +552,7 @@ namespace CalvaNix.Services
 					
 					foreach(DZ_BAHT_TSSB entity in entityCollection)
 					{
-						Save(entity);
+						Save(txScope, entity);
 					}
 					
 					txScope.Commit();
@@ -611,7 +611,7 @@ namespace CalvaNix.Services
 					
 					foreach(DZ_BAHT_TSSB entity in entityCollection)
 					{
-						Delete(entity);
+						Delete(txScope, entity);
 					}
 					
 					txScope.Commit();

@@ -347,6 +347,7 @@ namespace CalvaNix.Services
 				{
 					this.Insert(entity);
 				}
+				ConnectionScope.Complete();
 			}
 			return entityCollection;
 		}
@@ -386,6 +387,7 @@ namespace CalvaNix.Services
 				{
 					this.Update(entity);
 				}
+				ConnectionScope.Complete();
 			}
 			return entityCollection;
 		}
@@ -438,6 +440,7 @@ namespace CalvaNix.Services
 				{
 					this.Save(entity);
 				}
+				ConnectionScope.Complete();
 			}
 			return entityCollection;
 		}		
@@ -481,6 +484,7 @@ namespace CalvaNix.Services
 				{
 					this.Delete(entity);
 				}
+				ConnectionScope.Complete();
 			}
 			return entityCollection;
 		}

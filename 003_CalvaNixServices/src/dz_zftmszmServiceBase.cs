@@ -507,13 +507,13 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<dz_zftmszm> Save(TList<dz_zftmszm> entityCollection)
 		{
-			// Update returns null when the provider reports failure; any non-null result means
-			// success, and the caller's own list is handed back.
-			if (this.Update(entityCollection) != null)
-				return entityCollection; 
-
-			// Failure surfaces as null here as well, matching Save for a single entity.
-			return null;
+			// Each record goes through Save(dz_zftmszm), so new ones are inserted and the others
+			// updated; the caller's own list is handed back.
+			foreach (dz_zftmszm entity in entityCollection)
+				if (this.Save(entity) == null)
+					// Failure surfaces as null here as well, matching Save for a single entity.
+					return null;
+			return entityCollection;
 		}
 		
 		#endregion

@@ -405,8 +405,9 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<fpSpdy> Save(TList<fpSpdy> entityCollection)
 		{
-			// Passes through the collection Update, which updates each record in turn.
-			Update(entityCollection);
+			// Each record goes through Save(fpSpdy): new ones are inserted, the others updated.
+			foreach (fpSpdy entity in entityCollection)
+				Save(entity);
 			return entityCollection;
 		}
 

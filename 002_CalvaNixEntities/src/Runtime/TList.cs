@@ -22,6 +22,12 @@ namespace CalvaNix.Entities
 		{
 		}
 
+		/// <summary>The entities of the list (an entity's AcceptChanges walks its parent's children).</summary>
+		public TList<T> ChildEntityCollection
+		{
+			get { return this; }
+		}
+
 		public TList(IEnumerable<T> items)
 			: this()
 		{

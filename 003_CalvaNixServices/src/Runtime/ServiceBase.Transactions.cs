@@ -1,8 +1,10 @@
 /*
  * The forms of the service calls that run in a caller's transaction (a TransactionManager first,
- * null for none), each forwarding to the same call of the table's provider.
+ * null for none), each forwarding to the same call of the table's provider. A list is walked
+ * through a copy, since saving an entity may move it within its list (WM_TSSB_CK's AcceptChanges).
  */
 using System;
+using System.Collections.Generic;
 using CalvaNix.Data;
 using CalvaNix.Entities;
 
@@ -82,7 +84,7 @@ namespace CalvaNix.Services
 
 		public virtual TList<Entity> Insert(TransactionManager transactionManager, TList<Entity> entityCollection)
 		{
-			foreach (Entity entity in entityCollection)
+			foreach (Entity entity in new List<Entity>(entityCollection))
 				Insert(transactionManager, entity);
 			return entityCollection;
 		}
@@ -94,7 +96,7 @@ namespace CalvaNix.Services
 
 		public virtual TList<Entity> Update(TransactionManager transactionManager, TList<Entity> entityCollection)
 		{
-			foreach (Entity entity in entityCollection)
+			foreach (Entity entity in new List<Entity>(entityCollection))
 				Update(transactionManager, entity);
 			return entityCollection;
 		}
@@ -106,7 +108,7 @@ namespace CalvaNix.Services
 
 		public virtual TList<Entity> Save(TransactionManager transactionManager, TList<Entity> entityCollection)
 		{
-			foreach (Entity entity in entityCollection)
+			foreach (Entity entity in new List<Entity>(entityCollection))
 				Save(transactionManager, entity);
 			return entityCollection;
 		}
@@ -123,7 +125,7 @@ namespace CalvaNix.Services
 
 		public virtual TList<Entity> Delete(TransactionManager transactionManager, TList<Entity> entityCollection)
 		{
-			foreach (Entity entity in entityCollection)
+			foreach (Entity entity in new List<Entity>(entityCollection))
 				Delete(transactionManager, entity);
 			return entityCollection;
 		}

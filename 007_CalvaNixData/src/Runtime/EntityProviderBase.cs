@@ -516,7 +516,7 @@ namespace CalvaNix.Data.Bases
 		public int Insert(TransactionManager transactionManager, TList<Entity> entities)
 		{
 			int inserted = 0;
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				if (Insert(transactionManager, entity)) inserted++;
 			return inserted;
 		}
@@ -551,7 +551,7 @@ namespace CalvaNix.Data.Bases
 		public int Update(TransactionManager transactionManager, TList<Entity> entities)
 		{
 			int updated = 0;
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				if (Update(transactionManager, entity)) updated++;
 			return updated;
 		}
@@ -622,7 +622,7 @@ namespace CalvaNix.Data.Bases
 			foreach (Entity deleted in entities.DeletedItems)
 				Delete(transactionManager, deleted);
 			entities.DeletedItems.Clear();
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				Save(transactionManager, entity);
 			return entities;
 		}

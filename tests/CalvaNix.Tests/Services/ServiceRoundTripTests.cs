@@ -107,6 +107,13 @@ namespace CalvaNix.Tests.Services
 				Assert.True(gone == null || !keyValue.Equals(key.GetValue(gone, null)));
 			}
 			Assert.Equal(before, (int)service.GetTotalItems(string.Empty, out count));
+
+			// The list forms, each written in one transaction where the service opens one.
+			TList<E> list = new TList<E> { NewRecord<E>(fields, key, 2), NewRecord<E>(fields, key, 3) };
+			service.Save(list);
+			Assert.Equal(before + 2, (int)service.GetTotalItems(string.Empty, out count));
+			service.Delete(list);
+			Assert.Equal(before, (int)service.GetTotalItems(string.Empty, out count));
 		}
 
 		private static E NewRecord<E>(PropertyInfo[] fields, PropertyInfo key, int n) where E : new()
@@ -137,33 +144,6 @@ namespace CalvaNix.Tests.Services
 			Assert.Contains(service.GetAll(), e => e.id == b);
 			Assert.Contains(service.Find(string.Empty, 0, 1000, out count), e => e.id == a);
 			Assert.True(service.Delete(new WM_DZ_CKZNXZMKey(a)) && service.Delete(new WM_DZ_CKZNXZMKey(b)));
-		}
-
-		[Fact]
-		public void ListsAreWrittenInOneCommittedTransaction()
-		{
-			string a = Guid.NewGuid().ToString("N").Substring(0, 18), b = Guid.NewGuid().ToString("N").Substring(0, 18);
-			// XX_CKBGD: the service's transaction manager; DZ_YQSBBA: a TransactionScope.
-			XX_CKBGDServiceBase bills = new XX_CKBGDServiceBase();
-			TList<XX_CKBGD> billList = new TList<XX_CKBGD> { new XX_CKBGD { bgd_no = a }, new XX_CKBGD { bgd_no = b } };
-			bills.Save(billList);
-			Assert.NotNull(bills.Get(new XX_CKBGDKey(b)));
-			bills.Delete(billList);
-			Assert.Null(bills.Get(new XX_CKBGDKey(a)));
-
-			DZ_YQSBBAService filings = new DZ_YQSBBAService();
-			TList<DZ_YQSBBA> filingList = new TList<DZ_YQSBBA> { new DZ_YQSBBA { id = a }, new DZ_YQSBBA { id = b } };
-			filings.Insert(filingList);
-			Assert.Equal(2, filings.GetAll().Count(e => e.id == a || e.id == b));
-			filings.Delete(filingList);
-			Assert.Equal(0, filings.GetAll().Count(e => e.id == a || e.id == b));
-
-			// TS12_SPDMTZ_SBB: the provider's transaction manager, begun by the service.
-			TS12_SPDMTZ_SBBService goods = new TS12_SPDMTZ_SBBService();
-			TList<TS12_SPDMTZ_SBB> goodsList = new TList<TS12_SPDMTZ_SBB> { new TS12_SPDMTZ_SBB { id = a }, new TS12_SPDMTZ_SBB { id = b } };
-			foreach (TS12_SPDMTZ_SBB item in goodsList) goods.Insert(item);
-			Assert.Same(goodsList, goods.Delete(goodsList));
-			Assert.Equal(0, goods.GetAll().Count(e => e.id == a || e.id == b));
 		}
 
 		[Fact]
