@@ -742,6 +742,8 @@ namespace CalvaNix.Services
 			// CalvaNix.Entities.TS12_QYZC_RZB_NW_Select_Result objects
             foreach (CalvaNix.Entities.TS12_QYZC_RZB entity in entityCollection)
             {
+            	// The entity itself is saved first.
+            	Save(entity);
             	// Each entity is checked on its own. Save sits to the left of && so it still runs
             	// after an earlier entity has set result to false; for example, a false on the
             	// second of three entities still lets the third be saved.

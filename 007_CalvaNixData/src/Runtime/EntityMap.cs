@@ -257,7 +257,10 @@ namespace CalvaNix.Data.Bases
 			object[] values = new object[Keys.Count];
 			for (int i = 0; i < Keys.Count; i++)
 			{
-				PropertyInfo property = FindProperty(key.GetType(), Keys[i].MemberName) ?? FindProperty(key.GetType(), Keys[i].Name);
+				// The key's property has the column's name, its member's name, or the column's without
+				// underscores (XX_CKBGDKey.BgdNo for bgd_no).
+				PropertyInfo property = FindProperty(key.GetType(), Keys[i].MemberName) ?? FindProperty(key.GetType(), Keys[i].Name)
+					?? FindProperty(key.GetType(), Keys[i].Name.Replace("_", ""));
 				if (property == null && Keys[i].Property != null && Keys[i].Property.DeclaringType.IsInstanceOfType(key))
 					property = Keys[i].Property;
 				if (property == null)

@@ -730,7 +730,7 @@ namespace CalvaNix.Data.Bases
 			foreach (Entity deleted in entities.DeletedItems)
 				Delete(transactionManager, deleted);
 			entities.DeletedItems.Clear();
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 			return true;
 		}

@@ -78,6 +78,7 @@ namespace CalvaNix.Tests.Services
 				E stored = service.Get((K)entity.EntityId);
 				Assert.NotNull(stored);
 				Assert.Equal(keyValue, key.GetValue(stored, null));
+				Assert.Equal(keyValue, key.GetValue(service.Get((K)entity.EntityId, true), null));
 				// Read back and stored: Unchanged, so a second Save updates rather than inserts.
 				Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)stored).EntityState);
 				Assert.Equal(EntityState.Unchanged, (EntityState)((dynamic)entity).EntityState);
@@ -110,9 +111,12 @@ namespace CalvaNix.Tests.Services
 
 			// The list forms, each written in one transaction where the service opens one.
 			TList<E> list = new TList<E> { NewRecord<E>(fields, key, 2), NewRecord<E>(fields, key, 3) };
+			TList<E> deepList = new TList<E> { NewRecord<E>(fields, key, 4), NewRecord<E>(fields, key, 5) };
 			service.Save(list);
-			Assert.Equal(before + 2, (int)service.GetTotalItems(string.Empty, out count));
+			service.DeepSave(deepList, CalvaNix.Data.DeepSaveType.IncludeChildren, new Type[0]);
+			Assert.Equal(before + 4, (int)service.GetTotalItems(string.Empty, out count));
 			service.Delete(list);
+			service.Delete(deepList);
 			Assert.Equal(before, (int)service.GetTotalItems(string.Empty, out count));
 		}
 
