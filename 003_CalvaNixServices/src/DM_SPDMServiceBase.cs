@@ -623,9 +623,9 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override DM_SPDM Save(DM_SPDM entity)
 		{
-			// Save and Update(DM_SPDM) share the same path: the same entity comes back when Update
-			// returns true, and null when it returns false or an error was logged.
-			if (Update(entity))
+			// A new record is inserted, any other goes to Update(DM_SPDM): the same entity comes back
+			// when the call returns true, and null when it returns false or an error was logged.
+			if (entity.IsNew ? Insert(entity) : Update(entity))
 				return entity;
 			else
 				return null;
@@ -639,12 +639,12 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DM_SPDM> Save(TList<DM_SPDM> entityCollection)
 		{
-			// Update(TList) always returns its own argument, so this returns null only for a null
-			// list; an empty list comes back empty, and a failed batch still comes back unchanged.
-			if (Update(entityCollection) != null)
-				return entityCollection;
-			else
-				return null;
+			// Each record goes through Save(DM_SPDM), so new ones are inserted and the others
+			// updated; a record Save reports null for makes the result null.
+			foreach (DM_SPDM entity in entityCollection)
+				if (Save(entity) == null)
+					return null;
+			return entityCollection;
 		}
 
 		#endregion

@@ -700,12 +700,15 @@ namespace CalvaNix.Services
 			if (!CanDeepSave(entity, "TS12_QYZC_RZB", deepSaveType, childTypes))
 				return false;
 
+			// The entity itself is saved first.
+			Save(entity);
+
             // CalvaNix.Entities.TS12_QYZC_RZB_NW_Select_Result objects
             if (entity.TS12_QYZC_RZB_NW_Select_ResultCollection != null && CanDeepSave(entity.TS12_QYZC_RZB_NW_Select_ResultCollection, "TS12_QYZC_RZB_NW_Select_Result[]", deepSaveType, childTypes))
                 result = DataRepository.TS12_QYZC_RZBProvider.Save(entity.TS12_QYZC_RZB_NW_Select_ResultCollection) != null && result ; 
 
 			// This is false only when CanDeepSave refused the entity or the result provider's Save
-			// returned false; the only write this method makes is the child result collection.
+			// returned false; the writes are the entity and the child result collection.
 			return result;
 		}
 		
@@ -739,6 +742,8 @@ namespace CalvaNix.Services
 			// CalvaNix.Entities.TS12_QYZC_RZB_NW_Select_Result objects
             foreach (CalvaNix.Entities.TS12_QYZC_RZB entity in entityCollection)
             {
+            	// The entity itself is saved first.
+            	Save(entity);
             	// Each entity is checked on its own. Save sits to the left of && so it still runs
             	// after an earlier entity has set result to false; for example, a false on the
             	// second of three entities still lets the third be saved.

@@ -14,12 +14,18 @@ namespace CalvaNix.Entities
 	/// A bindable list of entities of one type.
 	/// </summary>
 	[Serializable]
-	public class TList<T> : BindingList<T>
+	public class TList<T> : BindingList<T>, IDeepLoadableCollection<T, object>
 	{
 		private List<T> _deletedItems = new List<T>();
 
 		public TList()
 		{
+		}
+
+		/// <summary>The entities of the list (an entity's AcceptChanges walks its parent's children).</summary>
+		public TList<T> ChildEntityCollection
+		{
+			get { return this; }
 		}
 
 		public TList(IEnumerable<T> items)

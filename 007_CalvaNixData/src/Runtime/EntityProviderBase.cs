@@ -523,7 +523,7 @@ namespace CalvaNix.Data.Bases
 		public int Insert(TransactionManager transactionManager, TList<Entity> entities)
 		{
 			int inserted = 0;
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				if (Insert(transactionManager, entity)) inserted++;
 			return inserted;
 		}
@@ -558,7 +558,7 @@ namespace CalvaNix.Data.Bases
 		public int Update(TransactionManager transactionManager, TList<Entity> entities)
 		{
 			int updated = 0;
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				if (Update(transactionManager, entity)) updated++;
 			return updated;
 		}
@@ -629,7 +629,7 @@ namespace CalvaNix.Data.Bases
 			foreach (Entity deleted in entities.DeletedItems)
 				Delete(transactionManager, deleted);
 			entities.DeletedItems.Clear();
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				Save(transactionManager, entity);
 			return entities;
 		}
@@ -737,7 +737,7 @@ namespace CalvaNix.Data.Bases
 			foreach (Entity deleted in entities.DeletedItems)
 				Delete(transactionManager, deleted);
 			entities.DeletedItems.Clear();
-			foreach (Entity entity in entities)
+			foreach (Entity entity in new List<Entity>(entities))
 				DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 			return true;
 		}
