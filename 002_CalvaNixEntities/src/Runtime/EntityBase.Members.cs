@@ -782,9 +782,16 @@ namespace CalvaNix.Entities
 		/// <summary>The public properties that map columns (DataObjectField), in declaration order.</summary>
 		private IEnumerable<PropertyInfo> ColumnProperties()
 		{
-			return GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public)
-				.Where(p => p.GetIndexParameters().Length == 0 && p.IsDefined(typeof(DataObjectFieldAttribute), true));
+			PropertyInfo[] properties;
+			lock (ColumnPropertiesByType)
+				if (!ColumnPropertiesByType.TryGetValue(GetType(), out properties))
+					ColumnPropertiesByType[GetType()] = properties = GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public)
+						.Where(p => p.GetIndexParameters().Length == 0 && p.IsDefined(typeof(DataObjectFieldAttribute), true)).ToArray();
+			return properties;
 		}
+
+		/// <summary>The column properties of each entity type, found once (every AcceptChanges reads them).</summary>
+		private static readonly Dictionary<Type, PropertyInfo[]> ColumnPropertiesByType = new Dictionary<Type, PropertyInfo[]>();
 
 		/// <summary>A snapshot of the entity, taken at its first read after the last base AcceptChanges.</summary>
 		[XmlIgnore, Browsable(false), System.Runtime.Serialization.IgnoreDataMember]
