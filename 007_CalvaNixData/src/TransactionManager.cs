@@ -128,6 +128,16 @@ namespace CalvaNix.Data
         }
 
         /// <summary>
+        /// The transaction a command runs in: that of the manager given when it is open; handed
+        /// none, that of the thread's open connection scope; else none.
+        /// </summary>
+        internal static DbTransaction TransactionOf(TransactionManager transactionManager)
+        {
+            transactionManager = transactionManager ?? Current;
+            return transactionManager != null && transactionManager.IsOpen ? transactionManager.TransactionObject : null;
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="TransactionManager"/> class.
         /// </summary>
         internal TransactionManager()

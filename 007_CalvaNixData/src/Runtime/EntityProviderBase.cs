@@ -68,34 +68,27 @@ namespace CalvaNix.Data.Bases
 			command.Parameters.Add(parameter);
 		}
 
-		static DbTransaction Transaction(TransactionManager transactionManager)
-		{
-			// Handed none, a call runs in the transaction of the thread's open connection scope.
-			transactionManager = transactionManager ?? TransactionManager.Current;
-			return transactionManager != null && transactionManager.IsOpen ? transactionManager.TransactionObject : null;
-		}
-
 		protected IDataReader ExecuteReader(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteReader(command) : Database.ExecuteReader(command, transaction);
 		}
 
 		protected int ExecuteNonQuery(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteNonQuery(command) : Database.ExecuteNonQuery(command, transaction);
 		}
 
 		protected object ExecuteScalar(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteScalar(command) : Database.ExecuteScalar(command, transaction);
 		}
 
 		protected DataSet ExecuteDataSet(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteDataSet(command) : Database.ExecuteDataSet(command, transaction);
 		}
 

@@ -36,13 +36,6 @@ namespace CalvaNix.Data.SqlClient
 
 		#region Execute
 
-		static DbTransaction Transaction(TransactionManager transactionManager)
-		{
-			// Handed none, a call runs in the transaction of the thread's open connection scope.
-			transactionManager = transactionManager ?? TransactionManager.Current;
-			return transactionManager != null && transactionManager.IsOpen ? transactionManager.TransactionObject : null;
-		}
-
 		DbCommand Procedure(string storedProcedureName, object[] parameterValues)
 		{
 			DbCommand command = Database.GetStoredProcCommand(storedProcedureName);
@@ -88,7 +81,7 @@ namespace CalvaNix.Data.SqlClient
 
 		int NonQuery(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteNonQuery(command) : Database.ExecuteNonQuery(command, transaction);
 		}
 
@@ -124,7 +117,7 @@ namespace CalvaNix.Data.SqlClient
 
 		IDataReader Reader(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteReader(command) : Database.ExecuteReader(command, transaction);
 		}
 
@@ -160,7 +153,7 @@ namespace CalvaNix.Data.SqlClient
 
 		DataSet DataSetOf(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteDataSet(command) : Database.ExecuteDataSet(command, transaction);
 		}
 
@@ -196,7 +189,7 @@ namespace CalvaNix.Data.SqlClient
 
 		object Scalar(TransactionManager transactionManager, DbCommand command)
 		{
-			DbTransaction transaction = Transaction(transactionManager);
+			DbTransaction transaction = TransactionManager.TransactionOf(transactionManager);
 			return transaction == null ? Database.ExecuteScalar(command) : Database.ExecuteScalar(command, transaction);
 		}
 
