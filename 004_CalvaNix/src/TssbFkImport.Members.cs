@@ -92,16 +92,13 @@ namespace CalvaNix
         }
 
         /// <summary>
-        /// The rows of the first table of an XML data file; a missing file reads as no rows.
+        /// The rows of the first table of an XML data file (OpHelper.LoadXmlFileToDs); a missing
+        /// file reads as no rows.
         /// </summary>
         private static IDataReader ReadRows(string path)
         {
-            DataSet ds = new DataSet();
-            if (File.Exists(path))
-            {
-                ds.ReadXml(path);
-            }
-            return (ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable()).CreateDataReader();
+            DataSet ds = OpHelper.LoadXmlFileToDs(path);
+            return (ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable()).CreateDataReader();
         }
     }
 }

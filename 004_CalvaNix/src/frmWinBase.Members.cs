@@ -42,21 +42,12 @@ namespace CalvaNix
             }
             PerformLayout();
             Rectangle screen = Screen.FromControl(this).WorkingArea;
-            foreach (LayoutControl layout in AllLayoutControls(this))
+            foreach (LayoutControl layout in GetAllControls(this).OfType<LayoutControl>())
             {
                 Size need = layout.GetPreferredSize(Size.Empty) - layout.ClientSize;
                 Size = new Size(Math.Min(screen.Width, Width + Math.Max(0, need.Width)), Math.Min(screen.Height, Height + Math.Max(0, need.Height)));
             }
             base.OnLoad(e);
-        }
-
-        private static IEnumerable<LayoutControl> AllLayoutControls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is LayoutControl) yield return (LayoutControl)c;
-                else foreach (LayoutControl inner in AllLayoutControls(c)) yield return inner;
-            }
         }
 
         /// <summary>
