@@ -47,27 +47,13 @@ namespace CalvaNix.Tests.Services
 			service.Delete(kept);
 		}
 
-		public static IEnumerable<object[]> AllServices()
-		{
-			return typeof(ServiceBase<,>).Assembly.GetTypes().Where(t => !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null && EntityOf(t) != null)
-				.GroupBy(EntityOf).Select(g => new object[] { g.OrderBy(t => t.Name.EndsWith("ServiceBase") ? 1 : 0).First().Name });
-		}
-
-		static Type EntityOf(Type t)
-		{
-			for (; t != null; t = t.BaseType)
-				if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(ServiceBase<,>))
-					return t.GetGenericArguments()[0];
-			return null;
-		}
-
 		// Job 18 for every service, whatever its Insert hands the provider: a rolled-back scope leaves no row.
 		[Theory]
-		[MemberData(nameof(AllServices))]
+		[MemberData(nameof(ServiceRoundTripTests.AllServices), MemberType = typeof(ServiceRoundTripTests))]
 		public void RolledBackScopeLeavesNoRow(string serviceName)
 		{
-			Type serviceType = typeof(ServiceBase<,>).Assembly.GetTypes().First(t => t.Name == serviceName);
-			Type entityType = EntityOf(serviceType);
+			Type serviceType = ServiceRoundTripTests.ServiceType(serviceName);
+			Type entityType = ServiceRoundTripTests.BaseOf(serviceType).GetGenericArguments()[0];
 			object entity = Activator.CreateInstance(entityType);
 			var byKey = new FilterParameterCollection();
 			foreach (EntityColumnMap column in EntityMap.For(entityType).Columns.Where(c => c.Property != null && c.Property.CanWrite))

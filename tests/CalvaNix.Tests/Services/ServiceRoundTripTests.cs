@@ -15,19 +15,34 @@ namespace CalvaNix.Tests.Services
 	public class ServiceRoundTripTests
 	{
 		/// <summary>
-		/// Every concrete service of a table, found in the services assembly; but dz_wtckhwzm,
-		/// whose reads an allowed-reads quota refuses (test below).
+		/// Every concrete service of a table (one per table, the table's own service before its
+		/// ServiceBase), found in the services assembly.
 		/// </summary>
-		public static IEnumerable<object[]> Services()
+		public static IEnumerable<object[]> AllServices()
 		{
 			return typeof(ServiceBase<,>).Assembly.GetTypes()
 				.Where(t => !t.IsAbstract && t.IsClass && t.GetConstructor(Type.EmptyTypes) != null && BaseOf(t) != null)
-				.Where(t => BaseOf(t).GetGenericArguments()[0] != typeof(dz_wtckhwzm))
 				.GroupBy(t => BaseOf(t).GetGenericArguments()[0])
 				.Select(g => new object[] { g.OrderBy(t => t.Name.EndsWith("ServiceBase") ? 1 : 0).First().Name });
 		}
 
-		private static Type BaseOf(Type t)
+		/// <summary>
+		/// Every service of AllServices but dz_wtckhwzm's, whose reads an allowed-reads quota refuses
+		/// (test below).
+		/// </summary>
+		public static IEnumerable<object[]> Services()
+		{
+			return AllServices().Where(s => BaseOf(ServiceType((string)s[0])).GetGenericArguments()[0] != typeof(dz_wtckhwzm));
+		}
+
+		/// <summary>The service class of that name in the services assembly.</summary>
+		internal static Type ServiceType(string name)
+		{
+			return typeof(ServiceBase<,>).Assembly.GetTypes().First(t => t.Name == name);
+		}
+
+		/// <summary>The ServiceBase&lt;Entity, Key&gt; a service class derives from, or null.</summary>
+		internal static Type BaseOf(Type t)
 		{
 			for (; t != null; t = t.BaseType)
 				if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(ServiceBase<,>))
@@ -39,7 +54,7 @@ namespace CalvaNix.Tests.Services
 		[MemberData(nameof(Services))]
 		public void ServiceInsertsGetsFindsPagesUpdatesAndDeletesARecord(string serviceName)
 		{
-			Type serviceType = typeof(ServiceBase<,>).Assembly.GetTypes().First(t => t.Name == serviceName);
+			Type serviceType = ServiceType(serviceName);
 			Type entityType = BaseOf(serviceType).GetGenericArguments()[0];
 			MethodInfo run = typeof(ServiceRoundTripTests).GetMethod(nameof(RoundTrip), BindingFlags.NonPublic | BindingFlags.Static)
 				.MakeGenericMethod(entityType, BaseOf(serviceType).GetGenericArguments()[1]);
