@@ -25,6 +25,7 @@ namespace CalvaNix.Entities
 		public dz_wtckhwzmKey(dz_wtckhwzmBase entity)
 		{
 		    _entity = entity;
+		    _id = entity.id;
 		}
 		
 		public dz_wtckhwzmKey(string _id)

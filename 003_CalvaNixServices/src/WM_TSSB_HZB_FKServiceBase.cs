@@ -125,7 +125,7 @@ namespace CalvaNix.Services
 		}
 		public override TList<WM_TSSB_HZB_FK> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{		
-			return DataRepository.WM_TSSB_HZB_FKProvider.Find(whereClause, start, pageLength, out totalCount);
+			return DataRepository.WM_TSSB_HZB_FKProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		public int GetTotalItems(string whereClause,out int totalCount)
 		{

@@ -574,10 +574,11 @@ namespace CalvaNix.Common
         private static string getExcelName<T, E>(PropertyInfo property, T entity, DataRow xmlDataRow, string fm) where T : IEntityId<E>, new() where E : IEntityKey, new()
         {
             // Only the modes "bq" and "zz" assign a value; any other fm, including the empty
-            // string, returns null, which becomes NULL in the SQL. The row must also contain a
-            // column named after the property, or the indexer throws.
+            // string, returns null, which becomes NULL in the SQL; so does a value the row lacks
+            // (DBNull). The row must also contain a column named after the property, or the
+            // indexer throws.
             string Name = null;
-            if (xmlDataRow[property.Name] != null)
+            if (xmlDataRow[property.Name] != DBNull.Value)
             {
                 switch (fm)
                 {
@@ -618,8 +619,8 @@ namespace CalvaNix.Common
         /// <returns>数据格式对象</returns>
         private static object formatPropertyValueForDataTable(Type _DataType, object _DataValue)
         {
-            // getExcelName always supplies a string here, so the type only decides quoting. An int
-            // property with "12" gives 12, and a string property with a'b gives 'a''b'.
+            // getExcelName supplies a string, or null for a missing value, so the type only decides
+            // quoting. An int property with "12" gives 12, and a string property with a'b gives 'a''b'.
             if (IsNullableType(_DataType))
                 return (_DataValue == null) ? "NULL" : AnalysisType2(_DataType, _DataValue);
             else

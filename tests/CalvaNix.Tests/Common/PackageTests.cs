@@ -68,6 +68,18 @@ namespace CalvaNix.Tests.Common {
             Assert.Equal(new object[] { "c", 3L, "a'b", 12L }, new[] { back.Rows[0][0], back.Rows[0][1], back.Rows[1][0], back.Rows[1][1] });
         }
 
+        // Job 23: a row lacking its number element is stored with NULL there, beside the full row.
+        [Fact]
+        public void XmlRowWithoutANumberGetsNull() {
+            string dir = TempDir(), xml = Path.Combine(dir, "rows.xml"), cs = "Data Source=" + Path.Combine(dir, "t.db");
+            File.WriteAllText(xml, "<rows><row><sbnypc>1</sbnypc><UPLOAD_MARK>1</UPLOAD_MARK><NAME>a</NAME><QTY>12</QTY></row>"
+                + "<row><sbnypc>1</sbnypc><UPLOAD_MARK>1</UPLOAD_MARK><NAME>散装</NAME></row></rows>");
+            SQLiteHelper.ExecuteNonQuery(cs, "CREATE TABLE T_ROWS(ID,USER_ID,LASTCONNTIME,UPLOAD_MARK,NAME,QTY INTEGER,sbnypc)");
+            SQLiteHelper.ExecuteNonQuery(cs, OpHelper.GetDataTableToSql<TestRow, TestRowKey>(OpHelper.LoadXmlFileToDs(xml).Tables[0], new TestRow()));
+            var back = SQLiteHelper.GetDataTable(cs, "SELECT NAME, QTY FROM T_ROWS ORDER BY QTY");
+            Assert.Equal(new object[] { "散装", DBNull.Value, "a", 12L }, new[] { back.Rows[0][0], back.Rows[0][1], back.Rows[1][0], back.Rows[1][1] });
+        }
+
         [Fact]
         public void MissingPackageIsReported() {
             Constant.CmCodeZipFileDirectory = TempDir();

@@ -173,6 +173,31 @@ namespace CalvaNix.Tests.Services
 		}
 
 		[Fact]
+		public void WtckhwzmOwnKeyGetsAndDeletesTheRecord()
+		{
+			dz_wtckhwzmService service = new dz_wtckhwzmService();
+			dz_wtckhwzm entity = new dz_wtckhwzm { id = Guid.NewGuid().ToString("N") };
+			service.Insert(entity);
+			Assert.Equal(entity.id, service.Get(entity.EntityId).id);
+			Assert.True(service.Delete(entity.EntityId));
+			Assert.Null(service.Get(new dz_wtckhwzmKey(entity.id)));
+		}
+
+		[Fact]
+		public void HzbFkPagesInTheAskedOrder()
+		{
+			WM_TSSB_HZB_FKService service = new WM_TSSB_HZB_FKService();
+			string a = Guid.NewGuid().ToString("N"), where = "id LIKE '" + a + "%'";
+			service.Insert(new WM_TSSB_HZB_FK { id = a + "1" });
+			service.Insert(new WM_TSSB_HZB_FK { id = a + "2" });
+			int count;
+			Assert.Equal(a + "1", service.GetPaged(where, "id DESC", 1, 1, out count).Single().id);
+			Assert.Equal(2, count);
+			service.Delete(new WM_TSSB_HZB_FKKey(a + "1"));
+			service.Delete(new WM_TSSB_HZB_FKKey(a + "2"));
+		}
+
+		[Fact]
 		public void CalculationlevelingSplitsTwoAmountsIntoNetVatAndRefund()
 		{
 			WM_TSSB_JHService service = new WM_TSSB_JHService();
