@@ -77,10 +77,21 @@ namespace CalvaNix {
         }
 
         /// <summary>
+        /// The text a number or date column takes: what converts to its type (ServiceBase.DZSetValue),
+        /// ASCII digits in the type's range, a calendar date (yyyy-M-d) with an optional time.
+        /// </summary>
+        private static readonly Dictionary<Type, string> Patterns = new Dictionary<Type, string> {
+            { typeof(int), @"^-?[0-9]{1,9}$" },
+            { typeof(long), @"^-?[0-9]{1,18}$" },
+            { typeof(decimal), @"^-?[0-9]{1,28}(\.[0-9]+)?$" },
+            { typeof(DateTime), @"^([1-9][0-9]{3}-((0?[1-9]|1[0-2])-(0?[1-9]|1[0-9]|2[0-8])|(0?[13-9]|1[0-2])-(29|30)|(0?[13578]|1[02])-31)|([1-9][0-9](0[48]|[2468][048]|[13579][26])|([2468][048]|[13579][26])00)-0?2-29)( ([01]?[0-9]|2[0-3]):[0-5][0-9](:[0-5][0-9])?)?$" }
+        };
+
+        /// <summary>
         /// The entry settings of a table: one plain text field per column of its column enum, one
         /// under the other, each named by its column's name in the table and entity (ColumnEnum).
         /// A text column the table holds no null in may not be left empty; an empty number or
-        /// date becomes its type's default (0).
+        /// date becomes its type's default (0), and a typed one must match its type's pattern.
         /// </summary>
         private static DZTableInfoJs TableInfoOf(Type columnEnum, string tableName) {
             List<DZColumnInfoJs> columns = new List<DZColumnInfoJs>();
@@ -94,7 +105,8 @@ namespace CalvaNix {
                     IsAllowEmpty = attribute == null || attribute.AllowDbNull || attribute.SystemType != typeof(string),
                     Dzitem = DzEditType.dzedtbase,
                     EditName = name,
-                    ColumnData = new DZColumnData { Name = name, ColumnName = name }
+                    RegularValidationStr = attribute == null || !Patterns.ContainsKey(attribute.SystemType) ? null : Patterns[attribute.SystemType],
+                    ColumnData = new DZColumnData { Name = name, ColumnName = name, DataType = attribute == null ? null : attribute.SystemType.Name }
                 };
                 column.ColSize.EditControlSize = new Size(200, 20);
                 column.ColSize.ColControlSize = new Size(320, 24);

@@ -4,8 +4,8 @@
  * first and only then subscribes the Load handler. The two buttons are wired to their click
  * handlers when the controls are built. On disposal, the shared container releases the validation
  * provider registered with it. Load builds the table's editors through the entry kind's operator;
- * force-sync writes every editor's value into the service; adapt-columns widens the fields and
- * their editors to the window.
+ * force-sync has the validation provider check the editors' rules and, when all hold, writes every
+ * editor's value into the service; adapt-columns widens the fields and their editors to the window.
  */
 using System;
 using System.Windows.Forms;
@@ -116,7 +116,8 @@ namespace CalvaNix
         /// <param name="e"></param>
         void btnForceSync_Click(object c, EventArgs e)
         {
-            if (TableInfo == null || TableInfo.Columns == null)
+            // Nothing is written while an editor breaks its rule; the provider marks each such editor.
+            if (TableInfo == null || TableInfo.Columns == null || !dxValidationProvider.Validate())
             {
                 return;
             }

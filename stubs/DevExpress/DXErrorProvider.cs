@@ -1,9 +1,10 @@
 // Stand-in for DevExpress.XtraEditors.DXErrorProvider (the DevExpress WinForms validation
 // provider): rules judge an editor's value, and the provider checks the rules it holds for its
-// controls, marking each refused control with the rule's ErrorText through an ErrorProvider.
+// controls, marking each refused control with an error mark that shows the rule's ErrorText.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -58,7 +59,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public class DXValidationProvider : Component
     {
         private readonly Dictionary<Control, ValidationRule> rules = new Dictionary<Control, ValidationRule>();
-        private readonly ErrorProvider errors = new ErrorProvider();
+        // Like DevExpress's, the mark sits inside the editor at its right end, so it stays in view
+        // however wide the editor is laid out; the rule's text is its tool tip.
+        private readonly Dictionary<Control, PictureBox> marks = new Dictionary<Control, PictureBox>();
+        private readonly ToolTip tips = new ToolTip { ShowAlways = true };
 
         public DXValidationProvider() { }
 
@@ -72,7 +76,21 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             if (rule == null) rules.Remove(control);
             else rules[control] = rule;
-            errors.SetError(control, "");
+            SetError(control, "");
+        }
+
+        private void SetError(Control control, string text)
+        {
+            PictureBox mark;
+            if (!marks.TryGetValue(control, out mark))
+            {
+                if (text.Length == 0) return;
+                mark = new PictureBox { Image = SystemIcons.Error.ToBitmap(), SizeMode = PictureBoxSizeMode.Zoom, Width = 16, Dock = DockStyle.Right, Cursor = Cursors.Default };
+                control.Controls.Add(mark);
+                marks[control] = mark;
+            }
+            mark.Visible = text.Length > 0;
+            tips.SetToolTip(mark, text);
         }
 
         private ValidationRule GetValidationRule(Control control)
@@ -86,7 +104,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             ValidationRule rule = GetValidationRule(control);
             bool ok = rule == null || rule.Validate(control, EditorHelper.GetValue(control));
-            errors.SetError(control, ok ? "" : rule.ErrorText);
+            SetError(control, ok ? "" : rule.ErrorText);
             return ok;
         }
 
@@ -101,7 +119,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) errors.Dispose();
+            if (disposing) tips.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -93,6 +93,27 @@ namespace CalvaNix.Tests.Ui {
             }));
         }
 
+        // Job 6: force-sync writes nothing, and throws nothing, while letters stand in a number
+        // column or a required column is empty.
+        [Fact]
+        public void TableEntryWindowRefusesBrokenRulesOnForceSync() {
+            OpenFromMain("单证录入", delegate(Form f) {
+                var window = (frmt_dz_info<DZ_CKWTSZMService, DZ_CKWTSZM, DZ_CKWTSZMKey>)f;
+                var editors = Descendants(f).OfType<DevExpress.XtraEditors.TextEdit>().ToDictionary(e => e.Name);
+                foreach (var editor in editors.Values) {
+                    editor.Text = typeof(DZ_CKWTSZM).GetProperty(editor.Name).PropertyType == typeof(string) ? "v" : "";
+                }
+                editors["adder"].Text = "abc";
+                Button sync = Descendants(f).OfType<Button>().Single(b => b.Name == "btnForceSync");
+                sync.PerformClick();
+                Assert.Null(window.Service.DzEntity.blyy);
+                editors["adder"].Text = "7";
+                editors["hgqydm"].Text = "";
+                sync.PerformClick();
+                Assert.Null(window.Service.DzEntity.blyy);
+            });
+        }
+
         static IEnumerable<Control> Descendants(Control c) {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         }
