@@ -1,8 +1,8 @@
 /*
  * Identifies one category value row by a single string id, and converts that id to and from a
  * name-value dictionary under the name "id". A key can be built empty, from an id, or from an
- * entity. The entity constructor only stores the entity and leaves id empty, so id must be set
- * separately. ToString passes the id through StringUtil.
+ * entity. The entity constructor stores the entity and takes its id.
+ * ToString passes the id through StringUtil.
  */
 using System;
 using System.Collections;
