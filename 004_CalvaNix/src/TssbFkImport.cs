@@ -1,8 +1,8 @@
 /*
  * Imports refund feedback in two passes. The web methods first fetch the months' feedback files from
  * the tax bureau (WebSbOperate) into the receive folder, then probe the SBb.m_Sbzc002 receive folder
- * for each reporting row and each period, extract the zips they find into a temporary folder per
- * GC_DM, and parse each one into a ZipFkInfo. The zip overload of ImportTssbFk then copies every
+ * for each reporting row and each period, extract each zip they find into its own temporary folder
+ * under GC_DM, and parse it there into a ZipFkInfo. The zip overload of ImportTssbFk then copies every
  * listed file, runs CheckData.setTsshPdsj and hands the list to SuccessImportFkHandler. A second
  * pass picks entries by file-name suffix, extracts each zip next to itself, and feeds the
  * resulting Bak_ file to the single-file overload. The zip is then deleted. Paths and key values
@@ -161,19 +161,15 @@ namespace CalvaNix
                 // without any matching zip create no temporary folder.
                 if (fkWebList != null && fkWebList.Count > 0)
                 {
-                    // All periods of one row share a single folder named after GC_DM.
-                    string ExtDir = FILEPATH.TmpMdbPath + "/" + o["GC_DM"];
-                    if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
-
-                    // Every zip of the row is extracted before any of them is parsed, so all of
-                    // their contents sit in ExtDir together.
-                    fkWebList.ForEach(p => new FastZip().ExtractZip(p.filepath, ExtDir, ""));
-
                     ZipFkInfo _zipInfo = null;
-                    // Each entry parses the same ExtDir with its own period, and _zipInfo is
-                    // replaced on every pass.
+                    // Each zip is extracted into a folder of its own under GC_DM, named after the
+                    // zip (its period and kind), so the same-named files of other zips stay apart;
+                    // it is parsed there with its own period, and _zipInfo is replaced on every pass.
                     fkWebList.ForEach(d =>
                     {
+                        string ExtDir = FILEPATH.TmpMdbPath + "/" + o["GC_DM"] + "/" + Path.GetFileNameWithoutExtension(d.filepath);
+                        if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
+                        new FastZip().ExtractZip(d.filepath, ExtDir, "");
                         _zipInfo = XmlParse.ParseZipWebXml(ExtDir, d.nyq, SBb.m_Hnqy);
                         ImportTssbFk(_zipInfo);
                     });
@@ -248,18 +244,17 @@ namespace CalvaNix
                             break;
                     }
                 });
-                // From here, the flow is the same as in ImportTssbFkFromWeb: extract the zips per
-                // GC_DM, parse them per period, then import them through the zip overload.
+                // From here, the flow is the same as in ImportTssbFkFromWeb: extract each zip into
+                // its own folder under GC_DM, parse it with its period, then import it through the
+                // zip overload.
                 if (fkWebList != null && fkWebList.Count > 0)
                 {
-                    string ExtDir = FILEPATH.TmpMdbPath + "/" + o["GC_DM"];
-                    if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
-
-                    fkWebList.ForEach(p => new FastZip().ExtractZip(p.filepath, ExtDir, ""));
-
                     ZipFkInfo _zipInfo = null;
                     fkWebList.ForEach(d =>
                     {
+                        string ExtDir = FILEPATH.TmpMdbPath + "/" + o["GC_DM"] + "/" + Path.GetFileNameWithoutExtension(d.filepath);
+                        if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
+                        new FastZip().ExtractZip(d.filepath, ExtDir, "");
                         _zipInfo = XmlParse.ParseZipWebXml(ExtDir, d.nyq, SBb.m_Hnqy);
                         ImportTssbFk(_zipInfo);
                     });

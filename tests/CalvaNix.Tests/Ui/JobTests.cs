@@ -56,12 +56,11 @@ namespace CalvaNix.Tests.Ui {
             }
         }
 
-        // Job 5, web variant: two feedback zips (one holding two files) fetched from the tax bureau
-        // stand-in -> receive folder -> extracted -> parsed -> the import handler -> RDXX and WM_TSSH_YD.
-        [Fact]
-        public void WebFeedbackZipsReachTheDatabase() {
+        // The receive, temporary and download folders under a new root, the given feedback files
+        // ("month/name" -> zip) in a tax bureau stand-in's store, and ImportTssbFkFromWeb for the
+        // months and agent rows (GC_BSQYMC, GC_DM); gives the receive folder.
+        static string ImportFromBureau(TssbFkImport import, string hnqy, Dictionary<string, byte[]> files, string[] months, params object[][] rows) {
             string root = Path.Combine(Path.GetTempPath(), "calvanix-" + Guid.NewGuid().ToString("N"));
-            string hnqy = "H" + DateTime.Now.Ticks % 100000000;
             SBb.m_Sbzc002 = Path.Combine(root, "Receive");
             SBb.m_Hnqy = hnqy;
             SBb.m_Sbb001 = "01";
@@ -74,30 +73,56 @@ namespace CalvaNix.Tests.Ui {
             using (var server = new TaxBureauServer.TaxBureauServer(port, Path.Combine(root, "bureau"))) {
                 server.Start();
                 Constant.TaxBureauUrl = server.BaseUrl;
-                string store = Path.Combine(root, "bureau", "fk", "202403");
-                Directory.CreateDirectory(store);
-                File.WriteAllBytes(Path.Combine(store, "WMZSSBFK_" + hnqy + "_202403_01_A1_WM_TSSH_YD.XML"), FeedbackZip(hnqy, "D1", "A1", "Y1", "Y2"));
-                File.WriteAllBytes(Path.Combine(store, "WMZSSBFK_" + hnqy + "_202403_01_A2_WM_TSSH_YD.XML"), FeedbackZip(hnqy, "D2", "A2", "Y3"));
-
+                foreach (var f in files) {
+                    string file = Path.Combine(root, "bureau", "fk", f.Key);
+                    Directory.CreateDirectory(Path.GetDirectoryName(file));
+                    File.WriteAllBytes(file, f.Value);
+                }
                 var sb = new System.Data.DataTable();
                 sb.Columns.Add("GC_BSQYMC");
                 sb.Columns.Add("GC_DM");
-                sb.Rows.Add("A1", "D1");
-                sb.Rows.Add("A2", "D2");
-                var import = new TssbFkImport();
-                var got = new List<string>();
+                foreach (var row in rows)
+                    sb.Rows.Add(row);
                 import.Output += (s, e) => { };
-                import.SuccessImportFkHandler += (h, fkbh, list) => { got.AddRange(list.Select(f => f.destName)); return true; };
-                import.ImportTssbFkFromWeb(sb, new List<string> { "202403" });
-
-                Assert.Equal(3, got.Distinct().Count());
-                var parameters = new WM_TSSH_YDParameterBuilder();
-                parameters.AppendEquals("AND", "hgqydm", hnqy);
-                var rows = new WM_TSSH_YDService().Find(parameters);
-                Assert.Equal(new[] { "Y1", "Y2", "Y3" }, rows.Select(r => r.yddm).OrderBy(y => y));
-                Assert.All(rows, r => Assert.Equal("202403|" + DateTime.Today.ToString("yyyy-MM-dd"), r.sbny + "|" + r.shrq.Value.ToString("yyyy-MM-dd")));
-                Assert.Equal("企业" + hnqy, new RDXXService().GetByid(hnqy).TaxpayerName);
+                import.ImportTssbFkFromWeb(sb, months.ToList());
             }
+            return SBb.m_Sbzc002;
+        }
+
+        // Job 5, web variant: two feedback zips (one holding two files) fetched from the tax bureau
+        // stand-in -> receive folder -> extracted -> parsed -> the import handler -> RDXX and WM_TSSH_YD.
+        [Fact]
+        public void WebFeedbackZipsReachTheDatabase() {
+            string hnqy = "H" + DateTime.Now.Ticks % 100000000;
+            var import = new TssbFkImport();
+            var got = new List<string>();
+            import.SuccessImportFkHandler += (h, fkbh, list) => { got.AddRange(list.Select(f => f.destName)); return true; };
+            ImportFromBureau(import, hnqy, new Dictionary<string, byte[]> {
+                { "202403/WMZSSBFK_" + hnqy + "_202403_01_A1_WM_TSSH_YD.XML", FeedbackZip(hnqy, "D1", "A1", "Y1", "Y2") },
+                { "202403/WMZSSBFK_" + hnqy + "_202403_01_A2_WM_TSSH_YD.XML", FeedbackZip(hnqy, "D2", "A2", "Y3") } },
+                new[] { "202403" }, new object[] { "A1", "D1" }, new object[] { "A2", "D2" });
+
+            Assert.Equal(3, got.Distinct().Count());
+            var parameters = new WM_TSSH_YDParameterBuilder();
+            parameters.AppendEquals("AND", "hgqydm", hnqy);
+            var rows = new WM_TSSH_YDService().Find(parameters);
+            Assert.Equal(new[] { "Y1", "Y2", "Y3" }, rows.Select(r => r.yddm).OrderBy(y => y));
+            Assert.All(rows, r => Assert.Equal("202403|" + DateTime.Today.ToString("yyyy-MM-dd"), r.sbny + "|" + r.shrq.Value.ToString("yyyy-MM-dd")));
+            Assert.Equal("企业" + hnqy, new RDXXService().GetByid(hnqy).TaxpayerName);
+        }
+
+        // Job 5, two months of one agent in one call: each month's zip (same file names inside) is
+        // extracted apart and its rows stored under its own month, with their own Bak_ copies.
+        [Fact]
+        public void WebFeedbackOfTwoMonthsIsStoredPerMonth() {
+            string hnqy = "M" + DateTime.Now.Ticks % 100000000;
+            var months = new[] { "202406", "202407" };
+            string receive = ImportFromBureau(new TssbFkImport(), hnqy, months.ToDictionary(m => m + "/WMZSSBFK_" + hnqy + "_" + m + "_01_DL02_WM_TSSH_YD.XML", m => FeedbackZip(hnqy, "D1", "DL02", "Y" + m)), months, new object[] { "DL02", "D1" });
+
+            var parameters = new WM_TSSH_YDParameterBuilder();
+            parameters.AppendEquals("AND", "hgqydm", hnqy);
+            Assert.Equal(months.Select(m => m + "|Y" + m), new WM_TSSH_YDService().Find(parameters).Select(r => r.sbny + "|" + r.yddm).OrderBy(r => r));
+            Assert.All(months, m => Assert.True(File.Exists(Path.Combine(receive, m, "Bak_" + hnqy + "_" + m + "_S0_D1_WM_TSSH_YD_LS_YS.XML"))));
         }
 
         // A single acceptance file stamps the enterprise's records of that month that have no check date.
