@@ -230,12 +230,16 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public static Func<T, bool> GetByParent<T>(this T filter) where T : new()
 		{
-			// A property that differs between two new records (a fresh id, a time) is no criterion.
-			T blank = new T(), other = new T();
-			List<PropertyInfo> set = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
-				.Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType)
-					&& Equals(p.GetValue(other, null), p.GetValue(blank, null))
-					&& !Equals(p.GetValue(filter, null), p.GetValue(blank, null)))
+			// A property that differs between two new records read a clock tick apart (a fresh id,
+			// a time) is no criterion: the blank record's values are all read before the tick.
+			T blank = new T(), other;
+			List<PropertyInfo> simple = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+				.Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && IsSimple(p.PropertyType)).ToList();
+			List<object> blanks = simple.Select(p => p.GetValue(blank, null)).ToList();
+			for (DateTime read = DateTime.Now; DateTime.Now == read; ) { }
+			other = new T();
+			List<PropertyInfo> set = simple.Where((p, i) => Equals(p.GetValue(other, null), blanks[i])
+					&& !Equals(p.GetValue(filter, null), blanks[i]))
 				.ToList();
 			return t => set.All(p => Equals(p.GetValue(t, null), p.GetValue(filter, null)));
 		}

@@ -109,6 +109,21 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal(75m, service.GetList(d => d.PCH == ph + "4").Single().amount_paid);
         }
 
+        /// <summary>
+        /// The window's inner-warehouse filter (CK_Is_Org 1), made again and again as each opening
+        /// makes it, finds the stored warehouse every time, whatever the clock's tick.
+        /// </summary>
+        [Fact]
+        public void WarehouseFilterFindsTheStoredWarehouseEveryTime() {
+            WindowTests.EnsureTables();
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_TSSB_CK\" WHERE \"CK_BM2\" = 'TSJH-CK'");
+            WM_TSSB_JHService service = new WM_TSSB_JHService();
+            service.Add(new WM_TSSB_CK { id = System.Guid.NewGuid().ToString("N"), CK_Is_Org = 1, CK_BM2 = "TSJH-CK", CK_BM10 = "仓" });
+            for (int i = 0; i < 300; i++) {
+                Assert.Contains(service.GetList<WM_TSSB_CK>((new WM_TSSB_CK { CK_Is_Org = 1 }).GetByParent(), d => d.CK_BM2), d => d.CK_BM2 == "TSJH-CK");
+            }
+        }
+
         /// <summary>The modal window opened last, other than <paramref name="except"/>.</summary>
         static Form LastModal(Form except) {
             Form last = null;
