@@ -53,6 +53,19 @@ namespace CalvaNix
         }
 
         /// <summary>
+        /// A fetched feedback zip of a row, extracted into a folder of its own under the row's GC_DM,
+        /// named after the zip (its period and kind), so the same-named files of other zips stay
+        /// apart; it is parsed there with its own period and imported through the zip overload.
+        /// </summary>
+        private void ImportWebZip(FkInfoWeb zip, object gcDm)
+        {
+            string ExtDir = FILEPATH.TmpMdbPath + "/" + gcDm + "/" + Path.GetFileNameWithoutExtension(zip.filepath);
+            if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
+            new FastZip().ExtractZip(zip.filepath, ExtDir, "");
+            ImportTssbFk(XmlParse.ParseZipWebXml(ExtDir, zip.nyq, SBb.m_Hnqy));
+        }
+
+        /// <summary>
         /// The import handler: the enterprise's rows of the zip's list file ({hnqy}_RDXX.XML beside
         /// the feedback files) are saved through RDXXService, one record per enterprise (its code is
         /// the id unless the row gives one); the rows of each copied feedback file (destPath +

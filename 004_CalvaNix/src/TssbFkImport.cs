@@ -161,18 +161,8 @@ namespace CalvaNix
                 // without any matching zip create no temporary folder.
                 if (fkWebList != null && fkWebList.Count > 0)
                 {
-                    ZipFkInfo _zipInfo = null;
-                    // Each zip is extracted into a folder of its own under GC_DM, named after the
-                    // zip (its period and kind), so the same-named files of other zips stay apart;
-                    // it is parsed there with its own period, and _zipInfo is replaced on every pass.
-                    fkWebList.ForEach(d =>
-                    {
-                        string ExtDir = FILEPATH.TmpMdbPath + "/" + o["GC_DM"] + "/" + Path.GetFileNameWithoutExtension(d.filepath);
-                        if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
-                        new FastZip().ExtractZip(d.filepath, ExtDir, "");
-                        _zipInfo = XmlParse.ParseZipWebXml(ExtDir, d.nyq, SBb.m_Hnqy);
-                        ImportTssbFk(_zipInfo);
-                    });
+                    // Each zip is extracted, parsed and imported on its own (ImportWebZip).
+                    fkWebList.ForEach(d => ImportWebZip(d, o["GC_DM"]));
                     // Every entry found is kept for the summary pass below, whether or not its
                     // import succeeded.
                     YsbFkWebList.AddRange(fkWebList);
@@ -249,15 +239,7 @@ namespace CalvaNix
                 // zip overload.
                 if (fkWebList != null && fkWebList.Count > 0)
                 {
-                    ZipFkInfo _zipInfo = null;
-                    fkWebList.ForEach(d =>
-                    {
-                        string ExtDir = FILEPATH.TmpMdbPath + "/" + o["GC_DM"] + "/" + Path.GetFileNameWithoutExtension(d.filepath);
-                        if (!System.IO.Directory.Exists(ExtDir)) XDirectory.MkDir(ExtDir);
-                        new FastZip().ExtractZip(d.filepath, ExtDir, "");
-                        _zipInfo = XmlParse.ParseZipWebXml(ExtDir, d.nyq, SBb.m_Hnqy);
-                        ImportTssbFk(_zipInfo);
-                    });
+                    fkWebList.ForEach(d => ImportWebZip(d, o["GC_DM"]));
                     YsbFkWebList.AddRange(fkWebList);
                 }
             }
