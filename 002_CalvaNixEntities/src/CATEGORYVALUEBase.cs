@@ -698,7 +698,7 @@ this._current.remark = _remark;
 			// shared references stay shared. The lookup uses the overridden Equals and
 			// GetHashCode, so a different record with the same values also matches. A new copy is
 			// registered before its fields are set and receives the fourteen TableColumns values
-			// through its setters. AcceptChanges then makes it report no changes.
+			// and Originalid through its setters. AcceptChanges then makes it report no changes.
 			CATEGORYVALUE copy = null;
 			if (existingCopies.Contains(this))
 			{
@@ -709,6 +709,7 @@ this._current.remark = _remark;
 				copy = new CATEGORYVALUE();
 				existingCopies.Add(this, copy);
 				copy.id = this.id;
+				copy.Originalid = this.Originalid;
 				copy.adder = this.adder;
 				copy.addtime = this.addtime;
 				copy.moder = this.moder;
