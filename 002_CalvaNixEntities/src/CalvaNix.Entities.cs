@@ -138,10 +138,13 @@ namespace CalvaNix.Entities {
         }
         
         /// <summary>
-        /// Only the entity is stored here. The id is not taken from the entity and stays null.
+        /// The entity is stored here, and the id is taken from the entity when one is given.
         /// </summary>
         public WM_TSSB_CK_FKKey(WM_TSSB_CK_FKBase entity) {
             _entity = entity;
+            if (entity != null) {
+                _id = entity.id;
+            }
         }
         
         public WM_TSSB_CK_FKKey(string _id) {
