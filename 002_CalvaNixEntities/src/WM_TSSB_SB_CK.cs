@@ -194,9 +194,9 @@ namespace CalvaNix.Entities
 		public override IDictionary ToDictionary()
 		{
 			IDictionary values = new Hashtable();
-			// A null id is still added; reading this dictionary back through Load turns it into an
-			// empty string.
-			values.Add("id", id);
+			// When id is unset, the entity's id is used; a null result is still added, and reading
+			// this dictionary back through Load turns it into an empty string.
+			values.Add("id", (id == null && entity != null) ? entity.id : id);
 			return values;
 		}
 
