@@ -1870,13 +1870,15 @@ namespace CalvaNix.Entities
         #region Changed Members
         public override void CancelChanges()
         {
-            if (InnerList != null)
+            if (_originalData != null)
             {
-                _originalData = (DZ_HWTYYBJZMEntityData)this.entityData.Clone();
+                EntityState currentState = this.EntityState;
+                this.entityData = (DZ_HWTYYBJZMEntityData)_originalData.Clone();
+                this.EntityState = currentState;
             }
             
             // A row marked Deleted that still knows its parent list loses the Deleted flag and is
-            // added back to that list. entityData is not restored from the snapshot here.
+            // added back to that list. entityData has already been restored from the snapshot above.
             if (this.EntityState == EntityState.Deleted && parent_DataSource != null)
             {
                 this.RemoveState(EntityState.Deleted);
