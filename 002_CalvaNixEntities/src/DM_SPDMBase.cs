@@ -2056,13 +2056,13 @@ return newDM_SPDM;
 		/// <returns>a CompareTo value.</returns>
 		public virtual int CompareTo(object obj)
 		{
-			//	Returns 0 only when the hash codes match, -1 otherwise.
+			//	Returns 0 only when the hash codes match, otherwise orders by hash code.
 			if(this.GetHashCode() == obj.GetHashCode())
 				return 0;
-			// Never returns a positive value. Both hash codes come from id alone, so two entities
+			// Both hash codes come from id alone, so two entities
 			// with the same id but different spdm compare as 0. A null obj, or a null id on either
 			// side, makes the GetHashCode calls throw NullReferenceException.
-			return -1;
+			return this.GetHashCode().CompareTo(obj.GetHashCode());
 		}
 		
 		/// <summary>
