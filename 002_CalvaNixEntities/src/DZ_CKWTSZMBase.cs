@@ -2204,6 +2204,8 @@ return x;
 		public bool IsPropertyChanged(DZ_CKWTSZMColumn column)
 		{
 			bool _isChanged;
+			// Without a snapshot from AcceptChanges there is no loaded value to compare with.
+			if (_originalData == null) return true;
 			
 			// Only the nullable columns and the decimal columns have cases. The others, such as
 			// id, adder, ysbrq, TaxpayerCode, DeclarePeriod, BatchNo and CollectingAgencyName,
