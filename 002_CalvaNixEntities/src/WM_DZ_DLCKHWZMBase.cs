@@ -1957,7 +1957,7 @@ namespace CalvaNix.Entities
         ///<returns>如果对象相等返回True，否则返回False。</returns>
         public override bool Equals(object Object1)
 		{
-            return true;
+            return object.ReferenceEquals(this, Object1);
 		}
 		
         /// <summary>
