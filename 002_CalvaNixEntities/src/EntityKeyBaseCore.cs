@@ -1,7 +1,7 @@
 /*
  * Supplies key equality and hashing to derived keys, which only have to implement Load and
  * ToDictionary. GetHashCode builds its result from the runtime type and the dictionary's values,
- * and Equals relies on it, so two keys count as equal when they share a type and a hash code.
+ * and Equals compares them, so two keys count as equal when they share a type and their values.
  */
 using System;
 using System.Collections;
@@ -43,13 +43,30 @@ namespace CalvaNix.Entities
 			// hold the same values.
 			if(obj != null && GetType() == obj.GetType()) 
 			{
-				if(obj.GetHashCode() == GetHashCode())
-				{
-					retVal = true;
-				}
+				retVal = ValuesEqual(ToDictionary(), ((EntityKeyBaseCore)obj).ToDictionary());
 			}
 					
 			return retVal;
+		}
+
+		private static bool ValuesEqual(IDictionary x, IDictionary y)
+		{
+			if(x == null || y == null)
+			{
+				return x == y;
+			}
+			if(x.Count != y.Count)
+			{
+				return false;
+			}
+			foreach(object key in x.Keys)
+			{
+				if(!y.Contains(key) || !object.Equals(x[key], y[key]))
+				{
+					return false;
+				}
+			}
+			return true;
 		}
 		
 		/// <summary>
