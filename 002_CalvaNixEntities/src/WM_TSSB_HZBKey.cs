@@ -107,9 +107,9 @@ namespace CalvaNix.Entities
         /// <returns>A <see cref="String"/> that represents the current <see cref="EntityRecordKey"/>.</returns>
 		public override string ToString()
 		{
-			// The result depends on Entity being set. Keys built from an id alone, or filled by
+			// Without an Entity the result is the id. Keys built from an id alone, or filled by
 			// Load, have no entity.
-			return Entity.ToString();
+			return Entity != null ? Entity.ToString() : (this._id ?? String.Empty);
         }
         #endregion
     }
