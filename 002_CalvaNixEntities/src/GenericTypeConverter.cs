@@ -51,11 +51,11 @@ namespace CalvaNix.Entities
                 // Nullable<Int64> becomes Int64 5.
                 if (destinationType.IsGenericType && destinationType.GetGenericTypeDefinition() == typeof(Nullable<>))
                 {
-                    return Convert.ChangeType(val, Nullable.GetUnderlyingType(destinationType));
+                    return Convert.ChangeType(val, Nullable.GetUnderlyingType(destinationType), culture);
                 }
                 else if (destinationType.FullName != val.GetType().FullName)
                 {
-                    return Convert.ChangeType(val, destinationType);
+                    return Convert.ChangeType(val, destinationType, culture);
                 }
             }
 
