@@ -1492,6 +1492,7 @@ namespace CalvaNix.Entities
 		public override void AcceptChanges()
 		{
 			base.AcceptChanges();
+			this._originalData = (WM_DZ_DLJKHWZMEntityData) this.entityData.Clone();
 		}
 
 		public bool IsPropertyChanged(WM_DZ_DLJKHWZMColumn column)
@@ -1682,6 +1683,11 @@ namespace CalvaNix.Entities
 			if (disposing && (this.Site != null) && (this.Site.Container != null))
 			{
 				this.Site.Container.Remove(this);
+			}
+			if (disposing)
+			{
+				System.EventHandler handler = this.Disposed;
+				if (handler != null) handler(this, EventArgs.Empty);
 			}
 		}
 		#endregion
