@@ -42,7 +42,7 @@ namespace CalvaNix.Entities
 
 		/// <summary>
 		/// A second saved snapshot. After CancelChanges has restored the current values, it clones
-		/// this object into _original, and it leaves _original null when this field is null. Copy
+		/// this object into _original, and it keeps _original as it was when this field is null. Copy
 		/// clones it alongside the other two data objects.
 		/// </summary>
 		RDXXEntityData _original_RDXX_entityData;
@@ -1769,14 +1769,14 @@ namespace CalvaNix.Entities
 				this._entityData = (RDXXEntityData)this._original.Clone();
 			
 			//copy over our saved version
-			this._original = (_original_RDXX_entityData != null) ? (RDXXEntityData)this._original_RDXX_entityData.Clone() : null;
+			this._original = (_original_RDXX_entityData != null) ? (RDXXEntityData)this._original_RDXX_entityData.Clone() : this._original;
 			
 			// Raises PropertyChanged with an empty name, which INotifyPropertyChanged clients
 			// treat as every property having changed; no column events are raised, because the
 			// fields were replaced all at once. Because EntityState lives in the data object, it
 			// is restored too. Example: after AcceptChanges with TaxpayerName "A", setting "B" and
 			// then cancelling gives back "A", and _original then becomes a clone of
-			// _original_RDXX_entityData or null.
+			// _original_RDXX_entityData or stays as it was.
 			OnPropertyChanged(string.Empty);
 			base.CancelChanges();
 		}
