@@ -142,12 +142,10 @@ namespace CalvaNix.Entities
 						this._current.id = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.Id);
 					}
-					// For any entity not in the Added state, a new id is also written into
-					// _original and the tracking key. For example, an unchanged entity with id X1
-					// set to X2 ends with X2 in _current, _original and the key, so
-					// IsPropertyChanged(id) then reports false. An Added entity keeps its original
-					// id until AcceptChanges.
-					if (this.EntityState != EntityState.Added 
+					// For an entity in the Added state, a new id is also written into _original
+					// and the tracking key. Any other entity keeps its original id in _original
+					// until AcceptChanges, so IsPropertyChanged(id) then reports true.
+					if (this.EntityState == EntityState.Added 
 						&& String.Compare(_original.id, value, StringComparison.CurrentCulture) != 0)
 					{
 						_entityTrackingKey = value;
@@ -178,7 +176,7 @@ namespace CalvaNix.Entities
 			{
 				// Rewrites the tracking key and _original.id without touching _current or running
 				// the column hooks. Both copy methods use this so that a copy's original id
-				// matches the id they copied.
+				// matches the original id of its source.
 				_entityTrackingKey = value;					
 				_original.id = value;
 			}
@@ -1478,9 +1476,9 @@ namespace CalvaNix.Entities
 			// contrast, takes _original.
 			TS12_JTGS_SQB copiedObject = new TS12_JTGS_SQB();			
 			copiedObject.id = this.id;
-			// Originalid is set to the live id, so the copy treats the current id as its original
+			// Originalid is set to the source's original id, so the copy keeps the stored key
 			// even when the source's id was edited.
-			copiedObject.Originalid = this.id;
+			copiedObject.Originalid = this.Originalid;
 			copiedObject.adder = this.adder;
 			copiedObject.addtime = this.addtime;
 			copiedObject.moder = this.moder;
@@ -1582,7 +1580,7 @@ namespace CalvaNix.Entities
 			// so the two snapshots share no mutable state.
 			_original = (TS12_JTGS_SQBEntityData)((ICloneable)_current).Clone();
 			// The tracking key follows the accepted id, which matches what the id setter does for
-			// entities that are not Added.
+			// Added entities.
 			_entityTrackingKey = id;
 			// Dirty is cleared only after the snapshot is taken. OnAcceptedChanges then runs with
 			// the new state in place.
@@ -1811,7 +1809,7 @@ namespace CalvaNix.Entities
 
 		public override int GetHashCode() 
 		{ 
-			return base.GetHashCode();
+			return (this.id ?? String.Empty).GetHashCode();
 		}
 
 		// values comparison
