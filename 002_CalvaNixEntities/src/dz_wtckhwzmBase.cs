@@ -1328,10 +1328,16 @@ namespace CalvaNix.Entities
 			if (OnCancelAddNewEvent != null)  OnCancelAddNewEvent(this, new dz_wtckhwzmCancelEventArgs(this));
 			if(this._parentCollection != null)
 			{
-				// This removes the last item of the parent list, not this entity by reference. The
-				// method therefore relies on the cancelled new entity being the most recently
-				// appended item and on the list being non-empty.
-				this._parentCollection.RemoveAt(this._parentCollection.Count-1);
+				// This removes this entity by reference, searching from the end of the parent list.
+				// If the entity is no longer in the list, nothing is removed.
+				for (int i = this._parentCollection.Count - 1; i >= 0; i--)
+				{
+					if (object.ReferenceEquals(this._parentCollection[i], this))
+					{
+						this._parentCollection.RemoveAt(i);
+						break;
+					}
+				}
 			}
 		}
 		#endregion
@@ -1566,6 +1572,7 @@ namespace CalvaNix.Entities
 				// Only an entity in the Added, Deleted or Changed state has its transaction data
 				// cleared; in any other state this method does nothing.
 				CommitTransactionInternal();
+				this.Originalid = this.id;
 			}
 
 			base.AcceptChanges();
