@@ -70,10 +70,10 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public int Compare(WM_DZ_MSGJ_CKJY a, WM_DZ_MSGJ_CKJY b)
 		{
-			// A null first argument sorts before the other one and is checked before b is looked
-			// at.
+			// A null first argument sorts before a non-null one, and two nulls compare as
+			// equal.
 			if (null == a)
-				return -1;
+				return (null == b) ? 0 : -1;
 			if (null == b)
 				return 1;
 
