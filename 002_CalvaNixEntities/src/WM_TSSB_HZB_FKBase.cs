@@ -2676,6 +2676,7 @@ namespace CalvaNix.Entities {
 			  this.sbny,
 			  this.pc,
 			  this.tsjgdm,
+			  this.TSLX,
 			  this.shrq.ToString(),
 			  this.pzrq.ToString(),
 			  this.fkrq.ToString(),
