@@ -1731,10 +1731,12 @@ namespace CalvaNix.Entities
 		
 		/// <summary>
 		/// Takes a snapshot of the current data for IEditableObject. Calling BeginEdit again
-		/// replaces the snapshot with the values current at that moment.
+		/// while an edit is open keeps the first snapshot.
 		/// </summary>
 		void IEditableObject.BeginEdit()
 		{
+			if (null != this.entityTrackingData) return;
+			
 			// create a new backup object
 			this.entityTrackingData = new WM_TSSB_SB_CKBase.WM_TSSB_SB_CKEntityData();
 			
@@ -1747,13 +1749,15 @@ namespace CalvaNix.Entities
 		
 		/// <summary>
 		/// Meant to follow BeginEdit. The snapshot object itself becomes the live data, which
-		/// restores EntityState too. The snapshot field still refers to that same object until
-		/// EndEdit.
+		/// restores EntityState too. The snapshot field is then cleared; without an open edit
+		/// nothing changes.
 		/// </summary>
 		void IEditableObject.CancelEdit()
 		{
+			if (null == this.entityTrackingData) return;
 			// go back to the origianl values from the temporary object
 			this._entity = this.entityTrackingData;
+			this.entityTrackingData = null;
 		}
 		
 		void IEditableObject.EndEdit()
@@ -2182,6 +2186,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual void OnColumnChanging(WM_TSSB_SB_CKColumn column, object value)
 		{
+			this.innerChanged = true;
 			if(onColumnChanging != null)
 			{
 				onColumnChanging(this, new WM_TSSB_SB_CKEventArgs(column, value));
