@@ -1138,7 +1138,9 @@ namespace CalvaNix.Entities
 		/// <param name="Object1"><see cref="System.Object"/> to compare to this instance.</param>
 		public override bool Equals(object Object1)
 		{
-			return true;
+			if (Object1 is WM_TSSB_SB_JHBase)
+				return ValueEquals(this, (WM_TSSB_SB_JHBase)Object1);
+			return false;
 		}
 		
 		///<summary>
@@ -1155,7 +1157,9 @@ namespace CalvaNix.Entities
 		/// <param name="toObject">The WM_TSSB_SB_JH to compare to this instance.</param>
 		public virtual bool Equals(WM_TSSB_SB_JHBase toObject)
 		{
-			return true;
+			if ((object)toObject == null)
+				return false;
+			return ValueEquals(this, toObject);
 		}
 		
 		///<summary>
@@ -1174,7 +1178,55 @@ namespace CalvaNix.Entities
 		/// <param name="Object2">An object to compare.</param>
 		public static bool ValueEquals(WM_TSSB_SB_JHBase Object1, WM_TSSB_SB_JHBase Object2)
 		{
-			return true;
+			if (object.ReferenceEquals(Object1, Object2))
+				return true;
+			if ((object)Object1 == null || (object)Object2 == null)
+				return false;
+			return object.Equals(Object1.id, Object2.id)
+				&& object.Equals(Object1.adder, Object2.adder)
+				&& object.Equals(Object1.addtime, Object2.addtime)
+				&& object.Equals(Object1.moder, Object2.moder)
+				&& object.Equals(Object1.modtime, Object2.modtime)
+				&& object.Equals(Object1.delstatus, Object2.delstatus)
+				&& object.Equals(Object1.datastatus, Object2.datastatus)
+				&& object.Equals(Object1.ysbrq, Object2.ysbrq)
+				&& object.Equals(Object1.zssbrq, Object2.zssbrq)
+				&& object.Equals(Object1.hgqydm, Object2.hgqydm)
+				&& object.Equals(Object1.bmdm, Object2.bmdm)
+				&& object.Equals(Object1.sbny, Object2.sbny)
+				&& object.Equals(Object1.pc, Object2.pc)
+				&& object.Equals(Object1.glh, Object2.glh)
+				&& object.Equals(Object1.sbxh, Object2.sbxh)
+				&& object.Equals(Object1.tsjgdm, Object2.tsjgdm)
+				&& object.Equals(Object1.sz, Object2.sz)
+				&& object.Equals(Object1.jhpzh, Object2.jhpzh)
+				&& object.Equals(Object1.gfnsrsbh, Object2.gfnsrsbh)
+				&& object.Equals(Object1.kprq, Object2.kprq)
+				&& object.Equals(Object1.spdm, Object2.spdm)
+				&& object.Equals(Object1.spmc, Object2.spmc)
+				&& object.Equals(Object1.jldw_mc, Object2.jldw_mc)
+				&& object.Equals(Object1.jldw, Object2.jldw)
+				&& object.Equals(Object1.sl, Object2.sl)
+				&& object.Equals(Object1.jsje, Object2.jsje)
+				&& object.Equals(Object1.zssl, Object2.zssl)
+				&& object.Equals(Object1.zsse, Object2.zsse)
+				&& object.Equals(Object1.tsl, Object2.tsl)
+				&& object.Equals(Object1.ytse, Object2.ytse)
+				&& object.Equals(Object1.dzbqbz, Object2.dzbqbz)
+				&& object.Equals(Object1.tztslx, Object2.tztslx)
+				&& object.Equals(Object1.tztslx_mc, Object2.tztslx_mc)
+				&& object.Equals(Object1.bz, Object2.bz)
+				&& object.Equals(Object1.blzd1, Object2.blzd1)
+				&& object.Equals(Object1.blzd2, Object2.blzd2)
+				&& object.Equals(Object1.blzd3, Object2.blzd3)
+				&& object.Equals(Object1.blzd4, Object2.blzd4)
+				&& object.Equals(Object1.fk_hzb_id, Object2.fk_hzb_id)
+				&& object.Equals(Object1.sb_hzb_id, Object2.sb_hzb_id)
+				&& object.Equals(Object1.shrq, Object2.shrq)
+				&& object.Equals(Object1.fkrq, Object2.fkrq)
+				&& object.Equals(Object1.pzspmc, Object2.pzspmc)
+				&& object.Equals(Object1.pzjldw_mc, Object2.pzjldw_mc)
+				&& object.Equals(Object1.pzSl, Object2.pzSl);
 		}
 		#endregion
 		
