@@ -1,6 +1,6 @@
 /*
  * Defines the checked record type for the 'WM_TSSB_YTS_CK' table, along with its event arguments
- * and a comparer. The record always reports IsChecked as true. The event arguments pair a column
+ * and a comparer. The record reports IsChecked as last assigned. The event arguments pair a column
  * with an optional value. The comparer goes by the value of the column it is set to.
  */
 using System;
@@ -28,16 +28,16 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// Stores values assigned through IsChecked, but the getter never reads it back.
+		/// Stores values assigned through IsChecked; a new record reads as checked.
 		/// </summary>
-		private bool _IsChecked;
+		private bool _IsChecked = true;
 
 		public bool IsChecked
 		{
 			get
 			{
-                // Every instance reads as checked, even after false has been assigned.
-                return true;
+                // Reads back the last value assigned.
+                return _IsChecked;
 			}
 			set
 			{
