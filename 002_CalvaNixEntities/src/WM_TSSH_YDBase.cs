@@ -907,8 +907,8 @@ namespace CalvaNix.Entities
 				// Each block registers one RegexStringValidator per string column. Minimum lengths
 				// of 1 mark columns that may not be empty, and minimums of 0 allow an empty
 				// string. The numeric and date columns get no rule here. For id, "A1_b" passes,
-				// while an empty string, a hyphen or 21 word characters fail.
-				RegexStringValidator v = new RegexStringValidator(@"^[\w]{1,20}$");
+				// while an empty string, a hyphen or 41 word characters fail.
+				RegexStringValidator v = new RegexStringValidator(@"^[\w]{1,40}$");
 				AddRule(WM_TSSH_YDColumn.id, v, "");
 				
 			}
