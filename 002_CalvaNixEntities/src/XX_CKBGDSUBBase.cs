@@ -1,5 +1,5 @@
 /*
- * Holds one row of the XX_CKBGDS table as an entity that tracks its own edits. The current values
+ * Holds one row of the XX_CKBGDSUB table as an entity that tracks its own edits. The current values
  * live in a nested data holder, and clones of that holder serve as the accepted original and as
  * the backup for an in-place edit. Every property setter first checks for a real change. It then
  * raises ColumnChanging with the old value, moves an Unchanged state to Changed, stores the value
@@ -951,7 +951,7 @@ namespace CalvaNix.Entities
         {
             get
             {
-                return "XX_CKBGDS";
+                return "XX_CKBGDSUB";
             }
         }
 
