@@ -94,10 +94,10 @@ namespace CalvaNix.Entities
 
 		public override void Load(IDictionary values)
 		{
-			// Writes only the private field, so while an Entity is attached the loaded ID is not
-			// visible through the ID property. A missing "ID" entry gives null, and a value that
+			// Writes through the ID property, so while an Entity is attached the loaded ID goes
+			// to that Entity. A missing "ID" entry gives an empty ID, and a value that
 			// is not a string throws InvalidCastException.
-			_iD = (string) values["ID"];
+			ID = (string) values["ID"] ?? string.Empty;
 		}
 		
 		public override IDictionary ToDictionary()
