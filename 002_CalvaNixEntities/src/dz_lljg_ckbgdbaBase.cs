@@ -1530,6 +1530,7 @@ namespace CalvaNix.Entities
 			// Any backup from an open edit is dropped as well, so a later CancelEdit has nothing
 			// from before this call to return to.
 			this._backup = null;
+			_holdingChanges = false;
 			base.CancelChanges();
 		}
 
@@ -1544,6 +1545,7 @@ namespace CalvaNix.Entities
 				// HasDataChanged true again.
 				this._original = (dz_lljg_ckbgdbaEntityData)this._current.Clone();
 				this._backup = null;
+				_holdingChanges = false;
 				// A new tracking key is issued, so EntityTrackingKey, GetHashCode and CompareTo
 				// give different results before and after this call; a hash-keyed collection
 				// holding the entity will not find it under its old hash.
