@@ -711,8 +711,9 @@ namespace CalvaNix.Entities
 		{
             try
             {
-                // A null Object1 throws here and the catch returns false, even when Object2 is
-                // also null.
+                // A null Object1 equals only a null Object2.
+                if ((object)Object1 == null)
+                    return (object)Object2 == null;
                 return Object1.Equals(Object2);
             }
             catch
