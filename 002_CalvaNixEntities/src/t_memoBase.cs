@@ -869,8 +869,8 @@ namespace CalvaNix.Entities
 		/// <returns>Returns an value that indicates the relative order of the objects being compared.</returns>
 		public virtual int CompareTo(object obj)
 		{
-			// A null argument always sorts after this instance.
-			if (obj == null) return -1;
+			// A null argument always sorts before this instance.
+			if (obj == null) return 1;
 			
 			t_memoBase casted = obj as t_memoBase;
 			
