@@ -1,8 +1,8 @@
 /*
  * Reads lookup-list rows from the CATEGORYVALUE table so callers can page through them, look one
  * up by id, search them or count them. There are two read paths. GetByid asks the provider for
- * matching rows and keeps only the first. GetAll, GetPaged and GetTotalItems all end in one fixed
- * SQL query, run through DataAccessHelper and turned into a TList by the reader decorator. Every
+ * matching rows and keeps only the first. GetAll, GetPaged and GetTotalItems all end in one base
+ * SQL query, narrowed by any caller filter, run through DataAccessHelper and turned into a TList by the reader decorator. Every
  * convenience overload passes start and pageLength down to that query unchanged, and the pair 0
  * and int.MaxValue means the whole result. The write, save, delete, deep-load and parameter-based
  * find methods forward to DataRepository.CATEGORYVALUEProvider, and the subclass at the end adds
@@ -116,6 +116,7 @@ namespace CalvaNix.Services
 			}
 			catch(Exception)
 			{
+				throw;
 			}
 
 			return entity;
@@ -185,8 +186,8 @@ namespace CalvaNix.Services
 		/// </summary>
 		public override CalvaNix.Entities.TList<CATEGORYVALUE> GetPaged(string whereClause, string orderBy, int start, int pageLength, out int totalCount)
 		{
-			// The whereClause and orderBy arguments are not read in this body, so every call
-			// returns rows from the same query and only start and pageLength change the result.
+			// A non-empty whereClause is added to the base filter and a non-empty orderBy sets the
+			// row order; start and pageLength then pick the window.
 			try
 			{
 				
@@ -198,7 +199,7 @@ namespace CalvaNix.Services
 				// is zero or negative and whose _indexid equals '0'. A row with _delstatus 1, or
 				// one with _indexid 5, never appears in any page. The cast throws
 				// InvalidCastException if the helper returns a reader of another type.
-				SqlDataReaderDecorator rdr = (SqlDataReaderDecorator) DataAccessLayer.DataAccessHelper.GetReader(CommandType.Text, "SELECT         dbo.CATEGORYVALUE._id AS Id, dbo.CATEGORYVALUE._adder AS Adder, dbo.CATEGORYVALUE._addtime AS Addtime, dbo.CATEGORYVALUE._moder AS Moder, dbo.CATEGORYVALUE._modtime AS Modtime, dbo.CATEGORYVALUE._delstatus AS Delstatus, dbo.CATEGORYVALUE._categoryid AS Categoryid, dbo.CATEGORYVALUE._parentid AS Parentid, dbo.CATEGORYVALUE._itemkey AS Itemkey, dbo.CATEGORYVALUE._displayname AS Displayname, dbo.CATEGORYVALUE._itemvalue AS Itemvalue, dbo.CATEGORYVALUE._sortcode AS Sortcode, dbo.CATEGORYVALUE._indexid AS Indexid, dbo.CATEGORYVALUE._remark AS Remark          FROM dbo.CATEGORYVALUE WHERE         (dbo.CATEGORYVALUE._delstatus <= 0) AND (dbo.CATEGORYVALUE._indexid = '0')", connectionString);
+				SqlDataReaderDecorator rdr = (SqlDataReaderDecorator) DataAccessLayer.DataAccessHelper.GetReader(CommandType.Text, "SELECT         dbo.CATEGORYVALUE._id AS Id, dbo.CATEGORYVALUE._adder AS Adder, dbo.CATEGORYVALUE._addtime AS Addtime, dbo.CATEGORYVALUE._moder AS Moder, dbo.CATEGORYVALUE._modtime AS Modtime, dbo.CATEGORYVALUE._delstatus AS Delstatus, dbo.CATEGORYVALUE._categoryid AS Categoryid, dbo.CATEGORYVALUE._parentid AS Parentid, dbo.CATEGORYVALUE._itemkey AS Itemkey, dbo.CATEGORYVALUE._displayname AS Displayname, dbo.CATEGORYVALUE._itemvalue AS Itemvalue, dbo.CATEGORYVALUE._sortcode AS Sortcode, dbo.CATEGORYVALUE._indexid AS Indexid, dbo.CATEGORYVALUE._remark AS Remark          FROM dbo.CATEGORYVALUE WHERE         (dbo.CATEGORYVALUE._delstatus <= 0) AND (dbo.CATEGORYVALUE._indexid = '0')" + (string.IsNullOrEmpty(whereClause) ? "" : " AND (" + whereClause + ")") + (string.IsNullOrEmpty(orderBy) ? "" : " ORDER BY " + orderBy), connectionString);
 				// The using block disposes the reader even when the transform throws, so the
 				// reader does not stay open after a failed read.
 				using ( rdr )
@@ -216,8 +217,8 @@ namespace CalvaNix.Services
 			}
 			catch(Exception ex)
 			{
-				// The bare throw rethrows the original exception with its stack trace, unlike
-				// GetByid, which swallows failures.
+				// The bare throw rethrows the original exception with its stack trace, as GetByid
+				// does.
 				throw;
 			}
 
@@ -236,9 +237,9 @@ namespace CalvaNix.Services
 				// Uses the same connection choice as GetPaged, so counts and pages come through
 				// the same kind of connection.
 				string connectionString = CurrentTransaction == null && WebConfig.AppLayerTransaction == true ? WebConfig.CreateTransactionConnectionString : WebConfig.ConnectionString;
-				// Runs the very query GetPaged uses, so the count always matches the rows paging
-				// can reach; the whereClause argument is not read here either.
-				SqlDataReaderDecorator rdr = (SqlDataReaderDecorator) DataAccessLayer.DataAccessHelper.GetReader(CommandType.Text, "SELECT         dbo.CATEGORYVALUE._id AS Id, dbo.CATEGORYVALUE._adder AS Adder, dbo.CATEGORYVALUE._addtime AS Addtime, dbo.CATEGORYVALUE._moder AS Moder, dbo.CATEGORYVALUE._modtime AS Modtime, dbo.CATEGORYVALUE._delstatus AS Delstatus, dbo.CATEGORYVALUE._categoryid AS Categoryid, dbo.CATEGORYVALUE._parentid AS Parentid, dbo.CATEGORYVALUE._itemkey AS Itemkey, dbo.CATEGORYVALUE._displayname AS Displayname, dbo.CATEGORYVALUE._itemvalue AS Itemvalue, dbo.CATEGORYVALUE._sortcode AS Sortcode, dbo.CATEGORYVALUE._indexid AS Indexid, dbo.CATEGORYVALUE._remark AS Remark          FROM dbo.CATEGORYVALUE WHERE         (dbo.CATEGORYVALUE._delstatus <= 0) AND (dbo.CATEGORYVALUE._indexid = '0')", connectionString);
+				// Runs the query GetPaged uses with the same filter, so the count matches the rows
+				// paging can reach.
+				SqlDataReaderDecorator rdr = (SqlDataReaderDecorator) DataAccessLayer.DataAccessHelper.GetReader(CommandType.Text, "SELECT         dbo.CATEGORYVALUE._id AS Id, dbo.CATEGORYVALUE._adder AS Adder, dbo.CATEGORYVALUE._addtime AS Addtime, dbo.CATEGORYVALUE._moder AS Moder, dbo.CATEGORYVALUE._modtime AS Modtime, dbo.CATEGORYVALUE._delstatus AS Delstatus, dbo.CATEGORYVALUE._categoryid AS Categoryid, dbo.CATEGORYVALUE._parentid AS Parentid, dbo.CATEGORYVALUE._itemkey AS Itemkey, dbo.CATEGORYVALUE._displayname AS Displayname, dbo.CATEGORYVALUE._itemvalue AS Itemvalue, dbo.CATEGORYVALUE._sortcode AS Sortcode, dbo.CATEGORYVALUE._indexid AS Indexid, dbo.CATEGORYVALUE._remark AS Remark          FROM dbo.CATEGORYVALUE WHERE         (dbo.CATEGORYVALUE._delstatus <= 0) AND (dbo.CATEGORYVALUE._indexid = '0')" + (string.IsNullOrEmpty(whereClause) ? "" : " AND (" + whereClause + ")"), connectionString);
 			
 				using ( rdr )
 				{
