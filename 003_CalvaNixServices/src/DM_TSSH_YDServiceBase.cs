@@ -769,8 +769,21 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete, false)]
 		public virtual bool Delete(System.String _id)
 		{
+			// Security (This service is NOT intercepted by the SecurityProvider.)
+			MethodArgCollection mc = new MethodArgCollection();
+			if (DM_TSSH_YDServiceBase.SecurityContext.IsInRole("AllowDelete") == false)
+			{
+				ArgumentException ex = new ArgumentException("You do not have sufficient permissions to perform the Delete method");
+				Logger.Log(ex.Source,
+							Environment.UserDomainName + " -> " + Environment.UserName,
+							ex.Message,
+							ex,
+							TraceEventType.Error,
+							mc);         
+				throw ex;
+			}
 			
-			// The id goes straight to the provider, and its boolean result is returned.
+			// After the role check the id goes to the provider, and its boolean result is returned.
 			return DataRepository.DM_TSSH_YDProvider.Delete(_id);		
 		}
 		
