@@ -535,14 +535,15 @@ namespace CalvaNix.Services
 			// Each entity from the lookup is removed through Delete(entity), so this path reaches
 			// ServiceBase just as a direct entity delete does. If no row matches, the loop does
 			// nothing.
+			bool retVal = _QYJYQK_CKHWBADZ.Count > 0;
 			foreach (QYJYQK_CKHWBADZ entity in _QYJYQK_CKHWBADZ) 
 			{
-				Delete(entity);
+				retVal = Delete(entity) && retVal;
 			}
 			
-			// Returns true in every case, including when no row matched or a per-entity Delete
-			// returned false, since those results are never checked.
-			return true;
+			// Returns true only when at least one row matched and every per-entity Delete
+			// returned true.
+			return retVal;
 		
 		}
 		#endregion
