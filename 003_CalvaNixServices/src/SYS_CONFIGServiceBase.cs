@@ -664,15 +664,16 @@ namespace CalvaNix.Services
 			if (entityCollection == null) 
 				return false;
 
+			bool allSaved = true;
 			foreach (SYS_CONFIG entity in entityCollection)
 			{
-				// Each entity's boolean result is not collected, so a failed item neither stops
-				// the loop nor changes the final result.
-				DeepSave(entity, deepSaveType, childTypes); 
+				// Each entity's boolean result is collected, so a failed item does not stop the
+				// loop but makes the final result false.
+				if (!DeepSave(entity, deepSaveType, childTypes))
+					allSaved = false;
 			}
-			// True means the loop finished for a non-null collection, not that every entity was
-			// saved.
-			return true;
+			// True means every entity in the non-null collection was saved.
+			return allSaved;
 		}
 		
 		#endregion
