@@ -557,11 +557,12 @@ namespace CalvaNix.Services
 					// Marks success only after Commit has returned.
 					success = true;
 				}
-				catch 
+				catch (Exception ex)
 				{
 					// Any exception, from the deletes or from Commit itself, leads to a rollback
-					// here; the exception is swallowed, and the caller sees only a null result.
+					// here; the exception is logged, and the caller sees only a null result.
 					transactionManager.Rollback();
+					Logger.Write("Delete: " + ex.Message, "test", 4);
 					// Makes the method return null instead of the list.
 					success = false;
 				}
