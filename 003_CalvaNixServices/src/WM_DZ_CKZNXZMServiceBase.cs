@@ -597,6 +597,8 @@ public class WM_DZ_CKZNXZMServiceBase : ServiceBase<WM_DZ_CKZNXZM, WM_DZ_CKZNXZM
 			// A false from BeforeUpdate stops the update before the provider is called. Nothing is
 			// written, AfterUpdate does not run, and false is returned.
 			if (!BeforeUpdate(entity)) return false;			
+			MarkRelatedQueryCachesAsDirty("WM_DZ_CKZNXZM");
+			EvictRelatedEntitiesFromDataServiceCache("WM_DZ_CKZNXZM");
 			bool result = Provider.Update(entity);
 			// As with Insert, pending changes are accepted only after a successful write when
 			// data-changed events are enabled.
