@@ -322,7 +322,8 @@ namespace CalvaNix.Services
 		///<param name="whereClause">A SQL formatted WHERE clause, not including the WHERE keyword.</param>
 		public virtual TList<WM_TSSB_CK> Find(string whereClause)
 		{
-		    return Find(null, whereClause);
+		    int count;
+		    return Find(whereClause, 0, int.MaxValue, out count);
 		}
 		
 		///<summary>
