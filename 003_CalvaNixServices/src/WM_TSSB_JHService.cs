@@ -56,7 +56,7 @@ namespace CalvaNix.Services
 
 			// Example: 100.004 at sl 13 gives 88.50 + 11.50 = 100.00, short of the input, so the
 			// correction runs. A zero sl skips it.
-			if (Math.Round(CalculationAmt,2)+ Math.Round(CalculationSe,2) < amt && sl != 0)
+			if ((decimal)Math.Round(CalculationAmt,2)+ (decimal)Math.Round(CalculationSe,2) < (decimal)amt && sl != 0)
 			{
 				if (tsl > 0)
 				{
@@ -98,7 +98,7 @@ namespace CalvaNix.Services
 
 			#region 平衡金额处理
 			// No zero-rate check here, so any shortfall adds the cent to the VAT.
-			if (CalculationAmt + CalculationSe < amt)
+			if ((decimal)CalculationAmt + (decimal)CalculationSe < (decimal)amt)
 			{
 				CalculationSe = Math.Round(CalculationSe + 0.01, 2, MidpointRounding.AwayFromZero);
 				return;
