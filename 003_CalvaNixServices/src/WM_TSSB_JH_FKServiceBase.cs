@@ -309,9 +309,8 @@ namespace CalvaNix.Services
 		{
 			bool retVal = default(bool);
 			
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Insert", gp, entity);
 			
@@ -333,9 +332,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Insert)]
         public virtual TList<WM_TSSB_JH_FK> Insert(TList<WM_TSSB_JH_FK> entityCollection)
         {
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Insert", gp, entityCollection);
 			
@@ -363,9 +361,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool Update(WM_TSSB_JH_FK entity)
 		{
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Update", gp, entity);
 			
@@ -386,9 +383,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
         public virtual TList<WM_TSSB_JH_FK> Update(TList<WM_TSSB_JH_FK> entityCollection)
         {
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Update", gp, entityCollection);
 
@@ -446,9 +442,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(WM_TSSB_JH_FK entity)
 		{
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Delete", gp, entity);
@@ -464,9 +459,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Delete)]
         public virtual TList<WM_TSSB_JH_FK> Delete(TList<WM_TSSB_JH_FK> entityCollection)
         {
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Delete", gp, entityCollection);
@@ -497,14 +491,15 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _id)
 		{
-			// We just use registered/approved user in this sample. 
-			System.Security.Principal.GenericPrincipal gp = new System.Security.Principal.GenericPrincipal(
-																new System.Security.Principal.GenericIdentity("jhSystem"), new string[]{"Administrators"});
+			// Use the principal of the current caller. 
+			System.Security.Principal.IPrincipal gp = System.Threading.Thread.CurrentPrincipal;
 			// Verify that the user has the permission to perform this operation.
 			SecurityContext.Current.VerifyMemberAccess("WM_TSSB_JH_FK.Delete", gp);
 
 			// Get entity from database 
 			WM_TSSB_JH_FK entity = this.GetByid(_id);
+			if (entity == null)
+				return false;
 			if (entity.EntityState == EntityState.Deleted)
 				return true;
 
