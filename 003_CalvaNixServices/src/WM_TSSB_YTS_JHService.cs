@@ -813,19 +813,20 @@ namespace CalvaNix.Services
 		public override bool DeepSave(WM_TSSB_YTS_JH entity)
 		{
 			// Save root entity
+			bool result;
 			if (!entity.IsNew && !entity.IsDeleted)
-				this.Save(entity);
+				result = this.Save(entity) != null;
 			else if(entity.IsNew)
-				Insert(entity);
+				result = Insert(entity);
 			else
-				this.Delete(entity);
+				result = this.Delete(entity);
 				
 			// An entity that is neither new nor deleted goes through Save, which runs the
 			// permission check and then inserts or updates by Id. A new entity goes straight to
 			// Insert, even if it is also marked deleted, because IsNew is tested first. Anything
-			// else is deleted. The results of these calls are not checked, so the method returns
-			// true whenever the chosen call finishes without throwing.
-			return true;
+			// else is deleted. The method returns false when the chosen call reports a failure,
+			// and true otherwise.
+			return result;
 		}
 
         /// <summary>
@@ -839,17 +840,18 @@ namespace CalvaNix.Services
 		public override bool DeepSave(WM_TSSB_YTS_JH entity, DeepSaveType deepSaveType, params Type[] childTypes)
 		{
 			// Save root entity
+			bool result;
 			if (!entity.IsNew && !entity.IsDeleted)
-				this.Save(entity);
+				result = this.Save(entity) != null;
 			else if(entity.IsNew)
-				Insert(entity);
+				result = Insert(entity);
 			else
-				this.Delete(entity);
+				result = this.Delete(entity);
 				
 				
-			// deepSaveType and childTypes are not read. The routing is the same as in the overload
-			// above, and the result is true whenever the chosen call finishes without throwing.
-			return true;
+			// deepSaveType and childTypes are not read. The routing and the result are the same as
+			// in the overload above.
+			return result;
 		}
 		
         /// <summary>
