@@ -320,9 +320,10 @@ namespace CalvaNix.Services
 		public int GetTotalItems(string whereClause, out int totalCount)
 		{
 			// Reuses the filtered GetPaged with start 0, page length 0 and no ordering. totalCount
-			// is passed straight through as that call's out parameter, and the returned int is the
-			// Count of the list that call gives back.
-			return GetPaged(whereClause, null, 0, 0, out totalCount).Count;
+			// is passed straight through as that call's out parameter, and the returned int is that
+			// same total.
+			GetPaged(whereClause, null, 0, 0, out totalCount);
+			return totalCount;
 		}
 		
 		#endregion
