@@ -231,8 +231,7 @@ namespace CalvaNix.Services
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual TList<dz_lljg_ckbgdba> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			totalCount = List.Count;
-			return List;
+			return List.GetPaged(null, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
