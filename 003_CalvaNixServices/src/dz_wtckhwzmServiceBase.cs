@@ -128,11 +128,8 @@ using System.Security.Permissions;
 			if (gets <= 0)
 				throw new ApplicationException("You have exceeded the number of allowed database reads.");
 			
-            string whereClause = "_id = ?";
-			TList<dz_wtckhwzm> results = Find(whereClause, "", 0, int.MaxValue, out totalCount);
-			
 			// we're done here
-			return (results.Count > 0) ? results[0] : null;
+			return DataRepository.dz_wtckhwzmProvider.GetByid(CurrentTransaction, _id, start, pageLength, out totalCount);
 		}
 
 
