@@ -807,13 +807,14 @@ namespace CalvaNix.Services
 			// A null collection returns false before any provider work. An empty collection skips
 			// the loop and returns true.
 			if(entityCollection == null) return false;
+			bool result = true;
 			// Each entity is saved through the base four-argument DeepSave with a null
 			// transaction. Every item is a separate call, made in list order.
 			foreach(dz_zbtzs entity in entityCollection)
-				this.DeepSave(null, entity, deepSaveType, childTypes);
-			// Reached once every item has been passed to DeepSave. The per-entity results from the
-			// loop are not collected.
-			return true;
+				if (!this.DeepSave(null, entity, deepSaveType, childTypes)) result = false;
+			// Reached once every item has been passed to DeepSave. Returns false if any
+			// per-entity save in the loop reported false.
+			return result;
 		}
 		
 	
