@@ -162,12 +162,13 @@ namespace CalvaNix.Services
 				db.AddParameter(cmd, "@Stop", stop, DbType.Int32, DataRowVersion.Current);
 
 			
-				IDataReader rdr = db.ExecuteReader(cmd);
-
-				t_memoProviderBaseCore.Fill(rdr, item);
-				
-				rdr.Close();
-				rdr.Dispose();
+				using (IDataReader rdr = db.ExecuteReader(cmd))
+				{
+					t_memoProviderBaseCore.Fill(rdr, item);
+					
+					rdr.Close();
+					rdr.Dispose();
+				}
 								
 			}
 
@@ -256,10 +257,10 @@ namespace CalvaNix.Services
 					);
 			    }
 				
-				IDataReader rdr = db.ExecuteReader(cmd);
-                t_memoProviderBaseCore.Fill(rdr, items);
-				rdr.Close();
-				rdr.Dispose();
+				using (IDataReader rdr = db.ExecuteReader(cmd))
+				{
+					t_memoProviderBaseCore.Fill(rdr, items);
+				}
 			}
 			finally
 			{
@@ -316,10 +317,10 @@ namespace CalvaNix.Services
 				db.AddParameter(cmd, "@Start", start, DbType.Int32);
 				db.AddParameter(cmd, "@Stop", stop, DbType.Int32);
 				
-				IDataReader rdr = db.ExecuteReader(cmd);
-				t_memoProviderBaseCore.Fill(rdr, items);
-				rdr.Close();
-				rdr.Dispose();
+				using (IDataReader rdr = db.ExecuteReader(cmd))
+				{
+					t_memoProviderBaseCore.Fill(rdr, items);
+				}
 			}
 			finally
 			{
@@ -366,10 +367,10 @@ namespace CalvaNix.Services
 				db.AddParameter(cmd, "@start", start, DbType.Int32);
 				db.AddParameter(cmd, "@stop", stop, DbType.Int32);
 
-				IDataReader rdr = db.ExecuteReader(cmd);
-                t_memoProviderBaseCore.Fill(rdr, items);
-				rdr.Close();
-				rdr.Dispose();
+				using (IDataReader rdr = db.ExecuteReader(cmd))
+				{
+					t_memoProviderBaseCore.Fill(rdr, items);
+				}
 			}
 			finally
 			{
@@ -521,10 +522,10 @@ namespace CalvaNix.Services
 
 				if(_enableEntityTracking && TrackingContext.Enabled)
 				{
-					IDataReader rdr = db.ExecuteReader(cmd);
-					t_memoProviderBaseCore.Fill(rdr, items);
-					rdr.Close();
-					rdr.Dispose();
+					using (IDataReader rdr = db.ExecuteReader(cmd))
+					{
+						t_memoProviderBaseCore.Fill(rdr, items);
+					}
 				}
 				else
 				{
@@ -936,10 +937,10 @@ namespace CalvaNix.Services
 
 				db.AddParameter(cmd, "@memo_ID", _memo_ID, DbType.String);
 
-				IDataReader rdr = db.ExecuteReader(cmd);
-				t_memoProviderBaseCore.Fill(rdr, item);
-				rdr.Close();
-				rdr.Dispose();
+				using (IDataReader rdr = db.ExecuteReader(cmd))
+				{
+					t_memoProviderBaseCore.Fill(rdr, item);
+				}
 				
 				if(deep && item != null)
 				{
