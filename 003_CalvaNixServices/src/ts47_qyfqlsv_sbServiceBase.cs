@@ -413,7 +413,7 @@ namespace CalvaNix.Services
 		/// <returns>A collection of <see cref="ts47_qyfqlsv_sb"/> objects.</returns>
 		public virtual TList<ts47_qyfqlsv_sb> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			string orderBy = null;
+			string orderBy = CreateOrderByClause(sortColumns);
 		    return Find(parameters, orderBy, start, pageLength, out count);
 		}
 		
