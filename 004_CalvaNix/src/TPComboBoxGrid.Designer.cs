@@ -118,7 +118,7 @@ namespace CalvaNix
         {
             if (e.Column.FieldName == "IsSelected")
             {
-                var o = this.JcjgGridControl.Grid.SelectedRecords as CATEGORYVALUE;
+                var o = this.JcjgGridView.GetRow(e.RowHandle) as CATEGORYVALUE;
                 if (o != null)
                     this.JcjgComboBoxEdit.Text = o.ItemName;
             }
@@ -264,8 +264,8 @@ namespace CalvaNix
             this.colSelected.VisibleIndex = 0;
             this.repositoryItemCheckEdit1.AutoHeight = false;
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
-            this.repositoryItemCheckEdit1.ValueChecked = "1";
-            this.repositoryItemCheckEdit1.ValueUnchecked = "0";
+            this.repositoryItemCheckEdit1.ValueChecked = true;
+            this.repositoryItemCheckEdit1.ValueUnchecked = false;
             this.gridColumn2.Caption = "检验结果";
             this.gridColumn2.FieldName = "ItemName";
             this.gridColumn2.MaxWidth = 140;

@@ -326,6 +326,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The number of rows the grid shows.</summary>
         public int RowCount { get { return GridControl == null ? 0 : GridControl.Rows.Count; } }
 
+        /// <summary>The record shown in a row; null for a handle outside the rows.</summary>
+        public object GetRow(int rowHandle)
+        {
+            if (GridControl == null || rowHandle < 0 || rowHandle >= GridControl.Rows.Count) return null;
+            return GridControl.Rows[rowHandle].DataBoundItem;
+        }
+
         /// <summary>The text of a row's value in a column (the column need not be shown).</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
