@@ -345,18 +345,22 @@ namespace CalvaNix.Common
             if ((paramList != null) && (paramList.Length > 0))
             {
                 //create a command and prepare it for execution
-                var cmd = CreateCommand(cn, commandText);
-                //attach the supplied values as the parameters of the command
-                DeriveParameters(cmd, commandText, paramList);
-                //execute the command & return the number of rows affected
-                return cmd.ExecuteNonQuery();
+                using (var cmd = CreateCommand(cn, commandText))
+                {
+                    //attach the supplied values as the parameters of the command
+                    DeriveParameters(cmd, commandText, paramList);
+                    //execute the command & return the number of rows affected
+                    return cmd.ExecuteNonQuery();
+                }
             }
             else
             {
                 //create a command and prepare it for execution
-                var cmd = CreateCommand(cn, commandText);
-                //execute the command & return the number of rows affected
-                return cmd.ExecuteNonQuery();
+                using (var cmd = CreateCommand(cn, commandText))
+                {
+                    //execute the command & return the number of rows affected
+                    return cmd.ExecuteNonQuery();
+                }
             }
         }
 
@@ -374,26 +378,30 @@ namespace CalvaNix.Common
             if ((paramList != null) && (paramList.Length > 0))
             {
                 //create a command and prepare it for execution
-                var cmd = CreateCommand(transaction.Connection, commandText);
-                // Assigning the transaction makes the statement part of the caller's transaction,
-                // so it is committed or rolled back with the rest. The connection comes from the
-                // transaction, which must therefore still be active.
-                cmd.Transaction = transaction;
-                //attach the supplied values as the parameters of the command
-                DeriveParameters(cmd, commandText, paramList);
-                //execute the command & return the number of rows affected
-                return cmd.ExecuteNonQuery();
+                using (var cmd = CreateCommand(transaction.Connection, commandText))
+                {
+                    // Assigning the transaction makes the statement part of the caller's transaction,
+                    // so it is committed or rolled back with the rest. The connection comes from the
+                    // transaction, which must therefore still be active.
+                    cmd.Transaction = transaction;
+                    //attach the supplied values as the parameters of the command
+                    DeriveParameters(cmd, commandText, paramList);
+                    //execute the command & return the number of rows affected
+                    return cmd.ExecuteNonQuery();
+                }
             }
 
             else
             {
                 //create a command and prepare it for execution
-                var cmd = CreateCommand(transaction.Connection, commandText);
-                // This branch also runs each plain statement of FastInsertMany, with no parameter
-                // values bound.
-                cmd.Transaction = transaction;
-                //execute the command & return the number of rows affected
-                return cmd.ExecuteNonQuery();
+                using (var cmd = CreateCommand(transaction.Connection, commandText))
+                {
+                    // This branch also runs each plain statement of FastInsertMany, with no parameter
+                    // values bound.
+                    cmd.Transaction = transaction;
+                    //execute the command & return the number of rows affected
+                    return cmd.ExecuteNonQuery();
+                }
             }
         }
         /// <summary>
