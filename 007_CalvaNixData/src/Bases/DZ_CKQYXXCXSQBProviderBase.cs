@@ -309,26 +309,25 @@ namespace CalvaNix.Data.Bases
 		{
 #if SOURCE_SCHEMA // the first-commit body stays out: it reads CKQYXXCXSQBID, QYDW, XYDM, SQLX, SHZT, SHR, CJR, XGR, PX, ZXBS and more, which neither DZ_CKQYXXCXSQB nor its Column enum has under any name, and a ValueList<> type defined nowhere; the column-driven code runs instead
 			// Reads only the reader's current row, so the caller must already have called Read and
-			// received true. Unlike Fill, columns are indexed by the enum value directly with no
-			// offset.
-			entity.CKQYXXCXSQBID = (System.Int64)reader[(int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID];
+			// received true. As in Fill, each column is read at its enum value minus one.
+			entity.CKQYXXCXSQBID = (System.Int64)reader[(int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID - 1];
 			// Database nulls become null for string and date columns; the lines below keep the
 			// same rule, with 0 for ZXBS, PX and IDSource.
-			entity._id = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn._id) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn._id];
-			entity.SHR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHR) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SHR];
-			entity.SHRQ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHRQ) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.SHRQ];
-			entity.SHZT = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHZT) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SHZT];
-			entity.CJR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.CJR) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.CJR];
-			entity.QYDW = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.QYDW) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.QYDW];
-			entity.XYDM = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XYDM) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.XYDM];
-			entity.SQLX = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SQLX) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SQLX];
-			entity.CJSJ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.CJSJ) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.CJSJ];
-			entity.ZXBS = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.ZXBS) ? (int)0 : (System.Int32)reader[(int)DZ_CKQYXXCXSQBColumn.ZXBS];
-			entity.PX = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.PX) ? (int)0 : (System.Int32)reader[(int)DZ_CKQYXXCXSQBColumn.PX];
-			entity.XGR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XGR) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.XGR];
-			entity.XGSJ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XGSJ) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.XGSJ];
+			entity._id = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn._id - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn._id - 1];
+			entity.SHR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHR - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SHR - 1];
+			entity.SHRQ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHRQ - 1) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.SHRQ - 1];
+			entity.SHZT = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SHZT - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SHZT - 1];
+			entity.CJR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.CJR - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.CJR - 1];
+			entity.QYDW = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.QYDW - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.QYDW - 1];
+			entity.XYDM = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XYDM - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.XYDM - 1];
+			entity.SQLX = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.SQLX - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.SQLX - 1];
+			entity.CJSJ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.CJSJ - 1) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.CJSJ - 1];
+			entity.ZXBS = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.ZXBS - 1) ? (int)0 : (System.Int32)reader[(int)DZ_CKQYXXCXSQBColumn.ZXBS - 1];
+			entity.PX = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.PX - 1) ? (int)0 : (System.Int32)reader[(int)DZ_CKQYXXCXSQBColumn.PX - 1];
+			entity.XGR = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XGR - 1) ? (string)null : (System.String)reader[(int)DZ_CKQYXXCXSQBColumn.XGR - 1];
+			entity.XGSJ = reader.IsDBNull((int)DZ_CKQYXXCXSQBColumn.XGSJ - 1) ? (System.DateTime?)null : (System.DateTime?)reader[(int)DZ_CKQYXXCXSQBColumn.XGSJ - 1];
 			// IDSource is both checked and read by enum index here, with 0 for a database null.
-			entity.IDSource = Convert.IsDBNull(reader[(int)DZ_CKQYXXCXSQBColumn.IDSource]) ? (System.Int64)0 : (System.Int64)reader[(int)DZ_CKQYXXCXSQBColumn.IDSource];
+			entity.IDSource = Convert.IsDBNull(reader[(int)DZ_CKQYXXCXSQBColumn.IDSource - 1]) ? (System.Int64)0 : (System.Int64)reader[(int)DZ_CKQYXXCXSQBColumn.IDSource - 1];
 			// Called only after every property has been set, so the values assigned above are the
 			// ones it accepts.
 			entity.AcceptChanges();
@@ -352,36 +351,36 @@ namespace CalvaNix.Data.Bases
 			System.Data.DataTable dataTable = dataSet.Tables[0];
 		
 			//CKQYXXCXSQBID
-			entity.CKQYXXCXSQBID = (System.Int64)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID];
+			entity.CKQYXXCXSQBID = (System.Int64)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CKQYXXCXSQBID - 1];
 			//_id
-			entity._id = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn._id]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn._id];
+			entity._id = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn._id - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn._id - 1];
 			//SHR
-			entity.SHR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHR]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHR];
+			entity.SHR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHR - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHR - 1];
 			//SHRQ
-			entity.SHRQ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHRQ]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHRQ];
+			entity.SHRQ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHRQ - 1]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHRQ - 1];
 			//SHZT
-			entity.SHZT = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHZT]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHZT];
+			entity.SHZT = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHZT - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SHZT - 1];
 			//CJR
-			entity.CJR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJR]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJR];
+			entity.CJR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJR - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJR - 1];
 			//QYDW
-			entity.QYDW = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.QYDW]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.QYDW];
+			entity.QYDW = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.QYDW - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.QYDW - 1];
 			//XYDM
-			entity.XYDM = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XYDM]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XYDM];
+			entity.XYDM = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XYDM - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XYDM - 1];
 			//SQLX
-			entity.SQLX = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SQLX]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SQLX];
+			entity.SQLX = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SQLX - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.SQLX - 1];
 			//CJSJ
-			entity.CJSJ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJSJ]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJSJ];
+			entity.CJSJ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJSJ - 1]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.CJSJ - 1];
 			//ZXBS
-			entity.ZXBS = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.ZXBS]) ? (int)0 : (System.Int32)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.ZXBS];
+			entity.ZXBS = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.ZXBS - 1]) ? (int)0 : (System.Int32)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.ZXBS - 1];
 			//PX
-			entity.PX = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.PX]) ? (int)0 : (System.Int32)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.PX];
+			entity.PX = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.PX - 1]) ? (int)0 : (System.Int32)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.PX - 1];
 			//XGR
-			entity.XGR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGR]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGR];
+			entity.XGR = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGR - 1]) ? (string)null : (System.String)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGR - 1];
 			//XGSJ
-			entity.XGSJ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGSJ]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGSJ];
+			entity.XGSJ = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGSJ - 1]) ? (System.DateTime?)null : (System.DateTime?)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.XGSJ - 1];
 			// This overload ends after the last assignment without calling AcceptChanges, unlike
 			// the reader overload.
-			entity.IDSource = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.IDSource]) ? (System.Int64)0 : (System.Int64)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.IDSource];
+			entity.IDSource = Convert.IsDBNull(dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.IDSource - 1]) ? (System.Int64)0 : (System.Int64)dataTable.Rows[0][(int)DZ_CKQYXXCXSQBColumn.IDSource - 1];
 #else
 			ReadEntity(dataSet, entity);
 #endif
