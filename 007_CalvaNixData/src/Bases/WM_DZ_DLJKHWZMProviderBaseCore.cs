@@ -298,9 +298,13 @@ namespace CalvaNix.Data.Bases
 			// caller passed in.
 			TList<WM_DZ_DLJKHWZM> resultRows = new TList<WM_DZ_DLJKHWZM>();
             
-            // Each Read advances the reader by one row and the loop stops when Read returns false;
-            // a reader with no rows therefore yields an empty list instead of null.
-            while ( reader.Read() )
+            // Rows before start are read and discarded so they are not added to the list.
+            for (int skipped = 0; skipped < start && reader.Read(); skipped++) { }
+            
+            // Each Read advances the reader by one row and the loop stops when Read returns false
+            // or pageLength rows have been added; a reader with no rows therefore yields an empty
+            // list instead of null.
+            while ( pageLength > 0 && reader.Read() )
 			{
 				WM_DZ_DLJKHWZM c = new WM_DZ_DLJKHWZM();
 				// Column positions come from the enum value minus one, because the enum is
@@ -358,6 +362,7 @@ namespace CalvaNix.Data.Bases
 				// Rows are appended in the order the reader returns them, so the list keeps
 				// whatever ordering the query applied.
 				resultRows.Add(c);
+				pageLength -= 1;
 				
              }//End While	
              
