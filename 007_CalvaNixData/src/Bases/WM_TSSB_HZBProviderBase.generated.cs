@@ -502,6 +502,12 @@ namespace CalvaNix.Data.Bases
 					// rows in the database are left untouched.
 					if (entity.WM_TSSB_MXCollection != null)
 					{
+						// Link each detail line to this summary's Id before saving it
+						foreach (CalvaNix.Entities.WM_TSSB_MX child in entity.WM_TSSB_MXCollection)
+						{
+							child.Hzid = entity.Id;
+						}
+
 						// Deep Save child collection
 						DataRepository.WM_TSSB_MXProvider.DeepSave(transactionManager, entity.WM_TSSB_MXCollection, deepSaveType, childTypes, innerList);
 					}
