@@ -358,6 +358,7 @@ namespace CalvaNix.Data.Bases
 					c.CloneOriginalValues();
 				}
 							
+				c.SuppressEntityEvents = false;
 				// Rows are appended, so a caller-supplied list keeps its existing items and grows
 				// across repeated calls.
 				newRows.Add(c);
@@ -460,9 +461,9 @@ namespace CalvaNix.Data.Bases
 			entity.Sbjsrrq = (dataRow["SBJSRQ"] == DBNull.Value) ? null : (System.DateTime?)dataRow["SBJSRQ"];
 			entity.Slh = (dataRow["SLH"] == DBNull.Value) ? null : (System.String)dataRow["SLH"];
 			entity.Yt = (dataRow["YT"] == DBNull.Value) ? null : (System.String)dataRow["YT"];
-			// Unlike the reader overload, this one ends without AcceptChanges or a state change,
-			// so the entity's tracking state stays whatever the property setters leave.
+			// As in the reader overload, changes are accepted after all properties are assigned.
 			entity.Jhbs = (dataRow["JHBS"] == DBNull.Value) ? null : (System.String)dataRow["JHBS"];
+			entity.AcceptChanges();
 #else
 			ReadEntity(dataSet, entity);
 #endif
