@@ -111,10 +111,10 @@ namespace CalvaNix.Data.Bases
 			// overload that takes out count.
 			int _id_out = 0;
 			
-			// Fills the two paging arguments from this.GetPageSize() and this.GetPageIndex(), in
+			// Fills the two paging arguments from this.GetPageIndex() and this.GetPageSize(), in
 			// that order, and then continues through the out-count overload, which adds a null
 			// transaction manager.
-			return GetByid(_id, this.GetPageSize(), this.GetPageIndex(), out _id_out);
+			return GetByid(_id, this.GetPageIndex(), this.GetPageSize(), out _id_out);
 		}
 		
 		/// <summary>
@@ -145,7 +145,7 @@ namespace CalvaNix.Data.Bases
 			
 			// Keeps the caller's transaction manager but, like the single-argument overload, takes
 			// the paging values from GetPageSize() and GetPageIndex() and discards the count.
-			return GetByid(transactionManager, _id, this.GetPageSize(), this.GetPageIndex(), out _id_out);
+			return GetByid(transactionManager, _id, this.GetPageIndex(), this.GetPageSize(), out _id_out);
 		}
 		
 		/// <summary>
