@@ -55,15 +55,15 @@ namespace CalvaNix.Data
 		/// </summary>
 		static volatile NetTiersServiceSection _section;
 		/// <summary>
-		/// Guards only the loading inside LoadDefaultProvider; the section cache and the connection
-		/// cache are filled without taking it.
+		/// Guards the loading inside LoadDefaultProvider and the first fill of the connection
+		/// cache; the section cache is filled without taking it.
 		/// </summary>
 		private static object providerLock;
 		/// <summary>
 		/// Maps a connection name to its ConnectionProvider. It is filled from configuration on the
 		/// first read of Connections and extended by AddConnection.
 		/// </summary>
-		private static Dictionary<string, ConnectionProvider> _connections;
+		private static volatile Dictionary<string, ConnectionProvider> _connections;
 		#endregion
 		
 		#region Provider properties
@@ -200,7 +200,7 @@ namespace CalvaNix.Data
 		/// </summary>
 		/// <returns>An instance of type <see cref="TransactionManager"/>.</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]	
-		public TransactionManager CreateTransaction()
+		public static TransactionManager CreateTransaction()
 		{
 			// The transaction takes the first connection string of the CktsHelperConnectionString
 			// connection's provider, not of the default provider that the table getters use.
@@ -295,24 +295,31 @@ namespace CalvaNix.Data
 				// Initialize connections cache
 				if (_connections == null)
 				{
-					// The dictionary is stored in the field before the loop fills it, and no lock
-					// is taken, so the null test alone decides whether configuration is read.
-					_connections = new Dictionary<string, ConnectionProvider>();
-					// Reads the section's connection entries, a provider-settings list separate
-					// from section.Providers.
-					var settings = DataRepository.NetTiersSection.Connections;
-					foreach (ProviderSettings setting in settings)
+					lock (providerLock)
 					{
-						// The entry's connectionStringName parameter becomes the
-						// ConnectionProvider's connection string. For example, an entry named A
-						// whose connectionStringName is B gives key A holding B. A missing
-						// parameter gives null, and LoadProviders then leaves the provider
-						// settings as configured.
-						var connection = new ConnectionProvider(setting.Name, setting.Parameters["connectionStringName"]);
-						// A repeated entry name keeps the first entry and skips the later ones,
-						// rather than letting Dictionary.Add throw.
-						if(!_connections.ContainsKey(setting.Name))
-							_connections.Add(setting.Name, connection);
+						if (_connections == null)
+						{
+							// The dictionary is filled completely under the lock and only then
+							// stored in the field.
+							var connections = new Dictionary<string, ConnectionProvider>();
+							// Reads the section's connection entries, a provider-settings list separate
+							// from section.Providers.
+							var settings = DataRepository.NetTiersSection.Connections;
+							foreach (ProviderSettings setting in settings)
+							{
+								// The entry's connectionStringName parameter becomes the
+								// ConnectionProvider's connection string. For example, an entry named A
+								// whose connectionStringName is B gives key A holding B. A missing
+								// parameter gives null, and LoadProviders then leaves the provider
+								// settings as configured.
+								var connection = new ConnectionProvider(setting.Name, setting.Parameters["connectionStringName"]);
+								// A repeated entry name keeps the first entry and skips the later ones,
+								// rather than letting Dictionary.Add throw.
+								if(!connections.ContainsKey(setting.Name))
+									connections.Add(setting.Name, connection);
+							}
+							_connections = connections;
+						}
 					}
 				}
 
@@ -413,7 +420,14 @@ namespace CalvaNix.Data
 				// Uses the same section and provider list as the global default, so every
 				// connection gets instances of the same provider types.
 				NetTiersServiceSection section = DataRepository.NetTiersSection;
-				ProviderSettingsCollection providerSettings = section.Providers;
+				// The configured entries are copied so that changes below stay with this connection.
+				ProviderSettingsCollection providerSettings = new ProviderSettingsCollection();
+				foreach (ProviderSettings configured in section.Providers)
+				{
+					ProviderSettings copy = new ProviderSettings(configured.Name, configured.Type);
+					copy.Parameters.Add(configured.Parameters);
+					providerSettings.Add(copy);
+				}
 
 				// Point each provider at this connection
 				for (int i = 0; i < providerSettings.Count; i++)
