@@ -122,15 +122,14 @@ namespace CalvaNix.Data
 			#region Append Filter
 
 			// Once a wildcard is present, the text is treated as a small expression. The
-			// parentheses keep all of its predicates together as one unit before any outer
-			// junction applies.
-			AppendOpenParenthesis();
+			// parentheses keep all of its predicates together as one unit, joined to what comes
+			// before by the caller's junction.
+			AppendJunction(junction).Append("(");
 			AppendSpace();
 
-			// The split is on single spaces, so two spaces in a row, or a leading or trailing
-			// space, give an empty piece. That piece falls to the last branch and becomes a
-			// pattern of only the two wildcards.
-			string[] paramArray = searchText.Split(' ');
+			// The split is on single spaces, and the empty pieces left by two spaces in a row,
+			// or by a leading or trailing space, are dropped.
+			string[] paramArray = searchText.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			bool firstTime = true;
 
 			// Example: 'red% or blue' splits into three pieces. 'red%' and 'blue' each become a
@@ -165,14 +164,13 @@ namespace CalvaNix.Data
 					// wildcard the user typed inside the word stays in the pattern, so 'red%'
 					// carries its own wildcard plus the two added ones.
 					string formattedValue = String.Concat(SQL_WILDCARD, paramValue.Trim(), SQL_WILDCARD);
-					// Both branches append the same LIKE through the name-based two-argument
-					// AppendLike, which is given no junction; the flag only records that a first
-					// word has been written.
+					// The first word follows the parenthesis, where no junction is written; later
+					// words get the default junction, which is left out after a keyword.
 					if (firstTime)
 					{
 						string columnToUse;
 						columnToUse = GetColumnName(column);
-						AppendLike(columnToUse, formattedValue);
+						AppendLike(junction, columnToUse, formattedValue);
 						firstTime = false;
 					}
 					else
