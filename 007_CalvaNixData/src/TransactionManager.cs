@@ -155,6 +155,7 @@ namespace CalvaNix.Data
         public TransactionManager(string connectionString)
         {
             // create db instance
+            this.ConnectionString = connectionString;
             m_database = new DatabaseProviderFactory().Create(connectionString); //Microsoft.Practices.EnterpriseLibrary.Data
         }
 
