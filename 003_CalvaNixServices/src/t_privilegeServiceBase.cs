@@ -879,14 +879,15 @@ namespace CalvaNix.Services
 		{
 			// Each entity is deep-saved in its own provider call, in list order; an empty
 			// collection does nothing and still returns true.
+			bool result = true;
 			foreach (t_privilege entity in entityCollection)
 			{
-				// The provider's result is ignored, and an exception stops the loop with the
-				// earlier entities already saved.
-				DataRepository.t_privilegeProvider.DeepSave(entity, DeepSaveType.IncludeChildren, null);
+				// A false result makes the method return false, and an exception stops the loop
+				// with the earlier entities already saved.
+				if (!DataRepository.t_privilegeProvider.DeepSave(entity, DeepSaveType.IncludeChildren, null)) result = false;
 			}
-			// Always true once the loop completes, whatever the individual saves reported.
-			return true;
+			// True only when every individual save reported true.
+			return result;
 		}
 
 		/// <summary>
@@ -900,12 +901,13 @@ namespace CalvaNix.Services
 		{
 			// Same loop as the overload above, but the caller's save type and child types are
 			// applied to every entity.
+			bool result = true;
 			foreach (t_privilege entity in entityCollection)
 			{
-				DataRepository.t_privilegeProvider.DeepSave(entity, deepSaveType, childTypes);
+				if (!DataRepository.t_privilegeProvider.DeepSave(entity, deepSaveType, childTypes)) result = false;
 			}
-			// True is returned regardless of the per-entity results.
-			return true;
+			// True only when every individual save reported true.
+			return result;
 		}
 		
 		#endregion
