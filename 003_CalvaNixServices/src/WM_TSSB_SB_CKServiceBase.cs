@@ -571,7 +571,7 @@ namespace CalvaNix.Services
 				// With zero matches, count stays 0 and an empty list is returned.
 				if (count == 0) return new TList<WM_TSSB_SB_CK>();
 				//Generated Validated Implementation		
-				return provider.GetWM_TSSB_SB_CK(null, provider.ParseParameters(parameters), start, pageLength, out count);
+				return provider.GetWM_TSSB_SB_CK(null, provider.ParseParameters(parameters), CreateOrderByClause(sortColumns), start, pageLength, out count);
 			}
 			else { count = 0; return null; }
 			#endregion
