@@ -214,6 +214,13 @@ namespace CalvaNix.Tests.Services
 			service.Calculationleveling(100.004, 13, out amt, out se, false);
 			Assert.Equal(88.50, amt, 2);
 			Assert.Equal(11.51, se, 2);
+
+			// 100.12 at 13%: 88.60 + 11.52 is the amount exactly, so no part gains a cent.
+			service.Calculationleveling(100.12, 13, 13, out amt, out se, out tse, false);
+			Assert.Equal(88.60, amt, 2);
+			Assert.Equal(11.52, tse, 2);
+			service.Calculationleveling(100.12, 13, out amt, out se, false);
+			Assert.Equal(11.52, se, 2);
 		}
 	}
 }
