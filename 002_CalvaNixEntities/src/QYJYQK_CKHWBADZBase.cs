@@ -966,7 +966,7 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 		
 		/// <summary>
@@ -989,7 +989,7 @@ namespace CalvaNix.Entities
 		{
 			// Typed overload of Equals; ValueEquals below takes both instances as arguments, so
 			// neither side has to be the receiver.
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 		
 		/// <summary>
@@ -1001,7 +1001,7 @@ namespace CalvaNix.Entities
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public static bool ValueEquals(QYJYQK_CKHWBADZBase Object1, QYJYQK_CKHWBADZBase Object2)
 		{
-			return true;		
+			return EntityBase.ValueEquals(Object1, Object2);		
 		}
 		
 		/// <summary>

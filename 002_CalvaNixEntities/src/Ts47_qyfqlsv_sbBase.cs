@@ -1174,7 +1174,7 @@ namespace CalvaNix.Entities
 			// Equals and GetHashCode are overridden together. Two records that compare equal must
 			// return the same hash code, or Dictionary and HashSet lookups of CheckItem will miss,
 			// so a change to one needs a matching change to the other.
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 
 		/// <summary>
@@ -1206,7 +1206,7 @@ namespace CalvaNix.Entities
 		{
 			// A typed overload taking ts47_qyfqlsv_sbBase. An argument typed as object still binds
 			// to Equals(object) above.
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 
 		/// <summary>
@@ -1217,7 +1217,7 @@ namespace CalvaNix.Entities
 		{
 			// Static, taking two base references, so it can be called when either side may be null
 			// without calling an instance method on it.
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 
 		/// <summary>

@@ -2314,7 +2314,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ValueEquals(WM_TSSB_HZBBase Object1, WM_TSSB_HZBBase Object2)
 		{
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -2417,16 +2417,14 @@ namespace CalvaNix.Entities {
 		/// </summary>
 		/// <param name="toObject">Object to check equality.</param>
 		/// <returns>
-		///		<c>true</c> if the specified entity is not null; otherwise, <c>false</c>.
+		///		<c>true</c> if the specified entity has the same column values; otherwise, <c>false</c>.
 		///	</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool Equals(WM_TSSB_HZB_FKBase toObject)
 		{
-			// Only null is rejected; the method compares no columns.
 			if (toObject == null) return false;
 			
-			// Any two non-null instances are reported equal, whatever their ids or amounts.
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}		
 		
 		/// <summary>
@@ -2445,7 +2443,7 @@ namespace CalvaNix.Entities {
 			// references.
 			if (Object1 == Object2) return true;
 			
-			// Falls through to the typed Equals, which returns true for any non-null argument.
+			// Falls through to the typed Equals, which compares the column values.
 			return Object1.Equals(Object2);	
 		}
 

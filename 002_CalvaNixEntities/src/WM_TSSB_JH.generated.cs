@@ -1136,7 +1136,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 
 		/// <summary>
@@ -1159,7 +1159,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual bool Equals(WM_TSSB_JHBase toObject)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 		
 		/// <summary>
@@ -1173,7 +1173,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ValueEquals(WM_TSSB_JHBase Object1, WM_TSSB_JHBase Object2)
 		{
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 		
 		/// <summary>

@@ -1374,7 +1374,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 		
 		///<summary>
@@ -1392,7 +1392,7 @@ namespace CalvaNix.Entities
 		/// <returns><c>true</c> if objects are equal; otherwise, <c>false</c>.</returns>
 		public virtual bool Equals(WM_TSSB_JH_FKBase toObject)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 		
 		/// <summary>
@@ -1401,7 +1401,7 @@ namespace CalvaNix.Entities
 		public static bool ValueEquals(WM_TSSB_JH_FKBase Object1, WM_TSSB_JH_FKBase Object2)
 
 		{
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 		
 		/// <summary>

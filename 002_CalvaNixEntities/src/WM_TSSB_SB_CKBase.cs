@@ -1982,7 +1982,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 
 
@@ -1999,7 +1999,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual bool Equals(WM_TSSB_SB_CKBase toObject)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 
 		/// <summary>
@@ -2007,7 +2007,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public static bool ValueEquals(WM_TSSB_SB_CKBase Object1, WM_TSSB_SB_CKBase Object2)
 		{
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 
 		#endregion

@@ -1328,7 +1328,7 @@ namespace CalvaNix.Entities
 		/// <returns>true or false depending on whether the entities match.</returns>
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 
 		///<summary>
@@ -1345,7 +1345,7 @@ namespace CalvaNix.Entities
 		/// <param name="toObject">An object to compare with this instance.</param>
 		public virtual bool Equals(dz_ckhwlwfqtmssmBase toObject)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 	
 		/// <summary>
@@ -1356,7 +1356,7 @@ namespace CalvaNix.Entities
 		/// <returns>true or false depending on whether the entities match.</returns>
 		public static bool ValueEquals(dz_ckhwlwfqtmssmBase Object1, dz_ckhwlwfqtmssmBase Object2)
 		{
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 
 		///<summary>

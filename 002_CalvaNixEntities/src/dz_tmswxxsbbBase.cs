@@ -1335,7 +1335,7 @@ namespace CalvaNix.Entities
 		/// <returns>Boolean value.</returns>
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		} // end of Equals
 
 		/// <summary />
@@ -1351,7 +1351,7 @@ namespace CalvaNix.Entities
 		///<param name="toObject">Object that has to be compared with this instance.</param>
 		public virtual bool Equals(dz_tmswxxsbbBase toObject)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		} // end of Equals
 
 		/// <summary>
@@ -1362,7 +1362,7 @@ namespace CalvaNix.Entities
 		/// <returns>Boolean value.</returns>
 		public static bool ValueEquals(dz_tmswxxsbbBase Object1, dz_tmswxxsbbBase Object2)
 		{
-		  return true;
+		  return EntityBase.ValueEquals(Object1, Object2);
 		}
 
 		/// <summary>

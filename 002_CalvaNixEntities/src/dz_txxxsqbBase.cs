@@ -713,12 +713,11 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override bool Equals(object Object1)
 		{
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 				
 		/// <summary>
-		/// A constant 0 keeps the rule that equal objects share a hash code, since Equals reports
-		/// every pair as equal.
+		/// A constant 0 keeps the rule that equal objects share a hash code.
 		/// </summary>
 		public override int GetHashCode()
 		{
@@ -727,19 +726,19 @@ namespace CalvaNix.Entities
         
         /// <summary>
         /// This overload is chosen at compile time when the argument's static type is
-        /// dz_txxxsqbBase; it also returns true.
+        /// dz_txxxsqbBase; it also compares the column values.
         /// </summary>
         public virtual bool Equals(dz_txxxsqbBase toObject)
         {
-		   return true;
+		   return EntityBase.ValueEquals(this, toObject);
         }
         
 		/// <summary>
-		/// Returns true for any pair, including two nulls or one null.
+		/// Returns true for two nulls or for equal column values.
 		/// </summary>
 		public static bool ValueEquals(dz_txxxsqbBase Object1, dz_txxxsqbBase Object2)
 		{
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 		#endregion
 		

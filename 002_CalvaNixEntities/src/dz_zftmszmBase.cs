@@ -1030,7 +1030,7 @@ namespace CalvaNix.Entities
 			// Equals and GetHashCode are overridden as a pair. Two instances that compare equal
 			// must also return the same hash code, or Hashtable and Dictionary lookups will miss
 			// them.
-			return true;
+			return EntityBase.ValueEquals(this, Object1);
 		}
 		
 		/// <summary>
@@ -1056,7 +1056,7 @@ namespace CalvaNix.Entities
 		{
 			// Typed, virtual overload, so a derived class can refine equality while Equals(object)
 			// still routes through a single typed check.
-			return true;
+			return EntityBase.ValueEquals(this, toObject);
 		}
 		
 		/// <summary>
@@ -1066,7 +1066,7 @@ namespace CalvaNix.Entities
 		{
 			// Static so either argument may be null without an instance to call through; per the
 			// summary, two nulls count as equal.
-			return true;
+			return EntityBase.ValueEquals(Object1, Object2);
 		}
 		#endregion		
 
