@@ -1,6 +1,6 @@
 /*
- * Adds an IsChecked property to CargoRecordBase; assigned values are kept in _isChecked, but reads
- * return true regardless of them.
+ * Adds an IsChecked property to CargoRecordBase; assigned values are kept in _isChecked and read
+ * back, and a new record reads as checked.
  */
 using System;
 using System.Data.Common;
@@ -15,12 +15,12 @@ namespace CalvaNix.Entities
 	[System.CLSCompliant(true)]
     public class QYJYQK_CKHWBADZ : QYJYQK_CKHWBADZBase
     {
-        private bool _isChecked;
+        private bool _isChecked = true;
 
         public bool IsChecked
         {
             set { _isChecked = value; }
-            get { return true; }
+            get { return _isChecked; }
         }
     }
 }

@@ -1,5 +1,6 @@
 /*
- * Asset register record whose IsChecked always reads true and ignores any assigned value.
+ * Asset register record whose IsChecked reads back the last value assigned; a new record reads as
+ * checked.
  */
 namespace CalvaNix.Entities
 {
@@ -11,6 +12,6 @@ namespace CalvaNix.Entities
 	public class TS12_QYZC_RZB : TS12_QYZC_RZBBase
 	{
 		public TS12_QYZC_RZB() : base() {}
-		public bool IsChecked { get { return true; } set { } }
+		public bool IsChecked { get; set; } = true;
 	}
 }

@@ -1,5 +1,5 @@
 /*
- * Record type whose IsChecked getter returns true and whose setter discards values.
+ * Record type whose IsChecked reads back the last value assigned; a new record reads as checked.
  */
 using System;
 
@@ -13,11 +13,6 @@ namespace CalvaNix.Entities
 	{
 	}
 
-	public bool IsChecked {
-		get {
-			return true;
-		} set {
-		}
-	}
+	public bool IsChecked { get; set; } = true;
  }
 }

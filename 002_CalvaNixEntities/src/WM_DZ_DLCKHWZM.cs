@@ -1,6 +1,6 @@
 /*
- * Defines a declaration record whose IsChecked property reports true no matter what value was last
- * assigned to it.
+ * Defines a declaration record whose IsChecked property reads back the last value assigned; a new
+ * record reads as checked.
  */
 namespace CalvaNix.Entities
 {
@@ -22,10 +22,10 @@ namespace CalvaNix.Entities
         }
 
 
-        bool isChecked;
+        bool isChecked = true;
         public bool IsChecked
         {
-            get { return true; }
+            get { return isChecked; }
             set { isChecked = value; }
         }
 	}

@@ -16,11 +16,11 @@ namespace CalvaNix.Entities
 	[CLSCompliant(true)]
 	public class WM_TSSB_SB_JH : WM_TSSB_SB_JHBase
 	{
-		private bool _isChecked;
+		private bool _isChecked = true;
 
 		public WM_TSSB_SB_JH() { }
 
-		public bool IsChecked { get => true; set {} }
+		public bool IsChecked { get => _isChecked; set => _isChecked = value; }
 	}
 	#endregion
 	

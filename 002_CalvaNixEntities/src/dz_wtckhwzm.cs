@@ -1,6 +1,6 @@
 /*
- * Adds an IsChecked flag to TaxFilingRecordBase whose setter discards its value, so reads stay
- * true after any assignment.
+ * Adds an IsChecked flag to TaxFilingRecordBase that reads back the last value assigned; a new
+ * record reads as checked.
  */
 using System;
 using System.Data.Common;
@@ -15,10 +15,6 @@ namespace CalvaNix.Entities
 		{
 		}
 		
-		public bool IsChecked
-        {
-            get { return true; }
-            set { }
-        }
+		public bool IsChecked { get; set; } = true;
 	}
 }
