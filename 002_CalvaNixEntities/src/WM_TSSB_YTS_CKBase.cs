@@ -2389,10 +2389,10 @@ namespace CalvaNix.Entities
 		{
 			// When comparing inherited objects, check the inherited type before the compare
 			WM_TSSB_YTS_CKBase toCompare = obj as WM_TSSB_YTS_CKBase;
-			// A null or unrelated argument returns -1.
+			// A null or unrelated argument sorts before this instance.
 			if (toCompare == null)
 			{
-				return -1;
+				return 1;
 			}
 			if (this.GetType() != toCompare.GetType())
 			{
