@@ -1716,7 +1716,7 @@ namespace CalvaNix.Entities
 		{
 		get
 		{
-			return "ome_YTS_CK";
+			return "WM_TSSB_YTS_CK";
 		}
 		}
 
