@@ -482,7 +482,8 @@ namespace CalvaNix.Entities
 
 		void System.ComponentModel.IEditableObject.BeginEdit() {
 			// Takes a snapshot of the current values only; a second BeginEdit without EndEdit
-			// overwrites the earlier snapshot, so CancelEdit then restores to the later point.
+			// keeps the earlier snapshot.
+			if (_inTxn) return;
 			_backup = (t_memoBase.t_memoEntityData)(_current.Clone());
 			_inTxn = true;
 		}
