@@ -1606,9 +1606,8 @@ namespace CalvaNix.Entities
 		/// <returns>True if the instances are equal; otherwise, false.</returns>
 		public static bool ValueEquals(QYJYQK_SDCKTSKBase Object1, QYJYQK_SDCKTSKBase Object2)
 		{		
-			// A null on either side gives false, so ValueEquals(null, null) returns false, unlike
-			// object.Equals(null, null).
-			if (Object1 == null || Object2 == null) return false;
+			// A null equals only another null, as in object.Equals(null, null).
+			if (Object1 == null || Object2 == null) return Object1 == Object2;
 
 		    // object.Equals reaches string equality, so two separate id strings with the same
 		    // characters are equal.

@@ -3041,6 +3041,8 @@ namespace CalvaNix.Entities
 			// Is this same instance?
 			if(Object1 == Object2)
 				return true;
+			if(Object1 == null || Object2 == null)
+				return false;
 			
 			//if any properly is null then return false
 			if(Object1.syscfg_ID == null || Object2.syscfg_ID == null)

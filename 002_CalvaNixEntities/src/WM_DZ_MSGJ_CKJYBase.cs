@@ -2262,10 +2262,10 @@ namespace CalvaNix.Entities
         /// </returns>
         public static bool ValueEquals(WM_DZ_MSGJ_CKJYBase Object1, WM_DZ_MSGJ_CKJYBase Object2)
         {
-            // Either argument null, including both, gives false.
+            // A null equals only another null.
             if (Object1 == null || Object2 == null)
             {
-                return false;
+                return Object1 == Object2;
             }
             else
             {

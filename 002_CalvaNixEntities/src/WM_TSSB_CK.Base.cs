@@ -2229,8 +2229,9 @@ namespace CalvaNix.Entities
 			// Columns are compared in TableColumns order, and the method returns at the first
 			// difference. Strings compare by ordinal content, so a column differing only in letter
 			// case is unequal. Decimals compare numerically, so 0m equals 0.0000000000m. A null
-			// date equals only another null. Originalid and EntityState are ignored, and both
-			// arguments must be non-null.
+			// date equals only another null. Originalid and EntityState are ignored, and a null
+			// argument equals only another null.
+			if (Object1 == null || Object2 == null) return Object1 == Object2;
 			if (Object1.id != Object2.id) return false;
 			if (Object1.adder != Object2.adder) return false;
 			if (Object1.addtime != Object2.addtime) return false;

@@ -2324,10 +2324,10 @@ namespace CalvaNix.Entities
 		#region CompareTo Method (IComparable Interface)
         public static bool ValueEquals(WM_TSSB_CK_FKBase Object1, WM_TSSB_CK_FKBase Object2)
         {
-            // Returns false when either side is null, including when both are null.
+            // A null equals only another null.
             if (Object1 == null || Object2 == null)
             {
-                return false;
+                return Object1 == Object2;
             }
             // Object2 is typed as this base class, so overload resolution picks the field-by-field
             // Equals(WM_TSSB_CK_FKBase), not Equals(Object).

@@ -1568,8 +1568,8 @@ namespace CalvaNix.Entities
 		public static bool ValueEquals(WM_TSSH_YDBase Object1, WM_TSSH_YDBase Object2)
 		{
 
-			// Object1 must not be null, because calling Equals on a null reference throws
-			// NullReferenceException. A null Object2 just yields false.
+			// A null Object1 equals only a null Object2. A null Object2 just yields false.
+			if (Object1 == null) return Object2 == null;
 			return Object1.Equals(Object2);
 		}
 

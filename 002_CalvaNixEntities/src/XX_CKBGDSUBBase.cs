@@ -1439,9 +1439,9 @@ namespace CalvaNix.Entities
 		///</summary>
 		public static bool ValueEquals(XX_CKBGDSUBBase Object1, XX_CKBGDSUBBase Object2)
 		{
-			// A null on either side, including both sides, gives false.
+			// A null equals only another null.
 			if (Object1 == null || Object2 == null)
-				return false;
+				return Object1 == Object2;
 						
 			// Checks every column except ID and OriginalID and ignores EntityState, so it
 			// complements the key-only Equals; strings compare ordinally and decimals numerically,

@@ -1822,6 +1822,7 @@ namespace CalvaNix.Entities
         /// <returns>True if the objects are the same, False otherwise.</returns>
         public static bool ValueEquals(XX_FPCODEBase Object1, XX_FPCODEBase Object2)
         {
+            if (Object1 == null || Object2 == null) return Object1 == Object2;
             return (Object.Equals(Object1.fpcode_ID, Object2.fpcode_ID)
 					&& Object.Equals(Object1.fp_no, Object2.fp_no)
 					&& Object.Equals(Object1.fp_dm, Object2.fp_dm)

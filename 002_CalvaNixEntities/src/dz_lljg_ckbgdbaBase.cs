@@ -1872,9 +1872,10 @@ namespace CalvaNix.Entities
 		/// <returns>True, if both entities has the same values.</returns>
 		public static bool ValueEquals(dz_lljg_ckbgdbaBase Object1, dz_lljg_ckbgdbaBase Object2)
 		{
-			// Both arguments must be non-null, since their fields are read without a check.
+			// A null equals only another null.
 			// Comparison stops at the first differing field; tracking key, Originalid and
 			// EntityState are ignored, so a copy made by Copy() compares equal to its source.
+			if (Object1 == null || Object2 == null) return Object1 == Object2;
 			if ( Object1.id != Object2.id ) return false;
 			if ( Object1.adder != Object2.adder ) return false;
 			if ( Object1.addtime != Object2.addtime ) return false;

@@ -1879,9 +1879,9 @@ namespace CalvaNix.Entities
 		}
 		public static bool ValueEquals(wm_dz_ckjy_ymsBase Object1, wm_dz_ckjy_ymsBase Object2) 
 		{	
-			// A null first argument gives false even when the second is also null; otherwise the
-			// typed Equals decides, and it returns false for a null second argument.
-			if ((object)Object1 == null) return false;
+			// A null first argument equals only a null second one; otherwise the typed Equals
+			// decides, and it returns false for a null second argument.
+			if ((object)Object1 == null) return (object)Object2 == null;
             return Object1.Equals(Object2);
 		}
 	
