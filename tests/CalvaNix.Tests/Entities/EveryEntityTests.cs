@@ -112,5 +112,26 @@ namespace CalvaNix.Tests.Entities {
 
             Assert.True(faults.Count == 0, type.Name + ": " + string.Join("; ", faults));
         }
+
+        [Fact]
+        public void ListRemovesTheRecordItIsGiven() {
+            WM_TSSB_HZB first = new WM_TSSB_HZB { id = "1", sbny = "202001" }, second = new WM_TSSB_HZB { id = "2", sbny = "202002" };
+            TList<WM_TSSB_HZB> list = new TList<WM_TSSB_HZB> { first, second };
+            list.Remove(second);
+            Assert.Equal(new[] { "1" }, list.Select(e => e.id).ToArray());
+            Assert.False(new WM_TSSB_SB_JH { id = "1" }.Equals(new WM_TSSB_SB_JH { id = "2" }));
+        }
+
+        [Fact]
+        public void CancelEditOutsideAnEditKeepsTheRow() {
+            WM_TSSB_SB_CK ck = new WM_TSSB_SB_CK { id = "1", spmc = "a" };
+            ((IEditableObject)ck).CancelEdit();
+            Assert.Equal("a", ck.spmc);
+            dz_lljg_ckbgdba ba = new dz_lljg_ckbgdba { id = "1", spmc = "a" };
+            ((IEditableObject)ba).BeginEdit();
+            ba.AcceptChanges();
+            ((IEditableObject)ba).CancelEdit();
+            Assert.Equal("a", ba.spmc);
+        }
     }
 }
