@@ -27,11 +27,12 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// Stores only the entity; id stays null.
+		/// Stores the entity and takes its id.
 		/// </summary>
 		public DM_SPDMKey(DM_SPDMBase entity) : this()
 		{
 			_Entity = entity;
+			if (entity != null) _id = entity.id;
 		}
 
 		public DM_SPDMKey(String _id) : this()
