@@ -44,6 +44,7 @@ namespace CalvaNix.Entities
 		public DZ_LLJG_MSHXKey(DZ_LLJG_MSHXBase entity)
 		{
 			_entity = entity;
+			if (entity != null) _id = entity.id;
 		}
 
         /// <summary>
