@@ -18,8 +18,8 @@ namespace CalvaNix.Entities
     public class QYJYQK_CKHWBADZKey : EntityKeyBase
     {
         /// <summary>
-        /// Set only through the entity constructor or the Entity property; id is never derived from
-        /// it.
+        /// Set only through the entity constructor or the Entity property; the entity constructor
+        /// also takes its id.
         /// </summary>
         private QYJYQK_CKHWBADZBase _entity;
         private string _id;
@@ -36,6 +36,7 @@ namespace CalvaNix.Entities
         public QYJYQK_CKHWBADZKey(QYJYQK_CKHWBADZBase entity)
         {
             this._entity = entity;
+            if (entity != null) this._id = entity.id;
         }
 
 		/// <summary>
