@@ -49,6 +49,7 @@ namespace CalvaNix.Entities
 			: base()
 		{
 			_entity = entity;
+			if (entity != null) _iD = entity.Id;
 		}
 		public TS12_QYZC_RZBKey(string _iD)
 			: base()
