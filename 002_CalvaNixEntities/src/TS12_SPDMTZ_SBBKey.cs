@@ -28,7 +28,7 @@ namespace CalvaNix.Entities
         /// Initializes a new instance of this class.
         /// </summary>
         /// <param name="entity">The entity.</param>
-        public TS12_SPDMTZ_SBBKey(TS12_SPDMTZ_SBBBase entity) { this.Entity = entity; }
+        public TS12_SPDMTZ_SBBKey(TS12_SPDMTZ_SBBBase entity) { this.Entity = entity; if (entity != null) this.id = entity.id; }
 
         /// <summary>
         /// Initializes a new instance of this class.
@@ -43,8 +43,7 @@ namespace CalvaNix.Entities
 		TS12_SPDMTZ_SBBBase _Entity;
 
 		/// <summary>
-		/// Building the key from an entity leaves id null; only the string constructor, Load or
-		/// this setter fill it.
+		/// Filled by the constructors, Load or this setter.
 		/// </summary>
 		public string id { get { return _id; } set { _id = value;} }
 		string _id;
