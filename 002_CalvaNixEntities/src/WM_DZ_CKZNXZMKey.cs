@@ -20,7 +20,7 @@ namespace CalvaNix.Entities
 
 		#region Constructors
   public WM_DZ_CKZNXZMKey() : base() { }
-  public WM_DZ_CKZNXZMKey(WM_DZ_CKZNXZMBase entity) : base(entity) { }
+  public WM_DZ_CKZNXZMKey(WM_DZ_CKZNXZMBase entity) : base(entity) { if (entity != null) _id = entity.id; }
   public WM_DZ_CKZNXZMKey(String _id)
 		{
 			#region Init Properties
