@@ -51,11 +51,12 @@ namespace CalvaNix.Entities
 		
 		public WM_TSSB_JHKey() {}
 		/// <summary>
-		/// Only links the record; id stays null until it is set or loaded.
+		/// Links the record and takes its id.
 		/// </summary>
 		public WM_TSSB_JHKey( WM_TSSB_JHBase entity)
 		{
 			this.Entity = entity;
+			if (entity != null) this.id = entity.id;
 		}
 		
 		
