@@ -24,6 +24,7 @@ namespace CalvaNix.Entities
 		public WM_TSSH_YDKey(WM_TSSH_YDBase entity)
 			: base()
 		{
+			if (entity != null) this.id = entity.id;
 		}
 		public WM_TSSH_YDKey(string _id)
 			: base()
