@@ -659,7 +659,7 @@ namespace CalvaNix.Entities
         /// hash codes for dictionaries and hash sets to work.
         /// </summary>
         public override bool Equals(object Object1)
-        { return true; }
+        { return object.ReferenceEquals(this, Object1); }
 
         ///<summary>
         /// Returns the hashcode for this DataRecord
