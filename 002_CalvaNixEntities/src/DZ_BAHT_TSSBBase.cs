@@ -2187,7 +2187,7 @@ public abstract partial class DZ_BAHT_TSSBBase : EntityBase, IDZ_BAHT_TSSB, IEnt
 		DZ_BAHT_TSSB o = new DZ_BAHT_TSSB();
 		
 		o.id = _original.id;
-		// Originalid is copied here, although Copy does not carry it.
+		// Originalid is copied here, as Copy does.
 		o.Originalid = _original.Originalid;
 		o.adder = _original.adder;
 		o.addtime = _original.addtime;
@@ -2294,8 +2294,9 @@ public abstract partial class DZ_BAHT_TSSBBase : EntityBase, IDZ_BAHT_TSSB, IEnt
 		existingCopies.Add(this, dZ_BAHT_TSSB);
 
 		// Values are copied through setters, so the copy's own change path runs for each
-		// non-default value. Originalid and EntityState are not transferred.
+		// non-default value. EntityState is not transferred.
 		dZ_BAHT_TSSB.id = this.id;
+		dZ_BAHT_TSSB.Originalid = this.Originalid;
 		dZ_BAHT_TSSB.adder = this.adder;
 		dZ_BAHT_TSSB.addtime = this.addtime;
 		dZ_BAHT_TSSB.moder = this.moder;
@@ -2646,21 +2647,20 @@ public abstract partial class DZ_BAHT_TSSBBase : EntityBase, IDZ_BAHT_TSSB, IEnt
 	///		This method compares the column values in both
 	///		<see cref="DZ_BAHT_TSSBBase"/> objects.  If they are the 
 	///		same it returns 0.
-	///		If any column value is different this method returns 1.
+	///		If the ids differ it orders by id; if any other column value is different it returns 1.
 	///		If the object is not a <see cref="DZ_BAHT_TSSBBase"/> it returns -1.
 	/// </remarks>
 	public virtual int CompareTo(object obj)
 	{
-		// Reports equality only, not ordering. It returns 1 on the first differing column, 0 when
-		// all match, and -1 for null or any other type. A result of 1 does not mean this instance
-		// sorts after obj.
+		// Orders by id first. With equal ids it reports equality only: 1 on the first differing
+		// column, 0 when all match, and -1 for null or any other type.
 		if (obj is DZ_BAHT_TSSBBase)
 		{
 			DZ_BAHT_TSSBBase temp = (DZ_BAHT_TSSBBase)obj;
 			// Columns are checked in declaration order, so a differing id returns before any later
 			// column is read.
 			if (this.id != temp.id)
-				return 1;
+				return String.CompareOrdinal(this.id, temp.id);
 			if (this.adder != temp.adder)
 				return 1;
 			if (this.addtime != temp.addtime)
