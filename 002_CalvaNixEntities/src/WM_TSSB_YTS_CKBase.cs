@@ -2401,12 +2401,11 @@ namespace CalvaNix.Entities
 				return toCompare.CompareTo(this);
 			}
 
-			// Every differing column returns 1, never -1, so a.CompareTo(b) and b.CompareTo(a)
-			// both give 1 when the ids differ. The result signals equal or not equal and gives no
-			// sort order.
+			// Differing ids give their order. With equal ids every differing column returns 1,
+			// never -1, so the result then signals equal or not equal and gives no sort order.
 			if (((IComparable)this.id).CompareTo(toCompare.id) != 0)
 			{
-				return 1;
+				return ((IComparable)this.id).CompareTo(toCompare.id);
 			}
 
 			if (((IComparable)this.ckfph).CompareTo(toCompare.ckfph) != 0)
