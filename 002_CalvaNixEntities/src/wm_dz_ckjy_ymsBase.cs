@@ -1889,15 +1889,15 @@ namespace CalvaNix.Entities
 		/// CompareTo
 		/// </summary>
 		/// <param name="obj"></param>
-		/// <returns>If the given object equals the current one, returns 0; otherwise 1.</returns>
+		/// <returns>If the given object equals the current one, returns 0; otherwise the order of the hash codes.</returns>
 		public virtual int CompareTo(object obj) 
 		{ 
-			// Null compares as 1, the same result as any unequal entity.
+			// Null compares as 1.
 			if (obj == null) return 1;
 
-			// Returns only 0 or 1, never a negative, so it tells equal from unequal but gives no
-			// order. A non-entity argument makes the cast throw InvalidCastException.
-			return this.Equals((wm_dz_ckjy_ymsBase)obj) ? 0 : 1;
+			// Unequal entities are ordered by hash code. A non-entity argument makes the cast throw
+			// InvalidCastException.
+			return this.Equals((wm_dz_ckjy_ymsBase)obj) ? 0 : this.GetHashCode().CompareTo(obj.GetHashCode());
 		}		
 		#endregion
 		#region ComponentModel.ISite Members
