@@ -1866,7 +1866,7 @@ namespace CalvaNix.Entities
 
 		public virtual int CompareTo(object obj)
 		{			
-			return 1;
+			return this.GetHashCode().CompareTo(obj.GetHashCode());
 		}
 				
 		#region IComponent Members
