@@ -1442,9 +1442,10 @@ namespace CalvaNix.Entities
 		
 				//initalize the copy's members...									
 				copy.id = this.id;
+				copy.Originalid = this.Originalid;
 				// Values pass through the copy's property setters, so the copy's own setter logic
-				// runs. Originalid, EntityState, EntityId and the tracking key are not copied and
-				// keep the new instance's defaults.
+				// runs. EntityState, EntityId and the tracking key are not copied and keep the new
+				// instance's defaults.
 				copy.adder = this.adder;
 				copy.addtime = this.addtime;
 				copy.moder = this.moder;
