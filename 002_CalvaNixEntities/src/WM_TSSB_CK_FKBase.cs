@@ -1800,6 +1800,7 @@ namespace CalvaNix.Entities
             // differing value. The baseline, EntityState, tracking key, EntityId, Site, parent
             // collection and event handlers are not carried over.
             copy.id = this.id;
+            copy.Originalid = this.Originalid;
             copy.adder = this.adder;
             copy.addtime = this.addtime;
             copy.moder = this.moder;
