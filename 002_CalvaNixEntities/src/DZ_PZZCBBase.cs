@@ -936,6 +936,7 @@ namespace CalvaNix.Entities
 					// constructor does. The source's EntityState and tracking key are not carried
 					// over.
 					copy.id = this.id;
+					copy.Originalid = this.Originalid;
 					copy.adder = this.adder;
 					copy.addtime = this.addtime;
 					copy.moder = this.moder;
