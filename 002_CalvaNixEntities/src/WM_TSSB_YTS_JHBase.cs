@@ -809,6 +809,7 @@ namespace CalvaNix.Entities
 			// holder, so it no longer shares them with the source and HasDataChanged on the copy
 			// returns false.
 			copy.AcceptChanges();
+			copy.Originalid = this.Originalid;
 
 			return copy;
 		}
