@@ -748,6 +748,8 @@ namespace CalvaNix.Entities
 		public bool IsPropertyChanged(T_HLCODEColumn column)
 		{
 			bool retResult;
+			// Without a snapshot from AcceptChanges there is no loaded value to compare with.
+			if (original == null) return true;
 
 			switch (column)
 			{
