@@ -1976,7 +1976,7 @@ namespace CalvaNix.Entities
         ///<returns>如果对象相等返回True，否则返回False。</returns>
 		public virtual bool Equals(WM_DZ_DLCKHWZMBase toObject)
 		{
-            return true;
+            return object.ReferenceEquals(this, toObject);
 		}
 		
         /// <summary>
@@ -1988,7 +1988,7 @@ namespace CalvaNix.Entities
 		/// <returns>如果对象相等返回True，否则返回False。</returns>
         public static bool ValueEquals(WM_DZ_DLCKHWZMBase Object1, WM_DZ_DLCKHWZMBase Object2)
 		{
-            return true;
+            return object.Equals(Object1, Object2);
 		}
 		#endregion Static Methods
 		
