@@ -34,6 +34,17 @@ namespace CalvaNix.Tests.Entities {
         }
 
         [Fact]
+        public void CancelBringsBackTheAcceptedValuesOfARow() {
+            DZ_HWTYYBJZM row = new DZ_HWTYYBJZM();
+            row.hgqydm = "a";
+            row.AcceptChanges();
+            row.hgqydm = "b";
+            row.CancelChanges();
+            Assert.Equal("a", row.hgqydm);
+            Assert.Equal("a", row.GetOriginalEntity().hgqydm);
+        }
+
+        [Fact]
         public void ColumnEventsKeptInTheBaseCanBeRemovedAndSuppressed() {
             // DM_TSSH_YD keeps its column handlers in EntityBase.ColumnEvents, and its setters
             // raise only PropertyChanged, which ColumnChanged follows.
@@ -59,6 +70,9 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("7", key.ToDictionary()["id"]);
             key.id = "8";
             Assert.Equal("8", key.ToDictionary()["id"]);
+
+            WM_TSSB_CK_FK refund = new WM_TSSB_CK_FK { id = "9" };
+            Assert.Equal("9", new WM_TSSB_CK_FKKey(refund).ToDictionary()["id"]);
 
             XX_FPCODEKey loaded = new XX_FPCODEKey();
             loaded.Load(new Hashtable { { "@FPCODE_ID", "x" } });
