@@ -659,7 +659,7 @@ namespace CalvaNix.Entities
         /// hash codes for dictionaries and hash sets to work.
         /// </summary>
         public override bool Equals(object Object1)
-        { return object.ReferenceEquals(this, Object1); }
+        { return EntityBase.ValueEquals(this, Object1); }
 
         ///<summary>
         /// Returns the hashcode for this DataRecord
@@ -672,7 +672,7 @@ namespace CalvaNix.Entities
         /// argument typed as object binds to the override above.
         /// </summary>
         public virtual bool Equals(DM_TSSH_YDBase toObject)
-        { return true; }
+        { return EntityBase.ValueEquals(this, toObject); }
 
         ///<summary>
         /// Special method to allow the comparing of two different types of objects.
@@ -681,7 +681,7 @@ namespace CalvaNix.Entities
         ///<param name="Object2">Another object to compare to.</param>
         ///<returns>Returns whether or not the two objects are equivalent.</returns>
         public static bool ValueEquals(DM_TSSH_YDBase Object1, DM_TSSH_YDBase Object2)
-        { return true; }
+        { return EntityBase.ValueEquals(Object1, Object2); }
 
         ///<summary>
         /// Compares this instance to a specified object and returns an integer that indicates 
