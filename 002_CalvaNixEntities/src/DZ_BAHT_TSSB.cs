@@ -46,6 +46,7 @@ namespace CalvaNix.Entities
 			}
 			set  
 			{
+				_isChecked = value;
 			}
 		}
 	

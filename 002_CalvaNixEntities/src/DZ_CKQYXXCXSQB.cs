@@ -11,7 +11,7 @@ namespace CalvaNix.Entities
 	public class DZ_CKQYXXCXSQB : DZ_CKQYXXCXSQBBase
 	{
 		#region Fields
-		private bool isChecked;
+		private bool isChecked = true;
 		#endregion
 
 		#region Constructors
@@ -37,8 +37,7 @@ namespace CalvaNix.Entities
 
 		public bool IsChecked
 		{
-			// Returns true regardless of what the setter stored in isChecked.
-			get { return true; }
+			get { return isChecked; }
 			set { isChecked = value; }
 		}
 

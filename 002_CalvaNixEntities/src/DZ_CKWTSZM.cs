@@ -29,12 +29,12 @@ namespace CalvaNix.Entities
 		{
 		}
 
-		bool _isChecked;
+		bool _isChecked = true;
 
 		public bool IsChecked
 		{
-			get { return true; }
-			set { }
+			get { return _isChecked; }
+			set { _isChecked = value; }
 		}
 
 	}

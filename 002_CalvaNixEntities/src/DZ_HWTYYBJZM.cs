@@ -1,6 +1,6 @@
 /*
- * Defines a record type derived from CustomsRecordBase whose IsChecked flag is fixed. Reading it
- * always yields true, and assigning it changes nothing.
+ * Defines a record type derived from CustomsRecordBase whose IsChecked flag reads back the last
+ * value assigned; a new record reads as checked.
  */
 using System;
 using System.Data.SqlClient;
@@ -27,15 +27,9 @@ namespace CalvaNix.Entities
 		#region Propiedades
 		
 		/// <summary>
-		/// Gets whether the entity is checked; always true.
+		/// Gets or sets whether the entity is checked; a new record is checked.
 		/// </summary>
-		public Boolean IsChecked
-		{
-			get{ return true; }
-			// The setter discards the assigned value, so IsChecked stays true whatever a caller or
-			// binder writes to it.
-			set{ return; }
-		}
+		public Boolean IsChecked { get; set; } = true;
 		
 		#endregion Propiedades
 		

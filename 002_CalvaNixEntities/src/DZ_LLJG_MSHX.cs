@@ -1,6 +1,6 @@
 /*
- * Entity derived from DZ_LLJG_MSHXBase whose IsChecked, declared with new, always reads true and
- * ignores every assignment.
+ * Entity derived from DZ_LLJG_MSHXBase whose IsChecked, declared with new, reads back the last
+ * value assigned; a new record reads as checked.
  */
 using System;
 using System.Diagnostics.CodeAnalysis;
@@ -27,12 +27,7 @@ namespace CalvaNix.Entities
         /// Gets or sets (overrides) the base IsChecked
         /// </summary>
         /// <value>TinyInt</value>
-		public new bool IsChecked 
-		{
-			get { return true; }
-			// Assignments are discarded, so the getter's true never changes.
-			set { }
-		}
+		public new bool IsChecked { get; set; } = true;
 
 		#endregion
 	}

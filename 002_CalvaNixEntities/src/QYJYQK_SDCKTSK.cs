@@ -26,15 +26,6 @@ namespace CalvaNix.Entities
 		/// <summary>
 		/// Checkbox to indicate row selection
 		/// </summary>
-		public bool IsChecked
-		{
-			get
-			{
-				return true;
-			}
-			set
-			{
-			}
-		}
+		public bool IsChecked { get; set; } = true;
 	}
 }
