@@ -1,5 +1,5 @@
 /*
- * Holds one subsidiary row of the TS_12_JTGS_SQB table in three value snapshots and keeps them in
+ * Holds one subsidiary row of the TS12_JTGS_SQB table in three value snapshots and keeps them in
  * step: _current carries live edits, _original keeps the values last accepted, and _backup
  * receives reads and writes while the base class reports deserialization. Every column setter
  * writes to _current only when the value differs, brackets that write with the column-changing
@@ -1282,7 +1282,7 @@ namespace CalvaNix.Entities
 
 		public override string TableName
 		{
-			get { return "TS_12_JTGS_SQB"; }
+			get { return "TS12_JTGS_SQB"; }
 		}
 			
 		/// <summary>
