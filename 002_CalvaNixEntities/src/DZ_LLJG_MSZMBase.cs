@@ -2244,9 +2244,9 @@ namespace CalvaNix.Entities
 			}
 			else
 			{
-				// Null and objects of other types also give -1, so this entity is reported as less
-				// than them.
-				return -1;
+				// A null argument sorts before this entity; objects of other types give -1, so this
+				// entity is reported as less than them.
+				return obj == null ? 1 : -1;
 			}
 		}
 		

@@ -1852,10 +1852,10 @@ namespace CalvaNix.Entities
 		public virtual int CompareTo(object obj)
 		{
 			// A direct cast: an object of another type throws InvalidCastException, while null
-			// returns 0 below, ranking it equal to this entity.
+			// returns 1 below, so it sorts before this entity.
 			TS12_QYZC_RZB castObj = (TS12_QYZC_RZB) obj;
 			if (castObj == null) 
-				return 0;
+				return 1;
 			// Orders by Id using the culture-sensitive String.CompareTo, so "a10" sorts before
 			// "a9" because '1' precedes '9'; this instance's Id must be non-null.
 			return this.Id.CompareTo(castObj.Id);
