@@ -942,10 +942,10 @@ namespace CalvaNix.Entities
 		/// <returns></returns>
 		public static bool ValueEquals(CATEGORYBase Object1, CATEGORYBase Object2)
 		{
-			// Returns false when either argument is null, including when both are null.
+			// A null equals only another null.
 			if (((object)Object1 == null) || ((object)Object2 == null))
 			{
-				return false;
+				return (object)Object1 == (object)Object2;
 			}
 		
 			return Object1.Equals(Object2);

@@ -610,7 +610,7 @@ this._current.remark = _remark;
 		}
 
 		/// <summary>
-		/// Returns false if either side is null, so even two nulls are not equal. Otherwise it
+		/// A null equals only another null. Otherwise it
 		/// compares the fifteen values in order and returns false at the first mismatch. The
 		/// two-argument Equals here is the static object.Equals, which treats two null strings as
 		/// equal.
@@ -618,7 +618,7 @@ this._current.remark = _remark;
 		public static bool ValueEquals(CATEGORYVALUEBase Object1, CATEGORYVALUEBase Object2)
 		{
 			if (object.ReferenceEquals(Object1, null) || object.ReferenceEquals(Object2, null))
-				return false;
+				return object.ReferenceEquals(Object1, Object2);
 				
 			if (!Equals(Object1.id, Object2.id)) return false;			
 			if (!Equals(Object1.Originalid, Object2.Originalid)) return false;			

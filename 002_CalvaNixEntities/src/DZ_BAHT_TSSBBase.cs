@@ -2841,8 +2841,9 @@ public abstract partial class DZ_BAHT_TSSBBase : EntityBase, IDZ_BAHT_TSSB, IEnt
 	/// </example>
 	public static bool ValueEquals (DZ_BAHT_TSSBBase Object1, DZ_BAHT_TSSBBase Object2) 
 	{
-		// Calls instance Equals on the first argument, so a null Object1 throws
-		// NullReferenceException while a null Object2 gives false.
+		// A null Object1 equals only a null Object2; otherwise it calls instance Equals on the
+		// first argument, and a null Object2 gives false.
+		if (Object1 == null) return Object2 == null;
 		return Object1.Equals(Object2);
 	}//End of EntityEquals Method
 

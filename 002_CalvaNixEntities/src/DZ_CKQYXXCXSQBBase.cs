@@ -1416,11 +1416,11 @@ namespace CalvaNix.Entities
 		}
 		public static bool ValueEquals(DZ_CKQYXXCXSQBBase Object1, DZ_CKQYXXCXSQBBase Object2)
 		{
-			// Returns false when either side is null, so two nulls are also unequal. Otherwise it
-			// defers to the instance Equals, which a derived type may override.
+			// A null equals only another null. Otherwise it defers to the instance Equals, which
+			// a derived type may override.
 			if ((((DZ_CKQYXXCXSQBBase)Object1) == null) || (((DZ_CKQYXXCXSQBBase)Object2) == null))
 			{
-				return false;
+				return Object1 == Object2;
 			}
 			return Object1.Equals(Object2);
 		}

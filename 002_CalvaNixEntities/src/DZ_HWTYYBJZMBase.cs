@@ -2299,13 +2299,13 @@ namespace CalvaNix.Entities
         #endregion
 
 		/// <summary>
-		/// The is test is false for null, so a null on either side gives false. Otherwise it runs
+		/// The is test is false for null, so a null equals only another null. Otherwise it runs
 		/// the two-argument overload with true, as Equals(object) does.
 		/// </summary>
 		public static bool ValueEquals(DZ_HWTYYBJZMBase  Object1, DZ_HWTYYBJZMBase  Object2)
 		{
 			if (!(Object1 is DZ_HWTYYBJZMBase ) || !(Object2 is DZ_HWTYYBJZMBase ))
-				return false;
+				return Object1 == Object2;
 				
 			return Object1.Equals(Object2, true);
 		}

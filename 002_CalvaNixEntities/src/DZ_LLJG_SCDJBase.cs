@@ -335,8 +335,9 @@ namespace CalvaNix.Entities
 		public static bool ValueEquals(DZ_LLJG_SCDJBase Object1, DZ_LLJG_SCDJBase Object2)
 		{
 			// Compares all thirty values through the public properties, so overridden properties
-			// take part; both arguments are dereferenced without a null check, and nullable dates
-			// count as equal when both are null.
+			// take part; a null argument equals only another null, and nullable dates count as
+			// equal when both are null.
+			if (Object1 == null || Object2 == null) return Object1 == Object2;
 			return
 				#region Entity property comparison checkers
 				Object1.id == Object2.id &&

@@ -1419,9 +1419,8 @@ namespace CalvaNix.Entities
 		/// <returns>true or false</returns>
 		public static bool ValueEquals(DZ_PZZCBBase Object1, DZ_PZZCBBase Object2)
 		{
-			// Either argument being null gives false, so ValueEquals(null, null) is false even
-			// though the per-field comparison treats two nulls as equal.
-			if (null == Object1) return false;
+			// A null equals only another null, as the per-field comparison treats two nulls.
+			if (null == Object1) return null == Object2;
 			if (null == Object2) return false;
      		
 			// DZ_PZZCBBase.Equals with two arguments resolves to object.Equals(object, object),

@@ -2690,10 +2690,10 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ValueEquals(DZ_YQSBBABase Object1, DZ_YQSBBABase Object2)
 		{
-			// Either argument null gives false, so even ValueEquals(null, null) is false.
+			// A null equals only another null.
 			// Otherwise the same 41 comparisons as the instance Equals.
 			if (Object1 == null || Object2 == null)
-				return false;
+				return Object1 == Object2;
 			if (!Equals(Object1.id, Object2.id))
 				return false;
 			if (!Equals(Object1.Originalid, Object2.Originalid))

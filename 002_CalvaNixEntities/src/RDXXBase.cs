@@ -2062,7 +2062,8 @@ namespace CalvaNix.Entities
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2225:OperatorOverloadsHaveNamedAlternates", Justification="The preferred alternative is the non-static Equals method")]
 		public static bool ValueEquals(RDXXBase Object1, RDXXBase Object2) 
 		{
-			// Object1 must not be null, since the call is made on it. A null Object2 gives false.
+			// A null Object1 equals only a null Object2. A null Object2 gives false.
+			if (Object1 == null) return Object2 == null;
 			return Object1.Equals(Object2);
 		}
 		#endregion

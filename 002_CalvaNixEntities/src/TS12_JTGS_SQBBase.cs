@@ -1859,8 +1859,8 @@ namespace CalvaNix.Entities
 
 		public static bool ValueEquals(TS12_JTGS_SQBBase Object1, TS12_JTGS_SQBBase Object2)
 		{
-			// Returns false when either argument is null, including when both are.
-			if (Object1 == null || Object2 == null) return false;
+			// A null equals only another null.
+			if (Object1 == null || Object2 == null) return Object1 == Object2;
 			return Object1.Equals(Object2);
 		}
 

@@ -1644,8 +1644,8 @@ namespace CalvaNix.Entities
 
 		public static bool ValueEquals(WM_DZ_DLJKHWZMBase Object1, WM_DZ_DLJKHWZMBase Object2)
 		{
-			// Returns false when either side is null, even when both are.
-			if (Object1 == null || Object2 == null) return false;
+			// A null equals only another null.
+			if (Object1 == null || Object2 == null) return Object1 == Object2;
 			return Object1.Equals(Object2);
 		}
 

@@ -1762,9 +1762,9 @@ namespace CalvaNix.Entities
             //this won't happen often. but it will happen in some cases.
 			
 			if (Object1 == null || Object2 == null)
-				return false;
+				return Object1 == Object2;
 			
-			// Both arguments must be non-null; two null references also return false. Only id
+			// A null equals only another null. Only id
 			// treats null and empty as equal, so a null id matches "", while every other string
 			// field compares strictly, so a null qymc does not match "". Decimals compare by value
 			// ignoring scale, and DateTimes by ticks ignoring Kind. Originalid and EntityState are
