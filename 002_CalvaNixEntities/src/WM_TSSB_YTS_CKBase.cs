@@ -1889,8 +1889,9 @@ namespace CalvaNix.Entities
 			// operation is reused rather than rebuilt.
 			existingCopies.Add(this, copy);
 			// Fields go through the copy's setters, so the copy gets its own _entityId from id and
-			// ends with _hasTrackingChanges true. EntityState, _original, ParentCollection, Site
-			// and event subscribers are not carried across.
+			// ends with _hasTrackingChanges true. EntityState, ParentCollection, Site and event
+			// subscribers are not carried across; the source's snapshot, and with it Originalid,
+			// is copied below.
 			copy.id = this.id;
 			copy.adder = this.adder;
 			copy.addtime = this.addtime;
@@ -1937,6 +1938,8 @@ namespace CalvaNix.Entities
 			copy.shrq = this.shrq;
 			copy.fkrq = this.fkrq;
 			copy.sbspdm = this.sbspdm;
+			if (this._original != null)
+				copy._original = (WM_TSSB_YTS_CKEntityData)((ICloneable)this._original).Clone();
 			// Every column, including adder through tsjgdm, has been copied from the current
 			// values.
 			return copy;

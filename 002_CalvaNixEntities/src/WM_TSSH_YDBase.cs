@@ -1195,10 +1195,11 @@ namespace CalvaNix.Entities
 				
 				#region Properties
 
-				// Only the live values are copied, through the copy's setters. The copy's events
-				// and EntityState react as in CreateWM_TSSH_YD, and its original snapshot is left
-				// as its constructor made it.
+				// The live values are copied through the copy's setters, and Originalid with them.
+				// The copy's events and EntityState react as in CreateWM_TSSH_YD, and the rest of
+				// its original snapshot is left as its constructor made it.
 				copy.id = this.id;
+				copy.Originalid = this.Originalid;
 				copy.adder = this.adder;
 				copy.addtime = this.addtime;
 				copy.moder = this.moder;
