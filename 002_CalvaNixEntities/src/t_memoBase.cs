@@ -6,7 +6,7 @@
  * IsPropertyChanged and HasDataChanged compare the two field by field. Data-binding edit sessions
  * use a third snapshot, _backup, taken by BeginEdit and restored by CancelEdit. Copying, equality,
  * ordering and hashing all read _current, so they reflect uncommitted edits. _original must have
- * been set by AcceptChanges before the change checks or CancelChanges on a changed or deleted
+ * been set by AcceptChanges before HasDataChanged or CancelChanges on a changed or deleted
  * entity are used, since they dereference it without a null test.
  */
 #pragma warning disable 1591
@@ -107,7 +107,7 @@ namespace CalvaNix.Entities
 		public t_memoBase()
 		{
 			// Starts as a new (Added) entity with an empty value snapshot; _original stays null,
-			// so call AcceptChanges before using IsPropertyChanged or HasDataChanged.
+			// so call AcceptChanges before using HasDataChanged.
 			_current = new t_memoBase.t_memoEntityData();
 			this.EntityState = EntityState.Added;
 		}
@@ -723,6 +723,8 @@ namespace CalvaNix.Entities
 		{
 			// Compares the accepted and live value of one column; strings compare by content, so
 			// 'a' to 'a' is unchanged, and nullable values are null-aware.
+			// Without a snapshot from AcceptChanges there is no loaded value to compare with.
+			if (_original == null) return true;
 			switch (column)
 			{
 				case t_memoColumn.memo_ID :
