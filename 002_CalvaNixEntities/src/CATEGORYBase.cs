@@ -1050,6 +1050,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual void Dispose() 
 	    {
+			EventHandler handler = this.Disposed;
+			if (handler != null) handler(this, EventArgs.Empty);
 	    }
 	
 	    /// <summary>
@@ -1058,7 +1060,7 @@ namespace CalvaNix.Entities
 	    /// <param name="disposing"></param>
 	    protected virtual void Dispose(bool disposing)
         {
-			// The disposing flag is ignored, and both paths run the same empty public Dispose.
+			// The disposing flag is ignored, and both paths run the same public Dispose.
 			this.Dispose();
         }
 

@@ -2557,11 +2557,12 @@ return x;
 			GC.SuppressFinalize(this);
 		}
 		/// <summary>
-		/// Virtual, so derived classes can add their own disposal work. Here it does nothing.
+		/// Virtual, so derived classes can add their own disposal work. Here it raises Disposed.
 		/// </summary>
 		protected virtual void Dispose(bool disposing)
 		{
-		
+			EventHandler handler = this.Disposed;
+			if (disposing && handler != null) handler(this, EventArgs.Empty);
 		}
 		
 		#region EntityId Property

@@ -1031,9 +1031,7 @@ namespace CalvaNix.Entities
 		/// Occurs when the component is disposed.
 		/// </summary>
 		[field:NonSerialized]
-		#pragma warning disable 67 // Suppress: Warning	CS0067	The event 'Disposed' is never used
 		public event EventHandler Disposed;
-		#pragma warning restore 67
 		
 		private ISite _site;
 
@@ -1052,6 +1050,8 @@ namespace CalvaNix.Entities
 		/// <param name="disposing">true to release both managed and unmanaged resources; false to release only unmanaged resources.</param>
 		protected virtual void Dispose(bool disposing)
 		{
+			EventHandler handler = this.Disposed;
+			if (disposing && handler != null) handler(this, EventArgs.Empty);
 			// Drops all three snapshots whatever the disposing flag is.
 			backup = null;
 			original = null;

@@ -2333,6 +2333,8 @@ namespace CalvaNix.Entities
 			// events / delegates
 			if(_site?.Container != null)
 				{_site.Container.Remove(this);}	
+			if(disposing)
+				{Disposed?.Invoke(this, EventArgs.Empty);}
 
 		}
 		

@@ -2393,6 +2393,8 @@ namespace CalvaNix.Entities
 		/// <param name="disposing"></param>
 		protected virtual void Dispose(bool disposing)
 		{
+			System.EventHandler handler = this.disposed;
+			if (disposing && handler != null) handler(this, EventArgs.Empty);
 		}
 		#endregion
 		

@@ -1454,6 +1454,8 @@ namespace CalvaNix.Entities
 		/// </remarks>
 		public virtual void Dispose()
 		{
+			EventHandler handler = this.Disposed;
+			if (handler != null) handler(this, EventArgs.Empty);
 		}
 		
 		protected virtual void Dispose(bool disposing)

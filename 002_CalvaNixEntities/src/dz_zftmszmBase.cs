@@ -1114,6 +1114,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public virtual void Dispose()
 		{
+			EventHandler handler = this.Disposed;
+			if (handler != null) handler(this, EventArgs.Empty);
 		}
 		
 		/// <summary>

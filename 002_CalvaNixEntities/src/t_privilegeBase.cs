@@ -1076,6 +1076,7 @@ namespace CalvaNix.Entities
 			if (disposing)
 			{
 				// Release managed resources
+				if (this.Disposed != null) this.Disposed(this, EventArgs.Empty);
 				this.Disposed = null;
 				this.ColumnChanging = null;
 				this.ColumnChanged = null;
