@@ -104,14 +104,14 @@ namespace CalvaNix.Data
 
 			#region Append Filter
 
-			// The parentheses group the word predicates so that an outer junction applies to them
-			// as a whole.
-			AppendOpenParenthesis();
+			// The parentheses group the word predicates so that the caller's junction applies to
+			// them as a whole.
+			AppendJunction(junction).Append("(");
 			AppendSpace();
 
-			// The split is on single spaces of the untrimmed text, so leading, trailing or doubled
-			// spaces give empty pieces, each of which becomes a pattern of just the two wildcards.
-			string[] paramArray = searchText.Split(' ');
+			// The split is on single spaces of the untrimmed text; the empty pieces left by leading,
+			// trailing or doubled spaces are dropped.
+			string[] paramArray = searchText.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 			bool firstTime = true;
 
 			foreach (string paramValue in paramArray)
