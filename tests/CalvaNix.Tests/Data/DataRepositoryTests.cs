@@ -38,5 +38,38 @@ namespace CalvaNix.Tests.Data
 			Assert.True(provider.Delete(id));
 			Assert.Null(provider.GetByid(id));
 		}
+
+		// A transaction begun through the repository runs on the configured connection.
+		[Fact]
+		public void RepositoryTransactionRunsOnTheConfiguredConnection()
+		{
+			using (TransactionManager transaction = DataRepository.CreateTransaction())
+			{
+				Assert.Equal(DataRepository.ConnectionString, transaction.ConnectionString);
+				transaction.BeginTransaction();
+				Assert.True(transaction.IsOpen);
+				transaction.Commit();
+			}
+		}
+
+		// A connection of its own leaves the configured provider settings as they are.
+		[Fact]
+		public void AddedConnectionKeepsConfiguredProviderSettings()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
+			DataRepository.AddConnection("Other" + Guid.NewGuid().ToString("N"), "Data Source=" + file);
+			try
+			{
+				foreach (DataRepository.ConnectionProvider connection in DataRepository.Connections.Values)
+					Assert.NotNull(connection.Provider);
+				foreach (System.Configuration.ProviderSettings settings in DataRepository.NetTiersSection.Providers)
+					Assert.Equal("CktsHelperConnectionString", settings.Parameters["connectionStringName"]);
+			}
+			finally
+			{
+				System.Data.SQLite.SQLiteConnection.ClearAllPools();
+				System.IO.File.Delete(file);
+			}
+		}
 	}
 }

@@ -78,5 +78,16 @@ namespace CalvaNix.Tests.Data
 			Assert.Equal("ZM", exemptions.Find(byExemption.ToString(), 0, 10, out count).Single().ExemptionName);
 			exemptions.Delete(id);
 		}
+
+		// A search text with a wildcard joins its group with the junction asked for, and a
+		// trailing or doubled space adds no match-everything pattern.
+		[Fact]
+		public void WildcardSearchKeepsJunctionAndSkipsEmptyWords()
+		{
+			XX_FPCODEFilterBuilder filter = new XX_FPCODEFilterBuilder();
+			filter.AppendEquals(XX_FPCODEColumn.InvoiceCode, "2020");
+			filter.Append("OR", XX_FPCODEColumn.InvoiceNumber, "12%  34 ", false);
+			Assert.Equal("fp_dm = '2020' OR ( fp_no LIKE '%12%%' AND fp_no LIKE '%34%' )", filter.ToString());
+		}
 	}
 }
