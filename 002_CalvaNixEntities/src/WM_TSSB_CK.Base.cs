@@ -433,8 +433,7 @@ namespace CalvaNix.Entities
 			/// </summary>
 			public object Clone()
 			{
-				WM_TSSB_CK.WM_TSSB_CKEntityData obj2 = (WM_TSSB_CK.WM_TSSB_CKEntityData)this.MemberwiseClone();
-				return obj2;
+				return this.MemberwiseClone();
 			}
 			#endregion
 			#region ICloneableEx Members
@@ -447,9 +446,7 @@ namespace CalvaNix.Entities
 				if (existingCopies == null)
 					throw new ArgumentNullException("existingCopies", Resources.ErrorExistingCopiesCantBeNull);
 
-				WM_TSSB_CK.WM_TSSB_CKEntityData obj2 = (WM_TSSB_CK.WM_TSSB_CKEntityData)this.MemberwiseClone();
-
-				return obj2;
+				return this.MemberwiseClone();
 			}
 
 
