@@ -402,8 +402,7 @@ namespace CalvaNix.Services
 	
 			// The provider's boolean is returned as is; any exception from the provider
 			// propagates, since nothing here catches it.
-			bool retDataProvider = DataRepository.DM_TSSH_YDProvider.Insert(entity);
-			return retDataProvider;
+			return DataRepository.DM_TSSH_YDProvider.Insert(entity);
 		}
 		
 		#region Supporting Insert Methods
@@ -636,8 +635,7 @@ namespace CalvaNix.Services
 			}
 
 			// The entity the provider returns is handed back to the caller unchanged.
-			DM_TSSH_YD retDataProvider = DataRepository.DM_TSSH_YDProvider.Save(entity);
-			return retDataProvider;
+			return DataRepository.DM_TSSH_YDProvider.Save(entity);
 		}
 
 		/// <summary>
@@ -706,8 +704,7 @@ namespace CalvaNix.Services
 			}
 	
 			// The provider's boolean is returned directly.
-			bool retDataProvider = DataRepository.DM_TSSH_YDProvider.Delete(entity);
-			return retDataProvider;
+			return DataRepository.DM_TSSH_YDProvider.Delete(entity);
 			
 		}
 		

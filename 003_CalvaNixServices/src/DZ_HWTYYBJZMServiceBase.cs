@@ -986,8 +986,7 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 				// All matches are fetched, then only the first is kept; an empty or null list
 				// gives null.
 				TList<DZ_HWTYYBJZM> list = CalvaNix.Data.DataRepository.DZ_HWTYYBJZMProvider.Find(CreateContext(), new CalvaNix.Data.DynamicParameterCollection(whereSqlClause, filter), "", 0, Int32.MaxValue, out count);
-				DZ_HWTYYBJZM retObj = (list != null && list.Count > 0) ? list[0] : null;
-				return retObj;
+				return (list != null && list.Count > 0) ? list[0] : null;
 				
 			}
 			#endregion

@@ -201,8 +201,7 @@ namespace CalvaNix.Services
 					
 			// Every paged read in this class ends here. The where and order by text go to the
 			// provider exactly as given, with no checks or rewriting at this layer.
-			TList<DZ_PZZCB> rows = DataRepository.DZ_PZZCBProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
-			return rows;
+			return DataRepository.DZ_PZZCBProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 		}
 		
 		/// <summary>

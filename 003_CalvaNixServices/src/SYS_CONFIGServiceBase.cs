@@ -294,8 +294,7 @@ namespace CalvaNix.Services
 			// handles an exception.
 			try
 			{
-				bool success = base.Update(entity);
-				return success;
+				return base.Update(entity);
 			}
 			catch(Exception ex)
 			{
@@ -317,8 +316,7 @@ namespace CalvaNix.Services
 			try
 			{
 				// ServiceBase updates the whole list; on success its result is returned as is.
-				TList<SYS_CONFIG> results = base.Update(entityCollection);
-				return results;
+				return base.Update(entityCollection);
 			}
 			catch(Exception ex)
 			{

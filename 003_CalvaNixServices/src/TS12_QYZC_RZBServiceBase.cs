@@ -278,8 +278,7 @@ namespace CalvaNix.Services
 			// CreateWhereClause turns the filter collection into WHERE text; this call goes
 			// straight to DataRepository.Provider and bypasses the base-class GetPaged that the
 			// other reads use.
-			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), null, _useEntitySecurity, pagingInfo);
-			return rows; 
+			return DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), null, _useEntitySecurity, pagingInfo);
 		}
 
 		/// <summary> 
@@ -294,8 +293,7 @@ namespace CalvaNix.Services
 			pagingInfo.pageLength = 0;
 			// The sort collection is turned into ORDER BY text by CreateOrderByClause, the
 			// counterpart of CreateWhereClause, before the same unpaged provider call.
-			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), DataRepository.Provider.CreateOrderByClause(sortColumns), _useEntitySecurity, pagingInfo);
-			return rows;
+			return DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), DataRepository.Provider.CreateOrderByClause(sortColumns), _useEntitySecurity, pagingInfo);
 		}
 
 		/// <summary>
@@ -310,8 +308,7 @@ namespace CalvaNix.Services
 			pagingInfo.pageLength = 0;
 			// orderBy is a raw ORDER BY fragment here and is passed on without the
 			// CreateOrderByClause step that the sortColumns overload uses.
-			CalvaNix.Entities.TList<CalvaNix.Entities.TS12_QYZC_RZB> rows = DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), orderBy, _useEntitySecurity, pagingInfo);
-			return rows; 
+			return DataRepository.TS12_QYZC_RZBProvider.GetPaged(null, null, DataRepository.Provider.CreateWhereClause(parameters), orderBy, _useEntitySecurity, pagingInfo);
 		}
 
 		/// <summary> 
@@ -376,8 +373,7 @@ namespace CalvaNix.Services
 		{
 			// The per-entity Save calls this method for entities whose IsNew is true, so anything
 			// added here also runs for each new item in the batch Insert, Update and Save methods.
-			bool result =  base.Insert(entity);
-			return result;	
+			return base.Insert(entity);
 		}
 		/// <summary> 
 		///		Inserts a list of <c>TS12_QYZC_RZB</c> objects into the datasource using a transaction.
@@ -406,8 +402,7 @@ namespace CalvaNix.Services
 		{
 			// Save sends entities whose IsNew is false here, so this override also covers every
 			// existing item in the batch Insert, Update and Save methods.
-			bool result = base.Update(entity);
-			return result;
+			return base.Update(entity);
 		}
 
 		/// <summary> 

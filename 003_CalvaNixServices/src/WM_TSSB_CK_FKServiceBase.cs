@@ -612,8 +612,7 @@ namespace CalvaNix.Services
 		{
 			// Forwards to the inherited Update; the single-record path runs without a transaction
 			// of its own here, while the batch version wraps calls to it in one.
-			bool retVal = base.Update(entity);		
-			return retVal;
+			return base.Update(entity);
 		}
 
 		/// <summary>

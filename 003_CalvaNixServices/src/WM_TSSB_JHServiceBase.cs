@@ -167,8 +167,7 @@ namespace CalvaNix.Services
             // Passes the five index values to the data layer with no paging, so every matching row
             // comes back in one list. No argument is checked here, so DataAccess decides how null
             // or empty values filter.
-            TList<WM_TSSB_JH> dt = DataAccess.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh);
-			return dt;
+            return DataAccess.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh);
         }
 
 		/// <summary>
@@ -193,8 +192,7 @@ namespace CalvaNix.Services
 			// The same index lookup with paging. The data layer fills totalCount with the full
 			// number of matches, so a caller can show one page next to the overall total; start 20
 			// with pageLength 10 asks for the third page of ten.
-			TList<WM_TSSB_JH> dt = DataAccess.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
-			return dt;		
+			return DataAccess.GetByhgqydmsbnypcglhsbxh(_hgqydm, _sbny, _pc, _glh, _sbxh, start, pageLength, out totalCount);
 		}
 
         
@@ -571,8 +569,7 @@ namespace CalvaNix.Services
 
 			// Returns the success flag the data layer reports. Nothing is validated or defaulted
 			// here, so the entity, Id included, reaches the data layer as the caller built it.
-			bool result = DataAccess.Insert(entity);
-			return result;
+			return DataAccess.Insert(entity);
 		}
 
 
@@ -630,8 +627,7 @@ namespace CalvaNix.Services
 		{
 			// Returns the data layer's flag unchanged. This class does not check that the row
 			// exists first.
-			bool result = DataAccess.Update(entity);
-			return result;
+			return DataAccess.Update(entity);
 		}
 		
 		/// <summary>
@@ -697,8 +693,7 @@ namespace CalvaNix.Services
 		{
 				
 			// Deletes by the entity object. Delete(string) below needs only the id value.
-			bool result = DataAccess.Delete(entity);
-			return result;
+			return DataAccess.Delete(entity);
 		}
 		
 		/// <summary>

@@ -251,8 +251,7 @@ namespace CalvaNix.Services
 			if (provider != null)
 				return provider.GetWM_TSSB_SB_CKAll(start, pageLength, out count);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetAll(start, pageLength, out count);
-			return tmp;
+			return DataRepository.WM_TSSB_SB_CKProvider.GetAll(start, pageLength, out count);
 			#endregion
 		}
 		#endregion
@@ -316,8 +315,7 @@ namespace CalvaNix.Services
 			if (provider != null)
 				return provider.GetWM_TSSB_SB_CKPaged(whereClause, orderBy, start, pageLength, out totalCount);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
-			return tmp;
+			return DataRepository.WM_TSSB_SB_CKProvider.GetPaged(whereClause, orderBy, start, pageLength, out totalCount);
 			#endregion
 		}
 
@@ -456,8 +454,7 @@ namespace CalvaNix.Services
 			if (provider != null) 
 				return provider.GetWM_TSSB_SB_CK(null, spWhereClause, orderBy, 0, int.MaxValue);
 			//Generated Wrapped Implementation
-			TList<WM_TSSB_SB_CK> tmp = DataRepository.WM_TSSB_SB_CKProvider.FindSome(spWhereClause, orderBy);
-			return tmp;
+			return DataRepository.WM_TSSB_SB_CKProvider.FindSome(spWhereClause, orderBy);
 			#endregion
 		}
 		

@@ -67,8 +67,7 @@ namespace CalvaNix.Services
 		/// <returns>WM_TSSB_YTS_CK</returns>
 		public static CalvaNix.Entities.WM_TSSB_YTS_CK CreateWM_TSSB_YTS_CK(string _id, long _adder, DateTime _addtime, long _moder, DateTime _modtime, long _delstatus, string _datastatus, System.DateTime _ysbrq, System.DateTime _zssbrq, string _hgqydm, string _sbny, string _bmdm, string _pc, string _glh, string _sbxh, string _tsjgdm, string _ckfph, string _bgdh, System.Nullable<DateTime> _ckrq, string _hxdh, string _spdm, string _spmc, string _jldw_mc, string _jldw, decimal _cksl, decimal _mylaj, decimal _ckjhje, decimal _tsl, decimal _ytzzsse, decimal _ytxfsse, string _dlzmh, string _dzbqbz, string _tztslx, string _tztslx_mc, string _yqshzmh, string _bahth, string _bz, string _blzd1, string _blzd2, decimal _blzd3, decimal _blzd4, string _fk_hzb_id, string _sb_hzb_id, System.Nullable<DateTime> _shrq, System.Nullable<DateTime> _fkrq, string _sbspdm)
 		{
-			WM_TSSB_YTS_CK item = new WM_TSSB_YTS_CK();
-			return item;
+			return new WM_TSSB_YTS_CK();
 		}	
 		
 		#endregion
@@ -387,8 +386,7 @@ namespace CalvaNix.Services
 		{
 			// The provider's success flag is returned as is; nothing here retries or throws on
 			// false.
-			bool result = DataRepository.WM_TSSB_YTS_CKProvider.Insert(entity);
-			return result;
+			return DataRepository.WM_TSSB_YTS_CKProvider.Insert(entity);
 		}
 		
 		///<summary>
@@ -417,8 +415,7 @@ namespace CalvaNix.Services
 		public override bool Update(WM_TSSB_YTS_CK entity)
 		{			
 			// Returns the provider's success flag for the single-row update unchanged.
-			bool result = DataRepository.WM_TSSB_YTS_CKProvider.Update(entity);
-			return result;
+			return DataRepository.WM_TSSB_YTS_CKProvider.Update(entity);
 		}
 		
 		///<summary>

@@ -217,8 +217,7 @@ namespace CalvaNix.Services
 		{
 			// Unpaged filter: every row matching the whereClause text is returned in a single
 			// list.
-			TList<fpSpdy> fpSpdyCollection = CalvaNix.Data.DataRepository.fpSpdyProvider.Find(whereClause);
-			return fpSpdyCollection;						
+			return CalvaNix.Data.DataRepository.fpSpdyProvider.Find(whereClause);
 		}
 
 		/// <summary>
@@ -229,8 +228,7 @@ namespace CalvaNix.Services
 		{
 			// Paged form of the text filter; totalCount is the number of matching rows overall, so
 			// a page of 10 may report a total of 42.
-			TList<fpSpdy> fpSpdyCollection = CalvaNix.Data.DataRepository.fpSpdyProvider.Find(whereClause, start, pageLength, out totalCount);
-			return fpSpdyCollection;
+			return CalvaNix.Data.DataRepository.fpSpdyProvider.Find(whereClause, start, pageLength, out totalCount);
 		}
 
 		/// <summary>
@@ -242,8 +240,7 @@ namespace CalvaNix.Services
 		{
 			// Adds a sort order to the text filter; the list is returned directly without paging
 			// or a total count.
-			TList<fpSpdy> fpSpdyCollection = CalvaNix.Data.DataRepository.fpSpdyProvider.FindSome(whereClause, orderBy);
-			return fpSpdyCollection;
+			return CalvaNix.Data.DataRepository.fpSpdyProvider.FindSome(whereClause, orderBy);
 		}
 
 		/// <summary>

@@ -64,8 +64,7 @@ namespace CalvaNix.Services
 			System.DateTime? _updateTime)
 		{
 			CalvaNix.Data.AppDatabase db = new CalvaNix.Data.AppDatabase();
-			t_memo item = db.Createt_memo(_memo_ID, _type, _yw_no, _memos, _addTime, _updateTime);
-			return item;
+			return db.Createt_memo(_memo_ID, _type, _yw_no, _memos, _addTime, _updateTime);
 		}
 	
 		/// <summary>
