@@ -33,16 +33,16 @@ namespace CalvaNix.Common
         {
             bool isNeg = value < 0; //是否为负
             // Math.Round with no mode rounds a midpoint to even, so 0.125 becomes 12 fen, not 13.
-            long num = Convert.ToInt64(Math.Round(Math.Abs(value) * 100, 0)); // 将小数点前的数放大100倍
+            long totalFen = Convert.ToInt64(Math.Round(Math.Abs(value) * 100, 0)); // 将小数点前的数放大100倍
 
             char[] capitalChar = "零壹贰叁肆伍陆柒捌玖".ToCharArray();
             string[] unitChar = { "", "拾", "佰", "仟" };
             string[] sectionChar = { "", "万", "亿", "万" };
 
             StringBuilder rtv = new StringBuilder();
-            long yuan = num / 100;
-            int jiao = (int)(num / 10 % 10);
-            int fen = (int)(num % 10);
+            long yuan = totalFen / 100;
+            int jiao = (int)(totalFen / 10 % 10);
+            int fen = (int)(totalFen % 10);
             if (yuan > 0)
             {
                 string digits = yuan.ToString();
@@ -79,9 +79,9 @@ namespace CalvaNix.Common
                 rtv.Append('零');
             if (fen > 0)
                 rtv.Append(capitalChar[fen]).Append('分');
-            if (num == 0)
+            if (totalFen == 0)
                 rtv.Append("零元");
-            return AppendWholeSuffix(rtv.ToString(), isNeg && num > 0);
+            return AppendWholeSuffix(rtv.ToString(), isNeg && totalFen > 0);
         }
 
 
