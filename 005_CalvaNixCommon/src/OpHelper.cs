@@ -693,8 +693,8 @@ namespace CalvaNix.Common
             // Returns a WHERE fragment, so the caller's query must define the aliases A and B.
             // Only CKLY values "2" and "3" add the FPZL and date conditions.
             StringBuilder resu = new StringBuilder();
-            string res0 = "";
-            string res1 = "";
+            string startDate = "";
+            string endDate = "";
             resu.Append(" A.NSRWY_UUID='");
             resu.Append(EscapeSql(field));
             resu.Append("' ");
@@ -707,20 +707,20 @@ namespace CalvaNix.Common
                 resu.Append("' ");
 
                 //转换日期
-                res0 = getDateTime(long.Parse(dr["KPRQ_Q"].ToString()));
+                startDate = getDateTime(long.Parse(dr["KPRQ_Q"].ToString()));
                 // The code's range must cover the invoicing range: its start on or before KPRQ_Q
                 // and its end on or after KPRQ_Z. Both cells must parse as millisecond counts, or
                 // long.Parse throws.
                 resu.Append(" and B.BSQSRQ<='");
-                resu.Append(res0);
+                resu.Append(startDate);
                 resu.Append("' ");
 
                 //转换日期
-                res1 = getDateTime(long.Parse(dr["KPRQ_Z"].ToString()));
+                endDate = getDateTime(long.Parse(dr["KPRQ_Z"].ToString()));
                 resu.Append(" and B.BSJZRQ>='");
                 // The yyyy-MM-dd text sorts in date order, so this text comparison holds when the
                 // stored dates use the same form.
-                resu.Append(res1);
+                resu.Append(endDate);
                 resu.Append("' ");
             }
             // Example: field u1, CKLY 2, FPZL x, KPRQ_Q 0 and KPRQ_Z 86400000 give
@@ -740,8 +740,8 @@ namespace CalvaNix.Common
             // Same fragment as GetSqlCkFkNoMappCol, but the date range is taken from JHRQ_Q and
             // JHRQ_Z.
             StringBuilder resu = new StringBuilder();
-            string res0 = "";
-            string res1 = "";
+            string startDate = "";
+            string endDate = "";
             resu.Append(" A.NSRWY_UUID='");
             resu.Append(EscapeSql(field));
             resu.Append("' ");
@@ -754,17 +754,17 @@ namespace CalvaNix.Common
                 resu.Append("' ");
 
                 //转换日期
-                res0 = getDateTime(long.Parse(dr["JHRQ_Q"].ToString()));
+                startDate = getDateTime(long.Parse(dr["JHRQ_Q"].ToString()));
                 // Same covering rule: the code's start on or before JHRQ_Q and its end on or after
                 // JHRQ_Z, with both cells parsed as millisecond counts.
                 resu.Append(" and B.BSQSRQ<='");
-                resu.Append(res0);
+                resu.Append(startDate);
                 resu.Append("' ");
 
                 //转换日期
-                res1 = getDateTime(long.Parse(dr["JHRQ_Z"].ToString()));
+                endDate = getDateTime(long.Parse(dr["JHRQ_Z"].ToString()));
                 resu.Append(" and B.BSJZRQ>='");
-                resu.Append(res1);
+                resu.Append(endDate);
                 resu.Append("' ");
             }
             return resu.ToString();
