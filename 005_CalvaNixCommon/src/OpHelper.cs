@@ -151,8 +151,7 @@ namespace CalvaNix.Common
                 // Copied from configuration before each read, so fReadDBF always uses the current
                 // setting.
                 OpHelper.DbfConnection = ConfigHelper.DbfConnection;
-                DataTable CmCodeDT = fReadDBF(dbfPath);
-                return CmCodeDT;
+                return fReadDBF(dbfPath);
             }
             catch (Exception e)
             {

@@ -487,8 +487,7 @@ namespace CalvaNix.Common
                 throw new Exception("SqlXmlExecute invalid command argument!");
 
             DataSet ds = ExecuteDataset(sqlCommand);
-            XmlReader Reader = XmlReader.Create(new System.IO.StringReader(ds.GetXml()));
-            return Reader;
+            return XmlReader.Create(new System.IO.StringReader(ds.GetXml()));
 
         }
         #endregion ExecuteXmlReader

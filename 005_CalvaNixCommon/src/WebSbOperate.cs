@@ -351,8 +351,7 @@ namespace CalvaNix.Common
                 catch (System.Exception exception){  }
             // The path returned by the helper is handed back unchanged, so callers get the
             // helper's own result for a failed download.
-            string resultFilePath=HttpHelper.DownloadFileAddHeader(fkweb.FkDownUrl,fkweb.FkSaveDir);
-            return resultFilePath;
+            return HttpHelper.DownloadFileAddHeader(fkweb.FkDownUrl,fkweb.FkSaveDir);
         }
         /// <summary>
         /// Clears Constant.TempUnZip first, then asks the feedback query address once per filing
@@ -524,8 +523,7 @@ namespace CalvaNix.Common
         {
             string ssqStr;
             string URL = Constant.GetFpAuthHttp(year, month, out ssqStr);
-            string html = HttpHelper.GetFpHtml(URL);
-            return html;
+            return HttpHelper.GetFpHtml(URL);
         }
 
         /// <summary>
