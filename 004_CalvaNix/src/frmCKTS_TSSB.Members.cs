@@ -28,7 +28,7 @@ namespace CalvaNix
         /// <summary>
         /// Load: wires the handlers, sets the masks, fills the lookups and shows the record.
         /// </summary>
-        private void Yd1DOx8kuS()
+        private void InitForm()
         {
             InitEvents();
             InitMasks();
@@ -79,7 +79,7 @@ namespace CalvaNix
         /// <summary>
         /// The contact's mobile number takes digits only.
         /// </summary>
-        private void UUzhbCcPOP()
+        private void InitMobileMask()
         {
             txtLXRSJH.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             txtLXRSJH.Properties.Mask.EditMask = "\\d{0,11}";
@@ -90,7 +90,7 @@ namespace CalvaNix
         /// Refuses a record whose lookups, number, batch or filing month are empty, or that lacks the
         /// linked items its status needs; says which.
         /// </summary>
-        private bool AG2qtyA7ma()
+        private bool CheckInput()
         {
             string missing = lueTSSHSB.EditValue == null || lueTSSHSB.EditValue.ToString() == "" ? lciTSSHSB.Text
                 : lueSZXQ.EditValue == null || lueSZXQ.EditValue.ToString() == "" ? lciSZXQ.Text
@@ -109,7 +109,7 @@ namespace CalvaNix
         /// <summary>
         /// The record with the controls' values (a new one when the window was given none).
         /// </summary>
-        private WM_TSSB_CK QcevrCknqO()
+        private WM_TSSB_CK BuildRecord()
         {
             if (tTssbInfo == null)
             {
@@ -122,7 +122,7 @@ namespace CalvaNix
         /// <summary>
         /// Refresh: shows the record again.
         /// </summary>
-        private void NogU4y8uxm()
+        private void RefreshRecord()
         {
             if (tTssbInfo != null)
             {
@@ -133,7 +133,7 @@ namespace CalvaNix
         /// <summary>
         /// Query: shows the name of the code chosen in lueSZXQ as the filing month text.
         /// </summary>
-        private void ulpaApOyva()
+        private void QueryCodeName()
         {
             DataRow[] rows = DataCache.GetTableCacheByName(CodeTable, "BH='" + lueSZXQ.Text.Trim().Replace("'", "''") + "'");
             if (rows != null && rows.Length > 0)
@@ -145,16 +145,16 @@ namespace CalvaNix
         /// <summary>
         /// Reset: clears the controls and shows the record again.
         /// </summary>
-        private void ysUqfIoFxd()
+        private void ResetControls()
         {
-            kxXIWmx0u1();
-            NogU4y8uxm();
+            ClearControls();
+            RefreshRecord();
         }
 
         /// <summary>
         /// Select: takes the filing month for the batch change.
         /// </summary>
-        private void ApFqRLnmC3()
+        private void SelectSbny()
         {
             sbny = CommonFunction.GetSbnyText(txtSBNY.Text.Trim());
             txtSBNY.Text = sbny;
@@ -163,7 +163,7 @@ namespace CalvaNix
         /// <summary>
         /// Clear: empties every editor.
         /// </summary>
-        private void kxXIWmx0u1()
+        private void ClearControls()
         {
             foreach (Control c in GetAllControls(layoutControl))
             {
@@ -181,7 +181,7 @@ namespace CalvaNix
         /// <summary>
         /// Confirm: saves.
         /// </summary>
-        private void WC4U8DOJ8Q()
+        private void ConfirmSave()
         {
             btnSave_Click(this, EventArgs.Empty);
         }

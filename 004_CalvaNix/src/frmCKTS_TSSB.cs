@@ -113,7 +113,7 @@ namespace CalvaNix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void RefreshHandler(object c, EventArgs e)
         { 
-            NogU4y8uxm();   
+            RefreshRecord();   
         }
 
 
@@ -201,7 +201,7 @@ namespace CalvaNix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void frmCKTS_TSSB_Load(object c, EventArgs e)
         {
-           Yd1DOx8kuS(); 
+           InitForm(); 
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -212,7 +212,7 @@ namespace CalvaNix
             this.txtTSSBH.Properties.Mask.IgnoreMaskBlank = true;
             this.txtTSSBH.Properties.Mask.UseMaskAsDisplayFormat = true;
 
-            UUzhbCcPOP();
+            InitMobileMask();
 
 
             txtTSSSL.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
@@ -235,13 +235,13 @@ namespace CalvaNix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnSave_Click(object c, EventArgs e)
         {
-            if (!AG2qtyA7ma())
+            if (!CheckInput())
             {
                 return;
             }
              
           
-            WM_TSSB_CK tInfo = QcevrCknqO();
+            WM_TSSB_CK tInfo = BuildRecord();
 
             if ( sbnyNew.Count > 0)
             {
@@ -292,7 +292,7 @@ namespace CalvaNix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void QueryHandler(object c, EventArgs e)
         {
-            ulpaApOyva();
+            QueryCodeName();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -314,19 +314,19 @@ namespace CalvaNix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetHandler(object c, EventArgs e)
         {
-            ysUqfIoFxd();
+            ResetControls();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void SelectHandler(object c, EventArgs e)
         {
-            ApFqRLnmC3();
+            SelectSbny();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ClearHandler(object c, EventArgs e)
         {
-            kxXIWmx0u1();
+            ClearControls();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -341,7 +341,7 @@ namespace CalvaNix
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ConfirmHandler(object c, EventArgs e)
         {
-            WC4U8DOJ8Q();
+            ConfirmSave();
         }
 
 
