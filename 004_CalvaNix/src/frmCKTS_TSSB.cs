@@ -27,7 +27,7 @@ using DevExpress.XtraGrid.Views.Base;
 namespace CalvaNix
 {
     /// <summary>
-    /// Derives from frmWinBase; InitializeComponent sizes that base's pvgox1BDHp member and orders
+    /// Derives from frmWinBase; InitializeComponent sizes that base's titlePanel member and orders
     /// it with the button panel and layout control.
     /// </summary>
     public partial class frmCKTS_TSSB : frmWinBase
@@ -582,9 +582,9 @@ namespace CalvaNix
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem)).BeginInit();
             this.SuspendLayout();
             // 
-            // pvgox1BDHp
+            // titlePanel
             // 
-            this.pvgox1BDHp.Size = new System.Drawing.Size(758, 52);
+            this.titlePanel.Size = new System.Drawing.Size(758, 52);
             // 
             // panelButtons
             // 
@@ -1211,7 +1211,7 @@ namespace CalvaNix
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmCKTS_TSSB_FormClosed);
             this.Load += new System.EventHandler(this.frmCKTS_TSSB_Load);
             this.Controls.SetChildIndex(this.panelButtons, 0);
-            this.Controls.SetChildIndex(this.pvgox1BDHp, 0);
+            this.Controls.SetChildIndex(this.titlePanel, 0);
             this.Controls.SetChildIndex(this.layoutControl, 0);
             ((System.ComponentModel.ISupportInitialize)(this.panelButtons)).EndInit();
             this.panelButtons.ResumeLayout(false);

@@ -1,6 +1,6 @@
 /*
  * The rest of frmWinBase: the members its windows use that frmWinBase.cs does not hold (the title
- * header pvgox1BDHp with its TitleImage, the inner/outer side of the window, the hint tool tip and
+ * header titlePanel with its TitleImage, the inner/outer side of the window, the hint tool tip and
  * the wait dialog, and for the data-entry operator (DzOperate) the window's layout group, its field
  * container and the names of its account fields).
  */
@@ -19,7 +19,7 @@ namespace CalvaNix
         /// <summary>
         /// The title header docked at the top of every window.
         /// </summary>
-        protected Panel pvgox1BDHp;
+        protected Panel titlePanel;
         private PictureBox titlePicture;
         private ToolTip toolTip;
         private Form waitDialog;
@@ -33,12 +33,12 @@ namespace CalvaNix
         /// </summary>
         protected override void OnLoad(System.EventArgs e)
         {
-            pvgox1BDHp.SendToBack();
-            List<Control> placed = Controls.Cast<Control>().Where(c => c != pvgox1BDHp && c.Dock == DockStyle.None).ToList();
-            if (placed.Any(c => c.Top < pvgox1BDHp.Height))
+            titlePanel.SendToBack();
+            List<Control> placed = Controls.Cast<Control>().Where(c => c != titlePanel && c.Dock == DockStyle.None).ToList();
+            if (placed.Any(c => c.Top < titlePanel.Height))
             {
-                ClientSize = new Size(ClientSize.Width, ClientSize.Height + pvgox1BDHp.Height);
-                placed.ForEach(c => c.Top += pvgox1BDHp.Height);
+                ClientSize = new Size(ClientSize.Width, ClientSize.Height + titlePanel.Height);
+                placed.ForEach(c => c.Top += titlePanel.Height);
             }
             PerformLayout();
             Rectangle screen = Screen.FromControl(this).WorkingArea;

@@ -378,21 +378,21 @@ namespace CalvaNix
         {
             this.components = new Container();
             this.toolTip = new ToolTip(this.components);
-            this.pvgox1BDHp = new Panel();
+            this.titlePanel = new Panel();
             this.titlePicture = new PictureBox();
             this.SuspendLayout();
             // 
-            // pvgox1BDHp: the title header with the window's title image
+            // titlePanel: the title header with the window's title image
             // 
             this.titlePicture.Dock = DockStyle.Left;
             this.titlePicture.SizeMode = PictureBoxSizeMode.CenterImage;
             this.titlePicture.Width = 52;
-            this.pvgox1BDHp.BackColor = System.Drawing.Color.White;
-            this.pvgox1BDHp.Controls.Add(this.titlePicture);
-            this.pvgox1BDHp.Dock = DockStyle.Top;
-            this.pvgox1BDHp.Name = "pvgox1BDHp";
-            this.pvgox1BDHp.Size = new System.Drawing.Size(300, 52);
-            this.Controls.Add(this.pvgox1BDHp);
+            this.titlePanel.BackColor = System.Drawing.Color.White;
+            this.titlePanel.Controls.Add(this.titlePicture);
+            this.titlePanel.Dock = DockStyle.Top;
+            this.titlePanel.Name = "titlePanel";
+            this.titlePanel.Size = new System.Drawing.Size(300, 52);
+            this.Controls.Add(this.titlePanel);
             this.Name = "frmWinBase";
             this.StartPosition = FormStartPosition.CenterParent;
             this.ResumeLayout(false);
