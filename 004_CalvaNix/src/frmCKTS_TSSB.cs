@@ -269,7 +269,7 @@ namespace CalvaNix
                 tInfo.Status = EntityState.Modified;
             }
 
-            string strJson = Jm9A2Pt7Xj.HElPThX9Rk(tInfo);
+            string strJson = RecordJson.Serialize(tInfo);
 
             CalvaNix.Data.Operation.WM_TSSB_CK_Save(strJson, this.tssbStatus,sbny,pc);
 

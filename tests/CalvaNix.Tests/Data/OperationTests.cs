@@ -16,9 +16,9 @@ namespace CalvaNix.Tests.Data
 			// The record window sends the record as JSON; a second save of the same id updates it.
 			string id = Guid.NewGuid().ToString("N");
 			WM_TSSB_CK record = new WM_TSSB_CK { id = id, hgqydm = "3301960001", spdm = "0101" };
-			Operation.WM_TSSB_CK_Save(Jm9A2Pt7Xj.HElPThX9Rk(record), TssbStatus.ADD, "202401", "01");
+			Operation.WM_TSSB_CK_Save(RecordJson.Serialize(record), TssbStatus.ADD, "202401", "01");
 			record.spdm = "0202";
-			Operation.WM_TSSB_CK_Save(Jm9A2Pt7Xj.HElPThX9Rk(record), TssbStatus.CHANGEBEFORE, "202401", "01");
+			Operation.WM_TSSB_CK_Save(RecordJson.Serialize(record), TssbStatus.CHANGEBEFORE, "202401", "01");
 
 			WM_TSSB_CK stored = DataRepository.WM_TSSB_CKProvider.GetByid(id);
 			Assert.Equal("0202", stored.spdm);

@@ -12,9 +12,9 @@ using Newtonsoft.Json.Serialization;
 
 namespace CalvaNix
 {
-    public static class Jm9A2Pt7Xj
+    public static class RecordJson
     {
-        public static string HElPThX9Rk(object value)
+        public static string Serialize(object value)
         {
             return JsonConvert.SerializeObject(value, new JsonSerializerSettings
             {
