@@ -1,8 +1,8 @@
 /*
  * Fills one record, tTsjhinfo, with the details of an incoming batch and reports the outcome
  * through tssbStatus and the record's entityState. Load calls GetTssbBindingSource, ResetValue and
- * SetvalueTs in that order: earlier records are loaded, one may be reused through SetvalueTs1 and
- * SetvalueTs2, batch and lot numbers are derived, and the lookups are filled. Shown creates or
+ * SetvalueTs in that order: earlier records are loaded, one may be reused through MatchEarlierRecords and
+ * CopyEarlierRecord, batch and lot numbers are derived, and the lookups are filled. Shown creates or
  * resets a setup-progress row. btALC_Click can fix the fee and unit price ahead of time by setting
  * _alc and the shared flag frmTS_AlC.dc. btnSave_Click then validates, copies the fields, works
  * out the price, sets _saved and closes. FormClosed either marks the record canceled or calls
@@ -26,7 +26,7 @@ namespace CalvaNix
         #region
         /// <summary>
         /// Key for the earlier records: GetTSSBJH loads by it when list_rk is empty, and
-        /// SetvalueTs1 matches it against both SCPC and BATCHNO. Its length after trimming trailing
+        /// MatchEarlierRecords matches it against both SCPC and BATCHNO. Its length after trimming trailing
         /// 'F' also decides whether the production batch is blanked or generated.
         /// </summary>
         public string ProductCode;
@@ -103,7 +103,7 @@ namespace CalvaNix
         }
 
         /// <summary>
-        /// Chooses the earlier records for this batch and hands them to SetvalueTs1. It then fills
+        /// Chooses the earlier records for this batch and hands them to MatchEarlierRecords. It then fills
         /// the production batch (txt_SCPC) and lot number (txt_PH) by one of three routes: inner
         /// with a batch, outer with a factory entered, or otherwise by loading other records into
         /// gridControl2.
@@ -127,9 +127,9 @@ namespace CalvaNix
                     i.Price = 0;
                 }
             }
-            // The null guard hands SetvalueTs1 an empty list instead, which it answers with a
+            // The null guard hands MatchEarlierRecords an empty list instead, which it answers with a
             // "enter basic information first" warning.
-            SetvalueTs1(listTsjh ?? new List<CalvaNix.Entities.WM_TSSB_JH>());
+            MatchEarlierRecords(listTsjh ?? new List<CalvaNix.Entities.WM_TSSB_JH>());
             if (!ckIsOuter()&&!string.IsNullOrEmpty(Pc))
             {
                 // When Byzq is null, 12 is used as the period. A non-numeric Byzq makes int.Parse
@@ -204,14 +204,14 @@ namespace CalvaNix
                     // GetPH result is used unless it is blank or equals Bm1 followed by Pch1, in
                     // which case the order's Batchno takes its place.
                     txt_SCPC.Text = SampFun.GetSCPC(Bm1, int.Parse(Byzq ?? "12"));
-                   var ddd= SampFun.GetPH(Bm1, SubmitNo);
-                   if (string.IsNullOrWhiteSpace(ddd) || ddd == string.Format("{0}{1}", Bm1, Pch1))
+                   var ph= SampFun.GetPH(Bm1, SubmitNo);
+                   if (string.IsNullOrWhiteSpace(ph) || ph == string.Format("{0}{1}", Bm1, Pch1))
                    {
                        txt_PH.Text = order.Batchno.ToString();
                    }
                    else
                    {
-                       txt_PH.Text = ddd;
+                       txt_PH.Text = ph;
                    }
                    
                 }
@@ -445,7 +445,7 @@ namespace CalvaNix
 
                
                 // The three quantities are parsed with decimal.Parse, so none of them may be blank
-                // after ResetValue. BGLL must hold a number even though SetvalueTs2 clears it.
+                // after ResetValue. BGLL must hold a number even though CopyEarlierRecord clears it.
                 tTsjhinfo.BGLL = decimal.Parse(txt_BGLL.Text.Trim());
                 
                 
@@ -545,14 +545,14 @@ namespace CalvaNix
                 // general maximum expense price.
                 if (0m == _unit_price)
                 {
-                    decimal result2 = 0m;
-                    decimal result = 0m;
+                    decimal expensePrice = 0m;
+                    decimal stockPrice = 0m;
                     if (_WM_TSSB_JHService.GetList(
                         d => d.TSMC == tTsjhinfo.TSMC && d.TSLB.ToUpper().Contains("SPTS") && d.PCH != init_pch
                         ).Count > 0)
                     {
 
-                        result = _WM_TSSB_JHService.GetWM_TSSB_KC_CK_MAX(
+                        stockPrice = _WM_TSSB_JHService.GetWM_TSSB_KC_CK_MAX(
                             d => !d.WM_TSSB_JH.CK_BM_NAME.Contains("在检司罗")
                               && !d.WM_TSSB_JH.CK_BM_NAME.Contains("加拿芝")
                               && !d.WM_TSSB_JH.CK_BM_NAME.Contains("免检试剂")
@@ -560,14 +560,14 @@ namespace CalvaNix
                                 && (d.Is_Org == !base.isOuter && !d.Tube_no.Contains("在检司罗") && d.Is_Current)
 
                             );
-                        result2 = _WM_TSSB_JHService.GetWM_TSSB_FAP_EXPENSE_MAP_MAX(
+                        expensePrice = _WM_TSSB_JHService.GetWM_TSSB_FAP_EXPENSE_MAP_MAX(
                              d => d.TSSB_FAP.CKSXQDAP.Vlharchives == decimal.Parse(HCZL)
                                     && !d.contain)
                                     .FirstOrDefault();
                     }
                     else
                     {
-                        result2 = _WM_TSSB_JHService.GetWM_TSSB_FAP_EXPENSE_MAP_MAX_2(
+                        expensePrice = _WM_TSSB_JHService.GetWM_TSSB_FAP_EXPENSE_MAP_MAX_2(
                              d => !d.contain
                                     && d.EXPENSE_no != null)
                                     .FirstOrDefault();
@@ -575,10 +575,10 @@ namespace CalvaNix
                     // A stock price of 5 or more wins. The expense price is used only when the
                     // stock price is exactly 0, so 3 and 8 lead to the prompt while 0 and 8 give
                     // 8.
-                    if (5m <= result)
-                        _unit_price = result;
-                    else if (0m == result && 5m <= result2)
-                        _unit_price = result2;
+                    if (5m <= stockPrice)
+                        _unit_price = stockPrice;
+                    else if (0m == stockPrice && 5m <= expensePrice)
+                        _unit_price = expensePrice;
                     else
                     {
                         DialogResult diare =
@@ -833,10 +833,10 @@ namespace CalvaNix
 
         /// <summary>
         /// Matches the earlier records against this batch and, after asking, either copies one into
-        /// the form through SetvalueTs2 or generates a new production batch. SetJxJclb is called
+        /// the form through CopyEarlierRecord or generates a new production batch. SetJxJclb is called
         /// when a configuration base exists.
         /// </summary>
-        private void SetvalueTs1(List<WM_TSSB_JH> listTsjh)
+        private void MatchEarlierRecords(List<WM_TSSB_JH> listTsjh)
         {
             try
             {
@@ -865,7 +865,7 @@ namespace CalvaNix
                         }
                     }
                     else
-                        SetvalueTs2(_tsjhList);
+                        CopyEarlierRecord(_tsjhList);
                 }
                 else if (_tsjhList.Count() == 1)
                 {
@@ -881,19 +881,19 @@ namespace CalvaNix
                             SetJxJclb(2);
                     }
                     else
-                        SetvalueTs2(_tsjhList);
+                        CopyEarlierRecord(_tsjhList);
                 }
                 else
                 {
                     // With no exact match, the records are matched on spectrum name alone. Exactly
                     // one hit is offered for copying; Cancel sets Rp_HCid to 0.
-                    var _tsjhList1 = listTsjh.Where(tsjh => tsjh.TSMC == TSMC);
-                    if (_tsjhList1.Count() == 1)
+                    var _tsjhListByName = listTsjh.Where(tsjh => tsjh.TSMC == TSMC);
+                    if (_tsjhListByName.Count() == 1)
                     {
                         DialogResult dr = QRMessageBox.ShowDialog(this, "批次信息与其他批次重复，请点击取消核实!", "档案班组系统提示", MessageBoxButtons.OKCancel);
                         if (dr == DialogResult.OK)
                         {
-                            SetvalueTs2(_tsjhList1);
+                            CopyEarlierRecord(_tsjhListByName);
                         }
                         else
                         {
@@ -915,7 +915,7 @@ namespace CalvaNix
         /// Copies one earlier record into the fields. SingleOrDefault re-runs the deferred query
         /// for every field, and the production batch comes from Pc, not from the record.
         /// </summary>
-        private void SetvalueTs2(IEnumerable<WM_TSSB_JH> _tsjhList)
+        private void CopyEarlierRecord(IEnumerable<WM_TSSB_JH> _tsjhList)
         {
             this.txt_SCPC.Text = Pc;
             txt_PH.Text = _tsjhList.SingleOrDefault().PCH;
