@@ -1,7 +1,7 @@
 /*
  * Entry point for setting up privileges from the permission JSON: initPrivilege reads the rule
  * list (PrivilegeReurn), keeps it as Global.PrivilegeList and applies it to the open windows it
- * names; methodList gives the names of the windows the rules target, cNameGet a window's name.
+ * names; formNameList gives the names of the windows the rules target, cNameGet a window's name.
  */
 using System;
 using System.Collections.Generic;
@@ -33,7 +33,7 @@ namespace CalvaNix
            }
            Global.PrivilegeList = privilegeList;
 
-           List<string> forms = methodList(pList);
+           List<string> forms = formNameList(pList);
            foreach (Form form in Application.OpenForms)
            {
                string formName = cNameGet(form.GetType(), form);
@@ -72,7 +72,7 @@ namespace CalvaNix
        /// <summary>
        /// The distinct window names the rules target; empty for a null or empty list.
        /// </summary>
-       private List<string> methodList(List<Privilege> pList)
+       private List<string> formNameList(List<Privilege> pList)
         {
             List<string> names = new List<string>();
             if (pList == null)
