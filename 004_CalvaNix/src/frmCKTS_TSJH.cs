@@ -796,10 +796,10 @@ namespace CalvaNix
             }
             if (_WM_TSSB_JHService != null)
             {               
-                if (((WM_TSSB_JHService)_WM_TSSB_JHService).MEPService != null)
+                if (_WM_TSSB_JHService.MEPService != null)
                 {
-                    ((WM_TSSB_JHService)_WM_TSSB_JHService).MEPService.Dispose();
-                    ((WM_TSSB_JHService)_WM_TSSB_JHService).MEPService = null;
+                    _WM_TSSB_JHService.MEPService.Dispose();
+                    _WM_TSSB_JHService.MEPService = null;
                 }
                 _WM_TSSB_JHService.Dispose();
                 _WM_TSSB_JHService = null;
