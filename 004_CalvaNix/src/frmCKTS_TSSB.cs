@@ -123,10 +123,6 @@ namespace CalvaNix
         {
             try
             {
-
-                string tableN = "T_MAC_SBDABG";
-
-
                 lueTSSHSB.EditValue = this.tTssbInfo.TSSHSB;
                 lueSZXQ.EditValue = this.tTssbInfo.SZXQ;
                 txtTSSBH.Text = this.tTssbInfo.TSSBH;	// string TSSBH	
@@ -136,7 +132,7 @@ namespace CalvaNix
                 // Looks up the cached T_MAC_SBDABG row whose BH matches the lookup text. Doubling
                 // each single quote keeps a quote in that text from ending the filter literal, so
                 // "O'Neil" is sent as 'O''Neil'.
-                DataRow[] drSb = DataCache.GetTableCacheByName(tableN, "BH='" + lueSZXQ.Text.Trim().Replace("'", "''") + "'");
+                DataRow[] drSb = DataCache.GetTableCacheByName(CodeTable, "BH='" + lueSZXQ.Text.Trim().Replace("'", "''") + "'");
 
                 if (drSb != null && drSb.Length > 0)
                 {
