@@ -303,11 +303,11 @@ namespace CalvaNix
                         string gzmc = dr["Name_Process"].ToString();
                         string gzbz = dr["Code_Process"].ToString();
                         string zf = dr["FScore"].ToString();
-                        DataRow dr1 = dt.NewRow();
-                        dr1["规则名称"] = gzmc;
-                        dr1["规则ID"] = gzbz;
-                        dr1["总分"] = zf;
-                        dt.Rows.Add(dr1);
+                        DataRow ruleRow = dt.NewRow();
+                        ruleRow["规则名称"] = gzmc;
+                        ruleRow["规则ID"] = gzbz;
+                        ruleRow["总分"] = zf;
+                        dt.Rows.Add(ruleRow);
                     }
                 }
             }
