@@ -62,7 +62,7 @@ namespace CalvaNix
         public void ImportTssbFk(ZipFkInfo _zipInfo)
         {
             // The control is hidden and disposed only on the success branch below.
-            XtraUserControl3 xui = new XtraUserControl3();
+            ImportProgressControl xui = new ImportProgressControl();
             List<fkInfo> fklist = new List<fkInfo>();
             // Each DfkFileList row becomes one fkInfo, which is copied before the whole list is
             // checked and handed on.

@@ -106,7 +106,7 @@ namespace CalvaNix
     /// <summary>
     /// The progress panel shown while a feedback zip is imported.
     /// </summary>
-    public class XtraUserControl3 : DevExpress.XtraEditors.XtraUserControl
+    public class ImportProgressControl : DevExpress.XtraEditors.XtraUserControl
     {
     }
 }
