@@ -74,8 +74,8 @@ namespace CalvaNix
                 {
                     // The key joins parts with underscores; for example, Hnqy "H", GC_BGSD "S",
                     // GC_DM "D" and GC_BSQYMC "M" give "SSATJK_H_S_D_M".
-                    string sTemp = "SSATJK_" + _zipInfo.Hnqy + "_" + p["GC_BGSD"].ToString() + "_" + p["GC_DM"] + "_" + p["GC_BSQYMC"];
-                    CheckZipFile(sTemp);
+                    string zipKey = "SSATJK_" + _zipInfo.Hnqy + "_" + p["GC_BGSD"].ToString() + "_" + p["GC_DM"] + "_" + p["GC_BSQYMC"];
+                    CheckZipFile(zipKey);
                 }
                 // Overwrite is true, so importing the same feedback again replaces the earlier
                 // copy instead of throwing. Source and dest paths are joined by plain
