@@ -168,12 +168,12 @@ namespace CalvaNix
         public void GenerateDz(DzType _DzType, List<string> _sbnyList, string _ZipFilePath)
         {
             //清空临时文件夹
-            string dataPath1 = AppDomain.CurrentDomain.BaseDirectory + @"Sources\";
+            string sourcesPath = AppDomain.CurrentDomain.BaseDirectory + @"Sources\";
             string tempCpbPath = AppDomain.CurrentDomain.BaseDirectory + @"TempCpbFile\";
             // Only GetDzjNameToDatabase reads this database; the enterprise rows still come from
             // Sources.
             string cpbxxDb = AppDomain.CurrentDomain.BaseDirectory + @"CPBXX.db";
-            ApplySourcesSchema(dataPath1);
+            ApplySourcesSchema(sourcesPath);
             if (System.IO.Directory.Exists(tempCpbPath))
             {
                 System.IO.Directory.Delete(tempCpbPath, true);
@@ -185,13 +185,13 @@ namespace CalvaNix
             foreach (string _sbny in _sbnyList)
             {
                 //根据大字类型查询到代码
-                string dzjCode = this.GetCodeByDzType(_DzType, _sbny, dataPath1);
+                string dzjCode = this.GetCodeByDzType(_DzType, _sbny, sourcesPath);
 
                 //根据申报年月查询申报人员列表
                 string sql = "SELECT * FROM dz_qyjbxx WHERE 申报年月='{0}'";
                 sql = string.Format(sql, EscapeSqlValue(_sbny));
                 // Same per-month query as GenerateTs, but against dz_qyjbxx and its 申报年月 column.
-                DataTable dt_person = SQLiteHelper.GetDataTable(dataPath1, sql);
+                DataTable dt_person = SQLiteHelper.GetDataTable(sourcesPath, sql);
 
                 //遍历申报人员
                 foreach (DataRow dr in dt_person.Rows)
