@@ -173,10 +173,10 @@ namespace CalvaNix
             WriteOutput(Output_Message);
 
             // The summary pass takes only entries whose path ends in WM_TSSH_YD_LS_YS.XML.
-            List<FkInfoWeb> fkWebList1 = YsbFkWebList.Where(c => c.filepath.EndsWith("WM_TSSH_YD_LS_YS.XML")).ToList();
-            if (fkWebList1 != null && fkWebList1.Count > 0)
+            List<FkInfoWeb> ydFkWebList = YsbFkWebList.Where(c => c.filepath.EndsWith("WM_TSSH_YD_LS_YS.XML")).ToList();
+            if (ydFkWebList != null && ydFkWebList.Count > 0)
             {
-                fkWebList1.ForEach(f =>
+                ydFkWebList.ForEach(f =>
                 {
                     // Each entry is extracted into its own folder. A successful extraction is
                     // expected to produce a Bak_ file such as "Bak_A_B_WM_TSSH_YD_LS_YS.XML" for
