@@ -169,8 +169,7 @@ namespace CalvaNix
                 }
             }
 
-            string Output_Message = String.Format("开始汇总导入终设上报文件数据……");
-            WriteOutput(Output_Message);
+            WriteOutput("开始汇总导入终设上报文件数据……");
 
             // The summary pass takes only entries whose path ends in WM_TSSH_YD_LS_YS.XML.
             List<FkInfoWeb> ydFkWebList = YsbFkWebList.Where(c => c.filepath.EndsWith("WM_TSSH_YD_LS_YS.XML")).ToList();
@@ -194,8 +193,7 @@ namespace CalvaNix
                     File.Delete(f.filepath);
                 });
 
-                Output_Message = String.Format("终设上报文件数据已汇总导入。");
-                WriteOutput(Output_Message);
+                WriteOutput("终设上报文件数据已汇总导入。");
             }
         }
 
@@ -244,8 +242,7 @@ namespace CalvaNix
                 }
             }
 
-            string Output_Message = String.Format("开始汇总导入终拍确认反馈文件数据……");
-            WriteOutput(Output_Message);
+            WriteOutput("开始汇总导入终拍确认反馈文件数据……");
 
             // The summary pass uses the same DzType switch to choose suffixes. Each selected zip
             // is extracted beside itself, its Bak_ file is imported, and the zip is then deleted.
@@ -347,8 +344,7 @@ namespace CalvaNix
                     break;
             }
 
-            Output_Message = String.Format("终拍确认反馈数据已汇总导入。");
-            WriteOutput(Output_Message);
+            WriteOutput("终拍确认反馈数据已汇总导入。");
         }
 
         /// <summary>

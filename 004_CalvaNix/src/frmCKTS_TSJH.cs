@@ -170,7 +170,7 @@ namespace CalvaNix
                 }
                 if (0 == no)
                 {
-                    DialogResult? result = MessageBox.Show(this, string.Format("请确认一下第三方生产批号是否正确！"),
+                    DialogResult? result = MessageBox.Show(this, "请确认一下第三方生产批号是否正确！",
                         UICommon.TipsTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     // Any answer other than Yes returns at once and leaves both number fields as
