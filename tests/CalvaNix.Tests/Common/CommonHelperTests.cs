@@ -16,7 +16,7 @@ namespace CalvaNix.Tests.Common {
             return dir;
         }
 
-        // Job 21: amounts to Chinese capital numerals.
+        // Amounts to Chinese capital numerals.
         [Theory]
         [InlineData(1234.56, "壹仟贰佰叁拾肆元伍角陆分")]
         [InlineData(10020, "壹万零贰拾元整")]
@@ -37,7 +37,7 @@ namespace CalvaNix.Tests.Common {
             Assert.Equal("玖角叁分", new RMBCapitalization().ConvertIntToUppercaseAmount("093"));
         }
 
-        // Job 22: SQLite through SQLiteHelper, on a database file.
+        // SQLite through SQLiteHelper, on a database file.
         [Fact]
         public void SQLiteRoundTrip() {
             string db = Path.Combine(TempDir(), "t.db");
@@ -107,7 +107,7 @@ namespace CalvaNix.Tests.Common {
             Assert.False(COMUtils.Register(Path.Combine(TempDir(), "none.dll")));
         }
 
-        // Job 27: the XML helper with a CDATA content, and the updater's resources.
+        // The XML helper with a CDATA content, and the updater's resources.
         [Fact]
         public void XmlRoundTripKeepsCData() {
             var map = new TssbMapping { TableName = "WM_TSSB_CK", MappingType = SbType.NsrSkZzs, XmlContent = new CData("<a>&b</a>") };

@@ -33,7 +33,7 @@ namespace CalvaNix.Tests.Common {
 
         static string DataDir { get { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(PackageTests).Assembly.CodeBase).LocalPath), "Common", "Data"); } }
 
-        // Job 23: the signed invoice-code package, its rows as INSERTs, and XML data as an INSERT script.
+        // The signed invoice-code package, its rows as INSERTs, and XML data as an INSERT script.
         [Fact]
         public void SignedPackageAndInsertScript() {
             string dir = TempDir();
@@ -68,7 +68,7 @@ namespace CalvaNix.Tests.Common {
             Assert.Equal(new object[] { "c", 3L, "a'b", 12L }, new[] { back.Rows[0][0], back.Rows[0][1], back.Rows[1][0], back.Rows[1][1] });
         }
 
-        // Job 23: a row lacking its number element is stored with NULL there, beside the full row.
+        // A row lacking its number element is stored with NULL there, beside the full row.
         [Fact]
         public void XmlRowWithoutANumberGetsNull() {
             string dir = TempDir(), xml = Path.Combine(dir, "rows.xml"), cs = "Data Source=" + Path.Combine(dir, "t.db");

@@ -17,7 +17,7 @@ namespace CalvaNix.Tests.Common {
             return dir;
         }
 
-        // Job 24: upload, feedback list and download, invoice page, against the stand-in server.
+        // Upload, feedback list and download, invoice page, against the stand-in server.
         [Fact]
         public void DeclarationUploadAndFeedback() {
             var probe = new TcpListener(IPAddress.Loopback, 0);

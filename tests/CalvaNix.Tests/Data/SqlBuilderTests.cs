@@ -11,7 +11,7 @@ namespace CalvaNix.Tests.Data
 	[Collection("CalvaNix.db")]
 	public class SqlBuilderTests
 	{
-		// Job 17: the builders name the column behind a member (InvoiceNumber is fp_no); the
+		// The builders name the column behind a member (InvoiceNumber is fp_no); the
 		// parameterized IN takes one parameter per value, a quote or comma inside one included.
 		[Fact]
 		public void FilterAndSortBuildersMakeWhereAndOrderByText()
@@ -33,7 +33,7 @@ namespace CalvaNix.Tests.Data
 			Assert.Equal(" ORDER BY [fp_no] ASC, [fp_dm] DESC", sort.ToString());
 		}
 
-		// Job 17 through the service: a Query on a member named apart from its column finds and sorts the records.
+		// Through the service: a Query on a member named apart from its column finds and sorts the records.
 		[Fact]
 		public void QueryOnRenamedColumnFindsAndSortsRecords()
 		{
@@ -57,7 +57,7 @@ namespace CalvaNix.Tests.Data
 			}
 		}
 
-		// Job 14/17 on the two tables whose properties are all named apart from their columns: what a
+		// On the two tables whose properties are all named apart from their columns: what a
 		// record holds is stored, and a Find on a renamed column returns it.
 		[Fact]
 		public void RenamedPropertiesAreStoredAndFound()

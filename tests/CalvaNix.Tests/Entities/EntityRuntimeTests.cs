@@ -4,7 +4,7 @@ using CalvaNix.Entities;
 using Xunit;
 
 namespace CalvaNix.Tests.Entities {
-    // Job 20: the entity runtime (change tracking, validation, copies, sorted lists, keys).
+    // The entity runtime (change tracking, validation, copies, sorted lists, keys).
     public class EntityRuntimeTests {
         [Fact]
         public void ChangeTrackingFollowsEditsAcceptAndCancel() {

@@ -9,7 +9,7 @@ using CalvaNix.Entities;
 using Xunit;
 
 namespace CalvaNix.Tests.Entities {
-    // Job 20 on every table's entity: an edit raises PropertyChanged and ColumnChanged and is
+    // On every table's entity: an edit raises PropertyChanged and ColumnChanged and is
     // cancelled back, a clone is independent, the key carries the id and compares by value, and
     // the table's comparer sorts a TList by a text column.
     public class EveryEntityTests {

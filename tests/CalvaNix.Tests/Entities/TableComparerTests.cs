@@ -3,7 +3,7 @@ using CalvaNix.Entities;
 using Xunit;
 
 namespace CalvaNix.Tests.Entities {
-    // Job 20: a table's comparer finds the column it is given, also when the Column enum member
+    // A table's comparer finds the column it is given, also when the Column enum member
     // is named unlike the property (dz_zbtzsColumn.CustomsEnterpriseCode is the HGQYDM column).
     public class TableComparerTests {
         [Fact]

@@ -60,7 +60,7 @@ namespace CalvaNix.Tests.LoginRegister {
             }
         }
 
-        // Job 8: the register window registers through the service and shows its prompt; the same
+        // The register window registers through the service and shows its prompt; the same
         // mobile again is refused with the service's Fail prompt, and the first password stays.
         [Fact]
         public void RegisterWindowRegistersOnceAMobile() {
@@ -79,7 +79,7 @@ namespace CalvaNix.Tests.LoginRegister {
             }
         }
 
-        // Job 9: a login needs the registered password; the password change needs the old one, after
+        // A login needs the registered password; the password change needs the old one, after
         // which the new password logs in and the old one doesn't.
         [Fact]
         public void LoginAndPasswordChangeGoThroughTheClient() {

@@ -12,7 +12,7 @@ namespace CalvaNix.Tests.Services
 	[Collection("CalvaNix.db")]
 	public class JobTests
 	{
-		// Job 16: the invoice service hands its progress messages to every Output handler.
+		// The invoice service hands its progress messages to every Output handler.
 		[Fact]
 		public void InvoiceServiceOutputCarriesMessages()
 		{
@@ -23,7 +23,7 @@ namespace CalvaNix.Tests.Services
 			Assert.Equal(new[] { "True:导入 1/2" }, got);
 		}
 
-		// Job 18: service calls in a connection scope's transaction: a nested scope's Complete
+		// Service calls in a connection scope's transaction: a nested scope's Complete
 		// leaves the commit to the outer scope, whose Close rolls back; a completed scope commits.
 		[Fact]
 		public void ScopeTransactionRollsBackOrCommitsServiceWrites()
@@ -47,7 +47,7 @@ namespace CalvaNix.Tests.Services
 			service.Delete(kept);
 		}
 
-		// Job 18 for every service, whatever its Insert hands the provider: a rolled-back scope leaves no row.
+		// For every service, whatever its Insert hands the provider: a rolled-back scope leaves no row.
 		[Theory]
 		[MemberData(nameof(ServiceRoundTripTests.AllServices), MemberType = typeof(ServiceRoundTripTests))]
 		public void RolledBackScopeLeavesNoRow(string serviceName)

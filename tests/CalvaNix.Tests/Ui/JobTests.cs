@@ -14,7 +14,7 @@ using Xunit;
 
 namespace CalvaNix.Tests.Ui {
     public class JobTests {
-        // Job 4: filing months -> enterprise rows from AppBase\Sources (its shipped schema) -> xml/pdf names -> one zip.
+        // Filing months -> enterprise rows from AppBase\Sources (its shipped schema) -> xml/pdf names -> one zip.
         [Fact]
         public void GenerateTsPacksOneFilePerEnterpriseRow() {
             var gen = new GenerateTssb { ToSbType = SbType.昆山瑞鸣 };
@@ -89,7 +89,7 @@ namespace CalvaNix.Tests.Ui {
             return SBb.m_Sbzc002;
         }
 
-        // Job 5, web variant: two feedback zips (one holding two files) fetched from the tax bureau
+        // The feedback import, web variant: two feedback zips (one holding two files) fetched from the tax bureau
         // stand-in -> receive folder -> extracted -> parsed -> the import handler -> RDXX and WM_TSSH_YD.
         [Fact]
         public void WebFeedbackZipsReachTheDatabase() {
@@ -111,7 +111,7 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal("企业" + hnqy, new RDXXService().GetByid(hnqy).TaxpayerName);
         }
 
-        // Job 5, two months of one agent in one call: each month's zip (same file names inside) is
+        // Two months of one agent in one call: each month's zip (same file names inside) is
         // extracted apart and its rows stored under its own month, with their own Bak_ copies.
         [Fact]
         public void WebFeedbackOfTwoMonthsIsStoredPerMonth() {

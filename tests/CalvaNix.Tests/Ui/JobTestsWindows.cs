@@ -11,7 +11,7 @@ using Xunit;
 namespace CalvaNix.Tests.Ui {
     [Collection("Windows")]
     public class JobTestsWindows {
-        // Job 11: the permission JSON becomes the privilege list and disables the named control of an open window.
+        // The permission JSON becomes the privilege list and disables the named control of an open window.
         [Fact]
         public void PermissionJsonAppliesToOpenWindows() {
             using (var form = new Form { Name = "frmPriv" }) {
@@ -27,7 +27,7 @@ namespace CalvaNix.Tests.Ui {
             }
         }
 
-        // Job 13: the base window lists its controls depth first and turns missing results into empty tables.
+        // The base window lists its controls depth first and turns missing results into empty tables.
         [Fact]
         public void BaseWindowListsControlsAndChecksTables() {
             using (var form = new frmWinBase()) {
@@ -45,7 +45,7 @@ namespace CalvaNix.Tests.Ui {
 
     [Collection("CalvaNix.db")]
     public class JobTestsCategoryGrid {
-        // Job 12: the drop-down grid lists a category's CATEGORYVALUE rows in sort order; the
+        // The drop-down grid lists a category's CATEGORYVALUE rows in sort order; the
         // drop-down shows the grid, and ticking a row and pressing 确 认 sets the editor's text.
         [Fact]
         public void ComboBoxGridListsCategoryValues() {

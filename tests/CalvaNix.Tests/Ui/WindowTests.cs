@@ -62,7 +62,7 @@ namespace CalvaNix.Tests.Ui {
             Assert.Equal("frmCKTS_TSSB", OpenFromMain("种养档案"));
         }
 
-        // Job 6: every column typed into the entry window reaches the record's property of that
+        // Every column typed into the entry window reaches the record's property of that
         // name (an empty number becomes 0), a required column's editor carries its rule, and
         // adapt-columns widens the editors.
         [Fact]
@@ -93,7 +93,7 @@ namespace CalvaNix.Tests.Ui {
             }));
         }
 
-        // Job 6: force-sync writes nothing, and throws nothing, while letters stand in a number
+        // Force-sync writes nothing, and throws nothing, while letters stand in a number
         // column or a required column is empty.
         [Fact]
         public void TableEntryWindowRefusesBrokenRulesOnForceSync() {
