@@ -1222,52 +1222,7 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static bool ValueEquals(CalvaNix.Entities.DZ_LLJG_MSHXBase Object1, CalvaNix.Entities.DZ_LLJG_MSHXBase Object2)
 		{
-			if (object.ReferenceEquals(Object1, Object2))
-				return true;
-			if ((object)Object1 == null || (object)Object2 == null)
-				return false;
-			return object.Equals(Object1.id, Object2.id)
-				&& object.Equals(Object1.adder, Object2.adder)
-				&& object.Equals(Object1.addtime, Object2.addtime)
-				&& object.Equals(Object1.moder, Object2.moder)
-				&& object.Equals(Object1.modtime, Object2.modtime)
-				&& object.Equals(Object1.delstatus, Object2.delstatus)
-				&& object.Equals(Object1.datastatus, Object2.datastatus)
-				&& object.Equals(Object1.ysbrq, Object2.ysbrq)
-				&& object.Equals(Object1.zssbrq, Object2.zssbrq)
-				&& object.Equals(Object1.hgqydm, Object2.hgqydm)
-				&& object.Equals(Object1.sbny, Object2.sbny)
-				&& object.Equals(Object1.pc, Object2.pc)
-				&& object.Equals(Object1.sbxh, Object2.sbxh)
-				&& object.Equals(Object1.tsjgdm, Object2.tsjgdm)
-				&& object.Equals(Object1.zsjgmc, Object2.zsjgmc)
-				&& object.Equals(Object1.lldjsch, Object2.lldjsch)
-				&& object.Equals(Object1.lljg_mszmbh, Object2.lljg_mszmbh)
-				&& object.Equals(Object1.jgqy_nsrsbh, Object2.jgqy_nsrsbh)
-				&& object.Equals(Object1.jgqy_mc, Object2.jgqy_mc)
-				&& object.Equals(Object1.fphm, Object2.fphm)
-				&& object.Equals(Object1.jgfje, Object2.jgfje)
-				&& object.Equals(Object1.ykjzm_jldw, Object2.ykjzm_jldw)
-				&& object.Equals(Object1.ykjzm_sl, Object2.ykjzm_sl)
-				&& object.Equals(Object1.ckfph, Object2.ckfph)
-				&& object.Equals(Object1.bgdh, Object2.bgdh)
-				&& object.Equals(Object1.ckrq, Object2.ckrq)
-				&& object.Equals(Object1.cpspdm, Object2.cpspdm)
-				&& object.Equals(Object1.cpspmc, Object2.cpspmc)
-				&& object.Equals(Object1.cpjldw_mc, Object2.cpjldw_mc)
-				&& object.Equals(Object1.cpjldw, Object2.cpjldw)
-				&& object.Equals(Object1.cpsl, Object2.cpsl)
-				&& object.Equals(Object1.hxdh, Object2.hxdh)
-				&& object.Equals(Object1.mylaj, Object2.mylaj)
-				&& object.Equals(Object1.bz, Object2.bz)
-				&& object.Equals(Object1.blzd1, Object2.blzd1)
-				&& object.Equals(Object1.blzd2, Object2.blzd2)
-				&& object.Equals(Object1.blzd3, Object2.blzd3)
-				&& object.Equals(Object1.blzd4, Object2.blzd4)
-				&& object.Equals(Object1.fk_hzb_id, Object2.fk_hzb_id)
-				&& object.Equals(Object1.sb_hzb_id, Object2.sb_hzb_id)
-				&& object.Equals(Object1.shrq, Object2.shrq)
-				&& object.Equals(Object1.fkrq, Object2.fkrq);
+			return EntityBase.ValueEquals(Object1, Object2);
 		}		
 		#endregion
 		
