@@ -336,8 +336,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The text of a row's value in a column (the column need not be shown).</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
-            if (GridControl == null || rowHandle < 0 || rowHandle >= GridControl.Rows.Count) return "";
-            object value = DevExpress.XtraEditors.EditorHelper.GetMember(GridControl.Rows[rowHandle].DataBoundItem, column.FieldName);
+            object value = DevExpress.XtraEditors.EditorHelper.GetMember(GetRow(rowHandle), column.FieldName);
             return value == null || value == DBNull.Value ? "" : value.ToString();
         }
 
