@@ -28,6 +28,7 @@ namespace LoginRegisterServer
         private static readonly XNamespace Tns = "http://tempuri.org/";
         private readonly HttpListener listener = new HttpListener();
         private readonly Dictionary<string, Enterprise> enterprises = new Dictionary<string, Enterprise>();
+        private volatile bool stopped;
 
         private class Enterprise
         {
@@ -52,6 +53,7 @@ namespace LoginRegisterServer
         /// <summary>Stops listening (ends the serving thread).</summary>
         public void Dispose()
         {
+            stopped = true;
             listener.Close();
         }
 
@@ -61,7 +63,7 @@ namespace LoginRegisterServer
             {
                 HttpListenerContext context;
                 try { context = listener.GetContext(); }
-                catch (Exception) { return; }
+                catch (Exception) { if (stopped) return; continue; }
                 XElement reply;
                 int status = 200;
                 try { reply = Handle(XDocument.Load(context.Request.InputStream).Descendants(Soap + "Body").Elements().First()); }
@@ -71,11 +73,15 @@ namespace LoginRegisterServer
                     reply = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", e.Message));
                 }
                 byte[] body = Encoding.UTF8.GetBytes(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", reply)).ToString(SaveOptions.DisableFormatting));
-                context.Response.StatusCode = status;
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.ContentLength64 = body.Length;
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
+                try
+                {
+                    context.Response.StatusCode = status;
+                    context.Response.ContentType = "text/xml; charset=utf-8";
+                    context.Response.ContentLength64 = body.Length;
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
+                catch (Exception) { context.Response.Abort(); } // the caller hung up; serve the next one
             }
         }
 

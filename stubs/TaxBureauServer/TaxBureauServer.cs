@@ -63,7 +63,11 @@ namespace TaxBureauServer
                 try { context = listener.GetContext(); }
                 catch (Exception) { return; }
                 try { Handle(context); }
-                catch (Exception e) { Answer(context.Response, 500, e.Message); }
+                catch (Exception e)
+                {
+                    try { Answer(context.Response, 500, e.Message); }
+                    catch (Exception) { context.Response.Abort(); } // the caller hung up; serve the next one
+                }
             }
         }
 
