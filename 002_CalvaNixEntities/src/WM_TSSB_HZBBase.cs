@@ -2255,56 +2255,7 @@ namespace CalvaNix.Entities
 		{
 			if (toObject == null)
 				return false;
-			if (object.ReferenceEquals(this, toObject))
-				return true;
-			return this.id == toObject.id
-				&& this.adder == toObject.adder
-				&& this.addtime == toObject.addtime
-				&& this.moder == toObject.moder
-				&& this.modtime == toObject.modtime
-				&& this.delstatus == toObject.delstatus
-				&& this.datastatus == toObject.datastatus
-				&& this.ysbrq == toObject.ysbrq
-				&& this.zssbrq == toObject.zssbrq
-				&& this.hgqydm == toObject.hgqydm
-				&& this.bmdm == toObject.bmdm
-				&& this.sbny == toObject.sbny
-				&& this.pc == toObject.pc
-				&& this.sbbh == toObject.sbbh
-				&& this.tsjgdm == toObject.tsjgdm
-				&& this.ckmxsbzs == toObject.ckmxsbzs
-				&& this.ckmxsbjls == toObject.ckmxsbjls
-				&& this.ckfpzs == toObject.ckfpzs
-				&& this.ckxse_my == toObject.ckxse_my
-				&& this.ckbgdzs == toObject.ckbgdzs
-				&& this.dlckzmzs == toObject.dlckzmzs
-				&& this.ckhxdzs == toObject.ckhxdzs
-				&& this.ckyqshzmzs == toObject.ckyqshzmzs
-				&& this.ckqtpzzs == toObject.ckqtpzzs
-				&& this.jhmxsbzs == toObject.jhmxsbzs
-				&& this.jhmxsbjls == toObject.jhmxsbjls
-				&& this.zzsfpzs == toObject.zzsfpzs
-				&& this.zyspzs == toObject.zyspzs
-				&& this.qtpzzs == toObject.qtpzzs
-				&& this.zjhje == toObject.zjhje
-				&& this.zjhse == toObject.zjhse
-				&& this.zjhzzs == toObject.zjhzzs
-				&& this.zjhxfs == toObject.zjhxfs
-				&& this.bysbtse == toObject.bysbtse
-				&& this.bysbzzs == toObject.bysbzzs
-				&& this.bysbxfs == toObject.bysbxfs
-				&& this.bcsbzlce == toObject.bcsbzlce
-				&& this.bnzzstse == toObject.bnzzstse
-				&& this.bnxfstse == toObject.bnxfstse
-				&& this.bz == toObject.bz
-				&& this.blzd1 == toObject.blzd1
-				&& this.blzd2 == toObject.blzd2
-				&& this.blzd3 == toObject.blzd3
-				&& this.blzd4 == toObject.blzd4
-				&& this.fk_hzb_id == toObject.fk_hzb_id
-				&& this.sb_hzb_id == toObject.sb_hzb_id
-				&& this.shrq == toObject.shrq
-				&& this.fkrq == toObject.fkrq;
+			return ValueEquals(this, toObject);
 		}
 		
 		///<summary>
