@@ -164,9 +164,6 @@ namespace CalvaNix.Services
 				using (IDataReader rdr = db.ExecuteReader(cmd))
 				{
 					t_memoProviderBaseCore.Fill(rdr, item);
-					
-					rdr.Close();
-					rdr.Dispose();
 				}
 								
 			}
