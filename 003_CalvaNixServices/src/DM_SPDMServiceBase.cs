@@ -428,7 +428,6 @@ namespace CalvaNix.Services
 			try
 			{
 				
-				this.OnInserted(entity);
 				// create a new transaction for this Execute
 				transactionManager = ConnectionScope.CreateTransaction();
 				
@@ -530,8 +529,6 @@ namespace CalvaNix.Services
 			bool returnResult  = false ;
 			try
 			{
-				this.OnUpdated(entity);
-								
 				// A write happens when the entity has changes or when EntityManager.IdentifyEntity
 				// returns null for this entity; otherwise no transaction is created and the entity
 				// counts as saved, with a true result.

@@ -707,14 +707,9 @@ namespace CalvaNix.Services
 			if ( entity.IsDirty )
 			{
 				#region Use JsProperty Bind
-				// Save data to database
+				// Save data to database; Save refreshes the cache and raises OnUpdated when the
+				// provider reports success.
 				Save(entity);
-
-				// Save data to cache
-				UpdateCache(entity);
-
-				// Raise event
-				this.OnUpdated(entity);
 				#endregion
 			}	
 			

@@ -78,12 +78,16 @@ namespace CalvaNix.Tests.Services
 			PropertyInfo[] fields = typeof(E).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true).Length > 0).ToArray();
 			PropertyInfo key = fields.First(p => ((DataObjectFieldAttribute)p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true)[0]).PrimaryKey);
 			PropertyInfo changed = fields.FirstOrDefault(p => p != key && p.PropertyType == typeof(string));
-			int before, count;
+			int before, count, updated = 0, insertedEvents = 0;
 			service.GetTotalItems(string.Empty, out before);
+			serviceBase.Updated += (s, e) => updated++;
+			serviceBase.Inserted += (s, e) => insertedEvents++;
 
 			E saved = NewRecord<E>(fields, key, 0), inserted = NewRecord<E>(fields, key, 1);
 			service.Save(saved);
+			insertedEvents = 0;
 			Assert.True((bool)service.Insert(inserted));
+			Assert.True(insertedEvents <= 1, insertedEvents + " Inserted events");
 			Assert.Equal(before + 2, (int)service.GetTotalItems(string.Empty, out count));
 			Assert.Equal(before + 2, count);
 
@@ -103,8 +107,11 @@ namespace CalvaNix.Tests.Services
 				if (changed != null)
 				{
 					changed.SetValue(stored, "changed", null);
+					updated = 0;
 					if (ReferenceEquals(entity, saved)) service.Save(stored);
 					else Assert.True((bool)service.Update(stored));
+					// Listeners hear of one write once at most.
+					Assert.True(updated <= 1, updated + " Updated events");
 					stored = service.Get((K)stored.EntityId);
 					Assert.Equal("changed", changed.GetValue(stored, null));
 
