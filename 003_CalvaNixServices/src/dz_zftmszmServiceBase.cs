@@ -490,11 +490,11 @@ namespace CalvaNix.Services
 		public override dz_zftmszm Save(dz_zftmszm entity)
 		{
 			
-			// A new record is inserted, any other updated (raising OnUpdated); on success the
-			// same entity instance it was given comes back.
-			if ((entity.IsNew ? this.Insert(entity) : this.Update(entity)) == true) return entity;
+			// A new record is inserted, one marked deleted is deleted, any other updated (raising
+			// OnUpdated); on success the same entity instance it was given comes back.
+			if ((entity.IsNew ? this.Insert(entity) : entity.IsDeleted ? this.Delete(entity) : this.Update(entity)) == true) return entity;
 
-			// A false from Insert or Update becomes a null return, so callers test Save's result for null
+			// A false from Insert, Delete or Update becomes a null return, so callers test Save's result for null
 			// rather than for a bool.
 			return null;
 		}
@@ -507,8 +507,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<dz_zftmszm> Save(TList<dz_zftmszm> entityCollection)
 		{
-			// Each record goes through Save(dz_zftmszm), so new ones are inserted and the others
-			// updated; the caller's own list is handed back.
+			// Each record goes through Save(dz_zftmszm), so new ones are inserted, ones marked
+			// deleted are deleted and the others updated; the caller's own list is handed back.
 			foreach (dz_zftmszm entity in entityCollection)
 				if (this.Save(entity) == null)
 					// Failure surfaces as null here as well, matching Save for a single entity.

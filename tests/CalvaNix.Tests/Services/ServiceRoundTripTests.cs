@@ -158,6 +158,18 @@ namespace CalvaNix.Tests.Services
 		}
 
 		[Fact]
+		public void ZftmszmSaveAppliesADeletion()
+		{
+			dz_zftmszmService service = new dz_zftmszmService();
+			dz_zftmszm entity = new dz_zftmszm { id = Guid.NewGuid().ToString("N").Substring(0, 12) };
+			Assert.Same(entity, service.Save(entity));
+			dz_zftmszm stored = service.GetByid(entity.id);
+			stored.MarkToDelete();
+			Assert.Same(stored, service.Save(stored));
+			Assert.Null(service.GetByid(entity.id));
+		}
+
+		[Fact]
 		public void CkznxzmReadsStartFromNoConditions()
 		{
 			WM_DZ_CKZNXZMService service = new WM_DZ_CKZNXZMService();
