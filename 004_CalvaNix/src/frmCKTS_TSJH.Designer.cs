@@ -737,18 +737,19 @@ namespace CalvaNix
             // 
             // layoutControlItem30
             // 
-            this.layoutControlItem30.Control = this.txt_HCZL;
-            this.layoutControlItem30.CustomizationFormText = "化查量";
+            this.layoutControlItem30.Control = this.ch_otherUnit;
+            this.layoutControlItem30.CustomizationFormText = "其他单位";
             this.layoutControlItem30.ImageAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.layoutControlItem30.ImageIndex = -1;
-            this.layoutControlItem30.Location = new System.Drawing.Point(230, 208);
-            this.layoutControlItem30.MaxSize = new System.Drawing.Size(64, 0);
+            this.layoutControlItem30.Location = new System.Drawing.Point(157, 244);
+            this.layoutControlItem30.MaxSize = new System.Drawing.Size(80, 0);
             this.layoutControlItem30.MinSize = new System.Drawing.Size(64, 20);
             this.layoutControlItem30.Name = "layoutControlItem30";
-            this.layoutControlItem30.Size = new System.Drawing.Size(64, 24);
-            this.layoutControlItem30.Text = "化查量";
+            this.layoutControlItem30.Size = new System.Drawing.Size(80, 24);
+            this.layoutControlItem30.Text = "其他单位";
             this.layoutControlItem30.TextLocation = DevExpress.Utils.Locations.Left;
             this.layoutControlItem30.TextSize = new System.Drawing.Size(22, 14);
+            this.layoutControlItem30.TextVisible = false;
             // 
             // lue_FapType
             // 

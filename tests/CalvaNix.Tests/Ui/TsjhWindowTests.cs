@@ -49,6 +49,10 @@ namespace CalvaNix.Tests.Ui {
             Assert.NotNull(opened);
             Assert.Equal(EntityState.CANCELED, opened.tTsjhinfo.entityState);
             Assert.Equal(stored, new WM_TSSB_JHService().GetList(d => true).Count);
+            // 化查量 has one layout item, and the other-unit box one of its own.
+            var items = ((DevExpress.XtraLayout.LayoutControlGroup)Field(opened, "Root")).Items.OfType<DevExpress.XtraLayout.LayoutControlItem>();
+            Assert.Single(items, i => i.Control == Field(opened, "txt_HCZL"));
+            Assert.Single(items, i => i.Control == Field(opened, "ch_otherUnit"));
         }
 
         /// <summary>
