@@ -1,12 +1,12 @@
 /*
  * Fills one record, tTsjhinfo, with the details of an incoming batch and reports the outcome
- * through tssbStatus and the record's entityState. Load calls GetTssbBindingSource, ResetValue and
- * SetvalueTs in that order: earlier records are loaded, one may be reused through MatchEarlierRecords and
- * CopyEarlierRecord, batch and lot numbers are derived, and the lookups are filled. Shown creates or
- * resets a setup-progress row. btALC_Click can fix the fee and unit price ahead of time by setting
- * _alc and the shared flag frmTS_AlC.dc. btnSave_Click then validates, copies the fields, works
- * out the price, sets _saved and closes. FormClosed either marks the record canceled or calls
- * AdmAlcEnqueue.
+ * through tssbStatus and the record's entityState. Load calls ResetValue, GetTssbBindingSource and
+ * SetvalueTs in that order: the fields are cleared, earlier records are loaded, one may be reused
+ * through MatchEarlierRecords and CopyEarlierRecord, batch and lot numbers are derived, and the
+ * lookups are filled. Shown creates or resets a setup-progress row. btALC_Click can fix the fee
+ * and unit price ahead of time by setting _alc and the shared flag frmTS_AlC.dc. btnSave_Click
+ * then validates, copies the fields, works out the price, sets _saved and closes. FormClosed
+ * either marks the record canceled or calls AdmAlcEnqueue.
  */
 using System;
 using System.Collections.Generic;
@@ -95,10 +95,10 @@ namespace CalvaNix
         }
         private void frmCKTS_TSJH_Load(object sender, EventArgs e)
         {
-            // Earlier records come first so that the lookups and defaults loaded afterwards match
-            // the batch being registered.
-            GetTssbBindingSource();
+            // The fields are cleared first, so the earlier record and the batch and lot numbers
+            // filled next stay; the lookups loaded afterwards match the batch being registered.
             ResetValue();
+            GetTssbBindingSource();
             SetvalueTs();
         }
 

@@ -157,7 +157,8 @@ namespace CalvaNix.Tests.Ui {
         /// <summary>
         /// btALC refuses a batch with a zero quantity and confirms one with positive quantities
         /// (and a supplier from the window's list) at the unit price of the system key, the fee
-        /// being that price for each unit checked (化查量) in each operation (操作量).
+        /// being that price for each unit checked (化查量) in each operation (操作量). The window
+        /// opens with the lot and batch numbers that its loading derives for the batch.
         /// </summary>
         [Theory]
         [InlineData("0", false, 0)]
@@ -169,8 +170,9 @@ namespace CalvaNix.Tests.Ui {
             service.Add(new SYS_KEYVALUE { key = "unit_price", Remark = "12.5" });
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-T", IsInner = IsHiddInner.Inner });
             frmTS_AlC.dc = 0;
-            frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401" };
+            frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401", Pc = "P1" };
             bool clicked = false;
+            string derived = null;
             using (Timer timer = new Timer { Interval = 100 }) {
                 timer.Tick += delegate {
                     Form last = LastModal(null);
@@ -186,6 +188,8 @@ namespace CalvaNix.Tests.Ui {
                         return;
                     }
                     clicked = true;
+                    // The lot and batch numbers that loading derives for an inner batch of Pc.
+                    derived = ((Control)Field(form, "txt_PH")).Text + "|" + ((Control)Field(form, "txt_SCPC")).Text;
                     ((Control)Field(form, "txt_PH")).Text = "PH1";
                     ((Control)Field(form, "txt_TSMC")).Text = "3019.0002";
                     ((Control)Field(form, "txt_SCPC")).Text = "SC1";
@@ -202,6 +206,7 @@ namespace CalvaNix.Tests.Ui {
             }
             frmTS_AlC.dc = 0;
             Assert.True(clicked);
+            Assert.Equal("202401|" + SampFun.GetSCPC("", 12), derived);
             Assert.Equal(confirmed, (bool)Field(form, "_alc"));
             Assert.Equal((decimal)fee, (decimal)Field(form, "_amount"));
         }
