@@ -1,8 +1,8 @@
 /*
  * Identifies one category by its id string for lazy loading. The id comes from the string
- * constructor, the id property, or Load, which reads the "id" entry of a dictionary. ToDictionary
- * writes that same single entry back (taking the id from the Entity the key was built for while the
- * key holds none), and the inherited Equals and GetHashCode work from it.
+ * constructor, the entity constructor, the id property, or Load, which reads the "id" entry of a
+ * dictionary. ToDictionary writes that same single entry back (taking the id from the Entity the key
+ * was built for while the key holds none), and the inherited Equals and GetHashCode work from it.
  */
 using System;
 using System.Data;
@@ -40,9 +40,10 @@ namespace CalvaNix.Entities
 		/// <param name="entity">a CATEGORY object</param>
 		public CATEGORYKey(CATEGORYBase entity)
 		{
-			// Only the entity is stored here; ToDictionary reads its id until one is set through
-			// the id property or Load.
+			// The key takes the entity's id as it is now; ToDictionary still reads the entity's id
+			// while the key holds none.
 			_entity = entity;	
+			if (entity != null) _id = entity.id;
 		}
 		
 		/// <summary>

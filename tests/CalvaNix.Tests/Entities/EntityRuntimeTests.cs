@@ -68,6 +68,8 @@ namespace CalvaNix.Tests.Entities {
             category.id = "7";
             CATEGORYKey key = new CATEGORYKey(category);
             Assert.Equal("7", key.ToDictionary()["id"]);
+            Assert.Equal("7", key.id);
+            Assert.Equal("7", key.ToString());
             key.id = "8";
             Assert.Equal("8", key.ToDictionary()["id"]);
 
