@@ -6,8 +6,9 @@
  * taken by BeginEdit that CancelEdit restores. The entity state is stored inside the holder too, so
  * every restore also brings back the state. Identity, equality, ordering, hashing and the tracking
  * key all come from the id column alone. A property setter tells its change through
- * SetModifiedState(name), which raises PropertyChanged and ColumnChanged; cancel-add and dispose
- * events fire only when their On... methods or Dispose are called.
+ * SetModifiedState(name), which marks the entity Changed, records the column for IsPropertyChanged
+ * and raises PropertyChanged and ColumnChanged; cancel-add and dispose events fire only when their
+ * On... methods or Dispose are called.
  */
 using System;
 using System.Collections;
@@ -335,8 +336,8 @@ namespace CalvaNix.Entities
 			set
 			{
 				// String != compares contents, so assigning an equal string skips the write. A
-				// change is told through PropertyChanged and ColumnChanged (SetModifiedState);
-				// nothing is recorded in _dirtyColumns.
+				// change is told through PropertyChanged and ColumnChanged (SetModifiedState),
+				// and OnPropertyChanged records the column in _dirtyColumns.
 				if (_entityData.id != value)
 				{
 					// Changing id changes the results of GetHashCode, Equals, CompareTo and
@@ -2034,6 +2035,7 @@ namespace CalvaNix.Entities
 			// AcceptChanges yet, the current values stay as they are. MarkOld runs either way.
 			if (_originalData != null)
 				_entityData = (DZ_LLJG_MSZMEntityData) _originalData.Clone();
+			_dirtyColumns = null;
 			// MarkOld runs after the holder swap, so any state it sets through EntityState lands
 			// on the restored holder, not on the discarded one.
 			MarkOld();
@@ -2049,6 +2051,7 @@ namespace CalvaNix.Entities
 		{
 			// set originalData to current value
 			_originalData = (DZ_LLJG_MSZMEntityData) _entityData.Clone();
+			_dirtyColumns = null;
 
 			// mark old
 			MarkOld();
@@ -2060,6 +2063,17 @@ namespace CalvaNix.Entities
 			ClearChildren();
 		}
 		#endregion
+
+		/// <summary>
+		/// Records the column a setter names through SetModifiedState in _dirtyColumns, once, then
+		/// raises PropertyChanged.
+		/// </summary>
+		protected override void OnPropertyChanged(string propertyName)
+		{
+			if (!MiscUtil.IsPropertyChanged(this._dirtyColumns, propertyName))
+				this._dirtyColumns += "," + propertyName;
+			base.OnPropertyChanged(propertyName);
+		}
 
         /// <summary>
         /// Determines whether the given property changed.

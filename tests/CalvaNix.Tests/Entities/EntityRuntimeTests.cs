@@ -23,6 +23,15 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("a", user.loginname);
             Assert.Equal(EntityState.Unchanged, user.EntityState);
             Assert.False(user.IsDirty);
+
+            DZ_LLJG_MSZM row = new DZ_LLJG_MSZM();
+            row.hgqydm = "a";
+            row.AcceptChanges();
+            row.hgqydm = "b";
+            Assert.True(row.IsPropertyChanged(DZ_LLJG_MSZMColumn.CustomsZoneCode));
+            Assert.False(row.IsPropertyChanged("sbny"));
+            row.AcceptChanges();
+            Assert.False(row.IsPropertyChanged("hgqydm"));
         }
 
         [Fact]
