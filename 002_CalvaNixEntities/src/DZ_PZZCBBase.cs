@@ -1137,9 +1137,9 @@ namespace CalvaNix.Entities
         /// </summary>
         public override void CancelChanges()
         {
-            // The saved values are restored only when the Deleted flag is set and a snapshot
-            // exists. For a record that is merely Changed, the edited values stay and only the
-            // state is reset below.
+            // The snapshot is swapped in here only when the Deleted flag is set and a snapshot
+            // exists. For a record that is merely Changed, base.CancelChanges below sets the
+            // values accepted last back through the setters.
             if (((EntityState & EntityState.Deleted) == EntityState.Deleted) && (this._original != null))
             {
                 this.entity = this._original;
