@@ -2083,8 +2083,13 @@ namespace CalvaNix.Entities
 			// MemberwiseClone copies every field as is. Reference fields such as Site and the
 			// CancelAddNew, Disposed and column-event delegates are shared with the original, and
 			// the disposed flag is copied too. The cast succeeds only when the runtime type is
-			// CheckableEntity3 or derives from it.
-			return (DZ_YQSBBA)this.MemberwiseClone();
+			// CheckableEntity3 or derives from it. The copy gets its own clone of Data, so its
+			// edits do not reach the original, and keeps the original's state, which the clone
+			// would reset.
+			DZ_YQSBBA copy = (DZ_YQSBBA)this.MemberwiseClone();
+			copy.Data = ((DZ_YQSBBAEntityData)Data).Clone();
+			copy.EntityState = this.EntityState;
+			return copy;
 		}
 		#endregion
 

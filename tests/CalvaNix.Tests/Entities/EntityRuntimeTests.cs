@@ -154,6 +154,12 @@ namespace CalvaNix.Tests.Entities {
 
             copy.loginname = "c";
             Assert.Equal("b", user.loginname);
+
+            DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
+            DZ_YQSBBA deep = record.DeepCopy();
+            deep.id = "2";
+            Assert.Equal("1", record.id);
+            Assert.Equal(record.EntityState, deep.EntityState);
         }
 
         [Fact]
