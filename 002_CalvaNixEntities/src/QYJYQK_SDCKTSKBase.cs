@@ -3,11 +3,11 @@
  * working copy, and an under-change copy that records each column's value just before it changes.
  * Every property setter first checks the new value against CurrentEntityData. It then calls
  * OnColumnChanging, makes sure a current copy exists (cloning the snapshot when there is one),
- * writes the field, and calls OnColumnChanged. IsPropertyChanged and HasDataChanged compare the
- * snapshot with the current data column by column, and AcceptChanges or CancelChanges end an edit
- * by dropping the snapshot reference. Cloning passes one shared dictionary through the whole copy,
- * so an entity reached twice is copied once. Equality, hashing and ordering all rest on the id
- * column alone.
+ * writes the field, marks the entity Changed, and calls OnColumnChanged. IsPropertyChanged and
+ * HasDataChanged compare the snapshot with the current data column by column, and AcceptChanges or
+ * CancelChanges end an edit by dropping the snapshot reference. Cloning passes one shared dictionary
+ * through the whole copy, so an entity reached twice is copied once. Equality, hashing and ordering
+ * all rest on the id column alone.
  */
 #region using directives
 
@@ -243,9 +243,8 @@ namespace CalvaNix.Entities
 					// keeps the old value, which is what IsPropertyChanged compares against.
 					this._current.id = value; SetModifiedState();
 					
-					// The base OnColumnChanged only copies EntityState onto the under-change copy;
-					// it does not mark the entity as modified, so EntityState stays as it was
-					// before the write.
+					// SetModifiedState marks the entity Changed; the base OnColumnChanged then
+					// copies EntityState onto the under-change copy.
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.Id);
 				}
 			}
@@ -542,7 +541,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.hgqydm = value;
+					this._current.hgqydm = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.hgqydm);
 				}
@@ -580,7 +579,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.sbny = value;
+					this._current.sbny = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.sbny);
 				}
@@ -618,7 +617,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.sbxh = value;
+					this._current.sbxh = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.sbxh);
 				}
@@ -657,7 +656,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.sz = value;
+					this._current.sz = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.sz);
 				}
@@ -695,7 +694,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.se = value;
+					this._current.se = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.se);
 				}
@@ -733,7 +732,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.thsbh = value;
+					this._current.thsbh = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.thsbh);
 				}
@@ -771,7 +770,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.skrq = value;
+					this._current.skrq = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.skrq);
 				}
@@ -809,7 +808,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.yhzqrq = value;
+					this._current.yhzqrq = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.yhzqrq);
 				}
@@ -846,7 +845,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.bz = value;
+					this._current.bz = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.bz);
 				}
@@ -883,7 +882,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.blzd1 = value;
+					this._current.blzd1 = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.blzd1);
 				}
@@ -920,7 +919,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.blzd2 = value;
+					this._current.blzd2 = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.blzd2);
 				}
@@ -957,7 +956,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.blzd3 = value;
+					this._current.blzd3 = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.blzd3);
 				}
@@ -994,7 +993,7 @@ namespace CalvaNix.Entities
 					
 					if (_current == null) 
 						 _current = CloneEntityData(_original);						
-					this._current.blzd4 = value;
+					this._current.blzd4 = value; SetModifiedState();
 					
 					OnColumnChanged(QYJYQK_SDCKTSKColumn.blzd4);
 				}

@@ -32,6 +32,11 @@ namespace CalvaNix.Tests.Entities {
             Assert.False(row.IsPropertyChanged("sbny"));
             row.AcceptChanges();
             Assert.False(row.IsPropertyChanged("hgqydm"));
+
+            QYJYQK_SDCKTSK refund = new QYJYQK_SDCKTSK();
+            refund.AcceptChanges();
+            refund.Remark = "r";
+            Assert.Equal(EntityState.Changed, refund.EntityState);
         }
 
         [Fact]
