@@ -740,7 +740,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnysbrqChanging((System.DateTime)value);
 	
-					((DZ_YQSBBAEntityData)Data).ysbrq = value;
+					((DZ_YQSBBAEntityData)Data).ysbrq = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnysbrqChanged((System.DateTime)value);
@@ -774,7 +774,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnzssbrqChanging((System.DateTime)value);
 	
-					((DZ_YQSBBAEntityData)Data).zssbrq = value;
+					((DZ_YQSBBAEntityData)Data).zssbrq = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnzssbrqChanged((System.DateTime)value);
@@ -808,7 +808,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnhgqydmChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).hgqydm = value;
+					((DZ_YQSBBAEntityData)Data).hgqydm = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnhgqydmChanged((System.String)value);
@@ -841,7 +841,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnpcChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).pc = value;
+					((DZ_YQSBBAEntityData)Data).pc = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnpcChanged((System.String)value);
@@ -875,7 +875,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnsbnyChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).sbny = value;
+					((DZ_YQSBBAEntityData)Data).sbny = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnsbnyChanged((System.String)value);
@@ -909,7 +909,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnsbxhChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).sbxh = value;
+					((DZ_YQSBBAEntityData)Data).sbxh = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnsbxhChanged((System.String)value);
@@ -942,7 +942,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OntsjgdmChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).tsjgdm = value;
+					((DZ_YQSBBAEntityData)Data).tsjgdm = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OntsjgdmChanged((System.String)value);
@@ -977,7 +977,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onyysbhz_lxChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).yysbhz_lx = value;
+					((DZ_YQSBBAEntityData)Data).yysbhz_lx = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onyysbhz_lxChanged((System.String)value);
@@ -1011,7 +1011,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onyysbhz_lx_mcChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).yysbhz_lx_mc = value;
+					((DZ_YQSBBAEntityData)Data).yysbhz_lx_mc = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onyysbhz_lx_mcChanged((System.String)value);
@@ -1044,7 +1044,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnckhtxyhChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).ckhtxyh = value;
+					((DZ_YQSBBAEntityData)Data).ckhtxyh = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnckhtxyhChanged((System.String)value);
@@ -1077,7 +1077,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OndlxyhChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).dlxyh = value;
+					((DZ_YQSBBAEntityData)Data).dlxyh = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OndlxyhChanged((System.String)value);
@@ -1110,7 +1110,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnbgdhChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).bgdh = value;
+					((DZ_YQSBBAEntityData)Data).bgdh = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnbgdhChanged((System.String)value);
@@ -1146,7 +1146,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnckrqChanging((System.DateTime?)value);
 	
-					((DZ_YQSBBAEntityData)Data).ckrq = value;
+					((DZ_YQSBBAEntityData)Data).ckrq = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnckrqChanged((System.DateTime?)value);
@@ -1182,7 +1182,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OntslChanging((System.Decimal)value);
 	
-					((DZ_YQSBBAEntityData)Data).tsl = value;
+					((DZ_YQSBBAEntityData)Data).tsl = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OntslChanged((System.Decimal)value);
@@ -1217,7 +1217,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onwsqdz_bgdChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).wsqdz_bgd = value;
+					((DZ_YQSBBAEntityData)Data).wsqdz_bgd = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onwsqdz_bgdChanged((System.String)value);
@@ -1251,7 +1251,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onwsqdz_hxdChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).wsqdz_hxd = value;
+					((DZ_YQSBBAEntityData)Data).wsqdz_hxd = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onwsqdz_hxdChanged((System.String)value);
@@ -1284,7 +1284,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onwsqdz_ghfpChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).wsqdz_ghfp = value;
+					((DZ_YQSBBAEntityData)Data).wsqdz_ghfp = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onwsqdz_ghfpChanged((System.String)value);
@@ -1317,7 +1317,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onwsqdz_xfsjksChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).wsqdz_xfsjks = value;
+					((DZ_YQSBBAEntityData)Data).wsqdz_xfsjks = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onwsqdz_xfsjksChanged((System.String)value);
@@ -1350,7 +1350,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onwsqdz_dlzmChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).wsqdz_dlzm = value;
+					((DZ_YQSBBAEntityData)Data).wsqdz_dlzm = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onwsqdz_dlzmChanged((System.String)value);
@@ -1383,7 +1383,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onwsqdz_qtChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).wsqdz_qt = value;
+					((DZ_YQSBBAEntityData)Data).wsqdz_qt = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onwsqdz_qtChanged((System.String)value);
@@ -1484,7 +1484,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onsqyy_sbqxChanging((System.DateTime?)value);
 	
-					((DZ_YQSBBAEntityData)Data).sqyy_sbqx = value;
+					((DZ_YQSBBAEntityData)Data).sqyy_sbqx = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onsqyy_sbqxChanged((System.DateTime?)value);
@@ -1517,7 +1517,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnbzChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).bz = value;
+					((DZ_YQSBBAEntityData)Data).bz = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnbzChanged((System.String)value);
@@ -1550,7 +1550,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onblzd1Changing((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).blzd1 = value;
+					((DZ_YQSBBAEntityData)Data).blzd1 = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onblzd1Changed((System.String)value);
@@ -1583,7 +1583,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onblzd2Changing((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).blzd2 = value;
+					((DZ_YQSBBAEntityData)Data).blzd2 = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onblzd2Changed((System.String)value);
@@ -1617,7 +1617,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onblzd3Changing((System.Decimal)value);
 	
-					((DZ_YQSBBAEntityData)Data).blzd3 = value;
+					((DZ_YQSBBAEntityData)Data).blzd3 = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onblzd3Changed((System.Decimal)value);
@@ -1650,7 +1650,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onblzd4Changing((System.Decimal)value);
 	
-					((DZ_YQSBBAEntityData)Data).blzd4 = value;
+					((DZ_YQSBBAEntityData)Data).blzd4 = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onblzd4Changed((System.Decimal)value);
@@ -1684,7 +1684,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onfk_hzb_idChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).fk_hzb_id = value;
+					((DZ_YQSBBAEntityData)Data).fk_hzb_id = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onfk_hzb_idChanged((System.String)value);
@@ -1717,7 +1717,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onsb_hzb_idChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).sb_hzb_id = value;
+					((DZ_YQSBBAEntityData)Data).sb_hzb_id = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onsb_hzb_idChanged((System.String)value);
@@ -1750,7 +1750,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnshrqChanging((System.DateTime?)value);
 	
-					((DZ_YQSBBAEntityData)Data).shrq = value;
+					((DZ_YQSBBAEntityData)Data).shrq = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnshrqChanged((System.DateTime?)value);
@@ -1783,7 +1783,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					OnfkrqChanging((System.DateTime?)value);
 	
-					((DZ_YQSBBAEntityData)Data).fkrq = value;
+					((DZ_YQSBBAEntityData)Data).fkrq = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					OnfkrqChanged((System.DateTime?)value);
@@ -1819,7 +1819,7 @@ namespace CalvaNix.Entities
 					OnColumnChanging(column, value);
 					Onsqyy_sblymcChanging((System.String)value);
 	
-					((DZ_YQSBBAEntityData)Data).sqyy_sblymc = value;
+					((DZ_YQSBBAEntityData)Data).sqyy_sblymc = value; SetModifiedState();
 	
 					OnColumnChanged(column, value);
 					Onsqyy_sblymcChanged((System.String)value);

@@ -37,6 +37,11 @@ namespace CalvaNix.Tests.Entities {
             refund.AcceptChanges();
             refund.Remark = "r";
             Assert.Equal(EntityState.Changed, refund.EntityState);
+
+            DZ_YQSBBA application = new DZ_YQSBBA();
+            application.AcceptChanges();
+            application.Remark = "r";
+            Assert.Equal(EntityState.Changed, application.EntityState);
         }
 
         [Fact]
