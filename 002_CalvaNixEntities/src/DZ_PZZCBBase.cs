@@ -1180,7 +1180,9 @@ namespace CalvaNix.Entities
             // Each case compares the live value with the one in _original through the base
             // HasDataChanged, ORs the result into ch, and returns the accumulated flag. So after
             // comparing adder as changed, later checks of unchanged columns still return true
-            // until ch is reset.
+            // until ch is reset. Without a snapshot (no edit since construction or the last
+            // AcceptChanges) no column has changed.
+            if (_original == null) return false;
             switch (column)
             {
             case DZ_PZZCBColumn.id:

@@ -42,6 +42,10 @@ namespace CalvaNix.Tests.Entities {
             application.AcceptChanges();
             application.Remark = "r";
             Assert.Equal(EntityState.Changed, application.EntityState);
+
+            DZ_PZZCB voucher = new DZ_PZZCB();
+            voucher.AcceptChanges();
+            Assert.False(voucher.IsPropertyChanged(DZ_PZZCBColumn.id));
         }
 
         [Fact]
