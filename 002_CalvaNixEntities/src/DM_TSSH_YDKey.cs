@@ -1,7 +1,6 @@
 /*
- * Identifies a record either by holding the record itself or by its id string. Each constructor
- * fills at most one of the two fields and leaves the other null; ToDictionary takes the record's id
- * while the key holds none.
+ * Identifies a record either by holding the record itself, whose id it takes, or by its id
+ * string; ToDictionary takes the record's id while the key holds none.
  */
 using System;
 using System.Collections;
@@ -19,7 +18,7 @@ namespace CalvaNix.Entities
 
 		#region Constructors
 		public DM_TSSH_YDKey() : base() {}
-		public DM_TSSH_YDKey(DM_TSSH_YDBase entity) : base() { _entity = entity; }
+		public DM_TSSH_YDKey(DM_TSSH_YDBase entity) : base() { _entity = entity; if (entity != null) _id = entity.id; }
 		/// <summary>
 		/// The parameter shares the field's name, so this. is needed to assign the field rather
 		/// than assigning the parameter to itself.

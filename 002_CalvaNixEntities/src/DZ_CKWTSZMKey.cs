@@ -1,7 +1,7 @@
 /*
  * Identifies a CheckableItem by its id string and converts that identifier to and from an
- * IDictionary keyed "id". A key is built either from an entity, whose id is read only when
- * ToDictionary runs, or directly from an id string. Load fills the stored id from a dictionary.
+ * IDictionary keyed "id". A key is built either from an entity, whose id it takes, or directly
+ * from an id string. Load fills the stored id from a dictionary.
  * When an Entity is attached, ToDictionary reports the entity's id over the stored one, so the two
  * can differ.
  */
@@ -32,9 +32,8 @@ namespace CalvaNix.Entities
 		/// <param name="entity">The entity to use as the source of the instance data.</param>
 		public DZ_CKWTSZMKey(DZ_CKWTSZMBase entity) : base()
 		{
-			// Only the entity reference is kept; _id stays null, so the id property does not
-			// reflect the entity's id.
 			this.Entity = entity;
+			if (entity != null) _id = entity.id;
 		}
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CheckableItemKey"/> class.

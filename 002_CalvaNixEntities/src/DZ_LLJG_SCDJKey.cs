@@ -1,6 +1,6 @@
 /*
- * Key for one registration record, holding its id string and an optional reference to the record;
- * the two are set separately; ToDictionary takes the record's id while the key holds none. Load and
+ * Key for one registration record, holding its id string and an optional reference to the record,
+ * whose id a key built from it takes; ToDictionary takes the record's id while the key holds none. Load and
  * ToDictionary move the id in and out of a dictionary under the key "id".
  */
 using System;
@@ -25,6 +25,7 @@ namespace CalvaNix.Entities
 		public DZ_LLJG_SCDJKey(DZ_LLJG_SCDJBase entity)
 		{
 			this.Entity = entity;
+			if (entity != null) _id = entity.id;
 		}
 
 				

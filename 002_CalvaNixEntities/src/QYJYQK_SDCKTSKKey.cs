@@ -1,8 +1,7 @@
 /*
  * Holds the primary key of a declaration record as a string id, with an optional reference to the
- * entity it belongs to, and overrides EntityKeyBase's Load, ToDictionary and ToString. Each
- * constructor sets at most one of the two fields, so the other stays null until its property is
- * assigned.
+ * entity it belongs to, and overrides EntityKeyBase's Load, ToDictionary and ToString. A key
+ * built from an entity takes its id.
  */
 using System;
 using System.Collections;
@@ -32,9 +31,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public QYJYQK_SDCKTSKKey(QYJYQK_SDCKTSKBase entity)
 		{
-			 // Only the entity reference is kept here; ToDictionary reads its id until one is set
-			 // through the id property.
 			 _entity = entity;
+			 if (entity != null) _id = entity.id;
 		}
 
 		/// <summary>

@@ -29,6 +29,7 @@ namespace CalvaNix.Entities {
 		}
 		public RDXXKey(RDXXBase entity) {
 			this.entity = entity;
+			if (entity != null) idValue = entity.id;
 		}
 		public RDXXKey(string _id) {
 			idValue = _id;

@@ -98,6 +98,7 @@ namespace CalvaNix.Tests.Entities {
 
             WM_TSSB_CK_FK refund = new WM_TSSB_CK_FK { id = "9" };
             Assert.Equal("9", new WM_TSSB_CK_FKKey(refund).ToDictionary()["id"]);
+            Assert.Equal("9", new DZ_LLJG_SCDJ { id = "9" }.EntityId.id);
 
             XX_FPCODEKey loaded = new XX_FPCODEKey();
             loaded.Load(new Hashtable { { "@FPCODE_ID", "x" } });
