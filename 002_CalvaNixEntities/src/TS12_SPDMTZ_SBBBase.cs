@@ -1441,6 +1441,8 @@ namespace CalvaNix.Entities
 			// Leaves _backup and _isInTxn as they are, so a later CancelEdit still reverts to the
 			// snapshot taken before AcceptChanges.
 			base.AcceptChanges();
+			// The accepted values, state included, are what GetOriginalEntity shows.
+			this._original = (TS12_SPDMTZ_SBBEntityData)this._current.Clone();
 		}
 
 		#endregion
@@ -1879,7 +1881,11 @@ namespace CalvaNix.Entities
 		/// <value>The original <see cref="CheckableRecord"/> object.</value>
 		public TS12_SPDMTZ_SBB GetOriginalEntity()
 		{
-			return (TS12_SPDMTZ_SBB)this.MemberwiseClone();
+			// The copy gets its own data object, cloned from the accepted values (the current ones
+			// before any AcceptChanges), so later edits of either record leave the other alone.
+			TS12_SPDMTZ_SBB original = (TS12_SPDMTZ_SBB)this.MemberwiseClone();
+			original._current = (TS12_SPDMTZ_SBBEntityData)(this._original ?? this._current).Clone();
+			return original;
 		}
 	}
 	#endregion

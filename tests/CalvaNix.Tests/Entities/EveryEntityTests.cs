@@ -123,6 +123,16 @@ namespace CalvaNix.Tests.Entities {
         }
 
         [Fact]
+        public void OriginalEntityKeepsTheAcceptedValues() {
+            TS12_SPDMTZ_SBB sbb = new TS12_SPDMTZ_SBB { id = "1", GoodsName = "a" };
+            sbb.AcceptChanges();
+            TS12_SPDMTZ_SBB sbbOriginal = sbb.GetOriginalEntity();
+            sbb.GoodsName = "b";
+            Assert.Equal("a", sbbOriginal.GoodsName);
+            Assert.Equal("a", sbb.GetOriginalEntity().GoodsName);
+        }
+
+        [Fact]
         public void CancelEditOutsideAnEditKeepsTheRow() {
             WM_TSSB_SB_CK ck = new WM_TSSB_SB_CK { id = "1", spmc = "a" };
             ((IEditableObject)ck).CancelEdit();
