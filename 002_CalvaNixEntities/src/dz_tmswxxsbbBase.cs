@@ -42,7 +42,7 @@ namespace CalvaNix.Entities
 		 /// Second snapshot taken by AcceptChanges, kept separate from _backupData, which the
 		 /// Originalid property reads and writes. It is null before the first AcceptChanges, so
 		 /// Originalid needs AcceptChanges to have run first, and writing Originalid never changes
-		 /// what CancelChanges restores.
+		 /// what CancelChanges restores. GetOriginalEntity shows these values.
 		 /// </summary>
 		 private dz_tmswxxsbbBase.dz_tmswxxsbbEntityData _OriginalCopy;
 
@@ -1318,10 +1318,12 @@ namespace CalvaNix.Entities
 		/// <returns>Returns a <see cref="CheckableEntity13"/> object.</returns>
 		public dz_tmswxxsbb GetOriginalEntity()
 		{
-			// MemberwiseClone is shallow, so the returned object shares this entity's live data
-			// object: it shows the current values, and later edits through either one show in
-			// both. The cast requires this to be a CheckableEntity13.
-			return (dz_tmswxxsbb)this.MemberwiseClone();
+			// MemberwiseClone is shallow, so the copy then gets its own data object, cloned from
+			// the values of the last AcceptChanges (the current ones before any): it shows those
+			// values, and later edits of either record leave the other alone.
+			dz_tmswxxsbb original = (dz_tmswxxsbb)this.MemberwiseClone();
+			original._entityData = (dz_tmswxxsbbBase.dz_tmswxxsbbEntityData)(this._OriginalCopy ?? this._entityData).Clone();
+			return original;
 		}
 		#endregion
 		

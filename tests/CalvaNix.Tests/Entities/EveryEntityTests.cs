@@ -130,6 +130,10 @@ namespace CalvaNix.Tests.Entities {
             sbb.GoodsName = "b";
             Assert.Equal("a", sbbOriginal.GoodsName);
             Assert.Equal("a", sbb.GetOriginalEntity().GoodsName);
+            dz_tmswxxsbb sbxx = new dz_tmswxxsbb { id = "1", hgqydm = "a" };
+            sbxx.AcceptChanges();
+            sbxx.hgqydm = "b";
+            Assert.Equal("a", sbxx.GetOriginalEntity().hgqydm);
         }
 
         [Fact]
