@@ -3,8 +3,8 @@
  * live in private data holders, not in the entity itself. Each property setter writes only to the
  * current holder. When the value really changes, it raises ColumnChanging before the write and
  * ColumnChanged after it. The original holder keeps a baseline that Originalid, CancelChanges and
- * GetOriginalEntity read, and the EntityState setter replaces that baseline with an empty holder
- * on every state change. Copying runs through the setters and a dictionary of copies already made;
+ * GetOriginalEntity read, and AcceptChanges makes that baseline a copy of the current values.
+ * Copying runs through the setters and a dictionary of copies already made;
  * equality tests the tracking key first, then all columns or the id alone, depending on which
  * Equals overload the call binds to.
  */
@@ -33,8 +33,7 @@ namespace CalvaNix.Entities
 
 			/// <summary>
 			/// Baseline values read by Originalid, CancelChanges and GetOriginalEntity. It starts
-			/// as an empty holder and is swapped for a new empty one on every EntityState change.
-			/// After CancelChanges on a Changed entity it is the very same object as _current.
+			/// as an empty holder and becomes a copy of the current values at each AcceptChanges.
 			/// </summary>
 			private WM_DZ_MSGJ_CKJYEntityData _original;
 			private WM_DZ_MSGJ_CKJYEntityData _backup;
@@ -400,8 +399,8 @@ namespace CalvaNix.Entities
 		[Browsable(false)]
         public virtual System.String Originalid
 		{
-			// Reads the baseline id. It is null on a new entity and null again after each
-			// EntityState change replaces the baseline holder.
+			// Reads the baseline id. It is null on a new entity until AcceptChanges copies the
+			// current values into the baseline holder.
 			get { return this._original.id; }
 			// Writes straight into the baseline holder with no events and no state change;
 			// CopyExtendedProperties uses it to carry the baseline id to a copy.
@@ -1833,8 +1832,8 @@ namespace CalvaNix.Entities
 			target.ReviewDate = this.ReviewDate;
 			target.PaymentDate = this.PaymentDate;
 			// State is assigned last. When it differs from the target's state, the target's
-			// EntityState setter swaps in a fresh baseline holder, runs the Deleted handling if
-			// needed, and may add the target to the tracking service.
+			// EntityState setter runs the Deleted handling if needed, and may add the target to
+			// the tracking service.
 			target.EntityState = this.EntityState;
 			}
 		
@@ -1954,16 +1953,16 @@ namespace CalvaNix.Entities
         /// </summary>
 		public override void CancelChanges()
 		{
-			// A reference test. After a Changed entity has been cancelled both fields point to one
-			// holder, so a second call returns at once.
+			// A reference test. The Changed branch below puts back a copy of the baseline, so the
+			// two fields point to one holder only if something else made them share it.
 			if (_original == this._current)
 				{ base.CancelChanges(); return; }
 			// For a New entity, each column is written back from the baseline through the setters,
 			// raising events for every column that differs; the state itself is not touched. For
 			// example, a new entity with Quantity 5 and an untouched baseline goes back to 0. For
-			// a Changed entity the baseline holder simply becomes the current one, with no events,
-			// and the entity then reports that holder's state. Unchanged and Deleted entities are
-			// left as they are.
+			// a Changed entity a copy of the baseline holder becomes the current one, with no
+			// events, and the entity then reports that holder's state. Unchanged and Deleted
+			// entities are left as they are.
 			if (this.EntityState == EntityState.New)
 			{
 				// Columns are restored one at a time, so a ColumnChanged handler may see a mix of
@@ -2008,7 +2007,7 @@ namespace CalvaNix.Entities
 				this.PaymentDate = this._original.fkrq;
 			}
 			else if (this.EntityState == EntityState.Changed)
-				this._current = this._original;
+				this._current = (WM_DZ_MSGJ_CKJYEntityData)this._original.Clone();
 			base.CancelChanges();
 		}
 		
@@ -2017,8 +2016,9 @@ namespace CalvaNix.Entities
         /// </summary>
 		public override void AcceptChanges()
 		{
-			// Only forwards to the base; no holder is touched in this method itself.
+			// After the base makes the state Unchanged, the accepted values become the baseline.
 			base.AcceptChanges();
+			this._original = (WM_DZ_MSGJ_CKJYEntityData)this._current.Clone();
 		}
 
         #region TrackChanges methods
@@ -2320,17 +2320,13 @@ namespace CalvaNix.Entities
 	        }
 	        set
 	        {
-	            // Assigning the state the entity already has does nothing, so no baseline is
-	            // discarded.
+	            // Assigning the state the entity already has does nothing.
 	            if (_current.EntityState != value)
 	            {
-		            // Any change of state throws away the baseline values. After Unchanged becomes
-		            // Changed, Originalid reads null and GetOriginalEntity builds from an empty
-		            // holder.
-		            _original = new WM_DZ_MSGJ_CKJYEntityData();
+		            // The baseline values are kept, so Originalid, CancelChanges and
+		            // GetOriginalEntity still read the accepted ones after Unchanged becomes Changed.
 		            _current.EntityState = value;
-		            // The new baseline holder is marked Changed for every target state except
-		            // Deleted.
+		            // The baseline holder is marked Changed for every target state except Deleted.
 		            _original.EntityState = EntityState.Changed;
 		            // Deleted marks the baseline Unchanged, then leaves the tracking service, then
 		            // leaves the parent collection, in that order.

@@ -134,6 +134,11 @@ namespace CalvaNix.Tests.Entities {
             sbxx.AcceptChanges();
             sbxx.hgqydm = "b";
             Assert.Equal("a", sbxx.GetOriginalEntity().hgqydm);
+            WM_DZ_MSGJ_CKJY ckjy = new WM_DZ_MSGJ_CKJY { id = "1", GoodsName = "a" };
+            ckjy.AcceptChanges();
+            ckjy.EntityState = EntityState.Changed;
+            Assert.Equal("1", ckjy.Originalid);
+            Assert.Equal("a", ckjy.GetOriginalEntity().GoodsName);
         }
 
         [Fact]
