@@ -15,10 +15,9 @@ namespace CalvaNix.Entities
 	public class WM_TSSB_JH_FKComparer : IComparer<WM_TSSB_JH_FK>
 	{
 		/// <summary>
-		/// Holds the column Compare switches on; the parameterless constructor leaves it at the
-		/// enum's default value.
+		/// Holds the column Compare switches on; the parameterless constructor leaves it at id.
 		/// </summary>
-		private WM_TSSB_JH_FKColumn columnToCompare;
+		private WM_TSSB_JH_FKColumn columnToCompare = WM_TSSB_JH_FKColumn.id;
 		
 		/// <summary>
 		/// Constructs a <see cref="WM_TSSB_JH_FKComparer"/> for comparing two instances of 

@@ -17,6 +17,10 @@ namespace CalvaNix.Tests.Entities {
             dz_zbtzsComparer byCode = new dz_zbtzsComparer(dz_zbtzsColumn.CustomsEnterpriseCode);
             Assert.True(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "2", HGQYDM = "A" }));
             Assert.False(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "1", HGQYDM = "B" }));
+
+            TList<WM_TSSB_JH_FK> fk = new TList<WM_TSSB_JH_FK> { new WM_TSSB_JH_FK { id = "2" }, new WM_TSSB_JH_FK { id = "1" } };
+            fk.Sort(new WM_TSSB_JH_FKComparer());
+            Assert.Equal(new[] { "1", "2" }, fk.Select(e => e.id).ToArray());
         }
 
         [Fact]
