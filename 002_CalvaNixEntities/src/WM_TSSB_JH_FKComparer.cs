@@ -1,7 +1,7 @@
 /*
  * Orders Record instances by one chosen column for sorting. Compare switches on the stored column.
- * Equals reduces to Compare returning zero, and GetHashCode hashes the column value fetched by the
- * column's name. The id column has its own case; any other goes by its value.
+ * Equals reduces to Compare returning zero, and GetHashCode hashes the same column value. The id
+ * column has its own case; any other goes by its value.
  */
 using System.Collections;
 using System.Collections.Generic;
@@ -57,9 +57,8 @@ namespace CalvaNix.Entities
 		/// <returns>An integer hash code value.</returns>
 		public int GetHashCode(WM_TSSB_JH_FK entity)
 		{
-			// Uses the enum member's name as the column name for GetColumn; if that returns null,
-			// calling GetHashCode on it throws.
-			return entity.GetColumn(WhichComparison.ToString()).GetHashCode();
+			// Hashes the value of the chosen column (0 for null), the value Compare goes by.
+			return ColumnComparison.Hash(entity, WhichComparison);
 		}
 
 		/// <summary>

@@ -21,6 +21,8 @@ namespace CalvaNix.Tests.Entities {
             TList<WM_TSSB_JH_FK> fk = new TList<WM_TSSB_JH_FK> { new WM_TSSB_JH_FK { id = "2" }, new WM_TSSB_JH_FK { id = "1" } };
             fk.Sort(new WM_TSSB_JH_FKComparer());
             Assert.Equal(new[] { "1", "2" }, fk.Select(e => e.id).ToArray());
+            WM_TSSB_JH_FKComparer byFkCode = new WM_TSSB_JH_FKComparer(WM_TSSB_JH_FKColumn.CertifyingRegionCode);
+            Assert.Equal(byFkCode.GetHashCode(new WM_TSSB_JH_FK { id = "1", hgqydm = "A" }), byFkCode.GetHashCode(new WM_TSSB_JH_FK { id = "2", hgqydm = "A" }));
         }
 
         [Fact]
