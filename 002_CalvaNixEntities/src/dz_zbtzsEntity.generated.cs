@@ -49,7 +49,7 @@ namespace CalvaNix.Entities
 			this.value = value;
 		}
 
-		public dz_zbtzsColumn Column { get { return field; } }
+		public dz_zbtzsColumn Column { get { return this.field; } }
 		public object Value { get { return value; } }
 	}
 	#region Row Comparer
@@ -122,8 +122,8 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public dz_zbtzsColumn WhichComparison
 		{
-			set { field = value; }
-			get { return field; }
+			set { this.field = value; }
+			get { return this.field; }
 		}
 	}
 	#endregion

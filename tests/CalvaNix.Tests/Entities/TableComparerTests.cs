@@ -17,6 +17,10 @@ namespace CalvaNix.Tests.Entities {
             dz_zbtzsComparer byCode = new dz_zbtzsComparer(dz_zbtzsColumn.CustomsEnterpriseCode);
             Assert.True(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "2", HGQYDM = "A" }));
             Assert.False(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "1", HGQYDM = "B" }));
+            byCode.WhichComparison = dz_zbtzsColumn.id;
+            Assert.Equal(dz_zbtzsColumn.id, byCode.WhichComparison);
+            Assert.False(byCode.Equals(new dz_zbtzs { id = "1", HGQYDM = "A" }, new dz_zbtzs { id = "2", HGQYDM = "A" }));
+            Assert.Equal(dz_zbtzsColumn.CustomsEnterpriseCode, new dz_zbtzsEventArgs(dz_zbtzsColumn.CustomsEnterpriseCode).Column);
 
             TList<WM_TSSB_JH_FK> fk = new TList<WM_TSSB_JH_FK> { new WM_TSSB_JH_FK { id = "2" }, new WM_TSSB_JH_FK { id = "1" } };
             fk.Sort(new WM_TSSB_JH_FKComparer());
