@@ -1486,10 +1486,9 @@ namespace CalvaNix.Entities
             // overloaded equality.
             if ((object) toObject == null ) return false;
         
-        	// Compares the id field of this entity's original snapshot with the other entity's
-        	// Originalid property, which is a different field of its original snapshot. Only after
-        	// these match are the column values compared.
-        	if (!Object.Equals(_originalDataWM_TSSB_YTS_JH.id, toObject.Originalid))
+        	// Compares the two entities' Originalid; only after these match are the column values
+        	// compared.
+        	if (!Object.Equals(this.Originalid, toObject.Originalid))
         	{
         		return false;
 			}

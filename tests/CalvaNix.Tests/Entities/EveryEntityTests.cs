@@ -120,6 +120,9 @@ namespace CalvaNix.Tests.Entities {
             list.Remove(second);
             Assert.Equal(new[] { "1" }, list.Select(e => e.id).ToArray());
             Assert.False(new WM_TSSB_SB_JH { id = "1" }.Equals(new WM_TSSB_SB_JH { id = "2" }));
+            WM_TSSB_YTS_JH jh = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" }, sameJh = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
+            jh.AcceptChanges(); sameJh.AcceptChanges();
+            Assert.True(jh.Equals((WM_TSSB_YTS_JHBase)sameJh));
         }
 
         [Fact]
