@@ -1,7 +1,8 @@
 /*
- * Adds a boolean selection property to the record type it inherits from InspectionRecordBase. The
- * Serializable attribute lets instances go through runtime serialization, and that also requires
- * the base class to be serializable.
+ * Adds a boolean selection property, which reads back the last value assigned (a new record reads
+ * as checked), to the record type it inherits from InspectionRecordBase. The Serializable
+ * attribute lets instances go through runtime serialization, and that also requires the base class
+ * to be serializable.
  */
 using System;
 using System.Security.Permissions;
@@ -17,7 +18,7 @@ namespace CalvaNix.Entities
 	[CLSCompliant(true)]
 	public class WM_DZ_DLJKHWZM : WM_DZ_DLJKHWZMBase
 	{
-		bool isChecked;
+		bool isChecked = true;
 
 		#region Constructors
 
@@ -30,8 +31,8 @@ namespace CalvaNix.Entities
 
 		public bool IsChecked
 		{
-			get { return true; }
-			set { }
+			get { return isChecked; }
+			set { isChecked = value; }
 		}
 	}
 }

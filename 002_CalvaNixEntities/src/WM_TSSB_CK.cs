@@ -1,6 +1,6 @@
 /*
- * Extends the WM_TSSB_CKBase row type with an IsChecked flag that always reads as true, whatever
- * value is assigned to it.
+ * Extends the WM_TSSB_CKBase row type with an IsChecked flag that reads back the last value
+ * assigned; a new record reads as checked.
  */
 using System;
 
@@ -28,10 +28,11 @@ namespace CalvaNix.Entities
 		{
 			get
 			{
-                return true;
+                return _IsChecked;
 			}
 			set
 			{
+				_IsChecked = value;
 			}
 		}
  

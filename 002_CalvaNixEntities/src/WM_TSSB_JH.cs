@@ -1,8 +1,8 @@
 /*
- * Defines a record whose IsChecked always reads true, a key that holds one string id and
- * round-trips it through a dictionary under the name "id", and event data that pairs a column with
- * an optional value. The key's Load fills a null id with a fresh GUID, and ToDictionary writes the
- * id back, so a load followed by a conversion always yields a non-null id.
+ * Defines a record whose IsChecked reads back the last value assigned, a key that holds one
+ * string id and round-trips it through a dictionary under the name "id", and event data that pairs
+ * a column with an optional value. The key's Load fills a null id with a fresh GUID, and
+ * ToDictionary writes the id back, so a load followed by a conversion always yields a non-null id.
  */
 #region
 
@@ -25,14 +25,15 @@ namespace CalvaNix.Entities
 		
 		#region Custom Properties
 		
+			private bool _isChecked = true;
+
 			/// <summary>
-			/// Reads always return true and assigned values are discarded, so a record can never be
-			/// reported as unchecked.
+			/// Reads back the last value assigned; a new record reads as checked.
 			/// </summary>
 			public  bool IsChecked
 			{
-				get { return true; }
-				set {  }
+				get { return _isChecked; }
+				set { _isChecked = value; }
 			}
 		
 		#endregion

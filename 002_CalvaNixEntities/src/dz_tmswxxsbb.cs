@@ -1,6 +1,6 @@
 /*
- * Extends the dz_tmswxxsbbBase record with an IsChecked flag whose value is fixed at true for
- * every instance.
+ * Extends the dz_tmswxxsbbBase record with an IsChecked flag that reads back the last value
+ * assigned; a new record reads as checked.
  */
 #region Using directives
 
@@ -22,7 +22,7 @@ namespace CalvaNix.Entities
 	[CLSCompliant(true)]
 	public class dz_tmswxxsbb : dz_tmswxxsbbBase 
 	{
-		private bool isChecked;
+		private bool isChecked = true;
   	
 		#region Constructors
 
@@ -37,10 +37,8 @@ namespace CalvaNix.Entities
         /// <value>The isChecked</value>
         public bool IsChecked
         {
-            // Always returns true, whatever was assigned before.
-            get { return true; }
-            // Discards the assigned value, so setting false has no effect on a later read.
-            set { }
+            get { return isChecked; }
+            set { isChecked = value; }
         }
 		#endregion
 

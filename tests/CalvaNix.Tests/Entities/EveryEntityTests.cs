@@ -10,8 +10,8 @@ using Xunit;
 
 namespace CalvaNix.Tests.Entities {
     // On every table's entity: an edit raises PropertyChanged and ColumnChanged and is
-    // cancelled back, a clone is independent, the key carries the id and compares by value, and
-    // the table's comparer sorts a TList by a text column.
+    // cancelled back, IsChecked keeps false, a clone is independent, the key carries the id and
+    // compares by value, and the table's comparer sorts a TList by a text column.
     public class EveryEntityTests {
         public static IEnumerable<object[]> Entities() {
             return typeof(EntityBase).Assembly.GetTypes()
@@ -74,6 +74,8 @@ namespace CalvaNix.Tests.Entities {
             entity.CancelChanges();
             if ((string)text.GetValue(entity) != "a") faults.Add("cancel keeps " + text.GetValue(entity));
             if (entity.EntityState != EntityState.Unchanged) faults.Add("cancel state " + entity.EntityState);
+            PropertyInfo check = type.GetProperties().FirstOrDefault(p => p.Name == "IsChecked" && p.CanWrite);
+            if (check != null) { check.SetValue(entity, false); if ((bool)check.GetValue(entity)) faults.Add("IsChecked keeps true"); }
 
             try {
                 object before = text.GetValue(entity);
