@@ -410,7 +410,7 @@ namespace CalvaNix.Entities
 				// both.
 				this.OnPropertyChanging("DeclarationDate");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.TaxableDeclareDate, value);				
-				this._rowData.ysbrq = value;
+				this._rowData.ysbrq = value; SetModifiedState();
 				this.OnPropertyChanged("DeclarationDate");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.TaxableDeclareDate, value);
 				
@@ -437,7 +437,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("SubmissionDate");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.CollectionDeclareDate, value);				
-				this._rowData.zssbrq = value;
+				this._rowData.zssbrq = value; SetModifiedState();
 				this.OnPropertyChanged("SubmissionDate");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.CollectionDeclareDate, value);
 				
@@ -464,7 +464,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("TaxpayerId");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.TaxpayerId, value);				
-				this._rowData.nsrsbh = value;
+				this._rowData.nsrsbh = value; SetModifiedState();
 				this.OnPropertyChanged("TaxpayerId");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.TaxpayerId, value);
 				
@@ -491,7 +491,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("EnterpriseCode");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.CustomsEnterpriseCode, value);				
-				this._rowData.hgqydm = value;
+				this._rowData.hgqydm = value; SetModifiedState();
 				this.OnPropertyChanged("EnterpriseCode");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.CustomsEnterpriseCode, value);
 				
@@ -523,7 +523,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("EnterpriseName");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.EnterpriseName, value);				
-				this._rowData.qymc = value;
+				this._rowData.qymc = value; SetModifiedState();
 				this.OnPropertyChanged("EnterpriseName");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.EnterpriseName, value);
 				
@@ -553,7 +553,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("DeclarationPeriod");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.DeclarePeriod, value);				
-				this._rowData.sbny = value;
+				this._rowData.sbny = value; SetModifiedState();
 				this.OnPropertyChanged("DeclarationPeriod");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.DeclarePeriod, value);
 				
@@ -583,7 +583,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("BatchNumber");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.BatchNo, value);				
-				this._rowData.pc = value;
+				this._rowData.pc = value; SetModifiedState();
 				this.OnPropertyChanged("BatchNumber");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.BatchNo, value);
 				
@@ -610,7 +610,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("DeclarationSerialNumber");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.DeclareSerial, value);				
-				this._rowData.sbxh = value;
+				this._rowData.sbxh = value; SetModifiedState();
 				this.OnPropertyChanged("DeclarationSerialNumber");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.DeclareSerial, value);
 				
@@ -637,7 +637,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("FilingAgencyCode");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.TaxOfficeCode, value);				
-				this._rowData.tsjgdm = value;
+				this._rowData.tsjgdm = value; SetModifiedState();
 				this.OnPropertyChanged("FilingAgencyCode");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.TaxOfficeCode, value);
 				
@@ -664,7 +664,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("CertificateType");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ReceiptType, value);				
-				this._rowData.dzzl = value;
+				this._rowData.dzzl = value; SetModifiedState();
 				this.OnPropertyChanged("CertificateType");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ReceiptType, value);
 				
@@ -691,7 +691,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("CertificateName");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ReceiptName, value);				
-				this._rowData.dzmc = value;
+				this._rowData.dzmc = value; SetModifiedState();
 				this.OnPropertyChanged("CertificateName");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ReceiptName, value);
 				
@@ -718,7 +718,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("CertificateNumber");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ReceiptNo, value);				
-				this._rowData.dzhm = value;
+				this._rowData.dzhm = value; SetModifiedState();
 				this.OnPropertyChanged("CertificateNumber");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ReceiptNo, value);
 				
@@ -747,7 +747,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("CertificateDate");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ReceiptDate, value);				
-				this._rowData.dzrq = value;
+				this._rowData.dzrq = value; SetModifiedState();
 				this.OnPropertyChanged("CertificateDate");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ReceiptDate, value);
 				
@@ -774,7 +774,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("ConfirmRemark");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ConfirmRemark, value);				
-				this._rowData.qrbz = value;
+				this._rowData.qrbz = value; SetModifiedState();
 				this.OnPropertyChanged("ConfirmRemark");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ConfirmRemark, value);
 				
@@ -801,7 +801,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("ConfirmResult");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ConfirmAgency, value);				
-				this._rowData.qrjg = value;
+				this._rowData.qrjg = value; SetModifiedState();
 				this.OnPropertyChanged("ConfirmResult");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ConfirmAgency, value);
 				
@@ -828,7 +828,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("Remark");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.Remark, value);				
-				this._rowData.bz = value;
+				this._rowData.bz = value; SetModifiedState();
 				this.OnPropertyChanged("Remark");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.Remark, value);
 				
@@ -857,7 +857,7 @@ namespace CalvaNix.Entities
 				// The column member that ColumnChanging and ColumnChanged carry for this string
 				// property is ExtraDate1, not a name matching the property.
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ExtraDate1, value);				
-				this._rowData.blzd1 = value;
+				this._rowData.blzd1 = value; SetModifiedState();
 				this.OnPropertyChanged("ReservedText1");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ExtraDate1, value);
 				
@@ -884,7 +884,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("ReservedText2");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ExtraText2, value);				
-				this._rowData.blzd2 = value;
+				this._rowData.blzd2 = value; SetModifiedState();
 				this.OnPropertyChanged("ReservedText2");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ExtraText2, value);
 				
@@ -913,7 +913,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("ReservedNumber1");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ExtraAmount3, value);				
-				this._rowData.blzd3 = value;
+				this._rowData.blzd3 = value; SetModifiedState();
 				this.OnPropertyChanged("ReservedNumber1");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ExtraAmount3, value);
 				
@@ -940,7 +940,7 @@ namespace CalvaNix.Entities
 			
 				this.OnPropertyChanging("ReservedNumber2");
 				this.OnColumnChanging(DZ_CKQYXXCXSQBColumn.ExtraAmount4, value);				
-				this._rowData.blzd4 = value;
+				this._rowData.blzd4 = value; SetModifiedState();
 				this.OnPropertyChanged("ReservedNumber2");
 				this.OnColumnChanged(DZ_CKQYXXCXSQBColumn.ExtraAmount4, value);
 				

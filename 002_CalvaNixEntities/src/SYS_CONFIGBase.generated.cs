@@ -724,7 +724,7 @@ namespace CalvaNix.Entities
 				{
 					CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent e = new CalvaNix.Entities.SYS_CONFIG._SYS_CONFIGChangeEvent(this._entityData.EntityState, SYS_CONFIGColumn.sys_backup_path, this._entityData.sys_backup_path, value);
 					OnColumnChanging(SYS_CONFIGColumn.sys_backup_path);
-					this._entityData.sys_backup_path = value;
+					this._entityData.sys_backup_path = value; SetModifiedState();
 					OnColumnChanged(SYS_CONFIGColumn.sys_backup_path);
 					OnColumnChanged(SYS_CONFIGColumn.sys_backup_path, e); 
 				}

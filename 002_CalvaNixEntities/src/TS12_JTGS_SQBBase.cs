@@ -418,7 +418,7 @@ namespace CalvaNix.Entities
 					if (this._current.ysbrq != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.ysbrq);
-						this._current.ysbrq = value;
+						this._current.ysbrq = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.ysbrq);
 					}
 									}
@@ -454,7 +454,7 @@ namespace CalvaNix.Entities
 					if (this._current.zssbrq != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.zssbrq);
-						this._current.zssbrq = value;
+						this._current.zssbrq = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.zssbrq);
 					}
 									}
@@ -492,7 +492,7 @@ namespace CalvaNix.Entities
 					if (this._current.HGQYDM != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.HGQYDM);
-						this._current.HGQYDM = value;
+						this._current.HGQYDM = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.HGQYDM);
 					}
 									}
@@ -526,7 +526,7 @@ namespace CalvaNix.Entities
 					if (this._current.NSRMC != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.NSRMC);
-						this._current.NSRMC = value;
+						this._current.NSRMC = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.NSRMC);
 					}
 									}
@@ -561,7 +561,7 @@ namespace CalvaNix.Entities
 					if (this._current.SBNY != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.SBNY);
-						this._current.SBNY = value;
+						this._current.SBNY = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.SBNY);
 					}
 									}
@@ -595,7 +595,7 @@ namespace CalvaNix.Entities
 					if (this._current.PC != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.PC);
-						this._current.PC = value;
+						this._current.PC = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.PC);
 					}
 									}
@@ -629,7 +629,7 @@ namespace CalvaNix.Entities
 					if (this._current.SBXH != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.SBXH);
-						this._current.SBXH = value;
+						this._current.SBXH = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.SBXH);
 					}
 									}
@@ -664,7 +664,7 @@ namespace CalvaNix.Entities
 					if (this._current.NSRSBH != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.NSRSBH);
-						this._current.NSRSBH = value;
+						this._current.NSRSBH = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.NSRSBH);
 					}
 									}
@@ -698,7 +698,7 @@ namespace CalvaNix.Entities
 					if (this._current.TSJGDM != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.TSJGDM);
-						this._current.TSJGDM = value;
+						this._current.TSJGDM = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.TSJGDM);
 					}
 									}
@@ -735,7 +735,7 @@ namespace CalvaNix.Entities
 					if (this._current.JBRQ != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.JBRQ);
-						this._current.JBRQ = value;
+						this._current.JBRQ = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.JBRQ);
 					}
 									}
@@ -769,7 +769,7 @@ namespace CalvaNix.Entities
 					if (this._current.JBR != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.JBR);
-						this._current.JBR = value;
+						this._current.JBR = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.JBR);
 					}
 									}
@@ -804,7 +804,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_HGQYDM != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_HGQYDM);
-						this._current.LSQY_HGQYDM = value;
+						this._current.LSQY_HGQYDM = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_HGQYDM);
 					}
 									}
@@ -838,7 +838,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_NSRSBH != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_NSRSBH);
-						this._current.LSQY_NSRSBH = value;
+						this._current.LSQY_NSRSBH = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_NSRSBH);
 					}
 									}
@@ -873,7 +873,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_NSRMC != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_NSRMC);
-						this._current.LSQY_NSRMC = value;
+						this._current.LSQY_NSRMC = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_NSRMC);
 					}
 									}
@@ -907,7 +907,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_SZD != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_SZD);
-						this._current.LSQY_SZD = value;
+						this._current.LSQY_SZD = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_SZD);
 					}
 									}
@@ -941,7 +941,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_FRDB != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_FRDB);
-						this._current.LSQY_FRDB = value;
+						this._current.LSQY_FRDB = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_FRDB);
 					}
 									}
@@ -975,7 +975,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_JTGSDW != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_JTGSDW);
-						this._current.LSQY_JTGSDW = value;
+						this._current.LSQY_JTGSDW = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_JTGSDW);
 					}
 									}
@@ -1012,7 +1012,7 @@ namespace CalvaNix.Entities
 					if (this._current.LSQY_JTGSCGBL != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.LSQY_JTGSCGBL);
-						this._current.LSQY_JTGSCGBL = value;
+						this._current.LSQY_JTGSCGBL = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.LSQY_JTGSCGBL);
 					}
 									}
@@ -1046,7 +1046,7 @@ namespace CalvaNix.Entities
 					if (this._current.BZ != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.BZ);
-						this._current.BZ = value;
+						this._current.BZ = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.BZ);
 					}
 									}
@@ -1080,7 +1080,7 @@ namespace CalvaNix.Entities
 					if (this._current.BLZD1 != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.BLZD1);
-						this._current.BLZD1 = value;
+						this._current.BLZD1 = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.BLZD1);
 					}
 									}
@@ -1114,7 +1114,7 @@ namespace CalvaNix.Entities
 					if (this._current.BLZD2 != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.BLZD2);
-						this._current.BLZD2 = value;
+						this._current.BLZD2 = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.BLZD2);
 					}
 									}
@@ -1149,7 +1149,7 @@ namespace CalvaNix.Entities
 					if (this._current.BLZD3 != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.BLZD3);
-						this._current.BLZD3 = value;
+						this._current.BLZD3 = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.BLZD3);
 					}
 									}
@@ -1184,7 +1184,7 @@ namespace CalvaNix.Entities
 					if (this._current.BLZD4 != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.BLZD4);
-						this._current.BLZD4 = value;
+						this._current.BLZD4 = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.BLZD4);
 					}
 									}
@@ -1219,7 +1219,7 @@ namespace CalvaNix.Entities
 					if (this._current.lsqy_jtgsdwmc != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.lsqy_jtgsdwmc);
-						this._current.lsqy_jtgsdwmc = value;
+						this._current.lsqy_jtgsdwmc = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.lsqy_jtgsdwmc);
 					}
 									}
@@ -1253,7 +1253,7 @@ namespace CalvaNix.Entities
 					if (this._current.SHXYDM != value)
 					{
 						OnColumnChanging(TS12_JTGS_SQBColumn.SHXYDM);
-						this._current.SHXYDM = value;
+						this._current.SHXYDM = value; SetModifiedState();
 						OnColumnChanged(TS12_JTGS_SQBColumn.SHXYDM);
 					}
 									}

@@ -643,7 +643,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("DueDeclarationDate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.ysbrq);
-					this._current.ysbrq = value;
+					this._current.ysbrq = value; SetModifiedState();
 					this.OnPropertyChanged("DueDeclarationDate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.ysbrq);
 				}
@@ -667,7 +667,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("CollectionDeclarationDate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.zssbrq);
-					this._current.zssbrq = value;
+					this._current.zssbrq = value; SetModifiedState();
 					this.OnPropertyChanged("CollectionDeclarationDate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.zssbrq);
 				}
@@ -695,7 +695,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("TaxpayerIdNo");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.NSRSBH);
-					this._current.NSRSBH = value;
+					this._current.NSRSBH = value; SetModifiedState();
 					this.OnPropertyChanged("TaxpayerIdNo");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.NSRSBH);
 				}
@@ -724,7 +724,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("TaxpayerName");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.nsrmc);
-					this._current.nsrmc = value;
+					this._current.nsrmc = value; SetModifiedState();
 					this.OnPropertyChanged("TaxpayerName");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.nsrmc);
 				}
@@ -748,7 +748,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("CustomsEnterpriseCode");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.hgqydm);
-					this._current.hgqydm = value;
+					this._current.hgqydm = value; SetModifiedState();
 					this.OnPropertyChanged("CustomsEnterpriseCode");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.hgqydm);
 				}
@@ -772,7 +772,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("TaxAuthorityCode");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.tsjgdm);
-					this._current.tsjgdm = value;
+					this._current.tsjgdm = value; SetModifiedState();
 					this.OnPropertyChanged("TaxAuthorityCode");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.tsjgdm);
 				}
@@ -796,7 +796,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("DeclarationYearMonth");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.sbny);
-					this._current.sbny = value;
+					this._current.sbny = value; SetModifiedState();
 					this.OnPropertyChanged("DeclarationYearMonth");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.sbny);
 				}
@@ -820,7 +820,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("TaxYear");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.ssnd);
-					this._current.ssnd = value;
+					this._current.ssnd = value; SetModifiedState();
 					this.OnPropertyChanged("TaxYear");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.ssnd);
 				}
@@ -848,7 +848,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("BatchNo");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.pc);
-					this._current.pc = value;
+					this._current.pc = value; SetModifiedState();
 					this.OnPropertyChanged("BatchNo");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.pc);
 				}
@@ -872,7 +872,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("DeclarationSerialNo");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.sbxh);
-					this._current.sbxh = value;
+					this._current.sbxh = value; SetModifiedState();
 					this.OnPropertyChanged("DeclarationSerialNo");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.sbxh);
 				}
@@ -898,7 +898,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ApplicationDate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.sqrq);
-					this._current.sqrq = value;
+					this._current.sqrq = value; SetModifiedState();
 					this.OnPropertyChanged("ApplicationDate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.sqrq);
 				}
@@ -922,7 +922,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReportNo");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.bgdh);
-					this._current.bgdh = value;
+					this._current.bgdh = value; SetModifiedState();
 					this.OnPropertyChanged("ReportNo");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.bgdh);
 				}
@@ -946,7 +946,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ExportDate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.ckrq);
-					this._current.ckrq = value;
+					this._current.ckrq = value; SetModifiedState();
 					this.OnPropertyChanged("ExportDate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.ckrq);
 				}
@@ -970,7 +970,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReportDeclarationDate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.bgd_sbrq);
-					this._current.bgd_sbrq = value;
+					this._current.bgd_sbrq = value; SetModifiedState();
 					this.OnPropertyChanged("ReportDeclarationDate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.bgd_sbrq);
 				}
@@ -998,7 +998,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReportGoodsCode");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.spdm_bgd);
-					this._current.spdm_bgd = value;
+					this._current.spdm_bgd = value; SetModifiedState();
 					this.OnPropertyChanged("ReportGoodsCode");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.spdm_bgd);
 				}
@@ -1022,7 +1022,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReportGoodsName");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.spmc_bgd);
-					this._current.spmc_bgd = value;
+					this._current.spmc_bgd = value; SetModifiedState();
 					this.OnPropertyChanged("ReportGoodsName");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.spmc_bgd);
 				}
@@ -1048,7 +1048,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReportTaxRate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.tsl_bgd);
-					this._current.tsl_bgd = value;
+					this._current.tsl_bgd = value; SetModifiedState();
 					this.OnPropertyChanged("ReportTaxRate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.tsl_bgd);
 				}
@@ -1072,7 +1072,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("GoodsCode");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.spdm);
-					this._current.spdm = value;
+					this._current.spdm = value; SetModifiedState();
 					this.OnPropertyChanged("GoodsCode");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.spdm);
 				}
@@ -1096,7 +1096,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("GoodsName");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.spmc);
-					this._current.spmc = value;
+					this._current.spmc = value; SetModifiedState();
 					this.OnPropertyChanged("GoodsName");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.spmc);
 				}
@@ -1120,7 +1120,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("TaxRate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.tsl);
-					this._current.tsl = value;
+					this._current.tsl = value; SetModifiedState();
 					this.OnPropertyChanged("TaxRate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.tsl);
 				}
@@ -1144,7 +1144,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("CollectionQuantity");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.zssl);
-					this._current.zssl = value;
+					this._current.zssl = value; SetModifiedState();
 					this.OnPropertyChanged("CollectionQuantity");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.zssl);
 				}
@@ -1172,7 +1172,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReportCollectionQuantity");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.ZSSL_BGD);
-					this._current.ZSSL_BGD = value;
+					this._current.ZSSL_BGD = value; SetModifiedState();
 					this.OnPropertyChanged("ReportCollectionQuantity");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.ZSSL_BGD);
 				}
@@ -1196,7 +1196,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("BusinessCertificate");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.YWZJ);
-					this._current.YWZJ = value;
+					this._current.YWZJ = value; SetModifiedState();
 					this.OnPropertyChanged("BusinessCertificate");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.YWZJ);
 				}
@@ -1224,7 +1224,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("Remark");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.bz);
-					this._current.bz = value;
+					this._current.bz = value; SetModifiedState();
 					this.OnPropertyChanged("Remark");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.bz);
 				}
@@ -1248,7 +1248,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReservedField1");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.blzd1);
-					this._current.blzd1 = value;
+					this._current.blzd1 = value; SetModifiedState();
 					this.OnPropertyChanged("ReservedField1");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.blzd1);
 				}
@@ -1272,7 +1272,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReservedField2");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.blzd2);
-					this._current.blzd2 = value;
+					this._current.blzd2 = value; SetModifiedState();
 					this.OnPropertyChanged("ReservedField2");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.blzd2);
 				}
@@ -1300,7 +1300,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReservedAmount3");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.blzd3);
-					this._current.blzd3 = value;
+					this._current.blzd3 = value; SetModifiedState();
 					this.OnPropertyChanged("ReservedAmount3");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.blzd3);
 				}
@@ -1324,7 +1324,7 @@ namespace CalvaNix.Entities
 				{
 					this.OnPropertyChanging("ReservedAmount4");
 					this.OnColumnChanging(TS12_SPDMTZ_SBBColumn.blzd4);
-					this._current.blzd4 = value;
+					this._current.blzd4 = value; SetModifiedState();
 					this.OnPropertyChanged("ReservedAmount4");
 					this.OnColumnChanged(TS12_SPDMTZ_SBBColumn.blzd4);
 				}

@@ -383,8 +383,8 @@ namespace CalvaNix.Entities
 					// _current.id as it was and ColumnChanged never fires.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.id, this._current.id);
 					this._current.id = value; SetModifiedState();
-					// Neither this setter nor the routers it calls change EntityState, and an
-					// EntityTrackingKey already cached from the old id stays as it was.
+					// SetModifiedState marks the entity Changed; an EntityTrackingKey already cached
+					// from the old id stays as it was.
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.id,this._original.id);
 				}
 			}
@@ -640,7 +640,7 @@ namespace CalvaNix.Entities
 					// A new entity reads DateTime.MinValue here until a date is set, and Required
 					// cannot reject that value because a DateTime is never null.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.ysbrq, this._current.ysbrq);
-					this._current.ysbrq = value;
+					this._current.ysbrq = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.ysbrq,this._original.ysbrq);
 				}
 			}
@@ -674,7 +674,7 @@ namespace CalvaNix.Entities
 					// No order between DueDeclarationDate and CollectionDeclarationDate is
 					// checked; each setter looks only at its own field.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.zssbrq, this._current.zssbrq);
-					this._current.zssbrq = value;
+					this._current.zssbrq = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.zssbrq,this._original.zssbrq);
 				}
 			}
@@ -708,7 +708,7 @@ namespace CalvaNix.Entities
 					// Codes compare case-sensitively, so re-entering a code in different letter
 					// case raises both events and replaces the stored text.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.hgqydm, this._current.hgqydm);
-					this._current.hgqydm = value;
+					this._current.hgqydm = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.hgqydm,this._original.hgqydm);
 				}
 			}
@@ -740,7 +740,7 @@ namespace CalvaNix.Entities
 				if (this._current.tsjgdm != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.tsjgdm, this._current.tsjgdm);
-					this._current.tsjgdm = value;
+					this._current.tsjgdm = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.tsjgdm,this._original.tsjgdm);
 				}
 			}
@@ -772,7 +772,7 @@ namespace CalvaNix.Entities
 				if (this._current.zsjgmc != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.zsjgmc, this._current.zsjgmc);
-					this._current.zsjgmc = value;
+					this._current.zsjgmc = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.zsjgmc,this._original.zsjgmc);
 				}
 			}
@@ -806,7 +806,7 @@ namespace CalvaNix.Entities
 					// Stored as a plain string. No year-month parsing happens here, so any text is
 					// accepted, including text longer than the declared length of 6.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.sbny, this._current.sbny);
-					this._current.sbny = value;
+					this._current.sbny = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.sbny,this._original.sbny);
 				}
 			}
@@ -840,7 +840,7 @@ namespace CalvaNix.Entities
 					// The declared length of 2 is metadata; a three-character batch value is
 					// stored unchanged.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.pc, this._current.pc);
-					this._current.pc = value;
+					this._current.pc = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.pc,this._original.pc);
 				}
 			}
@@ -872,7 +872,7 @@ namespace CalvaNix.Entities
 				if (this._current.sbxh != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.sbxh, this._current.sbxh);
-					this._current.sbxh = value;
+					this._current.sbxh = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.sbxh,this._original.sbxh);
 				}
 			}
@@ -907,7 +907,7 @@ namespace CalvaNix.Entities
 				if (this._current.wt_qydm != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.wt_qydm, this._current.wt_qydm);
-					this._current.wt_qydm = value;
+					this._current.wt_qydm = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.wt_qydm,this._original.wt_qydm);
 				}
 			}
@@ -939,7 +939,7 @@ namespace CalvaNix.Entities
 				if (this._current.wt_qymc != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.wt_qymc, this._current.wt_qymc);
-					this._current.wt_qymc = value;
+					this._current.wt_qymc = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.wt_qymc,this._original.wt_qymc);
 				}
 			}
@@ -971,7 +971,7 @@ namespace CalvaNix.Entities
 				if (this._current.wt_swdjh != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.wt_swdjh, this._current.wt_swdjh);
-					this._current.wt_swdjh = value;
+					this._current.wt_swdjh = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.wt_swdjh,this._original.wt_swdjh);
 				}
 			}
@@ -1003,7 +1003,7 @@ namespace CalvaNix.Entities
 				if (this._current.wt_zsjgmc != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.wt_zsjgmc, this._current.wt_zsjgmc);
-					this._current.wt_zsjgmc = value;
+					this._current.wt_zsjgmc = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.wt_zsjgmc,this._original.wt_zsjgmc);
 				}
 			}
@@ -1035,7 +1035,7 @@ namespace CalvaNix.Entities
 				if (this._current.spdm != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.spdm, this._current.spdm);
-					this._current.spdm = value;
+					this._current.spdm = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.spdm,this._original.spdm);
 				}
 			}
@@ -1067,7 +1067,7 @@ namespace CalvaNix.Entities
 				if (this._current.spmc != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.spmc, this._current.spmc);
-					this._current.spmc = value;
+					this._current.spmc = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.spmc,this._original.spmc);
 				}
 			}
@@ -1099,7 +1099,7 @@ namespace CalvaNix.Entities
 				if (this._current.jldw_mc != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.jldw_mc, this._current.jldw_mc);
-					this._current.jldw_mc = value;
+					this._current.jldw_mc = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.jldw_mc,this._original.jldw_mc);
 				}
 			}
@@ -1131,7 +1131,7 @@ namespace CalvaNix.Entities
 				if (this._current.jldw != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.jldw, this._current.jldw);
-					this._current.jldw = value;
+					this._current.jldw = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.jldw,this._original.jldw);
 				}
 			}
@@ -1163,7 +1163,7 @@ namespace CalvaNix.Entities
 				if (this._current.ph != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.ph, this._current.ph);
-					this._current.ph = value;
+					this._current.ph = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.ph,this._original.ph);
 				}
 			}
@@ -1197,7 +1197,7 @@ namespace CalvaNix.Entities
 				if (this._current.sl != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.sl, this._current.sl);
-					this._current.sl = value;
+					this._current.sl = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.sl,this._original.sl);
 				}
 			}
@@ -1231,7 +1231,7 @@ namespace CalvaNix.Entities
 				if (this._current.je_dj != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.je_dj, this._current.je_dj);
-					this._current.je_dj = value;
+					this._current.je_dj = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.je_dj,this._original.je_dj);
 				}
 			}
@@ -1263,7 +1263,7 @@ namespace CalvaNix.Entities
 				if (this._current.je_zj != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.je_zj, this._current.je_zj);
-					this._current.je_zj = value;
+					this._current.je_zj = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.je_zj,this._original.je_zj);
 				}
 			}
@@ -1295,7 +1295,7 @@ namespace CalvaNix.Entities
 				if (this._current.jnckjy_sljh != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.jnckjy_sljh, this._current.jnckjy_sljh);
-					this._current.jnckjy_sljh = value;
+					this._current.jnckjy_sljh = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.jnckjy_sljh,this._original.jnckjy_sljh);
 				}
 			}
@@ -1327,7 +1327,7 @@ namespace CalvaNix.Entities
 				if (this._current.jnygjjy_sl != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.jnygjjy_sl, this._current.jnygjjy_sl);
-					this._current.jnygjjy_sl = value;
+					this._current.jnygjjy_sl = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.jnygjjy_sl,this._original.jnygjjy_sl);
 				}
 			}
@@ -1361,7 +1361,7 @@ namespace CalvaNix.Entities
 					// A null remark and an empty one are different values here, so replacing null
 					// with "" raises both events.
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.bz, this._current.bz);
-					this._current.bz = value;
+					this._current.bz = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.bz,this._original.bz);
 				}
 			}
@@ -1393,7 +1393,7 @@ namespace CalvaNix.Entities
 				if (this._current.blzd1 != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.blzd1, this._current.blzd1);
-					this._current.blzd1 = value;
+					this._current.blzd1 = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.blzd1,this._original.blzd1);
 				}
 			}
@@ -1425,7 +1425,7 @@ namespace CalvaNix.Entities
 				if (this._current.blzd2 != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.blzd2, this._current.blzd2);
-					this._current.blzd2 = value;
+					this._current.blzd2 = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.blzd2,this._original.blzd2);
 				}
 			}
@@ -1459,7 +1459,7 @@ namespace CalvaNix.Entities
 				if (this._current.blzd3 != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.blzd3, this._current.blzd3);
-					this._current.blzd3 = value;
+					this._current.blzd3 = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.blzd3,this._original.blzd3);
 				}
 			}
@@ -1491,7 +1491,7 @@ namespace CalvaNix.Entities
 				if (this._current.blzd4 != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.blzd4, this._current.blzd4);
-					this._current.blzd4 = value;
+					this._current.blzd4 = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.blzd4,this._original.blzd4);
 				}
 			}
@@ -1523,7 +1523,7 @@ namespace CalvaNix.Entities
 				if (this._current.fk_hzb_id != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.fk_hzb_id, this._current.fk_hzb_id);
-					this._current.fk_hzb_id = value;
+					this._current.fk_hzb_id = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.fk_hzb_id,this._original.fk_hzb_id);
 				}
 			}
@@ -1555,7 +1555,7 @@ namespace CalvaNix.Entities
 				if (this._current.sb_hzb_id != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.sb_hzb_id, this._current.sb_hzb_id);
-					this._current.sb_hzb_id = value;
+					this._current.sb_hzb_id = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.sb_hzb_id,this._original.sb_hzb_id);
 				}
 			}
@@ -1589,7 +1589,7 @@ namespace CalvaNix.Entities
 				if (this._current.shrq != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.shrq, this._current.shrq);
-					this._current.shrq = value;
+					this._current.shrq = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.shrq,this._original.shrq);
 				}
 			}
@@ -1621,7 +1621,7 @@ namespace CalvaNix.Entities
 				if (this._current.fkrq != value)
 				{
 					this.OnColumnChanging(WM_DZ_MSGJ_CKJYColumn.fkrq, this._current.fkrq);
-					this._current.fkrq = value;
+					this._current.fkrq = value; SetModifiedState();
 					this.OnColumnChanged(WM_DZ_MSGJ_CKJYColumn.fkrq,this._original.fkrq);
 				}
 			}

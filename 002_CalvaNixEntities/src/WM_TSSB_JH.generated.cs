@@ -557,8 +557,8 @@ namespace CalvaNix.Entities
 				OnColumnChanging(WM_TSSB_JHColumn.kprq, _innerData.kprq);
 
 				// There is no equality check, so assigning the value the property already holds
-				// still writes and still raises both notifications.
-				_innerData.kprq = value;
+				// still writes, marks the entity changed and raises both notifications.
+				_innerData.kprq = value; SetModifiedState();
 				// The incoming value, not a re-read of the field, is reported after the write.
 				// When it is null, handlers receive a null object.
 				OnColumnChanged(WM_TSSB_JHColumn.kprq, value);
@@ -853,7 +853,7 @@ namespace CalvaNix.Entities
 				OnColumnChanging(WM_TSSB_JHColumn.shrq, _innerData.shrq);
 
 				// The new value is written unconditionally, even when it equals the current one.
-				_innerData.shrq = value;
+				_innerData.shrq = value; SetModifiedState();
 				OnColumnChanged(WM_TSSB_JHColumn.shrq, value);
 			}
 		}
@@ -878,7 +878,7 @@ namespace CalvaNix.Entities
 				// a handler observes the state before the assignment.
 				OnColumnChanging(WM_TSSB_JHColumn.fkrq, _innerData.fkrq);
 
-				_innerData.fkrq = value;
+				_innerData.fkrq = value; SetModifiedState();
 				// The changed notification runs after the holder already contains the new value,
 				// so a handler reading fkrq sees the updated date.
 				OnColumnChanged(WM_TSSB_JHColumn.fkrq, value);

@@ -173,9 +173,8 @@ namespace CalvaNix.Entities
 			this.sz = _sz;
 			this.jhpzh = _jhpzh;
 			this.gfnsrsbh = _gfnsrsbh;
-			// kprq is an auto-implemented property, so the value assigned here is stored and
-			// returned by its getter. A null argument leaves the date unset rather than defaulting
-			// it.
+			// kprq is stored in the data holder like the other columns. A null argument leaves the
+			// date unset rather than defaulting it.
 			this.kprq = _kprq;
 			this.spdm = _spdm;
 			this.spmc = _spmc;
@@ -197,8 +196,8 @@ namespace CalvaNix.Entities
 			this.blzd4 = _blzd4;
 			this.fk_hzb_id = _fk_hzb_id;
 			this.sb_hzb_id = _sb_hzb_id;
-			// shrq and fkrq are also auto-implemented nullable dates and keep what is assigned, in
-			// the same way as kprq.
+			// shrq and fkrq are also nullable dates and keep what is assigned, in the same way as
+			// kprq.
 			this.shrq = _shrq;
 			this.fkrq = _fkrq;
 			this.pzspmc = _pzspmc;
@@ -547,7 +546,9 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual System.Nullable<DateTime> kprq
 			{
-				get; set; }
+				get { return this._entityData.kprq; }
+				set { if (object.Equals(this._entityData.kprq, value)) return; this._entityData.kprq = value; SetModifiedState(); OnPropertyChanged("kprq"); }
+			}
 			
 			#endregion kprq
 
@@ -863,7 +864,9 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual System.Nullable<DateTime> shrq
 			{
-				get; set; }
+				get { return this._entityData.shrq; }
+				set { if (object.Equals(this._entityData.shrq, value)) return; this._entityData.shrq = value; SetModifiedState(); OnPropertyChanged("shrq"); }
+			}
 			
 			#endregion shrq
 
@@ -874,7 +877,9 @@ namespace CalvaNix.Entities
 			[System.ComponentModel.Description("")]
 			public virtual System.Nullable<DateTime> fkrq
 			{
-				get; set; }
+				get { return this._entityData.fkrq; }
+				set { if (object.Equals(this._entityData.fkrq, value)) return; this._entityData.fkrq = value; SetModifiedState(); OnPropertyChanged("fkrq"); }
+			}
 			
 			#endregion fkrq
 

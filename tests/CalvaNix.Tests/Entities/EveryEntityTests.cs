@@ -147,6 +147,20 @@ namespace CalvaNix.Tests.Entities {
         }
 
         [Fact]
+        public void EveryColumnSetterMarksAnAcceptedRecordChanged() {
+            DateTime day = new DateTime(2020, 1, 2);
+            Dictionary<Type, object> values = new Dictionary<Type, object> { { typeof(string), "q" }, { typeof(DateTime), day }, { typeof(DateTime?), day },
+                { typeof(decimal), 5m }, { typeof(decimal?), 5m }, { typeof(long), 5L }, { typeof(long?), 5L }, { typeof(int), 5 }, { typeof(int?), 5 } };
+            foreach (Type type in new[] { typeof(TS12_SPDMTZ_SBB), typeof(WM_DZ_MSGJ_CKJY), typeof(WM_TSSB_JH), typeof(WM_TSSB_SB_JH), typeof(TS12_JTGS_SQB), typeof(DZ_CKQYXXCXSQB), typeof(SYS_CONFIG) })
+                foreach (PropertyInfo p in type.GetProperties().Where(p => p.CanWrite && values.ContainsKey(p.PropertyType) && p.GetCustomAttribute<DataObjectFieldAttribute>() != null)) {
+                    EntityBase entity = (EntityBase)Activator.CreateInstance(type);
+                    entity.AcceptChanges();
+                    p.SetValue(entity, values[p.PropertyType]);
+                    Assert.True(entity.EntityState == EntityState.Changed, type.Name + "." + p.Name + " left the record " + entity.EntityState);
+                }
+        }
+
+        [Fact]
         public void CancelEditOutsideAnEditKeepsTheRow() {
             WM_TSSB_SB_CK ck = new WM_TSSB_SB_CK { id = "1", spmc = "a" };
             ((IEditableObject)ck).CancelEdit();
