@@ -43,9 +43,9 @@ namespace CalvaNix.Entities
 		#region Variable Declarations
 
 		/// <summary>
-		/// Snapshot of the column values taken by AcceptChanges for entities that are not in the
-		/// Added state. While it is null, IsPropertyChanged reports every column as changed and
-		/// GetOriginalEntity falls back to a clone of the current values.
+		/// Snapshot of the column values taken by AcceptChanges. While it is null, IsPropertyChanged
+		/// reports every column as changed and GetOriginalEntity falls back to a clone of the
+		/// current values.
 		/// </summary>
 		private WM_TSSB_CKBase.WM_TSSB_CKEntityData _original;
 		/// <summary>
@@ -1952,6 +1952,9 @@ namespace CalvaNix.Entities
                     }
 				}
 				_inAcceptChanges = false;
+				// An accepted new record, a loaded one included, keeps its values as the snapshot
+				// too.
+				_original = (WM_TSSB_CKEntityData)this._data.Clone();
 			}
 			else
 			{

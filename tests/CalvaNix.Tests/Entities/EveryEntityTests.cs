@@ -144,6 +144,11 @@ namespace CalvaNix.Tests.Entities {
             ckjy.EntityState = EntityState.Changed;
             Assert.Equal("1", ckjy.Originalid);
             Assert.Equal("a", ckjy.GetOriginalEntity().GoodsName);
+            WM_TSSB_CK ck = new WM_TSSB_CK { id = "1", hgqydm = "a" };
+            ck.AcceptChanges();
+            Assert.False(ck.IsPropertyChanged(WM_TSSB_CKColumn.hgqydm));
+            ck.hgqydm = "b";
+            Assert.Equal("a", ck.GetOriginalEntity().hgqydm);
         }
 
         [Fact]
