@@ -418,9 +418,9 @@ namespace CalvaNix.Entities
             {
                 return _working_data.id;
             }
-            // Every property setter follows the same three steps: return early when the value is
-            // unchanged, raise ColumnChanging, then store into the working snapshot. The baseline
-            // snapshot is never touched here.
+            // Every property setter follows the same steps: return early when the value is
+            // unchanged, raise ColumnChanging, store into the working snapshot, then mark the
+            // entity changed. The baseline snapshot is never touched here.
             set
             {
                 // String == compares values ordinally, so assigning an equal string held in a
@@ -429,8 +429,8 @@ namespace CalvaNix.Entities
                 if(value == _working_data.id)
                     return;
                 
-                // Only the one-argument OnColumnChanging is called, so the setter itself does not
-                // move EntityState from Unchanged to Changed.
+                // Only the one-argument OnColumnChanging is called; SetModifiedState after the
+                // write moves EntityState from Unchanged to Changed.
                 OnColumnChanging(WM_TSSB_CK_FKColumn.Id);
                 
                 // id is the key column (DataObjectField primary key flag true, length 40). The
