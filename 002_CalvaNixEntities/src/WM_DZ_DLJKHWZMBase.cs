@@ -34,7 +34,8 @@ namespace CalvaNix.Entities
 		private WM_DZ_DLJKHWZMEntityData entityData = new WM_DZ_DLJKHWZMEntityData();
 		/// <summary>
 		/// Snapshot of the values to compare against. IsPropertyChanged treats every column as
-		/// changed while it is null, and GetOriginalEntity clones it.
+		/// changed while it is null, and GetOriginalEntity clones it (the current values while it
+		/// is null).
 		/// </summary>
 		private WM_DZ_DLJKHWZMEntityData _originalData;
 		private WM_DZ_DLJKHWZMEntityData backupData;
@@ -1612,9 +1613,10 @@ namespace CalvaNix.Entities
 		public WM_DZ_DLJKHWZM GetOriginalEntity()
 		{
 			WM_DZ_DLJKHWZM orgEntity = new WM_DZ_DLJKHWZM();
-			// Clones the snapshot into a new record, so edits to the result cannot alter this
-			// record's snapshot. The result is then marked Modified rather than Added.
-			orgEntity.entityData = (WM_DZ_DLJKHWZMEntityData) this._originalData.Clone();
+			// Clones the snapshot (the current values before any AcceptChanges) into a new record,
+			// so edits to the result cannot alter this record. The result is then marked Modified
+			// rather than Added.
+			orgEntity.entityData = (WM_DZ_DLJKHWZMEntityData) (this._originalData ?? this.entityData).Clone();
 			orgEntity.MarkAsModified();
 			return orgEntity;
 		}

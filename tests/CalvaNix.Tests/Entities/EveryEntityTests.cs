@@ -149,6 +149,7 @@ namespace CalvaNix.Tests.Entities {
             Assert.False(ck.IsPropertyChanged(WM_TSSB_CKColumn.hgqydm));
             ck.hgqydm = "b";
             Assert.Equal("a", ck.GetOriginalEntity().hgqydm);
+            Assert.Equal("a", new WM_DZ_DLJKHWZM { id = "1", GoodsName = "a" }.GetOriginalEntity().GoodsName);
         }
 
         [Fact]
