@@ -1,7 +1,7 @@
 /*
  * Key for one registration record, holding its id string and an optional reference to the record,
- * whose id a key built from it takes; ToDictionary takes the record's id while the key holds none. Load and
- * ToDictionary move the id in and out of a dictionary under the key "id".
+ * whose id a key built from it takes; ToDictionary takes the record's id while the key holds none.
+ * Load and ToDictionary move the id in and out of a dictionary under the key "id".
  */
 using System;
 using System.Collections;

@@ -2,7 +2,8 @@
  * The rest of frmCKTS_TSJH: what its opener hands in (list_rk, bm1, Pc, Pch1, Sccj, Byzq, Ghs,
  * TSMC), the lookups and fee values its steps keep, the checks its handlers call, the controls
  * the designer does not create (the other-unit box, which layoutControlItem30 places; the count
- * and account boxes; the list of other records) and the queue the saved records are handed on through (AdmAlcEnqueue -> AlcQueue).
+ * and account boxes; the list of other records) and the queue the saved records are handed on
+ * through (AdmAlcEnqueue -> AlcQueue).
  */
 using System;
 using System.Collections.Generic;
