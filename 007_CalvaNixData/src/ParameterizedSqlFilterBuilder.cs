@@ -389,10 +389,9 @@ namespace CalvaNix.Data
 			}
 
 			string parameterName = GetColumnName(column);
-			// The sub-query text goes through this class's own GetInQueryValues(string, bool) with
-			// encode false. It is therefore treated as a comma-separated list and quoted: a query
-			// of 1,2 reaches AppendComparison as '1','2'.
-			AppendComparison(junction, parameterName, SqlFilterOperatorType.In, GetInQueryValues(query, false));
+			// The sub-query text goes into the clause as the caller wrote it, as in the base:
+			// column IN (query).
+			AppendInQuery(junction, parameterName, query);
 			return this;
 		}
 
@@ -414,8 +413,8 @@ namespace CalvaNix.Data
 			}
 
 			string parameterName = GetColumnName(column);
-			// Same quoting as AppendInQuery, combined with the NotIn operator kind.
-			AppendComparison(junction, parameterName, SqlFilterOperatorType.NotIn, GetInQueryValues(query, false));
+			// Same as AppendInQuery, with NOT IN: column NOT IN (query).
+			AppendNotInQuery(junction, parameterName, query);
 			return this;
 		}
 

@@ -12,7 +12,8 @@ namespace CalvaNix.Tests.Data
 	public class SqlBuilderTests
 	{
 		// The builders name the column behind a member (InvoiceNumber is fp_no); the
-		// parameterized IN takes one parameter per value, a quote or comma inside one included.
+		// parameterized IN takes one parameter per value, a quote or comma inside one included,
+		// and an IN or NOT IN on a sub-query puts the query in as written.
 		[Fact]
 		public void FilterAndSortBuildersMakeWhereAndOrderByText()
 		{
@@ -26,6 +27,11 @@ namespace CalvaNix.Tests.Data
 			parameters.AppendIn(XX_FPCODEColumn.InvoiceCode, new[] { "1", "O'B,x" });
 			Assert.Equal("fp_no = @fp_no AND fp_dm IN (@fp_dm, @fp_dm_1)", parameters.ToString());
 			Assert.Equal(new object[] { "O'Brien", "1", "O'B,x" }, parameters.GetParameters().Select(p => p.Value));
+
+			XX_FPCODEParameterBuilder subQueries = new XX_FPCODEParameterBuilder();
+			subQueries.AppendInQuery(XX_FPCODEColumn.InvoiceCode, "SELECT fp_dm FROM XX_FPCODE WHERE fp_no = 'a'");
+			subQueries.AppendNotInQuery(XX_FPCODEColumn.InvoiceNumber, "SELECT fp_no FROM XX_FPCODE");
+			Assert.Equal("fp_dm IN (SELECT fp_dm FROM XX_FPCODE WHERE fp_no = 'a') AND fp_no NOT IN (SELECT fp_no FROM XX_FPCODE)", subQueries.ToString());
 
 			XX_FPCODESortBuilder sort = new XX_FPCODESortBuilder();
 			sort.AppendASC(XX_FPCODEColumn.InvoiceNumber);
