@@ -1039,9 +1039,9 @@ namespace CalvaNix.Data
 
 			if (1 == splits.Length)
 			{
-				// A single word gives one Like comparison, built by ColumnComparison from
-				// searchText wrapped in %, with nothing added to Parameters.
-				return ColumnComparison(column, SqlFilterOperatorType.Like, '%' + searchText + '%');
+				// A single word gives one Like comparison, built by ColumnComparison from the
+				// trimmed text wrapped in %, which it stores in Parameters.
+				return ColumnComparison(column, SqlFilterOperatorType.Like, '%' + value + '%');
 			}
 
 			// Text with several words is assembled in a fresh builder. This instance's own SQL

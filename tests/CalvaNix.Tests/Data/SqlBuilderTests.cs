@@ -86,7 +86,8 @@ namespace CalvaNix.Tests.Data
 		}
 
 		// A search text with a wildcard joins its group with the junction asked for, and a
-		// trailing or doubled space adds no match-everything pattern.
+		// trailing or doubled space adds no match-everything pattern; Parse of one word leaves the
+		// spaces around it out of its pattern.
 		[Fact]
 		public void WildcardSearchKeepsJunctionAndSkipsEmptyWords()
 		{
@@ -94,6 +95,10 @@ namespace CalvaNix.Tests.Data
 			filter.AppendEquals(XX_FPCODEColumn.InvoiceCode, "2020");
 			filter.Append("OR", XX_FPCODEColumn.InvoiceNumber, "12%  34 ", false);
 			Assert.Equal("fp_dm = '2020' OR ( fp_no LIKE '%12%%' AND fp_no LIKE '%34%' )", filter.ToString());
+
+			XX_FPCODEParameterBuilder search = new XX_FPCODEParameterBuilder();
+			search.Parse("fp_no", " 12 ", false);
+			Assert.Equal(new object[] { "%12%" }, search.GetParameters().Select(p => p.Value));
 		}
 	}
 }
