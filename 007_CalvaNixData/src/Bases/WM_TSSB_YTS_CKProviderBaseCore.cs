@@ -456,10 +456,11 @@ namespace CalvaNix.Data.Bases
 		{
 #if SOURCE_SCHEMA // the first-commit body stays out: it reads AddressIp, AddressMac, Cddd, Clsje, Dbcje, Ggxh, Qyid, Sbjg and more, which WM_TSSB_YTS_CK has under no name; the column-driven code runs instead
 		
-				// Advances to the first row and uses only that one; the result of Read is not
-				// checked, so the caller must pass a reader positioned before a row that exists.
-				// Any later rows are left unread.
-				reader.Read();
+				// Advances to the first row and uses only that one; with no row (the record is
+				// gone) the entity keeps its values and nothing is read. Any later rows are left
+				// unread.
+				if (!reader.Read())
+					return;
 
 				// Overwrites the fields of the existing entity in place rather than creating one,
 				// so references the caller already holds see the refreshed values; as in Fill, id
