@@ -240,13 +240,13 @@ namespace CalvaNix.Data.Bases
 
 					if (useEntityFactory || enableEntityTracking)
 					{
-						// The tracking key joins the type name, the Id column and the _id column
-						// with '|'. Id 42 and _id "A7" give wm_dz_ckjy_yms|42|A7, and a null _id
-						// leaves the last part empty. Id is cast without a DBNull check, so that
-						// column must not be null.
+						// The tracking key joins the type name and the id column, read at its
+						// one-based enum value minus one, twice with '|': id "A7" gives
+						// wm_dz_ckjy_yms|A7|A7. The first part is cast without a DBNull check, so
+						// that column must not be null.
 						key = new System.Text.StringBuilder("wm_dz_ckjy_yms")
-						.Append('|').Append((System.Int64)reader[((int)wm_dz_ckjy_ymsColumn.Id)])
-						.Append('|').Append((reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Id)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.Id)]).ToString();
+						.Append('|').Append((System.String)reader[((int)wm_dz_ckjy_ymsColumn.Id - 1)])
+						.Append('|').Append((reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Id - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.Id - 1)]).ToString();
 					}
 					
 					if (enableEntityTracking)

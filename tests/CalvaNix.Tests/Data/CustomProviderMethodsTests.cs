@@ -98,6 +98,11 @@ namespace CalvaNix.Tests.Data
 			Assert.Equal(id, DataRepository.RDXXProvider.GetByid(id, 0, 10, out count).id);
 			Assert.Equal(id, DataRepository.dz_ckhwlwfqtmssmProvider.GetByid(id, 0, 10, out count).id);
 			Assert.Equal(1, count);
+
+			// A reader's wm_dz_ckjy_yms row fills a record, with entity tracking on as configured.
+			DataRepository.wm_dz_ckjy_ymsProvider.Insert(wm_dz_ckjy_yms.Createwm_dz_ckjy_yms(id, 0, DateTime.Today, 0, DateTime.Today, DateTime.Today, DateTime.Today, "1", 0, "N", "名", "H", "202401", "01", "1", "T", "J", "JM", "X", "XM", "S", "P", "D", 1, 1, 1, 0, 0, 0, 0, "F", "Z", "B", "", "", 0, 0));
+			using (IDataReader reader = DataRepository.Provider.ExecuteReader(CommandType.Text, "SELECT * FROM wm_dz_ckjy_yms WHERE id = '" + id + "'"))
+				Assert.Equal(id, CalvaNix.Data.Bases.wm_dz_ckjy_ymsProviderBaseCore.Fill(reader, new TList<wm_dz_ckjy_yms>(), 0, int.MaxValue).Single().id);
 		}
 	}
 }
