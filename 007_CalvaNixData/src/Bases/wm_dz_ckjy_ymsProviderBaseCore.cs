@@ -472,6 +472,10 @@ namespace CalvaNix.Data.Bases
 			#region Properties Related By Key(s)
 			#endregion
 			
+			// The entity itself is saved first, through this provider and in the caller's
+			// transaction, so a new or changed record is written before its children.
+			Save(transactionManager, entity);
+			
 			// wm_dz_ckjy_ymsEx is the only child collection saved, and whether it is saved depends
 			// on deepSaveType and the session.
 			if (CheckDeepSaveCollectionConditional(deepSaveType, innerList, typeof(TList<wm_dz_ckjy_ymsEx>), entity.wm_dz_ckjy_ymsExCollection))
