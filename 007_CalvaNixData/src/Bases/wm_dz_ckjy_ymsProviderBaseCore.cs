@@ -310,72 +310,73 @@ namespace CalvaNix.Data.Bases
 		#endregion
 		
 		/// <summary>
-		/// Copies one row into entity by column ordinal: each wm_dz_ckjy_ymsColumn member is cast
-		/// to int and used as the reader index, so the enum order must match the column order of
-		/// the result set. The casts unbox directly, so each column must come back as exactly the
-		/// type given (Int64, String, DateTime or Decimal), or an InvalidCastException is thrown.
+		/// Copies one row into entity by column ordinal: each wm_dz_ckjy_ymsColumn member, cast to
+		/// int, less one (the enum starts at 1), is the reader index, so the enum order must match
+		/// the column order of the result set. The casts unbox directly, so each column must come
+		/// back as exactly the type given (Int64, String, DateTime or Decimal), or an
+		/// InvalidCastException is thrown.
 		/// </summary>
 		public static void RefreshEntity(IDataReader reader, wm_dz_ckjy_yms entity)
         {
 #if SOURCE_SCHEMA // the first-commit body stays out: it reads r1-r15, r1Mage-r15Mage, Tmp1-10, ip, link, which wm_dz_ckjy_yms has under no name, and a child table wm_dz_ckjy_ymsEx defined nowhere; the column-driven code runs instead
             // Id is unboxed straight to Int64 with no DBNull test, so a null in this column throws
             // instead of leaving a default value.
-            entity.Id = (System.Int64)reader[((int)wm_dz_ckjy_ymsColumn.Id)];
+            entity.Id = (System.Int64)reader[((int)wm_dz_ckjy_ymsColumn.Id - 1)];
 			// Every column from here on maps DBNull to null and otherwise takes the reader value
 			// as it is.
-			entity._id = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn._id)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn._id)];
+			entity._id = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn._id - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn._id - 1)];
 			// times is the only date column; a boxed DateTime unboxes directly to DateTime?.
-			entity.times = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.times)))?null:(System.DateTime?)reader[((int)wm_dz_ckjy_ymsColumn.times)];
-			entity.ip = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.ip)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.ip)];
-			entity.link = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.link)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.link)];
-			entity.r1 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r1)];
-			entity.r2 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r2)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r2)];
-			entity.r3 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r3)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r3)];
-			entity.r4 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r4)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r4)];
-			entity.r5 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r5)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r5)];
-			entity.r6 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r6)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r6)];
-			entity.r7 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r7)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r7)];
-			entity.r8 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r8)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r8)];
-			entity.r9 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r9)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r9)];
-			entity.r10 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r10)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r10)];
-			entity.r11 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r11)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r11)];
-			entity.r12 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r12)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r12)];
-			entity.r13 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r13)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r13)];
-			entity.r14 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r14)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r14)];
-			entity.r15 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r15)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r15)];
-			entity.r16 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r16)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r16)];
-			entity.r17 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r17)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r17)];
-			entity.r18 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r18)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r18)];
+			entity.times = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.times - 1)))?null:(System.DateTime?)reader[((int)wm_dz_ckjy_ymsColumn.times - 1)];
+			entity.ip = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.ip - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.ip - 1)];
+			entity.link = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.link - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.link - 1)];
+			entity.r1 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r1 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r1 - 1)];
+			entity.r2 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r2 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r2 - 1)];
+			entity.r3 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r3 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r3 - 1)];
+			entity.r4 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r4 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r4 - 1)];
+			entity.r5 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r5 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r5 - 1)];
+			entity.r6 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r6 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r6 - 1)];
+			entity.r7 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r7 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r7 - 1)];
+			entity.r8 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r8 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r8 - 1)];
+			entity.r9 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r9 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r9 - 1)];
+			entity.r10 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r10 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r10 - 1)];
+			entity.r11 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r11 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r11 - 1)];
+			entity.r12 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r12 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r12 - 1)];
+			entity.r13 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r13 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r13 - 1)];
+			entity.r14 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r14 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r14 - 1)];
+			entity.r15 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r15 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r15 - 1)];
+			entity.r16 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r16 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r16 - 1)];
+			entity.r17 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r17 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r17 - 1)];
+			entity.r18 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r18 - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.r18 - 1)];
 			// The amount columns are decimals. The order of these assignments does not matter,
 			// because each value is fetched by its own ordinal and not by reader position.
-			entity.Tmp1 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp1)];
-			entity.r1Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r1Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r1Mage)];
-			entity.r11Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r11Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r11Mage)];
-			entity.Tmp2 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp2)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp2)];
-			entity.r2Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r2Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r2Mage)];
-			entity.r12Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r12Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r12Mage)];
-			entity.Tmp3 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp3)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp3)];
-			entity.r3Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r3Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r3Mage)];
-			entity.r13Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r13Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r13Mage)];
-			entity.Tmp4 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp4)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp4)];
-			entity.r4Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r4Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r4Mage)];
-			entity.r14Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r14Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r14Mage)];
-			entity.Tmp5 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp5)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp5)];
-			entity.r5Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r5Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r5Mage)];
-			entity.r15Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r15Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r15Mage)];
-			entity.Tmp6 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp6)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp6)];
-			entity.r6Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r6Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r6Mage)];
-			entity.r16Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r16Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r16Mage)];
-			entity.Tmp7 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp7)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp7)];
-			entity.r7Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r7Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r7Mage)];
-			entity.r17Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r17Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r17Mage)];
-			entity.Tmp8 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp8)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp8)];
-			entity.r8Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r8Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r8Mage)];
-			entity.r18Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r18Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r18Mage)];
-			entity.Tmp9 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp9)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp9)];
-			entity.r9Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r9Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r9Mage)];
-			entity.Tmp10 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp10)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp10)];
-			entity.r10Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r10Mage)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r10Mage)];
+			entity.Tmp1 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp1 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp1 - 1)];
+			entity.r1Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r1Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r1Mage - 1)];
+			entity.r11Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r11Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r11Mage - 1)];
+			entity.Tmp2 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp2 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp2 - 1)];
+			entity.r2Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r2Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r2Mage - 1)];
+			entity.r12Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r12Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r12Mage - 1)];
+			entity.Tmp3 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp3 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp3 - 1)];
+			entity.r3Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r3Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r3Mage - 1)];
+			entity.r13Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r13Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r13Mage - 1)];
+			entity.Tmp4 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp4 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp4 - 1)];
+			entity.r4Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r4Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r4Mage - 1)];
+			entity.r14Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r14Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r14Mage - 1)];
+			entity.Tmp5 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp5 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp5 - 1)];
+			entity.r5Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r5Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r5Mage - 1)];
+			entity.r15Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r15Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r15Mage - 1)];
+			entity.Tmp6 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp6 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp6 - 1)];
+			entity.r6Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r6Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r6Mage - 1)];
+			entity.r16Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r16Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r16Mage - 1)];
+			entity.Tmp7 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp7 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp7 - 1)];
+			entity.r7Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r7Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r7Mage - 1)];
+			entity.r17Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r17Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r17Mage - 1)];
+			entity.Tmp8 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp8 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp8 - 1)];
+			entity.r8Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r8Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r8Mage - 1)];
+			entity.r18Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r18Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r18Mage - 1)];
+			entity.Tmp9 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp9 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp9 - 1)];
+			entity.r9Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r9Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r9Mage - 1)];
+			entity.Tmp10 = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Tmp10 - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.Tmp10 - 1)];
+			entity.r10Mage = (reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.r10Mage - 1)))?null:(System.Decimal?)reader[((int)wm_dz_ckjy_ymsColumn.r10Mage - 1)];
 #else
 			ReadEntity(reader, entity);
 #endif
