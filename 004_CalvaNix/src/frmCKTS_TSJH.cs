@@ -865,7 +865,7 @@ namespace CalvaNix
                         }
                     }
                     else
-                        CopyEarlierRecord(_tsjhList);
+                        CopyEarlierRecord(_tsjhList.Take(1));
                 }
                 else if (_tsjhList.Count() == 1)
                 {

@@ -158,7 +158,8 @@ namespace CalvaNix.Tests.Ui {
         /// btALC refuses a batch with a zero quantity and confirms one with positive quantities
         /// (and a supplier from the window's list) at the unit price of the system key, the fee
         /// being that price for each unit checked (化查量) in each operation (操作量). The window
-        /// opens with the lot and batch numbers that its loading derives for the batch.
+        /// opens with the lot and batch numbers that its loading derives for the batch, and with the
+        /// first of two earlier records of the batch copied when the user answers Yes.
         /// </summary>
         [Theory]
         [InlineData("0", false, 0)]
@@ -171,6 +172,9 @@ namespace CalvaNix.Tests.Ui {
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-T", IsInner = IsHiddInner.Inner });
             frmTS_AlC.dc = 0;
             frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401", Pc = "P1" };
+            // Two earlier records of the batch: asked, the answer Yes copies the first of them.
+            form.list_rk.Add(new WM_TSSB_JH { TSMC = "", SCPC = "", BATCHNO = "", BGXM = "项A" });
+            form.list_rk.Add(new WM_TSSB_JH { TSMC = "", SCPC = "", BATCHNO = "", BGXM = "项B" });
             bool clicked = false;
             string derived = null;
             using (Timer timer = new Timer { Interval = 100 }) {
@@ -207,6 +211,7 @@ namespace CalvaNix.Tests.Ui {
             frmTS_AlC.dc = 0;
             Assert.True(clicked);
             Assert.Equal("202401|" + SampFun.GetSCPC("", 12), derived);
+            Assert.Equal("项A", ((Control)Field(form, "txt_BGXM")).Text);
             Assert.Equal(confirmed, (bool)Field(form, "_alc"));
             Assert.Equal((decimal)fee, (decimal)Field(form, "_amount"));
         }
