@@ -620,9 +620,10 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override DM_SPDM Save(DM_SPDM entity)
 		{
-			// A new record is inserted, any other goes to Update(DM_SPDM): the same entity comes back
-			// when the call returns true, and null when it returns false or an error was logged.
-			if (entity.IsNew ? Insert(entity) : Update(entity))
+			// A new record is inserted, one marked deleted deleted, any other goes to Update(DM_SPDM):
+			// the same entity comes back when the call returns true, and null when it returns false
+			// or an error was logged.
+			if (entity.IsNew ? Insert(entity) : entity.IsDeleted ? Delete(entity) : Update(entity))
 				return entity;
 			else
 				return null;
@@ -636,8 +637,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<DM_SPDM> Save(TList<DM_SPDM> entityCollection)
 		{
-			// Each record goes through Save(DM_SPDM), so new ones are inserted and the others
-			// updated; a record Save reports null for makes the result null.
+			// Each record goes through Save(DM_SPDM), so new ones are inserted, ones marked deleted
+			// deleted and the others updated; a record Save reports null for makes the result null.
 			foreach (DM_SPDM entity in entityCollection)
 				if (Save(entity) == null)
 					return null;

@@ -678,15 +678,15 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 		}
 
 		/// <summary>
-		/// Chooses insert or update by the entity's state: Added goes to Insert, any other state to
-		/// Update. Example: a new entity in state Added is inserted and returned even if Insert
+		/// Chooses insert, delete or update by the entity's state: Added goes to Insert, Deleted to
+		/// Delete, any other state to Update. Example: a new entity in state Added is inserted and returned even if Insert
 		/// reports false, while an existing entity whose Update returns false gives null.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.DZ_HWTYYBJZM Save(CalvaNix.Entities.DZ_HWTYYBJZM entity)
 		{
-			// Only the Added state counts as new; any other state is sent to Update.
+			// Only the Added state counts as new; Deleted is sent to Delete, any other state to Update.
 			if (entity.EntityState == EntityState.Added)
 			{
 				this.Insert(entity);
@@ -694,9 +694,9 @@ public static SecurityContext<CalvaNix.Entities.DZ_HWTYYBJZM> SecurityContext
 			}
 			else
 			{
-				// Maps Update's boolean result to the entity on success and null on failure, so
-				// callers must check for null.
-				return this.Update(entity) ? entity : null;
+				// Maps Delete's or Update's boolean result to the entity on success and null on
+				// failure, so callers must check for null.
+				return (entity.IsDeleted ? this.Delete(entity) : this.Update(entity)) ? entity : null;
 			}
 		}
 

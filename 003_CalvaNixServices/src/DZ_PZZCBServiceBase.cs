@@ -447,11 +447,13 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update, false)]
 		public override DZ_PZZCB Save(DZ_PZZCB entity)
 		{
-			// The entity's own state chooses the path: Added goes to Insert and any other state
-			// goes to Update. The boolean from either call is not returned, so the caller gets
-			// back the same instance and no success flag.
+			// The entity's own state chooses the path: Added goes to Insert, Deleted to Delete and
+			// any other state goes to Update. The boolean from the call is not returned, so the
+			// caller gets back the same instance and no success flag.
 			if (entity.EntityState == EntityState.Added)
 				Insert(entity);
+			else if (entity.IsDeleted)
+				Delete(entity);
 			else
 				Update(entity);
 

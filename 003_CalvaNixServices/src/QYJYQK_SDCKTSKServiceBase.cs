@@ -502,11 +502,13 @@ namespace CalvaNix.Services
 			if (!SecurityContext.AuthorizeSave(entity))
 				return entity;
 				
-			// IsNew picks the path. Insert and Update each run their own authorization, so a new
-			// entity needs both AuthorizeSave and AuthorizeInsert to pass, and an existing one
-			// needs AuthorizeSave and AuthorizeUpdate.
+			// IsNew, then IsDeleted, picks the path. Insert and Update each run their own
+			// authorization, so a new entity needs both AuthorizeSave and AuthorizeInsert to pass,
+			// and an existing one needs AuthorizeSave and AuthorizeUpdate.
 			if (entity.IsNew)
 				Insert(entity);
+			else if (entity.IsDeleted)
+				Delete(entity);
 			else
 				Update(entity);
 				

@@ -471,12 +471,16 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
         public override RDXX Save(RDXX entity)
 		{
-			// Only EntityState.Added goes to Insert; every other state, Unchanged or Deleted
-			// included, goes to Update. A null entity throws NullReferenceException here before
-			// anything is called.
+			// Only EntityState.Added goes to Insert and Deleted to Delete; every other state,
+			// Unchanged included, goes to Update. A null entity throws NullReferenceException here
+			// before anything is called.
 			if (entity.EntityState == EntityState.Added)
 			{
 				Insert(entity);
+			}
+			else if (entity.IsDeleted)
+			{
+				Delete(entity);
 			}
 			else
 			{

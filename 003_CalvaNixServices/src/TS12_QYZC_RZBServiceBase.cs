@@ -428,8 +428,8 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.TS12_QYZC_RZB Save(CalvaNix.Entities.TS12_QYZC_RZB entity)
 		{
-			// IsNew alone chooses the path, and the bool from Insert or Update is not passed on;
-			// the same entity reference is returned either way.
+			// IsNew, then IsDeleted, chooses the path, and the bool from Insert, Delete or Update is
+			// not passed on; the same entity reference is returned either way.
 			if (entity.IsNew)
 			{
 				// update a new item
@@ -438,7 +438,7 @@ namespace CalvaNix.Services
 			}
 			
 			// update existing item
-			this.Update(entity);	
+			if (entity.IsDeleted) this.Delete(entity); else this.Update(entity);	
 			return entity;
 		}
 

@@ -254,11 +254,15 @@ namespace CalvaNix.Services
         [DataObjectMethod(DataObjectMethodType.Update)]
 		public override WM_TSSB_HZB_FK Save(WM_TSSB_HZB_FK entity)
 		{
-			// IsNew alone chooses the path: new entities are inserted, and every other entity is
-			// updated.
+			// IsNew, then IsDeleted, chooses the path: new entities are inserted, ones marked
+			// deleted deleted, and every other entity is updated.
 			if(entity.IsNew)
 			{
 				this.Insert(entity);
+			}
+			else if(entity.IsDeleted)
+			{
+				this.Delete(entity);
 			}
 			else
 			{
@@ -278,8 +282,8 @@ namespace CalvaNix.Services
 		public virtual TList<WM_TSSB_HZB_FK> Save(TList<WM_TSSB_HZB_FK> entityCollection)
 		{
             // Splits the incoming list into two batches by IsNew, keeping each batch in the list's
-            // original order. For example, [A new, B existing, C new] gives insertList [A, C] and
-            // updateList [B].
+            // original order, and deletes the ones marked deleted as it meets them. For example,
+            // [A new, B existing, C new] gives insertList [A, C] and updateList [B].
             TList<WM_TSSB_HZB_FK> insertList = new TList<WM_TSSB_HZB_FK>();
             TList<WM_TSSB_HZB_FK> updateList = new TList<WM_TSSB_HZB_FK>();
 
@@ -290,6 +294,10 @@ namespace CalvaNix.Services
                 if (entity.IsNew)
                 {
                     insertList.Add(entity);
+                }
+                else if (entity.IsDeleted)
+                {
+                    this.Delete(entity);
                 }
                 else
                 {

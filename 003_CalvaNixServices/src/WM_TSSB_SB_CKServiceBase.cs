@@ -708,13 +708,12 @@ namespace CalvaNix.Services
 			{
 				#region Use JsProperty Bind
 				// Save data to database; Save refreshes the cache and raises OnUpdated when the
-				// provider reports success.
-				Save(entity);
+				// provider reports success, and returns null when it reports failure.
+				return Save(entity) != null;
 				#endregion
 			}	
 			
-			// Returns true for every entity that passes the access check, modified or not,
-			// whatever Save achieved; only an exception signals failure.
+			// An unmodified entity that passes the access check returns true.
 			return true;
 		}
 		#endregion
@@ -779,16 +778,20 @@ namespace CalvaNix.Services
 			#endregion Security Check
 
 			#region Use JsProperty Bind
-			// A new record is inserted, any other updated. The boolean decides whether the cache
-			// is refreshed and OnUpdated is raised. On false, neither happens.
+			// A record marked deleted is deleted (Delete raises OnDeleted). A new record is
+			// inserted, any other updated. The boolean decides whether the cache is refreshed and
+			// OnUpdated is raised. On false, neither happens and null comes back.
+			if (entity.IsDeleted)
+				return this.Delete(entity) ? entity : null;
 			if (entity.IsNew ? DataRepository.WM_TSSB_SB_CKProvider.Insert(entity) : DataRepository.WM_TSSB_SB_CKProvider.Update(entity))
 			{
 				UpdateCache(entity);
 				this.OnUpdated(entity);
 			}
+			else
+				return null;
 			#endregion
-			// Returns the same entity object either way. The outcome of the update is visible only
-			// through the cache refresh and the event.
+			// Returns the same entity object on success.
 			return entity;
 		}
 

@@ -517,7 +517,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override CalvaNix.Entities.WM_TSSB_SB_JH Save(CalvaNix.Entities.WM_TSSB_SB_JH entity)
 		{
-			// IsNew chooses the path: a new entity is inserted and any other entity is updated.
+			// IsNew chooses the path: a new entity is inserted, one marked deleted deleted and any
+			// other entity is updated.
 			// The single-entity Update does not check IsDirty, so an unchanged existing entity is
 			// still written.
 			if (entity.IsNew)
@@ -529,9 +530,9 @@ namespace CalvaNix.Services
 			}
 			else
 			{
-				Update(entity);
-				// As with the insert branch, the Update result is not checked, and the caller gets
-				// back its own instance.
+				if (entity.IsDeleted) Delete(entity); else Update(entity);
+				// As with the insert branch, the Delete or Update result is not checked, and the
+				// caller gets back its own instance.
 				return entity;
 			}
 		}
@@ -555,6 +556,11 @@ namespace CalvaNix.Services
 				if (entity.IsNew)
 				{
 					InsertEntityCollection.Add(entity);
+				}
+				else if (entity.IsDeleted)
+				{
+					// One marked deleted is deleted here and goes to neither list.
+					Delete(entity);
 				}
 				else
 				{

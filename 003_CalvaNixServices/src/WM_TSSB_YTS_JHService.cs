@@ -5,8 +5,9 @@
  * asks the repository first for a count and then for the rows. Searches built from a filter
  * collection add a DELSTATUS = 0 condition and run a Select permission check through one static
  * security context before turning the filters into a where clause. Save checks the Change
- * permission and chooses insert or update by whether Id is empty, and DeepSave picks Save, Insert
- * or Delete from the entity's IsNew and IsDeleted flags.
+ * permission and chooses insert or update by whether Id is empty (delete for a stored record
+ * marked deleted), and DeepSave picks Save, Insert or Delete from the entity's IsNew and
+ * IsDeleted flags.
  */
 using System;
 using System.ComponentModel;
@@ -592,10 +593,10 @@ namespace CalvaNix.Services
 				}
 			}
 			
-			// A failed update returns null, so callers tell failure from success by a null result.
-			// Both a successful insert and a successful update return the same instance that was
-			// passed in.
-			if (!Update(entity))
+			// A stored record marked deleted is deleted, any other updated. A failed delete or
+			// update returns null, so callers tell failure from success by a null result. A
+			// successful insert, delete or update returns the same instance that was passed in.
+			if (!(entity.IsDeleted ? Delete(entity) : Update(entity)))
 				return null;
 
 			return entity;

@@ -6,7 +6,7 @@
  * Deletes likewise end in Delete(string), and deep saves end in the provider's DeepSave.
  * Collection variants loop over the single-item methods inside a scope from
  * ConnectionScope.CreateTransaction. Save chooses Insert or Update per record from its id and an
- * existence check, and the only state is a static security context shared by all instances.
+ * existence check (Delete for a stored record marked deleted), and the only state is a static security context shared by all instances.
  */
 #region Using Directives
 using System;
@@ -409,6 +409,11 @@ namespace CalvaNix.Services
 				// Reached only when id is non-empty and Exists finds no row with that id; for
 				// example, an entity with id "A1" and no stored row is inserted.
 				Insert(entity);
+			}
+			else if (entity.IsDeleted)
+			{
+				// A stored record marked deleted is deleted.
+				Delete(entity);
 			}
 			else
 			{

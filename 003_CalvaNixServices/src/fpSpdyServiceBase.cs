@@ -389,9 +389,9 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override fpSpdy Save(fpSpdy entity) 
 		{ 
-			// A new record is inserted, any other updated. The bool is ignored, so Save gives no
-			// success signal; only an exception shows failure.
-			if (entity.IsNew) Insert(entity); else Update(entity); 
+			// A new record is inserted, one marked deleted deleted, any other updated. The bool is
+			// ignored, so Save gives no success signal; only an exception shows failure.
+			if (entity.IsNew) Insert(entity); else if (entity.IsDeleted) Delete(entity); else Update(entity); 
 			return entity; 
 		}
 
@@ -402,7 +402,8 @@ namespace CalvaNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<fpSpdy> Save(TList<fpSpdy> entityCollection)
 		{
-			// Each record goes through Save(fpSpdy): new ones are inserted, the others updated.
+			// Each record goes through Save(fpSpdy): new ones are inserted, ones marked deleted
+			// deleted, the others updated.
 			foreach (fpSpdy entity in entityCollection)
 				Save(entity);
 			return entityCollection;

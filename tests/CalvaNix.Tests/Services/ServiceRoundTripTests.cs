@@ -157,6 +157,35 @@ namespace CalvaNix.Tests.Services
 			return entity;
 		}
 
+		/// <summary>A stored record marked deleted and saved, alone or in its list, loses its row.</summary>
+		[Theory]
+		[InlineData("DM_SPDMService")] [InlineData("DZ_HWTYYBJZMService")] [InlineData("DZ_PZZCBService")]
+		[InlineData("QYJYQK_SDCKTSKService")] [InlineData("RDXXService")] [InlineData("TS12_QYZC_RZBService")]
+		[InlineData("WM_TSSB_HZB_FKService")] [InlineData("WM_TSSB_SB_CKService")] [InlineData("WM_TSSB_SB_JHService")]
+		[InlineData("WM_TSSB_YTS_JHService")] [InlineData("dz_txxxsqbService")] [InlineData("fpSpdyService")]
+		public void SaveOfARecordMarkedDeletedDeletesIt(string serviceName)
+		{
+			Type serviceType = ServiceType(serviceName);
+			typeof(ServiceRoundTripTests).GetMethod(nameof(SaveDeletes), BindingFlags.NonPublic | BindingFlags.Static)
+				.MakeGenericMethod(BaseOf(serviceType).GetGenericArguments()).Invoke(null, new object[] { Activator.CreateInstance(serviceType) });
+		}
+
+		private static void SaveDeletes<E, K>(ServiceBase<E, K> serviceBase) where E : IEntityId<K>, new() where K : IEntityKey, new()
+		{
+			dynamic service = serviceBase;
+			PropertyInfo[] fields = typeof(E).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true).Length > 0).ToArray();
+			PropertyInfo key = fields.First(p => ((DataObjectFieldAttribute)p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true)[0]).PrimaryKey);
+			TList<E> list = new TList<E> { NewRecord<E>(fields, key, 6), NewRecord<E>(fields, key, 7) };
+			int before, count;
+			service.GetTotalItems(string.Empty, out before);
+			service.Save(list);
+			((dynamic)list[1]).MarkToDelete();
+			service.Save(list);
+			((dynamic)list[0]).MarkToDelete();
+			service.Save(list[0]);
+			Assert.Equal(before, (int)service.GetTotalItems(string.Empty, out count));
+		}
+
 		[Fact]
 		public void ZftmszmSaveAppliesADeletion()
 		{
@@ -167,6 +196,20 @@ namespace CalvaNix.Tests.Services
 			stored.MarkToDelete();
 			Assert.Same(stored, service.Save(stored));
 			Assert.Null(service.GetByid(entity.id));
+		}
+
+		[Fact]
+		public void SbCkUpdateOfAGoneRowReportsFailure()
+		{
+			WM_TSSB_SB_CKService service = new WM_TSSB_SB_CKService();
+			WM_TSSB_SB_CK entity = new WM_TSSB_SB_CK { id = Guid.NewGuid().ToString("N") };
+			Assert.True(service.Insert(entity));
+			Assert.True(service.Delete(entity));
+			int updated = 0;
+			service.Updated += (s, e) => updated++;
+			entity.spmc = "changed";
+			Assert.False(service.Update(entity));
+			Assert.Equal(0, updated);
 		}
 
 		[Fact]
