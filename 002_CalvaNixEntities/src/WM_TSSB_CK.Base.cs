@@ -1702,17 +1702,19 @@ namespace CalvaNix.Entities
 		#region IEditableObject Members
 		/// <summary>
 		/// Starting an edit keeps a snapshot of the current values in _backup, which a later
-		/// CancelEdit restores; with no values yet, CancelEdit resets them to defaults.
+		/// CancelEdit restores; with no values yet, the snapshot holds the defaults.
 		/// </summary>
 		void IEditableObject.BeginEdit()
 		{
-			if (this._backup == null && this._current != null) this._backup = (WM_TSSB_CKEntityData)this._current.Clone();
+			if (this._backup == null) this._backup = (WM_TSSB_CKEntityData)this._data.Clone();
 		}
 
 		void IEditableObject.CancelEdit()
 		{
-			// When a bound control cancels an edit, the entity goes through CancelChanges with the
-			// same Detached check and the same parent handling.
+			// Outside an edit there is nothing to cancel. When a bound control cancels an edit,
+			// the entity goes through CancelChanges with the same Detached check and the same
+			// parent handling.
+			if (this._backup == null) return;
 			this.CancelChanges();
 		}
 

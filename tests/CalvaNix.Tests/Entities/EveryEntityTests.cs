@@ -176,6 +176,13 @@ namespace CalvaNix.Tests.Entities {
             ba.AcceptChanges();
             ((IEditableObject)ba).CancelEdit();
             Assert.Equal("a", ba.spmc);
+            WM_TSSB_CK tssbCk = new WM_TSSB_CK { id = "1", hgqydm = "a" };
+            ((IEditableObject)tssbCk).CancelEdit();
+            Assert.Equal("a", tssbCk.hgqydm);
+            ((IEditableObject)tssbCk).BeginEdit();
+            tssbCk.hgqydm = "b";
+            ((IEditableObject)tssbCk).CancelEdit();
+            Assert.Equal("a", tssbCk.hgqydm);
         }
     }
 }
