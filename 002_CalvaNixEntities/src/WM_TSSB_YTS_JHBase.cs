@@ -1509,10 +1509,9 @@ namespace CalvaNix.Entities
         public static bool ValueEquals(WM_TSSB_YTS_JHBase Object1, WM_TSSB_YTS_JHBase Object2)
         {
 			// Either entity having unaccepted edits makes the pair unequal, whatever their values;
-			// an entity with pending edits is unequal even to itself. A null equals only another
-			// null.
+			// an entity is still equal to itself. A null equals only another null.
 			if (Object1 == null || Object2 == null) return Object1 == Object2;
-			if (Object1.HasDataChanged() || Object2.HasDataChanged())
+			if (!ReferenceEquals(Object1, Object2) && (Object1.HasDataChanged() || Object2.HasDataChanged()))
 			{
 				return false;
 			}

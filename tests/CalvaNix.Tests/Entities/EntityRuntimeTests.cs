@@ -205,5 +205,14 @@ namespace CalvaNix.Tests.Entities {
             Assert.NotSame(first, EntityManager.LocateOrCreate(tracking, "USR", typeof(USR)));
             EntityManager.StopTracking(tracking);
         }
+
+        [Fact]
+        public void AnEditedRecordEqualsItselfAndLeavesItsList() {
+            WM_TSSB_YTS_JH record = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
+            Assert.True(record.Equals(record));
+            TList<WM_TSSB_YTS_JH> list = new TList<WM_TSSB_YTS_JH> { record };
+            Assert.True(list.Remove(record));
+            Assert.Empty(list);
+        }
     }
 }
