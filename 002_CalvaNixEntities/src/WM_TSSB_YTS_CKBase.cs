@@ -82,8 +82,7 @@ namespace CalvaNix.Entities
 
 		/// <summary>
 		/// Snapshot of the values the entity started from. Both constructors leave it null. While
-		/// it is null, GetOriginalValue returns null or a type default, Originalid reads null, and
-		/// RaiseWM_TSSB_YTS_CKEvents throws once a change has been tracked.
+		/// it is null, GetOriginalValue returns null or a type default and Originalid reads null.
 		/// </summary>
 		private WM_TSSB_YTS_CKEntityData _original;
 		/// <summary>
@@ -1851,10 +1850,11 @@ namespace CalvaNix.Entities
 			// Does nothing unless a setter has recorded a change since the last call.
 			if (_hasTrackingChanges)
 			{
-				// A tracked change requires both data objects (AcceptChanges takes _original
-				// first); without them it throws NullReferenceException and leaves the flag set.
+				// A tracked change requires the current data object; without it it throws
+				// NullReferenceException and leaves the flag set. _original is not needed here, so
+				// a record never accepted can still be cancelled.
 
-				if (_original == null || _current == null)
+				if (_current == null)
 					throw new NullReferenceException(@"WM_TSSB_YTS_CK object is corrupt. Unknown error.");
 	
 				WM_TSSB_YTS_CKEntityData _temp = (WM_TSSB_YTS_CKEntityData)_value;

@@ -1174,10 +1174,11 @@ namespace CalvaNix.Entities
 		public override void CancelChanges()
 		{
 			// Rolls back by replacing the whole current holder, not field by field, so no column
-			// hooks or property notifications are raised for the reverted values.
+			// hooks or property notifications are raised for the reverted values. Before the first
+			// AcceptChanges there is no baseline, so the current values are kept.
 			dz_ckhwlwfqtmssmEntityData rollbackCopy;
 
-			rollbackCopy = _originalCopy;
+			rollbackCopy = _originalCopy ?? _currentCopy;
 			// The state is written onto the baseline holder itself before it is cloned, so the
 			// baseline also ends up marked Unchanged.
 			rollbackCopy.EntityState = EntityState.Unchanged;
@@ -1223,6 +1224,8 @@ namespace CalvaNix.Entities
 			// Each case compares the live property value with the same field in the baseline
 			// holder. For example, if nsrsbh was "A" in the baseline and is now "B", the "nsrsbh"
 			// case returns true. Names must match the property names exactly, case included.
+			// Before the first AcceptChanges there is no baseline, and EntityBase answers.
+			if (_originalCopy == null) return base.IsPropertyChanged(columnName);
 			switch( columnName )
 			{
 				case "id":

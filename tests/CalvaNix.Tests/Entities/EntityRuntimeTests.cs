@@ -214,5 +214,16 @@ namespace CalvaNix.Tests.Entities {
             Assert.True(list.Remove(record));
             Assert.Empty(list);
         }
+
+        [Fact]
+        public void CancelOfARecordNeverAcceptedKeepsItsValues() {
+            dz_ckhwlwfqtmssm statement = new dz_ckhwlwfqtmssm { hgqydm = "a" };
+            Assert.True(statement.IsPropertyChanged("hgqydm"));
+            statement.CancelChanges();
+            Assert.Equal("a", statement.hgqydm);
+            WM_TSSB_YTS_CK refund = new WM_TSSB_YTS_CK { ckfph = "a" };
+            refund.CancelChanges();
+            Assert.Equal("a", refund.ckfph);
+        }
     }
 }
