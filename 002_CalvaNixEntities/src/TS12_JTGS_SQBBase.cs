@@ -1627,7 +1627,7 @@ namespace CalvaNix.Entities
 						retvalue = true;
 					break;
 				case TS12_JTGS_SQBColumn.datastatus:
-					if (_original.datastatus.Equals(datastatus) == false)
+					if (_original.datastatus != datastatus)
 						retvalue = true;
 					break;
 				case TS12_JTGS_SQBColumn.ysbrq:

@@ -6,8 +6,8 @@
  * IsPropertyChanged and HasDataChanged compare the two field by field. Data-binding edit sessions
  * use a third snapshot, _backup, taken by BeginEdit and restored by CancelEdit. Copying, equality,
  * ordering and hashing all read _current, so they reflect uncommitted edits. _original must have
- * been set by AcceptChanges before HasDataChanged or CancelChanges on a changed or deleted
- * entity are used, since they dereference it without a null test.
+ * been set by AcceptChanges before CancelChanges on a changed or deleted entity is used, since it
+ * dereferences it without a null test.
  */
 #pragma warning disable 1591
 
@@ -107,7 +107,7 @@ namespace CalvaNix.Entities
 		public t_memoBase()
 		{
 			// Starts as a new (Added) entity with an empty value snapshot; _original stays null,
-			// so call AcceptChanges before using HasDataChanged.
+			// so HasDataChanged reports a change until AcceptChanges.
 			_current = new t_memoBase.t_memoEntityData();
 			this.EntityState = EntityState.Added;
 		}
@@ -769,6 +769,8 @@ namespace CalvaNix.Entities
 			// In the process of implementing action handlers, which
 			// calls this method to check if it should write the action 
 			// or not.
+			// Without a snapshot from AcceptChanges there is no loaded value to compare with.
+			if (_original == null) return true;
 			return false
 			|| _original.memo_ID != _current.memo_ID
 			|| _original.type != _current.type

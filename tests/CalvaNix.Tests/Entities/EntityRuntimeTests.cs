@@ -225,5 +225,16 @@ namespace CalvaNix.Tests.Entities {
             refund.CancelChanges();
             Assert.Equal("a", refund.ckfph);
         }
+
+        [Fact]
+        public void ChangeChecksAnswerWithoutASnapshotOrAStatus() {
+            Assert.True(new t_memo().HasDataChanged());
+            TS12_JTGS_SQB group = new TS12_JTGS_SQB();
+            group.AcceptChanges();
+            Assert.False(group.IsPropertyChanged(TS12_JTGS_SQBColumn.datastatus));
+            Assert.False(group.HasDataChanged());
+            group.datastatus = "1";
+            Assert.True(group.IsPropertyChanged(TS12_JTGS_SQBColumn.datastatus));
+        }
     }
 }
