@@ -1208,7 +1208,7 @@ namespace CalvaNix.Entities
 		/// </returns>
 		public bool IsPropertyChanged( dz_ckhwlwfqtmssmColumn column )
 		{
-			return true;
+			return IsPropertyChanged(GetColumn(column));
 
 		}
 
@@ -1296,7 +1296,7 @@ namespace CalvaNix.Entities
 		///</returns>
 		public bool HasDataChanged()
 		{
-			return true;
+			return Array.Exists(TableColumns, IsPropertyChanged);
 		}
 
 		/// <summary>

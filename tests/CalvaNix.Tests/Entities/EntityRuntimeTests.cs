@@ -221,6 +221,12 @@ namespace CalvaNix.Tests.Entities {
             Assert.True(statement.IsPropertyChanged("hgqydm"));
             statement.CancelChanges();
             Assert.Equal("a", statement.hgqydm);
+            statement.AcceptChanges();
+            Assert.False(statement.HasDataChanged());
+            statement.hgqydm = "b";
+            Assert.True(statement.IsPropertyChanged(dz_ckhwlwfqtmssmColumn.EnterpriseCode));
+            Assert.False(statement.IsPropertyChanged(dz_ckhwlwfqtmssmColumn.EnterpriseName));
+            Assert.True(statement.HasDataChanged());
             WM_TSSB_YTS_CK refund = new WM_TSSB_YTS_CK { ckfph = "a" };
             refund.CancelChanges();
             Assert.Equal("a", refund.ckfph);
