@@ -2166,8 +2166,8 @@ namespace CalvaNix.Entities
 
 		/// <summary>
 		/// The one-argument OnColumnChanging is not called by any setter here. The one-argument
-		/// OnColumnChanged below is called by every setter but does nothing unless overridden.
-		/// Neither overload raises an event.
+		/// OnColumnChanged below is called by every setter; it raises ColumnChanged and then
+		/// PropertyChanged for the column.
 		/// </summary>
 		public virtual void OnColumnChanging(WM_TSSB_SB_CKColumn column)
 		{
@@ -2194,9 +2194,8 @@ namespace CalvaNix.Entities
 		}
 
 		/// <summary>
-		/// The only place the ColumnChanged event is raised. The setters call the one-argument
-		/// overload instead, so subscribers hear of setter changes only if a derived class passes
-		/// them on to this method.
+		/// Raises ColumnChanged with the value. The setters call the one-argument overload, which
+		/// raises ColumnChanged too.
 		/// </summary>
 		public virtual void OnColumnChanged(WM_TSSB_SB_CKColumn column, object value)
 		{
