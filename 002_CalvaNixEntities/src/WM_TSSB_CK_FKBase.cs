@@ -1976,8 +1976,8 @@ namespace CalvaNix.Entities
         /// </summary>
         public override void AcceptChanges()
         {
-            // The working EntityState is copied into the baseline along with the values, so after
-            // accepting a Changed entity both snapshots hold Changed until the state is set again.
+            // The working EntityState is copied into the baseline along with the values; the base
+            // then sets Unchanged, which the EntityState setter writes to both snapshots.
             this._original_data = this._working_data.Clone() as WM_TSSB_CK_FKEntityData;
         	base.AcceptChanges();
         }
