@@ -1,8 +1,7 @@
 /*
  * Identifies a T_HLCODE record in one of two ways: by a string hlcode_ID or by holding an entity.
- * Each constructor fills only one of the two, so a key built from an entity has a null hlcode_ID
- * (ToDictionary then reads the entity's). A key built from an ID has a null Entity. Both properties
- * stay writable afterwards.
+ * A key built from an entity takes its hlcode_ID (ToDictionary reads the entity's while the key
+ * holds none). A key built from an ID has a null Entity. Both properties stay writable afterwards.
  */
 using System;
 using System.Collections;
@@ -28,6 +27,7 @@ namespace CalvaNix.Entities
 			// Stores the result of entity.Clone() rather than the caller's reference. A null
 			// entity throws NullReferenceException here, before anything is stored.
 			this.Entity = (T_HLCODEBase)entity.Clone();
+			this.hlcode_ID = entity.hlcode_ID;
 		}
 
 		public T_HLCODEKey(string _hlcode_ID)

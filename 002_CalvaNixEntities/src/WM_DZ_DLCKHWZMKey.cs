@@ -1,7 +1,7 @@
 /*
- * Identifies a declaration record either by holding the record itself or by a string id, each set
- * by its own constructor or property. ToString turns the key into text, preferring the held record
- * over the id.
+ * Identifies a declaration record either by holding the record itself, whose id it takes, or by a
+ * string id, each set by its own constructor or property. ToString turns the key into text,
+ * preferring the held record over the id.
  */
 namespace CalvaNix.Entities
 {
@@ -24,12 +24,13 @@ namespace CalvaNix.Entities
 
    
 	    /// <summary>
-	    /// Sets only the record; id stays null unless assigned later, and ToDictionary reads the
-	    /// record's.
+	    /// Sets the record and takes its id; ToDictionary reads the record's while the key holds
+	    /// none.
 	    /// </summary>
 	    public WM_DZ_DLCKHWZMKey(WM_DZ_DLCKHWZMBase entity)
 	    {
 		    this.entity = entity;
+		    if (entity != null) this._id = entity.id;
 	    }
 
         /// <summary>

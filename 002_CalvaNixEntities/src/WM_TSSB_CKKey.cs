@@ -26,11 +26,13 @@ namespace CalvaNix.Entities
 		public WM_TSSB_CKKey()
 		{}
 		/// <summary>
-		/// Sets only the entity reference, so id stays null; ToDictionary reads the entity's.
+		/// Keeps the entity and takes its id; ToDictionary reads the entity's while the key holds
+		/// none.
 		/// </summary>
 		public WM_TSSB_CKKey(WM_TSSB_CKBase entity)
 		{
 			this.Entity = entity;
+			if (entity != null) _id = entity.id;
 		}
 		public WM_TSSB_CKKey(string _id)
 		{

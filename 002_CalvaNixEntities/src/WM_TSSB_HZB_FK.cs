@@ -149,6 +149,7 @@ namespace CalvaNix.Entities
 		public WM_TSSB_HZB_FKKey(WM_TSSB_HZB_FKBase entity)
 		{
 			this.Entity = entity;
+			if (entity != null) this._id = entity.id;
 		}
 			
 		/// <summary>

@@ -153,8 +153,9 @@ namespace CalvaNix.Entities
 		
 		public WM_TSSB_SB_CKKey(WM_TSSB_SB_CKBase entity) 
 		{ 
-			// Only the entity reference is kept; id is not filled from it and stays null.
+			// The key takes the entity's id as it is now.
 			this.Entity = entity; 
+			if (entity != null) this._id = entity.id;
 		} 
 
 		public WM_TSSB_SB_CKKey(string _id) 

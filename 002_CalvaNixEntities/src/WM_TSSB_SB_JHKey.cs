@@ -24,9 +24,10 @@ namespace CalvaNix.Entities
 
 		public WM_TSSB_SB_JHKey() { }
 		/// <summary>
-		/// Builds the key from an existing record, the source that the Entity property exposes.
+		/// Builds the key from an existing record, the source that the Entity property exposes, and
+		/// takes its id.
 		/// </summary>
-		public WM_TSSB_SB_JHKey(WM_TSSB_SB_JHBase entity) { _entity = entity; }
+		public WM_TSSB_SB_JHKey(WM_TSSB_SB_JHBase entity) { _entity = entity; if (entity != null) id_Value = entity.id; }
 		/// <summary>
 		/// Builds the key from the id alone, with no record attached.
 		/// </summary>

@@ -25,6 +25,7 @@ public dz_ckhwlwfqtmssmKey() : base()
 public dz_ckhwlwfqtmssmKey(dz_ckhwlwfqtmssmBase entity) : base()
 {
 	_entity = entity;
+	if (entity != null) _Id = entity.id;
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 public dz_ckhwlwfqtmssmKey(string _id) : base()

@@ -99,6 +99,15 @@ namespace CalvaNix.Tests.Entities {
             WM_TSSB_CK_FK refund = new WM_TSSB_CK_FK { id = "9" };
             Assert.Equal("9", new WM_TSSB_CK_FKKey(refund).ToDictionary()["id"]);
             Assert.Equal("9", new DZ_LLJG_SCDJ { id = "9" }.EntityId.id);
+            WM_TSSB_CKKey exportKey = new WM_TSSB_CKKey(new WM_TSSB_CK { id = "9" });
+            Assert.Equal("9", exportKey.id);
+            Assert.Equal("CalvaNix.Entities.WM_TSSB_CK:id=9", exportKey.ToString());
+            Assert.Equal("9", new WM_TSSB_SB_CKKey(new WM_TSSB_SB_CK { id = "9" }).id);
+            Assert.Equal("9", new WM_TSSB_SB_JHKey(new WM_TSSB_SB_JH { id = "9" }).id);
+            Assert.Equal("9", new WM_TSSB_HZB_FKKey(new WM_TSSB_HZB_FK { id = "9" }).id);
+            Assert.Equal("9", new WM_DZ_DLCKHWZMKey(new WM_DZ_DLCKHWZM { id = "9" }).id);
+            Assert.Equal("9", new dz_ckhwlwfqtmssmKey(new dz_ckhwlwfqtmssm { id = "9" }).id);
+            Assert.Equal("9", new T_HLCODEKey(new T_HLCODE { hlcode_ID = "9" }).hlcode_ID);
 
             XX_FPCODEKey loaded = new XX_FPCODEKey();
             loaded.Load(new Hashtable { { "@FPCODE_ID", "x" } });
