@@ -4,10 +4,10 @@
  * Every property setter first checks the new value against CurrentEntityData. It then calls
  * OnColumnChanging, makes sure a current copy exists (cloning the snapshot when there is one),
  * writes the field, marks the entity Changed, and calls OnColumnChanged. IsPropertyChanged and
- * HasDataChanged compare the snapshot with the current data column by column, and AcceptChanges or
- * CancelChanges end an edit by dropping the snapshot reference. Cloning passes one shared dictionary
- * through the whole copy, so an entity reached twice is copied once. Equality, hashing and ordering
- * all rest on the id column alone.
+ * HasDataChanged compare the snapshot with the current data column by column; AcceptChanges makes
+ * the current values the snapshot and CancelChanges puts back a copy of it. Cloning passes one
+ * shared dictionary through the whole copy, so an entity reached twice is copied once. Equality,
+ * hashing and ordering all rest on the id column alone.
  */
 #region using directives
 
@@ -1146,7 +1146,7 @@ namespace CalvaNix.Entities
 					existingCopies[this] = copy;
 					CloneHelper(copy,this,existingCopies);
 					
-					// Marks the copy Unchanged and drops its snapshot reference, so it starts with
+					// Marks the copy Unchanged and makes its values its snapshot, so it starts with
 					// no pending changes.
 					copy.AcceptChanges();
 				}
@@ -1305,8 +1305,9 @@ namespace CalvaNix.Entities
             // The state becomes Unchanged whether or not any column was written.
             EntityState = EntityState.Unchanged;
 
-            // The current values become the snapshot that CancelChanges goes back to.
-            if (this._current != null) this._original = CloneEntityData(this._current);
+            // The current values become the snapshot that CancelChanges goes back to; a record
+            // never written gets an empty snapshot, so its later edits read as changes.
+            this._original = CloneEntityData(this._current ?? this._original);
 			base.AcceptChanges();
 		}
 		
@@ -1318,8 +1319,8 @@ namespace CalvaNix.Entities
 		public bool IsPropertyChanged(QYJYQK_SDCKTSKColumn column)
 		{
             // Without a snapshot there is nothing to compare, so every column reads as unchanged.
-            // This holds for entities built by the constructors or the factory and right after
-            // AcceptChanges or CancelChanges.
+            // This holds for entities built by the constructors or the factory until their first
+            // AcceptChanges.
             if (this._original == null)
                 return false;
 

@@ -37,6 +37,8 @@ namespace CalvaNix.Tests.Entities {
             refund.AcceptChanges();
             refund.Remark = "r";
             Assert.Equal(EntityState.Changed, refund.EntityState);
+            Assert.True(refund.IsPropertyChanged(QYJYQK_SDCKTSKColumn.bz));
+            Assert.True(refund.HasDataChanged());
 
             DZ_YQSBBA application = new DZ_YQSBBA();
             application.AcceptChanges();
