@@ -267,11 +267,9 @@ namespace CalvaNix.Entities
 			get { return _original == null ? default(System.String) : _original.id; }
 			set
 			{
-				// Replaces the whole snapshot with a fresh holder in which only the id is set and
-				// every other column sits at its type default. For example, with a current
-				// TaxAmount of 100, IsPropertyChanged for se then returns true, because the new
-				// snapshot holds 0.
-				this._original = new QYJYQK_SDCKTSKEntityData();
+				// Only the snapshot's id changes. With no snapshot yet, the current values are
+				// cloned first, so the other columns still read as unchanged.
+				if (this._original == null) this._original = CloneEntityData(CurrentEntityData);
 				this._original.id = value;
 			}
 		}		

@@ -39,6 +39,11 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal(EntityState.Changed, refund.EntityState);
             Assert.True(refund.IsPropertyChanged(QYJYQK_SDCKTSKColumn.bz));
             Assert.True(refund.HasDataChanged());
+            refund.TaxAmount = 100;
+            refund.AcceptChanges();
+            refund.Originalid = "1";
+            Assert.Equal("1", refund.Originalid);
+            Assert.False(refund.IsPropertyChanged(QYJYQK_SDCKTSKColumn.se));
 
             DZ_YQSBBA application = new DZ_YQSBBA();
             application.AcceptChanges();
