@@ -30,7 +30,8 @@ namespace CalvaNix.Entities
 		#region Variable Declarations
 		/// <summary>
 		/// The last accepted snapshot, read by IsPropertyChanged, GetOriginalEntity and
-		/// Originalhlcode_ID. It stays null until AcceptChanges runs or the state is set to Added.
+		/// Originalhlcode_ID. It stays null until AcceptChanges runs, the state is set to Added or
+		/// Originalhlcode_ID is set.
 		/// </summary>
 		private T_HLCODEBase.T_HLCODEEntityData original = null;
 		/// <summary>
@@ -193,8 +194,9 @@ namespace CalvaNix.Entities
 			}
 			set
 			{
-				// Writes into the original snapshot, so one must already exist, either from
-				// AcceptChanges or from setting the state to Added.
+				// Writes into the original snapshot; with none yet, the working values are
+				// cloned into one first.
+				if (original == null) original = working.Clone() as T_HLCODEEntityData;
 				original.Originalhlcode_ID = value;
 			}
 		}
@@ -736,8 +738,10 @@ namespace CalvaNix.Entities
 			{
 				// The clone keeps original independent of later edits. Example: bicode "AB" is
 				// edited to "CD" and accepted; original now holds "CD", and
-				// IsPropertyChanged(bicode) returns false.
+				// IsPropertyChanged(bicode) returns false. The accepted hlcode_ID becomes the
+				// original key.
 				this.original = this.working.Clone() as T_HLCODEEntityData;
+				this.original.Originalhlcode_ID = this.original.hlcode_ID;
 				EntityState = EntityState.Unchanged;
 			}
 		}

@@ -45,6 +45,14 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("1", refund.Originalid);
             Assert.False(refund.IsPropertyChanged(QYJYQK_SDCKTSKColumn.se));
 
+            T_HLCODE rate = new T_HLCODE { hlcode_ID = "h" };
+            rate.Originalhlcode_ID = "h";
+            rate.AcceptChanges();
+            rate.hlcode_ID = "i";
+            Assert.Equal("h", rate.Originalhlcode_ID);
+            rate.AcceptChanges();
+            Assert.Equal("i", rate.Originalhlcode_ID);
+
             DZ_YQSBBA application = new DZ_YQSBBA();
             application.AcceptChanges();
             application.Remark = "r";
