@@ -702,17 +702,16 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
-			// Working is dropped first. A Deleted entity is left with no working data at all. Any
-			// other state rebuilds working from the backup if one exists, otherwise from the
-			// original snapshot.
-			this.working = null;
+			// A Deleted entity keeps its working data. Any other state rebuilds working from the
+			// backup if one exists, otherwise from the original snapshot; with neither, as on a
+			// new entity never accepted, working keeps its values.
 			if (EntityState != EntityState.Deleted)
 			{
 				if (backup != null) 
 				{
 					this.working = backup.Clone() as T_HLCODEEntityData;
 				}
-				else
+				else if (original != null)
 				{
 					this.working = original.Clone() as T_HLCODEEntityData;
 				}

@@ -69,6 +69,9 @@ namespace CalvaNix.Tests.Entities {
             WM_TSSB_JH_FK entity = new WM_TSSB_JH_FK { id = "a" };
             entity.CancelChanges();
             Assert.Equal("a", entity.id);
+            T_HLCODE rate = new T_HLCODE { bicode = "a" };
+            rate.CancelChanges();
+            Assert.Equal("a", rate.bicode);
         }
 
         [Fact]
@@ -80,6 +83,12 @@ namespace CalvaNix.Tests.Entities {
             row.CancelChanges();
             Assert.Equal("a", row.hgqydm);
             Assert.Equal("a", row.GetOriginalEntity().hgqydm);
+
+            T_HLCODE rate = new T_HLCODE { hlcode_ID = "h", bicode = "a" };
+            rate.AcceptChanges();
+            new TList<T_HLCODE> { rate }.Remove(rate);
+            rate.CancelChanges();
+            Assert.Equal("a", rate.bicode);
         }
 
         [Fact]
