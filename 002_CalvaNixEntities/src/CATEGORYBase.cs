@@ -227,11 +227,11 @@ namespace CalvaNix.Entities
 			[Browsable(false)]
             public virtual string Originalid
 			{
-				// Reads and writes the accepted-values holder, not the current one, and throws
-				// NullReferenceException whenever _originalData is null, as after the
-				// parameterless constructor.
+				// Reads and writes the accepted-values holder, not the current one. The getter
+				// throws NullReferenceException whenever _originalData is null, as after the
+				// parameterless constructor; the setter first clones the current values into one.
 				get { return this._originalData.id; }
-				set { this._originalData.id = value; }
+				set { if (this._originalData == null) this._originalData = (CATEGORYEntityData)this._data.Clone(); this._originalData.id = value; }
 			}
 			#endregion		
 

@@ -211,6 +211,8 @@ namespace CalvaNix.Entities
 			
 			set
 			{
+				// With no snapshot yet, the current values are cloned into one first.
+				if (this._originalRowData == null) this._originalRowData = (DZ_CKQYXXCXSQBEntityData)this._rowData.Clone();
 				if (this._originalRowData.id == value)
 				{
 					return; // no change

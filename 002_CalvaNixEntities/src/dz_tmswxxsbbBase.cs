@@ -279,9 +279,10 @@ namespace CalvaNix.Entities
 			// Reads from the AcceptChanges snapshot rather than the live data, so it keeps the id
 			// that was current at the last AcceptChanges even after id is set again.
 			get { return _OriginalCopy.id;}
-			// Writes only into the AcceptChanges snapshot; the live id, the CancelChanges backup
-			// and the change hooks are all left untouched.
-			set { _OriginalCopy.id = value;}
+			// Writes only into the AcceptChanges snapshot, cloned from the live values when there
+			// is none yet; the live id, the CancelChanges backup and the change hooks are all left
+			// untouched.
+			set { if (_OriginalCopy == null) _OriginalCopy = (dz_tmswxxsbbBase.dz_tmswxxsbbEntityData)_entityData.Clone(); _OriginalCopy.id = value;}
 		}
 
 		///<summary>

@@ -52,6 +52,12 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("h", rate.Originalhlcode_ID);
             rate.AcceptChanges();
             Assert.Equal("i", rate.Originalhlcode_ID);
+            CATEGORY category = new CATEGORY { Originalid = "c" };
+            Assert.Equal("c", category.Originalid);
+            DZ_CKQYXXCXSQB query = new DZ_CKQYXXCXSQB { Originalid = "q" };
+            Assert.Equal("q", query.Originalid);
+            dz_tmswxxsbb sbb = new dz_tmswxxsbb { Originalid = "s" };
+            Assert.Equal("s", sbb.Originalid);
 
             DZ_YQSBBA application = new DZ_YQSBBA();
             application.AcceptChanges();
