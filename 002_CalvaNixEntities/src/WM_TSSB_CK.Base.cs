@@ -1972,8 +1972,9 @@ namespace CalvaNix.Entities
 					|| this.StackTrace.Contains("TransactionManager") )
 					this.Parent.Remove(this as WM_TSSB_CK);
 				// After the membership step above, the entity is added to Parent again (when it
-				// has a Parent).
+				// has a Parent), and not left in its DeletedItems.
 				parent.Add(this as WM_TSSB_CK);
+				parent.DeletedItems.Remove(this as WM_TSSB_CK);
 				}
 			}
 

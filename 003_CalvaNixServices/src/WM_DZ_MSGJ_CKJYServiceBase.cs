@@ -433,6 +433,10 @@ namespace CalvaNix.Services
 		public virtual TList<WM_DZ_MSGJ_CKJY> Save(TList<WM_DZ_MSGJ_CKJY> entityCollection)
 		{
 			if (entityCollection == null) return entityCollection;
+			// A record marked deleted leaves the list for its DeletedItems, so those are deleted here.
+			foreach (WM_DZ_MSGJ_CKJY entity in entityCollection.DeletedItems)
+				Delete(entity);
+			entityCollection.DeletedItems.Clear();
 			foreach (WM_DZ_MSGJ_CKJY entity in entityCollection)
 				Save(entity);
 			return entityCollection;

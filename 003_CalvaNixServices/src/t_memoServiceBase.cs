@@ -824,6 +824,10 @@ namespace CalvaNix.Services
 						{
 							Insert(entity);
 						}
+						else if(entity.IsDeleted)
+						{
+							Delete(entity);
+						}
 						else if(entity.IsDirty)
 						{
 						    Update(entity);

@@ -163,6 +163,7 @@ namespace CalvaNix.Tests.Services
 		[InlineData("QYJYQK_SDCKTSKService")] [InlineData("RDXXService")] [InlineData("TS12_QYZC_RZBService")]
 		[InlineData("WM_TSSB_HZB_FKService")] [InlineData("WM_TSSB_SB_CKService")] [InlineData("WM_TSSB_SB_JHService")]
 		[InlineData("WM_TSSB_YTS_JHService")] [InlineData("dz_txxxsqbService")] [InlineData("fpSpdyService")]
+		[InlineData("WM_DZ_MSGJ_CKJYService")] [InlineData("t_memoService")] [InlineData("WM_TSSB_CKServiceBase")]
 		public void SaveOfARecordMarkedDeletedDeletesIt(string serviceName)
 		{
 			Type serviceType = ServiceType(serviceName);
@@ -175,14 +176,15 @@ namespace CalvaNix.Tests.Services
 			dynamic service = serviceBase;
 			PropertyInfo[] fields = typeof(E).GetProperties().Where(p => p.CanWrite && p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true).Length > 0).ToArray();
 			PropertyInfo key = fields.First(p => ((DataObjectFieldAttribute)p.GetCustomAttributes(typeof(DataObjectFieldAttribute), true)[0]).PrimaryKey);
-			TList<E> list = new TList<E> { NewRecord<E>(fields, key, 6), NewRecord<E>(fields, key, 7) };
+			E first = NewRecord<E>(fields, key, 6), second = NewRecord<E>(fields, key, 7);
+			TList<E> list = new TList<E> { first, second };
 			int before, count;
 			service.GetTotalItems(string.Empty, out before);
 			service.Save(list);
-			((dynamic)list[1]).MarkToDelete();
+			((dynamic)second).MarkToDelete();
 			service.Save(list);
-			((dynamic)list[0]).MarkToDelete();
-			service.Save(list[0]);
+			((dynamic)first).MarkToDelete();
+			service.Save(first);
 			Assert.Equal(before, (int)service.GetTotalItems(string.Empty, out count));
 		}
 
