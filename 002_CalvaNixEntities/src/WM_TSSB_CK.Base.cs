@@ -1914,12 +1914,14 @@ namespace CalvaNix.Entities
 			else
 				_current = null;
 
-			// The entity is taken out of its parent list and added back; without a parent this
-			// step is skipped.
-			if (this._parent != null)
+			// The entity is taken out of its parent list (which clears _parent) and added back,
+			// and not left in the list's DeletedItems; without a parent this step is skipped.
+			TList<WM_TSSB_CK> parent = this._parent;
+			if (parent != null)
 			{
-				this._parent.Remove(this as WM_TSSB_CK);
-				this._parent.Add(this as WM_TSSB_CK);
+				parent.Remove(this as WM_TSSB_CK);
+				parent.Add(this as WM_TSSB_CK);
+				parent.DeletedItems.Remove(this as WM_TSSB_CK);
 			}
 			base.CancelChanges();
 		}

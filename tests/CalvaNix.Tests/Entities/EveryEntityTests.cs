@@ -183,6 +183,15 @@ namespace CalvaNix.Tests.Entities {
             tssbCk.hgqydm = "b";
             ((IEditableObject)tssbCk).CancelEdit();
             Assert.Equal("a", tssbCk.hgqydm);
+            // In a list, accepting and cancelling leave the record there and out of DeletedItems.
+            TList<WM_TSSB_CK> list = new TList<WM_TSSB_CK> { tssbCk };
+            tssbCk.AcceptChanges();
+            ((IEditableObject)tssbCk).BeginEdit();
+            tssbCk.hgqydm = "b";
+            ((IEditableObject)tssbCk).CancelEdit();
+            Assert.Equal("a", tssbCk.hgqydm);
+            Assert.Same(tssbCk, list.Single());
+            Assert.Empty(list.DeletedItems);
         }
     }
 }
