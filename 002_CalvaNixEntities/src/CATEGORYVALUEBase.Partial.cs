@@ -75,7 +75,7 @@ namespace CalvaNix.Entities
 	
 		/// <summary>
 		/// Reverts to the last accepted values; as CancelChanges shows, nothing is restored while
-		/// the state is Unchanged.
+		/// the state is Unchanged or Added.
 		/// </summary>
 		void IEditableObject.CancelEdit()
 		{		

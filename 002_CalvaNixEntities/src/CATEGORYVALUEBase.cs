@@ -424,13 +424,14 @@ this._current.remark = _remark;
 		
 		/// <summary>
 		/// Does nothing when EntityState is Unchanged, even if HasDataChanged would report a
-		/// difference between the snapshots.
+		/// difference between the snapshots, nor when it is Added: a new record, never accepted,
+		/// keeps its values.
 		/// </summary>
 		public override void CancelChanges()
 		{
 			_inAccept = true;
 	
-			if (this.EntityState != EntityState.Unchanged)
+			if (this.EntityState != EntityState.Unchanged && this.EntityState != EntityState.Added)
 			{															
 				// The state is saved before it is reset to Unchanged. Checking EntityState after
 				// the reset would never see Deleted, so OnDeleted would be skipped.

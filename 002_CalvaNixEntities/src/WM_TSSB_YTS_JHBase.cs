@@ -938,8 +938,9 @@ namespace CalvaNix.Entities
 		{
 			// The cancel snapshot is cloned, not assigned, so later edits to the restored values
 			// do not alter the snapshot and a second CancelChanges restores the same values again.
-			// The snapshot also carries EntityState, so the state reverts along with the data.
-			_usedDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)_cancelDataWM_TSSB_YTS_JH.Clone();
+			// The snapshot also carries EntityState, so the state reverts along with the data. A
+			// new record, never accepted, has no snapshot of its own and keeps its values.
+			if (this.EntityState != EntityState.Added) _usedDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)_cancelDataWM_TSSB_YTS_JH.Clone();
 			base.CancelChanges();
 		}
 		

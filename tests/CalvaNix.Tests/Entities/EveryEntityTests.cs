@@ -192,6 +192,18 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("a", tssbCk.hgqydm);
             Assert.Same(tssbCk, list.Single());
             Assert.Empty(list.DeletedItems);
+            WM_TSSB_YTS_JH jh = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
+            ((IEditableObject)jh).CancelEdit();
+            Assert.Equal("a", jh.hgqydm);
+            jh.AcceptChanges();
+            ((IEditableObject)jh).BeginEdit();
+            jh.hgqydm = "b";
+            ((IEditableObject)jh).CancelEdit();
+            Assert.Equal("a", jh.hgqydm);
+            CATEGORYVALUE value = new CATEGORYVALUE { id = "1", itemkey = "a" };
+            ((IEditableObject)value).CancelEdit();
+            Assert.Equal("a", value.itemkey);
+            Assert.Equal(EntityState.Added, value.EntityState);
         }
     }
 }
