@@ -33,8 +33,8 @@ namespace CalvaNix.Entities
 
 		/// <summary>
 		/// Baseline for HasDataChanged and the home of Originalid; AcceptChanges replaces it with a
-		/// fresh clone of the current holder, and nothing else in the class writes to it except the
-		/// Originalid setter.
+		/// fresh clone of the current holder whose Originalid is the accepted id, and nothing else
+		/// in the class writes to it except the Originalid setter.
 		/// </summary>
 		private WM_TSSB_YTS_JHEntityData _originalDataWM_TSSB_YTS_JH;
 		
@@ -262,9 +262,9 @@ namespace CalvaNix.Entities
         public virtual System.String Originalid
         {
             // Reads and writes the original snapshot, not the current holder. Because
-            // AcceptChanges replaces that snapshot with a clone of the current holder, whose own
-            // Originalid field is never written here, a value set before AcceptChanges is
-            // overwritten afterwards; set it after accepting.
+            // AcceptChanges replaces that snapshot with a clone of the current holder whose
+            // Originalid is the accepted id, a value set before AcceptChanges is overwritten
+            // afterwards; set it after accepting.
             get { return _originalDataWM_TSSB_YTS_JH.Originalid; }
             set { _originalDataWM_TSSB_YTS_JH.Originalid = value; }
         }
@@ -955,8 +955,9 @@ namespace CalvaNix.Entities
 		{
 			// Both snapshots receive separate clones; sharing one object would let the original
 			// and the cancel snapshot change together. The current EntityState is copied into both
-			// snapshots as it is and is not reset.
+			// snapshots as it is and is not reset. The accepted id becomes the original id.
 			_originalDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)_usedDataWM_TSSB_YTS_JH.Clone();
+			_originalDataWM_TSSB_YTS_JH.Originalid = _usedDataWM_TSSB_YTS_JH.id;
 			_cancelDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)_usedDataWM_TSSB_YTS_JH.Clone();
 			base.AcceptChanges();
 		}

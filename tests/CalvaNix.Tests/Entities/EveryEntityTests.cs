@@ -150,6 +150,9 @@ namespace CalvaNix.Tests.Entities {
             ck.hgqydm = "b";
             Assert.Equal("a", ck.GetOriginalEntity().hgqydm);
             Assert.Equal("a", new WM_DZ_DLJKHWZM { id = "1", GoodsName = "a" }.GetOriginalEntity().GoodsName);
+            WM_TSSB_YTS_JH jh = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
+            jh.AcceptChanges();
+            Assert.Equal("1", jh.Originalid);
         }
 
         [Fact]
