@@ -96,10 +96,9 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public CATEGORYBase()
 		{
-			// Only the current holder is created here, so _originalData stays null. Until
-			// something else supplies it, AcceptChanges and CancelChanges return at once,
-			// IsPropertyChanged reports every column as changed and GetOriginalEntity returns
-			// null.
+			// Only the current holder is created here, so _originalData stays null. Until the
+			// first AcceptChanges makes it, CancelChanges returns at once, IsPropertyChanged
+			// reports every column as changed and GetOriginalEntity returns null.
 			this._data = new CATEGORYEntityData();
 		}
 
@@ -227,10 +226,10 @@ namespace CalvaNix.Entities
 			[Browsable(false)]
             public virtual string Originalid
 			{
-				// Reads and writes the accepted-values holder, not the current one. The getter
-				// throws NullReferenceException whenever _originalData is null, as after the
-				// parameterless constructor; the setter first clones the current values into one.
-				get { return this._originalData.id; }
+				// Reads and writes the accepted-values holder, not the current one. With none yet,
+				// as after the parameterless constructor, the getter reads the current id and the
+				// setter first clones the current values into one.
+				get { return this._originalData == null ? this._data.id : this._originalData.id; }
 				set { if (this._originalData == null) this._originalData = (CATEGORYEntityData)this._data.Clone(); this._originalData.id = value; }
 			}
 			#endregion		
@@ -752,9 +751,9 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public override void AcceptChanges()
 		{
-			// Nothing is accepted when either holder is missing, and in that case the entity state
-			// is left as it was.
-			if (this._originalData == null || this._data == null)
+			// Nothing is accepted when the current holder is missing; with no accepted holder yet,
+			// CopyData makes one as a clone of the current values.
+			if (this._data == null)
 				{ base.AcceptChanges(); return; }
 			this.CopyData
 				(

@@ -153,6 +153,12 @@ namespace CalvaNix.Tests.Entities {
             WM_TSSB_YTS_JH jh = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
             jh.AcceptChanges();
             Assert.Equal("1", jh.Originalid);
+            CATEGORY category = new CATEGORY { id = "1", constname = "a" };
+            Assert.Equal("1", category.Originalid);
+            category.AcceptChanges();
+            category.constname = "b";
+            Assert.Equal("1", category.Originalid);
+            Assert.Equal("a", category.GetOriginalEntity().constname);
         }
 
         [Fact]
