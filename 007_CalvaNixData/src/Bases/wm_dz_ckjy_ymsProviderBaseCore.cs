@@ -241,12 +241,11 @@ namespace CalvaNix.Data.Bases
 					if (useEntityFactory || enableEntityTracking)
 					{
 						// The tracking key joins the type name and the id column, read at its
-						// one-based enum value minus one, twice with '|': id "A7" gives
-						// wm_dz_ckjy_yms|A7|A7. The first part is cast without a DBNull check, so
-						// that column must not be null.
+						// one-based enum value minus one, with '|': id "A7" gives
+						// wm_dz_ckjy_yms|A7. It is cast without a DBNull check, so that column
+						// must not be null.
 						key = new System.Text.StringBuilder("wm_dz_ckjy_yms")
-						.Append('|').Append((System.String)reader[((int)wm_dz_ckjy_ymsColumn.Id - 1)])
-						.Append('|').Append((reader.IsDBNull(((int)wm_dz_ckjy_ymsColumn.Id - 1)))?null:(System.String)reader[((int)wm_dz_ckjy_ymsColumn.Id - 1)]).ToString();
+						.Append('|').Append((System.String)reader[((int)wm_dz_ckjy_ymsColumn.Id - 1)]).ToString();
 					}
 					
 					if (enableEntityTracking)
