@@ -969,9 +969,8 @@ namespace CalvaNix.Entities
 		/// <returns>True - changed, False - not changed</returns>
 		public bool IsPropertyChanged(WM_TSSB_YTS_JHColumn column)
 		{
-			// Every non-key column shares the same branch, which compares the whole current holder
-			// with the whole original holder, not the single field named. So every column listed
-			// gives the same answer at a given moment.
+			// Every non-key column shares the same branch, which compares the holder field of the
+			// column's database name in the current holder with the one in the original snapshot.
 			switch (column)
 			{
 				case WM_TSSB_YTS_JHColumn.adder:
@@ -1018,9 +1017,9 @@ namespace CalvaNix.Entities
 				case WM_TSSB_YTS_JHColumn.VoucherProductName:
 				case WM_TSSB_YTS_JHColumn.VoucherUnitName:
 				case WM_TSSB_YTS_JHColumn.VoucherQuantity:
-					// Object.Equals on the two holders uses the holder type's Equals, and that
-					// type defines no override of its own in the code here.
-					return !Object.Equals(_usedDataWM_TSSB_YTS_JH, _originalDataWM_TSSB_YTS_JH);
+					// Value types are boxed for Object.Equals, as in HasDataChanged.
+					System.Reflection.FieldInfo field = typeof(WM_TSSB_YTS_JHEntityData).GetField(GetColumn(column));
+					return !Object.Equals(field.GetValue(_usedDataWM_TSSB_YTS_JH), field.GetValue(_originalDataWM_TSSB_YTS_JH));
 				// The key column always reports a change, whatever its value.
 				case WM_TSSB_YTS_JHColumn.id:
 					return true; 

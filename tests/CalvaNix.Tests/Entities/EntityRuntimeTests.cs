@@ -67,6 +67,13 @@ namespace CalvaNix.Tests.Entities {
             DZ_PZZCB voucher = new DZ_PZZCB();
             voucher.AcceptChanges();
             Assert.False(voucher.IsPropertyChanged(DZ_PZZCBColumn.id));
+
+            WM_TSSB_YTS_JH purchase = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
+            purchase.AcceptChanges();
+            Assert.False(purchase.IsPropertyChanged(WM_TSSB_YTS_JHColumn.Remark));
+            purchase.hgqydm = "b";
+            Assert.True(purchase.IsPropertyChanged("hgqydm"));
+            Assert.False(purchase.IsPropertyChanged("bz"));
         }
 
         [Fact]
