@@ -1020,9 +1020,9 @@ namespace CalvaNix.Entities
 					// Value types are boxed for Object.Equals, as in HasDataChanged.
 					System.Reflection.FieldInfo field = typeof(WM_TSSB_YTS_JHEntityData).GetField(GetColumn(column));
 					return !Object.Equals(field.GetValue(_usedDataWM_TSSB_YTS_JH), field.GetValue(_originalDataWM_TSSB_YTS_JH));
-				// The key column always reports a change, whatever its value.
+				// The key column compares the current id with the one in the original snapshot.
 				case WM_TSSB_YTS_JHColumn.id:
-					return true; 
+					return !Object.Equals(_usedDataWM_TSSB_YTS_JH.id, _originalDataWM_TSSB_YTS_JH.id);
 			}
 			// Reached only for an enum value missing from the switch, for example a number cast to
 			// WM_TSSB_YTS_JHColumn.

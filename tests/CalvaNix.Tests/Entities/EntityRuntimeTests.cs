@@ -71,6 +71,7 @@ namespace CalvaNix.Tests.Entities {
             WM_TSSB_YTS_JH purchase = new WM_TSSB_YTS_JH { id = "1", hgqydm = "a" };
             purchase.AcceptChanges();
             Assert.False(purchase.IsPropertyChanged(WM_TSSB_YTS_JHColumn.Remark));
+            Assert.False(purchase.IsPropertyChanged("id"));
             purchase.hgqydm = "b";
             Assert.True(purchase.IsPropertyChanged("hgqydm"));
             Assert.False(purchase.IsPropertyChanged("bz"));
