@@ -2110,12 +2110,15 @@ namespace CalvaNix.Entities
 		public WM_TSSB_YTS_CK GetOriginalEntity()
 		{
 			// Returns this instance itself when no change has been tracked or the two data objects
-			// are the same. Otherwise it returns Clone(), which copies what the properties read
-			// from _value, not the values in _original.
+			// are the same. Otherwise it returns Clone() with its data swapped for a copy of
+			// _original, so it reads the accepted values (the current ones before any accept).
 			if (!_hasTrackingChanges || _original == _current) 
 				return this as WM_TSSB_YTS_CK;
 
-			return (WM_TSSB_YTS_CK)this.Clone();
+			WM_TSSB_YTS_CK original = (WM_TSSB_YTS_CK)this.Clone();
+			if (this._original != null)
+				original._current = original._value = (WM_TSSB_YTS_CKEntityData)((ICloneable)this._original).Clone();
+			return original;
 		}
 
 		/// <summary>

@@ -277,6 +277,10 @@ namespace CalvaNix.Tests.Entities {
             WM_TSSB_YTS_CK refund = new WM_TSSB_YTS_CK { ckfph = "a" };
             refund.CancelChanges();
             Assert.Equal("a", refund.ckfph);
+            refund.AcceptChanges();
+            refund.ckfph = "b";
+            Assert.Equal("a", refund.GetOriginalEntity().ckfph);
+            Assert.True(refund.HasDataChanged());
         }
 
         [Fact]
