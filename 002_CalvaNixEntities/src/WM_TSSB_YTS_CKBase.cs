@@ -2407,159 +2407,160 @@ namespace CalvaNix.Entities
 				return toCompare.CompareTo(this);
 			}
 
-			// Differing ids give their order. With equal ids every differing column returns 1,
-			// never -1, so the result then signals equal or not equal and gives no sort order.
-			if (((IComparable)this.id).CompareTo(toCompare.id) != 0)
+			// Differing ids give their order, a null value sorting first. With equal ids every
+			// differing column returns 1, never -1, so the result then signals equal or not equal
+			// and gives no sort order.
+			if (Comparer.Default.Compare(this.id, toCompare.id) != 0)
 			{
-				return ((IComparable)this.id).CompareTo(toCompare.id);
+				return Comparer.Default.Compare(this.id, toCompare.id);
 			}
 
-			if (((IComparable)this.ckfph).CompareTo(toCompare.ckfph) != 0)
-			{
-				return 1;
-			}
-
-			if (((IComparable)this.bgdh).CompareTo(toCompare.bgdh) != 0)
+			if (Comparer.Default.Compare(this.ckfph, toCompare.ckfph) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.ckrq).CompareTo(toCompare.ckrq) != 0)
+			if (Comparer.Default.Compare(this.bgdh, toCompare.bgdh) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.hxdh).CompareTo(toCompare.hxdh) != 0)
+			if (Comparer.Default.Compare(this.ckrq, toCompare.ckrq) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.spdm).CompareTo(toCompare.spdm) != 0)
+			if (Comparer.Default.Compare(this.hxdh, toCompare.hxdh) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.spmc).CompareTo(toCompare.spmc) != 0)
+			if (Comparer.Default.Compare(this.spdm, toCompare.spdm) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.jldw_mc).CompareTo(toCompare.jldw_mc) != 0)
+			if (Comparer.Default.Compare(this.spmc, toCompare.spmc) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.jldw).CompareTo(toCompare.jldw) != 0)
+			if (Comparer.Default.Compare(this.jldw_mc, toCompare.jldw_mc) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.cksl).CompareTo(toCompare.cksl) != 0)
+			if (Comparer.Default.Compare(this.jldw, toCompare.jldw) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.mylaj).CompareTo(toCompare.mylaj) != 0)
+			if (Comparer.Default.Compare(this.cksl, toCompare.cksl) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.ckjhje).CompareTo(toCompare.ckjhje) != 0)
+			if (Comparer.Default.Compare(this.mylaj, toCompare.mylaj) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.tsl).CompareTo(toCompare.tsl) != 0)
+			if (Comparer.Default.Compare(this.ckjhje, toCompare.ckjhje) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.ytzzsse).CompareTo(toCompare.ytzzsse) != 0)
+			if (Comparer.Default.Compare(this.tsl, toCompare.tsl) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.ytxfsse).CompareTo(toCompare.ytxfsse) != 0)
+			if (Comparer.Default.Compare(this.ytzzsse, toCompare.ytzzsse) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.dlzmh).CompareTo(toCompare.dlzmh) != 0)
+			if (Comparer.Default.Compare(this.ytxfsse, toCompare.ytxfsse) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.dzbqbz).CompareTo(toCompare.dzbqbz) != 0)
+			if (Comparer.Default.Compare(this.dlzmh, toCompare.dlzmh) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.tztslx).CompareTo(toCompare.tztslx) != 0)
+			if (Comparer.Default.Compare(this.dzbqbz, toCompare.dzbqbz) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.tztslx_mc).CompareTo(toCompare.tztslx_mc) != 0)
+			if (Comparer.Default.Compare(this.tztslx, toCompare.tztslx) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.yqshzmh).CompareTo(toCompare.yqshzmh) != 0)
+			if (Comparer.Default.Compare(this.tztslx_mc, toCompare.tztslx_mc) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.bahth).CompareTo(toCompare.bahth) != 0)
+			if (Comparer.Default.Compare(this.yqshzmh, toCompare.yqshzmh) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.bz).CompareTo(toCompare.bz) != 0)
+			if (Comparer.Default.Compare(this.bahth, toCompare.bahth) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.blzd1).CompareTo(toCompare.blzd1) != 0)
+			if (Comparer.Default.Compare(this.bz, toCompare.bz) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.blzd2).CompareTo(toCompare.blzd2) != 0)
+			if (Comparer.Default.Compare(this.blzd1, toCompare.blzd1) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.blzd3).CompareTo(toCompare.blzd3) != 0)
+			if (Comparer.Default.Compare(this.blzd2, toCompare.blzd2) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.blzd4).CompareTo(toCompare.blzd4) != 0)
+			if (Comparer.Default.Compare(this.blzd3, toCompare.blzd3) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.fk_hzb_id).CompareTo(toCompare.fk_hzb_id) != 0)
+			if (Comparer.Default.Compare(this.blzd4, toCompare.blzd4) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.sb_hzb_id).CompareTo(toCompare.sb_hzb_id) != 0)
+			if (Comparer.Default.Compare(this.fk_hzb_id, toCompare.fk_hzb_id) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.shrq).CompareTo(toCompare.shrq) != 0)
+			if (Comparer.Default.Compare(this.sb_hzb_id, toCompare.sb_hzb_id) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.fkrq).CompareTo(toCompare.fkrq) != 0)
+			if (Comparer.Default.Compare(this.shrq, toCompare.shrq) != 0)
 			{
 				return 1;
 			}
 
-			if (((IComparable)this.sbspdm).CompareTo(toCompare.sbspdm) != 0)
+			if (Comparer.Default.Compare(this.fkrq, toCompare.fkrq) != 0)
+			{
+				return 1;
+			}
+
+			if (Comparer.Default.Compare(this.sbspdm, toCompare.sbspdm) != 0)
 			{
 				return 1;
 			}

@@ -233,6 +233,11 @@ namespace CalvaNix.Tests.Entities {
             list.Sort(new WM_TSSB_JH_FKComparer(WM_TSSB_JH_FKColumn.id));
             Assert.Equal(new[] { null, "a", "b", "c" }, list.Select(e => e.id).ToArray());
             Assert.Equal("b", list.Find(e => e.id == "b").id);
+
+            TList<WM_TSSB_YTS_CK> refunds = new TList<WM_TSSB_YTS_CK> { new WM_TSSB_YTS_CK { id = "2" }, new WM_TSSB_YTS_CK(), new WM_TSSB_YTS_CK { id = "1" } };
+            refunds.Sort((a, b) => a.CompareTo(b));
+            Assert.Equal(new[] { null, "1", "2" }, refunds.Select(e => e.id).ToArray());
+            Assert.Equal(0, refunds[1].CompareTo(new WM_TSSB_YTS_CK { id = "1" }));
         }
 
         [Fact]
