@@ -1934,8 +1934,8 @@ namespace CalvaNix.Entities
 				{ base.AcceptChanges(); return; }
 
 			this._backup = null;
-			// For an Added entity, every CheckableEntity10 in Parent's child collection is set to
-			// Unchanged, not only this entity; without a Parent, this entity alone.
+			// For an Added entity, only this entity is set to Unchanged: the loop over Parent's
+			// child collection passes over the others, which keep their own state.
 
 			if (this.EntityState == EntityState.Added)
 			{
@@ -1949,7 +1949,7 @@ namespace CalvaNix.Entities
 				for (int i = 0; i < this.Parent.ChildEntityCollection.Count; i++)
 
 				{
-                    if (this.Parent.ChildEntityCollection[i] is WM_TSSB_CK)
+                    if (ReferenceEquals(this.Parent.ChildEntityCollection[i], this))
                     {
                         WM_TSSB_CK o = (this.Parent.ChildEntityCollection[i] as WM_TSSB_CK);
                         o.EntityState = EntityState.Unchanged;

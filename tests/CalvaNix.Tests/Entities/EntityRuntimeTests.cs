@@ -75,6 +75,12 @@ namespace CalvaNix.Tests.Entities {
             purchase.hgqydm = "b";
             Assert.True(purchase.IsPropertyChanged("hgqydm"));
             Assert.False(purchase.IsPropertyChanged("bz"));
+            // Accepting one new record of a list leaves the list's other new record to be inserted.
+            WM_TSSB_CK saved = new WM_TSSB_CK { id = "1" }, pending = new WM_TSSB_CK { id = "2" };
+            TList<WM_TSSB_CK> batch = new TList<WM_TSSB_CK> { saved, pending };
+            saved.AcceptChanges();
+            Assert.Equal(EntityState.Unchanged, saved.EntityState);
+            Assert.Equal(EntityState.Added, pending.EntityState);
         }
 
         [Fact]
