@@ -92,9 +92,9 @@ namespace CalvaNix.Entities {
             if (b == null) {
                 return 1;
             }
-            // The property is looked up by the enum member's name. If no property has that name,
-            // every pair compares as 0.
-            System.Reflection.PropertyInfo property = typeof(WM_TSSB_CK_FK).GetProperty(_WhichComparison.ToString());
+            // The property is looked up by the column's database name, or failing that the enum
+            // member's name (ColumnComparison). If no property has that name, every pair compares as 0.
+            System.Reflection.PropertyInfo property = ColumnComparison.PropertyOf(typeof(WM_TSSB_CK_FK), _WhichComparison);
             if (property == null) {
                 return 0;
             }

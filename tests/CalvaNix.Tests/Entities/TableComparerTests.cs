@@ -27,6 +27,9 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal(new[] { "1", "2" }, fk.Select(e => e.id).ToArray());
             WM_TSSB_JH_FKComparer byFkCode = new WM_TSSB_JH_FKComparer(WM_TSSB_JH_FKColumn.CertifyingRegionCode);
             Assert.Equal(byFkCode.GetHashCode(new WM_TSSB_JH_FK { id = "1", hgqydm = "A" }), byFkCode.GetHashCode(new WM_TSSB_JH_FK { id = "2", hgqydm = "A" }));
+            TList<WM_TSSB_CK_FK> ckFk = new TList<WM_TSSB_CK_FK> { new WM_TSSB_CK_FK { id = "1", hgqydm = "B" }, new WM_TSSB_CK_FK { id = "2", hgqydm = "A" } };
+            ckFk.Sort(new WM_TSSB_CK_FKComparer(WM_TSSB_CK_FKColumn.Hgqydm));
+            Assert.Equal(new[] { "A", "B" }, ckFk.Select(e => e.hgqydm).ToArray());
         }
 
         [Fact]
