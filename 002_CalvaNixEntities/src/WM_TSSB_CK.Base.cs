@@ -2215,8 +2215,8 @@ namespace CalvaNix.Entities
 		///	</returns>
 		public virtual bool Equals(WM_TSSB_CKBase toObject)
 		{
-			// Compares column values. A null argument throws NullReferenceException inside
-			// ValueEquals, because its first check reads id from both objects.
+			// Compares column values. A null argument gives false, as ValueEquals returns for one
+			// null argument.
 			return ValueEquals(this, toObject);
 		}
 
