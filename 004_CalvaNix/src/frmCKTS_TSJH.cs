@@ -321,7 +321,8 @@ namespace CalvaNix
         /// <summary>
         /// Runs the checks (lot number, supplier, type code, invoice type), copies the fields into
         /// tTsjhinfo, settles unit_price and amount_paid through a chain of fallbacks and zero-fee
-        /// rules, then closes as saved. Each early return leaves the form open.
+        /// rules, then closes as saved. A disabled type list closes as saved at once, before the
+        /// fields are copied; every other early return leaves the form open.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -371,6 +372,7 @@ namespace CalvaNix
                     _saved = true;
                     this.tssbStatus = TssbStatus.WRTSFile;
                     Close();
+                    return;
                 }
                 if (!ckintivoicetype())
                 {

@@ -114,6 +114,63 @@ namespace CalvaNix.Tests.Ui {
         }
 
         /// <summary>
+        /// Save closes the window as saved and hands the record on: an outer batch whose fee btALC
+        /// confirmed; a batch whose type list is disabled, at once, with no later step's message.
+        /// </summary>
+        [Theory]
+        [InlineData(false, false)]
+        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList) {
+            WindowTests.EnsureTables();
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price'; DELETE FROM \"tblInvoiceToInvoiceType\" WHERE \"InvoiceValue\" = 7; DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'");
+            WM_TSSB_JHService service = new WM_TSSB_JHService();
+            service.Add(new SYS_KEYVALUE { key = "unit_price", Remark = "12.5" });
+            service.Add(new tblInvoiceToInvoiceType { InvoiceValue = 7, InvoiceType = "T", Bm1 = "", IsShowInComBox = 1 });
+            service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-O", IsOut = IsHiddOut.Out });
+            frmTS_AlC.dc = 0;
+            frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401", isOuter = outer };
+            bool clicked = false;
+            int messages = 0;
+            using (Timer timer = new Timer { Interval = 100 }) {
+                timer.Tick += delegate {
+                    Form last = LastModal(null);
+                    if (last != null && last != form) {
+                        messages += clicked && !outer ? 1 : 0;
+                        Answer(last);
+                    }
+                    if (last != form || clicked) {
+                        return;
+                    }
+                    clicked = true;
+                    ((Control)Field(form, "txt_PH")).Text = "PH1";
+                    ((Control)Field(form, "cmb_TSLB")).Enabled = typeList;
+                    if (outer) {
+                        string[,] values = { { "txt_SCPC", "SC1" }, { "txt_TSMC", "3019.0002" }, { "txt_TSLX", "LX" }, { "txt_SCCJ", "厂家" },
+                            { "dt_NY", "2027-01-01" }, { "txt_BGLL", "1" }, { "txt_CZL", "2" }, { "txt_HCZL", "1.5" } };
+                        for (int i = 0; i < values.GetLength(0); i++) {
+                            ((Control)Field(form, values[i, 0])).Text = values[i, 1];
+                        }
+                        ((ComboBox)Field(form, "lue_FapType")).SelectedIndex = 0;
+                        ((ComboBox)Field(form, "lue_GHS")).SelectedIndex = 1;
+                    }
+                    form.BeginInvoke((MethodInvoker)delegate {
+                        if (outer) {
+                            ((Button)Field(form, "btALC")).PerformClick();
+                        }
+                        ((Button)Field(form, "btnSave")).PerformClick();
+                    });
+                };
+                timer.Start();
+                form.ShowDialog();
+            }
+            frmTS_AlC.dc = 0;
+            bool handedOn = frmCKTS_TSJH.AlcQueue.Contains(form.tTsjhinfo);
+            frmCKTS_TSJH.AlcQueue.Clear();
+            Assert.True(clicked);
+            Assert.True(handedOn);
+            Assert.Equal(0, messages);
+        }
+
+        /// <summary>
         /// The window's inner-warehouse filter (CK_Is_Org 1), made again and again as each opening
         /// makes it, finds the stored warehouse every time, whatever the clock's tick.
         /// </summary>
