@@ -744,8 +744,8 @@ namespace CalvaNix
         /// <summary>
         /// Decides the fate of the record when the form closes. An unsaved record is marked
         /// CANCELED. A saved one goes to AdmAlcEnqueue in four cases: outer OLD_ST 1 new with
-        /// FormAlc returning OK; inner new; OLD_ST not 1 and not new; OLD_ST 3 new. Any other mix,
-        /// such as outer OLD_ST 2 new, is left as it is.
+        /// the fee confirmed (by btALC, or FormAlc returning OK); inner new; OLD_ST not 1 and not
+        /// new; OLD_ST 3 new. Any other mix, such as outer OLD_ST 2 new, is left as it is.
         /// </summary>
         private void frmCKTS_TSJH_FormClosed(object sender, FormClosedEventArgs e)
         {
@@ -758,10 +758,11 @@ namespace CalvaNix
             else
             {
                 // The checks short-circuit, so FormAlc.DialogResult is read only after OLD_ST 1
-                // and an outer form have both been confirmed.
+                // and an outer form have both been confirmed, and only when btALC did not confirm
+                // the fee and Save opened FormAlc.
                 if (tTsjhinfo.OLD_ST == 1 &&
                     ckIsOuter() &&
-                    FormAlc.DialogResult == DialogResult.OK &&
+                    (_alc || FormAlc != null && FormAlc.DialogResult == DialogResult.OK) &&
                     tTsjhinfo.entityState == CalvaNix.Entities.EntityState.NEW)
                 {
                     AdmAlcEnqueue();

@@ -118,6 +118,7 @@ namespace CalvaNix.Tests.Ui {
         /// confirmed; a batch whose type list is disabled, at once, with no later step's message.
         /// </summary>
         [Theory]
+        [InlineData(true, true)]
         [InlineData(false, false)]
         public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList) {
             WindowTests.EnsureTables();
