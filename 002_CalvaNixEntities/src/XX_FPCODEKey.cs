@@ -79,7 +79,7 @@ namespace CalvaNix.Entities
 		{
 			StringBuilder sb = new StringBuilder();
 			// A null ID prints as "fpcode_ID: " with nothing after it.
-			sb.AppendFormat("fpcode_ID: {0}" , _fpcode_ID);			
+			sb.AppendFormat("fpcode_ID: {0}" , fpcode_ID);			
 			return sb.ToString();
 		}
 		#endregion // Overriden Methods

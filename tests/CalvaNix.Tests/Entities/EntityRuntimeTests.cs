@@ -152,6 +152,7 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("9", new WM_DZ_DLCKHWZMKey(new WM_DZ_DLCKHWZM { id = "9" }).id);
             Assert.Equal("9", new dz_ckhwlwfqtmssmKey(new dz_ckhwlwfqtmssm { id = "9" }).id);
             Assert.Equal("9", new T_HLCODEKey(new T_HLCODE { hlcode_ID = "9" }).hlcode_ID);
+            Assert.Equal("fpcode_ID: 9", new XX_FPCODEKey(new XX_FPCODE { fpcode_ID = "9" }).ToString());
 
             XX_FPCODEKey loaded = new XX_FPCODEKey();
             loaded.Load(new Hashtable { { "@FPCODE_ID", "x" } });
