@@ -35,8 +35,7 @@ namespace CalvaNix.Entities
 
 		/// <summary>
 		/// Snapshot of the values as last accepted. AcceptChanges replaces it with a clone of
-		/// _current, and change detection, CancelChanges, GetOriginalEntity and Copy(IDictionary)
-		/// all read from it.
+		/// _current, and change detection, CancelChanges and GetOriginalEntity all read from it.
 		/// </summary>
 		TS12_JTGS_SQBEntityData _original = new TS12_JTGS_SQBEntityData();
 		/// <summary>
@@ -1425,42 +1424,41 @@ namespace CalvaNix.Entities
 			// call with the same dictionary returns the first copy.
 			existingCopies.Add(this, copy); //Add the copy to existing copies
 
-			// Fields come from _original, not from the live values, so pending edits are left out.
-			// For example, a source whose TaxpayerName was accepted as A and then edited to B
-			// yields a copy with A.
-			copy.id = this._original.id;
+			// Fields come from _current, the live values, so pending edits are copied as Copy()
+			// copies them.
+			copy.id = this._current.id;
 			copy.Originalid = this._original.id;
-			copy.adder = this._original.adder;
-			copy.addtime = this._original.addtime;
-			copy.moder = this._original.moder;
-			copy.modtime = this._original.modtime;
-			copy.delstatus = this._original.delstatus;
-			copy.datastatus = this._original.datastatus;
-			copy.DueDeclarationDate = this._original.ysbrq;
-			copy.CollectionDeclarationDate = this._original.zssbrq;
-			copy.CustomsEnterpriseCode = this._original.HGQYDM;
-			copy.TaxpayerName = this._original.NSRMC;
-			copy.DeclarationYearMonth = this._original.SBNY;
-			copy.BatchNo = this._original.PC;
-			copy.DeclarationSerialNo = this._original.SBXH;
-			copy.TaxpayerIdNo = this._original.NSRSBH;
-			copy.TaxAuthorityCode = this._original.TSJGDM;
-			copy.HandlingDate = this._original.JBRQ;
-			copy.Handler = this._original.JBR;
-			copy.SubsidiaryCustomsCode = this._original.LSQY_HGQYDM;
-			copy.SubsidiaryTaxpayerId = this._original.LSQY_NSRSBH;
-			copy.SubsidiaryTaxpayerName = this._original.LSQY_NSRMC;
-			copy.SubsidiaryLocation = this._original.LSQY_SZD;
-			copy.SubsidiaryLegalRepresentative = this._original.LSQY_FRDB;
-			copy.SubsidiaryGroupUnit = this._original.LSQY_JTGSDW;
-			copy.SubsidiaryGroupShareRatio = this._original.LSQY_JTGSCGBL;
-			copy.Remark = this._original.BZ;
-			copy.ReservedField1 = this._original.BLZD1;
-			copy.ReservedField2 = this._original.BLZD2;
-			copy.ReservedAmount3 = this._original.BLZD3;
-			copy.ReservedAmount4 = this._original.BLZD4;
-			copy.SubsidiaryGroupUnitName = this._original.lsqy_jtgsdwmc;
-			copy.UnifiedSocialCreditCode = this._original.SHXYDM;
+			copy.adder = this._current.adder;
+			copy.addtime = this._current.addtime;
+			copy.moder = this._current.moder;
+			copy.modtime = this._current.modtime;
+			copy.delstatus = this._current.delstatus;
+			copy.datastatus = this._current.datastatus;
+			copy.DueDeclarationDate = this._current.ysbrq;
+			copy.CollectionDeclarationDate = this._current.zssbrq;
+			copy.CustomsEnterpriseCode = this._current.HGQYDM;
+			copy.TaxpayerName = this._current.NSRMC;
+			copy.DeclarationYearMonth = this._current.SBNY;
+			copy.BatchNo = this._current.PC;
+			copy.DeclarationSerialNo = this._current.SBXH;
+			copy.TaxpayerIdNo = this._current.NSRSBH;
+			copy.TaxAuthorityCode = this._current.TSJGDM;
+			copy.HandlingDate = this._current.JBRQ;
+			copy.Handler = this._current.JBR;
+			copy.SubsidiaryCustomsCode = this._current.LSQY_HGQYDM;
+			copy.SubsidiaryTaxpayerId = this._current.LSQY_NSRSBH;
+			copy.SubsidiaryTaxpayerName = this._current.LSQY_NSRMC;
+			copy.SubsidiaryLocation = this._current.LSQY_SZD;
+			copy.SubsidiaryLegalRepresentative = this._current.LSQY_FRDB;
+			copy.SubsidiaryGroupUnit = this._current.LSQY_JTGSDW;
+			copy.SubsidiaryGroupShareRatio = this._current.LSQY_JTGSCGBL;
+			copy.Remark = this._current.BZ;
+			copy.ReservedField1 = this._current.BLZD1;
+			copy.ReservedField2 = this._current.BLZD2;
+			copy.ReservedAmount3 = this._current.BLZD3;
+			copy.ReservedAmount4 = this._current.BLZD4;
+			copy.SubsidiaryGroupUnitName = this._current.lsqy_jtgsdwmc;
+			copy.UnifiedSocialCreditCode = this._current.SHXYDM;
 			// Running AcceptChanges on the copy makes its _original equal to the copied values and
 			// clears Dirty. The copy starts unmodified even though every assignment above went
 			// through a setter.
@@ -1472,8 +1470,8 @@ namespace CalvaNix.Entities
 		public virtual TS12_JTGS_SQB Copy()
 		{
 			// Reads through the public getters, so this copy takes the live values including
-			// unsaved edits, or the _backup values during deserialization. Copy(IDictionary), by
-			// contrast, takes _original.
+			// unsaved edits, or the _backup values during deserialization. Copy(IDictionary) takes
+			// the live values from _current.
 			TS12_JTGS_SQB copiedObject = new TS12_JTGS_SQB();			
 			copiedObject.id = this.id;
 			// Originalid is set to the source's original id, so the copy keeps the stored key
@@ -1518,9 +1516,8 @@ namespace CalvaNix.Entities
 		//// <remarks>Returns a deep copy of the entity using implicit by-reference passing.</remarks>
 		public object Clone()
 		{
-			// Clone maps to the live-value Copy, while Clone(existingCopies) maps to the
-			// snapshot-based Copy(IDictionary). For an edited entity the two return different
-			// values.
+			// Clone maps to Copy, while Clone(existingCopies) maps to Copy(IDictionary); both copy
+			// the live values.
 			return this.Copy();
 		}
 		

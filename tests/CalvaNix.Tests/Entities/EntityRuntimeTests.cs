@@ -224,6 +224,11 @@ namespace CalvaNix.Tests.Entities {
             copy.loginname = "c";
             Assert.Equal("b", user.loginname);
 
+            TS12_JTGS_SQB group = new TS12_JTGS_SQB { TaxpayerName = "a" };
+            group.AcceptChanges();
+            group.TaxpayerName = "b";
+            Assert.Equal("b", ((TS12_JTGS_SQB)group.Clone(new System.Collections.Hashtable())).TaxpayerName);
+
             DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
             DZ_YQSBBA deep = record.DeepCopy();
             deep.id = "2";
