@@ -1167,8 +1167,8 @@ namespace CalvaNix.Entities
         }
 
 		/// <summary>
-		/// Shared result flag for IsPropertyChanged. Each column check ORs into it and never clears
-		/// it; only HasDataChanged resets it to false before a full scan.
+		/// Result flag of HasDataChanged: it resets it to false before a full scan, and each
+		/// column check ORs its own answer into it.
 		/// </summary>
 		bool ch;
         /// <summary>
@@ -1178,11 +1178,14 @@ namespace CalvaNix.Entities
 		public bool IsPropertyChanged(DZ_PZZCBColumn column)
 		{
             // Each case compares the live value with the one in _original through the base
-            // HasDataChanged, ORs the result into ch, and returns the accumulated flag. So after
-            // comparing adder as changed, later checks of unchanged columns still return true
-            // until ch is reset. Without a snapshot (no edit since construction or the last
-            // AcceptChanges) no column has changed.
+            // HasDataChanged and returns that column's answer: ch starts from false here, and the
+            // finally ORs back what it held, so HasDataChanged still gathers every column. Without
+            // a snapshot (no edit since construction or the last AcceptChanges) no column has
+            // changed.
             if (_original == null) return false;
+            bool before = ch;
+            ch = false;
+            try {
             switch (column)
             {
             case DZ_PZZCBColumn.id:
@@ -1263,6 +1266,7 @@ namespace CalvaNix.Entities
             // Values outside the listed columns return false and leave ch unchanged.
             default: { return false; }
             }
+            } finally { ch |= before; }
 		}
 		/// <summary>
         /// 如果指定的字段属性值自从对象加载或者上次调用AcceptChanges以来已发生更改，则返回ture，否则返回false。
@@ -1276,55 +1280,55 @@ namespace CalvaNix.Entities
             switch (column)
             {
             case DZ_PZZCBColumn.id:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.adder:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.addtime:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.moder:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.modtime:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.delstatus:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.datastatus:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.ysbrq:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.zssbrq:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.hgqydm:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.sbny:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.pc:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.sbxh:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.tsjgdm:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.NSRSBH:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.DZZL:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.DZMC:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.BGDH:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.JHPZH:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.ZCJG:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.bz:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.BLZD1:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.BLZD2:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.BLZD3:
-                return ch;
+                return IsPropertyChanged(column);
             case DZ_PZZCBColumn.BLZD4:
-                return ch;
+                return IsPropertyChanged(column);
             default: { return false; }
             }
 		}
@@ -1369,8 +1373,7 @@ namespace CalvaNix.Entities
                 IsPropertyChanged(DZ_PZZCBColumn.BLZD2);
                 IsPropertyChanged(DZ_PZZCBColumn.BLZD3);
                 IsPropertyChanged(DZ_PZZCBColumn.BLZD4);
-                // The result stays in ch afterwards, so the string overload of IsPropertyChanged
-                // reads it.
+                // ch now holds what the column checks gathered.
                 return ch;
             default:
                 return false;

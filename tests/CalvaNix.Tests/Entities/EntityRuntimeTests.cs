@@ -81,6 +81,11 @@ namespace CalvaNix.Tests.Entities {
             saved.AcceptChanges();
             Assert.Equal(EntityState.Unchanged, saved.EntityState);
             Assert.Equal(EntityState.Added, pending.EntityState);
+            voucher.adder = 1;
+            Assert.True(voucher.IsPropertyChanged(DZ_PZZCBColumn.adder));
+            Assert.False(voucher.IsPropertyChanged(DZ_PZZCBColumn.moder));
+            Assert.False(voucher.IsPropertyChanged("moder"));
+            Assert.True(voucher.HasDataChanged());
         }
 
         [Fact]
