@@ -1649,8 +1649,8 @@ namespace CalvaNix.Entities
         , ICloneableEx  
     	{
     		/// <summary>
-    		/// A new holder starts as Added, and Clone does not copy this field, so every
-    		/// snapshot and backup also starts as Added.
+    		/// A new holder starts as Added; Clone copies this field, so a snapshot or backup
+    		/// holds the state the record had when it was taken.
     		/// </summary>
     		private EntityState _entityState = EntityState.Added;
     		/// <summary>
@@ -1730,7 +1730,9 @@ namespace CalvaNix.Entities
 	     			_tmp.BLZD3 = this.BLZD3.Value;
      			if(this.BLZD4 != null)
 	     			_tmp.BLZD4 = this.BLZD4.Value;
-     			// The clone has EntityState Unknown and Originalid null whatever the source holds.
+     			// The clone keeps the source's EntityState, so CancelEdit, which swaps the backup
+     			// in, leaves an Unchanged or Changed record as it was; Originalid stays null.
+     			_tmp._entityState = this._entityState;
      			return _tmp;
      		}
      		

@@ -2835,6 +2835,9 @@ namespace CalvaNix.Entities
 				// A field-by-field clone of the data object, not a shared reference, so later
 				// setter writes to _entityData do not reach the backup.
 				this._backupData = (SYS_CONFIGEntityData)this._entityData.Clone();
+				// Clone leaves the state as Added, so the current state is copied explicitly:
+				// CancelEdit swaps the backup in, state and all.
+				this._backupData.EntityState = this._entityData.EntityState;
 				this._inTxn = true;
 			}
 		}

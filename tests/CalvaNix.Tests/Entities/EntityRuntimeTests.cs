@@ -86,6 +86,14 @@ namespace CalvaNix.Tests.Entities {
             Assert.False(voucher.IsPropertyChanged(DZ_PZZCBColumn.moder));
             Assert.False(voucher.IsPropertyChanged("moder"));
             Assert.True(voucher.HasDataChanged());
+            ((System.ComponentModel.IEditableObject)voucher).BeginEdit();
+            ((System.ComponentModel.IEditableObject)voucher).CancelEdit();
+            Assert.Equal(EntityState.Changed, voucher.EntityState);
+            SYS_CONFIG config = new SYS_CONFIG();
+            config.AcceptChanges();
+            ((System.ComponentModel.IEditableObject)config).BeginEdit();
+            ((System.ComponentModel.IEditableObject)config).CancelEdit();
+            Assert.Equal(EntityState.Unchanged, config.EntityState);
         }
 
         [Fact]
