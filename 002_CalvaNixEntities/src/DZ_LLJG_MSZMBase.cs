@@ -1933,10 +1933,18 @@ namespace CalvaNix.Entities
         /// <returns>The copy</returns>
 		protected virtual DZ_LLJG_MSZM Copy(IDictionary existingCopies)
 		{
-			// MemberwiseClone copies every field of the entity, including the event handler lists,
-			// Site, the edit flag, the BeginEdit snapshot and the reference to _originalData. Only
-			// the fields reassigned below get values of their own.
+			// MemberwiseClone copies every field of the entity, including Site and the reference
+			// to _originalData; the fields reassigned below get values of their own.
 			var copy = (DZ_LLJG_MSZM) this.MemberwiseClone();
+
+			// The copy starts outside an edit and without its source's subscribers (a shared
+			// BeginEdit snapshot became the current values of both on CancelEdit).
+			copy._cachedUneditedData = null;
+			copy._isEditing = false;
+			copy._onColumnChanging = copy._onColumnChanged = null;
+			copy._cancelAddNew = null;
+			copy.disposedValue = null;
+			copy.ClearCopiedHandlers();
 				
 			// The copy gets its own current-values holder, so later writes to either entity do not
 			// show in the other.
@@ -2297,8 +2305,8 @@ namespace CalvaNix.Entities
 		{
 			add
 			{
-				// Disposed subscribers accumulate like the column handlers. Copy passes this list
-				// on unchanged through MemberwiseClone.
+				// Disposed subscribers accumulate like the column handlers. Copy starts the copy
+				// without them.
 				disposedValue = (System.EventHandler)MulticastDelegate.Combine(disposedValue, value);
 			}
 			remove

@@ -32,8 +32,7 @@ namespace CalvaNix.Entities
 		/// </summary>
 		public event CancelAddNewEventHandler CancelAddNew
 		{
-			// Combines handlers into onCancelAddNew; a MemberwiseClone copy shares that delegate,
-			// so entities made by Copy keep the same subscribers.
+			// Combines handlers into onCancelAddNew; Copy starts the copy without them.
 			add { onCancelAddNew += value; }
 			remove { onCancelAddNew -= value; }
 		}
@@ -92,6 +91,10 @@ namespace CalvaNix.Entities
 			// Shallow-clones the entity, then gives the copy its own holder; since every holder
 			// field is a string or value type, the two instances share no mutable value state.
 			DZ_LLJG_SCDJ copy = (DZ_LLJG_SCDJ)this.MemberwiseClone();
+			// The copy starts without the source's subscribers.
+			copy.onCancelAddNew = null;
+			copy.Disposed = null;
+			copy.ClearCopiedHandlers();
 			if (this._current != null)
 				copy._current = (DZ_LLJG_SCDJEntityData)this._current.Clone();
 			// Detaches the copy from the list that holds the source entity.
@@ -116,6 +119,10 @@ namespace CalvaNix.Entities
 		{
 			// shallow copy this object to a new object
 			DZ_LLJG_SCDJ copy = (DZ_LLJG_SCDJ)this.MemberwiseClone();
+			// The copy starts without the source's subscribers.
+			copy.onCancelAddNew = null;
+			copy.Disposed = null;
+			copy.ClearCopiedHandlers();
 			// Same steps as the overload above: clone the holder, detach from the parent
 			// collection, mark Added, then accept so the copy starts with no changed columns.
 			if (this._current != null)

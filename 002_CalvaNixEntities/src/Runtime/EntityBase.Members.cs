@@ -500,6 +500,13 @@ namespace CalvaNix.Entities
 			get { return _columnEvents ?? (_columnEvents = new EventHandlerList()); }
 		}
 
+		protected override void ClearCopiedHandlers()
+		{
+			base.ClearCopiedHandlers();
+			EntityStateChanged = null;
+			_columnEvents = null;
+		}
+
 		/// <summary>Calls the handlers kept in ColumnEvents under the event's name with the table's
 		/// event arguments (the handler's second parameter) of the column and value.</summary>
 		protected void RaiseColumnEvent(string eventName, Enum column, object value)

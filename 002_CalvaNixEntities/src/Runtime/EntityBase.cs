@@ -108,6 +108,14 @@ namespace CalvaNix.Entities
 			OnPropertyChanged(propertyName);
 		}
 
+		/// <summary>Drops the handlers kept in the base, which a memberwise copy shares with its
+		/// source, so the copy starts without subscribers.</summary>
+		protected virtual void ClearCopiedHandlers()
+		{
+			PropertyChanging = null;
+			PropertyChanged = null;
+		}
+
 		#endregion
 
 		#region Validation

@@ -241,6 +241,22 @@ namespace CalvaNix.Tests.Entities {
             group.AcceptChanges();
             group.TaxpayerName = "b";
             Assert.Equal("b", ((TS12_JTGS_SQB)group.Clone(new System.Collections.Hashtable())).TaxpayerName);
+            DZ_LLJG_MSZM row = new DZ_LLJG_MSZM { hgqydm = "a" };
+            int told = 0;
+            row.PropertyChanged += (s, e) => told++;
+            ((System.ComponentModel.IEditableObject)row).BeginEdit();
+            DZ_LLJG_MSZM rowCopy = row.Copy();
+            ((System.ComponentModel.IEditableObject)row).CancelEdit();
+            ((System.ComponentModel.IEditableObject)rowCopy).CancelEdit();
+            rowCopy.hgqydm = "b";
+            Assert.Equal("a", row.hgqydm);
+            RDXX info = new RDXX();
+            info.PropertyChanged += (s, e) => told++;
+            info.Copy().id = "1";
+            DZ_LLJG_SCDJ register = new DZ_LLJG_SCDJ();
+            register.PropertyChanged += (s, e) => told++;
+            register.Copy().id = "1";
+            Assert.Equal(0, told);
 
             DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
             DZ_YQSBBA deep = record.DeepCopy();
