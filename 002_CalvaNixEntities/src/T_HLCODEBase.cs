@@ -916,12 +916,12 @@ namespace CalvaNix.Entities
 			}
 			
 			//Compare the values.
-			if (!this.hlcode_ID.Equals(toObject.hlcode_ID))
+			// All nine values use static Object.Equals, so two nulls count as equal (a new record
+			// has no hlcode_ID yet) and a null against a value counts as different.
+			if (!Object.Equals(this.hlcode_ID, toObject.hlcode_ID))
 			{
 				return false; // hlcode_ID
 			}
-			// The remaining eight values use static Object.Equals, so two nulls count as equal and
-			// a null against a value counts as different.
 			if (!Object.Equals(this.bicode, toObject.bicode))
 			{
 				return false; // bicode

@@ -306,6 +306,9 @@ namespace CalvaNix.Tests.Entities {
             TList<WM_TSSB_YTS_JH> list = new TList<WM_TSSB_YTS_JH> { record };
             Assert.True(list.Remove(record));
             Assert.Empty(list);
+            T_HLCODE rate = new T_HLCODE { bicode = "a" };
+            Assert.True(rate.Equals(rate));
+            Assert.True(T_HLCODEBase.ValueEquals(rate, new T_HLCODE { bicode = "a" }));
         }
 
         [Fact]
