@@ -2251,7 +2251,7 @@ namespace CalvaNix.Entities
         /// </param>
         /// <remarks>
         ///		<para>
-        ///		This method calls <see cref="Object.Equals(Object)" />.
+        ///		This method calls <see cref="EntityBase.ValueEquals(EntityBase, object)" />.
         ///		</para>
         /// </remarks>
         /// <returns>
@@ -2269,11 +2269,10 @@ namespace CalvaNix.Entities
             }
             else
             {
-                // Object2 is typed as the base class, so this binds to the
-                // Equals(WM_DZ_MSGJ_CKJYBase) overload and compares the reference and then id
-                // only. The column-by-column Equals(object) runs only for callers holding an
-                // object-typed reference.
-                return (Object1.Equals(Object2));
+                // Every column is compared (EntityBase.ValueEquals); Equals(WM_DZ_MSGJ_CKJYBase)
+                // compares id only, and Equals(object) ends at matching tracking keys, which two
+                // records with the same id have.
+                return (EntityBase.ValueEquals(Object1, Object2));
             }
         }
 

@@ -309,6 +309,7 @@ namespace CalvaNix.Tests.Entities {
             T_HLCODE rate = new T_HLCODE { bicode = "a" };
             Assert.True(rate.Equals(rate));
             Assert.True(T_HLCODEBase.ValueEquals(rate, new T_HLCODE { bicode = "a" }));
+            Assert.False(WM_DZ_MSGJ_CKJYBase.ValueEquals(new WM_DZ_MSGJ_CKJY { id = "1", GoodsName = "a" }, new WM_DZ_MSGJ_CKJY { id = "1", GoodsName = "b" }));
         }
 
         [Fact]
