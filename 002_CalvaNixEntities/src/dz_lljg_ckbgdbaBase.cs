@@ -1546,10 +1546,11 @@ namespace CalvaNix.Entities
 				this._original = (dz_lljg_ckbgdbaEntityData)this._current.Clone();
 				this._backup = null;
 				_holdingChanges = false;
-				// A new tracking key is issued, so EntityTrackingKey, GetHashCode and CompareTo
-				// give different results before and after this call; a hash-keyed collection
-				// holding the entity will not find it under its old hash.
-				this._selfTrackingGuid = System.Guid.NewGuid().ToString();
+				// The tracking key is kept (a new one only when none is set), so EntityTrackingKey,
+				// GetHashCode and CompareTo give the same results before and after this call and a
+				// hash-keyed collection holding the entity still finds it.
+				if (this._selfTrackingGuid == null)
+					this._selfTrackingGuid = System.Guid.NewGuid().ToString();
 			}
 			base.AcceptChanges();
 		}
@@ -1845,8 +1846,8 @@ namespace CalvaNix.Entities
 			unchecked
 			{
 				// The hash comes from the tracking key, not the values, so two entities with
-				// identical values normally hash differently; AcceptChanges changes the hash
-				// because it issues a new key.
+				// identical values normally hash differently; only setting EntityTrackingKey
+				// changes the hash.
 				return EntityTrackingKey.GetHashCode();
 			}
 		}
@@ -1928,7 +1929,7 @@ namespace CalvaNix.Entities
 		public virtual int CompareTo(object obj)
 		{
 			// Ordering is by the tracking key string, a random GUID, so the order between entities
-			// is arbitrary but stable until AcceptChanges or the setter changes a key. obj must be
+			// is arbitrary but stable until the setter changes the key. obj must be
 			// a non-null IEntity, or the cast or member access throws.
 			return this.EntityTrackingKey.CompareTo(((IEntity)obj).EntityTrackingKey);
 		}

@@ -310,6 +310,10 @@ namespace CalvaNix.Tests.Entities {
             Assert.True(rate.Equals(rate));
             Assert.True(T_HLCODEBase.ValueEquals(rate, new T_HLCODE { bicode = "a" }));
             Assert.False(WM_DZ_MSGJ_CKJYBase.ValueEquals(new WM_DZ_MSGJ_CKJY { id = "1", GoodsName = "a" }, new WM_DZ_MSGJ_CKJY { id = "1", GoodsName = "b" }));
+            dz_lljg_ckbgdba ba = new dz_lljg_ckbgdba { id = "1" };
+            System.Collections.Generic.HashSet<dz_lljg_ckbgdba> set = new System.Collections.Generic.HashSet<dz_lljg_ckbgdba> { ba };
+            ba.AcceptChanges();
+            Assert.True(set.Remove(ba));
         }
 
         [Fact]
