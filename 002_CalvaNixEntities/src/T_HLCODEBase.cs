@@ -566,9 +566,14 @@ namespace CalvaNix.Entities
 		/// </summary>
 		protected virtual T_HLCODE Copy(IDictionary existingCopies)
 		{
-			// Starts as a shallow clone, so every field is first shared with the source, and the
-			// snapshot fields are replaced below.
+			// Starts as a shallow clone, so every field is first shared with the source; the event
+			// subscribers are dropped and the snapshot fields replaced below.
 			T_HLCODEBase copy = (T_HLCODEBase) MemberwiseClone();
+			copy.ColumnChanging = null;
+			copy.ColumnChanged = null;
+			copy.CancelAddNew = null;
+			copy.Disposed = null;
+			copy.ClearCopiedHandlers();
 
 			copy.original = null; // the original is never copied, only the working copy.
 			copy.backup = null; // the backup copy is never copied either.

@@ -256,6 +256,12 @@ namespace CalvaNix.Tests.Entities {
             DZ_LLJG_SCDJ register = new DZ_LLJG_SCDJ();
             register.PropertyChanged += (s, e) => told++;
             register.Copy().id = "1";
+            T_HLCODE code = new T_HLCODE();
+            code.PropertyChanged += (s, e) => told++;
+            code.Copy().bicode = "1";
+            WM_TSSB_YTS_JH plan = new WM_TSSB_YTS_JH();
+            plan.PropertyChanged += (s, e) => told++;
+            plan.Copy().hgqydm = "1";
             Assert.Equal(0, told);
 
             DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
