@@ -504,16 +504,20 @@ namespace CalvaNix.Entities
 		void IEditableObject.BeginEdit()
 		{
 			this.isEditing = true;
-			// Snapshots the live values for CancelChanges to restore later. EndEdit leaves this
-			// snapshot in place; only setting the state to Unchanged clears it.
+			// Snapshots the live values, and the record's state, for CancelChanges to restore later.
+			// EndEdit leaves this snapshot in place; only setting the state to Unchanged clears it.
 			backup = working.Clone() as T_HLCODEEntityData;
+			backup.EntityState = EntityState;
 		}
 
 		void IEditableObject.CancelEdit()
 		{
 			T_HLCODE target = (T_HLCODE)this;
-			// Values are restored first, and then CancelNew is called.
+			// Values are restored first, and then CancelNew is called. A record that was Changed
+			// when the edit began stays Changed, so its earlier edits are still saved.
+			bool changed = backup != null && backup.EntityState == EntityState.Changed;
 			target.CancelChanges();
+			if (changed) target.EntityState = EntityState.Changed;
 			target.CancelNew();
 		}
 

@@ -94,6 +94,12 @@ namespace CalvaNix.Tests.Entities {
             ((System.ComponentModel.IEditableObject)config).BeginEdit();
             ((System.ComponentModel.IEditableObject)config).CancelEdit();
             Assert.Equal(EntityState.Unchanged, config.EntityState);
+            T_HLCODE code = new T_HLCODE();
+            code.AcceptChanges();
+            code.bicode = "1";
+            ((System.ComponentModel.IEditableObject)code).BeginEdit();
+            ((System.ComponentModel.IEditableObject)code).CancelEdit();
+            Assert.Equal(EntityState.Changed, code.EntityState);
         }
 
         [Fact]
