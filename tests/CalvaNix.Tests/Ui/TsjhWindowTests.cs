@@ -62,11 +62,8 @@ namespace CalvaNix.Tests.Ui {
         /// </summary>
         [Fact]
         public void IncomingBatchSavedFromMainWindowIsStoredWithItsPriceAndFee() {
-            WindowTests.EnsureTables();
-            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price'; DELETE FROM \"tblInvoiceToInvoiceType\" WHERE \"InvoiceValue\" = 7; DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-T'");
-            WM_TSSB_JHService service = new WM_TSSB_JHService();
-            service.Add(new SYS_KEYVALUE { key = "unit_price", Remark = "12.5" });
-            service.Add(new tblInvoiceToInvoiceType { InvoiceValue = 7, InvoiceType = "T", Bm1 = "", IsShowInComBox = 1 });
+            WM_TSSB_JHService service = SeedPriceAndInvoiceType();
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-T'");
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-T", IsInner = IsHiddInner.Inner });
             string ph = "PH" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             using (frmMain main = new frmMain()) {
@@ -121,11 +118,8 @@ namespace CalvaNix.Tests.Ui {
         [InlineData(true, true)]
         [InlineData(false, false)]
         public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList) {
-            WindowTests.EnsureTables();
-            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price'; DELETE FROM \"tblInvoiceToInvoiceType\" WHERE \"InvoiceValue\" = 7; DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'");
-            WM_TSSB_JHService service = new WM_TSSB_JHService();
-            service.Add(new SYS_KEYVALUE { key = "unit_price", Remark = "12.5" });
-            service.Add(new tblInvoiceToInvoiceType { InvoiceValue = 7, InvoiceType = "T", Bm1 = "", IsShowInComBox = 1 });
+            WM_TSSB_JHService service = SeedPriceAndInvoiceType();
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'");
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-O", IsOut = IsHiddOut.Out });
             frmTS_AlC.dc = 0;
             frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401", isOuter = outer };
@@ -184,6 +178,16 @@ namespace CalvaNix.Tests.Ui {
             for (int i = 0; i < 300; i++) {
                 Assert.Contains(service.GetList<WM_TSSB_CK>((new WM_TSSB_CK { CK_Is_Org = 1 }).GetByParent(), d => d.CK_BM2), d => d.CK_BM2 == "TSJH-CK");
             }
+        }
+
+        /// <summary>The key's unit price 12.5 and invoice type 7, stored afresh; the service that stored them.</summary>
+        static WM_TSSB_JHService SeedPriceAndInvoiceType() {
+            WindowTests.EnsureTables();
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price'; DELETE FROM \"tblInvoiceToInvoiceType\" WHERE \"InvoiceValue\" = 7");
+            WM_TSSB_JHService service = new WM_TSSB_JHService();
+            service.Add(new SYS_KEYVALUE { key = "unit_price", Remark = "12.5" });
+            service.Add(new tblInvoiceToInvoiceType { InvoiceValue = 7, InvoiceType = "T", Bm1 = "", IsShowInComBox = 1 });
+            return service;
         }
 
         /// <summary>The modal window opened last, other than <paramref name="except"/>.</summary>
