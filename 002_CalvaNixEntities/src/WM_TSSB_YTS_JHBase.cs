@@ -794,16 +794,19 @@ namespace CalvaNix.Entities
 			if ( existingCopies == null )
 				existingCopies = new Hashtable();
 			
-			// MemberwiseClone copies every field by reference, including the snapshots, site,
-			// tracking key, parent collection and cached EntityId. The event subscribers are
-			// dropped, and the current holder is replaced by its own clone, so edits to the copy
-			// never reach the source's values or its subscribers.
+			// MemberwiseClone copies every field by reference, including the snapshots, site and
+			// tracking key. The event subscribers, the source's parent collection and its cached
+			// EntityId (a key that reads the source's id) are dropped, and the current holder is
+			// replaced by its own clone, so edits to the copy never reach the source's values or
+			// its subscribers.
 			WM_TSSB_YTS_JH copy = (WM_TSSB_YTS_JH)this.MemberwiseClone();
 			copy.ColumnChanging = null;
 			copy.ColumnChanged = null;
 			copy.CancelAddNew = null;
 			copy.Disposed = null;
 			copy.ClearCopiedHandlers();
+			copy._parentCollectionWM_TSSB_YTS_JH = null;
+			copy._entityId = null;
 			((WM_TSSB_YTS_JHBase)copy)._usedDataWM_TSSB_YTS_JH = (WM_TSSB_YTS_JHEntityData)this._usedDataWM_TSSB_YTS_JH.Clone();
 			// Registers the source-to-copy pair for callers that share the map. Hashtable.Add
 			// throws ArgumentException when the key is already present, so copying the same entity

@@ -269,6 +269,18 @@ namespace CalvaNix.Tests.Entities {
             plan.PropertyChanged += (s, e) => told++;
             plan.Copy().hgqydm = "1";
             Assert.Equal(0, told);
+            // A copy belongs to no list and has its own key.
+            WM_TSSB_YTS_JH listed = new WM_TSSB_YTS_JH { id = "1" };
+            listed.AcceptChanges();
+            TList<WM_TSSB_YTS_JH> plans = new TList<WM_TSSB_YTS_JH> { listed };
+            plans.IsEntityTracked = true;
+            Assert.Equal("1", listed.EntityId.Id);
+            WM_TSSB_YTS_JH planCopy = listed.Copy();
+            planCopy.RemoveEntity();
+            Assert.Contains(listed, plans);
+            planCopy.id = "2";
+            Assert.Equal("2", planCopy.EntityId.Id);
+            Assert.Equal("1", listed.EntityId.Id);
 
             DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
             DZ_YQSBBA deep = record.DeepCopy();
