@@ -2080,13 +2080,19 @@ namespace CalvaNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual DZ_YQSBBA DeepCopy()
 		{
-			// MemberwiseClone copies every field as is. Reference fields such as Site and the
-			// CancelAddNew, Disposed and column-event delegates are shared with the original, and
-			// the disposed flag is copied too. The cast succeeds only when the runtime type is
-			// CheckableEntity3 or derives from it. The copy gets its own clone of Data, so its
-			// edits do not reach the original, and keeps the original's state, which the clone
-			// would reset.
+			// MemberwiseClone copies every field as is. Reference fields such as Site are shared
+			// with the original, and the disposed flag is copied too; the CancelAddNew, Disposed,
+			// column-event and property-change subscribers and the original's parent collection
+			// are dropped. The cast succeeds only when the runtime type is CheckableEntity3 or
+			// derives from it. The copy gets its own clone of Data, so its edits do not reach the
+			// original, and keeps the original's state, which the clone would reset.
 			DZ_YQSBBA copy = (DZ_YQSBBA)this.MemberwiseClone();
+			copy.ColumnChanging = null;
+			copy.ColumnChanged = null;
+			copy.__CancelAddNew = null;
+			copy.__Disposed = null;
+			copy.ClearCopiedHandlers();
+			copy.ParentCollection = null;
 			copy.Data = ((DZ_YQSBBAEntityData)Data).Clone();
 			copy.EntityState = this.EntityState;
 			return copy;

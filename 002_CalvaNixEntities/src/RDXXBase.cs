@@ -1612,16 +1612,17 @@ namespace CalvaNix.Entities
 			if (existingCopies == null)
 				existingCopies = new Hashtable();
 
-			// MemberwiseClone copies every field, so _site, _rdxxCol and base-class fields such as
-			// the parent collection are shared with the source; the event subscribers are dropped
-			// and the three data objects replaced below. The cast requires the runtime type to be
-			// DataRecord3 or a type derived from it.
+			// MemberwiseClone copies every field, so _site, _rdxxCol and other base-class fields
+			// are shared with the source; the event subscribers and the source's parent collection
+			// are dropped and the three data objects replaced below. The cast requires the runtime
+			// type to be DataRecord3 or a type derived from it.
 			RDXX copy = (RDXX)this.MemberwiseClone();//shallow copy
 			copy.ColumnChanging = null;
 			copy.ColumnChanged = null;
 			copy.CancelAddNew = null;
 			copy.Disposed = null;
 			copy.ClearCopiedHandlers();
+			copy.ParentCollection = null;
 
 			//copy the current values
 			copy._entityData = (RDXXEntityData)this._entityData.Clone(existingCopies);

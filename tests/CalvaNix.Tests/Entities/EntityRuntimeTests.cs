@@ -281,12 +281,23 @@ namespace CalvaNix.Tests.Entities {
             planCopy.id = "2";
             Assert.Equal("2", planCopy.EntityId.Id);
             Assert.Equal("1", listed.EntityId.Id);
+            RDXX stored = new RDXX { id = "1" };
+            TList<RDXX> infos = new TList<RDXX> { stored };
+            stored.Copy().RemoveEntity();
+            Assert.Contains(stored, infos);
 
             DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
             DZ_YQSBBA deep = record.DeepCopy();
             deep.id = "2";
             Assert.Equal("1", record.id);
             Assert.Equal(record.EntityState, deep.EntityState);
+            record.PropertyChanged += (s, e) => told++;
+            TList<DZ_YQSBBA> records = new TList<DZ_YQSBBA> { record };
+            DZ_YQSBBA listedCopy = record.DeepCopy();
+            listedCopy.RemoveEntity();
+            Assert.Contains(record, records);
+            listedCopy.Remark = "r";
+            Assert.Equal(0, told);
         }
 
         [Fact]
