@@ -40,8 +40,8 @@ namespace CalvaNix.Entities
 		 private dz_tmswxxsbbBase.dz_tmswxxsbbEntityData _backupData;
 		 /// <summary>
 		 /// Second snapshot taken by AcceptChanges, kept separate from _backupData, which the
-		 /// Originalid property reads and writes. It is null before the first AcceptChanges, so
-		 /// Originalid needs AcceptChanges to have run first, and writing Originalid never changes
+		 /// Originalid property reads and writes. It is null before the first AcceptChanges, when
+		 /// Originalid reads the current id, and writing Originalid never changes
 		 /// what CancelChanges restores. GetOriginalEntity shows these values.
 		 /// </summary>
 		 private dz_tmswxxsbbBase.dz_tmswxxsbbEntityData _OriginalCopy;
@@ -277,8 +277,9 @@ namespace CalvaNix.Entities
 		public virtual System.String Originalid
 		{
 			// Reads from the AcceptChanges snapshot rather than the live data, so it keeps the id
-			// that was current at the last AcceptChanges even after id is set again.
-			get { return _OriginalCopy.id;}
+			// that was current at the last AcceptChanges even after id is set again; with no
+			// snapshot yet, as on a new entity, it reads the current id.
+			get { return _OriginalCopy == null ? _entityData.id : _OriginalCopy.id;}
 			// Writes only into the AcceptChanges snapshot, cloned from the live values when there
 			// is none yet; the live id, the CancelChanges backup and the change hooks are all left
 			// untouched.

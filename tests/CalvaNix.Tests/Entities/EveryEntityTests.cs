@@ -136,6 +136,7 @@ namespace CalvaNix.Tests.Entities {
             Assert.Equal("a", sbbOriginal.GoodsName);
             Assert.Equal("a", sbb.GetOriginalEntity().GoodsName);
             dz_tmswxxsbb sbxx = new dz_tmswxxsbb { id = "1", hgqydm = "a" };
+            Assert.Equal("1", sbxx.Originalid);
             sbxx.AcceptChanges();
             sbxx.hgqydm = "b";
             Assert.Equal("a", sbxx.GetOriginalEntity().hgqydm);
