@@ -37,7 +37,7 @@ namespace CalvaNix.Entities
         public bool Equals(TS12_SPDMTZ_SBB a, TS12_SPDMTZ_SBB b)
         {
             // Two records count as equal exactly when Compare ranks them the same, so equality
-            // also follows Rowguid.
+            // also follows the column in WhichComparison.
             return (Compare(a, b) == 0) ? true : false;
         }
 
