@@ -214,8 +214,9 @@ namespace CalvaNix.Services
 			        totalCount = cacheItem.Total;
 			        int restCount = 0;
 			        // residue is the size of the final, partial page; it is used only when the
-			        // current page reaches past the total.
-			        int residue = totalCount % pageSize;
+			        // current page reaches past the total. A pageSize of 0 (no paging) has none, so
+			        // the page length stays 0 and the provider returns every row.
+			        int residue = (pageSize == 0) ? 0 : totalCount % pageSize;
 
 			        // Check for last page
 			        if (currentIndex + pageSize > totalCount)

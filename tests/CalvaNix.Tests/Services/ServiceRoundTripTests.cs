@@ -261,6 +261,35 @@ namespace CalvaNix.Tests.Services
 			service.Delete(new WM_TSSB_HZB_FKKey(a + "2"));
 		}
 
+		/// <summary>A table's total row count as the services' cache keeps it.</summary>
+		private class CachedTotal : IGeneratedCacheTotalCountEntry
+		{
+			public int Total { get; set; }
+		}
+
+		[Fact]
+		public void YqsbbaPageSizeZeroReadsAllRowsWithACachedTotal()
+		{
+			DZ_YQSBBAService service = new DZ_YQSBBAService { EnableCacheTotalCount = true, PageSize = 0, CurrentIndex = 1 };
+			TList<DZ_YQSBBA> list = new TList<DZ_YQSBBA> { new DZ_YQSBBA { id = Guid.NewGuid().ToString("N") }, new DZ_YQSBBA { id = Guid.NewGuid().ToString("N") } };
+			int count;
+			service.GetTotalItems(string.Empty, out count);
+			service.Save(list);
+			System.Web.HttpRuntime.Cache.Insert(DataCacheKeys.DZ_YQSBBAProvider_TotalCount, new CachedTotal { Total = count + 2 });
+			try
+			{
+				TList<DZ_YQSBBA> rows = service.GetPaged(out count);
+				Assert.Equal(count, rows.Count);
+				Assert.Contains(rows, e => e.id == list[0].id);
+				Assert.Contains(rows, e => e.id == list[1].id);
+			}
+			finally
+			{
+				System.Web.HttpRuntime.Cache.Remove(DataCacheKeys.DZ_YQSBBAProvider_TotalCount);
+				service.Delete(list);
+			}
+		}
+
 		[Fact]
 		public void CalculationlevelingSplitsTwoAmountsIntoNetVatAndRefund()
 		{
