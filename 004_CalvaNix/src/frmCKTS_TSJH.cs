@@ -610,7 +610,8 @@ namespace CalvaNix
                 }
                 
                 // Closing the card sets OLD_ST 3. The record's template is marked finished only if
-                // an unfinished template with the same name and report item exists.
+                // it has one (inner records dropped theirs above) and an unfinished template with
+                // the same name and report item exists.
                 if (this.ch_otherUnit.Checked)
                 {
                     if (SampFun.ShowAsk(this, string.Format(@"您是否要关闭图谱卡片[{0}]及其费用信息？", txt_TSMC.Text.Trim())) != DialogResult.OK)
@@ -618,7 +619,8 @@ namespace CalvaNix
                         return;
                     }
                     tTsjhinfo.OLD_ST = 3;
-                    if (_WM_TSSB_JHService.GetList<WM_TSSB_SAMPLING_FORMWORK>(
+                    if (tTsjhinfo.WM_TSSB_SAMPLING_FORMWORK != null &&
+                        _WM_TSSB_JHService.GetList<WM_TSSB_SAMPLING_FORMWORK>(
                         d => d.TsmcKey == tTsjhinfo.TSMC &&
                         d.FinishState == false &&
                         d.AreasKey == txt_BGXM.Text.Trim()).Count > 0

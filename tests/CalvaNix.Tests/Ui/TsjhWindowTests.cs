@@ -112,15 +112,18 @@ namespace CalvaNix.Tests.Ui {
 
         /// <summary>
         /// Save closes the window as saved and hands the record on: an outer batch whose fee btALC
-        /// confirmed; a batch whose type list is disabled, at once, with no later step's message.
+        /// confirmed; a batch whose type list is disabled, at once, with no later step's message; an
+        /// inner batch of another unit whose name has an unfinished template.
         /// </summary>
         [Theory]
-        [InlineData(true, true)]
-        [InlineData(false, false)]
-        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList) {
+        [InlineData(true, true, false, "3019.0002")]
+        [InlineData(false, false, false, "3019.0002")]
+        [InlineData(false, true, true, "3019.0003")]
+        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList, bool otherUnit, string name) {
             WM_TSSB_JHService service = SeedPriceAndInvoiceType();
-            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'");
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'; DELETE FROM \"WM_TSSB_SAMPLING_FORMWORK\" WHERE \"TsmcKey\" = '3019.0003'");
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-O", IsOut = IsHiddOut.Out });
+            service.Add(new WM_TSSB_SAMPLING_FORMWORK { TsmcKey = "3019.0003", AreasKey = "", FinishState = false });
             frmTS_AlC.dc = 0;
             frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401", isOuter = outer };
             bool clicked = false;
@@ -129,7 +132,7 @@ namespace CalvaNix.Tests.Ui {
                 timer.Tick += delegate {
                     Form last = LastModal(null);
                     if (last != null && last != form) {
-                        messages += clicked && !outer ? 1 : 0;
+                        messages += clicked && !typeList ? 1 : 0;
                         Answer(last);
                     }
                     if (last != form || clicked) {
@@ -138,20 +141,28 @@ namespace CalvaNix.Tests.Ui {
                     clicked = true;
                     ((Control)Field(form, "txt_PH")).Text = "PH1";
                     ((Control)Field(form, "cmb_TSLB")).Enabled = typeList;
-                    if (outer) {
-                        string[,] values = { { "txt_SCPC", "SC1" }, { "txt_TSMC", "3019.0002" }, { "txt_TSLX", "LX" }, { "txt_SCCJ", "厂家" },
+                    if (typeList) {
+                        string[,] values = { { "txt_SCPC", "SC1" }, { "txt_TSMC", name }, { "txt_TSLX", "LX" }, { "txt_SCCJ", "厂家" },
                             { "dt_NY", "2027-01-01" }, { "txt_BGLL", "1" }, { "txt_CZL", "2" }, { "txt_HCZL", "1.5" } };
                         for (int i = 0; i < values.GetLength(0); i++) {
                             ((Control)Field(form, values[i, 0])).Text = values[i, 1];
                         }
-                        ((ComboBox)Field(form, "lue_FapType")).SelectedIndex = 0;
-                        ((ComboBox)Field(form, "lue_GHS")).SelectedIndex = 1;
+                        ((CheckBox)Field(form, "ch_otherUnit")).Checked = otherUnit;
+                        ((ComboBox)Field(form, "lue_FapType")).SelectedIndex = otherUnit ? -1 : 0;
+                        ((ComboBox)Field(form, "lue_GHS")).SelectedIndex = outer ? 1 : 0;
                     }
                     form.BeginInvoke((MethodInvoker)delegate {
-                        if (outer) {
-                            ((Button)Field(form, "btALC")).PerformClick();
+                        try {
+                            if (outer) {
+                                ((Button)Field(form, "btALC")).PerformClick();
+                            }
+                            ((Button)Field(form, "btnSave")).PerformClick();
+                        } finally {
+                            // A save refused leaves the window open: closed unsaved.
+                            if (form.Visible) {
+                                form.Close();
+                            }
                         }
-                        ((Button)Field(form, "btnSave")).PerformClick();
                     });
                 };
                 timer.Start();
