@@ -408,7 +408,7 @@ namespace CalvaNix
                 tTsjhinfo.TSLX = txt_TSLX.Text.Trim();
                 tTsjhinfo.SCCJ = txt_SCCJ.Text.Trim();
                 // A blank or unparsable expiry date makes DateTime.Parse throw. The outer catch
-                // shows the message and rethrows.
+                // shows the message and the save stops there.
                 tTsjhinfo.NY = DateTime.Parse(dt_NY.Text.Trim());
                 tTsjhinfo.TSYT = txt_TSYT.Text.Trim();
                 tTsjhinfo.Is_Org = !ckIsOuter();
@@ -446,8 +446,9 @@ namespace CalvaNix
                     tTsjhinfo.SFLL = "否";
 
                
-                // The three quantities are parsed with decimal.Parse, so none of them may be blank
-                // after ResetValue. BGLL must hold a number even though CopyEarlierRecord clears it.
+                // The three quantities are parsed with decimal.Parse, so a blank one stops the save
+                // with the catch's message. BGLL must hold a number even though CopyEarlierRecord
+                // clears it.
                 tTsjhinfo.BGLL = decimal.Parse(txt_BGLL.Text.Trim());
                 
                 
@@ -737,10 +738,8 @@ namespace CalvaNix
             }
             catch (Exception ex)
             {
-                // The message is shown and the exception is then rethrown out of the click
-                // handler, not swallowed.
+                // The message is shown and the window stays open, so the field can be put right.
                 MessageBox.Show(this, ex.Message, "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                throw;
             }
         }
         /// <summary>
@@ -911,7 +910,7 @@ namespace CalvaNix
             }
             catch (Exception ex)
             {
-                // As in Save, the message is shown and the exception is rethrown to the caller.
+                // The message is shown and the exception is rethrown to the caller.
                 MessageBox.Show(this, ex.Message, "操作提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 throw;
             }
@@ -1092,10 +1091,9 @@ namespace CalvaNix
                 return;
             }
 
-            // decimal.Parse throws on blank or non-numeric quantities, and this handler has no
-            // catch.
-            var czlvalue = decimal.Parse(txt_CZL.Text.Trim());
-            var hczlValue = decimal.Parse(txt_HCZL.Text.Trim());
+            // A blank or non-numeric quantity reads as 0 and is refused below.
+            decimal.TryParse(txt_CZL.Text.Trim(), out decimal czlvalue);
+            decimal.TryParse(txt_HCZL.Text.Trim(), out decimal hczlValue);
 
             // Both quantities must be positive: operation 2 with check 0 is refused.
             if (czlvalue <= 0 || hczlValue <=0)

@@ -112,14 +112,17 @@ namespace CalvaNix.Tests.Ui {
 
         /// <summary>
         /// Save closes the window as saved and hands the record on: an outer batch whose fee btALC
-        /// confirmed; a batch whose type list is disabled, at once, with no later step's message; an
-        /// inner batch of another unit whose name has an unfinished template.
+        /// confirmed; a batch whose type list is disabled, at once, with
+        /// no later step's message; a batch saved with a blank date, after the message the window
+        /// shows and the date entered; an inner batch of another unit whose name has an unfinished
+        /// template.
         /// </summary>
         [Theory]
-        [InlineData(true, true, false, "3019.0002")]
-        [InlineData(false, false, false, "3019.0002")]
-        [InlineData(false, true, true, "3019.0003")]
-        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList, bool otherUnit, string name) {
+        [InlineData(true, true, false, "3019.0002", "2027-01-01")]
+        [InlineData(false, false, false, "3019.0002", "2027-01-01")]
+        [InlineData(true, true, false, "3019.0002", "")]
+        [InlineData(false, true, true, "3019.0003", "2027-01-01")]
+        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList, bool otherUnit, string name, string date) {
             WM_TSSB_JHService service = SeedPriceAndInvoiceType();
             DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'; DELETE FROM \"WM_TSSB_SAMPLING_FORMWORK\" WHERE \"TsmcKey\" = '3019.0003'");
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-O", IsOut = IsHiddOut.Out });
@@ -143,7 +146,7 @@ namespace CalvaNix.Tests.Ui {
                     ((Control)Field(form, "cmb_TSLB")).Enabled = typeList;
                     if (typeList) {
                         string[,] values = { { "txt_SCPC", "SC1" }, { "txt_TSMC", name }, { "txt_TSLX", "LX" }, { "txt_SCCJ", "厂家" },
-                            { "dt_NY", "2027-01-01" }, { "txt_BGLL", "1" }, { "txt_CZL", "2" }, { "txt_HCZL", "1.5" } };
+                            { "dt_NY", date }, { "txt_BGLL", "1" }, { "txt_CZL", "2" }, { "txt_HCZL", "1.5" } };
                         for (int i = 0; i < values.GetLength(0); i++) {
                             ((Control)Field(form, values[i, 0])).Text = values[i, 1];
                         }
@@ -157,8 +160,14 @@ namespace CalvaNix.Tests.Ui {
                                 ((Button)Field(form, "btALC")).PerformClick();
                             }
                             ((Button)Field(form, "btnSave")).PerformClick();
+                            // A blank date is refused with a message and the window stays open: the
+                            // date entered, Save again.
+                            if (date == "" && form.Visible) {
+                                ((Control)Field(form, "dt_NY")).Text = "2027-01-01";
+                                ((Button)Field(form, "btnSave")).PerformClick();
+                            }
                         } finally {
-                            // A save refused leaves the window open: closed unsaved.
+                            // A save refused otherwise leaves the window open: closed unsaved.
                             if (form.Visible) {
                                 form.Close();
                             }
@@ -228,14 +237,16 @@ namespace CalvaNix.Tests.Ui {
         }
 
         /// <summary>
-        /// btALC refuses a batch with a zero quantity and confirms one with positive quantities
-        /// (and a supplier from the window's list) at the unit price of the system key, the fee
+        /// btALC refuses a batch with a zero or blank quantity (its warning shown, the click
+        /// returning) and confirms one with positive quantities (and a supplier from the window's
+        /// list) at the unit price of the system key, the fee
         /// being that price for each unit checked (化查量) in each operation (操作量). The window
         /// opens with the lot and batch numbers that its loading derives for the batch, and with the
         /// first of two earlier records of the batch copied when the user answers Yes.
         /// </summary>
         [Theory]
         [InlineData("0", false, 0)]
+        [InlineData("", false, 0)]
         [InlineData("2", true, 37.5)]
         public void FeeConfirmationNeedsPositiveQuantitiesAndTakesTheKeyPrice(string quantity, bool confirmed, double fee) {
             WindowTests.EnsureTables();
@@ -249,6 +260,7 @@ namespace CalvaNix.Tests.Ui {
             form.list_rk.Add(new WM_TSSB_JH { TSMC = "", SCPC = "", BATCHNO = "", BGXM = "项A" });
             form.list_rk.Add(new WM_TSSB_JH { TSMC = "", SCPC = "", BATCHNO = "", BGXM = "项B" });
             bool clicked = false;
+            bool returned = false;
             string derived = null;
             using (Timer timer = new Timer { Interval = 100 }) {
                 timer.Tick += delegate {
@@ -276,13 +288,17 @@ namespace CalvaNix.Tests.Ui {
                     ((Control)Field(form, "txt_CZL")).Text = quantity;
                     ((Control)Field(form, "txt_HCZL")).Text = "1.5";
                     // Clicked after this tick returns, so the timer answers its messages.
-                    form.BeginInvoke((MethodInvoker)((Button)Field(form, "btALC")).PerformClick);
+                    form.BeginInvoke((MethodInvoker)delegate {
+                        ((Button)Field(form, "btALC")).PerformClick();
+                        returned = true;
+                    });
                 };
                 timer.Start();
                 form.ShowDialog();
             }
             frmTS_AlC.dc = 0;
             Assert.True(clicked);
+            Assert.True(returned);
             Assert.Equal("202401|" + SampFun.GetSCPC("", 12), derived);
             Assert.Equal("项A", ((Control)Field(form, "txt_BGXM")).Text);
             Assert.Equal(confirmed, (bool)Field(form, "_alc"));
