@@ -665,9 +665,9 @@ namespace CalvaNix
                 }
                 #endregion
 
-                // decimal.Parse requires TSMC to be numeric; any other name throws here and is
-                // reported by the catch.
-                if (decimal.Parse(tTsjhinfo.TSMC) == 3019.0001m)
+                // Only a name that reads as the number 3019.0001 is free; any other name, numeric
+                // or not, goes on to the price.
+                if (decimal.TryParse(tTsjhinfo.TSMC, out decimal tsmc) && tsmc == 3019.0001m)
                 {
                     tTsjhinfo.unit_price = 0m;
                 }

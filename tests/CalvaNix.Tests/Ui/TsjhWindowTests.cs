@@ -112,7 +112,7 @@ namespace CalvaNix.Tests.Ui {
 
         /// <summary>
         /// Save closes the window as saved and hands the record on: an outer batch whose fee btALC
-        /// confirmed; a batch whose type list is disabled, at once, with
+        /// confirmed, whatever its spectrum name; a batch whose type list is disabled, at once, with
         /// no later step's message; a batch saved with a blank date, after the message the window
         /// shows and the date entered; an inner batch of another unit whose name has an unfinished
         /// template.
@@ -121,6 +121,7 @@ namespace CalvaNix.Tests.Ui {
         [InlineData(true, true, false, "3019.0002", "2027-01-01")]
         [InlineData(false, false, false, "3019.0002", "2027-01-01")]
         [InlineData(true, true, false, "3019.0002", "")]
+        [InlineData(true, true, false, "图谱甲", "2027-01-01")]
         [InlineData(false, true, true, "3019.0003", "2027-01-01")]
         public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList, bool otherUnit, string name, string date) {
             WM_TSSB_JHService service = SeedPriceAndInvoiceType();
