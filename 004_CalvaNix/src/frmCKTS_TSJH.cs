@@ -675,9 +675,9 @@ namespace CalvaNix
                 {
                     // Turns SubmitNo into a number. An 8-digit value such as "20240501" becomes
                     // "2024-05-01" for the CheckString test; a value shorter than 6 gets "-01-01"
-                    // appended. If the check passes, SubmitNo itself is parsed, so it must be all
-                    // digits; otherwise 202001 is used.
-                    var pic = int.Parse(SampFun.CheckString(SubmitNo.Length >= 6 ? SubmitNo.Insert(4, "-").Insert(7, "-") : SubmitNo + "-01-01") ? SubmitNo : "202001");
+                    // appended. If the check passes, at most the first six digits of SubmitNo are
+                    // parsed, so "20240501" gives the year-month 202405; otherwise 202001 is used.
+                    var pic = int.Parse(SampFun.CheckString(SubmitNo.Length >= 6 ? SubmitNo.Insert(4, "-").Insert(7, "-") : SubmitNo + "-01-01") ? SubmitNo.Substring(0, Math.Min(SubmitNo.Length, 6)) : "202001");
                     var Price = decimal.Parse(SampFun.GetPriceFromSYS_KEYVALUE("unit_price"));
                     // A pic not greater than YEARMONTH reads key "unit_price" and cost name
                     // "Price". A later pic reads "unit_price1" and "Price1".

@@ -115,21 +115,28 @@ namespace CalvaNix.Tests.Ui {
         /// confirmed, whatever its spectrum name; a batch whose type list is disabled, at once, with
         /// no later step's message; a batch saved with a blank date, after the message the window
         /// shows and the date entered; an inner batch of another unit whose name has an unfinished
-        /// template.
+        /// template; an inner batch of no price (key "unit_price" 0), at the key of its submit
+        /// number's year and month (the record's YEARMONTH 202405 and an earlier or the same one:
+        /// "unit_price", cost name "Price").
         /// </summary>
         [Theory]
-        [InlineData(true, true, false, "3019.0002", "2027-01-01")]
-        [InlineData(false, false, false, "3019.0002", "2027-01-01")]
-        [InlineData(true, true, false, "3019.0002", "")]
-        [InlineData(true, true, false, "图谱甲", "2027-01-01")]
-        [InlineData(false, true, true, "3019.0003", "2027-01-01")]
-        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList, bool otherUnit, string name, string date) {
+        [InlineData(true, true, false, "3019.0002", "2027-01-01", "202401", null)]
+        [InlineData(false, false, false, "3019.0002", "2027-01-01", "202401", null)]
+        [InlineData(true, true, false, "3019.0002", "", "202401", null)]
+        [InlineData(true, true, false, "图谱甲", "2027-01-01", "202401", null)]
+        [InlineData(false, true, true, "3019.0003", "2027-01-01", "202401", null)]
+        [InlineData(false, true, false, "3019.0002", "2027-01-01", "20240501", "Price")]
+        public void SaveClosesTheWindowAndHandsTheRecordOn(bool outer, bool typeList, bool otherUnit, string name, string date, string submitNo, string costName) {
             WM_TSSB_JHService service = SeedPriceAndInvoiceType();
-            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'; DELETE FROM \"WM_TSSB_SAMPLING_FORMWORK\" WHERE \"TsmcKey\" = '3019.0003'");
+            DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "DELETE FROM \"WM_DA_GHSDATUM\" WHERE \"SHH\" = 'TSJH-O'; DELETE FROM \"WM_TSSB_SAMPLING_FORMWORK\" WHERE \"TsmcKey\" = '3019.0003'; DELETE FROM \"SYS_KEYVALUE\" WHERE \"key\" = 'unit_price1'");
             service.Add(new WM_DA_GHSDATUM { Bm1 = "", SHH = "TSJH-O", IsOut = IsHiddOut.Out });
             service.Add(new WM_TSSB_SAMPLING_FORMWORK { TsmcKey = "3019.0003", AreasKey = "", FinishState = false });
+            service.Add(new SYS_KEYVALUE { key = "unit_price1", Remark = "20" });
+            if (costName != null) {
+                DataRepository.Provider.ExecuteNonQuery(CommandType.Text, "UPDATE \"SYS_KEYVALUE\" SET \"Remark\" = '0' WHERE \"key\" = 'unit_price'");
+            }
             frmTS_AlC.dc = 0;
-            frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1 }, ProductCode = "", SubmitNo = "202401", isOuter = outer };
+            frmCKTS_TSJH form = new frmCKTS_TSJH { tTsjhinfo = new WM_TSSB_JH { OLD_ST = 1, YEARMONTH = 202405 }, ProductCode = "", SubmitNo = submitNo, isOuter = outer };
             bool clicked = false;
             int messages = 0;
             using (Timer timer = new Timer { Interval = 100 }) {
@@ -184,6 +191,7 @@ namespace CalvaNix.Tests.Ui {
             Assert.True(clicked);
             Assert.True(handedOn);
             Assert.Equal(0, messages);
+            Assert.Equal(costName, form.tTsjhinfo.CostName);
         }
 
         /// <summary>
