@@ -571,13 +571,15 @@ namespace CalvaNix.Entities
 		protected virtual T_HLCODE Copy(IDictionary existingCopies)
 		{
 			// Starts as a shallow clone, so every field is first shared with the source; the event
-			// subscribers are dropped and the snapshot fields replaced below.
+			// subscribers and the source's parent collection are dropped and the snapshot fields
+			// replaced below.
 			T_HLCODEBase copy = (T_HLCODEBase) MemberwiseClone();
 			copy.ColumnChanging = null;
 			copy.ColumnChanged = null;
 			copy.CancelAddNew = null;
 			copy.Disposed = null;
 			copy.ClearCopiedHandlers();
+			copy._tList = null;
 
 			copy.original = null; // the original is never copied, only the working copy.
 			copy.backup = null; // the backup copy is never copied either.

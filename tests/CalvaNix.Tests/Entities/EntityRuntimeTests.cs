@@ -285,6 +285,10 @@ namespace CalvaNix.Tests.Entities {
             TList<RDXX> infos = new TList<RDXX> { stored };
             stored.Copy().RemoveEntity();
             Assert.Contains(stored, infos);
+            T_HLCODE listedCode = new T_HLCODE();
+            TList<T_HLCODE> codes = new TList<T_HLCODE> { listedCode };
+            listedCode.Copy().RemoveEntity();
+            Assert.Contains(listedCode, codes);
 
             DZ_YQSBBA record = new DZ_YQSBBA { id = "1" };
             DZ_YQSBBA deep = record.DeepCopy();
